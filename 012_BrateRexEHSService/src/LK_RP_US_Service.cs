@@ -1,0 +1,16 @@
+using BrateRex.EHS.Domain;
+using BrateRex.Qx.Core.ORM;
+using BrateRex.Qx.ORM.OpenAccess;
+using BrateRex.Qx.Module.Common.Domain;
+using BrateRex.Qx.Public.Module;
+using BrateRex.Qx.Public.Organization;
+
+namespace BrateRex.EHS.Service
+{
+    /// <summary>
+    /// Plain data access for LK_RP_US, inheriting all behaviour from ServiceBase.
+    /// </summary>
+    public class LK_RP_US_Service : ServiceBase<LK_RP_US>
+    {
+    }
+}

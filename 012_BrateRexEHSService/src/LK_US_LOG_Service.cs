@@ -1,0 +1,12 @@
+using BrateRex.Qx.ORM.OpenAccess;
+
+
+namespace BrateRex.EHS.Service
+{
+/// <summary>
+/// Inherits the shared create, read, update and delete operations from ServiceBase.
+/// </summary>
+public class LK_US_LOG_Service:ServiceBase<BrateRex.EHS.Domain.LK_US_LOG>
+{
+}
+}

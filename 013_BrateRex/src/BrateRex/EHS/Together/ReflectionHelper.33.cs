@@ -1,0 +1,6 @@
+namespace BrateRex.EHS.Together
+{
+    public partial class ReflectionHelper
+    {
+    }
+}

@@ -1,0 +1,240 @@
+using System;
+using BrateRex.Qx.Extensions;
+using BrateRex.Qx.ERP.Helper;
+using BrateRex.Qx.Module.Common.Domain;
+using BrateRex.Qx.Workflow.Domain;
+using BrateRex.Qx.Workflow.BLL;
+
+namespace BrateRex.EHS.Together.WorkFlow.WFHandler
+{
+    /// <summary>
+    /// Workflow handler for the supervision order document. Every hook returns a message string,
+    /// and an empty string means the step may go on.
+    /// </summary>
+    public class QHSE_Supervise : IWFHandler
+    {
+        private BrateRex.Qx.Module.Common.Service.CM_PL_PJO_Service _CM_PL_PJO_Service = new BrateRex.Qx.Module.Common.Service.CM_PL_PJO_Service();
+        private EHSSwitch stch = new EHSSwitch();
+
+        #region IWFHandler 成员
+
+        /// <summary>
+        /// 业务事件
+        /// </summary>
+        /// <param name="isFromLinkage">true：为联动柜调用工作流的接口</param>
+        public string HandleBusiness(BrateRex.Qx.Extensions.BusinessInfo info, bool isFromLinkage = false)
+        {
+            string msg = "";//业务验证错误信息
+            string personID = "";//操作人ID
+            string errorMsg = string.Empty;//报错信息
+            string companyID = string.Empty;
+            string CurNodeId = info.CurNodeId.ToString(); //当前节点ID
+            string entityId = "QHSE_Supervise"; //数据库表名
+            string billNo = info.BusinessId.ToString();//业务单据号
+            personID = info.UserID;
+            string personName = info.UserName;
+            string nextNodeId = info.NextNodes;//获取下一环节
+            try
+            {
+                // The bill number is matched against PL_WK_WN_P on the CM_PL_PJO rows. When no row
+                // matches, the step is refused with the supervision order message.
+                CM_PL_PJO wkItem = _CM_PL_PJO_Service.GetOne(o => o.PL_WK_WN_P == billNo);
+                if (wkItem == null)
+                {
+                    return msg = "不存在编号为{0}的督查单!".FormatWith(billNo);
+                }
+                else
+                {
+                    // The company on the stored order is used for the checks, not the company of
+                    // the signed-in user.
+                    companyID = wkItem.COMPANY_ID;
+                }
+
+
+
+                // Node settings are read for the next node, whose REMARK lists the checks needed
+                // before entering it.
+                LU_GN_ST nodeInfo = SC<LU_GN_STBLL>.I.GetWorkFlowNodeInfo(entityId, billNo, nextNodeId);
+                // 节点验证条件
+                string CheckTypeList = nodeInfo.REMARK == null ? "" : nodeInfo.REMARK.Trim();
+
+                msg =  CheckBeforeWorkflow(new BrateRex.Qx.Extensions.CheckNeedInfo()
+                {
+                    EntityID = entityId,
+                    BillNo = billNo,
+                    NowNodeID = CurNodeId,
+                    CheckTypeList = CheckTypeList,
+                    NextNodeID = nextNodeId,
+                    PersonName = personName,
+                    PersonID = personID,
+                    CompanyID = companyID
+                });
+
+
+                // A non-empty pre-check message blocks the transition.
+                if (msg != "")
+                {
+                    return errorMsg = msg;
+                }
+            }
+            catch (Exception  ee)
+            {
+                // Only the exception message is returned, while the other hooks return the full
+                // exception text.
+                return errorMsg = ee.Message;
+            }
+
+            return errorMsg;
+        }
+
+        /// <summary>
+        /// 异常事件
+        /// </summary>
+        public string HandleExcetion(BrateRex.Qx.Extensions.ExcetionInfo info)
+        {
+            string msg = info.Exception.ToString();
+            return msg;
+        }
+
+        /// <summary>
+        /// 回退事件
+        /// </summary>
+        public string HandleBack(BrateRex.Qx.Extensions.BackInfo info)
+        {
+            string resMsg = "";
+
+            try
+            {
+                string businessId = info.BusinessId;//业务数据ID
+                string tableName = "QHSE_Supervise";
+                // On send-back, the status is set to the current node id. For example, node 7
+                // gives status "7".
+                int isCancel = info.CurNodeId;
+                resMsg = stch.ChangeStatue(tableName, businessId, isCancel.ToString(), LoginInfo.CompanyCode);
+                if (resMsg != "")
+                    return resMsg;
+            }
+            catch (Exception ex)
+            {
+                resMsg = ex.ToString();
+                return resMsg;
+            }
+            return resMsg;
+        }
+
+        /// <summary>
+        /// 终止事件
+        /// </summary>
+        public string HandleStop(BrateRex.Qx.Extensions.StopInfo info)
+        {
+
+            string resMsg = "";
+            try
+            {
+                string businessId = info.BusinessId;//业务数据ID
+                string tableName = "QHSE_Supervise";
+                string cancelCode = LoginInfo.CompanyCode;
+                int isCancel = info.CurNodeId;//终止默认终止状态为22
+                // WR_Config_Cancel for the signed-in company gives the stop status. When it is
+                // null or empty, "22" is used.
+                string settingValue = EHSHelper.PE_Config_Cancel(cancelCode, "WR_Config_Cancel");
+                if (!string.IsNullOrEmpty(settingValue))
+                {
+                    resMsg = stch.ChangeStatue(tableName, businessId, settingValue, cancelCode);
+                }
+                else
+                {
+                    resMsg = stch.ChangeStatue(tableName, businessId, "22", cancelCode);
+                }
+                if (resMsg != "")
+                    return resMsg;
+            }
+            catch (Exception ex)
+            {
+                resMsg = ex.ToString();
+                return resMsg;
+            }
+            return resMsg;
+        }
+        #endregion
+
+        #region IWFHandler 成员
+
+        /// <summary>
+        /// 退回或者审核前验证  的相关的方法
+        /// <param name="needInfo">CheckNeedInfo.CheckTypeList 逗号分割</param>
+        /// </summary>
+        public string CheckBeforeWorkflow(BrateRex.Qx.Extensions.CheckNeedInfo needInfo, bool isFromLinkage = false)
+        {
+            string backMsg = string.Empty;
+            try
+            {
+
+                string entityId = needInfo.EntityID;
+                string billNo = needInfo.BillNo;
+                string nowNodeId = needInfo.NowNodeID;
+
+                string checkTypeList = needInfo.CheckTypeList;
+                string nextNodeId = needInfo.NextNodeID;
+                string personName = needInfo.PersonName;
+                string personID = needInfo.PersonID;
+                string nextPersonIDs = needInfo.NextPersonIDs;
+                string companyID = needInfo.CompanyID;
+                string FA_BusinessId = needInfo.FA_BusinessId;
+                bool isSuccess = true;
+                // An empty check list still gives one empty entry after the split.
+                string[] checkList = checkTypeList.Split(',');
+                foreach (string item in checkList)
+                {
+                    string type = item.Trim();
+
+
+
+
+
+                }
+
+            }
+            catch (Exception ex)
+            {
+                backMsg = ex.ToString();
+                return backMsg;
+            }
+            return backMsg;
+        }
+
+        /// <summary>
+        /// 退回或者审核后执行  的相关的方法
+        /// </summary>
+        public string CheckAfterWorkflow(BrateRex.Qx.Extensions.CheckNeedInfo needInfo)
+        {
+            string backMsg = string.Empty;
+            string entityId = needInfo.EntityID;
+            string billNo = needInfo.BillNo;
+            string nowNodeId = needInfo.NowNodeID;
+            string nextNodeId = needInfo.NextNodeID;
+            string personName = needInfo.PersonName;
+            string personID = needInfo.PersonID;
+            string companyID = needInfo.CompanyID;
+            EHSSwitch sc = new EHSSwitch();
+
+            // The status becomes the next node id once the step is approved or sent back.
+            backMsg = sc.ChangeStatue(entityId, billNo, nextNodeId, companyID);
+            if (!string.IsNullOrEmpty(backMsg))
+            {
+                return backMsg;
+            }
+            return backMsg;
+        }
+
+        public string HandledBusinessJS(BrateRex.Qx.Extensions.CheckNeedInfo info)
+        {
+            // Returns null rather than an empty string.
+            return null;
+        }
+
+        #endregion
+
+
+    }
+}

@@ -1,0 +1,14 @@
+using Telerik.OpenAccess;
+using System.Linq.Expressions;
+using BrateRex.Qx.Public.Library.Service;
+using BrateRex.Qx.EOMORM.Domain;
+
+namespace BrateRex.Qx.EOMORM.Service
+{
+    /// <summary>
+    /// Uses the inherited ServiceBase_OPS operations for C_REPLACE and adds nothing.
+    /// </summary>
+    public class C_REPLACE_Service : ServiceBase_OPS<C_REPLACE>
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using Telerik.OpenAccess;
+using System.Linq.Expressions;
+using BrateRex.Qx.Public.Library.Service;
+using BrateRex.Qx.EOMORM.Domain;
+
+namespace BrateRex.Qx.EOMORM.Service
+{
+    /// <summary>
+    /// Uses the inherited ServiceBase_OPS operations for LK_PA_JOBS and adds nothing.
+    /// </summary>
+    public class LK_PA_JOBS_Service : ServiceBase_OPS<LK_PA_JOBS>
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using Telerik.OpenAccess;
+using System.Linq.Expressions;
+using BrateRex.Qx.Public.Library.Service;
+using BrateRex.Qx.EOMORM.Domain;
+
+namespace BrateRex.Qx.EOMORM.Service
+{
+    /// <summary>
+    /// Uses the inherited ServiceBase_OPS operations for LK_QU_PROS, the table C_QUESTION_Service
+    /// filters through.
+    /// </summary>
+    public class LK_QU_PROS_Service : ServiceBase_OPS<LK_QU_PROS>
+    {
+    }
+}

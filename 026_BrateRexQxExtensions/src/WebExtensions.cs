@@ -1,0 +1,24 @@
+using System;
+using System.Web.Caching;
+
+namespace BrateRex.Qx.Extensions
+{
+    /// <summary>
+    /// web扩展
+    /// </summary>
+    public static class WebExtensions
+    {
+        public static T Get<T>(this Cache cache, string key, Func<T> func)
+        {
+            var val = cache.Get(key);
+            if (val != null)
+                return (T)val;
+
+            var val2 = func();
+            // Two requests missing at once can both run the factory, and the later result replaces
+            // the earlier one.
+            cache[key] = val2;
+            return val2;
+        }
+    }
+}

@@ -1,0 +1,3 @@
+namespace BrateRex.Qx.GalsaVel.Application.Dto
+{
+}

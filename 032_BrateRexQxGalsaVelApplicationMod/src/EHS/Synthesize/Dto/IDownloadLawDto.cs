@@ -1,0 +1,21 @@
+using System;
+
+namespace BrateRex.Qx.GalsaVel.Application.Module.EHS.Synthesize.Dto
+{
+    /// <summary>
+    /// 下载法律法规
+    /// </summary>
+    [Serializable]
+    public class IDownloadLawDto : BrateRex.Qx.GalsaVel.Application.Dto.IBaseDto
+    {
+        /// <summary>
+        /// 文档ID
+        /// </summary>
+        public string BusinessID { get; set; }
+
+        /// <summary>
+        /// 子公司权限
+        /// </summary>
+        public string Company { get; set; }
+    }
+}

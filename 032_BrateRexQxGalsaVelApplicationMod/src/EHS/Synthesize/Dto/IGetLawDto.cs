@@ -1,0 +1,26 @@
+using System;
+
+namespace BrateRex.Qx.GalsaVel.Application.Module.EHS.Synthesize.Dto
+{
+    /// <summary>
+    /// 获取法律法规详细
+    /// </summary>
+    [Serializable]
+    public class IGetLawDto : BrateRex.Qx.GalsaVel.Application.Dto.IBaseDto
+    {
+        /// <summary>
+        /// 文档ID
+        /// </summary>
+        public string BusinessID { get; set; }
+
+        /// <summary>
+        /// 子公司权限
+        /// </summary>
+        public string Company { get; set; }
+
+        /// <summary>
+        /// 公司实体权限
+        /// </summary>
+        public string Entity { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Web;
+using BrateRex.Qx.GalsaVel.Application.Dto;
+using BrateRex.Qx.GalsaVel.Application.Module.EQ.GetWind_Data.PhoneModel;
+
+namespace BrateRex.Qx.GalsaVel.Application.Module.EQ.GetWind_Data.Dto
+{
+    /// <summary>
+    /// Home page summary request; carries only the common list fields.
+    /// </summary>
+    public class IPageDataDto : IListDto
+    {
+    }
+}

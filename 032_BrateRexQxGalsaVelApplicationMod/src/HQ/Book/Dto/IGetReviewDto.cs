@@ -1,0 +1,15 @@
+using BrateRex.Qx.GalsaVel.Application.Dto;
+
+namespace BrateRex.Qx.GalsaVel.Application.Module.HQ.Book.Dto
+{
+    /// <summary>
+    /// Review action on a record identified by ID.
+    /// </summary>
+    public class IGetReviewDto : IBaseDto
+    {
+        public string ReviewType { get; set; }
+        public string ReviewUserName { get; set; }
+        public string ID { get; set; }
+
+    }
+}

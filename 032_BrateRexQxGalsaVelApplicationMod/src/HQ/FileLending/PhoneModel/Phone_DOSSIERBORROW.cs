@@ -1,0 +1,9 @@
+namespace BrateRex.Qx.GalsaVel.Application.Module.HQ.FileLending.PhoneModel
+{
+    /// <summary>
+    /// Placeholder type with no members.
+    /// </summary>
+    public class Phone_DOSSIERBORROW
+    {
+    }
+}

@@ -1,0 +1,23 @@
+namespace BrateRex.Qx.GalsaVel.Application.Module.OA.Award_FK.PhoneModel
+{
+    /// <summary>
+    /// One run row in a list; all fields are strings, so dates and states stay unparsed.
+    /// </summary>
+    public class Phone_FLOW_RUN
+    {
+        public string runcode { get; set; }
+        public string runname { get; set; }
+        public string runtitle { get; set; }
+        /// <summary>
+        /// A text timestamp; ordering by it is by characters, not by time.
+        /// </summary>
+        public string addtime { get; set; }
+        public string entityid { get; set; }
+        public string state { get; set; }
+        public string fqusername { get; set; }
+        public string fqrealname { get; set; }
+        public string upnodename { get; set; }
+        public string unit { get; set; }
+        public string unitid { get; set; }
+    }
+}

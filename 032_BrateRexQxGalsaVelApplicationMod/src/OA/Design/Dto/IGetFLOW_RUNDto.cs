@@ -1,0 +1,32 @@
+using BrateRex.Qx.GalsaVel.Application.Dto;
+
+
+
+namespace BrateRex.Qx.GalsaVel.Application.Module.OA.Design.Dto
+{
+    /// <summary>
+    /// 流程查询dto
+    /// </summary>
+    public class IGetFLOW_RUNDto : IBaseDto
+    {
+        /// <summary>
+        /// 流程代码
+        /// </summary>
+        public string RunCode { get; set; }
+
+        /// <summary>
+        /// Applicant account used to filter; unlike the other modules this dto has no paging
+        /// fields.
+        /// </summary>
+        public string Fqusername { get; set; }
+
+        /// <summary>
+        /// Entity id used to filter the run list.
+        /// </summary>
+        public string Entityid { get; set; }
+
+        
+
+
+    }
+}

@@ -1,0 +1,80 @@
+namespace BrateRex.Qx.GalsaVel.Application.Module.OA.Design.PhoneModel
+{
+    /// <summary>
+    /// Form data for a design request; like the joint sign-off model it adds four opinion fields,
+    /// and every value is a string.
+    /// </summary>
+    public class Phone_FLOW_RUN_DATA
+    {
+        /// <summary>
+        /// 代号
+        /// </summary>
+        public string RunCode { get; set; }
+
+
+        /// <summary>
+        /// 编号
+        /// </summary>
+        public string Numbers { get; set; }
+
+
+        /// <summary>
+        /// 单据标题
+        /// </summary>
+        public string FileTtitle { get; set; }
+
+
+        /// <summary>
+        /// 承办部门
+        /// </summary>
+        public string ChangeName { get; set; }
+
+        /// <summary>
+        /// 涉及部门
+        /// </summary>
+        public string Organization1 { get; set; }
+
+        /// <summary>
+        /// 金额
+        /// </summary>
+        public string Costs { get; set; }
+
+        /// <summary>
+        /// 内容
+        /// </summary>
+        public string Content1 { get; set; }
+
+        /// <summary>
+        /// 意见1
+        /// </summary>
+        public string Opinion1 { get; set; }
+        /// <summary>
+        /// 意见2
+        /// </summary>  
+        public string Opinion2 { get; set; }
+        /// <summary>
+        /// 意见3
+        /// </summary>
+        public string Opinion3 { get; set; }
+        /// <summary>
+        /// 意见4
+        /// </summary>
+        public string Opinion4 { get; set; }
+
+        /// <summary>
+        /// 所属年月
+        /// </summary>
+        public string Datetime { get; set; }
+
+        /// <summary>
+        /// 是否互签
+        /// </summary>
+        public string YesNo { get; set; }
+
+        /// <summary>
+        /// 节点号
+        /// </summary>
+        public string Upnodenum { get; set; }
+
+    }
+}

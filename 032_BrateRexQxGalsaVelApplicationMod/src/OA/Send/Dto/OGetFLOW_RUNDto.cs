@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+using BrateRex.Qx.GalsaVel.Application.Module.OA.Send.PhoneModel;
+namespace BrateRex.Qx.GalsaVel.Application.Module.OA.Send.Dto
+{
+    /// <summary>
+    /// 获取流程数据列表返回Dto
+    /// </summary>
+    public class OGetFLOW_RUNDto : BrateRex.Qx.GalsaVel.Application.Dto.MsgDto
+    {
+        /// <summary>
+        /// 获取流程数据列表
+        /// </summary>
+        public List<Phone_FLOW_RUN> listFLOW_RUN { get; set; }
+        /// <summary>
+        /// 总数
+        /// </summary>
+        public int count { get; set; }
+    }
+}

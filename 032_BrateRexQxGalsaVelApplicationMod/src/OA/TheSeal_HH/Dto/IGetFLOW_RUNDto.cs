@@ -1,0 +1,38 @@
+namespace BrateRex.Qx.GalsaVel.Application.Module.OA.TheSeal_HH.Dto
+{
+    /// <summary>
+    /// The only flow-run query among these modules that carries paging fields.
+    /// </summary>
+    public class IGetFLOW_RUNDto : BrateRex.Qx.GalsaVel.Application.Dto.IBaseDto
+    {
+        /// <summary>
+        /// 案列：
+        /// HR_VACATION_INFO 某条业务数据 ID 假设为 123 则 ENTITYID = "HR_VACATION_INFO.ID=123"
+        /// 假设当前人员 BM_CODE = "CXC" ,ENTITYID = "HR_PROCESS_APPLICATION.ID=123"，所有审批记录同ENTITYID段
+        /// WHERE ENTITYID = "HR_PROCESS_APPLICATION.ID=123" AND GROUP_CODE="CXC"
+        /// 对应
+        /// Fields: [ID],[RUNCODE],[TITLE],[WORKFLORWHISTORYCODE],[WFTYPE],[TASKTYPE],[PRIORITYLEVEL],[GROUP_CODE],[BM_CODE],[BM_NAME],[PERSON_CODE],[PERSON_NAME],[REGION_CODE]
+        /// ,[REGION_NAME],[ENTITYID],[URLINFO],[FILECONTENT],[ADDTIME],[ADDUSERID],[ADDUSEPERSONCODE],[ADDUSERPERSONNAME],[ADDUSERCOMPANYID],[ADDUSERCOMPANYNAME],[ADDDEPT]
+        /// ,[ADDUSERDEPTID],[ADDUSERDEPTNAME],[ADDUSERWORKSPACEID],[ADDUSERWORKSPACENAME],[DATAPROCCESSSTATE],[WORKPLANID],[TYPEID],[TYPENAME],[FLOWID],[NODEID],[UPNODEID],[ISREADER],[SEQUENCE] ORDER BY ID DESC
+        /// </summary>
+        public string RunCode { set; get; }
+        /// <summary>
+        /// 申请人账户
+        /// </summary>
+        public string Fqusername { set; get; }
+        /// <summary>
+        /// EntityID
+        /// </summary>
+        public string Entityid { set; get; }
+        /// <summary>
+        /// Both default to 0 when the client omits them, so whatever reads them must handle a zero
+        /// page size.
+        /// </summary>
+        public int pageindex { set; get; }
+        /// <summary>
+        /// Page length. For example, pageindex 2 with pagesize 10 selects rows 21 to 30 if the
+        /// index starts at 1, or rows 11 to 20 if it starts at 0; this class does not say which.
+        /// </summary>
+        public int pagesize { set; get; }
+    }
+}

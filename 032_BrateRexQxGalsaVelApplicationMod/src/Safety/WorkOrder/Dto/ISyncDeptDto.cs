@@ -1,0 +1,11 @@
+using BrateRex.Qx.GalsaVel.Application.Dto;
+
+namespace BrateRex.Qx.GalsaVel.Application.Module.Safety.WorkOrder.Dto
+{
+    /// <summary>
+    /// Adds no fields beyond IBaseDto.
+    /// </summary>
+    public class ISyncDeptDto : IBaseDto
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using BrateRex.Qx.GalsaVel.Application.Dto;
+
+namespace BrateRex.Qx.GalsaVel.Application.Module.Train.Exam.Dto
+{
+    /// <summary>
+    /// Result is a plain string; its format is not fixed here.
+    /// </summary>
+    public class OGetExerciseRandomDto : MsgDto
+    {
+        public string Result { set; get; }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Web;
+using BrateRex.Qx.GalsaVel.Application.Dto;
+using BrateRex.Qx.GalsaVel.Application.Module.Train.Train.PhoneModel;
+
+namespace BrateRex.Qx.GalsaVel.Application.Module.Train.Train.Dto
+{
+    /// <summary>
+    /// A single item that stays null unless it is set.
+    /// </summary>
+    public class OGetCO_ASDetailDto : MsgDto
+    {
+        public Phone_TR_CO_AS _Phone_TR_CO_AS { get; set; }
+    }
+}

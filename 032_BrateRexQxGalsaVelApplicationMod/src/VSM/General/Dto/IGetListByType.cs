@@ -1,0 +1,18 @@
+using System;
+using BrateRex.Qx.Public.Module;
+using BrateRex.Qx.Public.Module.Dto.Configuration;
+using BrateRex.Qx.Public.Module.Dto.Module;
+using BrateRex.Qx.GalsaVel.Application.Dto;
+using BrateRex.Qx.Public.Config;
+
+namespace BrateRex.Qx.GalsaVel.Application.Module.VSM.General.Dto
+{
+    /// <summary>
+    /// Generic list query keyed by a type string.
+    /// </summary>
+    public class IGetListByType : IListDto
+    {
+        public string Type { get; set; }
+
+    }
+}

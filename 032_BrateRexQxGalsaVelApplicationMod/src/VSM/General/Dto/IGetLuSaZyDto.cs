@@ -1,0 +1,20 @@
+using BrateRex.Qx.Public.Module;
+using BrateRex.Qx.Public.Module.Dto.Configuration;
+using BrateRex.Qx.Public.Module.Dto.Module;
+using BrateRex.Qx.GalsaVel.Application.Dto;
+using BrateRex.Qx.Public.Config;
+
+namespace BrateRex.Qx.GalsaVel.Application.Module.VSM.General.Dto
+{
+    /// <summary>
+    /// Lookup query filtered by company.
+    /// </summary>
+    public class IGetLuSaZyDto : IListDto
+    {
+
+
+        public string Company { get; set; }
+    }
+
+
+}

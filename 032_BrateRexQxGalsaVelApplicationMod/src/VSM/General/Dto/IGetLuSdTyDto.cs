@@ -1,0 +1,18 @@
+using BrateRex.Qx.Public.Module;
+using BrateRex.Qx.Public.Module.Dto.Configuration;
+using BrateRex.Qx.Public.Module.Dto.Module;
+using BrateRex.Qx.GalsaVel.Application.Dto;
+using BrateRex.Qx.Public.Config;
+
+namespace BrateRex.Qx.GalsaVel.Application.Module.VSM.General.Dto
+{
+    /// <summary>
+    /// Lookup query filtered by LU_TYPE.
+    /// </summary>
+    public class IGetLuSdTyDto : IListDto
+    {
+        public string LU_TYPE { get; set; }
+
+
+    }
+}

@@ -1,0 +1,14 @@
+namespace BrateRex.Qx.GalsaVel.Application.Module.VSM.General.PhoneMode
+{
+    /// <summary>
+    /// Lookup entry as a code and description.
+    /// </summary>
+    public class Phone_Lu_Sd_Ty
+    {
+        public string LU_CODE { get; set; }
+
+        public string LU_DESC { get; set; }
+
+
+    }
+}

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+using System.Web;
+using BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.PhoneMode;
+
+
+namespace BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.Dto
+{
+    /// <summary>
+    /// Response for a list of violations.
+    /// </summary>
+    public class OGetViolationListDto : Application.Dto.MsgDto
+    {
+
+
+        /// <summary>
+        /// Not initialised here, so it stays null until assigned.
+        /// </summary>
+        public List<Phone_C_VIOLATION> _Phone_C_VIOLATION_List { get; set; }
+
+    }
+
+}

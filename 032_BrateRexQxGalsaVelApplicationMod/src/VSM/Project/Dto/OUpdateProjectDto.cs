@@ -1,0 +1,15 @@
+using System.Web;
+using BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.PhoneMode;
+
+
+namespace BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.Dto
+{
+    /// <summary>
+    /// Response to a project update, with the outcome in Result.
+    /// </summary>
+    public class OUpdateProjectDto : Application.Dto.MsgDto
+    {
+        public string Result { get; set; }
+
+    }
+}

@@ -1,0 +1,17 @@
+using System.Web;
+using BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.PhoneMode;
+
+
+namespace BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.Dto
+{
+    /// <summary>
+    /// Response to a training update, with the outcome in Result.
+    /// </summary>
+    public class OUpdateTrainDto : Application.Dto.MsgDto
+    {
+
+        public string Result { get; set; }
+
+    }
+
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using BrateRex.EHS.Together;
+using BrateRex.EHS.Domain;
+using BrateRex.Qx.GalsaVel.Application.PhoneModel;
+using BrateRex.Qx.Public.Config;
+
+namespace BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.PhoneMode
+{
+    /// <summary>
+    /// Contractor evaluation header. Its scores come from _Phone_LK_PR_EI_List, which is null until
+    /// it is assigned.
+    /// </summary>
+    public class Phone_Performance
+    {
+        /// <summary>
+        /// 许可证编号
+        /// </summary>
+        public string AP_NO { get; set; }
+
+        /// <summary>
+        /// 施工单位
+        /// </summary>
+        public string AP_COMPANY { get; set; }
+        /// <summary>
+        /// 状态名称
+        /// </summary>
+        public string AP_STATUS_NAME { get; set; }
+        /// <summary>
+        /// 工程名称
+        /// </summary>
+        public string AP_DESC { get; set; }
+        /// <summary>
+        /// 领取人名称
+        /// </summary>
+        public string AP_US_NAME { get; set; }
+        /// <summary>
+        /// 申请日期
+        /// </summary>
+        public Nullable<System.DateTime> AP_RAISEDATE { get; set; }
+        /// <summary>
+        /// 部门名称
+        /// </summary>
+        public string DE_NAME { get; set; }
+        /// <summary>
+        /// 工程编号
+        /// </summary>
+        public string PROJECT_NO { get; set; }
+        /// <summary>
+        /// 工程名称
+        /// </summary>
+        public string PROJECT_NAME { get; set; }
+        /// <summary>
+        /// 公司代码
+        /// </summary>
+        public string AP_SUCODE { get; set; }
+        /// <summary>
+        /// 公司名称
+        /// </summary>
+        public string AP_SU_NAME { get; set; }
+
+        /// <summary>
+        /// 评估数据
+        /// </summary>
+        public List<Phone_LK_PR_EI> _Phone_LK_PR_EI_List { get; set; }
+
+        /// <summary>
+        /// 备注
+        /// </summary>
+        public string AP_MEMO { get; set; }
+    }
+}

@@ -1,0 +1,4 @@
+using System.Reflection;
+using System.Runtime.CompilerServices;
+[assembly: AssemblyDelaySign(false)]
+[assembly: AssemblyKeyName("")]

@@ -1,0 +1,8 @@
+using BrateRex.Qx.HZMMORM.Domain;
+
+namespace BrateRex.Qx.HZMMORM.Service
+{
+    public class LU_EV_ST_Service:ServiceBase<LU_EV_ST>
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using BrateRex.Qx.HZMMORM.Domain;
+
+namespace BrateRex.Qx.HZMMORM.Service
+{
+    public class MM_CHANGE_PO_SERVICE:ServiceBase<MM_CHANGE_PO>
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using BrateRex.Qx.HZMMORM.Domain;
+
+namespace BrateRex.Qx.HZMMORM.Service
+{
+    public class PO_REQUISITION_Service : ServiceBase_Q4<PO_REQUISITION>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using BrateRex.Qx.HZMMORM.Domain;
+
+namespace BrateRex.Qx.HZMMORM.Service
+{
+    public class ST_LOCALPOLICY_Service:ServiceBase_Q4<ST_LOCALPOLICY>
+    {
+      
+    }
+}

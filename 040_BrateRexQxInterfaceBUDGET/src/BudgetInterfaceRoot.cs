@@ -1,0 +1,9 @@
+namespace BrateRex.Qx.Interface.BUDGET
+{
+    public class BudgetInterfaceRoot
+    {
+        public BudgetInterfaceRoot()
+        {
+        }
+    }
+}

@@ -1,0 +1,155 @@
+using System;
+
+using BrateRex.Qx.GalsaVel.Application;
+using BrateRex.Qx.GalsaVel.Application.Dto;
+using BrateRex.Qx.GalsaVel.Application.Module.EAM.LJBG;
+
+namespace BrateRex.Qx.Interface.EAM.LJBG.AppService
+{
+    /// <summary>
+    /// Company-specific variant chosen by the facade for "JALRINOR"; its requests and URLs are
+    /// identical to the default variant.
+    /// </summary>
+    class LJBGAppServiceYX : ILJBGAppService
+    {
+        /// <summary>
+        /// Base address from the EAMContent app setting; a missing key leaves it null, so URLs
+        /// begin with "/MobileMaxWsYX".
+        /// </summary>
+        string strEAMContent = System.Configuration.ConfigurationManager.AppSettings["EAMContent"];
+
+        /// <summary>
+        /// Null becomes empty; other values are percent-escaped so characters like &amp; or =
+        /// cannot break the query.
+        /// </summary>
+        private static string EncodeQueryValue(object value)
+        {
+            return value == null ? string.Empty : Uri.EscapeDataString(value.ToString());
+        }
+
+        #region IFormAppService 成员
+        public BrateRex.Qx.GalsaVel.Application.Dto.OGetWFListDto GetWFList(BrateRex.Qx.GalsaVel.Application.Dto.IGetWFListDto _IGetWFListDto)
+        {
+            OGetWFListDto _result = new OGetWFListDto();
+            // E404 is only a starting value; both the success path and the catch overwrite it.
+            _result.State = MsgState.E404;
+            try
+            {
+                // Parameter mapping is not by name: limit is PageSize, apptype is EntityID,
+                // howsize is PageIndex.
+                string getDataURL = string.Format("{0}/MobileMaxWsYX/rest/pitask/GetMaxDb?logid={1}&limit={2}&apptype={3}&howsize={4}&description={5}",
+                strEAMContent, EncodeQueryValue(_IGetWFListDto.AccountID), EncodeQueryValue(_IGetWFListDto.PageSize), EncodeQueryValue(_IGetWFListDto.EntityID), EncodeQueryValue(_IGetWFListDto.PageIndex), EncodeQueryValue(_IGetWFListDto.FormTitle));
+
+                _result.Result = RequestHelper.HttpGet(getDataURL, "", "text/html;charset=UTF-8");
+
+                _result.State = MsgState.E200;
+            }
+            catch (Exception exp)
+            {
+                // Errors still report E200; the exception message in Content is the only sign of
+                // failure.
+                _result.State = MsgState.E200;
+                _result.Content = exp.Message;
+            }
+            return _result;
+        }
+
+        public BrateRex.Qx.GalsaVel.Application.Dto.OGetDetailInfoDto GetDetailInfo(BrateRex.Qx.GalsaVel.Application.Dto.IGetDetailInfoDto _IGetDetailInfoDto)
+        {
+            OGetDetailInfoDto _result = new OGetDetailInfoDto();
+            _result.State = MsgState.E404;
+            try
+            {
+                string getDataURL = string.Format("{0}/MobileMaxWsYX/rest/pitask/GetMaxudminxi?ownertable={1}&ownerid={2}", strEAMContent, EncodeQueryValue(_IGetDetailInfoDto.Entityid), EncodeQueryValue(_IGetDetailInfoDto.CodeId));
+
+                _result.GetResult = RequestHelper.HttpGet(getDataURL, "", "text/html;charset=UTF-8");
+                _result.State = MsgState.E200;
+            }
+            catch (Exception exp)
+            {
+                _result.State = MsgState.E200;
+                _result.Content = exp.Message;
+            }
+            return _result;
+        }
+
+        public BrateRex.Qx.GalsaVel.Application.Dto.OApproveDto NewApproveAndRejectModle(BrateRex.Qx.GalsaVel.Application.Dto.IApproveDto _IApproveDto)
+        {
+            OApproveDto _result = new OApproveDto();
+            _result.State = MsgState.E404;
+            try
+            {
+                 // An empty comment defaults to "同意" so udmemo is never empty.
+                 _IApproveDto.SpContent = string.IsNullOrEmpty(_IApproveDto.SpContent) ? "同意" : _IApproveDto.SpContent;
+                OptionHelper _Option = new OptionHelper();
+                String strCombinInfo = _Option.GetApproveType(_IApproveDto.CompanyID);
+                // The company's approve-type string, if any, goes in front of the comment: "P:"
+                // plus "同意" gives "P:同意".
+                if (!string.IsNullOrEmpty(strCombinInfo))
+                {
+                    _IApproveDto.SpContent = strCombinInfo + _IApproveDto.SpContent;
+                }
+
+                // udwfagree is hard-coded to "Y" on every call.
+                string getDataURL = string.Format("{0}/MobileMaxWsYX/rest/pitask/GetMobileSerice?logid={1}&ownerid={2}&ownertable={3}&udwfagree={4}&udmemo={5}&sfxzz={6}&actionid={7}", strEAMContent, EncodeQueryValue(_IApproveDto.Account), EncodeQueryValue(_IApproveDto.BusinessID), EncodeQueryValue(_IApproveDto.EntityID), "Y", EncodeQueryValue(_IApproveDto.SpContent), EncodeQueryValue(_IApproveDto.strFXZZ), EncodeQueryValue(_IApproveDto.NextNodeID));
+                _result.ApproveResult = RequestHelper.HttpGet(getDataURL, "", "text/html;charset=UTF-8");
+
+                _result.State = MsgState.E200;
+            }
+            catch (Exception exp)
+            {
+                _result.State = MsgState.E200;
+                _result.Content = exp.Message;
+            }
+            return _result;
+        }
+
+        public BrateRex.Qx.GalsaVel.Application.Dto.OLoadWFDataDto LoadWorkFlowData(BrateRex.Qx.GalsaVel.Application.Dto.ILoadWFDataDto _ILoadWFDataDto)
+        {
+            OLoadWFDataDto _result = new OLoadWFDataDto();
+            _result.State = MsgState.E404;
+            try
+            {
+                string getDataURL = string.Format("{0}/MobileMaxWsYX/rest/pitask/GetMaxWFAction?ownertable={1}&ownerid={2}", strEAMContent, EncodeQueryValue(_ILoadWFDataDto.EntityID), EncodeQueryValue(_ILoadWFDataDto.BusinessID));
+                _result.LoadResult = RequestHelper.HttpGet(getDataURL, "", "text/html;charset=UTF-8");
+
+
+                _result.State = MsgState.E200;
+            }
+            catch (Exception exp)
+            {
+                _result.State = MsgState.E200;
+                _result.Content = exp.Message;
+            }
+            return _result;
+        }
+
+
+        public BrateRex.Qx.GalsaVel.Application.Dto.OStopWFDto StopWorkFlow(BrateRex.Qx.GalsaVel.Application.Dto.IStopWFDto _IStopWFDto)
+        {
+            // Stopping is not offered for this form; this always throws.
+            throw new NotSupportedException();
+        }
+
+        public BrateRex.Qx.GalsaVel.Application.Dto.OGetWorkFlowLogDto GetWorkFlowLog(BrateRex.Qx.GalsaVel.Application.Dto.IGetWorkFlowLogDto _IGetWFLogDto)
+        {
+            OGetWorkFlowLogDto _result = new OGetWorkFlowLogDto();
+            _result.State = MsgState.E404;
+            try
+            {
+                string getDataURL = string.Format("{0}/MobileMaxWsYX/rest/pitask/GetMaxDbWf?ownertable={1}&ownerid={2}",
+                    strEAMContent, EncodeQueryValue(_IGetWFLogDto.EntityID), EncodeQueryValue(_IGetWFLogDto.BusinessID));
+
+                _result.GetResult = RequestHelper.HttpGet(getDataURL, "", "text/html;charset=UTF-8");
+                _result.State = MsgState.E200;
+            }
+            catch (Exception exp)
+            {
+                _result.State = MsgState.E200;
+                _result.Content = exp.Message;
+            }
+            return _result;
+        }
+        #endregion
+    }
+}

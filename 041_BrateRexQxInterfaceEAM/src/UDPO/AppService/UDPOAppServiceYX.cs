@@ -1,0 +1,155 @@
+using System;
+using BrateRex.Qx.Extensions;
+using BrateRex.Qx.GalsaVel.Application;
+using BrateRex.Qx.GalsaVel.Application.Dto;
+using BrateRex.Qx.GalsaVel.Application.Module.EAM.UDPO;
+using BrateRex.Qx.GalsaVel.Application.Module.EAM.UDPO.Dto;
+using BrateRex.Qx.GalsaVel.Application.Public.Form;
+using System.Configuration;
+
+namespace BrateRex.Qx.Interface.EAM.UDPO.AppService
+{
+    /// <summary>
+    /// Calls the EAM REST endpoints under "/MobileMaxWsYX/rest/pitask" with GET requests and
+    /// returns the raw response text.
+    /// </summary>
+    class UDPOAppServiceYX : IUDPOAppService
+    {
+        /// <summary>
+        /// Read once per instance from the "EAMContent" app setting and used as the URL prefix with
+        /// no separator check, so it must not end in a slash.
+        /// </summary>
+        private string strEAMContent = ConfigurationManager.AppSettings["EAMContent"];
+
+        /// <summary>
+        /// Null becomes an empty parameter rather than the text "null"; other values are escaped so
+        /// '&amp;', '=' and spaces cannot break the query string.
+        /// </summary>
+        private static string EncodeQueryValue(object value)
+        {
+            return value == null ? string.Empty : Uri.EscapeDataString(value.ToString());
+        }
+        /// <summary>
+        /// 获取列表
+        /// </summary>
+        public OGetWFListDto GetWFList(IGetWFListDto _IGetWFListDto)
+        {
+            OGetWFListDto _oGetWFListDto = new OGetWFListDto();
+            _oGetWFListDto.State = MsgState.notdata;
+            // State starts as notdata and is set to success in both the normal and the exception
+            // path, so callers must look at Content for the error message.
+            try
+            {
+                // PageSize goes out as "limit" and PageIndex as "howsize".
+                string strUrl = strEAMContent + "/MobileMaxWsYX/rest/pitask/GetMaxDb?logid=" + EncodeQueryValue(_IGetWFListDto.AccountID) + "&limit=" + EncodeQueryValue(_IGetWFListDto.PageSize) + "&apptype=" + EncodeQueryValue(_IGetWFListDto.EntityID) +
+                                   "&howsize=" + EncodeQueryValue(_IGetWFListDto.PageIndex)+ "&description=" + EncodeQueryValue(_IGetWFListDto.FormTitle);
+                _oGetWFListDto.Result = RequestHelper.HttpGet(strUrl, "", "text/html;charset=UTF-8");
+                _oGetWFListDto.State = MsgState.success;
+            }
+            catch (Exception ex)
+            {
+                // A failed request still reports success; the exception text is in Content and
+                // Result stays unset.
+                _oGetWFListDto.State = MsgState.success;
+                _oGetWFListDto.Content = ex.Message;
+            }
+            return _oGetWFListDto;
+        }
+
+        public OGetDetailInfoDto GetDetailInfo(IGetDetailInfoDto _IGetDetailInfoDto)
+        {
+            OGetDetailInfoDto _OGetDetailInfoDto = new OGetDetailInfoDto();
+            _OGetDetailInfoDto.State = MsgState.notdata;
+            try
+            {
+                string strUrl = strEAMContent + "/MobileMaxWsYX/rest/pitask/GetMaxudminxi?ownertable=" + EncodeQueryValue(_IGetDetailInfoDto.Entityid) +"&ownerid=" + EncodeQueryValue(_IGetDetailInfoDto.CodeId);
+                _OGetDetailInfoDto.GetResult = RequestHelper.HttpGet(strUrl, "", "text/html;charset=UTF-8");
+                _OGetDetailInfoDto.State = MsgState.success;
+            }
+            catch (Exception ex)
+            {
+                _OGetDetailInfoDto.State = MsgState.success;
+                _OGetDetailInfoDto.Content = ex.Message;
+            }
+            return _OGetDetailInfoDto;
+        }
+
+        public OApproveDto NewApproveAndRejectModle(IApproveDto _IApproveDto)
+        {
+            OApproveDto _OApproveDto = new OApproveDto();
+            _OApproveDto.State = MsgState.notdata;
+            try
+            {
+                // An empty or null opinion defaults to "同意" before the type prefix is added, so
+                // the sent memo is never empty.
+                _IApproveDto.SpContent = string.IsNullOrEmpty(_IApproveDto.SpContent) ? "同意" : _IApproveDto.SpContent;
+                string approvType = new OptionHelper().GetApproveType(_IApproveDto.CompanyID);
+                // With type "X", an opinion "ok" is sent as "Xok"; with no type it is sent
+                // unchanged.
+                if (!string.IsNullOrEmpty(approvType))
+                {
+                    // This writes back into the caller's DTO, so calling again with the same
+                    // object adds the prefix a second time.
+                    _IApproveDto.SpContent = approvType + _IApproveDto.SpContent;  //审批意见文字前面添加流程操作类型
+                }
+                // "udwfagree" is always "Y", so this request carries no reject flag; the action
+                // chosen comes through NextNodeID as "actionid".
+                string strUrl = strEAMContent + "/MobileMaxWsYX/rest/pitask/GetMobileSerice?logid=" + EncodeQueryValue(_IApproveDto.Account) + 
+                    "&ownerid=" + EncodeQueryValue(_IApproveDto.BusinessID) + "&ownertable=" + EncodeQueryValue(_IApproveDto.EntityID) + "&udwfagree=" + "Y" +
+                    "&udmemo=" + EncodeQueryValue(_IApproveDto.SpContent) + "&sfxzz=" + EncodeQueryValue(_IApproveDto.strFXZZ) + "&actionid=" + EncodeQueryValue(_IApproveDto.NextNodeID);
+                _OApproveDto.ApproveResult = RequestHelper.HttpGet(strUrl, "", "text/html;charset=UTF-8");
+                _OApproveDto.State = MsgState.success;
+            }
+            catch (Exception ex)
+            {
+                _OApproveDto.State = MsgState.success;
+                _OApproveDto.Content = ex.Message;
+            }
+            return _OApproveDto;
+        }
+
+        public OLoadWFDataDto LoadWorkFlowData(ILoadWFDataDto _ILoadWFDataDto)
+        {
+            OLoadWFDataDto _OLoadWFDataDto = new OLoadWFDataDto();
+            _OLoadWFDataDto.State = MsgState.notdata;
+            try
+            {
+                string strUrl = strEAMContent + "/MobileMaxWsYX/rest/pitask/GetMaxWFAction?ownertable=" + EncodeQueryValue(_ILoadWFDataDto.EntityID) + "&ownerid=" + EncodeQueryValue(_ILoadWFDataDto.BusinessID);
+                _OLoadWFDataDto.LoadResult = RequestHelper.HttpGet(strUrl, "", "text/html;charset=UTF-8");
+                _OLoadWFDataDto.State = MsgState.success;
+            }
+            catch (Exception ex)
+            {
+                _OLoadWFDataDto.State = MsgState.success;
+                _OLoadWFDataDto.Content = ex.Message;
+            }
+            return _OLoadWFDataDto;
+        }
+
+        /// <summary>
+        /// No stop operation is offered; callers get NotSupportedException.
+        /// </summary>
+        public OStopWFDto StopWorkFlow(IStopWFDto _IStopWFDto)
+        {
+            throw new NotSupportedException();
+        }
+
+        public OGetWorkFlowLogDto GetWorkFlowLog(IGetWorkFlowLogDto _IGetWFLogDto)
+        {
+            OGetWorkFlowLogDto _OGetWorkFlowLogDto = new OGetWorkFlowLogDto();
+            _OGetWorkFlowLogDto.State = MsgState.notdata;
+            try
+            {
+                string strUrl = strEAMContent + "/MobileMaxWsYX/rest/pitask/GetMaxDbWf?ownertable=" + EncodeQueryValue(_IGetWFLogDto.EntityID) + "&ownerid=" + EncodeQueryValue(_IGetWFLogDto.BusinessID);
+                _OGetWorkFlowLogDto.GetResult = RequestHelper.HttpGet(strUrl, "", "text/html;charset=UTF-8");
+                _OGetWorkFlowLogDto.State = MsgState.success;
+            }
+            catch (Exception ex)
+            {
+                _OGetWorkFlowLogDto.State = MsgState.success;
+                _OGetWorkFlowLogDto.Content = ex.Message;
+            }
+            return _OGetWorkFlowLogDto;
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using BrateRex.Qx.IsoCert.Domain;
+using System.Data.Common;
+
+namespace BrateRex.Qx.IsoCert.Service
+{
+    /// <summary>
+    /// Lookup for tooling types; descriptions are scoped by company.
+    /// </summary>
+    public class LU_SD_IT_Service : ServiceBase<LU_SD_IT>
+    {
+
+        #region 根据LU_CODE和COMPANYID获取描述
+        /// <summary>
+        /// 根据LU_CODE和COMPANYID获取描述
+        /// </summary>
+        /// <param name="strCODE"></param>
+        /// <param name="strCompanyID"></param>
+        /// <returns></returns>
+        public string GetDE(string strCODE, string strCompanyID)
+        {
+            // Empty is returned both for an unknown code and for a failed query.
+            string lsDE = string.Empty;
+            try
+            {
+                var luisDesc = this.GetOne(a => a.COMPANYID == strCompanyID && a.LU_CODE == strCODE);
+                if (luisDesc != null)
+                {
+                    lsDE = luisDesc.LU_DESC;
+                }
+            }
+            catch (Exception)
+            {
+                lsDE = string.Empty;
+                return lsDE;
+            }
+            return lsDE;
+        }
+        #endregion 
+    }
+}

@@ -1,0 +1,13 @@
+using System.Linq.Expressions;
+using BrateRex.Qx.MMORM.Domain;
+using Telerik.OpenAccess;
+
+namespace BrateRex.Qx.MMORM.Service
+{  
+    /// <summary>
+    /// Adds no members; all operations come from ServiceBase_MM for C_STOCKAGE.
+    /// </summary>
+    public class C_STOCKAGE_SERVICE : ServiceBase_MM<C_STOCKAGE>
+    {
+    }
+}

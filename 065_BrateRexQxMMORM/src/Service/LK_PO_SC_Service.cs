@@ -1,0 +1,13 @@
+using System.Linq.Expressions;
+using BrateRex.Qx.MMORM.Domain;
+using Telerik.OpenAccess;
+
+namespace BrateRex.Qx.MMORM.Service
+{
+    /// <summary>
+    /// Adds no members; all operations come from ServiceBase_MM for LK_PO_SC.
+    /// </summary>
+    public class LK_PO_SC_Service : ServiceBase_MM<LK_PO_SC>
+    {
+    }
+}

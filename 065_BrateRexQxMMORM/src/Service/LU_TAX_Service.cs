@@ -1,0 +1,13 @@
+using System.Linq.Expressions;
+using BrateRex.Qx.MMORM.Domain;
+using Telerik.OpenAccess;
+
+namespace BrateRex.Qx.MMORM.Service
+{
+    /// <summary>
+    /// Adds no members; all operations come from ServiceBase_MM for LU_TAX.
+    /// </summary>
+    public class LU_TAX_Service : ServiceBase_MM<LU_TAX>
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System.Linq.Expressions;
+using BrateRex.Qx.MMORM.Domain;
+using Telerik.OpenAccess;
+
+namespace BrateRex.Qx.MMORM.Service
+{
+    /// <summary>
+    /// Adds no members; all operations come from ServiceBase_MM for PO_MATERIALS_ACCEPTANCE.
+    /// </summary>
+    public class PO_MATERIALS_ACCEPTANCE_SERVICE : ServiceBase_MM<PO_MATERIALS_ACCEPTANCE>
+    {
+    }
+}

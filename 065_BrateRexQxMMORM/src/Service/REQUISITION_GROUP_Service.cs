@@ -1,0 +1,15 @@
+using System.Linq.Expressions;
+using BrateRex.Qx.MMORM.Domain;
+using Telerik.OpenAccess;
+using System.Web;
+
+
+namespace BrateRex.Qx.MMORM.Service
+{
+    /// <summary>
+    /// Adds no members; all operations come from ServiceBase_MM for REQUISITION_GROUP.
+    /// </summary>
+    public class REQUISITION_GROUP_Service : ServiceBase_MM<REQUISITION_GROUP>
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using System.Security.Principal;
+using System.Linq.Expressions;
+
+
+using BrateRex.Qx.Utility.Logger;
+using BrateRex.Qx.MMORM.Domain;
+using BrateRex.Qx.Public.Organization;
+using System.Linq.Expressions;
+
+namespace BrateRex.Qx.MMORM.Service
+{
+    /// <summary>
+    /// 库存型号类型
+    /// </summary>
+    public class ST_COMMODITYTYPE_Service : ServiceBase_MM<ST_COMMODITYTYPE>
+    {
+    }
+}

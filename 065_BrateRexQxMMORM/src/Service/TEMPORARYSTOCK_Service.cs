@@ -1,0 +1,15 @@
+using System.Linq.Expressions;
+using BrateRex.Qx.MMORM.Domain;
+using Telerik.OpenAccess;
+using System.Web;
+
+
+namespace BrateRex.Qx.MMORM.Service
+{
+    /// <summary>
+    /// Adds no members; all operations come from ServiceBase_MM for TEMPORARYSTOCK.
+    /// </summary>
+    public class TEMPORARYSTOCK_Service : ServiceBase_MM<TEMPORARYSTOCK>
+    {
+    }
+}

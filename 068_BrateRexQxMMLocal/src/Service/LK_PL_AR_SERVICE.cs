@@ -1,0 +1,12 @@
+using BrateRex.Qx.ORM.OpenAccess;
+using Md = BrateRex.Qx.MM.Local.Domain;
+using BrateRex.Qx.Public;
+namespace BrateRex.Qx.MM.Local.Service
+{
+    /// <summary>
+    /// 采购标书(协议文件)
+    /// </summary>
+    public class LK_PL_AR_SERVICE : ServiceBase<Md.LK_PL_AR>
+    { 
+    }
+}

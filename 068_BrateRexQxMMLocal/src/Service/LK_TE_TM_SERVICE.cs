@@ -1,0 +1,12 @@
+using BrateRex.Qx.ORM.OpenAccess;
+using Md = BrateRex.Qx.MM.Local.Domain;
+using BrateRex.Qx.Public;
+namespace BrateRex.Qx.MM.Local.Service
+{
+    ///<summary>
+    ///采购标书与材料的关联
+    ///</summary>
+    public class LK_TE_TM_SERVICE : ServiceBase<Md.LK_TE_TM>
+    {
+    }
+}

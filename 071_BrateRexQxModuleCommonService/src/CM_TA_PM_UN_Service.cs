@@ -1,0 +1,11 @@
+using BrateRex.Qx.Module.Common.Domain;
+
+namespace BrateRex.Qx.Module.Common.Service
+{
+    /// <summary>
+    /// Data service for CM_TA_PM_UN through the shared base operations.
+    /// </summary>
+    public class CM_TA_PM_UN_Service : ServiceBase<CM_TA_PM_UN>
+    {
+    }
+}

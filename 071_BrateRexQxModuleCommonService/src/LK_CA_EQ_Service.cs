@@ -1,0 +1,13 @@
+using System.Linq.Expressions;
+using BrateRex.Qx.Module.Common.Domain;
+using BrateRex.Qx.ORM.OpenAccess;
+
+namespace BrateRex.Qx.Module.Common.Service
+{
+    /// <summary>
+    /// Table service for LK_CA_EQ; everything it exposes comes from ServiceBase.
+    /// </summary>
+    public class LK_CA_EQ_Service : ServiceBase<LK_CA_EQ>
+    {
+    }
+}

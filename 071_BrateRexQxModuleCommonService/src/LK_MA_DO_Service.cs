@@ -1,0 +1,13 @@
+using System.Linq.Expressions;
+using BrateRex.Qx.Module.Common.Domain;
+using BrateRex.Qx.ORM.OpenAccess;
+
+namespace BrateRex.Qx.Module.Common.Service
+{
+    /// <summary>
+    /// Table service for LK_MA_DO; everything it exposes comes from ServiceBase.
+    /// </summary>
+    public class LK_MA_DO_Service : ServiceBase<LK_MA_DO>
+    {
+    }
+}

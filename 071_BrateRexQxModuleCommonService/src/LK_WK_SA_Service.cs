@@ -1,0 +1,14 @@
+using System.Linq.Expressions;
+using BrateRex.Qx.Module.Common.Domain;
+using BrateRex.Qx.ORM.OpenAccess;
+
+namespace BrateRex.Qx.Module.Common.Service
+{
+    /// <summary>
+    /// Table service for LK_WK_SA; everything it exposes comes from ServiceBase.
+    /// </summary>
+    public class LK_WK_SA_Service : ServiceBase<LK_WK_SA>
+    {
+
+    }
+}

@@ -1,0 +1,14 @@
+using System.Linq.Expressions;
+using BrateRex.Qx.Module.Common.Domain;
+using BrateRex.Qx.ORM.OpenAccess;
+
+namespace BrateRex.Qx.Module.Common.Service
+{
+    /// <summary>
+    /// Table service for LK_WS_HA; everything it exposes comes from ServiceBase.
+    /// </summary>
+    public class LK_WS_HA_Service : ServiceBase<LK_WS_HA>
+    {
+       
+    }
+}

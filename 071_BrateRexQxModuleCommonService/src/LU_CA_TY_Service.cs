@@ -1,0 +1,15 @@
+using System;
+using BrateRex.Qx.ORM.OpenAccess;
+using BrateRex.Qx.ORM.OpenAccess;
+using K =BrateRex.Qx.Module.Common.Domain;
+//Create Time:2016-3-9 16:19:25
+
+namespace BrateRex.Qx.Module.Common.Service
+{
+    /// <summary>
+    /// The Service-Object of LU_CA_TY
+    /// </summary>
+    public class LU_CA_TY_Service : ServiceBase<K.LU_CA_TY>
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using BrateRex.Qx.ORM.OpenAccess;
+using BrateRex.Qx.ORM.OpenAccess;
+using K =BrateRex.Qx.Module.Common.Domain;
+//Create Time:2016-3-18 14:51:01
+
+namespace BrateRex.Qx.Module.Common.Service
+{
+    /// <summary>
+    /// The Service-Object of LU_IP_TY
+    /// </summary>
+    public class LU_IP_TY_Service : ServiceBase<K.LU_IP_TY>
+    {
+    }
+}

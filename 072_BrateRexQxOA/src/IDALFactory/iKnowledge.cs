@@ -1,0 +1,18 @@
+using BrateRex.Qx.OA.Model;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace BrateRex.Qx.OA.IDALFactory
+{
+    public interface iKnowledge
+    {
+        /// <summary>
+        /// Delete by id only.
+        /// </summary>
+        bool Delete(int diskId);
+        int Insert(KnowledgeData data);
+        DataTable SelectAll();
+        DataTable SelectByDiskId(int diskId);
+        bool Update(KnowledgeData data);
+    }
+}

@@ -1,0 +1,41 @@
+using BrateRex.Qx.OA.Model;
+
+namespace BrateRex.Qx.OA.IDALFactory
+{
+    /// <summary>
+    /// 接待管理(其它业务)接口
+    /// </summary>
+    public interface iReceptionOther
+    {
+        /// <summary>
+        /// 插入方法
+        /// </summary>
+        /// <param name="data">数据对象</param>
+        void Insert(ReceptionOtherData data);
+
+        /// <summary>
+        /// 根接收流水号查询方法
+        /// </summary>
+        /// <param name="runcode">流水号</param>
+        /// <returns>表</returns>
+        ReceptionOtherData SelectRunCode(string runcode);
+
+        /// <summary>
+        /// 根据接收流水号修改方法
+        /// </summary>
+        /// <param name="data">数据对象</param>
+        void Update(ReceptionOtherData data);
+
+        /// <summary>
+        /// 根据接收流水号删除方法
+        /// </summary>
+        /// <param name="runcode">接收流水号</param>
+        void Delete(string runcode);
+
+        /// <summary>
+        /// 根据接收流水号修改方法
+        /// </summary>
+        /// <param name="data">数据对象</param>
+        void Update2(ReceptionOtherData data);
+    }
+}

@@ -1,0 +1,12 @@
+using BrateRex.Qx.ORM.OpenAccess;
+using BrateRex.Qx.OperTicket.Domain;
+
+namespace BrateRex.Qx.OperTicket.Service
+{
+    /// <summary>
+    /// Plain data access for LK_OP_TY_EQ with only the base service members.
+    /// </summary>
+    public class LK_OP_TY_EQ_Service : ServiceBase<LK_OP_TY_EQ>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using BrateRex.Qx.OPSORM.Domain;
+
+namespace BrateRex.Qx.OPSORM.Service
+{
+    /// <summary>
+    /// Declares no members; every operation on C_RECORD comes from ServiceBase_OPS.
+    /// </summary>
+    public class C_RECORD_Service : ServiceBase_OPS<C_RECORD>
+    {
+    }
+}

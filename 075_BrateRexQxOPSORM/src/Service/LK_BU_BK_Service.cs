@@ -1,0 +1,12 @@
+using BrateRex.Qx.OPSORM.Domain;
+using Telerik.OpenAccessExpression;
+
+namespace BrateRex.Qx.OPSORM.Service
+{
+    /// <summary>
+    /// Declares no members; every operation on LK_BU_BK comes from ServiceBase_OPS.
+    /// </summary>
+    public class LK_BU_BK_Service : ServiceBase_OPS<LK_BU_BK>
+    {
+    }
+}

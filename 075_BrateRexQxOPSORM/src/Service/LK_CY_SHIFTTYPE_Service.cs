@@ -1,0 +1,11 @@
+using BrateRex.Qx.OPSORM.Domain;
+
+namespace BrateRex.Qx.OPSORM.Service
+{
+    /// <summary>
+    /// Declares no members; every operation on LK_CY_SHIFTTYPE comes from ServiceBase_OPS.
+    /// </summary>
+    public class LK_CY_SHIFTTYPE_Service : ServiceBase_OPS<LK_CY_SHIFTTYPE>
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using BrateRex.Qx.OPSORM.Domain;
+using Telerik.OpenAccessExpression;
+
+namespace BrateRex.Qx.OPSORM.Service
+{
+    /// <summary>
+    /// Declares no members; every operation on LK_RT_USER comes from ServiceBase_OPS.
+    /// </summary>
+    public class LK_RT_USER_Service : ServiceBase_OPS<LK_RT_USER>
+    {
+    }
+}

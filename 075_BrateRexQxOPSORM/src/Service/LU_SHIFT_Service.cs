@@ -1,0 +1,11 @@
+using BrateRex.Qx.OPSORM.Domain;
+
+namespace BrateRex.Qx.OPSORM.Service
+{
+    /// <summary>
+    /// Declares no members; every operation on LU_SHIFT comes from ServiceBase_OPS.
+    /// </summary>
+    public class LU_SHIFT_Service : ServiceBase_OPS<LU_SHIFT>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using BrateRex.Qx.OPSORM.Domain;
+
+namespace BrateRex.Qx.OPSORM.Service
+{
+    /// <summary>
+    /// Declares no members; every operation on T_GROUP comes from ServiceBase_OPS.
+    /// </summary>
+    public class T_GROUP_Service : ServiceBase_OPS<T_GROUP>
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using BrateRex.Qx.Outage.Domain;
+using BrateRex.Qx.ORM.OpenAccess;
+
+namespace BrateRex.Qx.Outage.Service
+{
+    /// <summary>
+    /// Uses the shared base service with no added queries.
+    /// </summary>
+    public class LU_SA_OT_Service : ServiceBase<LU_SA_OT>
+    {
+    }
+}

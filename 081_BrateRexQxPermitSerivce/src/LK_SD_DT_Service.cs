@@ -1,0 +1,11 @@
+using BrateRex.Qx.Permit.Domain;
+
+namespace BrateRex.Qx.Permit.Serivce
+{
+    /// <summary>
+    /// Table-bound service; it gets all of its behaviour from ServiceBase.
+    /// </summary>
+    public class LK_SD_DT_Service : ServiceBase<LK_SD_DT>
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using BrateRex.Qx.Framework.Domain;
+using Telerik.OpenAccess;
+
+namespace BrateRex.Qx.PM.OpenAccess.Domain
+{
+    /// <summary>
+    /// 项目预算
+    /// </summary>
+    [Table("FI_PROJECT_BUDGET")]
+    [Serializable]
+    public partial class FI_PROJECT_BUDGET : IEntity
+    {
+    }
+}

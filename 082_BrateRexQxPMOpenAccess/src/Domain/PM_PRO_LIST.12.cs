@@ -1,0 +1,15 @@
+using System;
+using Telerik.OpenAccess;
+using System.Runtime.Serialization;
+using BrateRex.Qx.ORM.OpenAccess;
+
+namespace BrateRex.Qx.PM.OpenAccess.Domain
+{
+    [DataContract]
+    [Table("PM_PRO_LIST")]
+    [Serializable]
+
+    public partial class PM_PRO_LIST : IEntity
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using Telerik.OpenAccess;
+using BrateRex.Qx.ORM.OpenAccess;
+
+
+
+namespace BrateRex.Qx.PM.OpenAccess.Domain{
+	public partial class PM_PRO_LIST : IEntity
+	{
+	}
+}

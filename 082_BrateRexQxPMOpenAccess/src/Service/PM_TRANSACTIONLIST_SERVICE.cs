@@ -1,0 +1,13 @@
+using System.Linq.Expressions;
+using Telerik.OpenAccess;
+using System.Data.Common;
+using BrateRex.Qx.PM.OpenAccess.Domain;
+namespace BrateRex.Qx.PM.OpenAccess.Service
+{
+    /// <summary>
+    /// Generic data access for PM_TRANSACTIONLIST; adds nothing to ServiceBase.
+    /// </summary>
+    public  class PM_TRANSACTIONLIST_SERVICE: BrateRex.Qx.PM.OpenAccess.Service.ServiceBase<BrateRex.Qx.PM.OpenAccess.Domain.PM_TRANSACTIONLIST>
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace BrateRex.Qx.PM.SynEAM.Service.BRAVEBEX
+{
+    public class BRAVEBEX_PM_PRO_LIST_SERVICE : ServiceBase<BrateRex.Qx.PM.SynEAM.Domain.BRAVEBEX.BRAVEBEX_PM_PRO_LIST>
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace BrateRex.Qx.PM.SynEAM.Service.BRIROVO
+{
+    public class BRIROVO_PM_PO_PURCHASEHEADER_B_SERVICE : ServiceBase<BrateRex.Qx.PM.SynEAM.Domain.BRIROVO.BRIROVO_PM_PO_PURCHASEHEADER_B>
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace BrateRex.Qx.PM.SynEAM.Service.MELMEREN
+{
+    public class MELMEREN_PM_PO_PURCHASELINE_B_SERVICE : ServiceBase<BrateRex.Qx.PM.SynEAM.Domain.MELMEREN.MELMEREN_PM_PO_PURCHASELINE_B>
+    {
+
+    }
+}

@@ -1,0 +1,20 @@
+using System.Linq.Expressions;
+using Telerik.OpenAccess;
+using BrateRex.Qx.ORM.OpenAccess;
+using BrateRex.Qx.Public.Organization;
+using BrateRex.Qx.Public.Module;
+
+namespace BrateRex.Qx.Public.Module
+{
+    /// <summary>
+    /// 业务操作类
+    /// </summary>
+    public class LK_ST_PATH_Service : ServiceBase<LK_ST_PATH>
+    {
+        /// <summary>
+        /// 构造函数
+        /// </summary>
+        public LK_ST_PATH_Service()
+        { }
+    }
+}

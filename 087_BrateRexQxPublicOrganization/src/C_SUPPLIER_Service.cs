@@ -1,0 +1,27 @@
+using BrateRex.Qx.ORM.OpenAccess;
+using BrateRex.Qx.Public.Organization.model;
+
+namespace BrateRex.Qx.Public.Organization
+{
+    /// <summary>
+    /// This is an enum for Null ordering.
+    /// </summary>
+    public enum NullsOrder
+    {
+        /// <summary>
+        /// None leaves the position of nulls unspecified, while First and Last place them before or
+        /// after other values.
+        /// </summary>
+        None,
+        First,
+        Last
+    }
+
+
+    /// <summary>
+    /// 供求商Service
+    /// </summary>
+    public class C_SUPPLIER_Service : ServiceBase<C_SUPPLIER>
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using BrateRex.Qx.ORM.OpenAccess;
+using BrateRex.Qx.Public.Organization.model;
+
+namespace BrateRex.Qx.Public.Organization
+{
+    /// <summary>
+    /// Data access for LU_US_DE through the ServiceBase members.
+    /// </summary>
+    public class LU_US_DE_Service : ServiceBase<LU_US_DE>
+    {
+    }
+}

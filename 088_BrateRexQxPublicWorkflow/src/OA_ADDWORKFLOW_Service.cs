@@ -1,0 +1,26 @@
+using System.Data;
+using System.Data.OracleClient;
+using BrateRex.Qx.ORM.OpenAccess;
+using BrateRex.Qx.Public.Data;
+using BrateRex.Qx.ZN_OpenAccessORM;
+using BrateRex.Qx.Public.SqlServer;
+using System.Data.SqlClient;
+
+namespace BrateRex.Qx.Public.Workflow{
+    public class OA_ADDWORKFLOW_Service : ServiceBase<OA_ADDWORKFLOW> {
+
+        public DataTable GetWorkFlowList(string strWhere, int PageSize, int PageIndex, ref int RecordCount, ref int PageCount) {
+            string strTable = @"OA_AddWorkFlow awf inner join oa_diyform dy on awf.formid=dy.id inner join oa_formtype ft on dy.typeid=ft.id  left join C_Supplier cs on awf.CompanyID=cs.SU_CODE ";//表
+            string strField = "awf.ID,awf.FLOWID,awf.FORMID EntityID,awf.FLOWNAME,awf.FORMNAME,awf.UPNODENUM,awf.UPNODENAME,awf.FORMTITLE,awf.AD_BI_NO,awf.FQREALNAME,awf.COMPANYID,awf.NAME,awf.STATE,cs.SU_Name,ft.module_id,Replace(awf.JBRObjectName,'正常结束','') as AppRealNames";//字段
+            string strOrder = "awf.ID";//排序            
+            return PageNavigator_Service.GetPageList(strTable, strField, strOrder, strWhere, 1, PageSize, PageIndex, ref RecordCount, ref PageCount);
+        }
+
+        public DataTable GetChildWorkFlowList(string strWhere, int PageSize, int PageIndex, ref int RecordCount, ref int PageCount) {
+            string strTable = @"OA_AddWorkFlow awf inner join oa_addworkflowchild c on awf.ad_bi_no = c.ad_bi_no and awf.flowid=c.flowid inner join oa_diyform dy on awf.formid=dy.id inner join oa_formtype ft on dy.typeid=ft.id  left join C_Supplier cs on awf.CompanyID=cs.SU_CODE ";//表
+            string strField = "awf.ID,awf.FLOWID,awf.FORMID EntityID,awf.FLOWNAME,awf.FORMNAME,c.nodeid as UPNODENUM,c.nodename as UPNODENAME,awf.FORMTITLE,awf.AD_BI_NO,awf.FQREALNAME,awf.COMPANYID,awf.NAME,CASE c.STATE WHEN 1 THEN '等待办理' WHEN 2 THEN '正常结束' ELSE '等待送审' END as STATE,cs.SU_Name,ft.module_id,getappusernames(awf.FORMID,awf.AD_BI_NO,1,2) as AppRealNames";//字段
+            string strOrder = "awf.ID";//排序            
+            return PageNavigator_Service.GetPageList(strTable, strField, strOrder, strWhere, 1, PageSize, PageIndex, ref RecordCount, ref PageCount);
+        }
+   }
+}

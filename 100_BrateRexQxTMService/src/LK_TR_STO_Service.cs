@@ -1,0 +1,15 @@
+using BrateRex.Qx.ORM.OpenAccess;
+using BrateRex.Qx.TM.Domain;
+using System.Linq.Expressions;
+
+
+namespace BrateRex.Qx.TM.Service
+{
+    /// <summary>
+    /// Adds no members; all data access comes from ServiceBase.
+    /// </summary>
+    public class LK_TR_STO_Service : ServiceBase<LK_TR_STO>
+    {
+
+    }
+}

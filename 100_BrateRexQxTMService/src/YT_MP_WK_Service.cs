@@ -1,0 +1,11 @@
+using BrateRex.Qx.TM.Domain;
+
+namespace BrateRex.Qx.TM.Service
+{
+    /// <summary>
+    /// Uses only the generic ServiceBase operations for YT_MP_WK.
+    /// </summary>
+    public class YT_MP_WK_Service : ServiceBase<YT_MP_WK>
+    {
+    }
+}

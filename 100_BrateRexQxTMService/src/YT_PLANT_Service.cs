@@ -1,0 +1,16 @@
+using BrateRex.Qx.TM.Domain;
+using BrateRex.Qx.ORM.OpenAccess.Filter;
+using Telerik.OpenAccess.Linq;
+using System.Linq.Dynamic;
+using BrateRex.Qx.ORM.OpenAccess;
+using BrateRex.Qx.Public.Organization;
+
+namespace BrateRex.Qx.TM.Service
+{
+    /// <summary>
+    /// 消缺事故处理结果登记
+    /// </summary>
+    public class YT_PLANT_Service : ServiceBase<YT_PLANT>
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using BrateRex.Qx.VPP.Domain;
+
+namespace BrateRex.Qx.VPP.Service
+{
+    /// <summary>
+    /// Generic data access for U_LK_PO through the base class.
+    /// </summary>
+    public class U_LK_PO_Service : ServiceBase<U_LK_PO>
+    {
+
+    }
+}

@@ -1,0 +1,14 @@
+using BrateRex.Qx.VSMS.Domain;
+using BrateRex.Qx.ORM.OpenAccess;
+using System.Linq.Expressions;
+
+namespace BrateRex.Qx.VSMS.Service
+{
+    /// <summary>
+    /// Data service for LK_AC_KPI; all behaviour is inherited from ServiceBase.
+    /// </summary>
+    public class LK_AC_KPI_Service : ServiceBase<LK_AC_KPI>
+	{
+
+	}
+}

@@ -1,0 +1,14 @@
+using BrateRex.Qx.VSMS.Domain;
+using BrateRex.Qx.ORM.OpenAccess;
+using System.Linq.Expressions;
+
+namespace BrateRex.Qx.VSMS.Service
+{
+    /// <summary>
+    /// Data service for LU_SUKPI; all behaviour is inherited from ServiceBase.
+    /// </summary>
+    public class LU_SUKPI_Service : ServiceBase<LU_SUKPI>
+	{
+
+	}
+}

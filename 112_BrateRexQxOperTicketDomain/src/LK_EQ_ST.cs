@@ -1,0 +1,8 @@
+using Telerik.OpenAccess;
+
+namespace BrateRex.Qx.OperTicket.Domain
+{
+    public partial class LK_EQ_ST
+    {
+    }
+}
