@@ -1,0 +1,1 @@
+-- Tables the jobs read and write, in plain MariaDB DDL (database braterex, lower_case_table_names=1).

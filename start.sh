@@ -1,0 +1,49 @@
+#!/usr/bin/env bash
+# Starts the site: MariaDB with db/schema.sql, fastcgi-mono-server4 running web/ (ASP.NET under
+# Mono) and nginx in front of it on 127.0.0.1:$PORT. Runs until stopped (Ctrl-C), then stops all.
+#   ./start.sh            (builds first; --no-build to skip)
+set -eu
+PORT=${PORT:-8080}
+ROOT=$(cd "$(dirname "$0")" && pwd)
+VAR=${BRATEREX_VAR:-/tmp/braterex}
+export BRATEREX_VAR=$VAR MONO_IOMAP=all
+mkdir -p "$VAR/nginx"
+[ "${1:-}" = --no-build ] || dotnet build "$ROOT/BrateRex.csproj" -v:q -nologo -clp:ErrorsOnly
+"$ROOT/db/db.sh" start
+cat > "$VAR/nginx/nginx.conf" <<CONF
+worker_processes 1;
+daemon off;
+pid $VAR/nginx/nginx.pid;
+error_log $VAR/nginx/error.log;
+events { worker_connections 256; }
+http {
+  access_log $VAR/nginx/access.log;
+  client_body_temp_path $VAR/nginx/body;
+  fastcgi_temp_path $VAR/nginx/fastcgi;
+  proxy_temp_path $VAR/nginx/proxy;
+  uwsgi_temp_path $VAR/nginx/uwsgi;
+  scgi_temp_path $VAR/nginx/scgi;
+  client_max_body_size 50m;
+  server {
+    listen 127.0.0.1:$PORT;
+    root $ROOT/web;
+    location / {
+      index Default.aspx index.html;
+      fastcgi_pass 127.0.0.1:9001;
+      include /etc/nginx/fastcgi_params;
+      fastcgi_param PATH_INFO "";
+      fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
+    }
+  }
+}
+CONF
+fastcgi-mono-server4 --applications=/:"$ROOT/web" --socket=tcp:127.0.0.1:9001 \
+  --logfile="$VAR/fastcgi.log" --loglevels=Standard > "$VAR/fastcgi.out" 2>&1 &
+FCGI=$!
+nginx -c "$VAR/nginx/nginx.conf" -e "$VAR/nginx/error.log" &
+NGINX=$!
+stop() { kill $NGINX $FCGI 2> /dev/null || true; "$ROOT/db/db.sh" stop; }
+trap stop EXIT
+trap 'exit 0' INT TERM
+echo "Site: http://127.0.0.1:$PORT/"
+wait -n $NGINX $FCGI

@@ -1,0 +1,11 @@
+#!/usr/bin/env bash
+# Builds everything (BrateRex.sln) and runs the tests under Mono against a new MariaDB database.
+set -eu
+ROOT=$(cd "$(dirname "$0")" && pwd)
+cd "$ROOT"
+export MONO_IOMAP=all
+dotnet build BrateRex.sln -v:q -nologo -clp:ErrorsOnly
+PACKAGES=$(dotnet nuget locals global-packages --list | sed 's/^[^:]*: *//')
+db/db.sh start
+trap 'db/db.sh stop' EXIT
+mono "$PACKAGES/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" tests/bin/BrateRex.Tests.dll -noshadow "$@"

@@ -1,0 +1,1 @@
+<%@ Application Inherits="BrateRex.Qx.Safety.Web.Global" Language="C#" %>
