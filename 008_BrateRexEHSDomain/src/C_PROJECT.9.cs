@@ -4,8 +4,6 @@ using BrateRex.EHS.Domain;
 
 namespace BrateRex.EHS.Domain {
     
-    [Serializable()]
-    [Telerik.OpenAccess.TableAttribute("C_PROJECT")]
     public partial class C_PROJECT : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
         
         /// <summary>

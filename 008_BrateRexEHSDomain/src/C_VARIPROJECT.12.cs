@@ -6,14 +6,11 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using System.Data.Common;
 using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess.SPI.dataobjects;
-using Telerik.OpenAccess.Query.Dlinq;
 using Telerik.OpenAccess.Query;
 
 
 namespace BrateRex.EHS.Domain
 {
-    [Serializable]
-    [Telerik.OpenAccess.TableAttribute("C_VARIPROJECT")]
     public partial class C_VARIPROJECT : PersistenceCapable
     {
         #region enhancement methods

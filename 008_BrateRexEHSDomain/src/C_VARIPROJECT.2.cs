@@ -4,8 +4,6 @@ namespace BrateRex.EHS.Domain
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
 
-    [Serializable()]
-    [Telerik.OpenAccess.TableAttribute("C_VARIPROJECT")]
     public partial class C_VARIPROJECT : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         /// <summary>

@@ -5,7 +5,6 @@ namespace BrateRex.EHS.Domain
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Query;
 	using Telerik.OpenAccess.Exceptions;
-	using Telerik.OpenAccess.Metadata.Configuration;
 
 	public partial class C_VARIPROJECT : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{

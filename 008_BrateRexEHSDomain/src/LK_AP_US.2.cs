@@ -7,8 +7,6 @@ namespace BrateRex.EHS.Domain
     /// <summary>
     /// 人员申请，授权申请及详述，办理
     /// </summary>
-    [Serializable]
-    [Table("LK_AP_US")]
     public partial class LK_AP_US
     {
         /// <summary>

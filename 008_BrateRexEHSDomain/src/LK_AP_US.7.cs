@@ -7,8 +7,6 @@ namespace BrateRex.EHS.Domain
     /// <summary>
     /// 权限分配
     /// </summary>
-    [Serializable()]
-    [Telerik.OpenAccess.Table("LK_AP_US")]
     public partial class LK_AP_US
     {
 
@@ -19,24 +17,6 @@ namespace BrateRex.EHS.Domain
         /// it references must also be serializable for binary serialization of a record to succeed.
         /// </summary>
         private System.Nullable<decimal> attr_AP_US_ID;
-
-        /// <summary>
-        /// The column is declared not nullable while the property is nullable, so a value must be
-        /// set before the record is stored.
-        /// </summary>
-        [Telerik.OpenAccess.MapField("AP_US_ID", Telerik.OpenAccess.DataAccessKind.ReadWrite)]
-        [Telerik.OpenAccess.ColumnAttribute(DbType = "NUMBER", IsNullable = false)]
-        public System.Nullable<decimal> AP_US_ID
-        {
-            get
-            {
-                return this.attr_AP_US_ID;
-            }
-            set
-            {
-                this.attr_AP_US_ID = value;
-            }
-        }
 
         private System.Nullable<System.DateTime> attr_AUDIT_DATE;
 

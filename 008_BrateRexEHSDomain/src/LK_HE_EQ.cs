@@ -5,12 +5,9 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
  using Telerik.OpenAccess.SPI;
  using Telerik.OpenAccess.RT;
- using Telerik.OpenAccess.RT.Extent;
- using Telerik.OpenAccess.RT.Extent.Linq.Visitors;
  using Telerik.OpenAccess.Query;
  using Telerik.OpenAccess.RT.OID;
  using System.Linq.Expressions;
- using Telerik.OpenAccess.Query.Internal.Expressions;
 
 namespace BrateRex.EHS.Domain
 {

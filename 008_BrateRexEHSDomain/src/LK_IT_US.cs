@@ -5,9 +5,7 @@ using System.Reflection;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.FetchOptimization;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.ObjectQuery;
 using Telerik.OpenAccess.RT;
-using Telerik.OpenAccess.RuntimeTypeModel;
 using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess.SPI.dataobjects;
 

@@ -7,7 +7,6 @@ namespace BrateRex.EHS.Domain
 	/// <summary>
 	/// 奖惩列表
 	/// </summary>
-	[Serializable, Telerik.OpenAccess.Table("V_C_VIOLATION")]
 	public partial class V_C_VIOLATION
 	{
 		#region Persistent Property: VI_AJTIME

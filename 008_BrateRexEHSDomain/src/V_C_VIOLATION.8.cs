@@ -5,16 +5,10 @@ namespace BrateRex.EHS.Domain
     using System.Reflection;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.RT.Builder;
-    using Telerik.OpenAccess.RT.Fetch;
-    using Telerik.OpenAccess.RT.MetadataProvider;
     using Telerik.OpenAccess.SPI;
     using Telerik.OpenAccess.SPI.dataobjects;
-    using Telerik.OpenAccess.SPI.metadata;
     using Telerik.OpenAccess.RT.OID;
     
-    [Serializable()]
-    [TableAttribute(@"V_C_VIOLATION")]
     public partial class V_C_VIOLATION : PersistenceCapable
     {
 		/// <summary>

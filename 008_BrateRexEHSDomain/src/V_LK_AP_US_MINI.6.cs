@@ -5,8 +5,6 @@ namespace BrateRex.EHS.Domain
 {
 	#pragma warning disable 1591
 
-	[Serializable]
-	[Telerik.OpenAccess.TableAttribute("V_LK_AP_US_MINI")]
 	public partial class V_LK_AP_US_MINI : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		

@@ -2,8 +2,6 @@
 
 namespace BrateRex.EHS.Domain {
     
-    [global::System.Serializable()]
-    [global::Telerik.OpenAccess.TableAttribute("V_LK_AP_US_MINI")]
     public partial class V_LK_AP_US_MINI : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
         
         /// <summary>

@@ -7,7 +7,6 @@ using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Util;
 using StateManager = Telerik.OpenAccess.SPI.dataobjects.StateManager;
 namespace BrateRex.EHS.Exam.Domain
 {

@@ -2,7 +2,7 @@ namespace BrateRex.Qx.Doc.Domain {
     using System;
     using System.Diagnostics;
     using Telerik.OpenAccess.SPI.dataobjects;
-    using Telerik.OpenAccess.RT.PersistentClassesRegistry;
+    using static Telerik.OpenAccess.RT.PersistentClassesRegistry;
     using Telerik.OpenAccess;
     
     

@@ -3,8 +3,6 @@ namespace BrateRex.Qx.EAM.Domain
 	using System;
 	using BrateRex.Qx.EAM.Domain.Attributes;
 
-    [Telerik.OpenAccess.Table("ASSET")]
-    [global::System.Serializable]
     public partial class MAX_ASSET : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         #pragma warning disable 0219, 1591

@@ -5,8 +5,6 @@ using Telerik.OpenAccess;
 namespace BrateRex.Qx.EAM.Domain
 {
   #region Persistent Class using POCO template
-  [Serializable]
-  [Telerik.OpenAccess.TableAttribute("MATUSETRANS")]
   public partial class MAX_MATUSETRANS
   {
     /// <summary>

@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Reflection;
-using Telerik.OpenAccess.Bytecode;
-using Telerik.OpenAccess.Interceptors;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.SPI.dataobjects;
 using Telerik.OpenAccess.RT;

@@ -7,7 +7,6 @@ namespace BrateRex.Qx.HZMMORM
     using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Metadata.Fluent;
     using Telerik.OpenAccess.FetchOptimization;
-    using Telerik.OpenAccess.RuntimeAdapter;
     using Telerik.OpenAccess.Exceptions;
     
     /// <summary>

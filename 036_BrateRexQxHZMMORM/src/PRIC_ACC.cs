@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Security.Permissions;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Descriptor;
 using Telerik.OpenAccess.Exceptions;
 using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.SPI;

@@ -25,7 +25,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
     /// <summary>
     ///  工作流特殊反射类。注意：下列方法的执行事务必须为节点步骤之间的事务，
     /// </summary>
-    public class ReflectionHelper
+    public partial class ReflectionHelper
     {
 
 

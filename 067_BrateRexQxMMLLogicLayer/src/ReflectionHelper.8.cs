@@ -13,7 +13,7 @@ using BrateRex.Qx.Public.Workflow;
 
 namespace BrateRex.Qx.MM.LLogicLayer
 {
-    public class ReflectionHelper
+    public partial class ReflectionHelper
     {
 
         /// <summary>

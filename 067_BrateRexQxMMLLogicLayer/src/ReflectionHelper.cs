@@ -14,7 +14,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
     /// Each public method takes the same four strings and switches on Entity, the workflow name. An
     /// Entity with no matching case returns the method's starting value: 0 or an empty string.
     /// </summary>
-    public class ReflectionHelper
+    public partial class ReflectionHelper
     {
         /// <summary>
         /// 计算资金

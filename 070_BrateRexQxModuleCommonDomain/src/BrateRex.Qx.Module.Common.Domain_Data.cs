@@ -6,16 +6,12 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Storage;
 
 
 namespace BrateRex.Qx.Module.Common.Domain
 {
     #pragma warning disable 1591
 
-    [Serializable()]
-    [Telerik.OpenAccess.TableAttribute("CM_TA_PM")]
     public partial class CM_TA_PM : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         /// <summary>

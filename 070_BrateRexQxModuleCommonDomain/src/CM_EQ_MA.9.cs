@@ -4,10 +4,7 @@ namespace BrateRex.Qx.Module.Common.Domain
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Data.Common;
-    using Telerik.OpenAccess.Query;
     
-    [Serializable()]
-    [Telerik.OpenAccess.Table("CM_EQ_MA")]
     public partial class CM_EQ_MA : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         /// <summary>

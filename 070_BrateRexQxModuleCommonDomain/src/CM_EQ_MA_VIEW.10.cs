@@ -2,8 +2,6 @@ using System;
 using Telerik.OpenAccess;
 namespace BrateRex.Qx.Module.Common.Domain
 {
-	[Serializable()]
-	[Telerik.OpenAccess.TableAttribute("CM_EQ_MA_VIEW")]
 	public partial class CM_EQ_MA_VIEW: Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		#region OpenAccess Managed

@@ -8,8 +8,6 @@ namespace BrateRex.Qx.Module.Common.Domain
     /// <summary>
     /// 设备基本信息视图  只用于读
     /// </summary>
-    [Serializable]
-    [Telerik.OpenAccess.TableAttribute("CM_EQ_MA_VIEW")]
     public partial class CM_EQ_MA_VIEW : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         

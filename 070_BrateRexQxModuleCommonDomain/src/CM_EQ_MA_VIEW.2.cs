@@ -2,8 +2,6 @@ namespace BrateRex.Qx.Module.Common.Domain
 {
     using System;
     
-    [Telerik.OpenAccess.TableAttribute("CM_EQ_MA_VIEW")]
-    [Serializable()]
     public partial class CM_EQ_MA_VIEW : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         /// <summary>

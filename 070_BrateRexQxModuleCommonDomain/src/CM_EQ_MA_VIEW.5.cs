@@ -7,10 +7,8 @@ namespace BrateRex.Qx.Module.Common.Domain
   using Telerik.OpenAccess.Metadata;
   using Telerik.OpenAccess.Metadata.Fluent;
   using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-  using Telerik.OpenAccess.Query;
   using Telerik.OpenAccess.SPI;
   using Telerik.OpenAccess.Exceptions;
-  using Telerik.OpenAccess.QA;
 
 
 	public partial class CM_EQ_MA_VIEW: Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable

@@ -5,8 +5,6 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Metadata.Extensions;
 
 namespace BrateRex.Qx.Module.Common.Domain
 {

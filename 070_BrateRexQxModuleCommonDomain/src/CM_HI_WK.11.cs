@@ -3,8 +3,6 @@
 namespace BrateRex.Qx.Module.Common.Domain {
     
     
-    [global::Telerik.OpenAccess.TableAttribute("CM_HI_WK")]
-    [global::Telerik.OpenAccess.ConcurrencyControlAttribute(global::Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed)]
     public partial class CM_HI_WK : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
 
         #region PersistenceCapable
@@ -25,7 +23,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
 			// '_' sorts after every capital letter. Each case number must keep naming the same
 			// field the engine means by that number. Inserting, removing or reordering a case
 			// shifts every later slot, and the loaded values would land in the wrong fields.
-			switch (fieldNumber - this.OpenAccessEnhancedInheritedFieldCount)
+			switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
 			{
 				// Each case assigns the private field directly, so no property setter runs while a
 				// value is loaded. The generic argument of each Replacing call matches the

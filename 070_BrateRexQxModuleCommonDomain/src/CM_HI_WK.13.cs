@@ -6,24 +6,10 @@ using Telerik.OpenAccess.Metadata;
 
 namespace BrateRex.Qx.Module.Common.Domain
 {
-	[Telerik.OpenAccess.ConcurrencyControlAttribute(Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed)]
-	[Telerik.OpenAccess.TableAttribute("CM_HI_WK")]
 	public  partial class CM_HI_WK : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 	#pragma warning disable 169
  
-		/// <summary>
-		/// Set by the mapper while the object is tracked; excluded from serialization so a
-		/// serialized copy carries no live tracking state.
-		/// </summary>
-		[System.NonSerialized]
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		protected global::Telerik.OpenAccess.SPI.dataobjects.StateManager OpenAccessEnhancedStateManager;
-
-		[System.NonSerialized]
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		protected short OpenAccessEnhancedFlags;
-
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual void OpenAccessEnhancedPreSerialize()
 		{

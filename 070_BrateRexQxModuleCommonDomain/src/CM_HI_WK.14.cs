@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using BrateRex.Qx.Public.Module.Query;
 using BrateRex.Qx.Public.Config;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
@@ -11,8 +10,6 @@ using Telerik.OpenAccess.Exceptions;
 namespace BrateRex.Qx.Module.Common.Domain
 {
   #region Persistent class CM_HI_WK
-  [global::Telerik.OpenAccess.ConcurrencyControlAttribute(Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed)]
-  [global::Telerik.OpenAccess.TableAttribute("CM_HI_WK")]
   public partial class CM_HI_WK : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
   {
     #region Enhanced class CM_HI_WK

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.FetchOptimization;
 using Telerik.OpenAccess.SPI;
 
 namespace BrateRex.Qx.Module.Common.Domain

@@ -4,8 +4,6 @@ namespace BrateRex.Qx.Module.Common.Domain
     using Telerik.OpenAccess;
 
 
-[Telerik.OpenAccess.TableAttribute("CM_HI_WK")]
-[Telerik.OpenAccess.ConcurrencyControlAttribute(Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.ChangedMembers)]
 public partial class CM_HI_WK 
 {
 
@@ -23,13 +21,13 @@ public partial class CM_HI_WK
 		// returning it.
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_RWD(this);
+			return OpenAccessEnhancedGet_hI_WK_RWD(this);
 		}
 		set
 		{
 			// Assigning the current value again still goes through the setter and may mark the
 			// member changed, adding it to the optimistic check on commit.
-			this.OpenAccessEnhancedSet_hI_WK_RWD(this, value);
+			OpenAccessEnhancedSet_hI_WK_RWD(this, value);
 		}
 	}
 
@@ -43,11 +41,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_EQ_OR(this);
+			return OpenAccessEnhancedGet_hI_WK_EQ_OR(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_EQ_OR(this, value);
+			OpenAccessEnhancedSet_hI_WK_EQ_OR(this, value);
 		}
 	}
 
@@ -57,11 +55,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_EQ_RO(this);
+			return OpenAccessEnhancedGet_hI_WK_EQ_RO(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_EQ_RO(this, value);
+			OpenAccessEnhancedSet_hI_WK_EQ_RO(this, value);
 		}
 	}
 
@@ -71,11 +69,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_EQ_SC(this);
+			return OpenAccessEnhancedGet_hI_WK_EQ_SC(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_EQ_SC(this, value);
+			OpenAccessEnhancedSet_hI_WK_EQ_SC(this, value);
 		}
 	}
 
@@ -85,11 +83,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_EQ_SE(this);
+			return OpenAccessEnhancedGet_hI_WK_EQ_SE(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_EQ_SE(this, value);
+			OpenAccessEnhancedSet_hI_WK_EQ_SE(this, value);
 		}
 	}
 
@@ -99,11 +97,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_EQ_EE(this);
+			return OpenAccessEnhancedGet_hI_WK_EQ_EE(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_EQ_EE(this, value);
+			OpenAccessEnhancedSet_hI_WK_EQ_EE(this, value);
 		}
 	}
 
@@ -113,11 +111,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_EQ_SRT(this);
+			return OpenAccessEnhancedGet_hI_WK_EQ_SRT(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_EQ_SRT(this, value);
+			OpenAccessEnhancedSet_hI_WK_EQ_SRT(this, value);
 		}
 	}
 
@@ -127,11 +125,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_EQ_ERT(this);
+			return OpenAccessEnhancedGet_hI_WK_EQ_ERT(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_EQ_ERT(this, value);
+			OpenAccessEnhancedSet_hI_WK_EQ_ERT(this, value);
 		}
 	}
 
@@ -145,11 +143,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_EQ_SD(this);
+			return OpenAccessEnhancedGet_hI_WK_EQ_SD(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_EQ_SD(this, value);
+			OpenAccessEnhancedSet_hI_WK_EQ_SD(this, value);
 		}
 	}
 
@@ -159,11 +157,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_EQ_ED(this);
+			return OpenAccessEnhancedGet_hI_WK_EQ_ED(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_EQ_ED(this, value);
+			OpenAccessEnhancedSet_hI_WK_EQ_ED(this, value);
 		}
 	}
 
@@ -173,11 +171,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_EQ_SO(this);
+			return OpenAccessEnhancedGet_hI_WK_EQ_SO(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_EQ_SO(this, value);
+			OpenAccessEnhancedSet_hI_WK_EQ_SO(this, value);
 		}
 	}
 
@@ -187,11 +185,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_EQ_EO(this);
+			return OpenAccessEnhancedGet_hI_WK_EQ_EO(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_EQ_EO(this, value);
+			OpenAccessEnhancedSet_hI_WK_EQ_EO(this, value);
 		}
 	}
 
@@ -201,11 +199,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_EQ_LE(this);
+			return OpenAccessEnhancedGet_hI_WK_EQ_LE(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_EQ_LE(this, value);
+			OpenAccessEnhancedSet_hI_WK_EQ_LE(this, value);
 		}
 	}
 
@@ -215,11 +213,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_RI_NO(this);
+			return OpenAccessEnhancedGet_hI_WK_RI_NO(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_RI_NO(this, value);
+			OpenAccessEnhancedSet_hI_WK_RI_NO(this, value);
 		}
 	}
 
@@ -233,11 +231,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_PM_NEXTDUE(this);
+			return OpenAccessEnhancedGet_hI_WK_PM_NEXTDUE(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_PM_NEXTDUE(this, value);
+			OpenAccessEnhancedSet_hI_WK_PM_NEXTDUE(this, value);
 		}
 	}
 
@@ -251,11 +249,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_USERDEF1(this);
+			return OpenAccessEnhancedGet_hI_WK_USERDEF1(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_USERDEF1(this, value);
+			OpenAccessEnhancedSet_hI_WK_USERDEF1(this, value);
 		}
 	}
 
@@ -265,11 +263,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_USERDEF2(this);
+			return OpenAccessEnhancedGet_hI_WK_USERDEF2(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_USERDEF2(this, value);
+			OpenAccessEnhancedSet_hI_WK_USERDEF2(this, value);
 		}
 	}
 
@@ -279,11 +277,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_USERDEF3(this);
+			return OpenAccessEnhancedGet_hI_WK_USERDEF3(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_USERDEF3(this, value);
+			OpenAccessEnhancedSet_hI_WK_USERDEF3(this, value);
 		}
 	}
 
@@ -293,11 +291,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_USERDEF4(this);
+			return OpenAccessEnhancedGet_hI_WK_USERDEF4(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_USERDEF4(this, value);
+			OpenAccessEnhancedSet_hI_WK_USERDEF4(this, value);
 		}
 	}
 
@@ -307,11 +305,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_USERDEF5(this);
+			return OpenAccessEnhancedGet_hI_WK_USERDEF5(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_USERDEF5(this, value);
+			OpenAccessEnhancedSet_hI_WK_USERDEF5(this, value);
 		}
 	}
 
@@ -321,11 +319,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_USERDEF6(this);
+			return OpenAccessEnhancedGet_hI_WK_USERDEF6(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_USERDEF6(this, value);
+			OpenAccessEnhancedSet_hI_WK_USERDEF6(this, value);
 		}
 	}
 
@@ -335,11 +333,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_USERDEF7(this);
+			return OpenAccessEnhancedGet_hI_WK_USERDEF7(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_USERDEF7(this, value);
+			OpenAccessEnhancedSet_hI_WK_USERDEF7(this, value);
 		}
 	}
 
@@ -349,11 +347,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_USERDEF8(this);
+			return OpenAccessEnhancedGet_hI_WK_USERDEF8(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_USERDEF8(this, value);
+			OpenAccessEnhancedSet_hI_WK_USERDEF8(this, value);
 		}
 	}
 
@@ -363,11 +361,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_USERDEF9(this);
+			return OpenAccessEnhancedGet_hI_WK_USERDEF9(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_USERDEF9(this, value);
+			OpenAccessEnhancedSet_hI_WK_USERDEF9(this, value);
 		}
 	}
 
@@ -377,11 +375,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_USERDEF10(this);
+			return OpenAccessEnhancedGet_hI_WK_USERDEF10(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_USERDEF10(this, value);
+			OpenAccessEnhancedSet_hI_WK_USERDEF10(this, value);
 		}
 	}
 
@@ -391,11 +389,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_USERDEF11(this);
+			return OpenAccessEnhancedGet_hI_WK_USERDEF11(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_USERDEF11(this, value);
+			OpenAccessEnhancedSet_hI_WK_USERDEF11(this, value);
 		}
 	}
 
@@ -405,11 +403,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_USERDEF12(this);
+			return OpenAccessEnhancedGet_hI_WK_USERDEF12(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_USERDEF12(this, value);
+			OpenAccessEnhancedSet_hI_WK_USERDEF12(this, value);
 		}
 	}
 
@@ -419,11 +417,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_USERDEF13(this);
+			return OpenAccessEnhancedGet_hI_WK_USERDEF13(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_USERDEF13(this, value);
+			OpenAccessEnhancedSet_hI_WK_USERDEF13(this, value);
 		}
 	}
 
@@ -433,11 +431,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_USERDEF14(this);
+			return OpenAccessEnhancedGet_hI_WK_USERDEF14(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_USERDEF14(this, value);
+			OpenAccessEnhancedSet_hI_WK_USERDEF14(this, value);
 		}
 	}
 
@@ -447,11 +445,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_USERDEF15(this);
+			return OpenAccessEnhancedGet_hI_WK_USERDEF15(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_USERDEF15(this, value);
+			OpenAccessEnhancedSet_hI_WK_USERDEF15(this, value);
 		}
 	}
 
@@ -465,11 +463,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_SR(this);
+			return OpenAccessEnhancedGet_hI_WK_SR(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_SR(this, value);
+			OpenAccessEnhancedSet_hI_WK_SR(this, value);
 		}
 	}
 
@@ -479,11 +477,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_SR_ID(this);
+			return OpenAccessEnhancedGet_hI_WK_SR_ID(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_SR_ID(this, value);
+			OpenAccessEnhancedSet_hI_WK_SR_ID(this, value);
 		}
 	}
 
@@ -493,11 +491,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_SR_NM(this);
+			return OpenAccessEnhancedGet_hI_WK_SR_NM(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_SR_NM(this, value);
+			OpenAccessEnhancedSet_hI_WK_SR_NM(this, value);
 		}
 	}
 
@@ -507,11 +505,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_SR_DA(this);
+			return OpenAccessEnhancedGet_hI_WK_SR_DA(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_SR_DA(this, value);
+			OpenAccessEnhancedSet_hI_WK_SR_DA(this, value);
 		}
 	}
 
@@ -525,11 +523,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_SR_TI(this);
+			return OpenAccessEnhancedGet_hI_WK_SR_TI(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_SR_TI(this, value);
+			OpenAccessEnhancedSet_hI_WK_SR_TI(this, value);
 		}
 	}
 
@@ -539,11 +537,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_SD_NO(this);
+			return OpenAccessEnhancedGet_hI_WK_SD_NO(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_SD_NO(this, value);
+			OpenAccessEnhancedSet_hI_WK_SD_NO(this, value);
 		}
 	}
 
@@ -553,11 +551,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_SD_ST(this);
+			return OpenAccessEnhancedGet_hI_WK_SD_ST(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_SD_ST(this, value);
+			OpenAccessEnhancedSet_hI_WK_SD_ST(this, value);
 		}
 	}
 
@@ -571,11 +569,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_SD_DE(this);
+			return OpenAccessEnhancedGet_hI_WK_SD_DE(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_SD_DE(this, value);
+			OpenAccessEnhancedSet_hI_WK_SD_DE(this, value);
 		}
 	}
 
@@ -585,11 +583,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_SD_TY(this);
+			return OpenAccessEnhancedGet_hI_WK_SD_TY(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_SD_TY(this, value);
+			OpenAccessEnhancedSet_hI_WK_SD_TY(this, value);
 		}
 	}
 
@@ -599,11 +597,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_SD_RQ(this);
+			return OpenAccessEnhancedGet_hI_WK_SD_RQ(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_SD_RQ(this, value);
+			OpenAccessEnhancedSet_hI_WK_SD_RQ(this, value);
 		}
 	}
 
@@ -613,11 +611,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_CO_UT(this);
+			return OpenAccessEnhancedGet_hI_WK_CO_UT(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_CO_UT(this, value);
+			OpenAccessEnhancedSet_hI_WK_CO_UT(this, value);
 		}
 	}
 
@@ -627,11 +625,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_hI_WK_RA_NO(this);
+			return OpenAccessEnhancedGet_hI_WK_RA_NO(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_hI_WK_RA_NO(this, value);
+			OpenAccessEnhancedSet_hI_WK_RA_NO(this, value);
 		}
 	}
 
@@ -645,11 +643,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_sY_IB(this);
+			return OpenAccessEnhancedGet_sY_IB(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_sY_IB(this, value);
+			OpenAccessEnhancedSet_sY_IB(this, value);
 		}
 	}
 
@@ -659,11 +657,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_sY_IS(this);
+			return OpenAccessEnhancedGet_sY_IS(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_sY_IS(this, value);
+			OpenAccessEnhancedSet_sY_IS(this, value);
 		}
 	}
 
@@ -673,11 +671,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_sY_UB(this);
+			return OpenAccessEnhancedGet_sY_UB(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_sY_UB(this, value);
+			OpenAccessEnhancedSet_sY_UB(this, value);
 		}
 	}
 
@@ -687,11 +685,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_sY_US(this);
+			return OpenAccessEnhancedGet_sY_US(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_sY_US(this, value);
+			OpenAccessEnhancedSet_sY_US(this, value);
 		}
 	}
 
@@ -705,11 +703,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_dELETEID(this);
+			return OpenAccessEnhancedGet_dELETEID(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_dELETEID(this, value);
+			OpenAccessEnhancedSet_dELETEID(this, value);
 		}
 	}
 
@@ -723,11 +721,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_dELETEFLAG(this);
+			return OpenAccessEnhancedGet_dELETEFLAG(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_dELETEFLAG(this, value);
+			OpenAccessEnhancedSet_dELETEFLAG(this, value);
 		}
 	}
 
@@ -737,11 +735,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_dELETEDATE(this);
+			return OpenAccessEnhancedGet_dELETEDATE(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_dELETEDATE(this, value);
+			OpenAccessEnhancedSet_dELETEDATE(this, value);
 		}
 	}
 
@@ -755,11 +753,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_cM_TIMESTAMP(this);
+			return OpenAccessEnhancedGet_cM_TIMESTAMP(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_cM_TIMESTAMP(this, value);
+			OpenAccessEnhancedSet_cM_TIMESTAMP(this, value);
 		}
 	}
 
@@ -773,11 +771,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_eXPORTED(this);
+			return OpenAccessEnhancedGet_eXPORTED(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_eXPORTED(this, value);
+			OpenAccessEnhancedSet_eXPORTED(this, value);
 		}
 	}
 
@@ -787,11 +785,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_sY_AS(this);
+			return OpenAccessEnhancedGet_sY_AS(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_sY_AS(this, value);
+			OpenAccessEnhancedSet_sY_AS(this, value);
 		}
 	}
 
@@ -804,11 +802,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_sY_FI_DA(this);
+			return OpenAccessEnhancedGet_sY_FI_DA(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_sY_FI_DA(this, value);
+			OpenAccessEnhancedSet_sY_FI_DA(this, value);
 		}
 	}
 
@@ -822,11 +820,11 @@ public partial class CM_HI_WK
 	{
 		get
 		{
-			return this.OpenAccessEnhancedGet_cOMPANY_ID(this);
+			return OpenAccessEnhancedGet_cOMPANY_ID(this);
 		}
 		set
 		{
-			this.OpenAccessEnhancedSet_cOMPANY_ID(this, value);
+			OpenAccessEnhancedSet_cOMPANY_ID(this, value);
 		}
 	}
 

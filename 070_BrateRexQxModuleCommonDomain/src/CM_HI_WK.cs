@@ -7,7 +7,6 @@ namespace BrateRex.Qx.Module.Common.Domain
     using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Exceptions;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Query;
     using Telerik.OpenAccess.SPI.dataobjects;
 
 

@@ -6,8 +6,6 @@ namespace BrateRex.Qx.Module.Common.Domain {
   /// <summary>
   /// There are no comments for BrateRex.Qx.Module.Common.Domain.CM_PL_PJO in the schema.
   /// </summary>
-  [global::System.SerializableAttribute()]
-  [Telerik.OpenAccess.TableAttribute(@"CM_PL_PJO")]
   public partial class CM_PL_PJO : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
     
     /// <summary>

@@ -28,7 +28,7 @@ namespace BrateRex.Qx.Module.Common.Domain
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private static Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedCreateInstance() {
 			// Each call returns a new blank record for the data layer to fill from a row.
-			return new Domain.CM_PL_PJO();
+			return new CM_PL_PJO();
 		}
 	}
 }

@@ -8,8 +8,6 @@ namespace BrateRex.Qx.Module.Common.Domain
 	/// <summary>
 	/// This class represents the persitent class CM_PL_PJO.
 	/// </summary>
-	[global::Telerik.OpenAccess.TableAttribute("CM_PL_PJO")]
-	[Serializable]
 	public partial class CM_PL_PJO : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 

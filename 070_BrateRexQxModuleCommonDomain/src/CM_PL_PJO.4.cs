@@ -7,8 +7,6 @@ namespace BrateRex.Qx.Module.Common.Domain
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Data.Common;
 	using Telerik.OpenAccess.SPI;
-	using Telerik.OpenAccess.Query;
-	using Telerik.OpenAccess.FetchOptimization;
 
 	public partial class CM_PL_PJO : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{

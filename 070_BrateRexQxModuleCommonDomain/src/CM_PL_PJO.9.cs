@@ -3,9 +3,7 @@ namespace BrateRex.Qx.Module.Common.Domain
     using System;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.FetchOptimization;
     using Telerik.OpenAccess.SPI;
-    using Telerik.OpenAccess.Query;
     using System.ComponentModel;
 
 	public partial class CM_PL_PJO : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable

@@ -10,7 +10,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     /// through the class's own members.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static void lez(Domain.CM_PL_WK owner, string value) {
+    public static void lez(CM_PL_WK owner, string value) {
       // Setters take the tracked path for any nonzero flag value, while getters require a positive
       // one, so a negative flag value writes through the state manager but reads the raw field.
       if (owner.OpenAccessEnhancedFlags != 0) {
@@ -33,7 +33,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static string lfa(Domain.CM_PL_WK owner) {
+    public static string lfa(CM_PL_WK owner) {
       // A zero or negative flag value skips the state manager and returns the field as it stands.
       if (owner.OpenAccessEnhancedFlags > 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
@@ -58,7 +58,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     /// Writes kon as field 137 plus the inherited count, the same slot its getter lfa reads.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static void lfb(Domain.CM_PL_WK owner, string value) {
+    public static void lfb(CM_PL_WK owner, string value) {
       if (owner.OpenAccessEnhancedFlags != 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -74,7 +74,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     /// null rather than a default date.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static System.Nullable<System.DateTime> lfc(Domain.CM_PL_WK owner) {
+    public static System.Nullable<System.DateTime> lfc(CM_PL_WK owner) {
       if (owner.OpenAccessEnhancedFlags > 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -88,7 +88,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static void lfd(Domain.CM_PL_WK owner, System.Nullable<System.DateTime> value) {
+    public static void lfd(CM_PL_WK owner, System.Nullable<System.DateTime> value) {
       if (owner.OpenAccessEnhancedFlags != 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -104,7 +104,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     /// renumbering a field shifts every number after it.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static string lfe(Domain.CM_PL_WK owner) {
+    public static string lfe(CM_PL_WK owner) {
       if (owner.OpenAccessEnhancedFlags > 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -118,7 +118,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static void lff(Domain.CM_PL_WK owner, string value) {
+    public static void lff(CM_PL_WK owner, string value) {
       if (owner.OpenAccessEnhancedFlags != 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -130,7 +130,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static System.Nullable<System.DateTime> lfg(Domain.CM_PL_WK owner) {
+    public static System.Nullable<System.DateTime> lfg(CM_PL_WK owner) {
       if (owner.OpenAccessEnhancedFlags > 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -144,7 +144,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static void lfh(Domain.CM_PL_WK owner, System.Nullable<System.DateTime> value) {
+    public static void lfh(CM_PL_WK owner, System.Nullable<System.DateTime> value) {
       if (owner.OpenAccessEnhancedFlags != 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -156,7 +156,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static string lfi(Domain.CM_PL_WK owner) {
+    public static string lfi(CM_PL_WK owner) {
       if (owner.OpenAccessEnhancedFlags > 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -170,7 +170,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static void lfj(Domain.CM_PL_WK owner, string value) {
+    public static void lfj(CM_PL_WK owner, string value) {
       if (owner.OpenAccessEnhancedFlags != 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -182,7 +182,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static System.Nullable<System.DateTime> lfk(Domain.CM_PL_WK owner) {
+    public static System.Nullable<System.DateTime> lfk(CM_PL_WK owner) {
       if (owner.OpenAccessEnhancedFlags > 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -196,7 +196,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static void lfl(Domain.CM_PL_WK owner, System.Nullable<System.DateTime> value) {
+    public static void lfl(CM_PL_WK owner, System.Nullable<System.DateTime> value) {
       if (owner.OpenAccessEnhancedFlags != 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -212,7 +212,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     /// GetNullableField&lt;int&gt; instead of the string or DateTime overloads.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static System.Nullable<int> lfm(Domain.CM_PL_WK owner) {
+    public static System.Nullable<int> lfm(CM_PL_WK owner) {
       if (owner.OpenAccessEnhancedFlags > 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -230,7 +230,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     /// value under the right type.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static void lfn(Domain.CM_PL_WK owner, System.Nullable<int> value) {
+    public static void lfn(CM_PL_WK owner, System.Nullable<int> value) {
       if (owner.OpenAccessEnhancedFlags != 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -242,7 +242,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static System.Nullable<System.DateTime> lfo(Domain.CM_PL_WK owner) {
+    public static System.Nullable<System.DateTime> lfo(CM_PL_WK owner) {
       if (owner.OpenAccessEnhancedFlags > 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -256,7 +256,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static void lfp(Domain.CM_PL_WK owner, System.Nullable<System.DateTime> value) {
+    public static void lfp(CM_PL_WK owner, System.Nullable<System.DateTime> value) {
       if (owner.OpenAccessEnhancedFlags != 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -268,7 +268,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static string lfq(Domain.CM_PL_WK owner) {
+    public static string lfq(CM_PL_WK owner) {
       if (owner.OpenAccessEnhancedFlags > 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -282,7 +282,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static void lfr(Domain.CM_PL_WK owner, string value) {
+    public static void lfr(CM_PL_WK owner, string value) {
       if (owner.OpenAccessEnhancedFlags != 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -294,7 +294,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static System.Nullable<System.DateTime> lfs(Domain.CM_PL_WK owner) {
+    public static System.Nullable<System.DateTime> lfs(CM_PL_WK owner) {
       if (owner.OpenAccessEnhancedFlags > 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -308,7 +308,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static void lft(Domain.CM_PL_WK owner, System.Nullable<System.DateTime> value) {
+    public static void lft(CM_PL_WK owner, System.Nullable<System.DateTime> value) {
       if (owner.OpenAccessEnhancedFlags != 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -320,7 +320,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static System.Nullable<System.DateTime> lfu(Domain.CM_PL_WK owner) {
+    public static System.Nullable<System.DateTime> lfu(CM_PL_WK owner) {
       if (owner.OpenAccessEnhancedFlags > 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -334,7 +334,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static void lfv(Domain.CM_PL_WK owner, System.Nullable<System.DateTime> value) {
+    public static void lfv(CM_PL_WK owner, System.Nullable<System.DateTime> value) {
       if (owner.OpenAccessEnhancedFlags != 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -346,7 +346,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static string lfw(Domain.CM_PL_WK owner) {
+    public static string lfw(CM_PL_WK owner) {
       if (owner.OpenAccessEnhancedFlags > 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -360,7 +360,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static void lfx(Domain.CM_PL_WK owner, string value) {
+    public static void lfx(CM_PL_WK owner, string value) {
       if (owner.OpenAccessEnhancedFlags != 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -372,7 +372,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static System.Nullable<System.DateTime> lfy(Domain.CM_PL_WK owner) {
+    public static System.Nullable<System.DateTime> lfy(CM_PL_WK owner) {
       if (owner.OpenAccessEnhancedFlags > 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -386,7 +386,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static void lfz(Domain.CM_PL_WK owner, System.Nullable<System.DateTime> value) {
+    public static void lfz(CM_PL_WK owner, System.Nullable<System.DateTime> value) {
       if (owner.OpenAccessEnhancedFlags != 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -398,7 +398,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static System.Nullable<System.DateTime> lga(Domain.CM_PL_WK owner) {
+    public static System.Nullable<System.DateTime> lga(CM_PL_WK owner) {
       if (owner.OpenAccessEnhancedFlags > 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -412,7 +412,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static void lgb(Domain.CM_PL_WK owner, System.Nullable<System.DateTime> value) {
+    public static void lgb(CM_PL_WK owner, System.Nullable<System.DateTime> value) {
       if (owner.OpenAccessEnhancedFlags != 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -424,7 +424,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static System.Nullable<System.DateTime> lgc(Domain.CM_PL_WK owner) {
+    public static System.Nullable<System.DateTime> lgc(CM_PL_WK owner) {
       if (owner.OpenAccessEnhancedFlags > 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -438,7 +438,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static void lgd(Domain.CM_PL_WK owner, System.Nullable<System.DateTime> value) {
+    public static void lgd(CM_PL_WK owner, System.Nullable<System.DateTime> value) {
       if (owner.OpenAccessEnhancedFlags != 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -450,7 +450,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static System.Nullable<System.DateTime> lge(Domain.CM_PL_WK owner) {
+    public static System.Nullable<System.DateTime> lge(CM_PL_WK owner) {
       if (owner.OpenAccessEnhancedFlags > 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -464,7 +464,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static void lgf(Domain.CM_PL_WK owner, System.Nullable<System.DateTime> value) {
+    public static void lgf(CM_PL_WK owner, System.Nullable<System.DateTime> value) {
       if (owner.OpenAccessEnhancedFlags != 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -476,7 +476,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static System.Nullable<System.DateTime> lgg(Domain.CM_PL_WK owner) {
+    public static System.Nullable<System.DateTime> lgg(CM_PL_WK owner) {
       if (owner.OpenAccessEnhancedFlags > 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -490,7 +490,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static void lgh(Domain.CM_PL_WK owner, System.Nullable<System.DateTime> value) {
+    public static void lgh(CM_PL_WK owner, System.Nullable<System.DateTime> value) {
       if (owner.OpenAccessEnhancedFlags != 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -502,7 +502,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static string lgi(Domain.CM_PL_WK owner) {
+    public static string lgi(CM_PL_WK owner) {
       if (owner.OpenAccessEnhancedFlags > 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -516,7 +516,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static void lgj(Domain.CM_PL_WK owner, string value) {
+    public static void lgj(CM_PL_WK owner, string value) {
       if (owner.OpenAccessEnhancedFlags != 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -531,7 +531,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     /// knw is the second nullable int slot (155 plus the inherited count), handled like koi.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static System.Nullable<int> lgk(Domain.CM_PL_WK owner) {
+    public static System.Nullable<int> lgk(CM_PL_WK owner) {
       if (owner.OpenAccessEnhancedFlags > 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -545,7 +545,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static void lgl(Domain.CM_PL_WK owner, System.Nullable<int> value) {
+    public static void lgl(CM_PL_WK owner, System.Nullable<int> value) {
       if (owner.OpenAccessEnhancedFlags != 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {
@@ -560,7 +560,7 @@ namespace BrateRex.Qx.Module.Common.Domain {
     /// ksw is the highest slot read in this partial, 156 plus the inherited count.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static System.Nullable<System.DateTime> lgm(Domain.CM_PL_WK owner) {
+    public static System.Nullable<System.DateTime> lgm(CM_PL_WK owner) {
       if (owner.OpenAccessEnhancedFlags > 0) {
         StateManager OAStateManagerCopy = owner.OpenAccessEnhancedStateManager;
         if (OAStateManagerCopy != null) {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Reflection;
 using I2Api = BrateRex.Qx.Module.Common.Domain;
 using U2Api = BrateRex.Qx.Public.Module;
-using VO2Api = BrateRex.Qx.Module.Common.Domain.ValueObjects;
 namespace BrateRex.Qx.Module.Common.Domain
 {
 	#region 作业安排表
@@ -11,9 +10,6 @@ namespace BrateRex.Qx.Module.Common.Domain
 	/// <summary>
 	///代表CM_PL_WK类型作业安排表的业务实体。
 	/// </summary>
-	[Serializable]
-	[Telerik.OpenAccess.Table("CM_PL_WK")]
-	[Telerik.OpenAccess.ConcurrencyControl(Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed)]
 	public partial class CM_PL_WK : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		#region OpenAccess Runtime code

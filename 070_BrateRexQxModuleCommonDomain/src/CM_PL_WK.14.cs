@@ -1,8 +1,6 @@
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Metadata.Fluent.Mapping;
-using DB = Telerik.OpenAccess.Metadata.DatabaseSchema;
 
 namespace BrateRex.Qx.Module.Common.Domain 
 {

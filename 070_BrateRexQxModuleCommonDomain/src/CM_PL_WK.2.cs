@@ -1,9 +1,6 @@
 namespace BrateRex.Qx.Module.Common.Domain {
 	using System;
 
-	[System.Serializable()]
-	[Telerik.OpenAccess.TableAttribute("CM_PL_WK")]
-	[Telerik.OpenAccess.ConcurrencyControlAttribute(Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed)]
 	public partial class CM_PL_WK : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
 		
 		/// <summary>

@@ -6,9 +6,6 @@ using Telerik.OpenAccess.SPI.dataobjects;
 
 namespace BrateRex.Qx.Module.Common.Domain
 {
-	[Serializable()]
-	[Telerik.OpenAccess.TableAttribute("CM_PL_WK")]
-	[Telerik.OpenAccess.ConcurrencyControlAttribute(Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.None)]
 	public partial class CM_PL_WK : PersistenceCapable
 	{
 		/// <summary>

@@ -13,41 +13,8 @@ namespace BrateRex.Qx.Module.Common.Domain
     /// this record has modified, so concurrent edits to other columns of the same row do not
     /// collide.
     /// </summary>
-    [Table("CM_PL_WK")]
-    [ConcurrencyControl(ConcurrencyControlStrategy = OptimisticConcurrencyControlStrategy.Changed)]
-    [Serializable()]
-    public class CM_PL_WK
+    public partial class CM_PL_WK
     {
-        #region Fields
-
-        /// <summary>
-        /// Fields pair with properties by the getters and setters, not by declaration order;
-        /// ChkUseUnitprice, for example, reads kui.
-        /// </summary>
-        string kpx;
-        DateTime? kpy;
-        int? kpz;
-        string kqa;
-        string kqb;
-        int? kqc;
-        string kqd;
-        string kqe;
-        string kqf;
-        string ksk;
-        int? ksn;
-        string kst;
-        string ksx;
-        string ksy;
-        string ktq;
-        DateTime? ktr;
-        string kts;
-        string kue;
-        DateTime? kuf;
-        DateTime? kuh;
-        int? kui;
-
-        #endregion
-
         #region Properties
 
                 /// <summary>

@@ -1,11 +1,6 @@
 #region Using directives
 
 using System;
-using BrateRex.Qx.Public.Module.BusinessClasses;
-using BrateRex.Qx.Public.Module.Interfaces.TransactionEntities;
-using BrateRex.Qx.Public.Module.TypeCollections;
-using BrateRex.Qx.Public.Module.ValueObjects;
-using BrateRex.Qx.Public.Config.DataConfig.Sys;
 using System.ComponentModel;
 using Telerik.OpenAccess;
 

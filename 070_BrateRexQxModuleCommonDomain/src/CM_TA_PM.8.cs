@@ -7,8 +7,6 @@ using BrateRex.Qx.Public.Module;
 
 namespace BrateRex.Qx.Module.Common.Domain
 {
-	[Serializable]
-	[Telerik.OpenAccess.TableAttribute(@"CM_TA_PM")]
 	public partial class CM_TA_PM : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

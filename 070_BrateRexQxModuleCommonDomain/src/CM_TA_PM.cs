@@ -4,7 +4,6 @@ namespace BrateRex.Qx.Module.Common.Domain
     using System.Collections.Generic;
     using Telerik.OpenAccess;
 
-    using BrateRex.Qx.Public.Module.DomainObject;
     
     
     [global::System.Serializable()]
@@ -346,11 +345,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lzy(this);
+                return lzy(this);
             }
             set
             {
-                this.lzz(this, value);
+                lzz(this, value);
             }
         }
         
@@ -364,11 +363,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lzs(this);
+                return lzs(this);
             }
             set
             {
-                this.lzt(this, value);
+                lzt(this, value);
             }
         }
         
@@ -381,11 +380,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lzq(this);
+                return lzq(this);
             }
             set
             {
-                this.lzr(this, value);
+                lzr(this, value);
             }
         }
         
@@ -394,11 +393,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lzo(this);
+                return lzo(this);
             }
             set
             {
-                this.lzp(this, value);
+                lzp(this, value);
             }
         }
         
@@ -411,11 +410,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lzm(this);
+                return lzm(this);
             }
             set
             {
-                this.lzn(this, value);
+                lzn(this, value);
             }
         }
         
@@ -424,11 +423,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lzi(this);
+                return lzi(this);
             }
             set
             {
-                this.lzj(this, value);
+                lzj(this, value);
             }
         }
         
@@ -441,11 +440,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lzg(this);
+                return lzg(this);
             }
             set
             {
-                this.lzh(this, value);
+                lzh(this, value);
             }
         }
         
@@ -459,11 +458,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lui(this);
+                return lui(this);
             }
             set
             {
-                this.luj(this, value);
+                luj(this, value);
             }
         }
         
@@ -476,11 +475,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lzc(this);
+                return lzc(this);
             }
             set
             {
-                this.lzd(this, value);
+                lzd(this, value);
             }
         }
         
@@ -489,11 +488,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lyu(this);
+                return lyu(this);
             }
             set
             {
-                this.lyv(this, value);
+                lyv(this, value);
             }
         }
         
@@ -507,11 +506,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lza(this);
+                return lza(this);
             }
             set
             {
-                this.lzb(this, value);
+                lzb(this, value);
             }
         }
         
@@ -520,11 +519,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lyy(this);
+                return lyy(this);
             }
             set
             {
-                this.lyz(this, value);
+                lyz(this, value);
             }
         }
         
@@ -533,11 +532,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lyw(this);
+                return lyw(this);
             }
             set
             {
-                this.lyx(this, value);
+                lyx(this, value);
             }
         }
         
@@ -550,11 +549,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lys(this);
+                return lys(this);
             }
             set
             {
-                this.lyt(this, value);
+                lyt(this, value);
             }
         }
         
@@ -567,11 +566,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lyq(this);
+                return lyq(this);
             }
             set
             {
-                this.lyr(this, value);
+                lyr(this, value);
             }
         }
         
@@ -580,11 +579,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lyo(this);
+                return lyo(this);
             }
             set
             {
-                this.lyp(this, value);
+                lyp(this, value);
             }
         }
         
@@ -597,11 +596,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lym(this);
+                return lym(this);
             }
             set
             {
-                this.lyn(this, value);
+                lyn(this, value);
             }
         }
         
@@ -610,11 +609,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lyk(this);
+                return lyk(this);
             }
             set
             {
-                this.lyl(this, value);
+                lyl(this, value);
             }
         }
         
@@ -623,11 +622,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lyi(this);
+                return lyi(this);
             }
             set
             {
-                this.lyj(this, value);
+                lyj(this, value);
             }
         }
         
@@ -636,11 +635,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lyg(this);
+                return lyg(this);
             }
             set
             {
-                this.lyh(this, value);
+                lyh(this, value);
             }
         }
         
@@ -653,11 +652,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lye(this);
+                return lye(this);
             }
             set
             {
-                this.lyf(this, value);
+                lyf(this, value);
             }
         }
         
@@ -666,11 +665,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lyc(this);
+                return lyc(this);
             }
             set
             {
-                this.lyd(this, value);
+                lyd(this, value);
             }
         }
         
@@ -684,11 +683,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lya(this);
+                return lya(this);
             }
             set
             {
-                this.lyb(this, value);
+                lyb(this, value);
             }
         }
         
@@ -701,11 +700,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lxy(this);
+                return lxy(this);
             }
             set
             {
-                this.lxz(this, value);
+                lxz(this, value);
             }
         }
         
@@ -714,11 +713,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lxw(this);
+                return lxw(this);
             }
             set
             {
-                this.lxx(this, value);
+                lxx(this, value);
             }
         }
         
@@ -731,11 +730,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lxu(this);
+                return lxu(this);
             }
             set
             {
-                this.lxv(this, value);
+                lxv(this, value);
             }
         }
         
@@ -744,11 +743,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lxs(this);
+                return lxs(this);
             }
             set
             {
-                this.lxt(this, value);
+                lxt(this, value);
             }
         }
         
@@ -761,11 +760,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lxq(this);
+                return lxq(this);
             }
             set
             {
-                this.lxr(this, value);
+                lxr(this, value);
             }
         }
         
@@ -778,11 +777,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lxo(this);
+                return lxo(this);
             }
             set
             {
-                this.lxp(this, value);
+                lxp(this, value);
             }
         }
         
@@ -797,11 +796,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lxm(this);
+                return lxm(this);
             }
             set
             {
-                this.lxn(this, value);
+                lxn(this, value);
             }
         }
         
@@ -815,11 +814,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lxk(this);
+                return lxk(this);
             }
             set
             {
-                this.lxl(this, value);
+                lxl(this, value);
             }
         }
         
@@ -833,11 +832,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lxg(this);
+                return lxg(this);
             }
             set
             {
-                this.lxh(this, value);
+                lxh(this, value);
             }
         }
         
@@ -850,11 +849,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         {
             get
             {
-                return this.lxe(this);
+                return lxe(this);
             }
             set
             {
-                this.lxf(this, value);
+                lxf(this, value);
             }
         }        
     }

@@ -14,10 +14,8 @@ namespace BrateRex.Qx.Module.Common.Domain
 /// CM_TA_PM_EX
 ///	设备保养计划明细（半年/年）
 /// </summary>
-[Table("CM_TA_PM_EX")] 
 		
 
-[Serializable] 
 public partial class CM_TA_PM_EX											
 {
 	/// <summary>

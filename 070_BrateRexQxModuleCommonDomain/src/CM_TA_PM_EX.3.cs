@@ -3,12 +3,9 @@ namespace BrateRex.Qx.Module.Common.Domain
     using System;
     using Qx.Public.Module;
     using Qx.Public.Config;
-    using Telerik.OpenAccess.FetchOptimization;
     using System.ComponentModel;
     using StateManager = Telerik.OpenAccess.SPI.dataobjects.StateManager;
 
-    [System.Serializable()]
-    [Telerik.OpenAccess.TableAttribute("CM_TA_PM_EX")]
     public partial class CM_TA_PM_EX : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         /// <summary>

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using BrateRex.Qx.Public.Module;
 using BrateRex.Qx.Public.Config;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Extensions;
 
 namespace BrateRex.Qx.Module.Common.Domain {
     public partial class CM_TA_PM_EX: Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable 

@@ -2,7 +2,6 @@ using System;
 
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.SPI;
-using Telerik.OpenAccess.FetchOptimization;
 
 
 namespace BrateRex.Qx.Module.Common.Domain

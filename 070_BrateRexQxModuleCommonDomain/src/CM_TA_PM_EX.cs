@@ -328,13 +328,13 @@ namespace BrateRex.Qx.Module.Common.Domain
 				// Reads go through jvn rather than the field, so the persistence state manager can
 				// load the value on demand; reading a backing field directly may see a stale or
 				// unloaded value.
-				return this.jvn(this);
+				return jvn(this);
 			}
 			set
 			{
 				// Writes go through jvo so the change is recorded for the next commit; assigning a
 				// backing field directly would not be persisted.
-				this.jvo(this, value);
+				jvo(this, value);
 			}
 		}
 		
@@ -348,11 +348,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 			// TA_PM_USERDEF2.
 			get
 			{
-				return this.jvj(this);
+				return jvj(this);
 			}
 			set
 			{
-				this.jvk(this, value);
+				jvk(this, value);
 			}
 		}
 		
@@ -364,11 +364,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.jvh(this);
+				return jvh(this);
 			}
 			set
 			{
-				this.jvi(this, value);
+				jvi(this, value);
 			}
 		}
 		
@@ -380,11 +380,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.jvf(this);
+				return jvf(this);
 			}
 			set
 			{
-				this.jvg(this, value);
+				jvg(this, value);
 			}
 		}
 		
@@ -396,11 +396,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.jvd(this);
+				return jvd(this);
 			}
 			set
 			{
-				this.jve(this, value);
+				jve(this, value);
 			}
 		}
 		
@@ -412,11 +412,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.juz(this);
+				return juz(this);
 			}
 			set
 			{
-				this.jva(this, value);
+				jva(this, value);
 			}
 		}
 		
@@ -430,11 +430,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 			// TA_PM_OS.
 			get
 			{
-				return this.jux(this);
+				return jux(this);
 			}
 			set
 			{
-				this.juy(this, value);
+				juy(this, value);
 			}
 		}
 		
@@ -446,11 +446,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.jqb(this);
+				return jqb(this);
 			}
 			set
 			{
-				this.jqc(this, value);
+				jqc(this, value);
 			}
 		}
 		
@@ -462,11 +462,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.jut(this);
+				return jut(this);
 			}
 			set
 			{
-				this.juu(this, value);
+				juu(this, value);
 			}
 		}
 		
@@ -478,11 +478,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.jul(this);
+				return jul(this);
 			}
 			set
 			{
-				this.jum(this, value);
+				jum(this, value);
 			}
 		}
 		
@@ -494,11 +494,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.jur(this);
+				return jur(this);
 			}
 			set
 			{
-				this.jus(this, value);
+				jus(this, value);
 			}
 		}
 		
@@ -512,11 +512,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 			// stored, depending on the database.
 			get
 			{
-				return this.jup(this);
+				return jup(this);
 			}
 			set
 			{
-				this.juq(this, value);
+				juq(this, value);
 			}
 		}
 		
@@ -528,11 +528,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.jun(this);
+				return jun(this);
 			}
 			set
 			{
-				this.juo(this, value);
+				juo(this, value);
 			}
 		}
 		
@@ -546,11 +546,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 			// TA_PM_SR_TI as separate columns, so setting this flag does not fill them.
 			get
 			{
-				return this.juj(this);
+				return juj(this);
 			}
 			set
 			{
-				this.juk(this, value);
+				juk(this, value);
 			}
 		}
 		
@@ -562,11 +562,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.juh(this);
+				return juh(this);
 			}
 			set
 			{
-				this.jui(this, value);
+				jui(this, value);
 			}
 		}
 		
@@ -578,11 +578,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.juf(this);
+				return juf(this);
 			}
 			set
 			{
-				this.jug(this, value);
+				jug(this, value);
 			}
 		}
 		
@@ -595,11 +595,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 			// Stored as a nullable double, so null means no value rather than zero.
 			get
 			{
-				return this.jud(this);
+				return jud(this);
 			}
 			set
 			{
-				this.jue(this, value);
+				jue(this, value);
 			}
 		}
 		
@@ -611,11 +611,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.jub(this);
+				return jub(this);
 			}
 			set
 			{
-				this.juc(this, value);
+				juc(this, value);
 			}
 		}
 		
@@ -627,11 +627,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.jtz(this);
+				return jtz(this);
 			}
 			set
 			{
-				this.jua(this, value);
+				jua(this, value);
 			}
 		}
 		
@@ -643,11 +643,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.jtx(this);
+				return jtx(this);
 			}
 			set
 			{
-				this.jty(this, value);
+				jty(this, value);
 			}
 		}
 		
@@ -659,11 +659,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.jtv(this);
+				return jtv(this);
 			}
 			set
 			{
-				this.jtw(this, value);
+				jtw(this, value);
 			}
 		}
 		
@@ -675,11 +675,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.jtt(this);
+				return jtt(this);
 			}
 			set
 			{
-				this.jtu(this, value);
+				jtu(this, value);
 			}
 		}
 		
@@ -691,11 +691,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.jtr(this);
+				return jtr(this);
 			}
 			set
 			{
-				this.jts(this, value);
+				jts(this, value);
 			}
 		}
 		
@@ -707,11 +707,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.jtp(this);
+				return jtp(this);
 			}
 			set
 			{
-				this.jtq(this, value);
+				jtq(this, value);
 			}
 		}
 		
@@ -723,11 +723,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.jtn(this);
+				return jtn(this);
 			}
 			set
 			{
-				this.jto(this, value);
+				jto(this, value);
 			}
 		}
 		
@@ -740,11 +740,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 			// Nullable, so a task with no priority reads back as null rather than a default level.
 			get
 			{
-				return this.jtl(this);
+				return jtl(this);
 			}
 			set
 			{
-				this.jtm(this, value);
+				jtm(this, value);
 			}
 		}
 		
@@ -756,11 +756,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.jtj(this);
+				return jtj(this);
 			}
 			set
 			{
-				this.jtk(this, value);
+				jtk(this, value);
 			}
 		}
 		
@@ -772,11 +772,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.jth(this);
+				return jth(this);
 			}
 			set
 			{
-				this.jti(this, value);
+				jti(this, value);
 			}
 		}
 		
@@ -788,11 +788,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.jtf(this);
+				return jtf(this);
 			}
 			set
 			{
-				this.jtg(this, value);
+				jtg(this, value);
 			}
 		}
 		
@@ -806,13 +806,13 @@ namespace BrateRex.Qx.Module.Common.Domain
 			{
 				// This is the primary key, so it must be set before the object is first stored and
 				// must stay unique in the table. The column allows at most 20 characters.
-				return this.jtd(this);
+				return jtd(this);
 			}
 			set
 			{
 				// Changing the key on a stored record changes its identity, so any rows that refer
 				// to the old key value need the same change.
-				this.jte(this, value);
+				jte(this, value);
 			}
 		}
 		
@@ -824,11 +824,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.jtb(this);
+				return jtb(this);
 			}
 			set
 			{
-				this.jtc(this, value);
+				jtc(this, value);
 			}
 		}
 		
@@ -842,11 +842,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 			// keeps them consistent with each other.
 			get
 			{
-				return this.jsx(this);
+				return jsx(this);
 			}
 			set
 			{
-				this.jsy(this, value);
+				jsy(this, value);
 			}
 		}
 		
@@ -858,11 +858,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.jsv(this);
+				return jsv(this);
 			}
 			set
 			{
-				this.jsw(this, value);
+				jsw(this, value);
 			}
 		}
 		
@@ -874,11 +874,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.jst(this);
+				return jst(this);
 			}
 			set
 			{
-				this.jsu(this, value);
+				jsu(this, value);
 			}
 		}
 		
@@ -890,11 +890,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 		{
 			get
 			{
-				return this.jsr(this);
+				return jsr(this);
 			}
 			set
 			{
-				this.jss(this, value);
+				jss(this, value);
 			}
 		}
 	}

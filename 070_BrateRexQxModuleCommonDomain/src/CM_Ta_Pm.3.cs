@@ -7,8 +7,6 @@ namespace BrateRex.Qx.Module.Common.Domain
     using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 
-    [Serializable()]
-    [Table("CM_TA_PM")]
     public partial class CM_TA_PM : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 
 using global::Telerik.OpenAccess;
-using global::Telerik.OpenAccess.Query;
 using global::BrateRex.Qx.Public.Module;
 
 namespace BrateRex.Qx.Module.Common.Domain {

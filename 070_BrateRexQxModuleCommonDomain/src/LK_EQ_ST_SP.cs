@@ -2,12 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.Core;
-using Telerik.OpenAccess.Linq;
 
 
 

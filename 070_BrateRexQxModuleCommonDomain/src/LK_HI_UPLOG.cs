@@ -5,7 +5,6 @@ namespace BrateRex.Qx.Module.Common.Domain
     using System.Diagnostics.CodeAnalysis;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Query;
 
     [global::System.SerializableAttribute()]
     [global::Telerik.OpenAccess.TableAttribute("LK_HI_UPLOG")]

@@ -2,6 +2,7 @@ using System;
 using System.Reflection;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.SPI;
+using Telerik.OpenAccess.SPI.dataobjects;
 using Telerik.OpenAccess.RT;
 using Telerik.OpenAccess.RT.OID;
 using  Telerik.OpenAccess.Metadata;

@@ -1,8 +1,6 @@
 namespace BrateRex.Qx.Module.Common.Domain
 {
     using System;
-    [Serializable()]
-    [global::Telerik.OpenAccess.TableAttribute("CM_EQ_MA")]
     public partial class CM_EQ_MA
     {
         /// <summary>

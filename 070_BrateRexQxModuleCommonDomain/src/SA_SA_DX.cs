@@ -5,10 +5,8 @@ using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess.SPI.dataobjects;
 using Telerik.OpenAccess.RT;
-using Telerik.OpenAccess.RT.Core;
 using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.FetchOptimization;
 
 namespace BrateRex.Qx.Module.Common.Domain
 {

@@ -1,8 +1,6 @@
 using System;
 using Telerik.OpenAccess;
 
-using BrateRex.Qx.Public.Module.Domain;
-using BrateRex.Qx.Public.Module.Domain.Extentions;
 
 
 namespace BrateRex.Qx.Module.Common.Domain

@@ -204,6 +204,8 @@ namespace BrateRex.Qx.Module.Common.Domain
 		#endregion
 		
 		#region Constructors
+		partial void OnCreated();
+
 		public WI_IT_YE() : 
 				base()
 		{

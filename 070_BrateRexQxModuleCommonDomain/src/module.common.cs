@@ -6,7 +6,6 @@ namespace BrateRex.Qx.Module.Common.Domain
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Query;
     
     #pragma warning disable 1591
 

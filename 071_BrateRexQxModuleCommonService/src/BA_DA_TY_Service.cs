@@ -6,7 +6,6 @@ using System.Linq.Expressions;
 using BrateRex.Qx.Module.Common.Domain;
 using BrateRex.Qx.Module.Common.Domain.Domain;
 using BrateRex.Qx.ORM.OpenAccess;
-using Common.Service;
 
 namespace BrateRex.Qx.Module.Common.Service
 {

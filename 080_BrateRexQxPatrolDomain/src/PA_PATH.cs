@@ -8,7 +8,6 @@ using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced; 
-using Telerik.OpenAccess.Query.Linq;
 using System.Linq.Expressions;
 
 namespace BrateRex.Qx.Patrol.Domain

@@ -1,6 +1,5 @@
 using System;
 using Telerik.OpenAccess;
-using BrateRex.Qx.ORM.Dao;
 
 namespace BrateRex.Qx.Public.Config
 {

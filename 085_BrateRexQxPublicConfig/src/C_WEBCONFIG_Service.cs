@@ -5,10 +5,10 @@ namespace BrateRex.Qx.Public.Config
 {
     public class C_WEBCONFIG_Service : ServiceBase<C_WEBCONFIG>
     {
-        public string GetWebConfigDesc(Expression<Func<global::C_WEBCONFIG, bool>> oWhere) 
+        public string GetWebConfigDesc(Expression<Func<C_WEBCONFIG, bool>> oWhere) 
         {
             // The match comes back empty when nothing fits oWhere.
-            global::C_WEBCONFIG oC_WEBCONFIG = GetOne(oWhere, null);
+            C_WEBCONFIG oC_WEBCONFIG = GetOne(oWhere, null);
             // An empty text, never null, is returned when no entry matches.
             return oC_WEBCONFIG != null ? oC_WEBCONFIG.SW_DESCRIPTION : "";    
         }

@@ -5,16 +5,11 @@ using System.Data.SqlTypes;
 using System.Reflection;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.FetchOptimization;
-using Telerik.OpenAccess.Runtime.Fetching;
 using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Data;
-using Telerik.OpenAccess.DataCache;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.QueryCaching;
 
 
 namespace BrateRex.Qx.Public.Config {

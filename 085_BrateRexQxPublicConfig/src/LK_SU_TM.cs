@@ -1,6 +1,5 @@
 using System;
 using Telerik.OpenAccess;
-using BrateRex.Qx.GlobalStatic;
 
 
 namespace BrateRex.Qx.Public.Config

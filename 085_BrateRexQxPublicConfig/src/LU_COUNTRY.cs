@@ -20,7 +20,7 @@ namespace BrateRex.Qx.Public.Config
     [Serializable]
     [Telerik.OpenAccess.Table("LU_COUNTRY")]
     public class LU_COUNTRY
-        :BrateRex.Qx.ComVar.Object.IEntity
+        :IEntity
     {
 
         public LU_COUNTRY()

@@ -2,7 +2,6 @@ using System;
 
 using Telerik.OpenAccess;
 
-using QxCommon.Entity;
 
 
 namespace BrateRex.Qx.Public.Config

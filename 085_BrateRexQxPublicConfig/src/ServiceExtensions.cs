@@ -27,7 +27,7 @@ namespace BrateRex.Qx.Public.Config
                     // If orderBy.Expression is not an Expression<Func<T, object>>, the as-cast
                     // yields null and the sort fails.
                     var orderExpression = orderBy.Expression as Expression<Func<T, object>>;
-                    if (orderBy.NullsOrder == NullsOrder.Default)
+                    if (orderBy.NullsOrder == NullsOrder.None)
                         query = orderBy.Desc ? query.OrderByDescending(orderExpression) : query.OrderBy(orderExpression);
                     else
                     {

@@ -1,5 +1,4 @@
 using System;
-using BrateRex.Qx.ORM.Iterator;
 using Telerik.OpenAccess;
 namespace BrateRex.Qx.Public.Config
 {

@@ -3,8 +3,6 @@ using System.Data;
 using Telerik.OpenAccess;
 using System.ComponentModel;
 using System.Reflection;
-using BrateRex.Qx.ORM.OpenAccess.SQLImplementation;
-using BrateRex.Qx.ORM.OpenAccess.AQImplementation;
 using BrateRex.Qx.ORM.OpenAccess;
 using BrateRex.Qx.ORM;
 using System.Linq.Expressions;

@@ -2,8 +2,6 @@ using System;
 using Telerik.OpenAccess;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.FetchOptimization;
 namespace BrateRex.Qx.Public.Module
 {
     /// <summary>

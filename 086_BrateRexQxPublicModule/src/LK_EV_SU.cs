@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.FetchOptimization;
 
 
 namespace BrateRex.Qx.Public.Module

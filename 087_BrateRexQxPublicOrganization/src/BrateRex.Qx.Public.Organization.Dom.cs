@@ -1,7 +1,5 @@
 namespace BrateRex.Qx.Public.Organization
 {
-	[System.Serializable()]
-	[Telerik.OpenAccess.TableAttribute(@"C_SUPPLIER")]
 	public partial class C_SUPPLIER : IEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		/// <summary>

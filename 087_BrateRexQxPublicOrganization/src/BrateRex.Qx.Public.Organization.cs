@@ -6,7 +6,6 @@ namespace BrateRex.Qx.Public.Organization
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Metadata.Fluent;
 	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-	using Telerik.OpenAccess.Query;
 	using Telerik.OpenAccess.SPI.dataobjects;
 	
 	public partial class C_USER : IEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable

@@ -7,9 +7,7 @@ namespace BrateRex.Qx.Public.Organization {
 	/// <summary>
 	/// There are no comments for C_SUPPLIER in the schema.
 	/// </summary>
-	[global::System.Serializable()]
-	[global::Telerik.OpenAccess.TableAttribute("C_SUPPLIER")]
-	public partial class C_SUPPLIER : global::BrateRex.Qx.IEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+	public partial class C_SUPPLIER : global::BrateRex.Qx.Public.Organization.IEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		
 		#region Primitive Properties

@@ -5,9 +5,6 @@ namespace BrateRex.Qx.Public.Organization
 	using System;
 	using Telerik.OpenAccess;
 	using OA = Telerik.OpenAccess;
-	using Common;
-	using QxBase;
-	using QxUI;
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Data.Common;
 	using Telerik.OpenAccess.Metadata.Fluent;

@@ -12,8 +12,6 @@ namespace BrateRex.Qx.Public.Organization
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Exceptions;
-    using Telerik.OpenAccess.FetchOptimization;
-    using Telerik.OpenAccess.Query;
     using Telerik.OpenAccess.SPI;
     using Telerik.OpenAccess.SPI.dataobjects;
 

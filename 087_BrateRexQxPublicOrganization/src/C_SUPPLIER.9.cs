@@ -7,9 +7,6 @@ namespace BrateRex.Qx.Public.Organization {
 	using System.Xml.Serialization;
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Exceptions;
-	using Telerik.OpenAccess.FetchOptimization;
-	using Telerik.OpenAccess.Linq;
-	using Telerik.OpenAccess.Query;
 	using Telerik.OpenAccess.SPI.dataobjects;
 
 	/// <summary>

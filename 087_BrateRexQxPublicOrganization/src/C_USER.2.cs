@@ -2,7 +2,7 @@ using System;
 
 namespace BrateRex.Qx.Public.Organization
 {
-    public partial class C_USER : BrateRex.Qx.ORM.IEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+    public partial class C_USER : IEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Linq.Expressions;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Query;
 using BrateRex.Qx.Public.Organization;
 namespace BrateRex.Qx.Public.Organization {
 	public partial class C_USER : IEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable

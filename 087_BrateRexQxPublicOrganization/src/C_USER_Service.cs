@@ -4,7 +4,6 @@ using System.Linq;
 using BrateRex.Qx.ORM.OpenAccess;
 using System.Linq.Expressions;
 using Telerik.OpenAccess;
-using BrateRex.Qx.Public.Organization.model;
 
 namespace BrateRex.Qx.Public.Organization
 {

@@ -5,9 +5,7 @@ using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Query;
 using System.Data.SqlClient;
-using BrateRex.Qx.Managers;
 using System.Web;
 using System.Linq.Dynamic;
 

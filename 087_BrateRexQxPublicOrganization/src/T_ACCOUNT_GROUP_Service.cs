@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BrateRex.Qx.ORM.OpenAccess;
-using BrateRex.Qx.Public.Organization.model;
 
 namespace BrateRex.Qx.Public.Organization
 {

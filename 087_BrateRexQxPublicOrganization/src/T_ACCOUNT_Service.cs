@@ -1,5 +1,4 @@
 using BrateRex.Qx.ORM.OpenAccess;
-using BrateRex.Qx.Public.Organization.model;
 
 namespace BrateRex.Qx.Public.Organization
 {

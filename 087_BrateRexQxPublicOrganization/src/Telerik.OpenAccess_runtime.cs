@@ -6,7 +6,6 @@ namespace BrateRex.Qx.Public.Organization
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Exceptions;
-    using Telerik.OpenAccess.Query;
     using Telerik.OpenAccess.SPI;
 
 

@@ -5,8 +5,6 @@ namespace BrateRex.Qx.Public.Workflow
 	using System;
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Exceptions;
-	using Telerik.OpenAccess.Query;
-	using Telerik.OpenAccess.FetchOptimization;
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Metadata.Fluent;
 	using Telerik.OpenAccess.Metadata.Fluent.Advanced;

@@ -1,4 +1,4 @@
-using System;using System.Collections.Generic;using System.Linq;using System.Text;using System.Web;using BrateRex.Qx.Lib;
+using System;using System.Collections.Generic;using System.Linq;using System.Text;using System.Web;
 namespace BrateRex.Qx.Public.Workflow{[System.Serializable]
 [Telerik.OpenAccess.TableAttribute("NOTIFY_TYPE")]
 public class NOTIFY_TYPE:Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable,IEntity{decimal ft;decimal fu;string fv;string fw;public NOTIFY_TYPE(){}[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

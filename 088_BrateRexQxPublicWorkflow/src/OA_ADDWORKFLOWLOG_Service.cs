@@ -4,6 +4,7 @@ using System.Linq;
 using System.Data;
 using System.Text;
 using System;
+using System.Orm.DBUtility;
 
 namespace BrateRex.Qx.Public.Workflow
 {

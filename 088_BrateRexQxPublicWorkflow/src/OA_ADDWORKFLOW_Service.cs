@@ -1,9 +1,6 @@
 using System.Data;
 using System.Data.OracleClient;
 using BrateRex.Qx.ORM.OpenAccess;
-using BrateRex.Qx.Public.Data;
-using BrateRex.Qx.ZN_OpenAccessORM;
-using BrateRex.Qx.Public.SqlServer;
 using System.Data.SqlClient;
 
 namespace BrateRex.Qx.Public.Workflow{

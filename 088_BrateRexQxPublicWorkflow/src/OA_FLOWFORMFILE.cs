@@ -1,10 +1,6 @@
 namespace BrateRex.Qx.Public.Workflow
 {
-    using BrateRex.Qx.AuthManager;
-    using BrateRex.Qx.AuthManager.Commons;
-    using BrateRex.Qx.Common;
     using BrateRex.Qx.ORM;
-    using BrateRex.Qx.ORM.Contracts;
     using BrateRex.Qx.ORM.OpenAccess;
     using System;
     using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using System;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Query;
 using BrateRex.Qx.ORM.OpenAccess;
 
 namespace BrateRex.Qx.Public.Workflow

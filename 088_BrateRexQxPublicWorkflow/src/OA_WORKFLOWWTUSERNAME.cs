@@ -2,7 +2,6 @@ using System;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using System.ComponentModel;
-using BrateRex.Qx.Public.Model;
 using Telerik.OpenAccess.SPI;
 
 

@@ -1,5 +1,6 @@
 using System.Data;
 using System.Data.OracleClient;
+using System.Orm.DBUtility;
 
 
 namespace BrateRex.Qx.Public.Workflow

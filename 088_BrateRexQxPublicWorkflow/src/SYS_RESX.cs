@@ -6,7 +6,6 @@ namespace BrateRex.Qx.Public.Workflow
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.SPI;
 	using Telerik.OpenAccess.Metadata;
-	using Telerik.OpenAccess.FetchOptimization;
 	using System.Reflection;
 	using System.ComponentModel;
 

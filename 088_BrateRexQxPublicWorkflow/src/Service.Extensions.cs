@@ -29,7 +29,7 @@ namespace BrateRex.Qx.Public.Workflow
             {
                 var expression = orderBy.Expression as System.Linq.Expressions.Expression<Func<T, object>>;
 
-                if (orderBy.NullsOrder == NullsOrder.NoOrder)
+                if (orderBy.NullsOrder == NullsOrder.None)
                 {
                     query = orderBy.Desc
                         ? query.OrderByDescending(expression)

@@ -2,6 +2,7 @@ using BrateRex.Qx.ORM.OpenAccess;
 using System;
 using System.Linq;
 using System.Linq.Expressions;
+using System.Orm.DBUtility;
 
 namespace BrateRex.Qx.Public.Workflow
 {

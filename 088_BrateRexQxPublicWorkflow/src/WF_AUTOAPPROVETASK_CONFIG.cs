@@ -7,9 +7,6 @@ namespace BrateRex.Qx.Public.Workflow
 
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Query;
-    using Telerik.OpenAccess.FetchOptimization;
-    using Telerik.OpenAccess.RuntimeTypeModel;
 
     using BrateRex.Qx.ORM;
 

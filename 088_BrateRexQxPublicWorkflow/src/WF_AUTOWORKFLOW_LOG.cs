@@ -1,7 +1,6 @@
 using System;
 using Telerik.OpenAccess;
 using BrateRex.Qx.ORM;
-using BrateRex.Qx.ORM.SPI;
 
 namespace BrateRex.Qx.Public.Workflow
 {    

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data.OracleClient;
 using System.Linq;
 using BrateRex.Qx.ORM.OpenAccess;
-using BrateRex.Qx.Public.Data;
-using BrateRex.Qx.ZN_OpenAccessORM;
 using System.Linq.Expressions;
 
 

@@ -7,10 +7,9 @@ using System.Web.UI.WebControls;
 using BrateRex.Qx.Security.Domain;
 using BrateRex.Qx.Security.BLL;
 using BrateRex.Qx.Organization.Domain;
+using C_SUPPLIER = BrateRex.Qx.Public.Organization.C_SUPPLIER;
 using BrateRex.Qx.Organization.BLL;
-using BrateRex.Qx.Security.Domain.Object;
 using System.Configuration;
-using BrateRex.Qx.Security.Domain.Util;
 
 public partial class Power_tpermission : System.Web.UI.Page
 {

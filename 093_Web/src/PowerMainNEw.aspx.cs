@@ -9,10 +9,8 @@ using System.Web.UI.HtmlControls;
 using System.Web.Profile ;
 using System.Data.SqlClient;
 using BrateRex.Qx.Security.Domain;  
-using BrateRex.Qx.Security.Service; 
 using BrateRex.Qx.Security.BLL; 
 using BrateRex.Qx.Organization.Domain; 
-using BrateRex.Qx.Organization.Service; 
 using BrateRex.Qx.Organization.BLL;
  
 

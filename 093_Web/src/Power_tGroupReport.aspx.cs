@@ -16,6 +16,7 @@ using System.Text;
 using BrateRex.Qx.Security.Domain;
 using BrateRex.Qx.Security.BLL;
 using BrateRex.Qx.Organization.Domain;
+using C_SUPPLIER = BrateRex.Qx.Public.Organization.C_SUPPLIER;
 using BrateRex.Qx.Organization.BLL;
 
 public partial class Power_tGroupReport : System.Web.UI.Page

@@ -14,6 +14,7 @@ using System.Data.SqlClient;
 using BrateRex.Qx.Security.BLL;
 using BrateRex.Qx.Security.Domain;
 using BrateRex.Qx.Organization.Domain;
+using C_SUPPLIER = BrateRex.Qx.Public.Organization.C_SUPPLIER;
 using BrateRex.Qx.Organization.BLL;
 
 public partial class Power_tSecReportList : System.Web.UI.Page

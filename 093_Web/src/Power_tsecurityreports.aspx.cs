@@ -13,6 +13,7 @@ using BrateRex.Qx.Security.Domain;
 using System.Linq.Expressions;
 using BrateRex.Qx.Organization.BLL;
 using BrateRex.Qx.Organization.Domain;
+using C_SUPPLIER = BrateRex.Qx.Public.Organization.C_SUPPLIER;
 
 
 public class Power_tsecurityreports : System.Web.UI.Page

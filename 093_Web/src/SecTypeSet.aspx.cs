@@ -10,6 +10,7 @@ using BrateRex.Qx.Security.BLL;
 using BrateRex.Qx.Security.Domain;
 using BrateRex.Qx.Organization.BLL;
 using BrateRex.Qx.Organization.Domain;
+using C_SUPPLIER = BrateRex.Qx.Public.Organization.C_SUPPLIER;
 using System.Data;
 using Telerik.Web.UI;
 

@@ -14,6 +14,7 @@ using BrateRex.Qx.Security.BLL;
 using System.Data.SqlClient;
 using BrateRex.Qx.Organization.BLL;
 using BrateRex.Qx.Organization.Domain;
+using C_SUPPLIER = BrateRex.Qx.Public.Organization.C_SUPPLIER;
 using Telerik.Web.UI;
 
 

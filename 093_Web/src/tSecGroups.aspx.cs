@@ -16,7 +16,6 @@ using BrateRex.Qx.Security.Domain;
 using BrateRex.Qx.Security.BLL;
 using BrateRex.Qx.Organization.BLL;
 using BrateRex.Qx.Organization.Domain;
-using NineRays.WebControls.FlyTreeView;
 using Telerik.Web.UI;
 
 

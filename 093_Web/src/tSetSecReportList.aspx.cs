@@ -12,7 +12,6 @@ using BrateRex.Qx.Security.BLL;
 using BrateRex.Qx.Security.Domain;
 using BrateRex.Qx.Organization.BLL;
 using BrateRex.Qx.Organization.Domain;
-using NineRays.WebControls.FlyTreeView;
 using System.Collections;
 using Telerik.Web.UI;
 

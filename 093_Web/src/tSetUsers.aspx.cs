@@ -8,6 +8,7 @@ using BrateRex.Qx.Security.Domain;
 using BrateRex.Qx.Security.BLL;
 using System.Web.UI.WebControls;
 using BrateRex.Qx.Organization.Domain;
+using C_SUPPLIER = BrateRex.Qx.Public.Organization.C_SUPPLIER;
 using BrateRex.Qx.Organization.BLL;
 using Telerik.Web.UI;
 

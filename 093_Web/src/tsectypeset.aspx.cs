@@ -127,7 +127,7 @@ public partial class tSecTypeSet : System.Web.UI.Page
 
     private void tShowTagCompany()
     {
-        IList<BrateRex.Qx.Organization.Domain.C_SUPPLIER> cs = new List<BrateRex.Qx.Organization.Domain.C_SUPPLIER>();
+        IList<BrateRex.Qx.Public.Organization.C_SUPPLIER> cs = new List<BrateRex.Qx.Public.Organization.C_SUPPLIER>();
     }
 
     private void tShowSysModule()

@@ -14,7 +14,7 @@ using System.Collections.Generic;
 using BrateRex.Qx.Security.Domain;
 using BrateRex.Qx.Organization.BLL;
 using BrateRex.Qx.Organization.Domain;
-using BrateRex.Qx.Organization.Facade;
+using C_SUPPLIER = BrateRex.Qx.Public.Organization.C_SUPPLIER;
 using System.Web.SessionState;
 
 public partial class Power_tusers : System.Web.UI.Page , IRequiresSessionState

@@ -63,7 +63,6 @@ namespace BrateRex.Qx.TM.Domain {
     using System.Runtime.CompilerServices;
     using System.Diagnostics;
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.RT.Utility;
     
     public partial class LK_TR_STO : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 

@@ -4,8 +4,6 @@ namespace BrateRex.Qx.TM.Domain
     using System.ComponentModel;
     using Telerik.OpenAccess.Metadata;
     
-    [Serializable()]
-    [Telerik.OpenAccess.Table("TM_EQ_MA")]
     public partial class TM_EQ_MA : BrateRex.Qx.Public.Organization.Domain.IEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         /// <summary>

@@ -11,8 +11,6 @@ using Telerik.OpenAccess;
 
 namespace BrateRex.Qx.TM.Domain
 {
-  [global::System.Serializable()]
-  [global::Telerik.OpenAccess.TableAttribute("TM_EQ_MA")]
   public partial class TM_EQ_MA : IEntity, PersistenceCapable
   {
     /// <summary>

@@ -3,8 +3,6 @@ using Telerik.OpenAccess;
 
 namespace BrateRex.Qx.TM.Domain
 {
-	[Table("TM_EQ_MA")]
-	[Serializable]
 	public partial class TM_EQ_MA : IEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

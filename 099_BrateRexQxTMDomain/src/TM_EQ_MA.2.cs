@@ -5,8 +5,6 @@ namespace BrateRex.Qx.TM.Domain
 	#pragma warning disable 1591
 	
 	
-	[Serializable]
-	[Telerik.OpenAccess.TableAttribute("TM_EQ_MA")]
 	public  partial class TM_EQ_MA
 		: IEntity
 		, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable

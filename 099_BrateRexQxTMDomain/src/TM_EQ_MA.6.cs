@@ -4,7 +4,6 @@ using BrateRex.Qx.Public.Organization.Model.Domain;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using System.ComponentModel;
-using Telerik.OpenAccess.Runtime;
 using Telerik.OpenAccess.Data.Common;
 
 namespace BrateRex.Qx.TM.Domain

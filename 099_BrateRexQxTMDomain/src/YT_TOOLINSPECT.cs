@@ -2,7 +2,6 @@ namespace BrateRex.Qx.TM.Domain
 {
 	using System;
 	using Telerik.OpenAccess;
-	using Telerik.OpenAccess.Serialization.Xml;
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Linq;
 	using Telerik.OpenAccess.Exceptions;

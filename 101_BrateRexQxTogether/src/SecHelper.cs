@@ -7,6 +7,7 @@ using System.Web.UI.HtmlControls;
 using BrateRex.Qx.Public.Organization;
 using BrateRex.Qx.Security.BLL;
 using BrateRex.Qx.Security.Domain;
+using T_SECOBJS = BrateRex.Qx.Security.Domain.T_SECOBJS;
 using BrateRex.Qx.ERP.Helper;
 using System.Configuration;
 

@@ -223,15 +223,5 @@ namespace BrateRex.Qx.Together
 
             return strInfo;
         }
-
-        /// <summary>
-        /// SQL 字符串常量转义
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            // Doubling single quotes keeps the value inside its quoted SQL literal. A null value
-            // passes through and becomes empty text when concatenated.
-            return value == null ? null : value.Replace("'", "''");
-        }
     }
 }

@@ -23,7 +23,7 @@ namespace BrateRex.Qx.Together
     /// return an error text, where an empty string means success, and pass their results back
     /// through out or ref parameters.
     /// </summary>
-    public class Switch
+    public partial class Switch
     {
          private Page usePage;
          private string strPerson = "";

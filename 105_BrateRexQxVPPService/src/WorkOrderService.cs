@@ -7,7 +7,6 @@ using Oracle.DataAccess.Client;
 using System.Linq.Expressions;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Query.DataProcessing;
 using BrateRex.Qx.ORM.OpenAccess;
 namespace BrateRex.Qx.VPP.Service
 {

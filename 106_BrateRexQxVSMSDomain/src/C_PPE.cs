@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.SPI.dataobjects;
-using Telerik.OpenAccess.RT.PersistentClassesRegistry;
+using static Telerik.OpenAccess.RT.PersistentClassesRegistry;
 using Telerik.OpenAccess.RT.OID;
 
 

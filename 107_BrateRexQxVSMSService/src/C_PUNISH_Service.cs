@@ -8,6 +8,7 @@ namespace BrateRex.Qx.VSMS.Service
 	using BrateRex.Qx.ORM.OpenAccess;
 	using BrateRex.Qx.VSMS.Domain;
 	using BrateRex.Qx.Public.Organization;
+	using OrderBy = BrateRex.Qx.ORM.OpenAccess.OrderBy;
 
 	public class C_PUNISH_Service : ServiceBase<C_PUNISH>
 	{

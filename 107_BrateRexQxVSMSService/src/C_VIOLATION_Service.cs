@@ -6,6 +6,7 @@ using System;
 using System.Linq.Expressions;
 using Telerik.OpenAccess;
 using BrateRex.Qx.Public.Organization;
+using OrderBy = BrateRex.Qx.ORM.OpenAccess.OrderBy;
 
 namespace BrateRex.Qx.VSMS.Service
 {

@@ -12,6 +12,7 @@ using BrateRex.Qx.Workflow.Model;
 using BrateRex.Qx.Workflow.Domain;
 using BrateRex.Qx.Organization.Domain;
 using BrateRex.Qx.Security.Domain;
+using C_USER = BrateRex.Qx.Organization.Domain.C_USER;
 
 namespace BrateRex.Qx.Workflow
 {

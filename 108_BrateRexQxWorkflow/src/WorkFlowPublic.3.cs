@@ -16,7 +16,6 @@ using BrateRex.Qx.Workflow.BLL;
 
 using BrateRex.Qx.Organization.Domain;
 using BrateRex.Qx.Organization.BLL;
-using BrateRex.Qx.Organization.Public;
 
 namespace BrateRex.Qx.Workflow
 {

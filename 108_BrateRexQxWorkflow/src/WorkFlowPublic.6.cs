@@ -129,7 +129,7 @@ namespace BrateRex.Qx.Workflow
                             string aready = string.Empty;
                             string singleapptime = string.Empty;
 
-                            var approveTime = approveTimeList.Where(o => o.NODE_ID == states[iRow].GN_ST_ST_P.ToString());
+                            var approveTime = approveTimeList.Where(o => o.NODE_ID == states[iRow].GN_ST_ST_P);
                             int avgtime = 0;
                             if (approveTime.Count() > 0)
                             {

@@ -9,8 +9,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using BrateRex.Qx.Workflow.Domain;
 
-using BrateRex.Qx.Utility;
-using BrateRex.Qx.Common;
 using BrateRex.Qx.Organization.Domain;
 
 namespace BrateRex.Qx.Workflow

@@ -16,7 +16,6 @@ using System.Text.RegularExpressions;
 using BrateRex.Qx.Organization;
 using BrateRex.Qx.Organization.Domain;
 using BrateRex.Qx.Organization.BLL;
-using BrateRex.Qx.Security.Approve.BLL;
 using System.IO.Compression;
 using System.Web.UI.HtmlControls;
 using System.Linq;

@@ -15,9 +15,7 @@ using BrateRex.Qx.Organization.BLL;
 using BrateRex.Qx.Organization.Domain;
 using BrateRex.Qx.Workflow;
 using BrateRex.Qx.Workflow.BLL;
-using BrateRex.Qx.Workflow.Certificate;
 using BrateRex.Qx.Workflow.Domain;
-using System.Orm.Common.Filter.Criterion;
 using System.Orm.DBUtility;
 
 namespace BrateRex.Qx.WorkflowControl

@@ -8,18 +8,13 @@ using System.Web.UI.WebControls;
 using Telerik.Web.UI;
 using BrateRex.Qx.Workflow.BLL;
 using BrateRex.Qx.Workflow;
-using BrateRex.Qx.Workflow.APP;
 using BrateRex.Qx.Security;
-using BrateRex.Qx.Organization.Client;
 using System.Collections;
 using BrateRex.Qx.Organization.Domain;
 using BrateRex.Qx.Security.BLL;
-using BrateRex.Qx.Workflow.Enums;
-using BrateRex.Qx.Organization.Business;
 using System.Threading;
 using BrateRex.Qx.Workflow.Domain;
 using Newtonsoft.Json;
-using BrateRex.Qx.Workflow.Enums.WorkFlow;
 
 namespace BrateRex.Qx.WorkflowControl
 {

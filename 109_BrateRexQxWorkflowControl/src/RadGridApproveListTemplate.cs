@@ -3,7 +3,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Telerik.Web.UI;
-using BrateRex.Qx.Workflow.ENTbase;
 using BrateRex.Qx.Workflow.BLL;
 
 namespace BrateRex.Qx.WorkflowControl

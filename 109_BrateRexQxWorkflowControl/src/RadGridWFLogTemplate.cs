@@ -2,7 +2,6 @@ using System;
 using Telerik.Web.UI;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using BrateRex.Qx.Workflow.ENTbase;
 using BrateRex.Qx.Workflow.BLL;
 
 namespace BrateRex.Qx.WorkflowControl

@@ -59,7 +59,6 @@ using Lucene.Net.Store;
 using Lucene.Net.Analysis;
 using Lucene.Net.Analysis.Standard;
 using Lucene.Net.Util;
-using Lucene.Net.Linq;
 using Lucene.Net.Documents;
 using Lucene.Net.QueryParsers;
 using Lucene.Net.Search;
@@ -551,8 +550,6 @@ namespace BrateRex.Qx.Mobile.WebService
             return resultData;
         }
 
-        private CheckNeedInfo wfInfo;
-        
         private Thread LinkageCommitThread;
     }
 }

@@ -29,7 +29,7 @@ namespace BrateRex.Qx.Mobile.WebService
     using BrateRex.Qx.VSMS.Domain;
     using BrateRex.Qx.VSMS.Service;
 
-    public class EHSMobileHelper
+    public partial class EHSMobileHelper
     {
         /// <summary>
         /// Resolves a short display text for one workflow item, chosen by strEntityID and keyed by

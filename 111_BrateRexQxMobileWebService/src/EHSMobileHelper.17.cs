@@ -30,7 +30,7 @@ using BrateRex.Qx.Doc.Service;
 using BrateRex.Qx.Doc.Domain;
 namespace BrateRex.Qx.Mobile.WebService
 {
-    public class EHSMobileHelper
+    public partial class EHSMobileHelper
     {
         /// <summary>
         /// Counts the approval steps assigned to Account whose form type is named in strEntitys,

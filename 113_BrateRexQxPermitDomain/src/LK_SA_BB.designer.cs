@@ -6,7 +6,6 @@ using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using BrateRex.Qx.Permit.Domain;
-using Telerik.OpenAccess.Metadata.Fluent.Mapping;
 
 namespace BrateRex.Qx.Permit.Domain
 {

@@ -14,8 +14,6 @@ namespace BrateRex.Qx.Permit.Domain
 	using Telerik.OpenAccess.RT;
 	using Telerik.OpenAccess.SPI;
 	using Telerik.OpenAccess.Query;
-	using Telerik.OpenAccess.Query.Excecution;
-	using Telerik.OpenAccess.RT.Response;
 	
 	#pragma warning disable 1591 
 

@@ -2,7 +2,6 @@ using System;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.FetchOptimization;
-using Telerik.OpenAccess.DataAccess;
 using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.Data.Common;
 

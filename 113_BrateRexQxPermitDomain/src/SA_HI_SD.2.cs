@@ -25,8 +25,6 @@ namespace BrateRex.Qx.Permit.Domain
     ///			HI_JOBMEMBER, DELETEID, DELETEFLAG, DELETEDATE, COMPANY_ID, CM_TIMESTAMP, HI_CW_US, HI_CW_DT, 
     ///			HI_SD_TD, HI_SD_YX_ZY
     /// </remarks>
-    [global::System.Serializable]
-    [global::Telerik.OpenAccess.TableAttribute("SA_HI_SD")]
     public partial class SA_HI_SD
     {
         #region 基本属性

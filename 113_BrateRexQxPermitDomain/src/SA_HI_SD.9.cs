@@ -9,8 +9,6 @@ namespace BrateRex.Qx.Permit.Domain {
     /// <remarks>
     /// The Class has OpenAccess Persistence Capable enhancements applied.The original class code will not be used at runtime by OpenAccess.
     /// </remarks>
-    [global::Telerik.OpenAccess.TableAttribute("SA_HI_SD")]
-    [global::System.SerializableAttribute()]
     public partial class SA_HI_SD : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
         
         /// <summary>

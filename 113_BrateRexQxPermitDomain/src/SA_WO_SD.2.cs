@@ -4,8 +4,6 @@ namespace BrateRex.Qx.Permit.Domain
     using Telerik.OpenAccess;
     
     
-    [Telerik.OpenAccess.TableAttribute("SA_WO_SD")]
-    [System.Serializable()]
     public partial class SA_WO_SD : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         /// <summary>

@@ -3,37 +3,8 @@ using Telerik.OpenAccess;
 
 namespace BrateRex.Qx.Permit.Domain
 {
-    [Serializable]
-    [Telerik.OpenAccess.TableAttribute("SA_WO_SD")]
     public partial class SA_WO_SD
     {
-        /// <summary>
-        /// These thirteen properties carry no ColumnAttribute, so no length or nullability is
-        /// declared for them in this file. They are exactly the fields that GetClone copies. If a
-        /// property is added here and should follow a record into its copy, it must also be added
-        /// to the initializer in GetClone.
-        /// </summary>
-        public string WO_SD_WN { get; set; }
-        public string WO_SD_DE { get; set; }
-        public string WO_SD_TY { get; set; }
-        public string WO_SD_IS_ID { get; set; }
-        public string WO_SD_EQ_NO { get; set; }
-        public string WO_SD_LO_DESC { get; set; }
-        /// <summary>
-        /// This value is copied unchanged into clones, so a cloned record stays under the same
-        /// company value as its source.
-        /// </summary>
-        public string COMPANY_ID { get; set; }
-        public string JOBTEAM { get; set; }
-        public string SA_WO_ZY { get; set; }
-        public string WO_SD_TEL { get; set; }
-        public string WO_SD_YX_ZY { get; set; }
-        public string WO_SD_JZ { get; set; }
-        /// <summary>
-        /// This is the last field copied by GetClone. The attributed columns that follow are
-        /// specific to each record, and the clone does not inherit them.
-        /// </summary>
-        public string WO_SD_ROLE { get; set; }
         /// <summary>
         /// 上次推修人
         /// </summary>

@@ -32,10 +32,6 @@ namespace BrateRex.Qx.Permit.HelperInfo
     /// </summary>
     public partial class PermitWFMethods : System.Web.UI.Page
     {
-        BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service _SA_WO_SD_Service = new BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service();//工作票
-        BrateRex.Qx.Module.Common.Service.LK_US_ZY_Service _LK_US_ZY_Service = new BrateRex.Qx.Module.Common.Service.LK_US_ZY_Service();//人员专业
-        BrateRex.Qx.Permit.Serivce.LU_RK_TY_Service _LU_RK_TY_Service = new BrateRex.Qx.Permit.Serivce.LU_RK_TY_Service();//作业类别
-        BrateRex.Qx.Module.Common.Service.C_USER_Service _C_USER_Service = new BrateRex.Qx.Module.Common.Service.C_USER_Service();//人员
 
         #region 设置工作票开票人的允许查看人
 

@@ -31,7 +31,7 @@ using T_WS_ISO_WO_TOKEN = BrateRex.Qx.SafetyMaximo.InterfaceNew.T_WS_ISO_WO_TOKE
 using System.Drawing.Imaging;
 using BrateRex.Qx.SafetyMaximo.InterfaceNew.Utilities;
 using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 using BrateRex.Qx.Resource.Domain;
 using BrateRex.Qx.Resource.Service;
 using BrateRex.Qx.Permit.Serivce;

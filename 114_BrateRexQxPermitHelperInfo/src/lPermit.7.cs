@@ -24,7 +24,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
     /// Page is the base class so that GetGlobalResourceObject can load the SafetyPermit.cs resource
     /// texts used for error messages.
     /// </summary>
-    public class lPermit : Page
+    public partial class lPermit : Page
     {
         #region 获取人员
         /// <summary>

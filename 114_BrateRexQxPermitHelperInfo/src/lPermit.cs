@@ -541,12 +541,5 @@ namespace BrateRex.Qx.Permit.HelperInfo
 
             return genId;
         }
-
-        private static string EscapeSqlLiteral(string value)
-        {
-            // Single quotes are doubled for a SQL string literal, so O'Neil becomes O''Neil. A
-            // null value stays null.
-            return value == null ? null : value.Replace("'", "''");
-        }
     }
 }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Xml;
 using BrateRex.Qx.Safety.WorkFlow.Domain;
+using BrateRex.Qx.Safety.WorkFlow;
 using System.Web;
 using System.Security.Cryptography;
 using BrateRex.Qx.Security;

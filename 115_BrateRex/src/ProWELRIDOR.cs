@@ -5,6 +5,7 @@ using System.Text;
 using System.Xml;
 using System.Configuration;
 using BrateRex.Qx.Safety.WorkFlow.Domain;
+using BrateRex.Qx.Safety.WorkFlow;
 using System.Web;
 using System.Security.Cryptography;
 using BrateRex.Qx.Security;

@@ -5,7 +5,6 @@ using BrateRex.Qx.EAM.Domain;
 using BrateRex.Qx.EAM.Service.Interface;
 using BrateRex.Qx.EMA.Service;
 using BrateRex.Qx.ORM.OpenAccess;
-using Telerik.OpenAccess.QueryExtensions;
 using BrateRex.Qx.EAM.Cmn;
 using System.Linq.Expressions;
 using System.Data;

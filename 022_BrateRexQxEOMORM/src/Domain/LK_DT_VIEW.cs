@@ -10,7 +10,6 @@ using Telerik.OpenAccess.SPI.dataobjects;
 using Telerik.OpenAccess.RT;
 using Telerik.OpenAccess.FetchOptimization;
 using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.DataCache;
 
 [global::Telerik.OpenAccess.TableAttribute("LK_DT_VIEW")]
 [KeyGenerator(KeyGenerator.HighLow)]

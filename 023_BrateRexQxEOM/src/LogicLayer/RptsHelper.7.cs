@@ -12,7 +12,7 @@ using Newtonsoft.Json;
 
 namespace BrateRex.Qx.EOM.LogicLayer
 {
-    public class RptsHelper
+    public partial class RptsHelper
     {
         /// <summary>
         ///  报表格式，执行单元

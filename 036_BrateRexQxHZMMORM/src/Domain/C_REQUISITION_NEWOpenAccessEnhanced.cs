@@ -1,5 +1,4 @@
 using System; 
-using Telerik.OpenAccess.Metadata.Decorators;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.SPI.dataobjects;
 

@@ -7,8 +7,6 @@ namespace BrateRex.Qx.HZMMORM.Domain
     using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Metadata.Fluent;    
     
-    [System.SerializableAttribute()]
-    [Telerik.OpenAccess.TableAttribute("C_SUPPLIER")]
     public partial class C_SUPPLIER : IEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         /// <summary>

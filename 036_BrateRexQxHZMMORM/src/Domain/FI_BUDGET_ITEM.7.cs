@@ -4,8 +4,6 @@ using System.ComponentModel;
 
 namespace BrateRex.Qx.HZMMORM.Domain
 {
-	[System.Serializable]
-    [Telerik.OpenAccess.TableAttribute("FI_BUDGET_ITEM")]
     public
     partial
     

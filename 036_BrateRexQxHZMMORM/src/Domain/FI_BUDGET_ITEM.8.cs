@@ -12,8 +12,6 @@ namespace BrateRex.Qx.HZMMORM.Domain
     using Telerik.OpenAccess.Linq; 
     using System.ComponentModel; 
 
-    [Serializable] 
-    [Telerik.OpenAccess.TableAttribute("FI_BUDGET_ITEM")] 
     public partial class FI_BUDGET_ITEM : IEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 
     {

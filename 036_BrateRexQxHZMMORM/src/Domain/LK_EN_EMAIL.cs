@@ -8,7 +8,6 @@ namespace BrateRex.Qx.HZMMORM.Domain
 	using bi = System.Reflection.BindingFlags;
 
 	using Telerik.OpenAccess;
-	using Telerik.OpenAccess.Descriptor;	
 	using Telerik.OpenAccess.Exceptions;
 	using Telerik.OpenAccess.Query;
 	using Telerik.OpenAccess.FetchOptimization;    

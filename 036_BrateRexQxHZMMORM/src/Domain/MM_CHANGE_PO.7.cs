@@ -12,8 +12,6 @@ namespace BrateRex.Qx.HZMMORM.Domain
 {
 	#region Domain Classes
 	
-	[Serializable()]
-	[Telerik.OpenAccess.TableAttribute(@"MM_CHANGE_PO")]
 	public partial class MM_CHANGE_PO : IEntity
 	{
 		#region OpenAccess Metadata

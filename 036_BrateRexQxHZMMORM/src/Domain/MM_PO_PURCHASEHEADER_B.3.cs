@@ -5,7 +5,7 @@ namespace BrateRex.Qx.HZMMORM.Domain
     using Telerik.OpenAccess;
     
     
-    public partial class MM_PO_PURCHASEHEADER_B : global::Telerik.OpenAccess.IEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+    public partial class MM_PO_PURCHASEHEADER_B : global::BrateRex.Qx.HZMMORM.Domain.IEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         
         /// <summary>

@@ -7,7 +7,6 @@ namespace BrateRex.Qx.HZMMORM.Domain {
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Exceptions;
     using Telerik.OpenAccess.Query;
-    using Telerik.OpenAccess.Config;
     using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Metadata;
     

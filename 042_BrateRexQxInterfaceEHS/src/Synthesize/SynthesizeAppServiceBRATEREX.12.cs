@@ -32,7 +32,7 @@ namespace BrateRex.Qx.Interface.EHS.Synthesize
 
 
 
-    public class SynthesizeAppServiceBRATEREX : WorkFlowSrvBase, ISynthesizeAppService, IFormAppService
+    public partial class SynthesizeAppServiceBRATEREX : WorkFlowSrvBase, ISynthesizeAppService, IFormAppService
     {
         #region 对接定制接口
 

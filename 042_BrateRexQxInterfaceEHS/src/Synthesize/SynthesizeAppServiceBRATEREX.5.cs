@@ -19,8 +19,6 @@ using BrateRex.Qx.GalsaVel.Application.Module.EHS.Synthesize.PhoneMode;
 
 namespace BrateRex.Qx.Interface.EHS.Synthesize
 {
-    using WebBridge;
-    using WebBridge.EHS.Domain;
     using BrateRex.Qx.GalsaVel.Application.Module.EHS.Synthesize;
     using BrateRex.Qx.GalsaVel.Application.Module.EHS.Synthesize.Dto;
     using BrateRex.EHS.Domain;

@@ -4,7 +4,6 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.FetchOptimization;
-using Telerik.OpenAccess.RuntimeTypeModel;
 using BrateRex.Qx.MMORM.Domain;
 
 namespace BrateRex.Qx.MMORM.Domain 

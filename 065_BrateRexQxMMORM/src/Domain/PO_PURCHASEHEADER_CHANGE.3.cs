@@ -5,7 +5,7 @@ namespace BrateRex.Qx.MMORM.Domain
     
     #pragma warning disable 1591
 
-    public partial class PO_PURCHASEHEADER_CHANGE : global::BrateRex.Qx.ORM.Domain.IEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+    public partial class PO_PURCHASEHEADER_CHANGE : global::BrateRex.Qx.MMORM.Domain.IEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         /// <summary>
         /// This part of the partial class holds the static accessors through which the ORM routes

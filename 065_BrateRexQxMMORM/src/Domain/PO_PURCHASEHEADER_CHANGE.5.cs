@@ -6,22 +6,14 @@ using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Query.Fluent;
 using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Exceptions;
 using Telerik.OpenAccess.FetchOptimization;
-using Telerik.OpenAccess.RuntimeTypeModel;
 
 namespace BrateRex.Qx.MMORM.Domain
 {
-	public partial class PO_PURCHASEHEADER_CHANGE : global::BrateRex.Qx.ORM.Core.IEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+	public partial class PO_PURCHASEHEADER_CHANGE : global::BrateRex.Qx.MMORM.Domain.IEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
-		/// <summary>
-		/// Backing store for local slot 70. It is read directly whenever the record is detached or
-		/// the slot is already loaded.
-		/// </summary>
-		private string gvv;
-		
 		/// <summary>
 		/// Getter for slot 70. It goes through the state manager only when the enhanced flags are
 		/// positive, a manager is attached and the slot is not yet loaded. The current local value
@@ -71,12 +63,6 @@ namespace BrateRex.Qx.MMORM.Domain
         }
 		
 		/// <summary>
-		/// Nullable, so null is a valid stored value for slot 71 and not a sign that the slot is
-		/// unloaded.
-		/// </summary>
-		private global::System.DateTime? gvw;
-		
-		/// <summary>
 		/// Same rules as hce, applied to slot 71 through the nullable DateTime calls.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -115,11 +101,6 @@ namespace BrateRex.Qx.MMORM.Domain
             owner.gvw = value;
         }
 		
-		/// <summary>
-		/// Backing store for local slot 72.
-		/// </summary>
-		private string gvx;
-		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static string hci(global::BrateRex.Qx.MMORM.Domain.PO_PURCHASEHEADER_CHANGE owner)
         {
@@ -151,11 +132,6 @@ namespace BrateRex.Qx.MMORM.Domain
 			}
             owner.gvx = value;
         }
-		
-		/// <summary>
-		/// Backing store for local slot 73, the highest slot this class handles.
-		/// </summary>
-		private global::System.DateTime? gvy;
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static global::System.Nullable<global::System.DateTime> hck(global::BrateRex.Qx.MMORM.Domain.PO_PURCHASEHEADER_CHANGE owner)

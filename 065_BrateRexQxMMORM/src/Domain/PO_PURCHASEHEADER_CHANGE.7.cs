@@ -5,9 +5,6 @@ using Telerik.OpenAccess;
 
 namespace BrateRex.Qx.MMORM.Domain
 {
-    [Serializable]
-    [Telerik.OpenAccess.TableAttribute(@"PO_PURCHASEHEADER_CHANGE")]
-    [Telerik.OpenAccess.KeyGenerator(Telerik.OpenAccess.Metadata.KeyGenerator.HighLow)]
     public 
     partial class PO_PURCHASEHEADER_CHANGE : IEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {

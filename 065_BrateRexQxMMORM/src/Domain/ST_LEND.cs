@@ -6,10 +6,8 @@ namespace BrateRex.Qx.MMORM.Domain
     using System.Xml.Serialization;
 
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.Spatial;
     using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Context;
     using Telerik.OpenAccess.Query;
     using Telerik.OpenAccess.FetchOptimization;
 

@@ -11,8 +11,6 @@ namespace BrateRex.Qx.MMORM.Domain
     /// <summary>
     ///local policy table DataClass Domain class
     /// </summary>                					
-    [Serializable]
-    [Telerik.OpenAccess.TableAttribute("ST_LOCALPOLICY")]
     public partial class ST_LOCALPOLICY : IEntity
     {
 

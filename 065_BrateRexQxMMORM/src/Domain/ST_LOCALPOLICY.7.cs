@@ -1,8 +1,6 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Data.Common.Mapping;
-using Telerik.OpenAccess.Query.Dynamic;
 namespace BrateRex.Qx.MMORM.Domain
 {
     public partial class ST_LOCALPOLICY: IEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable

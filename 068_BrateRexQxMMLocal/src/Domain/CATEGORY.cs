@@ -2,7 +2,6 @@ namespace BrateRex.Qx.MM.Local.Domain {
     using System;
     using System.ComponentModel;
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.Descriptors;
     
     
     /// <summary>

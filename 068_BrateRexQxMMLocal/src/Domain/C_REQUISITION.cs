@@ -8,13 +8,8 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Query.Fetch;
-using Telerik.OpenAccess.Query.Result;
 using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.Workflow;
-using Telerik.OpenAccess.Data.Common.PQL;
 using Telerik.OpenAccess.FetchOptimization;
-using Telerik.OpenAccess.Convention;
 using System;
 namespace BrateRex.Qx.MM.Local.Domain
 {

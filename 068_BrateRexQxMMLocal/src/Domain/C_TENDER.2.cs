@@ -6,7 +6,6 @@ using System.Collections;
 using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Metadata.Bindings;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using System.Collections.Generic;

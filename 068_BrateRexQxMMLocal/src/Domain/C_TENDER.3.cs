@@ -3,8 +3,6 @@ using BrateRex.Qx.ORM.OpenAccess;
 
 namespace BrateRex.Qx.MM.Local.Domain
 {
-	[Serializable]
-	[Telerik.OpenAccess.Table("C_TENDER")]
 	public  partial class C_TENDER : IEntity {
 		#region Core attributes
 		

@@ -4,19 +4,11 @@ namespace BrateRex.Qx.MM.Local.Domain
     using BrateRex.Qx.Public.Organization;
     using BrateRex.Qx.Public.Workflow;
     using Telerik.OpenAccess.Data.Common;
-    using Telerik.OpenAccess.Data.Common.Linq;
     using Telerik.OpenAccess.Exceptions;
     using Telerik.OpenAccess.FetchOptimization;
     using Telerik.OpenAccess.Linq;
-    using Telerik.OpenAccess.Linq.Descriptors;
-    using Telerik.OpenAccess.Linq.Sqo;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.RT;
-    using Telerik.OpenAccess.RT.AdoNet;
-    using Telerik.OpenAccess.RT.Tpc;
-    using Telerik.OpenAccess.RT.Tpt;
-    using Telerik.OpenAccess.Sdo.Data;
-    using Telerik.OpenAccess.Sdo.Metamodel;
     using Telerik.OpenAccess.SPI;
     using Telerik.OpenAccess.SPI.dataobjects;
 

@@ -3,7 +3,6 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Query.Dynamic;
 
 namespace BrateRex.Qx.OPSORM.Domain
 {

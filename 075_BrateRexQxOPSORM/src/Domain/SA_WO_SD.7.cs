@@ -6,8 +6,6 @@ using Telerik.OpenAccess.SPI.dataobjects;
 
 namespace BrateRex.Qx.OPSORM.Domain
 {
-    [Serializable()]
-    [Telerik.OpenAccess.Table("SA_WO_SD")]
     public partial class SA_WO_SD : IEntity, PersistenceCapable
     {
         /// <summary>

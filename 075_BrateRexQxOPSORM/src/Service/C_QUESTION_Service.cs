@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
-using Telerik.OpenAccessExpression;
 using BrateRex.Qx.OPSORM.Domain;
 
 namespace BrateRex.Qx.OPSORM.Service

@@ -1,5 +1,4 @@
 using BrateRex.Qx.OPSORM.Domain;
-using Telerik.OpenAccessExpression;
 
 namespace BrateRex.Qx.OPSORM.Service
 {

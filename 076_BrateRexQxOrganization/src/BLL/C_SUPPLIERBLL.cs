@@ -4,6 +4,7 @@ using BrateRex.Qx.Organization.DALFactory;
 using BrateRex.Qx.Organization.IDAL;
 
 using BrateRex.Qx.Organization.Domain;
+using C_SUPPLIER = BrateRex.Qx.Public.Organization.C_SUPPLIER;
 
 namespace BrateRex.Qx.Organization.BLL 
 {

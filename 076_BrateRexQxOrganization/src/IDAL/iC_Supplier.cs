@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using BrateRex.Qx.Organization.Domain;
+using C_SUPPLIER = BrateRex.Qx.Public.Organization.C_SUPPLIER;
 
 namespace BrateRex.Qx.Organization.IDAL
 {

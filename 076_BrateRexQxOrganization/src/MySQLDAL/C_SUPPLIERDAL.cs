@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using BrateRex.Qx.Organization.Domain;
+using C_SUPPLIER = BrateRex.Qx.Public.Organization.C_SUPPLIER;
 using BrateRex.Qx.Organization.IDAL;
 
 

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Data;
 using BrateRex.Qx.Organization.IDAL;
 using BrateRex.Qx.Organization.Domain;
+using C_SUPPLIER = BrateRex.Qx.Public.Organization.C_SUPPLIER;
 
 namespace BrateRex.Qx.Organization.OracleDAL
 {
@@ -49,7 +50,7 @@ namespace BrateRex.Qx.Organization.OracleDAL
             strSql += " where";
             strSql += " cs.su_code='" + EscapeSql(CompanyID) + "'";
             DataTable dt = new DataTable();
-            C_SUPPLIER oSup = new Domain.C_SUPPLIER();
+            C_SUPPLIER oSup = new C_SUPPLIER();
             dt = DbHelperSQL.Query(strSql).Tables[0];
             if (dt.Rows.Count > 0)
             {
@@ -83,11 +84,11 @@ namespace BrateRex.Qx.Organization.OracleDAL
             strSql += " where";
             strSql += " cs.su_trade='0' order by cs.Su_name";
             DataTable dt = new DataTable();
-            System.Collections.Generic.IList<C_SUPPLIER> oObjList = new System.Collections.Generic.List<Domain.C_SUPPLIER>();
+            System.Collections.Generic.IList<C_SUPPLIER> oObjList = new System.Collections.Generic.List<C_SUPPLIER>();
             dt = DbHelperSQL.Query(strSql).Tables[0];
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                C_SUPPLIER oSup = new Domain.C_SUPPLIER();
+                C_SUPPLIER oSup = new C_SUPPLIER();
 
                 oSup.SU_CODE = dt.Rows[i]["su_code"].ToString();
 
@@ -371,7 +372,7 @@ namespace BrateRex.Qx.Organization.OracleDAL
             dt = DbHelperSQL.Query(strSql).Tables[0];
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                C_SUPPLIER oSup = new Domain.C_SUPPLIER();
+                C_SUPPLIER oSup = new C_SUPPLIER();
 
                 oSup.SU_CODE = dt.Rows[i]["su_code"].ToString();
 

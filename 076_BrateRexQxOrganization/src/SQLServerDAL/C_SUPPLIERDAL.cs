@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using DBUtility;
 using BrateRex.Qx.Organization.IDAL;
 using BrateRex.Qx.Organization.Domain;
+using C_SUPPLIER = BrateRex.Qx.Public.Organization.C_SUPPLIER;
 using System.Collections.Generic;
 namespace BrateRex.Qx.Organization.SQLServerDAL
 {

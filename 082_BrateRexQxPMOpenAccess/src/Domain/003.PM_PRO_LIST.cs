@@ -14,9 +14,6 @@ using BrateRex.Qx.Public.Workflow;
 	/// <summary>
 	/// 项目清单
 	/// </summary>
-	[Serializable]
-	[DataContract]
-	[Table("PM_PRO_LIST")]
 	public partial class PM_PRO_LIST : IEntity
 	{
 		public PM_PRO_LIST()

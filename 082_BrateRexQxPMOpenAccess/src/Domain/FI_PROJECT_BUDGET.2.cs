@@ -7,13 +7,6 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 	/// </summary>
 	public partial class FI_PROJECT_BUDGET : global::Telerik.OpenAccess.IEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
-		/// <summary>
-		/// The persistence layer creates instances through this parameterless constructor, so it
-		/// has to stay public and free of arguments.
-		/// </summary>
-		public FI_PROJECT_BUDGET()
-		{
-		}
 		
 		/// <summary>
 		/// Hidden from the editor's member list because only the persistence layer is meant to call

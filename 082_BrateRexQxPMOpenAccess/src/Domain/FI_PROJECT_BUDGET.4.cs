@@ -3,7 +3,6 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.Metadata;
 using System.ComponentModel;
-using Telerik.OpenAccess.ModelSchema;
 using BrateRex.Qx.ORM.OpenAccess;
 
 

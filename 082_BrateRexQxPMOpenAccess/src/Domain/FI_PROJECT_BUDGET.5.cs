@@ -7,8 +7,6 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
     /// <summary>
     /// 项目预算
     /// </summary>
-    [Table("FI_PROJECT_BUDGET")]
-    [Serializable]
     public partial class FI_PROJECT_BUDGET : IEntity
     {
     }

@@ -256,11 +256,6 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         /// </summary>
         public virtual BrateRex.Qx.Public.Organization.C_SUPPLIER C_SUPPLIER { get; set; }
 
-        /// <summary>
-        /// This reference is also virtual and has no column or foreign-key attribute here.
-        /// </summary>
-        public virtual PM_PRO_WORK_STATUS PM_PRO_WORK_STATUS { get; set; }
-
         [Telerik.OpenAccess.ColumnAttribute("PM_YF_FIS_RP", Length = 100, IsNullable = true)]
         public string PM_YF_FIS_RP { get; set; }
 

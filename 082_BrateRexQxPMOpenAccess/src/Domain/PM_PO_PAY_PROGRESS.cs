@@ -15,7 +15,6 @@ using BrateRex.Qx.Public.DataSource;
 using BrateRex.Qx.Public.Attributes;
 using BrateRex.Qx.Public.Exceptions;
 using System.Net.Mime;
-using Telerik.OpenAccess.Extensions.DataObjects;
 
 namespace BrateRex.Qx.PM.OpenAccess.Domain
 {

@@ -4,12 +4,10 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain {
     using System.Linq.Expressions;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Query;
-    using Telerik.OpenAccess.Query.Dynamic;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Exceptions;
     using Telerik.OpenAccess.SPI;
-    using Runtime = Telerik.OpenAccess.Runtime;
     
     
     public partial class PM_PO_PURCHASEHEADER_B : IEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {

@@ -7,8 +7,6 @@ using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.SPI.dataobjects;
-using Telerik.OpenAccess.Metadata.Utilities;
-using Telerik.OpenAccess.Query.Expressions;
 
 
 namespace BrateRex.Qx.PM.OpenAccess.Domain

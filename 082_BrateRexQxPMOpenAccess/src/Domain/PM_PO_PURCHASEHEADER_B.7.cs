@@ -9,11 +9,8 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
     using System.Linq.Expressions;
     using Telerik.OpenAccess.Query;
     using Telerik.OpenAccess.Data;
-    using Telerik.OpenAccess.Query.Dynamic;
-    using Telerik.OpenAccess.QueryLanguage;
     using Telerik.OpenAccess.Exceptions;
     using Telerik.OpenAccess.FetchOptimization;
-    using Telerik.OpenAccess.Data.Common.Utilities;
     using Telerik.OpenAccess.Metadata.Fluent;
     using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     using System.ComponentModel;

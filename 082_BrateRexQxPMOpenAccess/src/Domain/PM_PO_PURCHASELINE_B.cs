@@ -5,7 +5,6 @@ using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using System.Runtime.Serialization;
-using Telerik.OpenAccess.DataAccess;
 
 
 namespace BrateRex.Qx.PM.OpenAccess.Domain

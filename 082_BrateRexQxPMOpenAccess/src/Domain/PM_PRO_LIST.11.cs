@@ -2,9 +2,6 @@
 
 namespace BrateRex.Qx.PM.OpenAccess.Domain
 {
-	[global::System.Serializable]
-	[global::System.Runtime.Serialization.DataContractAttribute]
-	[global::Telerik.OpenAccess.TableAttribute("PM_PRO_LIST")]
 	public partial class PM_PRO_LIST : global::BrateRex.Qx.PM.OpenAccess.Domain.IEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		/// <summary>

@@ -5,9 +5,6 @@ using BrateRex.Qx.ORM.OpenAccess;
 
 namespace BrateRex.Qx.PM.OpenAccess.Domain
 {
-    [DataContract]
-    [Table("PM_PRO_LIST")]
-    [Serializable]
 
     public partial class PM_PRO_LIST : IEntity
     {

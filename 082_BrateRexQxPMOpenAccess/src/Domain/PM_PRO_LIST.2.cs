@@ -10,9 +10,6 @@ using System.Runtime.Serialization;
 namespace BrateRex.Qx.PM.OpenAccess.Domain
 {
     //项目一级信息表
-	[Serializable]
-	[DataContract]
-	[Telerik.OpenAccess.Table("PM_PRO_LIST")]
 	public partial class PM_PRO_LIST : BrateRex.Qx.ORM.OpenAccess.IEntity
 	{
         #region 持久性属性

@@ -11,9 +11,6 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
     /// <summary>
     /// class PM_PRO_LIST
     /// </summary>
-    [Serializable]
-    [DataContract]
-	[Telerik.OpenAccess.Table("PM_PRO_LIST")]
 	public partial class PM_PRO_LIST :IEntity
     {
 		#region Constructor

@@ -8,7 +8,7 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain {
 
         
     
-    [DataContract]    [Serializable()]    [Telerik.OpenAccess.TableAttribute("PM_PRO_TECH")]
+    
     public partial class PM_PRO_TECH : IEntity {
         
 

@@ -7,8 +7,6 @@ using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Query.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Mapping;
 using BrateRex.Qx.Public.Organization;
 using BrateRex.Qx.ORM.OpenAccess;
 

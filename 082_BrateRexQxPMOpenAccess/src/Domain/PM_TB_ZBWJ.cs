@@ -8,8 +8,6 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
     using System.Xml.Serialization;
     
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.Core;
-    using Telerik.OpenAccess.Core.Util;
     using Telerik.OpenAccess.Exceptions;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;

@@ -9,11 +9,9 @@ using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.FetchOptimization;
-using Telerik.OpenAccess.QueryImp;
 using Telerik.OpenAccess.RT;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-using Telerik.OpenAccess.Data.Common.SqlExpressions;
 
 namespace BrateRex.Qx.PM.OpenAccess.Domain
 {

@@ -6,7 +6,6 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Data.Common;
 	using Telerik.OpenAccess.Metadata.Fluent;
-	using Telerik.OpenAccess.Query.Fluent;
 
 
 	using System.ComponentModel;

@@ -6,17 +6,10 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.SPI.Remote;
 using Telerik.OpenAccess.FetchOptimization;
-using Telerik.OpenAccess.Query.Execution;
-using Telerik.OpenAccess.Query.Translation;
 using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.Query.Contains;
-using Telerik.OpenAccess.Query.Visitor;
-using Telerik.OpenAccess.Convert;
 using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess.SPI.dataobjects;
-using Telerik.OpenAccess.SPI.schema;
 
 namespace BrateRex.Qx.PM.SynEAM.Domain
 {

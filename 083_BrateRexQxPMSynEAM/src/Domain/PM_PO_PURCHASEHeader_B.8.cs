@@ -5,8 +5,6 @@ using Telerik.OpenAccess.Metadata;
 
 namespace BrateRex.Qx.PM.SynEAM.Domain
 {
-    [Serializable]
-    [global::Telerik.OpenAccess.TableAttribute("PM_PO_PURCHASEHEADER_B")]
     public partial class PM_PO_PURCHASEHEADER_B : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         /// <summary>

@@ -4,8 +4,6 @@ using Telerik.OpenAccess;
 namespace BrateRex.Qx.PM.SynEAM.Domain {
 	#pragma warning disable 1591
 
-	[global::System.SerializableAttribute()]
-	[global::Telerik.OpenAccess.TableAttribute(@"PRO_LIST_RECORD")]
 	public partial class PRO_LIST_RECORD : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
 		#region EnhancedMethods
 		/// <summary>

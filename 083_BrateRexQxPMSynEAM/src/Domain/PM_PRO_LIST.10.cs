@@ -3,8 +3,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 	using System;
 	using System.ComponentModel;
 
-	[global::System.SerializableAttribute()]
-	[global::Telerik.OpenAccess.TableAttribute("PM_PRO_LIST")]
 	public partial class PM_PRO_LIST : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable	{
 	
 		/// <summary>

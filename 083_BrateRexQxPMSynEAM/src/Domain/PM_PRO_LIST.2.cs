@@ -1,7 +1,6 @@
 using System;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Descriptors;
 using Telerik.OpenAccess.FetchOptimization;
 using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;

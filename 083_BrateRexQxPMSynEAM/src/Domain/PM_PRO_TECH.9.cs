@@ -2,8 +2,6 @@ using System;
 namespace BrateRex.Qx.PM.SynEAM.Domain
 {
     [Telerik.OpenAccess.Persistent()]
-    [Serializable()]
-    [Telerik.OpenAccess.TableAttribute("PM_PRO_TECH")]
     public partial class PM_PRO_TECH
     {
 

@@ -7,9 +7,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Query;
-    using Telerik.OpenAccess.Query.Dynamic;
     using Telerik.OpenAccess.SPI;
-    using Telerik.OpenAccess.Util;
     
     /// <summary>
     /// Persistent class for the PM_PRO_TECH_MATERIALSINFO table. The private fields are reached

@@ -11,8 +11,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 
 	#region PO_PURCHASEHEADER_RECORD
 
-	[System.Serializable()]
-	[Telerik.OpenAccess.TableAttribute("PO_PURCHASEHEADER_RECORD")]
 	public partial class PO_PURCHASEHEADER_RECORD : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		/// <summary>

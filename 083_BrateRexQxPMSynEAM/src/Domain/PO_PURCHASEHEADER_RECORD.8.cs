@@ -2,8 +2,6 @@ using System;
 
 namespace BrateRex.Qx.PM.SynEAM.Domain
 {
-    [Serializable]
-    [Telerik.OpenAccess.Table("PO_PURCHASEHEADER_RECORD")]
     public partial class PO_PURCHASEHEADER_RECORD : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         #region OpenAccess Enhanced

@@ -10,10 +10,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain {
     using Telerik.OpenAccess.Query;
     using Telerik.OpenAccess.FetchOptimization;
     using Telerik.OpenAccess.Exceptions;
-    using Telerik.OpenAccess.DataCache;
-    using Telerik.OpenAccess.MTM.Collections;
-    using Telerik.OpenAccess.MTM.Query;
-    using Telerik.OpenAccess.MTM.Remote;
 
 
     public partial class PRO_COMPLETE_RECORD : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {

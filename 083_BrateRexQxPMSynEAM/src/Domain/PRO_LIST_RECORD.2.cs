@@ -2,8 +2,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 {
     
     
-    [global::System.SerializableAttribute()]
-    [global::Telerik.OpenAccess.TableAttribute("PRO_LIST_RECORD")]
     public partial class PRO_LIST_RECORD : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         

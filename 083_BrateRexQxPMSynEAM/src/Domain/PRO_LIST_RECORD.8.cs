@@ -6,9 +6,7 @@ using Telerik.OpenAccess.SPI;
 
 namespace BrateRex.Qx.PM.SynEAM.Domain
 {
-    [Serializable()]
     
-    [Telerik.OpenAccess.TableAttribute("PRO_LIST_RECORD")]
     public partial class PRO_LIST_RECORD : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 
     

@@ -2,8 +2,6 @@ using System;
  
 namespace BrateRex.Qx.PM.SynEAM.Domain 
 { 
- 	[global::System.SerializableAttribute] 
-	[global::Telerik.OpenAccess.TableAttribute(@"PRO_TECH_RECORD")] 
 	public partial class PRO_TECH_RECORD : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{ 
 	    /// <summary>

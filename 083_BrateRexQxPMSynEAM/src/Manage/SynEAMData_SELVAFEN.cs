@@ -10,6 +10,7 @@ using BrateRex.Qx.PM.OpenAccess.Domain;
 using BrateRex.Qx.PM.OpenAccess.Service;
 using BrateRex.Qx.DBUtility;
 using BrateRex.Qx.PM.SynEAM.Domain;
+using PM_LU_LIST = BrateRex.Qx.PM.SynEAM.Domain.PM_LU_LIST;
 
 namespace BrateRex.Qx.PM.SynEAM.Manage
 {

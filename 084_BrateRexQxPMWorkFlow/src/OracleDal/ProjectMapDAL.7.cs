@@ -7,9 +7,8 @@ using BrateRex.Qx.DBUtility;
 
 namespace BrateRex.Qx.PMWorkFlow.OracleDal
 {
-    public class ProjectMapDal : BrateRex.Qx.PMWorkFlow.IDAL.IProjectMap
+    public partial class ProjectMapDal : BrateRex.Qx.PMWorkFlow.IDAL.IProjectMap
     {
-        private BrateRex.Qx.DBUtility.OracleHelper DbHelperSQL;
 
         #region IProjectMap 成员
 
@@ -646,13 +645,5 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
         #endregion
         #endregion
 
-        /// <summary>
-        /// Returns null for null and doubles every single quote, so the value can sit inside a
-        /// single-quoted SQL literal.
-        /// </summary>
-        private static string EscapeSqlLiteral(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
     }
 }

@@ -13,15 +13,13 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
     /// id and a company id, and acts only on the entity ids it checks for. Any other entity id
     /// makes the call do nothing.
     /// </summary>
-    public class ProjectMapDal : BrateRex.Qx.PMWorkFlow.IDAL.IProjectMap
+    public partial class ProjectMapDal : BrateRex.Qx.PMWorkFlow.IDAL.IProjectMap
     {
         /// <summary>
         /// Permission result reused by UpdateProjectHead. Every permission check there overwrites
         /// it, so it holds only the most recent result.
         /// </summary>
         T_SECOBJS secPrc=null;
-
-        OracleHelper DbHelperSQL=null;
 
         /// <summary>
         /// 转义SQL字符串中的单引号

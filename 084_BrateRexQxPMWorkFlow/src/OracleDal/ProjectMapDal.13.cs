@@ -929,17 +929,5 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
         }
         #endregion
 
-        /// <summary>
-        /// SQL字符串值转义
-        /// </summary>
-        /// <param name="value"></param>
-        /// <returns></returns>
-        private static string SqlValue(string value)
-        {
-            // Doubles each single quote so a value can sit inside a quoted SQL literal, e.g.
-            // O'Neil becomes O''Neil. Null passes through as null, which string.Format renders as
-            // an empty literal.
-            return value == null ? null : value.Replace("'", "''");
-        }
     }
 }

@@ -841,13 +841,5 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
           return user_code;
       }
 
-      /// <summary>
-      /// 转义SQL字符串字面量中的单引号
-      /// </summary>
-      private static string SqlText(string value)
-      {
-          return value == null ? null : value.Replace("'", "''");
-      }
-
   }
 }

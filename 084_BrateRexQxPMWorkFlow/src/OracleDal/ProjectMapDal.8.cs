@@ -3,10 +3,8 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
     using System;
     using BrateRex.Qx.DBUtility;
     using BrateRex.Qx.PMWorkFlow.IDAL;
-    public class ProjectMapDal:IProjectMap
+    public partial class ProjectMapDal:IProjectMap
     {
-
-        private OracleHelper DbHelperSQL;
 
         /// <summary>
         /// Doubles single quotes so a value can sit inside a '...' SQL literal without ending it,

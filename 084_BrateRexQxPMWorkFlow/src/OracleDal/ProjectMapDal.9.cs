@@ -16,19 +16,8 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
     /// Resolves workflow decision values from a workflow entity name, a requested field and a
     /// business key. Values come back as strings, typically numbers, flags or codes.
     /// </summary>
-    public class ProjectMapDal : IProjectMap
+    public partial class ProjectMapDal : IProjectMap
     {
-        private OracleHelper DbHelperSQL = new OracleHelper();
-
-        /// <summary>
-        /// Doubles every single quote so the value cannot close the quoted SQL literal it is placed
-        /// in. For example, O'Neil becomes O''Neil. A null input returns null, and string
-        /// concatenation then adds nothing between the quotes.
-        /// </summary>
-        private static string EscapeSql(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         #region 流程反射方法到结果业务处理
         /// <param name="EntityID">流程实体</param>

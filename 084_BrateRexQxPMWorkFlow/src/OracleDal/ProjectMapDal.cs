@@ -8,7 +8,6 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
 {
         public partial class ProjectMapDal : BrateRex.Qx.PMWorkFlow.IDAL.IProjectMap
         {
-            readonly T_SECOBJS secPrc = new T_SECOBJS();
             /// <summary>
             /// 根据流程类型进行字段值查询，规范关联项目编号
             /// </summary>

@@ -42,7 +42,6 @@ using BrateRex.Qx.Safety.WorkFlow.Service;
 using BrateRex.Qx.Safety.WorkFlow.Domain;
 using Newtonsoft.Json;
 using System.Data;
-using SkdbApi;
 using Newtonsoft.Json.Linq;
 using System.Data.SqlClient;
 using BrateRex.Qx.Permit.HelperInfo;

@@ -25,7 +25,6 @@ using BrateRex.Qx.OperTicket.Service;
 using System.Linq.Expressions;
 using RestSharp;
 using BrateRex.Qx.Permit.HelperInfo;
-using SkdbApi.MaximoWebService;
 
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {

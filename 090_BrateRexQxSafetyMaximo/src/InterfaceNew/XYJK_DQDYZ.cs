@@ -31,7 +31,6 @@ using Newtonsoft.Json;
 using BrateRex.EHS.Service;
 using BrateRex.EHS.Domain;
 using BrateRex.Qx.Workflow;
-using SkdbApi;
 using BrateRex.Qx.OperTicket.Service;
 using BrateRex.Qx.OperTicket.Domain;
 using BrateRex.Qx.JSA.HelperInfo;

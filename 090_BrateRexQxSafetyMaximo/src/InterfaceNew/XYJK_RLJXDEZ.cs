@@ -3,7 +3,6 @@ using System.Linq;
 using System.Data;
 using BrateRex.Qx.Extensions;
 using BrateRex.Qx.Safety.WorkFlow.Domain;
-using SkdbApi;
 using BrateRex.Qx.EAM.Domain;
 using BrateRex.Qx.Module.Common.Domain;
 using BrateRex.Qx.Module.Common.Service;

@@ -9,7 +9,7 @@ namespace DBUtility
     /// <summary>
     /// SQL Server 数据访问帮助类
     /// </summary>
-    public class SqlHelper
+    public partial class SqlHelper
     {
         private string ConnStr;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Data.OracleClient;
-using MXSoft.DBUtility;
-using MXSoft.Tool;
 using BrateRex.Qx.Security.IDAL;
 using System.Collections;
 using System.Collections.Generic;

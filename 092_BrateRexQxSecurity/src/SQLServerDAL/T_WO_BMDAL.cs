@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.OracleClient;
 using BrateRex.Qx.Sys.SQLServerDAL;
-using BrateRex.Qx.Sys.Sys;
-using BrateRex.Qx.Sys.MyCollections;
 using BrateRex.Qx.Security.Domain;
 using BrateRex.Qx.Security.IDAL;
 

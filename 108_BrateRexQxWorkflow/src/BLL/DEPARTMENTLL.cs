@@ -1,6 +1,5 @@
 using System.Data.SqlClient;
 using BrateRex.Qx.Workflow.Model;
-using BrateRex.Qx.Workflow.IDAL;
 using BrateRex.Qx.Workflow.IDALFactory;
 using BrateRex.Qx.Workflow.Domain;
 using System.Data.OracleClient;

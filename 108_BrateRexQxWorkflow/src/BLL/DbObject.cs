@@ -5,13 +5,8 @@ using System.Linq.Expressions;
 using System.Orm.Entity;
 using System.Orm.DBUtility;
 using System.Orm.Common;
-using System.Orm.ORMapping;
-using System.Orm.Template;
 using System.Data.SqlClient;
-using System.Orm.DataProvider;
 using System.Orm.EntityManager;
-using System.Orm.ORMapping.MetaElements;
-using System.Orm.ComponentModel;
 
 namespace BrateRex.Qx.Workflow.BLL
 {

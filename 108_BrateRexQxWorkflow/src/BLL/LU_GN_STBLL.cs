@@ -4,7 +4,6 @@ using System.Collections;
 using BrateRex.Qx.Organization.Domain;
 using BrateRex.Qx.Security.Domain;
 using BrateRex.Qx.Workflow.Domain;
-using BrateRex.Qx.Workflow.IDAL;
 using BrateRex.Qx.Workflow.IDALFactory;
 
 namespace BrateRex.Qx.Workflow.BLL

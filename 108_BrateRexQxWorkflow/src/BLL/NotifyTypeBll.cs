@@ -2,7 +2,6 @@
 using System.Data;
 using BrateRex.Qx.Workflow.IDALFactory;
 using BrateRex.Qx.Workflow.Domain;
-using BrateRex.Qx.Workflow.IDAL;
 
 #endregion Using类
 

@@ -740,7 +740,7 @@ namespace BrateRex.Qx.Workflow.BLL
                             #region 组名或群名审批
                             WorkFlowPublic wfbBLL = new WorkFlowPublic();
                             wfbBLL.UserObj = UserObj;
-                            List<DDListEntity> list = new List<DDListEntity>();
+                            IList<DDListEntity> list = new List<DDListEntity>();
                             wfbBLL.GetGroupNameUserID(EntityID, FlowID, BusinessID, strCompanyID, NextNodeID.ToString(), NodeID, ref list);
                             foreach (DDListEntity entity in list)
                             {

@@ -1,5 +1,4 @@
 using System.Orm.CustomAttributes;
-using System.Orm.Sql.Page;
 using BrateRex.Qx.Workflow.Domain;
 
 namespace BrateRex.Qx.Workflow.Domain

@@ -1,7 +1,5 @@
 using System;
-using System.Orm.Sql;
 using System.Orm.CustomAttributes;
-using System.Orm.Sql.Page;
 
 namespace BrateRex.Qx.Workflow.Domain
 {
@@ -33,6 +31,15 @@ namespace BrateRex.Qx.Workflow.Domain
         public decimal ParentID
         {
             // ParentID has no column, so it is never persisted and is 0 by default.
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// 日志所属节点ID（流程图按节点归集日志）
+        /// </summary>
+        public int GN_ST_ST_P
+        {
             get;
             set;
         }

@@ -1,7 +1,5 @@
 using System;
-using System.Orm.Sql;
 using System.Orm.CustomAttributes;
-using System.Orm.Sql.Page;
 using BrateRex.Qx.Workflow.Domain;
 
 namespace BrateRex.Qx.Workflow.Domain

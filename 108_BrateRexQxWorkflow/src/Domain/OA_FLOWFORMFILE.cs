@@ -1,8 +1,6 @@
 using System;
-using System.Orm.Sql;
 using System.Reflection;
 using System.Orm.CustomAttributes;
-using System.Orm.Sql.Page;
 using BrateRex.Qx.Workflow.Domain;
 
 namespace BrateRex.Qx.Workflow.Domain

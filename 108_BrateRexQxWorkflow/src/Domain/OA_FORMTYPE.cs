@@ -1,6 +1,4 @@
 using System;
-using System.Orm.Sql;
-using System.Orm.Sql.Page;
 using BrateRex.Qx.Workflow.Domain;
 using System.Data.Linq.Mapping;
 

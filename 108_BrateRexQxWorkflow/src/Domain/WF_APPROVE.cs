@@ -189,5 +189,23 @@ namespace BrateRex.Qx.Workflow.Domain
              get;
              set;
          }
+
+         /// <summary>
+         /// 表单编号（流程图按它筛选本轮审批）
+         /// </summary>
+         public string FORMNUMBER
+         {
+             get;
+             set;
+         }
+
+         /// <summary>
+         /// 审批记录状态，0为本轮待办
+         /// </summary>
+         public int STATE
+         {
+             get;
+             set;
+         }
     }
 }

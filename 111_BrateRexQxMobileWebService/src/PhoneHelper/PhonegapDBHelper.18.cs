@@ -11,7 +11,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
     /// <summary>
     /// Mobile数据库操作类
     /// </summary>
-    public class PhonegapDBHelper
+    public partial class PhonegapDBHelper
     {
         /// <summary>
         /// 获取作业的工作流响应信息

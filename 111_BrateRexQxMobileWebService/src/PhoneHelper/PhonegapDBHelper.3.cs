@@ -31,7 +31,6 @@ using System.Linq.Expressions;
 using BrateRex.Qx.OperTicket.Service;
 using BrateRex.Qx.OperTicket.Domain;
 using BrateRex.Qx.Permit.Serivce;
-using GeTui.API.BigData;
 using System.Web.Configuration;
 using System.Collections;
 using BrateRex.Qx.GroundWire.Domain;

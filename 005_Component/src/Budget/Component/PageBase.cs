@@ -14,7 +14,7 @@ using System.Text.RegularExpressions;
 using Mustang.Core;
 using Mustang;
 using BrateRex.Qx.ERP.Helper;
-using BrateRex.Qx.Budget.Helper;
+using BrateRex.Qx.Extensions;
 
 
 namespace Budget.Component
@@ -83,7 +83,7 @@ namespace Budget.Component
 
                 if (container.Kernel.HasComponent(component))
                 {
-                    property.SetValue(this, container[component], null);
+                    property.SetValue(this, container.Resolve<object>(component), null);
                 }
             }
 

@@ -33,7 +33,7 @@ namespace Budget.Component
 
                 if (container.Kernel.HasComponent(component))
                 {
-                    property.SetValue(this, container[component], null);
+                    property.SetValue(this, container.Resolve<object>(component), null);
                 }
             }
 

@@ -70,7 +70,7 @@ namespace BrateRex.Qx.HKWS.ParameterModel.InsertAppointment_Request
     /// certificateType are ints, so a visitor left without them carries 0, which is none of the
     /// codes listed in their comments.
     /// </summary>
-    public class InsertAppointment_Request
+    public partial class InsertAppointment_Request
     {
         /// <summary>
         /// 被访人

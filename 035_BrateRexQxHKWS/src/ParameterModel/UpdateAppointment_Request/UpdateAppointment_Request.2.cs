@@ -42,7 +42,7 @@ namespace BrateRex.Qx.HKWS.ParameterModel.UpdateAppointment_Request
     /// carry only the name, gender, phone, plate and certificate fields; gender and certificateType
     /// default to 0 when left unset.
     /// </summary>
-    public class UpdateAppointment_Request
+    public partial class UpdateAppointment_Request
     {
         /// <summary>
         /// 预约记录ID

@@ -21,8 +21,6 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
     /// </summary>
     public partial class ExamAppService : IExamAppService
     {
-        S_AutoCode _S_AutoCode;
-
         /// <summary>
         /// 提交练习
         /// </summary>

@@ -5,36 +5,8 @@ namespace BrateRex.Qx.Interface.Train.Train.AppService
     /// <summary>
     /// This AppService implementation is created by AppService template. 
     /// </summary>
-    public class TrainAppServiceSL : BrateRex.Qx.GalsaVel.Application.Train.ITrainAppService
+    public partial class TrainAppServiceSL : BrateRex.Qx.GalsaVel.Application.Train.ITrainAppService
     {
-        /// <summary>
-        /// 用户表
-        /// </summary>
-        private BrateRex.Qx.Public.Organization.C_USER_Service _C_USER_Service;
-        /// <summary>
-        /// 培训帐户报名关系表
-        /// </summary>
-        private BrateRex.EHS.Exam.Service.LK_TR_US_Service _LK_TR_US_Service;
-        /// <summary>
-        /// 帐户-企业关系表
-        /// </summary>
-        private BrateRex.Qx.Module.Common.Service.LK_US_EN_Service _LK_US_EN_Service;
-        /// <summary>
-        /// 培训课程点赞表
-        /// </summary>
-        private BrateRex.EHS.Exam.Service.TR_CO_AS_Service _TR_CO_AS_Service;
-        /// <summary>
-        /// 培训课时类型表
-        /// </summary>
-        public BrateRex.EHS.Exam.Service.TR_TR_SK_Service _TR_TR_SK_Service;
-        /// <summary>
-        /// 帐户信用表
-        /// </summary>
-        private BrateRex.EHS.Exam.Service.LK_US_AP_Service _LK_US_AP_Service;
-        /// <summary>
-        /// App interface base URL.
-        /// </summary>
-        public string InterFaceUrl;
         /// <summary>
         /// Get one TR_EX_CO in entity type from EHS.Exam.Train.
         /// </summary>

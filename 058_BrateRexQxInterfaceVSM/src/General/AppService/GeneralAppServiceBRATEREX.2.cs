@@ -23,12 +23,8 @@ using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 
 namespace BrateRex.Qx.Interface.VSM.General.AppService
 {
-    public class GeneralAppServiceBRATEREX : IGeneralAppService
+    public partial class GeneralAppServiceBRATEREX : IGeneralAppService
     {
-        private static string sPrvUrl;
-        private static string sSuffixDir;
-        private static string StoreMode;
-
         /// <summary>
         /// 获取附件详细信息
         /// </summary>

@@ -16,7 +16,7 @@ using BrateRex.EHS.Together;
 
 namespace BrateRex.Qx.Interface.VSM.General.AppService
 {
-    public class GeneralAppServiceBRATEREX : IGeneralAppService
+    public partial class GeneralAppServiceBRATEREX : IGeneralAppService
     {
         #region 送审供应商类型
 

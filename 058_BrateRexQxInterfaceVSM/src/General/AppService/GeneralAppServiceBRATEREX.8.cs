@@ -42,7 +42,7 @@ using BrateRex.Qx.Workflow;
 
 namespace BrateRex.Qx.Interface.VSM.General.AppService
 {
-    public class GeneralAppServiceBRATEREX : IGeneralAppService
+    public partial class GeneralAppServiceBRATEREX : IGeneralAppService
     {
         /// <summary>
         /// These settings are read once, when the type is first used, so a changed config value

@@ -13,7 +13,7 @@ using BrateRex.Qx.Extensions;
 
 namespace BrateRex.Qx.Interface.VSM.Project.AppService
 {
-    public class ProjectAppServiceBRATEREX : WorkFlowSrvBase, IProjectAppService, IFormAppService
+    public partial class ProjectAppServiceBRATEREX : WorkFlowSrvBase, IProjectAppService, IFormAppService
     {
         /// <summary>
         /// 更新并下发违章

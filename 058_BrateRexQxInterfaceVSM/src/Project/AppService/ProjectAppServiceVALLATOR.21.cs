@@ -42,7 +42,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
     /// <summary>
     /// 安全检查
     /// </summary>
-    public class ProjectAppServiceVALLATOR : WorkFlowSrvBase, IProjectAppService, IFormAppService
+    public partial class ProjectAppServiceVALLATOR : WorkFlowSrvBase, IProjectAppService, IFormAppService
     {
 
         /// <summary>

@@ -17,7 +17,7 @@ using BrateRex.Qx.GalsaVel.Application.Public.Form;
 using Newtonsoft.Json;
 namespace BrateRex.Qx.Interface.VSM.Project.AppService
 {
-    public class ProjectAppServiceVALLATOR : WorkFlowSrvBase, IProjectAppService, IFormAppService
+    public partial class ProjectAppServiceVALLATOR : WorkFlowSrvBase, IProjectAppService, IFormAppService
     {
         /// <summary>
         /// Deletes the listed people from one application, then removes the application and its

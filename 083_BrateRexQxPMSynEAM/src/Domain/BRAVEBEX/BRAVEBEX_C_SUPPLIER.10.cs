@@ -5,8 +5,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRAVEBEX
   using Telerik.OpenAccess.Data.Common;
   using Telerik.OpenAccess.Metadata;
 
-  [Serializable()]
-  [Telerik.OpenAccess.TableAttribute("BRAVEBEX_C_SUPPLIER")]
   public partial class BRAVEBEX_C_SUPPLIER : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
   {
     /// <summary>

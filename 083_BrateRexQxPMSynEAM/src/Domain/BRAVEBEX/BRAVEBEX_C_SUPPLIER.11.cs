@@ -6,7 +6,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRAVEBEX
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Exceptions;
     using Telerik.OpenAccess.FetchOptimization;
-    using Telerik.OpenAccess.RT.Linq;
     using Telerik.OpenAccess.RT.OID;
     using Telerik.OpenAccess.SPI;
     

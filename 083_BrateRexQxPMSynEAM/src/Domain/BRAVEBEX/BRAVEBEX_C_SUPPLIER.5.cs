@@ -6,7 +6,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRAVEBEX
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.FetchOptimization;
     using Telerik.OpenAccess.Exceptions;
-    using Telerik.OpenAccess.Runtime;
     
     public partial class BRAVEBEX_C_SUPPLIER
     {

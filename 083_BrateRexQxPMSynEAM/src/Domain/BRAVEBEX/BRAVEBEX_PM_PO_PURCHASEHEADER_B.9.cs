@@ -1,8 +1,6 @@
 using System;
 namespace BrateRex.Qx.PM.SynEAM.Domain.BRAVEBEX
 {
-	[Serializable]
-	[Telerik.OpenAccess.TableAttribute("BRAVEBEX_PM_PO_PURCHASEHEADER_B")]
 	public partial class BRAVEBEX_PM_PO_PURCHASEHEADER_B : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		/// <summary>

@@ -4,8 +4,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRAVEBEX {
   /// <summary>
   ///Represents a persistent class.
   ///</summary>
-  [global::System.Serializable()]
-  [global::Telerik.OpenAccess.TableAttribute("BRAVEBEX_PM_PRO_LIST")]
   public partial class BRAVEBEX_PM_PRO_LIST : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
     
     /// <summary>

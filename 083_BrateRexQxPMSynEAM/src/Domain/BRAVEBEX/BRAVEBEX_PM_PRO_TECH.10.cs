@@ -6,8 +6,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRAVEBEX
     using global::Telerik.OpenAccess;
     using global::Telerik.OpenAccess.SPI.dataobjects;
 
-    [global::System.SerializableAttribute()]
-    [global::Telerik.OpenAccess.TableAttribute("BRAVEBEX_PM_PRO_TECH")]
     public partial class BRAVEBEX_PM_PRO_TECH : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         /// <summary>

@@ -3,8 +3,6 @@ using Telerik.OpenAccess;
 
 namespace BrateRex.Qx.PM.SynEAM.Domain.BRAVEBEX
 {
-    [Serializable]
-    [Telerik.OpenAccess.Table("BRAVEBEX_PM_PRO_TECH")]
     public partial class BRAVEBEX_PM_PRO_TECH
     {
         /// <summary>

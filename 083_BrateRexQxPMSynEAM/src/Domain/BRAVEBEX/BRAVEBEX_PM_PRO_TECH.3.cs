@@ -5,11 +5,9 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRAVEBEX
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Data.Common;
-	using Telerik.OpenAccess.Metadata.DataStore;
 	using Telerik.OpenAccess.SPI;
 	using Telerik.OpenAccess.SPI.dataobjects;
 	using System.ComponentModel;
-	using Telerik.OpenAccess.Metadata.Relational;
 	
 	public partial class BRAVEBEX_PM_PRO_TECH: PersistenceCapable
 	{

@@ -8,7 +8,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRAVEBEX
     using Telerik.OpenAccess.Metadata.Fluent;
     using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     using Telerik.OpenAccess.Query;
-    using Telerik.OpenAccess.Query.Fluent;
     using Telerik.OpenAccess.Exceptions;
     using Telerik.OpenAccess.SPI.dataobjects;
 

@@ -8,8 +8,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
 	
 	#pragma warning disable 1591
 
-	[Serializable]   
-	[Telerik.OpenAccess.Table("BRIROVO_PM_PO_PURCHASEHEADER_B")]
 	public partial class BRIROVO_PM_PO_PURCHASEHEADER_B: Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{	
 		#region Telerik.OpenAccess Enhanced Class Members

@@ -4,8 +4,6 @@ using Telerik.OpenAccess;
 namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
 {
 	 	//BRIROVO_PM_PRO_LIST
-		[Serializable]
-		[Telerik.OpenAccess.TableAttribute("BRIROVO_PM_PRO_LIST")]
 		public partial class BRIROVO_PM_PRO_LIST : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 		{
 			/// <summary>

@@ -9,8 +9,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
 	/// <summary>
 	/// A class representing a row of the 'BRIROVO_PM_PRO_LIST' table. 
 	/// </summary>
-	[Serializable]
-	[Telerik.OpenAccess.TableAttribute("BRIROVO_PM_PRO_LIST")]
 	public  partial class BRIROVO_PM_PRO_LIST
 	{
 		/// <summary>

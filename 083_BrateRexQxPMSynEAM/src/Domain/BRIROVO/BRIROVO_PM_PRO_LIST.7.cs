@@ -6,7 +6,6 @@ using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.SPI;
 using System.ComponentModel;
-using Telerik.OpenAccess.Security;
 
 
 namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO

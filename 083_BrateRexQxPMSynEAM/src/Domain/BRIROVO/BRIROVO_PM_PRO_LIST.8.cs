@@ -6,8 +6,6 @@ using Telerik.OpenAccess.Exceptions;
 
 namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
 {
-	[Telerik.OpenAccess.TableAttribute("BRIROVO_PM_PRO_LIST")]
-	[Serializable()]
 	public partial class BRIROVO_PM_PRO_LIST: Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 /// <summary>

@@ -10,8 +10,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
     using Telerik.OpenAccess.RT.OID;
     using Telerik.OpenAccess.SPI.dataobjects;
 
-    [Serializable()]
-    [Table("BRIROVO_PM_PRO_LIST")]
     public partial class BRIROVO_PM_PRO_LIST : PersistenceCapable
     {
         /// <summary>

@@ -17,7 +17,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
 	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 	using Telerik.OpenAccess.SPI;
-	using Telerik.OpenAccess.Core.Framework;
 
 
 	#endregion

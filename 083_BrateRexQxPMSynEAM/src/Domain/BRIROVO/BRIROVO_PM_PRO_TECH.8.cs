@@ -9,8 +9,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
     /// <summary>
     /// 项目特性表
     /// </summary>
-    [Serializable]
-    [Telerik.OpenAccess.Table("BRIROVO_PM_PRO_TECH")]
     public partial class BRIROVO_PM_PRO_TECH
     {
         #region 项目特性表

@@ -4,8 +4,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO {
     /// <summary>
     /// The BRIROVO_PM_PRO_TECH entity represents the BRIROVO_PM_PRO_TECH table.
     /// </summary>
-    [Telerik.OpenAccess.TableAttribute("BRIROVO_PM_PRO_TECH")]
-    [System.Serializable()]
     public partial class BRIROVO_PM_PRO_TECH : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
         
         /// <summary>

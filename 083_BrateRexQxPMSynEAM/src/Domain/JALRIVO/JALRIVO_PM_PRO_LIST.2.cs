@@ -10,8 +10,6 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using BrateRex.Qx.PM.OpenAccess;
 namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 {
-    [Telerik.OpenAccess.Table("JALRIVO_PM_PRO_LIST")]
-    [global::System.Serializable]
     public partial class JALRIVO_PM_PRO_LIST
     {
         #region Persistent Fields

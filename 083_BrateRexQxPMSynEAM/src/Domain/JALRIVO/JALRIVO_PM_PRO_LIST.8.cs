@@ -2,22 +2,14 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 {
   using System;
   using Telerik.OpenAccess;
-  using Telerik.OpenAccess.Commands;
-  using Telerik.OpenAccess.Commands.Impl;
-  using Telerik.OpenAccess.CQL.Ast;
   using Telerik.OpenAccess.Data;
   using Telerik.OpenAccess.Exceptions;
   using Telerik.OpenAccess.Metadata;
-  using Telerik.OpenAccess.MetadataCache;
   using Telerik.OpenAccess.Query;
   using Telerik.OpenAccess.SPI;
-  using Telerik.OpenAccess.SPI.objectscopes;
-  using Telerik.OpenAccess.Util;
   using BrateRex.Qx.Public.Module.Domain;
   using BrateRex.Qx.Public.Organization.Domain;
   
-  [System.SerializableAttribute()]
-  [Telerik.OpenAccess.TableAttribute("JALRIVO_PM_PRO_LIST")]
   public partial class JALRIVO_PM_PRO_LIST : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
   {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.FieldHandler;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess.SPI.dataobjects;

@@ -8,8 +8,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
     /// <summary>
     /// This class represents the business entity MELMEREN_PM_PO_PURCHASEHEADER_B in your domain model.
     /// </summary>
-    [Serializable]
-    [Telerik.OpenAccess.TableAttribute("MELMEREN_PM_PO_PURCHASEHEADER_B")]
     public partial class MELMEREN_PM_PO_PURCHASEHEADER_B : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         #region OpenAccess Persistence Block

@@ -4,7 +4,6 @@ using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Query.Fluent;
 using Telerik.OpenAccess.FetchOptimization;
 using Telerik.OpenAccess.Exceptions;
 #pragma warning disable 1591

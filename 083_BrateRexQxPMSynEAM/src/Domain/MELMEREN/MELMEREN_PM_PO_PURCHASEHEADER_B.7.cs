@@ -3,8 +3,6 @@ using Telerik.OpenAccess;
 
 namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 {
-	[Serializable]
-	[Telerik.OpenAccess.TableAttribute("MELMEREN_PM_PO_PURCHASEHEADER_B")]
 	public partial class MELMEREN_PM_PO_PURCHASEHEADER_B : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
 		/// <summary>
 		/// Called by the storage layer to write a loaded value into one persistent field, picked by

@@ -7,8 +7,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 	/// <summary>
 	/// An object representation of the MELMEREN_PM_PO_PURCHASEHEADER_B table.
 	/// </summary>
-	[global::System.SerializableAttribute()]
-	[global::Telerik.OpenAccess.TableAttribute("MELMEREN_PM_PO_PURCHASEHEADER_B")]
 	public partial class MELMEREN_PM_PO_PURCHASEHEADER_B : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 

@@ -5,8 +5,6 @@ using Telerik.OpenAccess;
 
 namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 {
-    [Table("MELMEREN_PM_PRO_LIST")]
-    [Serializable]
     public partial class MELMEREN_PM_PRO_LIST : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         /// <summary>

@@ -6,8 +6,6 @@ using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.FetchOptimization;
 using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.Query.Execution;
-using Telerik.OpenAccess.Core;
 
 namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 {

@@ -7,8 +7,6 @@ using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.FetchOptimization;
 namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 {
-	[Telerik.OpenAccess.TableAttribute("MELMEREN_PM_PRO_LIST")]
-	[Serializable]
 	public partial class MELMEREN_PM_PRO_LIST: Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable{
 		/// <summary>
 		/// EditorBrowsable Never hides this constructor from IntelliSense. It has no effect on when

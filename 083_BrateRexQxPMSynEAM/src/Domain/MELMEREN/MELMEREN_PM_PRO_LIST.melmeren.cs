@@ -9,8 +9,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
   /// <summary>
   /// There are no comments for MELMEREN_PM_PRO_LIST in the schema.
   /// </summary>
-  [global::System.Serializable]
-  [global::Telerik.OpenAccess.TableAttribute("MELMEREN_PM_PRO_LIST")]public partial class MELMEREN_PM_PRO_LIST : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+  public partial class MELMEREN_PM_PRO_LIST : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
   {
   /// <summary>
   /// Setter for rej that the ORM calls instead of a plain field write. EditorBrowsable(Never) hides

@@ -13,8 +13,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
     /// <summary>
     ///  自动生成的实体类,请通过子类扩展本类,或通过Partial类进行本身的扩展
     /// </summary>
-	[Serializable]
-	[Telerik.OpenAccess.TableAttribute("MELMEREN_PM_PRO_TECH")]
     public partial class MELMEREN_PM_PRO_TECH : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     { 
 		/// <summary>

@@ -9,8 +9,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 	using Telerik.OpenAccess.Data.Common;
 	
 	
-	[global::System.SerializableAttribute()]
-	[Telerik.OpenAccess.TableAttribute("MELMEREN_PM_PRO_TECH")]
 	public partial class MELMEREN_PM_PRO_TECH : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		

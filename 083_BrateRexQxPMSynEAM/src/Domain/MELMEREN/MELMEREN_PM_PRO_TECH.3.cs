@@ -11,8 +11,6 @@ using BrateRex.Qx.PM.SynEAM.Domain.MELMEREN;
 
 namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 {
-	[global::System.Serializable]
-	[Telerik.OpenAccess.TableAttribute("MELMEREN_PM_PRO_TECH")]
 	public partial class MELMEREN_PM_PRO_TECH : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		/// <summary>

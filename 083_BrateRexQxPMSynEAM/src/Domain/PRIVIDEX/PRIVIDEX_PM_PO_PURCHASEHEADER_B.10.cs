@@ -3,8 +3,6 @@ using System.ComponentModel;
 using Telerik.OpenAccess;
 
 namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX {
-    [Serializable()]
-    [Telerik.OpenAccess.TableAttribute("PRIVIDEX_PM_PO_PURCHASEHEADER_B")]
     public partial class PRIVIDEX_PM_PO_PURCHASEHEADER_B : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
 
         [EditorBrowsable(EditorBrowsableState.Never)]

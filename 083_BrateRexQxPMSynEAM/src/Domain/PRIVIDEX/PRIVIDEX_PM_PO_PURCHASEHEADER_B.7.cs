@@ -11,8 +11,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
 	/// <summary>
 	///		对应表名: PRIVIDEX_PM_PO_PURCHASEHEADER_B
 	/// </summary>
-	[Serializable]
-	[Telerik.OpenAccess.Table("PRIVIDEX_PM_PO_PURCHASEHEADER_B")]
 	public partial class PRIVIDEX_PM_PO_PURCHASEHEADER_B : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		#region 字段

@@ -7,8 +7,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
     using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Exceptions;
 
-    [Serializable]
-    [global::Telerik.OpenAccess.TableAttribute("PRIVIDEX_PM_PRO_LIST")]
     public partial class PRIVIDEX_PM_PRO_LIST : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         

@@ -8,7 +8,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
     using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Query;
     using Telerik.OpenAccess.FetchOptimization;
-    using Telerik.OpenAccess.Runtime;
     using Telerik.OpenAccess.Metadata.Fluent;
     using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     

@@ -4,8 +4,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
 {
 	
 	
-	[global::System.Serializable()]
-	[global::Telerik.OpenAccess.TableAttribute("PRIVIDEX_PM_PRO_TECH")]
 	public partial class PRIVIDEX_PM_PRO_TECH : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{	
 		/// <summary>

@@ -3,8 +3,6 @@ using Telerik.OpenAccess;
 using BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX;
 
 namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX {
-	[Serializable]
-	[Telerik.OpenAccess.Table("PRIVIDEX_PM_PRO_TECH")]
 	public partial class PRIVIDEX_PM_PRO_TECH {
 		/// <summary>
 		/// This is one of several amount columns typed as nullable double with length 19. A null

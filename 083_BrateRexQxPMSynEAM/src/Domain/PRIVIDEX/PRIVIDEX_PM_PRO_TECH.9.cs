@@ -4,8 +4,6 @@ using BrateRex.Qx.PM.SynEAM;
 
 namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
 {
-    [Serializable()]
-    [Telerik.OpenAccess.TableAttribute("PRIVIDEX_PM_PRO_TECH")]
     public partial class PRIVIDEX_PM_PRO_TECH : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         /// <summary>

@@ -3,8 +3,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZALNOVIA {
     using Telerik.OpenAccess;
     
     
-    [Serializable()]
-    [TableAttribute(@"QPMCREATE")]
     public partial class Prline : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
         /// <summary>
         /// Each property reads and writes through a get_/set_ accessor pair on this instance rather

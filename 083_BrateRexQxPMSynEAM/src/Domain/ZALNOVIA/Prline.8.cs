@@ -4,8 +4,6 @@ using Telerik.OpenAccess;
 
 namespace BrateRex.Qx.PM.SynEAM.Domain.ZALNOVIA
 {
-    [Table("QPMCREATE")]
-    [Serializable]
     public partial class Prline
     {
     }

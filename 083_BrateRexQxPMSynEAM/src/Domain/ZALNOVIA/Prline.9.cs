@@ -10,8 +10,6 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace BrateRex.Qx.PM.SynEAM.Domain.ZALNOVIA
 {
-	[Serializable]
-	[Table("QPMCREATE")]
 	public partial class Prline : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		

@@ -7,7 +7,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZALRERIO {
     using Telerik.OpenAccess.Exceptions;
 
     using Telerik.OpenAccess.SPI;
-    using Telerik.OpenAccess.Conversion;
     using Telerik.OpenAccess.Metadata.Fluent;
     using Telerik.OpenAccess.Metadata.Fluent.Advanced;        
     

@@ -2,8 +2,6 @@ using System;
 using Telerik.OpenAccess;
 namespace BrateRex.Qx.PM.SynEAM.Domain.ZALRERIO
 {
-    [Serializable]
-    [Telerik.OpenAccess.Table("ZALRERIO_PM_PO_PURCHASEHEADER_B")]
     public partial class ZALRERIO_PM_PO_PURCHASEHEADER_B : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         /// <summary>

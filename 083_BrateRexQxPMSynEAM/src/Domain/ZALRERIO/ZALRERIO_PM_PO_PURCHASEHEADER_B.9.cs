@@ -7,8 +7,6 @@ using Telerik.OpenAccess;
 
 namespace BrateRex.Qx.PM.SynEAM.Domain.ZALRERIO
 {
-    [TableAttribute("ZALRERIO_PM_PO_PURCHASEHEADER_B")]
-    [Serializable()]
     public partial class ZALRERIO_PM_PO_PURCHASEHEADER_B : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {  
         #region Fields

@@ -8,8 +8,6 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace BrateRex.Qx.PM.SynEAM.Domain.ZALRERIO
 {
-	[Serializable]
-	[Telerik.OpenAccess.TableAttribute("ZALRERIO_PM_PRO_LIST")]
 	public partial class ZALRERIO_PM_PRO_LIST
 	{
 	}

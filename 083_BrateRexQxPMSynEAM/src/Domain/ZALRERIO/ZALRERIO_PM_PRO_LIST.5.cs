@@ -8,17 +8,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZALRERIO
         /// with no validation, trimming or conversion. Null and empty strings are stored exactly as
         /// given, and reading a property returns whatever was last set.
         /// </summary>
-        public string PROJECT_NAME
-        {
-            get
-            {
-                return this.PROJECT_NAME__BACKING_FIELD;
-            }
-            set
-            {
-                this.PROJECT_NAME__BACKING_FIELD = value;
-            }
-        }
         public string PROJECT_CLASS
         {
             get
@@ -39,17 +28,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZALRERIO
             set
             {
                 this.PROJECT_SYMBOL__BACKING_FIELD = value;
-            }
-        }
-        public string PROJECT_ID
-        {
-            get
-            {
-                return this.PROJECT_ID__BACKING_FIELD;
-            }
-            set
-            {
-                this.PROJECT_ID__BACKING_FIELD = value;
             }
         }
         public string PROJECT_TYPE_CODE
@@ -165,17 +143,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZALRERIO
             set
             {
                 this.PROJECT_SZBK_CODE__BACKING_FIELD = value;
-            }
-        }
-        public string PROJECT_GROUP_ID
-        {
-            get
-            {
-                return this.PROJECT_GROUP_ID__BACKING_FIELD;
-            }
-            set
-            {
-                this.PROJECT_GROUP_ID__BACKING_FIELD = value;
             }
         }
         public string PROJECT_GROUP_NAME
@@ -327,17 +294,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZALRERIO
                 this.MAIN_INVEST_TYPE_CODE__BACKING_FIELD = value;
             }
         }
-        public string PROJECT_CONTENT
-        {
-            get
-            {
-                return this.PROJECT_CONTENT__BACKING_FIELD;
-            }
-            set
-            {
-                this.PROJECT_CONTENT__BACKING_FIELD = value;
-            }
-        }
         public string REASON_AND_STEPS
         {
             get
@@ -392,21 +348,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZALRERIO
             set
             {
                 this.PROJECT_TYPE_NAME__BACKING_FIELD = value;
-            }
-        }
-        /// <summary>
-        /// As with PROJECT_LATESTASSIST, a missing year stays null rather than becoming zero.
-        /// Queries filtering on the year must test for null separately.
-        /// </summary>
-        public int? PROJECT_YEAR
-        {
-            get
-            {
-                return this.PROJECT_YEAR__BACKING_FIELD;
-            }
-            set
-            {
-                this.PROJECT_YEAR__BACKING_FIELD = value;
             }
         }
         public string PROJECT_ZTGS

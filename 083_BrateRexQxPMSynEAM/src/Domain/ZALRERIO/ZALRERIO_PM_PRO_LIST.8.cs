@@ -5,8 +5,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZALRERIO
 {
 	#pragma warning disable 1591
 	
-	[System.SerializableAttribute]
-	[Telerik.OpenAccess.TableAttribute("ZALRERIO_PM_PRO_LIST")]
 	public partial class ZALRERIO_PM_PRO_LIST : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable 
 	{
 		/// <summary>

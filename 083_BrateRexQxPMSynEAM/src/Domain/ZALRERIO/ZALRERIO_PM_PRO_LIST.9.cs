@@ -5,8 +5,6 @@ using System.ComponentModel;
 
 namespace BrateRex.Qx.PM.SynEAM.Domain.ZALRERIO
 {
-	[Serializable]
-	[Telerik.OpenAccess.TableAttribute("ZALRERIO_PM_PRO_LIST")]
 	public partial class ZALRERIO_PM_PRO_LIST : PersistenceCapable {
 		
 		/// <summary>

@@ -9,8 +9,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZALRERIO
 	/// <summary>
 	/// Represents a persistent class whose instances could be stored into a database and loaded from it later.
 	/// </summary>
-	[Serializable()]
-	[Telerik.OpenAccess.TableAttribute("ZALRERIO_PM_PRO_TECH")]
 	public partial class ZALRERIO_PM_PRO_TECH : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		/// <summary>

@@ -2,8 +2,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZALRERIO {
     using System;
     
     
-    [Serializable()]
-    [Telerik.OpenAccess.TableAttribute("ZALRERIO_PM_PRO_TECH")]
     public partial class ZALRERIO_PM_PRO_TECH : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
         
         /// <summary>

@@ -6,7 +6,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZALRERIO
 	using System.Web;
 	using System.ComponentModel;
 	using Telerik.OpenAccess;
-	using Telerik.OpenAccess.Core.Framework;
 	using Telerik.OpenAccess.Data.Common;
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Metadata.Fluent;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 
 namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
 {
-    [Serializable, Telerik.OpenAccess.TableAttribute("ZENROLIN_PM_PRO_LIST")]
     public partial class ZENROLIN_PM_PRO_LIST : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         /// <summary>

@@ -3,7 +3,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
 	using System;
 	using System.Diagnostics;
 	using Telerik.OpenAccess;
-	using Telerik.OpenAccess.Descriptor;
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.SPI;
 	using Telerik.OpenAccess.SPI.dataobjects;

@@ -3,9 +3,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN {
     using Telerik.OpenAccess;
 
 
-    [Serializable()]
     [Persistent()]
-    [Table("ZENROLIN_PM_PRO_LIST")]
     public partial class ZENROLIN_PM_PRO_LIST {
 
         #region Persistent members

@@ -3,8 +3,6 @@ using Telerik.OpenAccess;
 
 namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
 {
-    [Serializable()]
-    [Telerik.OpenAccess.TableAttribute("ZENROLIN_PM_PRO_TECH")]
     public partial class ZENROLIN_PM_PRO_TECH :Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         /// <summary>

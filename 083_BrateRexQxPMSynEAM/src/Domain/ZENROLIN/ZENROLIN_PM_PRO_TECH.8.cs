@@ -10,8 +10,6 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
     /// <summary>
     /// The entity class representing the <b><i>DbTable: <b style="color:Blue">ZENROLIN_PM_PRO_TECH</b></i></b>.
     /// </summary>
-    [Serializable]
-    [ Table("ZENROLIN_PM_PRO_TECH")]
     public partial class ZENROLIN_PM_PRO_TECH : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         /// <summary>

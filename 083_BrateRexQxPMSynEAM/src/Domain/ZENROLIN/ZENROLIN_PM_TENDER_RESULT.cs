@@ -5,13 +5,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
     using System.Diagnostics;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.SPI.dataobjects;
-    using Telerik.OpenAccess.Extensions.Annotations;
     using Telerik.OpenAccess.RT.OID;
     using Telerik.OpenAccess.RT;
     using Telerik.OpenAccess.Exceptions;
     using Telerik.OpenAccess.Linq;
-    using Telerik.OpenAccess.Modeling.EmbeddedMetadata;
-    using Telerik.OpenAccess.RT.DOMMapping;
     
     
     [System.SerializableAttribute()]

@@ -15,7 +15,6 @@ using BrateRex.Qx.EAM.Domain;
 using BrateRex.Qx.VPP.Service;
 using BrateRex.Qx.ORM.OpenAccess;
 using System.Net;
-using Telerik.OpenAccess.Query.Dynamic.LinqToEntities;
 using System.IO;
 using Newtonsoft.Json;
 using System.Runtime.Serialization.Json;

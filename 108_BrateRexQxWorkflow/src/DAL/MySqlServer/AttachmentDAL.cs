@@ -6,6 +6,7 @@ using System.Text;
 using BrateRex.Qx.Workflow.DBUtility;
 using BrateRex.Qx.Workflow.Domain;
 using BrateRex.Qx.Workflow.IDALFactory;
+using MySqlHelper = BrateRex.Qx.Workflow.DBUtility.MySqlHelper;
 
 namespace BrateRex.Qx.Workflow.DAL.MySqlServer
 {

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using MySql.Data.MySqlClient;
-using BrateRex.Qx.Workflow.Config;
 using BrateRex.Qx.Workflow.Domain;
 using BrateRex.Qx.Workflow.IDALFactory;
 using BrateRex.Qx.Workflow.DBUtility;
+using MySqlHelper = BrateRex.Qx.Workflow.DBUtility.MySqlHelper;
 
 namespace BrateRex.Qx.Workflow.DAL.MySqlServer
 {

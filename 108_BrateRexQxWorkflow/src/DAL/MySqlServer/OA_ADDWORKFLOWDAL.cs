@@ -1576,7 +1576,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
 			}
 			catch(System.Exception ex)
 			{
-				BrateRex.Qx.Workflow.DBUtility.PubClass.WriteErrorLog(ex.Message, strSql1, "");
+				BrateRex.Qx.Workflow.PubClass.WriteErrorLog(ex.Message, strSql1, "");
 				return false;
 			}
 		}

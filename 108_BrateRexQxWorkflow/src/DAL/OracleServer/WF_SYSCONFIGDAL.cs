@@ -6,7 +6,7 @@ using BrateRex.Qx.Workflow.DBUtility;
 
 namespace BrateRex.Qx.Workflow.DAL.OracleServer
 {
-    public class WF_SYSCONFIGDAL : DBUtility.DBRepositoryDAL<WF_SYSCONFIGDAL>, iWF_SYSCONFIG
+    public class WF_SYSCONFIGDAL : DBRepositoryDAL<WF_SYSCONFIGDAL>, iWF_SYSCONFIG
     {
         /// <summary>
         /// 获取工作流的系统参数

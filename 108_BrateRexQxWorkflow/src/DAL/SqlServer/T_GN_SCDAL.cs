@@ -5,7 +5,6 @@ using BrateRex.Qx.Workflow.Domain;
 using BrateRex.Qx.Workflow.IDALFactory;
 using BrateRex.Qx.Workflow.DBUtility;
 using BrateRex.Qx.Workflow.Unity;
-using BrateRex.Qx.Security.Entities;
 using BrateRex.Qx.Security.BLL;
 
 namespace BrateRex.Qx.Workflow.DAL.SqlServer

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using BrateRex.Qx.Workflow.IDALFactory;
 using BrateRex.Qx.Workflow.DBUtility;
-using BrateRex.Qx.Security.Entities;
 using BrateRex.Qx.Security.BLL;
 
 namespace BrateRex.Qx.Workflow.DAL.SqlServer

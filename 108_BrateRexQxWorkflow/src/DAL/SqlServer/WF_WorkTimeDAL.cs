@@ -6,7 +6,6 @@ using BrateRex.Qx.Workflow.IDALFactory;
 using System.Collections.Generic;
 using BrateRex.Qx.Workflow.Domain;
 using BrateRex.Qx.Workflow.DBUtility;
-using BrateRex.Qx.Security.Entities;
 using BrateRex.Qx.Security.BLL;
 
 namespace BrateRex.Qx.Workflow.DAL.SqlServer

@@ -5,7 +5,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneModel.VSMModel
     /// <summary>
     /// 资料类型
     /// </summary>
-    public class Phone_LU_DC_TYPE
+    public partial class Phone_LU_DC_TYPE
     {
         /// <summary>
         /// Defaults for a new document type: required, single file, no expiry, marked as default,

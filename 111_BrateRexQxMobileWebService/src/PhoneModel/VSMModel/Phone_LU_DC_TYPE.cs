@@ -9,7 +9,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneModel.VSMModel
     /// </summary>
     [Serializable]
     [DataContract]
-    public class Phone_LU_DC_TYPE
+    public partial class Phone_LU_DC_TYPE
     {
         /// <summary>
         /// LU_CODE

@@ -20,7 +20,7 @@ using BrateRex.Qx.Doc.Domain;
 
 namespace BrateRex.EHS.Together
 {
-    public class EHSHelper
+    public partial class EHSHelper
     {
 
         #region

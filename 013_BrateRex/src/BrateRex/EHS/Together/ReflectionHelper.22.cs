@@ -18,7 +18,7 @@ namespace BrateRex.EHS.Together
     /// <summary>
     /// 审批时反射处理业务类
     /// </summary>
-    public class ReflectionHelper
+    public partial class ReflectionHelper
     {
         /// <summary>
         /// Called by name through reflection when an approval step completes. Returns an empty

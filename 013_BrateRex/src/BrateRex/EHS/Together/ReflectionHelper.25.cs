@@ -10,7 +10,7 @@ using BrateRex.Qx.Public.Config;
 using BrateRex.Qx.ORM.OpenAccess;
 namespace BrateRex.EHS.Together
 {
-    public class ReflectionHelper
+    public partial class ReflectionHelper
     {
         #region 辅助
         /// <summary>

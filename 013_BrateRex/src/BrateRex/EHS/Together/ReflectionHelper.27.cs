@@ -14,7 +14,7 @@ namespace BrateRex.EHS.Together
     /// <summary>
     /// 工程管控业务流程辅助类
     /// </summary>
-    public class ReflectionHelper
+    public partial class ReflectionHelper
     {
         /// <summary>
         /// 驳回供应商更新数据

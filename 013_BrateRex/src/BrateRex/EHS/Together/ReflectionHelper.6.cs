@@ -9,7 +9,7 @@ using BrateRex.Qx.ORM.OpenAccess;
 
 namespace BrateRex.EHS.Together
 {
-    public class ReflectionHelper
+    public partial class ReflectionHelper
     {
         public string UpdateInNo(string EntityID, string DataField, string CompanyID, string BusinessID)
         {

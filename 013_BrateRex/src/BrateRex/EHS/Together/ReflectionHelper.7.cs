@@ -17,7 +17,7 @@ namespace BrateRex.EHS.Together
     /// <summary>
     /// 反射调用的方法
     /// </summary>
-    public class ReflectionHelper
+    public partial class ReflectionHelper
     {
         /// <summary>
         /// 检查启动前状态时，根据业务记录编号，对相关信息进行检查，如果检查未通过，返回字符串的错误提示信息，如通过则返回空字符串

@@ -6,7 +6,7 @@ using BrateRex.Qx.Extensions;
 
 namespace BrateRex.EHS.Together
 {
-    public class ReflectionHelper
+    public partial class ReflectionHelper
     {
         /// <summary>
         /// Returns an empty string both when nothing is sent and when the gateway reports failure;

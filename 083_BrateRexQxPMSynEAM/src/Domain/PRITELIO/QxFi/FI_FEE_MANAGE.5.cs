@@ -8,7 +8,6 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace BrateRex.Qx.PM.SynEAM.Domain.PRITELIO.QxFi
 {
-	[Serializable,Telerik.OpenAccess.TableAttribute("FI_FEE_MANAGE")]
 	public partial class FI_FEE_MANAGE : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 

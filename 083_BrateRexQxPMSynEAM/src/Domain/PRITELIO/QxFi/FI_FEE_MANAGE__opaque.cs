@@ -1,6 +1,5 @@
 namespace BrateRex.Qx.PM.SynEAM.Domain.PRITELIO.QxFi {
     using Telerik.OpenAccess.SPI.dataobjects;
-    using Telerik.OpenAccess.SPI.metadata;
     using System;
     
     

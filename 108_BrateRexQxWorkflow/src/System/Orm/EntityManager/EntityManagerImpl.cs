@@ -114,7 +114,7 @@ namespace System.Orm.EntityManager
             //获取TableName
             string TableName = Logic.GetTableName<T>();
 
-            PropertyInfo[] properties = typeof(T).GetProperties();
+            PropertyInfo[] properties = ReflectionUtils.GetProperties(typeof(T));
 
             //获取PrimaryKeys
             List<string> PKs = Logic.GetPKs<T>();

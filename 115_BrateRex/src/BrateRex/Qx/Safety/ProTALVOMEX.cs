@@ -38,6 +38,7 @@ using BrateRex.Qx.IsForceTicket.Service;
 using BrateRex.Qx.IsForceTicket.Domain;
 using BrateRex.Qx.Module.Common.HelperInfo;
 using BrateRex.Qx.Safety.WorkFlow.Service;
+using BrateRex.Qx.Safety.WorkFlow;
 using BrateRex.Qx.Safety.WorkFlow.Domain;
 using BrateRex.Qx.Workflow;
 using BrateRex.Qx.Extensions;

@@ -50,6 +50,7 @@ using System.Xml.Serialization;
 using System.Xml.Xsl;
 using BrateRex.Qx.Safety.WorkFlow.Service;
 using BrateRex.Qx.Safety.WorkFlow.Domain;
+using BrateRex.Qx.Safety.WorkFlow;
 using BrateRex.Qx.Workflow;
 using BrateRex.Qx.Extensions;
 using BrateRex.Qx.Together;

@@ -1,0 +1,13 @@
+using System;
+
+namespace BrateRex.Qx.Module.Common.Domain
+{
+    /// <summary>
+    /// Mapped by OpenAccess to table CM_EQ_SU_LN.
+    /// </summary>
+    [Serializable]
+    [Telerik.OpenAccess.Table("CM_EQ_SU_LN")]
+    public class CM_EQ_SU_LN
+    {
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+
+namespace BrateRex.Qx.Module.Common.Domain
+{
+    /// <summary>
+    /// Mapped by OpenAccess to table CM_RE_TM.
+    /// </summary>
+    [Serializable]
+    [Telerik.OpenAccess.Table("CM_RE_TM")]
+    public class CM_RE_TM
+    {
+        [Telerik.OpenAccess.Column("RE_TM_NO_P", IsPrimaryKey = true, Length = 50)]
+        public string RE_TM_NO_P { get; set; }
+
+        [Telerik.OpenAccess.Column("RE_TM_DE", IsNullable = true, Length = 50)]
+        public string RE_TM_DE { get; set; }
+
+        [Telerik.OpenAccess.Column("RE_TM_BU", IsNullable = true, Length = 50)]
+        public string RE_TM_BU { get; set; }
+
+        [Telerik.OpenAccess.Column("COMPANY_ID", IsNullable = true, Length = 50)]
+        public string COMPANY_ID { get; set; }
+    }
+}

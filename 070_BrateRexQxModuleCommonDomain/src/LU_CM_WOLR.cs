@@ -1,0 +1,13 @@
+using System;
+
+namespace BrateRex.Qx.Module.Common.Domain
+{
+    /// <summary>
+    /// Mapped by OpenAccess to table LU_CM_WOLR.
+    /// </summary>
+    [Serializable]
+    [Telerik.OpenAccess.Table("LU_CM_WOLR")]
+    public class LU_CM_WOLR
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrateRex.Qx.PM.OpenAccess.Domain
+{
+    /// <summary>
+    /// Marks the mapped entities of this namespace; the context maps the classes of the assembly
+    /// that holds it.
+    /// </summary>
+    public interface IEntity : BrateRex.Qx.PM.OpenAccess.IEntity
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrateRex.Qx.Public.Module
+{
+    /// <summary>
+    /// Marks the mapped entities of this namespace; the context maps the classes of the assembly
+    /// that holds it.
+    /// </summary>
+    public interface IEntity : BrateRex.Qx.ORM.OpenAccess.IEntity
+    {
+    }
+}

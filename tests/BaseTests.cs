@@ -1,0 +1,204 @@
+using System;
+using System.Collections;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Web;
+using BrateRex.Qx.Module.Common.Service;
+using BrateRex.Qx.Public.Config;
+using BrateRex.Qx.Public.Module;
+using BrateRex.Qx.Public.Organization;
+using BrateRex.Qx.Public.Workflow;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+namespace BrateRex.Tests
+{
+    /// <summary>
+    /// The base parts' services (085 config, 086 module, 087 organization, 088 workflow, 071 module
+    /// common) on their OpenAccess contexts against MariaDB; each test seeds rows under its own company.
+    /// </summary>
+    public class BaseTests
+    {
+        static string NewCompany()
+        {
+            return "C" + Guid.NewGuid().ToString("N").Substring(0, 12);
+        }
+
+        // Writes seed rows apart from the ORM; args are the parameter values @p0, @p1, ...
+        static void Sql(string sql, params object[] args)
+        {
+            using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
+            using (var cmd = new MySqlCommand(sql, cn))
+            {
+                cn.Open();
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        static object Scalar(string sql, params object[] args)
+        {
+            using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
+            using (var cmd = new MySqlCommand(sql, cn))
+            {
+                cn.Open();
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static void User(string code, string name, string company, string depart)
+        {
+            Sql("INSERT INTO c_user (US_CODE, US_NAME, US_COMPANY, US_DEPARTID, US_IFUPDATE) VALUES (@p0, @p1, @p2, @p3, 0)", code, name, company, depart);
+        }
+
+        static object Field(object row, string name)
+        {
+            return row.GetType().GetProperty(name).GetValue(row, null);
+        }
+
+        // Organization: staff are listed with the department they belong to, and found by code.
+        [Fact]
+        public void UsersAreListedWithTheirDepartment()
+        {
+            string co = NewCompany();
+            Sql("INSERT INTO lu_us_de (DE_CODE, DE_NAME, DE_COMPANY, DE_PARENT) VALUES (@p0, '安全部', @p1, NULL)", co + "D1", co);
+            User(co + "U1", "张三", co, co + "D1");
+            User(co + "U2", "李四", co, co + "D1");
+
+            int count;
+            var rows = new C_USER_Service().GetListWithPage(out count, u => u.US_COMPANY == co, null, 10).Cast<object>().ToList();
+
+            Assert.Equal(2, count);
+            var first = rows.Single(r => (string)Field(r, "US_CODE") == co + "U1");
+            Assert.Equal("张三", Field(first, "US_NAME"));
+            Assert.Equal("安全部", Field(first, "DE_NAME"));
+            Assert.Equal("安全部", Field(rows.Single(r => (string)Field(r, "US_CODE") == co + "U2"), "DE_NAME"));
+
+            Assert.Equal("李四", new C_USER_Service().GetUser_Name(co + "U2", co));
+            Assert.Equal("", new C_USER_Service().GetUser_Name(co + "none", co));
+        }
+
+        // Organization: a role's members are the staff whose account is in a group of that name, in
+        // the same company.
+        [Fact]
+        public void GroupMembersAreFoundThroughTheirAccountGroups()
+        {
+            string co = NewCompany();
+            int groupId = new Random().Next(100000, 900000);
+            Sql("INSERT INTO t_group (GROUP_ID, GROUP_NAME, GROUP_COMPANY) VALUES (@p0, @p1, @p2)", groupId, co + "安全员", co);
+            User(co + "U1", "王五", co, null);
+            User(co + "U2", "赵六", co, null);
+            Sql("INSERT INTO t_account_group (ACCOUNT_NAME, GROUP_NAME, GROUP_COMPANY) VALUES (@p0, @p1, @p2)", co + "U1", co + "安全员", co);
+            Sql("INSERT INTO t_account_group (ACCOUNT_NAME, GROUP_NAME, GROUP_COMPANY) VALUES (@p0, @p1, 'OTHER')", co + "U2", co + "安全员");
+
+            var users = new C_USER_Service().GetUserListByGroups(new decimal[] { groupId }, co);
+
+            Assert.Equal(new[] { co + "U1" }, users.Select(u => u.US_CODE).ToArray());
+            Assert.Equal("王五", users[0].US_NAME);
+        }
+
+        // Configuration: options are read by option and group, with or without the company.
+        [Fact]
+        public void OptionsAndWebConfigTextAreRead()
+        {
+            string co = NewCompany();
+            Sql("INSERT INTO t_optionscentral (STROPTION, STRGROUP, STRVIEWTEXT, STRVALUE, COMPANYID) VALUES (@p0, 'WF', '启用', '1', @p1)", co + "AUTO", co);
+            var options = new T_OPTIONSCENTRAL_Service();
+
+            Assert.Equal("1", options.GetOptionValue(co + "AUTO", "WF", co));
+            Assert.Equal("启用", options.GetOptionText(co + "AUTO", "WF"));
+            Assert.Equal("", options.GetOptionValue(co + "AUTO", "WF", "OTHER"));
+
+            Sql("INSERT INTO c_webconfig (SW_CODE, SW_NAME, SW_DESCRIPTION, SW_COMPANY) VALUES (@p0, @p0, '上传目录', @p1)", co + "UPLOAD", co);
+            Assert.Equal("上传目录", new C_WEBCONFIG_Service().GetWebConfigDesc(w => w.SW_NAME == co + "UPLOAD"));
+            Assert.Equal("", new C_WEBCONFIG_Service().GetWebConfigDesc(w => w.SW_NAME == co + "NONE"));
+        }
+
+        // Module: an error record is written with the request's address and a new id.
+        [Fact]
+        public void ErrorRecordIsWrittenForTheRequest()
+        {
+            HttpContext.Current = new HttpContext(new HttpRequest("page.aspx", "http://127.0.0.1/page.aspx?id=7", "id=7"), new HttpResponse(new StringWriter()));
+            try
+            {
+                string user = NewCompany();
+                string id = new SYS_ERROR_LOG_Service().AddErrorRecordAndReturnID(user, "E01", "保存失败", "备注", "M01");
+
+                Assert.Equal("E01", Scalar("SELECT ER_CODE FROM sys_error_log WHERE ER_ID = @p0", id));
+                Assert.Equal(user, Scalar("SELECT ER_USER_ID FROM sys_error_log WHERE ER_ID = @p0", id));
+                Assert.Equal("http://127.0.0.1/page.aspx?id=7", Scalar("SELECT ER_URL FROM sys_error_log WHERE ER_ID = @p0", id));
+            }
+            finally
+            {
+                HttpContext.Current = null;
+            }
+        }
+
+        // Module common lookups: a code's description is the one of the asked company; an unknown
+        // code gives an empty text.
+        [Fact]
+        public void LookupDescriptionsArePerCompany()
+        {
+            string co = NewCompany();
+            Sql("INSERT INTO lu_dh_ty (DH_TY_ID, DH_TY_DE, COMPANYID) VALUES (@p0, '动火一级', @p1)", co + "1", co);
+            Sql("INSERT INTO lu_sa_jz (LU_CODE, LU_DESC, COMPANYID) VALUES (@p0, '风电', @p1)", co + "FD", co);
+
+            Assert.Equal("动火一级", new LU_DH_TY_Service().GetDE(co + "1", co));
+            Assert.Equal("", new LU_DH_TY_Service().GetDE(co + "1", "OTHER"));
+            Assert.Equal("风电", new LU_SA_JZ_Service().GetDE(co + "FD", co));
+            Assert.Equal("", new LU_SA_JZ_Service().GetDE(co + "XX", co));
+        }
+
+        // Module common: crews are listed by code and description with their company, counted
+        // before paging.
+        [Fact]
+        public void CrewsAreListedAndCounted()
+        {
+            string co = NewCompany();
+            for (int i = 1; i <= 3; i++)
+                Sql("INSERT INTO cm_re_tm (RE_TM_NO_P, RE_TM_DE, RE_TM_BU, COMPANY_ID) VALUES (@p0, @p1, 'B1', @p2)", co + i, "班组" + i, co);
+
+            int count;
+            var rows = new CM_RE_TM_Service().GetListWithPage(out count, t => t.COMPANY_ID == co, 0, 2).Cast<object>().ToList();
+
+            Assert.Equal(3, count);
+            Assert.Equal(2, rows.Count);
+            Assert.All(rows, r => Assert.Equal(co, Field(r, "COMPANY_ID")));
+            Assert.Contains(rows, r => (string)Field(r, "RE_NAME") == "班组1" && (string)Field(r, "RE_CODE") == co + "1");
+        }
+
+        // Public workflow: step names are found by company, flow version and step number, and a
+        // state's step by entity and state.
+        [Fact]
+        public void WorkflowStepNamesAreFound()
+        {
+            string co = NewCompany();
+            Sql("INSERT INTO lu_gn_st (GN_ST_EN, GN_ST_FL, GN_ST_ST_P, GN_ST_DE, SYS_ID, DELETEFLAG, CUR_VER) VALUES (@p0, 'V1', 20, '部门审批', @p1, 0, 1)", co + "EN", co);
+            var steps = new LU_GN_ST_Service();
+
+            Assert.Equal("部门审批", steps.GetNodeName(co, co + "EN", "V1", "20"));
+            Assert.Equal("", steps.GetNodeName(co, co + "EN", "V2", "20"));
+            Assert.Equal("部门审批", steps.GetNodeDeWithEntityID(co + "EN", "20", co));
+            Assert.Equal("部门审批", steps.GetStatueName(co + "EN", 20).GN_ST_DE);
+            Assert.Null(steps.GetStatueName(co + "EN", 30));
+        }
+
+        // Public workflow: delegations whose end date has passed are switched off; current ones stay.
+        [Fact]
+        public void EndedDelegationsAreSwitchedOff()
+        {
+            string co = NewCompany();
+            Sql("INSERT INTO oa_workflowwtusername (WTUSERNAME, WTENDDATETIME, STATE) VALUES (@p0, @p1, 'True')", co + "OLD", DateTime.Now.Date.AddDays(-2));
+            Sql("INSERT INTO oa_workflowwtusername (WTUSERNAME, WTENDDATETIME, STATE) VALUES (@p0, @p1, 'True')", co + "NEW", DateTime.Now.Date.AddDays(3));
+
+            new OA_WORKFLOWWTUSERNAME_Service().UpdateWorkFlowWtState();
+
+            Assert.Equal("False", Scalar("SELECT STATE FROM oa_workflowwtusername WHERE WTUSERNAME = @p0", co + "OLD"));
+            Assert.Equal("True", Scalar("SELECT STATE FROM oa_workflowwtusername WHERE WTUSERNAME = @p0", co + "NEW"));
+        }
+    }
+}

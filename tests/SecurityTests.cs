@@ -1,0 +1,128 @@
+using System.Linq;
+using BrateRex.Qx.Security.BLL;
+using Xunit;
+
+namespace BrateRex.Tests
+{
+    /// <summary>
+    /// Users, groups and rights (092 Security) through the BLL classes the Power pages call, on the
+    /// MySQL DAL against MariaDB: the seeded administrator (admin / 123456 in group SiteAdmins of
+    /// company HQ), new accounts and groups, passwords, and how rights reach users.
+    /// </summary>
+    public class SecurityTests
+    {
+        private const string Company = "HQ";
+
+        // PowerMain: each entry of the menu is enabled by the Administrator right of the user's groups.
+        [Fact]
+        public void MainPageMenuFollowsTheAdministratorsGroupRights()
+        {
+            T_SECOBJSBLL secObjBll = new T_SECOBJSBLL();
+            foreach (string obj in new[] { "Power_Replace", "Power_User", "Power_Group", "Power_Power", "Power_Rpt" })
+            {
+                Assert.True(secObjBll.GetPermissionsByObjTypeAndUserID(obj, "admin", Company).SecurityEnum.Administrator, obj);
+            }
+            Assert.False(secObjBll.GetPermissionsByObjTypeAndUserID("Power_User", "sec_nobody", Company).SecurityEnum.Administrator);
+        }
+
+        // tUsers lists the company's employees who have an account (C_USERBLL hands this to the
+        // DAL that the factory makes for DAL=MySqlDAL).
+        [Fact]
+        public void ListUsersWithAnAccount()
+        {
+            var users = new BrateRex.Qx.Organization.MySQLDAL.C_USERDAL().GetUserAccountInfoByCompanyID(Company);
+            var admin = users.Single(u => u.US_CODE == "admin");
+            Assert.Equal("系统管理员", admin.US_NAME);
+            Assert.Equal("总部", admin.UserDepartment.DE_NAME);
+            Assert.All(users, u => Assert.Equal(Company, u.US_COMPANY));
+        }
+
+        // tGroupUserAdd (type=user) then tUsers "加入组": the new account logs in with the default
+        // password and is listed in its group; a second account of the same name is refused.
+        [Fact]
+        public void AddUserWithAGroup()
+        {
+            T_ACCOUNTBLL taBll = new T_ACCOUNTBLL();
+            T_ACCOUNT_GROUPBLL tagBll = new T_ACCOUNT_GROUPBLL();
+            Assert.Equal(1, new T_GROUPBLL().AddnewGroup("sec_clerks", Company, "0", ""));
+            Assert.Equal(1, taBll.AddNewUserAccount("sec_user1", Company));
+            Assert.Equal(0, taBll.AddNewUserAccount("sec_user1", Company));
+            Assert.Equal(1, tagBll.AssignUserToGroup("sec_user1", "sec_clerks", Company));
+
+            Assert.Equal(1, taBll.Login("sec_user1", "123456"));
+            Assert.Equal(new[] { "sec_clerks" }, new T_GROUPBLL().GetGroupByUserAndCompany("sec_user1", Company).Select(g => g.GROUP_NAME));
+            Assert.Contains("sec_user1", tagBll.GetAccountListByGroupCompanyAndGroupName("sec_clerks", Company).Select(a => a.ACCOUNT_NAME));
+        }
+
+        // tchangepwd: the old password must log in, then the new one replaces it.
+        [Fact]
+        public void ChangePassword()
+        {
+            T_ACCOUNTBLL taBll = new T_ACCOUNTBLL();
+            Assert.Equal(1, taBll.AddNewUserAccount("sec_user2", Company));
+            Assert.Equal(0, taBll.Login("sec_user2", ""));
+            Assert.Equal(1, taBll.Login("sec_user2", "123456"));
+            Assert.Equal(1, taBll.UpdateUserPwd("sec_user2", "n3w-Pwd"));
+            Assert.Equal(1, taBll.Login("sec_user2", "n3w-Pwd"));
+            Assert.Equal(0, taBll.Login("sec_user2", "123456"));
+        }
+
+        // tPermission "保存": one right of a group on one secured object, read back for the group.
+        [Fact]
+        public void SetAGroupsRightOnAnObject()
+        {
+            T_SECOBJSBLL secObjBll = new T_SECOBJSBLL();
+            Assert.Equal(1, new T_GROUPBLL().AddnewGroup("sec_readers", Company, "0", ""));
+            Assert.Equal(1, secObjBll.SetPermissions("4", "Power_Rpt", "sec_readers", 1 + 16, "2050-12-31", Company, Company));
+            Assert.Equal(1, secObjBll.SetPermissions("4", "Power_Rpt", "sec_readers", 1, "2050-12-31", Company, Company));
+
+            string groupId = new T_GROUPBLL().GetGroupByCompanyID(Company).Single(g => g.GROUP_NAME == "sec_readers").GROUP_ID;
+            var right = secObjBll.GetPermissionsByObjTypeAndGroupID("Power_Rpt", groupId, Company);
+            Assert.Equal(1m, right.PERMISSIONS);
+            Assert.True(right.SecurityEnum.Read);
+            Assert.False(right.SecurityEnum.Access);
+        }
+
+        // tGroupsDefaultRight "系统默认权限": the group gets every secured type's available rights,
+        // and they reach its members, not other users.
+        [Fact]
+        public void GroupDefaultRightsReachItsUsers()
+        {
+            T_SECOBJSBLL secObjBll = new T_SECOBJSBLL();
+            Assert.Equal(1, new T_GROUPBLL().AddnewGroup("sec_staff", Company, "0", ""));
+            Assert.Equal(1, new T_ACCOUNT_GROUPBLL().AssignUserToGroup("sec_user3", "sec_staff", Company));
+            Assert.False(secObjBll.GetPermissionsByObjTypeAndUserID("Power_Group", "sec_user3", Company).SecurityEnum.Read);
+
+            Assert.Equal(1, secObjBll.SetPermissions("sec_staff", Company));
+
+            var right = secObjBll.GetPermissionsByObjTypeAndUserID("Power_Group", "sec_user3", Company);
+            Assert.True(right.SecurityEnum.Read);
+            Assert.True(right.SecurityEnum.Administrator);
+            Assert.False(secObjBll.GetPermissionsByObjTypeAndUserID("Power_Group", "sec_user4", Company).SecurityEnum.Read);
+        }
+
+        // A user in two groups holds the rights of both together.
+        [Fact]
+        public void UserInTwoGroupsHoldsTheRightsOfBoth()
+        {
+            T_SECOBJSBLL secObjBll = new T_SECOBJSBLL();
+            T_ACCOUNT_GROUPBLL tagBll = new T_ACCOUNT_GROUPBLL();
+            Assert.Equal(1, new T_GROUPBLL().AddnewGroup("sec_g_read", Company, "0", ""));
+            Assert.Equal(1, new T_GROUPBLL().AddnewGroup("sec_g_write", Company, "0", ""));
+            Assert.Equal(1, secObjBll.SetPermissions("2", "Power_Group", "sec_g_read", 1, "2050-12-31", Company, Company));
+            Assert.Equal(1, secObjBll.SetPermissions("2", "Power_Group", "sec_g_write", 2 + 4, "2050-12-31", Company, Company));
+            Assert.Equal(1, tagBll.AssignUserToGroup("sec_user5", "sec_g_read", Company));
+            Assert.Equal(1, tagBll.AssignUserToGroup("sec_user5", "sec_g_write", Company));
+            Assert.Equal(1, tagBll.AssignUserToGroup("sec_user6", "sec_g_read", Company));
+
+            var both = secObjBll.GetPermissionsByObjTypeAndUserID("Power_Group", "sec_user5", Company);
+            Assert.Equal(7m, both.PERMISSIONS);
+            Assert.True(both.SecurityEnum.Read && both.SecurityEnum.Update && both.SecurityEnum.Insert);
+            Assert.False(both.SecurityEnum.Delete);
+
+            var one = secObjBll.GetPermissionsByObjTypeAndUserID("Power_Group", "sec_user6", Company);
+            Assert.True(one.SecurityEnum.Read);
+            Assert.False(one.SecurityEnum.Update);
+        }
+    }
+}
