@@ -387,6 +387,28 @@ CREATE TABLE oa_diyform (
   COMPANYID VARCHAR(100)
 );
 
+-- Conditions checked when a step is sent back (OA_FLOWFORMFILEBLL.CommitWorkFlowConditions).
+CREATE TABLE oa_flowformfile (
+  ID BIGINT NOT NULL AUTO_INCREMENT,
+  FORMID VARCHAR(100),
+  FLOWID VARCHAR(100),
+  NODEID VARCHAR(100),
+  NEXTNODEID VARCHAR(100),
+  FIELDID VARCHAR(100),
+  CONDITIONS TEXT,
+  JUDGEBASIS TEXT,
+  JUDGETYPE VARCHAR(100),
+  BRACKETSTYPE VARCHAR(100),
+  COMPANYID VARCHAR(100),
+  FIELDTYPE VARCHAR(100),
+  CHECKMETHOD VARCHAR(100),
+  CLASSNAME VARCHAR(200),
+  ORDERID INT,
+  DESCRIPTION TEXT,
+  STRIDEFLOW DECIMAL(18,0),
+  PRIMARY KEY (ID)
+);
+
 -- One flow: form 1001 (请假单) of company C01, flow 1: 开始 (1) -> 部门审批 (2) -> 结束 (3).
 INSERT INTO oa_workflowname (ID, FORMID, FORMNAME, FLOWNAME, FLOWTYPE, XGWENHAO, ALLOWACCESSCOMPANYID, WENHAO, BIANHAOJS, BIANHAOWS, COMPANYID)
   VALUES (1, '1001', '请假单', '请假流程', '正常', '是', 'C01', 'QJ', 1, 4, 'C01');
@@ -397,11 +419,11 @@ INSERT INTO lu_gn_st (GN_ST_EN, GN_ST_FL, GN_ST_ST_P, GN_NODE_ID, GN_ST_DE, GN_S
 INSERT INTO oa_formtype (ID, NAME, COMPANYID, ENTITY_ID, MODULE_ID) VALUES ('1', '请假单', 'C01', '1001', 'OA');
 INSERT INTO oa_diyform (ID, TYPEID, TYPE, FORMNAME, COMPANYID) VALUES ('1001', '1', '请假单', '请假单', 'C01');
 
--- APPROVE: one step of a started flow (OA_ADDWORKFLOWDAL.Approve). The approver's open task at
--- the current node is closed and the step logged; the flow moves to the first node of NextNodes
--- (ApproveType 1 pass / 3 submit forward, 2 reject back to an earlier node) with a task for each
--- account in SP_USERS, or ends when that node is the end node. A countersign node (all approvers
--- must pass) only moves once its last approver has passed.
+-- APPROVE: one step of a started flow (OA_ADDWORKFLOWDAL.Approve). The approver's open task at the
+-- current node is closed and the step logged with the time it was read; the flow moves to the first
+-- node of NextNodes (ApproveType 1 pass, 2 reject back to an earlier node) with a task for each
+-- account in SP_USERS, or ends when that node is the end node. Columns are qualified: the
+-- parameters shadow the columns of the same name (ApproveType, SP_USERS).
 DELIMITER //
 CREATE PROCEDURE APPROVE(IN EntityID VARCHAR(50), IN NextNodes VARCHAR(50), IN BusinessID VARCHAR(50),
   IN strAccount VARCHAR(50), IN strRealname VARCHAR(50), IN SP_USERS MEDIUMTEXT, IN SP_USERNAMES MEDIUMTEXT,
@@ -410,66 +432,46 @@ CREATE PROCEDURE APPROVE(IN EntityID VARCHAR(50), IN NextNodes VARCHAR(50), IN B
   OUT outNextNodeName VARCHAR(100), OUT outNextNodeID INT)
 BEGIN
   DECLARE vCompany VARCHAR(100);
-  DECLARE vMode VARCHAR(100);
-  DECLARE vReader DATETIME;
-  DECLARE vNext INT;
   DECLARE vNextType VARCHAR(100);
-  DECLARE vLeft INT;
-  DECLARE vUsers MEDIUMTEXT;
-  DECLARE vNames MEDIUMTEXT;
-  DECLARE vUser VARCHAR(100);
-  SELECT FLOWID, UPNODENUM, UPNODENAME, COMPANYID INTO outFlowID, outNodeID, outNodeName, vCompany
-    FROM oa_addworkflow WHERE FORMID = EntityID AND AD_BI_NO = BusinessID LIMIT 1;
+  DECLARE vReader DATETIME;
+  DECLARE vUsers MEDIUMTEXT DEFAULT IFNULL(SP_USERS, '');
+  DECLARE vNames MEDIUMTEXT DEFAULT IFNULL(SP_USERNAMES, '');
+  SELECT w.FLOWID, w.UPNODENUM, w.UPNODENAME, w.COMPANYID INTO outFlowID, outNodeID, outNodeName, vCompany
+    FROM oa_addworkflow w WHERE w.FORMID = EntityID AND w.AD_BI_NO = BusinessID LIMIT 1;
   IF outFlowID IS NULL THEN
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = '流程不存在或尚未送审';
   END IF;
-  IF NOT EXISTS (SELECT 1 FROM wf_approve WHERE FORMID = EntityID AND AD_BI_NO = BusinessID AND NODEID = outNodeID
-                 AND APPUSERID = strAccount AND APPROVETYPE = 1 AND APPROVESTATE = 1) THEN
+  IF NOT EXISTS (SELECT 1 FROM wf_approve a WHERE a.FORMID = EntityID AND a.AD_BI_NO = BusinessID AND a.NODEID = outNodeID
+                 AND a.APPUSERID = strAccount AND a.APPROVETYPE = 1 AND a.APPROVESTATE = 1) THEN
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = '当前用户没有此步骤的审批权限';
   END IF;
-  SET vNext = CAST(NULLIF(SUBSTRING_INDEX(NextNodes, ',', 1), '') AS SIGNED);
-  SELECT GN_ST_DE, GN_ST_NS INTO outNextNodeName, vNextType FROM lu_gn_st WHERE GN_ST_FL = outFlowID AND GN_ST_ST_P = vNext LIMIT 1;
+  SET outNextNodeID = CAST(SUBSTRING_INDEX(NextNodes, ',', 1) AS SIGNED);
+  SELECT s.GN_ST_DE, s.GN_ST_NS INTO outNextNodeName, vNextType FROM lu_gn_st s
+    WHERE s.GN_ST_EN = EntityID AND s.GN_ST_FL = outFlowID AND s.GN_ST_ST_P = outNextNodeID LIMIT 1;
   IF outNextNodeName IS NULL THEN
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = '没有找到下一办理节点';
   END IF;
-  SELECT GN_AP_MD INTO vMode FROM lu_gn_st WHERE GN_ST_FL = outFlowID AND GN_ST_ST_P = outNodeID LIMIT 1;
-  SELECT READERTIME INTO vReader FROM wf_approve WHERE FORMID = EntityID AND AD_BI_NO = BusinessID AND NODEID = outNodeID AND APPUSERID = strAccount LIMIT 1;
-  DELETE FROM wf_approve WHERE FORMID = EntityID AND AD_BI_NO = BusinessID AND NODEID = outNodeID AND APPUSERID = strAccount;
-  SELECT COUNT(*) INTO vLeft FROM wf_approve WHERE FORMID = EntityID AND AD_BI_NO = BusinessID AND NODEID = outNodeID AND APPROVETYPE = 1;
-  IF ApproveType <> 2 AND vMode = '只要全部人员通过审批即可向下流转' AND vLeft > 0 THEN
-    SET outState = '等待办理', outNextNodeID = outNodeID, outNextNodeName = outNodeName;
-  ELSEIF vNextType = '结束' THEN
-    DELETE FROM wf_approve WHERE FORMID = EntityID AND AD_BI_NO = BusinessID;
-    UPDATE oa_addworkflow SET STATE = '正常结束', JBROBJECTID = '正常结束', JBROBJECTNAME = '正常结束', UPNODENUM = vNext,
-      UPNODENAME = outNextNodeName, UPNODENUMBER = '', UPTIMESET = NOW() WHERE FORMID = EntityID AND AD_BI_NO = BusinessID;
-    SET outState = '正常结束', outNextNodeID = vNext;
-  ELSE
-    IF IFNULL(SP_USERS, '') = '' THEN
-      SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = '请选择下一步办理人';
-    END IF;
-    DELETE FROM wf_approve WHERE FORMID = EntityID AND AD_BI_NO = BusinessID AND NODEID = outNodeID;
-    UPDATE oa_addworkflow w JOIN lu_gn_st s ON s.GN_ST_FL = outFlowID AND s.GN_ST_ST_P = vNext
-      SET w.STATE = '等待办理', w.UPNODENUM = vNext, w.UPNODEID = s.GN_NODE_ID, w.UPNODENAME = s.GN_ST_DE,
-        w.UPNODENUMBER = s.GN_NX_ND, w.NODENUM = s.GN_ST_SO, w.SPCHOICE = s.GN_AP_CH, w.SPMODLE = s.GN_AP_MD,
-        w.ENDTIMESET = s.GN_AP_EN, w.STOPSP = s.GN_AP_SS, w.JBROBJECTID = SP_USERS, w.JBROBJECTNAME = SP_USERNAMES,
-        w.ISREADER = 0, w.UPTIMESET = NOW()
-      WHERE w.FORMID = EntityID AND w.AD_BI_NO = BusinessID;
-    SET vUsers = SP_USERS, vNames = IFNULL(SP_USERNAMES, '');
-    WHILE vUsers <> '' DO
-      SET vUser = TRIM(SUBSTRING_INDEX(vUsers, ',', 1));
-      IF vUser <> '' AND NOT EXISTS (SELECT 1 FROM wf_approve WHERE FORMID = EntityID AND AD_BI_NO = BusinessID AND NODEID = vNext AND APPUSERID = vUser) THEN
-        INSERT INTO wf_approve (FORMID, FLOWID, NODEID, NODENAME, AD_BI_NO, APPUSERID, APPREALNAME, APPROVETYPE, APPROVESTATE, ADDTIME, ADDUSERID, FL_LG_TYPE)
-          VALUES (EntityID, outFlowID, vNext, outNextNodeName, BusinessID, vUser, TRIM(SUBSTRING_INDEX(vNames, ',', 1)), 1, 1, NOW(), strAccount, 1);
-      END IF;
-      SET vUsers = IF(LOCATE(',', vUsers) > 0, SUBSTRING(vUsers, LOCATE(',', vUsers) + 1), '');
-      SET vNames = IF(LOCATE(',', vNames) > 0, SUBSTRING(vNames, LOCATE(',', vNames) + 1), '');
-    END WHILE;
-    SET outState = '等待办理', outNextNodeID = vNext;
-  END IF;
+  SET outState = IF(vNextType = '结束', '正常结束', '等待办理');
+  SELECT a.READERTIME INTO vReader FROM wf_approve a
+    WHERE a.FORMID = EntityID AND a.AD_BI_NO = BusinessID AND a.NODEID = outNodeID AND a.APPUSERID = strAccount LIMIT 1;
+  DELETE FROM wf_approve WHERE FORMID = EntityID AND AD_BI_NO = BusinessID AND NODEID = outNodeID;
+  UPDATE oa_addworkflow w JOIN lu_gn_st s ON s.GN_ST_EN = EntityID AND s.GN_ST_FL = outFlowID AND s.GN_ST_ST_P = outNextNodeID
+    SET w.STATE = outState, w.UPNODENUM = outNextNodeID, w.UPNODEID = s.GN_NODE_ID, w.UPNODENAME = s.GN_ST_DE,
+      w.UPNODENUMBER = s.GN_NX_ND, w.NODENUM = s.GN_ST_SO, w.SPCHOICE = s.GN_AP_CH, w.SPMODLE = s.GN_AP_MD,
+      w.ENDTIMESET = s.GN_AP_EN, w.STOPSP = s.GN_AP_SS, w.ISREADER = 0, w.UPTIMESET = NOW(),
+      w.JBROBJECTID = IF(outState = '正常结束', outState, SP_USERS), w.JBROBJECTNAME = IF(outState = '正常结束', outState, SP_USERNAMES)
+    WHERE w.FORMID = EntityID AND w.AD_BI_NO = BusinessID;
+  WHILE outState = '等待办理' AND vUsers <> '' DO
+    INSERT INTO wf_approve (FORMID, FLOWID, NODEID, NODENAME, AD_BI_NO, APPUSERID, APPREALNAME, APPROVETYPE, ADDTIME, ADDUSERID, FL_LG_TYPE)
+      VALUES (EntityID, outFlowID, outNextNodeID, outNextNodeName, BusinessID, SUBSTRING_INDEX(vUsers, ',', 1),
+        SUBSTRING_INDEX(vNames, ',', 1), 1, NOW(), strAccount, 1);
+    SET vUsers = IF(LOCATE(',', vUsers) > 0, SUBSTRING(vUsers, LOCATE(',', vUsers) + 1), '');
+    SET vNames = IF(LOCATE(',', vNames) > 0, SUBSTRING(vNames, LOCATE(',', vNames) + 1), '');
+  END WHILE;
   INSERT INTO oa_addworkflowlog (WORKFLOWID, FORMNAME, WORKFLOWNAME, CONTENT, USERNAME, REALNAME, SETTIME, COMPANYID, GN_FR_ST, GN_TO_ST,
-      SP_IP, SP_REMARK, APPROVETYPE, SP_USERS, SP_USERNAMES, READERDATE, ADDTIME, LG_TYPE)
+      SP_IP, SP_REMARK, APPROVETYPE, SP_USERS, SP_USERNAMES, READERDATE, ADDTIME)
     VALUES (outFlowID, EntityID, BusinessID, outNodeName, strAccount, strRealname, NOW(), vCompany, outNodeID, outNextNodeID,
-      strIP, Remark, ApproveType, SP_USERS, SP_USERNAMES, vReader, NOW(), 1);
+      strIP, Remark, ApproveType, SP_USERS, SP_USERNAMES, vReader, NOW());
 END //
 DELIMITER ;
 
@@ -769,3 +771,25 @@ CREATE TABLE oa_workflowwtusername (
   PRIMARY KEY (ID)
 );
 
+-- Module common (071): equipment types' isolation methods (lk_ty_ic) and the method lookup of
+-- IsoCert (lu_sd_ic); the company tree of 076 reads lu_us_de.DE_CHECK.
+CREATE TABLE lu_sd_ic (
+  COMPANYID VARCHAR(20) NOT NULL,
+  LU_CODE VARCHAR(20) NOT NULL,
+  LU_DESC VARCHAR(40),
+  DELETEFLAG INT NOT NULL DEFAULT 0,
+  PRIMARY KEY (COMPANYID, LU_CODE)
+);
+CREATE TABLE lk_ty_ic (
+  TY_IC_RE VARCHAR(20) NOT NULL,
+  EQ_TY_ID VARCHAR(20),
+  SD_IC_ID VARCHAR(20),
+  TY_IC_DE INT,
+  TY_IS_VPP INT,
+  DELETEFLAG INT,
+  PRIMARY KEY (TY_IC_RE)
+);
+ALTER TABLE lu_us_de ADD COLUMN IF NOT EXISTS DE_CHECK INT;
+-- Public workflow (088): OA_ADDWORKFLOW maps these columns too.
+ALTER TABLE oa_addworkflow ADD COLUMN IF NOT EXISTS FILECONTENT TEXT;
+ALTER TABLE oa_addworkflow ADD COLUMN IF NOT EXISTS NODESITE VARCHAR(50);

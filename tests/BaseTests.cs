@@ -4,6 +4,7 @@ using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Web;
+using System.Web.SessionState;
 using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.Public.Config;
 using BrateRex.Qx.Public.Module;
@@ -16,7 +17,8 @@ namespace BrateRex.Tests
 {
     /// <summary>
     /// The base parts' services (085 config, 086 module, 087 organization, 088 workflow, 071 module
-    /// common) on their OpenAccess contexts against MariaDB; each test seeds rows under its own company.
+    /// common, 076's company tree) on their contexts against MariaDB, each test seeding rows under its
+    /// own company; and 005's page and user control run for a request of the site.
     /// </summary>
     public class BaseTests
     {
@@ -171,6 +173,113 @@ namespace BrateRex.Tests
             Assert.Contains(rows, r => (string)Field(r, "RE_NAME") == "班组1" && (string)Field(r, "RE_CODE") == co + "1");
         }
 
+        static void InRequest(Action action)
+        {
+            HttpContext.Current = new HttpContext(new HttpRequest("", "http://127.0.0.1/", ""), new HttpResponse(new StringWriter()));
+            try
+            {
+                action();
+            }
+            finally
+            {
+                HttpContext.Current = null;
+            }
+        }
+
+        // Runs a page of the site through its lifecycle for a request, with the site's application
+        // (Global, as web/Global.asax names it) and a session; returns what the page wrote.
+        static string RunPage(System.Web.UI.Page page, string path, Action<HttpContext> before = null)
+        {
+            var output = new StringWriter();
+            var context = new HttpContext(new HttpRequest(path, "http://127.0.0.1/" + path, ""), new HttpResponse(output));
+            context.ApplicationInstance = new BrateRex.Qx.Safety.Web.Global();
+            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("base", new SessionStateItemCollection(),
+                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+            HttpContext.Current = context;
+            try
+            {
+                if (before != null) before(context);
+                page.ProcessRequest(context);
+                return output.ToString();
+            }
+            finally
+            {
+                HttpContext.Current = null;
+            }
+        }
+
+        // Component: a page (PageBase.aspx) puts the user's skin and the common style sheet into its
+        // head and takes the company from web.config as it runs.
+        [Fact]
+        public void PageTakesTheUsersSkinAndTheSitesCompany()
+        {
+            var page = new Budget.Component.PageBase();
+            page.Controls.Add(new System.Web.UI.HtmlControls.HtmlHead());
+
+            string html = RunPage(page, "Component/PageBase.aspx", c => c.Session["Skin"] = "blue");
+
+            Assert.Contains("skins/Safety/blue/style.css", html);
+            Assert.Contains("CssStyle/NewCss/NewCss.css", html);
+            Assert.Equal("C01", page.ZALTAZOCompanyID);
+        }
+
+        // Component: a user control (UserControlBase.ascx) takes its container from the site's
+        // application and its company from web.config as its page runs.
+        [Fact]
+        public void UserControlTakesTheSitesContainerAndCompany()
+        {
+            var page = new System.Web.UI.Page();
+            var control = new Budget.Component.UserControlBase();
+            page.Controls.Add(control);
+
+            RunPage(page, "Component/UserControlBase.aspx");
+
+            Assert.Equal("C01", control.ZALTAZOCompanyID);
+        }
+
+        // Organization tree: a user reaches the companies granted to him or to his groups, each with
+        // its parents (listed for the tree, not accessible); a grant with the administrator right
+        // reaches the whole subtree below it.
+        [Fact]
+        public void CompanyTreeReachesGrantsWithTheirParentsAndAnAdministratorsSubtree()
+        {
+            string co = NewCompany();
+            string a = co + "A", b = co + "B", c = co + "C", d = co + "D", e = co + "E";
+            Sql("INSERT INTO lu_us_de (DE_CODE, DE_NAME, DE_COMPANY, DE_PARENT, DE_ORDER) VALUES (@p0, '集团', @p0, NULL, 1), (@p1, '分公司', @p1, @p0, 2), (@p2, '电厂', @p2, @p1, 3), (@p3, '一期', @p3, @p2, 4), (@p4, '二期', @p4, @p2, 5)", a, b, c, d, e);
+            User(co + "U1", "张三", c, null);
+            Sql("INSERT INTO t_secobjs (OBJECTNAME, ITEMNAME, PERMISSIONS, OBJECTCOMPANY) VALUES (@p0, @p1, 1, @p2)", co + "SEC", co + "U1", c);
+            var bll = new BrateRex.Qx.Organization.BLL.LU_US_DEBLL();
+
+            var tree = bll.GetALLLU_US_DEListByUserAndSecType(co + "U1", co + "SEC");
+            Assert.Equal(new[] { c, b, a }, tree.Select(x => x.DE_CODE).ToArray());
+            Assert.Equal(new[] { true, false, false }, tree.Select(x => x.BAccess).ToArray());
+
+            Sql("INSERT INTO t_account_group (ACCOUNT_NAME, GROUP_NAME, GROUP_COMPANY) VALUES (@p0, @p1, @p2)", co + "U1", co + "管理员", b);
+            Sql("INSERT INTO t_secobjs (OBJECTNAME, ITEMNAME, PERMISSIONS, OBJECTCOMPANY) VALUES (@p0, @p1, 32, @p2)", co + "SEC", co + "管理员", b);
+
+            tree = bll.GetALLLU_US_DEListByUserAndSecType(co + "U1", co + "SEC");
+            Assert.Equal(new[] { a, b, c, d, e }, tree.Select(x => x.DE_CODE).OrderBy(x => x).ToArray());
+            Assert.Equal(new[] { a }, tree.Where(x => !x.BAccess).Select(x => x.DE_CODE).ToArray());
+        }
+
+        // Module common lookups: an equipment type's isolation methods are its non-VPP links to a
+        // live method of the asked company, named by the method's description.
+        [Fact]
+        public void IsolationMethodsOfEquipmentTypesComeFromLiveLookups()
+        {
+            string co = NewCompany();
+            Sql("INSERT INTO lu_sd_ic (COMPANYID, LU_CODE, LU_DESC, DELETEFLAG) VALUES (@p0, @p1, '挂牌', 0), (@p0, @p2, '上锁', 1), ('OTHER', @p3, '加堵板', 0)", co, co + "M1", co + "M2", co + "M3");
+            Sql("INSERT INTO lk_ty_ic (TY_IC_RE, EQ_TY_ID, SD_IC_ID, TY_IC_DE, TY_IS_VPP) VALUES (@p0, 'T1', @p5, 1, 0), (@p1, 'T2', @p5, NULL, NULL), (@p2, 'T3', @p5, 1, 1), (@p3, 'T1', @p6, 1, 0), (@p4, 'T1', @p7, 1, 0)",
+                co + "1", co + "2", co + "3", co + "4", co + "5", co + "M1", co + "M2", co + "M3");
+
+            var methods = new LK_TY_IC_Service().GetAll_LK_TY_IC(co).OrderBy(m => m.TY_ID).ToList();
+
+            Assert.Equal(new[] { "T1", "T2" }, methods.Select(m => m.TY_ID).ToArray());
+            Assert.All(methods, m => Assert.Equal(co + "M1", m.IC_ID));
+            Assert.All(methods, m => Assert.Equal("挂牌", m.IC_Name));
+            Assert.Equal(new int?[] { 1, null }, methods.Select(m => m.IC_DE).ToArray());
+        }
+
         // Public workflow: step names are found by company, flow version and step number, and a
         // state's step by entity and state.
         [Fact]
@@ -185,6 +294,32 @@ namespace BrateRex.Tests
             Assert.Equal("部门审批", steps.GetNodeDeWithEntityID(co + "EN", "20", co));
             Assert.Equal("部门审批", steps.GetStatueName(co + "EN", 20).GN_ST_DE);
             Assert.Null(steps.GetStatueName(co + "EN", 30));
+        }
+
+        // Public workflow: a delegator's pending approvals of a form pass to his delegate, named as
+        // acting for him, and the flow's handler list follows; taking them back restores both.
+        [Fact]
+        public void PendingApprovalsPassToTheDelegateAndBack()
+        {
+            string co = NewCompany();
+            string form = co + "F", u1 = co + "U1", u2 = co + "U2";
+            Sql("INSERT INTO oa_addworkflow (FORMID, FLOWID, AD_BI_NO, COMPANYID, JBROBJECTID, JBROBJECTNAME) VALUES (@p0, @p1, @p2, @p3, @p4, '张三,老九')", form, co + "FL", co + "B1", co, u1 + "," + co + "U9");
+            Sql("INSERT INTO wf_approve (FORMID, FLOWID, NODEID, NODENAME, AD_BI_NO, APPUSERID, APPREALNAME, APPROVETYPE, APPROVESTATE, ADDUSERID) VALUES (@p0, @p1, 20, '部门审批', @p2, @p3, '张三', 0, 1, @p4)", form, co + "FL", co + "B1", u1, co + "U0");
+            // Each in its own request, as the pages call them (one OpenAccess context per request).
+            InRequest(() => new WF_APPROVE_Service().ApproveToByEntrustUser(form, u1, "张三", u2, "李四"));
+
+            Assert.Equal(u2, Scalar("SELECT GROUP_CONCAT(APPUSERID) FROM wf_approve WHERE FORMID = @p0", form));
+            Assert.Equal("李四(张三-委托)", Scalar("SELECT APPREALNAME FROM wf_approve WHERE FORMID = @p0", form));
+            Assert.Equal(u1, Scalar("SELECT ENTRUSTUSERID FROM wf_approve WHERE FORMID = @p0", form));
+            Assert.Equal(u2 + "," + co + "U9", Scalar("SELECT JBROBJECTID FROM oa_addworkflow WHERE FORMID = @p0", form));
+            Assert.Equal("李四,老九", Scalar("SELECT JBROBJECTNAME FROM oa_addworkflow WHERE FORMID = @p0", form));
+
+            InRequest(() => new WF_APPROVE_Service().ApproveToEntrustUser(form, u1, "张三", u2, "李四"));
+
+            Assert.Equal(u1, Scalar("SELECT GROUP_CONCAT(APPUSERID) FROM wf_approve WHERE FORMID = @p0", form));
+            Assert.Equal("张三", Scalar("SELECT APPREALNAME FROM wf_approve WHERE FORMID = @p0", form));
+            Assert.Equal(u1 + "," + co + "U9", Scalar("SELECT JBROBJECTID FROM oa_addworkflow WHERE FORMID = @p0", form));
+            Assert.Equal("张三,老九", Scalar("SELECT JBROBJECTNAME FROM oa_addworkflow WHERE FORMID = @p0", form));
         }
 
         // Public workflow: delegations whose end date has passed are switched off; current ones stay.

@@ -1,4 +1,11 @@
+using System;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Web;
+using System.Web.SessionState;
+using System.Web.UI.HtmlControls;
+using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.Security.BLL;
 using Xunit;
 
@@ -12,6 +19,54 @@ namespace BrateRex.Tests
     public class SecurityTests
     {
         private const string Company = "HQ";
+
+        // Login.aspx: a wrong password is refused with the message and leaves the session empty; the
+        // right one fills LoginInfo and the session keys the Power pages read, then goes to ReturnPage.
+        [Fact]
+        public void LoginFillsTheUsersValues()
+        {
+            HttpContext context = new HttpContext(new HttpRequest("Login.aspx", "http://127.0.0.1/Login.aspx", ""), new HttpResponse(new StringWriter()));
+            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("sec", new SessionStateItemCollection(),
+                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+            HttpContext.Current = context;
+            try
+            {
+                Assert.Equal("用户名或密码错误", LoginAs("admin", "wrong").InnerText);
+                Assert.Null(LoginInfo.UserId);
+                Assert.Null(context.Session["CoCode"]);
+
+                Assert.Equal("", LoginAs("admin", "123456").InnerText);
+                Assert.Equal("admin", context.Session["UserID"]);
+                Assert.Equal(Company, context.Session["CoCode"]);
+                Assert.Equal("系统管理员", LoginInfo.UserName);
+                Assert.Equal(Company, LoginInfo.CompanyCode);
+                Assert.Equal("总部", LoginInfo.CompanyName);
+                Assert.Equal("HQ", LoginInfo.DepartCode);
+                Assert.Equal("总部", LoginInfo.DepartName);
+                Assert.Equal("/PowerMain.aspx", context.Response.RedirectLocation);
+            }
+            finally
+            {
+                HttpContext.Current = null;
+            }
+        }
+
+        private static HtmlGenericControl LoginAs(string user, string pwd)
+        {
+            Type type = typeof(global::Login);
+            object page = Activator.CreateInstance(type);
+            BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            // The page's context, request and response, as ProcessRequest would hand them to it.
+            typeof(System.Web.UI.Page).GetField("_context", flags).SetValue(page, HttpContext.Current);
+            typeof(System.Web.UI.Page).GetField("_request", flags).SetValue(page, HttpContext.Current.Request);
+            typeof(System.Web.UI.Page).GetField("_response", flags).SetValue(page, HttpContext.Current.Response);
+            type.GetField("txtUser", flags).SetValue(page, new HtmlInputText { Value = user });
+            type.GetField("txtPwd", flags).SetValue(page, new HtmlInputPassword { Value = pwd });
+            HtmlGenericControl msg = new HtmlGenericControl("span");
+            type.GetField("lblMsg", flags).SetValue(page, msg);
+            type.GetMethod("btnLogin_ServerClick", flags).Invoke(page, new object[] { null, EventArgs.Empty });
+            return msg;
+        }
 
         // PowerMain: each entry of the menu is enabled by the Administrator right of the user's groups.
         [Fact]

@@ -1,7 +1,6 @@
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using BrateRex.Qx.Tool;
 
 namespace BrateRex.Qx.LogicLayer
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Web;
-using BrateRex.Qx.Tool;
 
 namespace BrateRex.Qx.LogicLayer
 {

@@ -1,8 +1,5 @@
 using System;
 using System.Reflection;
-using BrateRex.Qx.Control;
-using BrateRex.Qx.DataLayer;
-using BrateRex.Qx.Tool;
 using Telerik.Web.UI;
 
 /**********************************************************************/

@@ -171,8 +171,7 @@ public partial class PowerWeb_tSetGroupUser : System.Web.UI.Page
     {
         LU_US_DEBLL LU_US_DEbll = new LU_US_DEBLL();
         IList<LU_US_DE> pc = new List<LU_US_DE>();
-        // _userID is never assigned on this page, so the lookup always runs with an empty user id.
-        pc = LU_US_DEbll.GetALLLU_US_DEListByUserAndSecType(_userID, "");
+        pc = LU_US_DEbll.GetALLLU_US_DEListByUserAndSecType(Session["UserID"].ToString(), "");
         // Only level-1 entries become roots; deeper entries are attached recursively under the
         // node whose DE_CODE equals their DE_PARENT.
         var tmp = pc.Where(o => o.DE_LEVEL == 1).ToList();

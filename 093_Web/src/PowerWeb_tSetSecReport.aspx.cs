@@ -121,7 +121,7 @@ public partial class PowerWeb_tSetSecReport : System.Web.UI.Page, System.Web.Ses
         IList<LU_US_DE> deList = new List<LU_US_DE>();
         // The tree is built from one flat list. Level 1 rows are the roots, and children are
         // linked by DE_PARENT equal to the parent's DE_CODE.
-        deList = cuBLL.GetALLLU_US_DEListByUserAndSecType(_userID, "");
+        deList = cuBLL.GetALLLU_US_DEListByUserAndSecType(Session["UserId"].ToString(), "");
         List<LU_US_DE> l = deList.Where(o => o.DE_LEVEL == 1).ToList<LU_US_DE>();
         foreach (LU_US_DE item in l)
         {

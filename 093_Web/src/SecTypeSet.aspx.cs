@@ -96,7 +96,7 @@ public class PowerWeb_tSetSecTypeSet : System.Web.UI.Page
     {
         LU_US_DEBLL deBLL = new LU_US_DEBLL();
         IList<LU_US_DE> listDE = new List<LU_US_DE>();
-        listDE = deBLL.GetALLLU_US_DEListByUserAndSecType(_userID, "");
+        listDE = deBLL.GetALLLU_US_DEListByUserAndSecType(Session["UserId"].ToString(), "");
         var deList = listDE.Where(o => o.DE_LEVEL == 1).ToList(); ;
 
         foreach (LU_US_DE deEntity in deList)

@@ -235,7 +235,7 @@ public partial class PowerWeb_tSecGroupReport : System.Web.UI.Page
     {
         BrateRex.Qx.Organization.BLL.LU_US_DEBLL deBll = new BrateRex.Qx.Organization.BLL.LU_US_DEBLL();
         IList<LU_US_DE> deList = new List<LU_US_DE>();
-        deList = deBll.GetALLLU_US_DEListByUserAndSecType(_userID, "");
+        deList = deBll.GetALLLU_US_DEListByUserAndSecType(Session["UserId"].ToString(), "");
         var deRootList = from de in deList
                          where de.DE_LEVEL == 1
                          select de;

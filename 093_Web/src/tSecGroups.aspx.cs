@@ -227,7 +227,7 @@ using Telerik.Web.UI;
         {
             LU_US_DEBLL bll = new LU_US_DEBLL();
             IList<LU_US_DE> deList = new List<LU_US_DE>();
-            deList = bll.GetALLLU_US_DEListByUserAndSecType(_userID, "");
+            deList = bll.GetALLLU_US_DEListByUserAndSecType(Session["UserID"].ToString(), "");
 
             List<LU_US_DE> rootList = deList.Where(o => o.DE_LEVEL == 1).ToList();           //查询第一级目录
             foreach (LU_US_DE rootNode in rootList)                   //顶级目录通常只有一个。。

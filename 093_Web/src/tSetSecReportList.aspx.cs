@@ -113,7 +113,7 @@ public class PowerWeb_tSetSecReportList : System.Web.UI.Page
         LU_US_DEBLL deBLL = new LU_US_DEBLL();
         IList<LU_US_DE> deList = new List<LU_US_DE>();
 
-        deList = deBLL.GetALLLU_US_DEListByUserAndSecType(_userID,"");
+        deList = deBLL.GetALLLU_US_DEListByUserAndSecType(Session["UserId"].ToString(),"");
 
         var oodeList = deList.Where(o => o.DE_LEVEL == 1).ToList();
 

@@ -151,7 +151,7 @@ public partial class PowerWeb_tSetUserGroup : System.Web.UI.Page
         IList<LU_US_DE> LU_US_DEList = new List<LU_US_DE>();
 
         //得到用户部门 权限树所需要的所有节点
-        LU_US_DEList = LU_US_DE.GetALLLU_US_DEListByUserAndSecType(_userID, "");
+        LU_US_DEList = LU_US_DE.GetALLLU_US_DEListByUserAndSecType(Session["UserID"].ToString(), "");
 
         var destempList = LU_US_DEList.Where(o => o.DE_LEVEL == 1).ToList();//得到第一级节点
 

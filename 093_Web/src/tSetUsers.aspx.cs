@@ -486,7 +486,7 @@ public partial class PowerWeb_tSetUsers : System.Web.UI.Page
 
         LU_US_DEBLL method = new LU_US_DEBLL();
         IList<LU_US_DE> list = new List<LU_US_DE>();
-        list = method.GetALLLU_US_DEListByUserAndSecType(this._userID, "");
+        list = method.GetALLLU_US_DEListByUserAndSecType(Session["UserID"].ToString(), "");
         List<LU_US_DE> deList = list.Where(o => o.DE_LEVEL == 1).ToList();
         foreach (LU_US_DE de in deList)
         {

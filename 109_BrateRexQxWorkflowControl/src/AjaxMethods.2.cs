@@ -33,7 +33,7 @@ namespace BrateRex.Qx.WorkflowControl
                 UserID = Input.DecodeString(UserID);
                 ModuleName = Input.UrlDecode(ModuleName);
                 keyworks = System.Web.HttpContext.Current.Server.UrlDecode(keyworks);
-                List<OA_UseSpRemark> mUserRemarkList1 = (from s in workFlowPublic.GetUserRemarkList(UserID, isSys: 1, moduleName: ModuleName) where s.TITLE.Contains(keyworks) select s).Take(10).ToList();
+                List<OA_UseSpRemark> mUserRemarkList1 = (from s in workFlowPublic.GetUserRemarkList(UserID, MarkType: 1, Module: ModuleName) where s.TITLE.Contains(keyworks) select s).Take(10).ToList();
                 foreach (var item in mUserRemarkList1)
                 {
                     if (mUserRemarkList == "")
@@ -78,15 +78,15 @@ namespace BrateRex.Qx.WorkflowControl
 
             if (DrawTool.ToUpper() == "RAPHAEL")
             {
-                mapString = wfPubClass.LoadWorkFlowMap(EntityID, CompanyID, BusinessID, DrawToolType.Vector);
+                mapString = wfPubClass.LoadWorkFlowMap(EntityID, CompanyID, BusinessID, DrawToolType.raphael);
             }
             else if (DrawTool.ToUpper() == "HTML5")
             {
-                mapString = wfPubClass.LoadWorkFlowMap(EntityID, CompanyID, BusinessID, DrawToolType.Html5);
+                mapString = wfPubClass.LoadWorkFlowMap(EntityID, CompanyID, BusinessID, DrawToolType.html5);
             }
             else
             {
-                mapString = wfPubClass.LoadWorkFlowMap(EntityID, CompanyID, BusinessID, DrawToolType.CommonSvg);
+                mapString = wfPubClass.LoadWorkFlowMap(EntityID, CompanyID, BusinessID, DrawToolType.vml);
             }
             if (!String.IsNullOrEmpty(Lanaguage))
             {

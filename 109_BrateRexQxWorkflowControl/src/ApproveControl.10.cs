@@ -363,7 +363,7 @@ namespace BrateRex.Qx.WorkflowControl
             int num = 0;
 
             var btn = (RadToolBarButton)WorkFlowRadToolBar.FindButtonByCommandName("PrePage");
-            addWorkFlowResult = OA_ADDWORKFLOWBLL.GetPreOrNextWorkFlowInfo(UserObj.US_CODE, EntityID, BusinessID, "2", ModuleName, ref num);
+            addWorkFlowResult = OA_ADDWORKFLOWBLL.GetPreOrNextWorkFlowInfo(UserObj.US_CODE, EntityID, BusinessID, "2", ModuleName, out num);
             if (addWorkFlowResult != null)
             {
                 // The previous button carries its target as a comma list: business no, form id,
@@ -377,7 +377,7 @@ namespace BrateRex.Qx.WorkflowControl
 
             int num1 = 0;
             var btn1 = (RadToolBarButton)WorkFlowRadToolBar.FindButtonByCommandName("NextPage");
-            addWorkNextFlowResult = OA_ADDWORKFLOWBLL.GetPreOrNextWorkFlowInfo(UserObj.US_CODE, EntityID, BusinessID, "1", ModuleName, ref num1);
+            addWorkNextFlowResult = OA_ADDWORKFLOWBLL.GetPreOrNextWorkFlowInfo(UserObj.US_CODE, EntityID, BusinessID, "1", ModuleName, out num1);
             if (addWorkNextFlowResult != null)
             {
                 // The next button instead carries a ready page URL in Value, so the two buttons
@@ -452,7 +452,7 @@ namespace BrateRex.Qx.WorkflowControl
                             {
                                 string result = string.Empty;
                                 SendEmailBLL _Email = new SendEmailBLL(MsgConfig.MAILHOST, MsgConfig.MAILUSER, MsgConfig.MAILPWD);
-                                if (_Email.SendEmail(emailAddress, addOA_MESSAGESData.TITLE, addOA_MESSAGESData.CONTENT.ToString(), ref result))
+                                if (_Email.SendEmail(emailAddress, addOA_MESSAGESData.TITLE, addOA_MESSAGESData.CONTENT.ToString(), out result))
                                 {
                                     addOA_MESSAGESData.Message = "发送成功";
                                     addOA_MESSAGESData.Status = 1;

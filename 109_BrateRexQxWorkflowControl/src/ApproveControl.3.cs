@@ -91,7 +91,7 @@ namespace BrateRex.Qx.WorkflowControl
             // Tabs are added in this order because tab order follows insertion: the disabled
             // "工作流操作" title tab always sits first, then approve/reject, then the list tab, then
             // log and map.
-            if (((ApproveToolBarCommands & WorkFLowToolBarCommands.btn_Agree) > 0))
+            if (((ApproveToolBarCommands & WorkFLowToolBarCommands.Approve) > 0))
             {
                 this.RadTabWorkFlow.Tabs.Add(radTab_Approve);
                 this.RadTabWorkFlow.Tabs.Add(radTab_Reject);
@@ -99,9 +99,9 @@ namespace BrateRex.Qx.WorkflowControl
                 this.WorkFlowRadToolBar.Items.Add(btn_DirectApprove);
                 this.WorkFlowRadToolBar.Items.Add(btn_Back);
 
-                // The list tab is added only when both btn_Agree and btn_Back are set, since this
-                // check is nested inside the btn_Agree branch.
-                if ((ApproveToolBarCommands & WorkFLowToolBarCommands.btn_Back) > 0)
+                // The list tab is added only when both Approve and NotifyAndForward are set, since this
+                // check is nested inside the Approve branch.
+                if ((ApproveToolBarCommands & WorkFLowToolBarCommands.NotifyAndForward) > 0)
                 {
                     this.RadTabWorkFlow.Tabs.Add(radTab_NotifyAndForwardList);
                 }
@@ -110,9 +110,9 @@ namespace BrateRex.Qx.WorkflowControl
 
 
 
-            // Log and map tabs depend only on Btn_Log, so they can appear even when no approve or
+            // Log and map tabs depend only on MapAndLog, so they can appear even when no approve or
             // reject tab is added.
-            if ((ApproveToolBarCommands & WorkFLowToolBarCommands.Btn_Log) > 0)
+            if ((ApproveToolBarCommands & WorkFLowToolBarCommands.MapAndLog) > 0)
             {
                 this.RadTabWorkFlow.Tabs.Add(radTab_Log);
                 this.RadTabWorkFlow.Tabs.Add(radTab_Map);

@@ -112,7 +112,7 @@ namespace BrateRex.Qx.WorkflowControl
         /// <summary>
         /// The order matters. The main container is created first, and the toolbar, table and
         /// hidden fields are built into it before it is added to this control's Controls. The
-        /// notify/forward and user-group parts are built only when the HaveToUserControl flag is
+        /// notify/forward and user-group parts are built only when the NotifyAndForward flag is
         /// set in ApproveToolBarCommands.
         /// </summary>
         protected override void CreateChildControls()
@@ -127,7 +127,7 @@ namespace BrateRex.Qx.WorkflowControl
             {
                 CreateRemarkTemplate();
             }
-            if ((ApproveToolBarCommands & ApproveToolBarCommand.HaveToUserControl) > 0)
+            if ((ApproveToolBarCommands & WorkFLowToolBarCommands.NotifyAndForward) > 0)
             {
                 CreateNotifyAndForwardList();
                 CreateUserGroup();
@@ -540,7 +540,7 @@ namespace BrateRex.Qx.WorkflowControl
             string formid = string.Empty;
             string preNodeName = string.Empty;
 
-            if (wfPubClass.CheckGetBackRespon(EntityID, BusinessID, CompanyID, Account, ref noid, ref formid, ref preNodeName))
+            if (wfPubClass.CheckGetBackRespon(EntityID, BusinessID, CompanyID, Account, out noid, out formid, out preNodeName))
             {
                 // The form ID is parsed as an int here, so a form ID that is not numeric throws
                 // before any handler runs.
@@ -605,7 +605,7 @@ namespace BrateRex.Qx.WorkflowControl
                     case "Back":
                         // The same steps as tempbtnBackSubmit_Click, including the cancel check
                         // and the delegation update.
-                        if (wfPubClass.CheckGetBackRespon(EntityID, BusinessID, CompanyID, Account, ref noid, ref formid, ref preNodeName))
+                        if (wfPubClass.CheckGetBackRespon(EntityID, BusinessID, CompanyID, Account, out noid, out formid, out preNodeName))
                         {
                             BackClickingEventArgs be = new BackClickingEventArgs("", preNodeName, "", "", Account, int.Parse(formid), txtContent.Text, null);
 

@@ -404,7 +404,7 @@ namespace BrateRex.Qx.WorkflowControl
         private void BindComBoxUserListrSource(string CompanyID, string DepartID, string keywork)
         {
             this.Source_ListBox.Items.Clear();
-            IList<C_USER> userList = null;
+            IList<BrateRex.Qx.Organization.Domain.C_USER> userList = null;
             if (DepartID != "")
                 userList = new BrateRex.Qx.Organization.BLL.C_USERBLL().GetListByDepartIDAndCompanyID(CompanyID, DepartID);
             else
@@ -585,7 +585,7 @@ namespace BrateRex.Qx.WorkflowControl
         /// <param name="strDepartID"></param>
         private void LoadUserNode(RadTreeNode nodeParent, string strCompanyID, string strDepartID)
         {
-            IList<C_USER> userList = new BrateRex.Qx.Organization.BLL.C_USERBLL().GetListByDepartIDAndCompanyID(strCompanyID, strDepartID);
+            IList<BrateRex.Qx.Organization.Domain.C_USER> userList = new BrateRex.Qx.Organization.BLL.C_USERBLL().GetListByDepartIDAndCompanyID(strCompanyID, strDepartID);
             for (int i = 0; i < userList.Count; i++)
             {
                 RadTreeNode myNode = new RadTreeNode();

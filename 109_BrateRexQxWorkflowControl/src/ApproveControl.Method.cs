@@ -404,7 +404,7 @@ namespace BrateRex.Qx.WorkflowControl
                         // Joint signing is on only when GN_AP_MD matches this exact text, which
                         // means every approver must pass before the flow moves on.
                         this.ViewState["JointlySign"] = nodeObj.NodeInfoObj.GN_AP_MD == "只要全部人员通过审批即可向下流转";
-                        this.ViewState["CurNodeType"] = nodeObj.NodeType == 1 ? NodeType.Start : NodeType.Middle;
+                        this.ViewState["CurNodeType"] = nodeObj.NodeType == 1 ? NodeType.Begin : NodeType.Middle;
                         this.ViewState["AllowUseOrg"] = nodeObj.AllowUseOrg;
                         // Only for an approve action on a node that allows it: the last
                         // ","-separated part of each non-empty GetLXSpList entry becomes a

@@ -1522,7 +1522,7 @@ namespace BrateRex.Qx.WorkflowControl
                     int HISID = 0;
                     string BackNodeID = string.Empty;
                     string BackNodeName = string.Empty;
-                    if (wfPubClass.CheckGetBackRespon(EntityID, BusinessID, CompanyID, Account, ref HISID, ref BackNodeID, ref BackNodeName))
+                    if (wfPubClass.CheckGetBackRespon(EntityID, BusinessID, CompanyID, Account, out HISID, out BackNodeID, out BackNodeName))
                     {
                         //动态加载一个接受退回的节点实例
                         BackClickingEventArgs BackCurrSendClickingEv = new BackClickingEventArgs("", BackNodeName, "", "", Account, int.Parse(BackNodeID), txtContent.Text, null);

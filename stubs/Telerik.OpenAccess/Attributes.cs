@@ -1,8 +1,8 @@
 // Stand-in for Telerik.OpenAccess (not served by any registry): the mapping attributes and enums that the
 // domain classes carry. Written from the callers; EntityMap (Metadata.cs) reads them to map a class to its
-// table: Table/Column/Field on the class and its members, Storage for the backing field, Transient and
-// associations left out, KeyGenerator for keys the database or the runtime makes. Class-level attributes may
-// stand more than once (the pieces of a partial class repeat them).
+// table: Table/Column/Field on the class and its members, Storage for the backing field, Transient left out,
+// associations (ForeignKeyAssociation, Collection) kept apart, KeyGenerator for keys the database or the runtime
+// makes. Class-level attributes may stand more than once (the pieces of a partial class repeat them).
 using System;
 
 namespace Telerik.OpenAccess

@@ -1,9 +1,10 @@
 // Stand-in for Telerik.OpenAccess (not served by any registry): the context runtime. A context is made from a
 // connection string, a BackendConfiguration and a MetadataSource; it works over MySql.Data for the "mysql"
 // backend (SqlClient for "mssql", OracleClient for "oracle"). GetAll<T>() reads the mapped table's rows into plain
-// objects (no state manager) and keeps a copy of what it read; LINQ runs over them after that. Add, Delete,
-// AttachCopy and changes to the objects read are written by SaveChanges in one transaction, which also commits
-// what ExecuteNonQuery and the context's Connection wrote; ClearChanges and Dispose roll them back.
+// objects (no state manager), their references and collections filled from the rows their key columns name, and
+// keeps a copy of what it read; LINQ runs over them after that. Add, Delete, AttachCopy and changes to the objects
+// read are written by SaveChanges in one transaction, which also commits what ExecuteNonQuery and the context's
+// Connection wrote; ClearChanges and Dispose roll them back.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -90,6 +91,8 @@ namespace Telerik.OpenAccess
         // Objects read (or written) by this context, each with the values last seen in the database.
         private readonly Dictionary<object, object[]> _tracked = new Dictionary<object, object[]>(ReferenceComparer.Instance);
         private readonly Dictionary<string, object> _byKey = new Dictionary<string, object>();
+        // What the associations of each object held when it was read or saved, to tell the references set since.
+        private readonly Dictionary<object, object[]> _references = new Dictionary<object, object[]>(ReferenceComparer.Instance);
         private readonly List<object> _inserts = new List<object>();
         private readonly List<object> _deletes = new List<object>();
 
@@ -278,8 +281,12 @@ namespace Telerik.OpenAccess
                 cmd.CommandText = commandText;
                 cmd.CommandType = commandType;
                 AddParameters(cmd, parameters);
+                List<T> result;
                 using (var reader = Run(() => cmd.ExecuteReader(), commandText))
-                    return Translate<T>(reader).ToList();
+                    result = Translate<T>(reader).ToList();
+                var map = EntityMap.IsScalar(typeof(T)) ? null : GetMap(typeof(T));
+                if (map != null) LoadAssociations(map, result.Cast<object>().ToList());
+                return result;
             }
         }
 
@@ -329,16 +336,223 @@ namespace Telerik.OpenAccess
         public IQueryable<T> GetAll<T>()
         {
             var map = RequireMap(typeof(T));
-            return new Telerik.OpenAccess.Linq.RowSource<T>(() => ReadAll(map)).AsQueryable();
+            return new Telerik.OpenAccess.Linq.RowQuery<T>(new Telerik.OpenAccess.Linq.RowSource<T>(() => ReadAll(map)).AsQueryable().Expression);
         }
 
         internal List<object> ReadAll(EntityMap map)
         {
+            List<object> result;
             using (var cmd = CreateDbCommand(false))
             {
                 Sql.SelectAll(cmd, map);
                 using (var reader = Run(() => cmd.ExecuteReader(), cmd.CommandText))
-                    return Materialize(map, reader);
+                    result = Materialize(map, reader);
+            }
+            LoadAssociations(map, result);
+            return result;
+        }
+
+        /// <summary>
+        /// Fills the references and collections of objects just read from the rows their joining columns name:
+        /// an object this context holds is taken as it is, the others are read in one query per class and columns,
+        /// and theirs are filled in turn, so a cycle ends on objects already filled. A reference the caller set
+        /// since it was read is left as set. A table or column the database lacks leaves the member empty (the
+        /// real runtime reads it only when it is reached).
+        /// </summary>
+        private void LoadAssociations(EntityMap map, List<object> entities)
+        {
+            var done = new HashSet<object>(ReferenceComparer.Instance);
+            var level = entities.Select(e => Tuple.Create(map, e)).ToList();
+            while (level.Count > 0)
+            {
+                var batches = new Dictionary<string, Batch>();
+                foreach (var group in level.Where(p => done.Add(p.Item2)).GroupBy(p => p.Item1))
+                {
+                    var owners = group.Select(p => p.Item2).ToList();
+                    for (int i = 0; i < group.Key.Associations.Count; i++)
+                        Plan(group.Key, i, owners, batches);
+                }
+                level = new List<Tuple<EntityMap, object>>();
+                foreach (var batch in batches.Values)
+                {
+                    var rows = ReadWhere(batch.Map, batch.Columns, batch.Keys.Values.ToList());
+                    level.AddRange(rows.Select(r => Tuple.Create(batch.Map, r)));
+                    var byKey = rows.ToLookup(r => JoinKey(batch.Columns.Select(c => c.Get(r))));
+                    foreach (var fill in batch.Fills) fill(byKey);
+                }
+            }
+        }
+
+        /// <summary>The rows of a class wanted by the objects of a level, and what to fill with them.</summary>
+        private sealed class Batch
+        {
+            public EntityMap Map;
+            public List<ColumnMap> Columns;
+            public readonly Dictionary<string, object[]> Keys = new Dictionary<string, object[]>();
+            public readonly List<Action<ILookup<string, object>>> Fills = new List<Action<ILookup<string, object>>>();
+        }
+
+        /// <summary>Fills one association of the owners: from objects held, else by a batch read.</summary>
+        private void Plan(EntityMap map, int index, List<object> owners, Dictionary<string, Batch> batches)
+        {
+            var a = map.Associations[index];
+            EntityMap other;
+            List<ColumnMap> mine, theirs;
+            if (!Join(map, a, out other, out mine, out theirs)) return;
+            if (!a.IsCollection)
+            {
+                if (a.Set == null) return;
+                owners = owners.Where(o => !ReferenceChanged(map, index, o)).ToList();
+                bool byIdentity = theirs.SequenceEqual(other.Keys);
+                var wanted = new List<object>();
+                foreach (var owner in owners)
+                {
+                    var values = mine.Select(c => c.Get(owner)).ToArray();
+                    object held = null;
+                    if (values.Any(v => v == null)) SetReference(map, index, owner, null);
+                    else if (byIdentity && _byKey.TryGetValue(IdentityKey(other, values), out held) && held.GetType() == other.Type
+                        && !_deletes.Contains(held, ReferenceComparer.Instance)) SetReference(map, index, owner, held);
+                    else wanted.Add(owner);
+                }
+                if (wanted.Count == 0) return;
+                AddToBatch(batches, other, theirs, wanted.Select(o => mine.Select(c => c.Get(o)).ToArray()),
+                    rows => { foreach (var o in wanted) SetReference(map, index, o, rows[JoinKey(mine.Select(c => c.Get(o)))].FirstOrDefault()); });
+            }
+            else
+            {
+                var keyed = owners.Where(o => mine.All(c => c.Get(o) != null)).ToList();
+                AddToBatch(batches, other, theirs, keyed.Select(o => mine.Select(c => c.Get(o)).ToArray()),
+                    rows => { foreach (var o in keyed) FillCollection(a, o, rows[JoinKey(mine.Select(c => c.Get(o)))]); });
+            }
+        }
+
+        private static void AddToBatch(Dictionary<string, Batch> batches, EntityMap map, List<ColumnMap> columns, IEnumerable<object[]> keys, Action<ILookup<string, object>> fill)
+        {
+            var name = map.Type.FullName + "\u0002" + string.Join("\u0001", columns.Select(c => c.Column));
+            Batch batch;
+            if (!batches.TryGetValue(name, out batch))
+                batches[name] = batch = new Batch { Map = map, Columns = columns };
+            foreach (var key in keys) batch.Keys[JoinKey(key)] = key;
+            batch.Fills.Add(fill);
+        }
+
+        /// <summary>
+        /// The columns that join an association: mine on the owner's class, theirs on the other class (the referenced
+        /// one, or the element class of a collection); false when its fields name no columns of the two.
+        /// </summary>
+        private bool Join(EntityMap map, AssociationMap a, out EntityMap other, out List<ColumnMap> mine, out List<ColumnMap> theirs)
+        {
+            other = GetMap(a.Target);
+            mine = theirs = null;
+            if (other == null || other.Columns.Count == 0) return false;
+            var inverse = a.InverseProperty == null ? null : other.Associations.FirstOrDefault(x => x.Member == a.InverseProperty && !x.IsCollection);
+            if (!a.IsCollection)
+            {
+                mine = a.SharedFields.Select(map.Find).ToList();
+                theirs = a.TargetFields.Length == 0 ? other.Keys.ToList() : a.TargetFields.Select(other.Find).ToList();
+            }
+            else if (inverse != null)
+            {
+                mine = inverse.TargetFields.Length == 0 ? map.Keys.ToList() : inverse.TargetFields.Select(map.Find).ToList();
+                theirs = inverse.SharedFields.Select(other.Find).ToList();
+            }
+            else
+            {
+                mine = a.TargetFields.Length == 0 ? map.Keys.ToList() : a.TargetFields.Select(map.Find).ToList();
+                theirs = a.InverseProperty != null ? new List<ColumnMap> { other.Find(a.InverseProperty) } : a.SharedFields.Select(other.Find).ToList();
+            }
+            return mine.Count > 0 && mine.Count == theirs.Count && !mine.Contains(null) && !theirs.Contains(null);
+        }
+
+        private static void FillCollection(AssociationMap a, object owner, IEnumerable<object> items)
+        {
+            var list = a.Get(owner) as IList;
+            if (list == null || list.IsReadOnly || list.IsFixedSize)
+            {
+                if (a.Set == null) return;
+                list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(a.Target));
+                a.Set(owner, list);
+            }
+            list.Clear();
+            foreach (var item in items) list.Add(item);
+        }
+
+        /// <summary>The rows whose columns hold one of the given tuples, read a few hundred at a time.</summary>
+        private List<object> ReadWhere(EntityMap map, List<ColumnMap> columns, List<object[]> keys)
+        {
+            var result = new List<object>();
+            for (int start = 0; start < keys.Count; start += 500)
+            {
+                using (var cmd = CreateDbCommand(false))
+                {
+                    Sql.SelectWhere(cmd, map, columns, keys.Skip(start).Take(500));
+                    try
+                    {
+                        using (var reader = Run(() => cmd.ExecuteReader(), cmd.CommandText))
+                            result.AddRange(Materialize(map, reader));
+                    }
+                    catch (DataStoreException e)
+                    {
+                        var mysql = e.InnerException as MySql.Data.MySqlClient.MySqlException;
+                        if (mysql == null || (mysql.Number != 1146 && mysql.Number != 1054)) throw;
+                        return result;
+                    }
+                }
+            }
+            return result;
+        }
+
+        /// <summary>Values as a join key: compared as the database compares them (case and trailing blanks aside).</summary>
+        private static string JoinKey(IEnumerable<object> values)
+        {
+            return string.Join("\u0001", values.Select(v => Convert.ToString(v, CultureInfo.InvariantCulture).TrimEnd().ToUpperInvariant()));
+        }
+
+        private string IdentityKey(EntityMap map, object[] keyValues)
+        {
+            var values = new object[map.Columns.Count];
+            int k = 0;
+            for (int i = 0; i < values.Length; i++)
+                if (map.Columns[i].IsKey) values[i] = keyValues[k++];
+            return KeyOf(map, values);
+        }
+
+        /// <summary>Sets a reference as read from the database (what SaveChanges compares it with).</summary>
+        private void SetReference(EntityMap map, int index, object entity, object value)
+        {
+            map.Associations[index].Set(entity, value);
+            object[] before;
+            if (!_references.TryGetValue(entity, out before))
+                _references[entity] = before = new object[map.Associations.Count];
+            before[index] = value;
+        }
+
+        private void RememberReferences(EntityMap map, object entity)
+        {
+            if (map.Associations.Count > 0)
+                _references[entity] = map.Associations.Select(a => a.Get(entity)).ToArray();
+        }
+
+        private bool ReferenceChanged(EntityMap map, int index, object entity)
+        {
+            object[] before;
+            return _references.TryGetValue(entity, out before) && !ReferenceEquals(before[index], map.Associations[index].Get(entity));
+        }
+
+        /// <summary>A reference set on an object (since it was read) gives its key columns the referenced object's values.</summary>
+        private void WriteReferences(object entity)
+        {
+            var map = GetMap(entity.GetType());
+            for (int i = 0; i < map.Associations.Count; i++)
+            {
+                var a = map.Associations[i];
+                var target = a.Get(entity);
+                EntityMap other;
+                List<ColumnMap> mine, theirs;
+                if (a.IsCollection || target == null || (_tracked.ContainsKey(entity) && !ReferenceChanged(map, i, entity))
+                    || !Join(map, a, out other, out mine, out theirs)) continue;
+                for (int k = 0; k < mine.Count; k++)
+                    mine[k].Set(entity, ValueConverter.To(theirs[k].Get(target), mine[k].ValueType));
             }
         }
 
@@ -418,6 +632,7 @@ namespace Telerik.OpenAccess
                 object held;
                 if (key != null && _byKey.TryGetValue(key, out held) && ReferenceEquals(held, entity)) _byKey.Remove(key);
                 _tracked.Remove(entity);
+                _references.Remove(entity);
             }
         }
 
@@ -492,8 +707,11 @@ namespace Telerik.OpenAccess
             using (var cmd = CreateDbCommand(false))
             {
                 Sql.SelectByKey(cmd, map, entity);
+                List<object> result;
                 using (var reader = Run(() => cmd.ExecuteReader(), cmd.CommandText))
-                    return Materialize(map, reader).FirstOrDefault();
+                    result = Materialize(map, reader);
+                LoadAssociations(map, result);
+                return result.FirstOrDefault();
             }
         }
 
@@ -512,6 +730,7 @@ namespace Telerik.OpenAccess
         {
             try
             {
+                foreach (var entity in _tracked.Keys.ToList()) WriteReferences(entity);
                 foreach (var entity in _deletes.ToList())
                 {
                     var map = GetMap(entity.GetType());
@@ -524,7 +743,10 @@ namespace Telerik.OpenAccess
                     if (IsChanged(map, entity)) WriteUpdate(map, _tracked[entity], entity);
                 }
                 foreach (var entity in _inserts.ToList())
+                {
+                    WriteReferences(entity);
                     WriteInsert(GetMap(entity.GetType()), entity);
+                }
                 EndTransaction(true);
             }
             catch (Exception)
@@ -534,8 +756,11 @@ namespace Telerik.OpenAccess
             }
             foreach (var entity in _deletes) Untrack(GetMap(entity.GetType()), entity);
             _deletes.Clear();
-            foreach (var entity in _tracked.Keys.ToList()) Track(GetMap(entity.GetType()), entity);
-            foreach (var entity in _inserts) Track(GetMap(entity.GetType()), entity);
+            foreach (var entity in _tracked.Keys.Concat(_inserts).ToList())
+            {
+                Track(GetMap(entity.GetType()), entity);
+                RememberReferences(GetMap(entity.GetType()), entity);
+            }
             _inserts.Clear();
         }
 
@@ -549,6 +774,10 @@ namespace Telerik.OpenAccess
             {
                 var map = GetMap(pair.Key.GetType());
                 for (int i = 0; i < map.Columns.Count; i++) map.Columns[i].Set(pair.Key, pair.Value[i]);
+                object[] references;
+                if (_references.TryGetValue(pair.Key, out references))
+                    for (int i = 0; i < references.Length; i++)
+                        if (!map.Associations[i].IsCollection && map.Associations[i].Set != null) map.Associations[i].Set(pair.Key, references[i]);
             }
         }
 
@@ -643,6 +872,7 @@ namespace Telerik.OpenAccess
                 _deletes.Clear();
                 _tracked.Clear();
                 _byKey.Clear();
+                _references.Clear();
             }
         }
 

@@ -1,9 +1,12 @@
-// Stand-in for Telerik.OpenAccess (not served by any registry): the source of the queryable that GetAll<T>() gives.
-// Its rows are read each time the query is enumerated; LINQ to objects runs over them after that.
+// Stand-in for Telerik.OpenAccess (not served by any registry): the queryable that GetAll<T>() gives. Its rows are
+// read each time the query is enumerated; LINQ to objects (EnumerableQuery) runs over them after that, once member
+// reads and calls on an object that may be null are made to give the member's default, as SQL gives NULL for them
+// (the missing side of a left join, a reference to no row).
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Linq.Expressions;
 
 namespace Telerik.OpenAccess.Linq
 {
@@ -24,6 +27,83 @@ namespace Telerik.OpenAccess.Linq
         IEnumerator IEnumerable.GetEnumerator()
         {
             return GetEnumerator();
+        }
+    }
+
+    internal sealed class RowQuery<T> : IOrderedQueryable<T>
+    {
+        public RowQuery(Expression expression)
+        {
+            Expression = expression;
+        }
+
+        public Expression Expression { get; private set; }
+        public Type ElementType { get { return typeof(T); } }
+        public IQueryProvider Provider { get { return RowQueryProvider.Instance; } }
+
+        public IEnumerator<T> GetEnumerator()
+        {
+            return new EnumerableQuery<T>(NullPropagation.Rewrite(Expression)).AsEnumerable().GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+
+    internal sealed class RowQueryProvider : IQueryProvider
+    {
+        public static readonly RowQueryProvider Instance = new RowQueryProvider();
+        private static readonly IQueryProvider Objects = new EnumerableQuery<object>(new object[0]);
+
+        public IQueryable<TElement> CreateQuery<TElement>(Expression expression)
+        {
+            return new RowQuery<TElement>(expression);
+        }
+
+        public IQueryable CreateQuery(Expression expression)
+        {
+            var element = new[] { expression.Type }.Concat(expression.Type.GetInterfaces())
+                .First(t => t.IsGenericType && t.GetGenericTypeDefinition() == typeof(IEnumerable<>)).GetGenericArguments()[0];
+            return (IQueryable)Activator.CreateInstance(typeof(RowQuery<>).MakeGenericType(element), expression);
+        }
+
+        public TResult Execute<TResult>(Expression expression)
+        {
+            return Objects.Execute<TResult>(NullPropagation.Rewrite(expression));
+        }
+
+        public object Execute(Expression expression)
+        {
+            return Objects.Execute(NullPropagation.Rewrite(expression));
+        }
+    }
+
+    /// <summary>x.M and x.M(...) on a reference x become x == null ? default : x.M (constants, such as captured variables, aside).</summary>
+    internal sealed class NullPropagation : ExpressionVisitor
+    {
+        public static Expression Rewrite(Expression expression)
+        {
+            return new NullPropagation().Visit(expression);
+        }
+
+        protected override Expression VisitMember(MemberExpression node)
+        {
+            var target = Visit(node.Expression);
+            return Guard(target, node.Update(target));
+        }
+
+        protected override Expression VisitMethodCall(MethodCallExpression node)
+        {
+            var target = Visit(node.Object);
+            return Guard(target, node.Update(target, Visit(node.Arguments)));
+        }
+
+        private static Expression Guard(Expression target, Expression access)
+        {
+            if (target == null || target.Type.IsValueType || target is ConstantExpression || access.Type == typeof(void)) return access;
+            return Expression.Condition(Expression.ReferenceEqual(target, Expression.Constant(null, target.Type)), Expression.Default(access.Type), access);
         }
     }
 }

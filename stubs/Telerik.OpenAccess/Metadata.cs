@@ -3,7 +3,9 @@
 // from an assembly does not limit what a context maps: EntityMap maps any class lazily, the first time a
 // context meets it, from its attributes (Attributes.cs), else from what its enhanced code registered
 // (PersistentClassesRegistry), else by its public properties; a fluent mapping of the context's source
-// overrides table and column names. Several classes may map the same table.
+// overrides table and column names. Several classes may map the same table. Members marked ForeignKeyAssociation
+// or Collection are no columns: they are kept as associations (AssociationMap), which the context fills from the
+// rows their joining fields name.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -160,6 +162,24 @@ namespace Telerik.OpenAccess.Metadata
         public Action<object, object> Set;
     }
 
+    /// <summary>
+    /// A reference or collection member. A reference joins this class's SharedFields to the target's TargetFields
+    /// (its key when none are named); a collection joins the element class's SharedFields to this class's
+    /// TargetFields, or goes through the element's InverseProperty (its reference back, or a field holding this
+    /// class's key). Field names are members or columns, several separated by commas.
+    /// </summary>
+    internal sealed class AssociationMap
+    {
+        public string Member;
+        public Type Target;
+        public bool IsCollection;
+        public string[] SharedFields;
+        public string[] TargetFields;
+        public string InverseProperty;
+        public Func<object, object> Get;
+        public Action<object, object> Set;
+    }
+
     /// <summary>How a class maps to its table.</summary>
     internal sealed class EntityMap
     {
@@ -168,6 +188,7 @@ namespace Telerik.OpenAccess.Metadata
         public Type Type;
         public string Table;
         public List<ColumnMap> Columns = new List<ColumnMap>();
+        public List<AssociationMap> Associations = new List<AssociationMap>();
         public KeyGenerator KeyGenerator;
 
         public IEnumerable<ColumnMap> Keys { get { return Columns.Where(c => c.IsKey); } }
@@ -228,7 +249,7 @@ namespace Telerik.OpenAccess.Metadata
                 {
                     var reg = PersistentClassesRegistry.Get(t);
                     if (reg == null) continue;
-                    foreach (var fi in reg.Fields.Where(x => x != null && x.Field != null))
+                    foreach (var fi in reg.Fields.Where(x => x != null && x.Field != null && IsScalar(x.Field.FieldType)))
                         map.AddField(fi.Field, fi.Name ?? fi.Field.Name, fi.IsPrimaryKey, false, PropertyOf(type, fi.Field));
                 }
             }
@@ -240,6 +261,10 @@ namespace Telerik.OpenAccess.Metadata
                     if (p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && IsScalar(p.PropertyType) && !Skipped(p))
                         map.AddProperty(p, p.Name, false, false);
             }
+
+            foreach (var t in Hierarchy(type))
+                foreach (var m in t.GetMembers(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    map.AddAssociation(m);
             return map;
         }
 
@@ -249,6 +274,7 @@ namespace Telerik.OpenAccess.Metadata
             var baseMap = For(type);
             var map = new EntityMap { Type = type, Table = config.TableName ?? (baseMap != null ? baseMap.Table : type.Name) };
             map.KeyGenerator = baseMap != null ? baseMap.KeyGenerator : KeyGenerator.Default;
+            if (baseMap != null) map.Associations = baseMap.Associations;
             if (baseMap != null)
                 map.Columns.AddRange(baseMap.Columns.Select(c => new ColumnMap { Column = c.Column, Member = c.Member, ValueType = c.ValueType, IsKey = c.IsKey, IsBackendCalculated = c.IsBackendCalculated, Get = c.Get, Set = c.Set }));
             else
@@ -288,6 +314,39 @@ namespace Telerik.OpenAccess.Metadata
                 Column = column, Member = member ?? f.Name, ValueType = f.FieldType, IsKey = isKey, IsBackendCalculated = calculated,
                 Get = f.GetValue, Set = f.SetValue
             });
+        }
+
+        private void AddAssociation(MemberInfo m)
+        {
+            var fk = (ForeignKeyAssociationAttribute)m.GetCustomAttributes(typeof(ForeignKeyAssociationAttribute), true).FirstOrDefault();
+            var collection = (CollectionAttribute)m.GetCustomAttributes(typeof(CollectionAttribute), true).FirstOrDefault();
+            var p = m as PropertyInfo;
+            var f = m as FieldInfo;
+            if ((fk == null && collection == null) || (p == null && f == null) || (p != null && p.GetGetMethod(true) == null)) return;
+            var type = p != null ? p.PropertyType : f.FieldType;
+            bool isCollection = type != typeof(string) && typeof(System.Collections.IEnumerable).IsAssignableFrom(type);
+            var target = !isCollection ? type : type.IsArray ? type.GetElementType() : type.GetGenericArguments().FirstOrDefault();
+            if (target == null || Associations.Any(a => a.Member == m.Name)) return;
+            var set = p == null ? f.SetValue : p.GetSetMethod(true) == null ? (Action<object, object>)null : (o, v) => p.SetValue(o, v, null);
+            Associations.Add(new AssociationMap
+            {
+                Member = m.Name, Target = target, IsCollection = isCollection,
+                SharedFields = Names(fk == null ? null : fk.SharedFields), TargetFields = Names(fk == null ? null : fk.TargetFields),
+                InverseProperty = collection == null ? null : collection.InverseProperty,
+                Get = p == null ? (Func<object, object>)f.GetValue : o => p.GetValue(o, null), Set = set
+            });
+        }
+
+        private static string[] Names(string fields)
+        {
+            return (fields ?? "").Split(',').Select(n => n.Trim()).Where(n => n.Length > 0).ToArray();
+        }
+
+        /// <summary>The column of a member or column name (as associations name their fields), or null.</summary>
+        public ColumnMap Find(string name)
+        {
+            return Columns.FirstOrDefault(c => string.Equals(c.Member, name, StringComparison.OrdinalIgnoreCase))
+                ?? Columns.FirstOrDefault(c => string.Equals(c.Column, name, StringComparison.OrdinalIgnoreCase));
         }
 
         private static IEnumerable<Type> Hierarchy(Type type)

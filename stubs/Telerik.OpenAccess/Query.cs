@@ -1,6 +1,7 @@
 // Stand-in for Telerik.OpenAccess (not served by any registry): the SQL the context runtime (Context.cs) sends for a
-// mapped class (EntityMap, Metadata.cs): the SELECT of its rows, and the INSERT, UPDATE and DELETE that SaveChanges
-// writes, every value a parameter; names quoted and parameters named for the backend (mysql, mssql, oracle).
+// mapped class (EntityMap, Metadata.cs): the SELECT of its rows (all, by key, or those associations refer to), and the
+// INSERT, UPDATE and DELETE that SaveChanges writes, every value a parameter; names quoted and parameters named for
+// the backend (mysql, mssql, oracle).
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
@@ -53,6 +54,13 @@ namespace Telerik.OpenAccess.Query
         {
             var where = map.Keys.Select(k => Quote(k.Column) + " = " + AddValue(cmd, k.Get(entity))).ToList();
             cmd.CommandText = "SELECT " + Columns(map) + " FROM " + Quote(map.Table) + " WHERE " + string.Join(" AND ", where);
+        }
+
+        /// <summary>The rows whose columns hold one of the given tuples of values (what associations refer to).</summary>
+        public void SelectWhere(DbCommand cmd, EntityMap map, IList<ColumnMap> columns, IEnumerable<object[]> keys)
+        {
+            var where = keys.Select(key => "(" + string.Join(" AND ", columns.Select((c, i) => Quote(c.Column) + " = " + AddValue(cmd, key[i]))) + ")").ToList();
+            cmd.CommandText = "SELECT " + Columns(map) + " FROM " + Quote(map.Table) + " WHERE " + string.Join(" OR ", where);
         }
 
         public void MaxOf(DbCommand cmd, EntityMap map, ColumnMap column)

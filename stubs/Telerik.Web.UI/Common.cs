@@ -183,6 +183,7 @@ namespace Telerik.Web.UI
 
         public bool Contains(T item) { return items.Contains(item); }
         public int IndexOf(T item) { return items.IndexOf(item); }
+        public T FindItemByValue(string value) { return items.Find(i => i is ControlItem && ((ControlItem)(Control)i).Value == value); }
         public void CopyTo(T[] array, int arrayIndex) { items.CopyTo(array, arrayIndex); }
         public IEnumerator<T> GetEnumerator() { return items.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return items.GetEnumerator(); }
@@ -315,9 +316,8 @@ namespace Telerik.Web.UI
     public class AjaxUpdatedControl
     {
         public AjaxUpdatedControl() { }
-        public AjaxUpdatedControl(string controlId, string loadingPanelId) { ControlID = controlId; LoadingPanelID = loadingPanelId; }
+        public AjaxUpdatedControl(string controlId) { ControlID = controlId; }
         public string ControlID { get; set; }
-        public string LoadingPanelID { get; set; }
         public UpdatePanelRenderMode UpdatePanelRenderMode { get; set; }
     }
 
@@ -382,8 +382,8 @@ namespace Telerik.Web.UI
         }
     }
 
-    /// <summary>The script manager: the page's scripts come from ASP.NET's ClientScript, so it shows nothing.</summary>
-    public class RadScriptManager : Control
+    /// <summary>The script manager: ASP.NET's own ScriptManager (partial rendering for UpdatePanels).</summary>
+    public class RadScriptManager : ScriptManager
     {
     }
 

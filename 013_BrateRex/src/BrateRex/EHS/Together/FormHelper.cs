@@ -15,6 +15,7 @@ using BrateRex.Qx.Public.Config;
 using BrateRex.Qx.Security.Domain;
 using BrateRex.Qx.Sys.BLL;
 using BrateRex.Qx.VSMS.Service;
+using ExeType = BrateRex.Qx.EOM.LogicLayer.ExeType;
 
 namespace BrateRex.EHS.Together
 {

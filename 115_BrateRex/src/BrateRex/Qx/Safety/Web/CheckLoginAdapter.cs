@@ -8,6 +8,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Reflection;
 using Telerik.Web.UI;
 using BrateRex.Qx.Extensions;
+using BrateRex.Qx.ERP.Helper;
 
 namespace BrateRex.Qx.Safety.Web
 {

@@ -6,8 +6,15 @@ using System.ServiceProcess;
 using BrateRex.Qx.Extensions;
 namespace BrateRex.Qx.Safety.Web
 {
-    public class Global : System.Web.HttpApplication
+    public class Global : System.Web.HttpApplication, Castle.Windsor.IContainerAccessor
     {
+        private static readonly Castle.Windsor.IWindsorContainer container = new Castle.Windsor.WindsorContainer();
+
+        /// <summary>
+        /// 页面与用户控件(PageBase/UserControlBase)从这里取得容器
+        /// </summary>
+        public Castle.Windsor.IWindsorContainer Container { get { return container; } }
+
         private void StartStateService()
         {
             try

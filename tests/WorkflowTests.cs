@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Web;
+using System.Web.UI;
+using BrateRex.Qx.Workflow;
+using BrateRex.Qx.Workflow.Domain;
+using BrateRex.Qx.WorkflowControl;
+using Telerik.Web.UI;
+using Xunit;
+
+namespace BrateRex.Tests
+{
+    /// <summary>
+    /// The workflow engine through WorkFlowSrvBase's web methods (web/WorkFlowSrvBase.asmx) against
+    /// MariaDB, on the flow db/schema.sql seeds: form 1001 of company C01, 开始 (1) -> 部门审批 (2) -> 结束 (3).
+    /// </summary>
+    public class WorkflowTests
+    {
+        const string Form = "1001", Company = "C01";
+
+        public WorkflowTests()
+        {
+            // The site runs under web.config's zh-CN culture; the engine's SQL writes dates in it.
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CN");
+        }
+
+        static string NewBill()
+        {
+            return "QJ" + Guid.NewGuid().ToString("N").Substring(0, 12);
+        }
+
+        static void Start(string bill, string account)
+        {
+            Assert.True(new WorkFlowPublic().StartNewWorkFlow(Form, "1", bill, Company, account, account, DateTime.Now, "", account, account));
+        }
+
+        // A void web method answers through the request's response as callback(json).
+        static string Answer(Action<WorkFlowSrv> call)
+        {
+            var output = new StringWriter();
+            HttpContext.Current = new HttpContext(new HttpRequest("WorkFlowSrvBase.asmx", "http://127.0.0.1/WorkFlowSrvBase.asmx", "callback=cb"), new HttpResponse(output));
+            try
+            {
+                call(new WorkFlowSrv());
+                HttpContext.Current.Response.Flush();
+            }
+            finally
+            {
+                HttpContext.Current = null;
+            }
+            return output.ToString();
+        }
+
+        static string Tasks(string account)
+        {
+            return Answer(s => s.GetTasksCount(account));
+        }
+
+        static string State(string bill)
+        {
+            var wf = new WorkFlowPublic();
+            Assert.True(wf.GetWorFlowID(Form, bill, Company));
+            return wf.FlowState + "@" + wf.NodeID;
+        }
+
+        [Fact]
+        public void FlowIsStartedApprovedSentBackAndFinished()
+        {
+            string bill = NewBill();
+            Start(bill, "zhangsan");
+            Assert.Equal("等待送审@1", State(bill));
+            var srv = new WorkFlowSrv();
+
+            // submit to 部门审批, handled by lisi
+            Assert.Equal("true", srv.ApproveAndRejectModle("zhangsan", "张三", "lisi", "李四", Form, "2", bill, Company, "请审批", 1, ""));
+            Assert.Equal("等待办理@2", State(bill));
+            Assert.Equal("cb(\"1\")", Tasks("lisi"));
+            Assert.Contains("请假单", Answer(s => s.GetToDoCountForFormtypeGroup("lisi", 1)));
+
+            // lisi sends it back to the start step
+            Assert.Equal("true", srv.ApproveAndRejectModle("lisi", "李四", "zhangsan", "张三", Form, "1", bill, Company, "退回修改", 2, ""));
+            Assert.Equal("等待办理@1", State(bill));
+            Assert.Equal("cb(\"0\")", Tasks("lisi"));
+            Assert.Equal("cb(\"1\")", Tasks("zhangsan"));
+
+            // submitted again and approved to the end step: the flow ends and no task is left
+            Assert.Equal("true", srv.ApproveAndRejectModle("zhangsan", "张三", "lisi", "李四", Form, "2", bill, Company, "已修改", 1, ""));
+            Assert.Equal("true", srv.ApproveAndRejectModle("lisi", "李四", "", "", Form, "3", bill, Company, "同意", 1, ""));
+            Assert.Equal("正常结束@3", State(bill));
+            Assert.Equal("cb(\"0\")", Tasks("lisi"));
+            Assert.Equal("cb(\"0\")", Tasks("zhangsan"));
+
+            string log = srv.GetAddWorkFlowLogListByReturnString(Form, bill);
+            Assert.Contains("退回修改", log);
+            Assert.Contains("同意", log);
+            Assert.Contains(bill, srv.GetUserAddWorkFlowListByReturnString("lisi", Form, "", "", "6", "", 10, 1));
+        }
+
+        [Fact]
+        public void UnknownFlowOrUserGetsTheEngineError()
+        {
+            string bill = NewBill();
+            Start(bill, "wangwu");
+            var srv = new WorkFlowSrv();
+            Assert.Equal("流程不存在或尚未送审", srv.ApproveAndRejectModle("wangwu", "王五", "lisi", "李四", "9999", "2", bill, Company, "", 1, ""));
+            Assert.Equal("当前用户没有此步骤的审批权限", srv.ApproveAndRejectModle("nobody", "无名", "lisi", "李四", Form, "2", bill, Company, "", 1, ""));
+            Assert.Equal("当前审批人不能为空", srv.ApproveAndRejectModle("", "", "lisi", "李四", Form, "2", bill, Company, "", 1, ""));
+            Assert.Equal("等待送审@1", State(bill));
+        }
+
+        [Fact]
+        public void ApproveControlLogGridRendersARowPerLogEntry()
+        {
+            // ApproveControl builds its log grid (a RadGrid with RadGridWFLogTemplate columns) in CreateWorkFlowLog.
+            const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic;
+            var control = new ApproveControl();
+            var view = new RadPageView();
+            typeof(ApproveControl).GetField("PageViewWorkFlow", Own).SetValue(control, view);
+            typeof(ApproveControl).GetMethod("CreateWorkFlowLog", Own).Invoke(control, null);
+            var grid = (RadGrid)typeof(ApproveControl).GetField("grdWorkFlowLog", Own).GetValue(control);
+
+            grid.DataSource = new List<OA_ADDWORKFLOWLOG>
+            {
+                new OA_ADDWORKFLOWLOG { CONTENT = "开始", REALNAME = "张三", READERDATE = new DateTime(2024, 3, 1, 9, 0, 0), SETTIME = new DateTime(2024, 3, 3, 10, 0, 0), SP_REMARK = "请审批" },
+                new OA_ADDWORKFLOWLOG { CONTENT = "部门审批", REALNAME = "李四", READERDATE = DateTime.MinValue, SETTIME = new DateTime(2024, 3, 4, 8, 0, 0), SP_REMARK = "同意" }
+            };
+            grid.DataBind();
+            var html = new StringWriter();
+            view.RenderControl(new HtmlTextWriter(html));
+
+            Assert.Equal(2, grid.Items.Count);
+            Assert.Equal("2", ((System.Web.UI.WebControls.Label)grid.Items[1].Cells[0].Controls[0]).Text);
+            string page = html.ToString();
+            Assert.Contains("<th", page);
+            Assert.Contains("办理时长", page);
+            Assert.Contains("请审批", page);
+            Assert.Contains("2天", page);
+            Assert.Contains("部门审批", page);
+            Assert.Contains(new DateTime(2024, 3, 4, 8, 0, 0).ToString(), page);
+        }
+    }
+}
