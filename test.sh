@@ -6,6 +6,6 @@ cd "$ROOT"
 export MONO_IOMAP=all
 dotnet build BrateRex.sln -v:q -nologo -clp:ErrorsOnly
 PACKAGES=$(dotnet nuget locals global-packages --list | sed 's/^[^:]*: *//')
-db/db.sh start
 trap 'db/db.sh stop' EXIT
+db/db.sh start
 mono "$PACKAGES/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" tests/bin/BrateRex.Tests.dll -noshadow "$@"

@@ -42,18 +42,39 @@ LINED = subprocess.run("grep -rlE '^\\s*#line [0-9]+ \"' --include=*.cs [0-9]*_*
                        capture_output=True, text=True).stdout.split()
 
 
+def declared():
+    """Type names and namespaces (with their parents) declared anywhere in the parts and stand-ins."""
+    names = set()
+    for root in [d for d in os.listdir('.') if re.match(r'\d{3}_', d)] + ['stubs']:
+        for d, _, fs in os.walk(root):
+            for x in fs:
+                if x.endswith('.cs'):
+                    src = open(os.path.join(d, x), encoding='utf-8-sig', errors='replace').read()
+                    names.update(re.findall(r'\b(?:class|interface|struct|enum|delegate\s+[\w<>\[\],.]+)\s+(\w+)', src))
+                    for ns in re.findall(r'\bnamespace\s+([\w.]+)', src):
+                        parts = ns.split('.')
+                        names.update('.'.join(parts[:i + 1]) for i in range(len(parts)))
+    return names
+
+
+DECLARED = None
+
+
 def reason(path, code, msg):
+    global DECLARED
     m = re.search(r"name '([^']+)' does not exist in the namespace '([^']+)'", msg)
     name = m and m.group(2) + '.' + m.group(1)
     if not name:
         m = re.search(r"type or namespace name '([^'<]+)", msg)
         name = m and m.group(1)
-    if name:
-        src = open(path, encoding='utf-8-sig', errors='replace').read()
+    if name and code in ('CS0246', 'CS0234', 'CS0400'):
         for ns in sorted(OUTSIDE, key=len, reverse=True):
-            if name.startswith(ns) or re.search(r'using\s+' + re.escape(ns) + r'[\w.]*\s*;', src) and code in ('CS0246', 'CS0400'):
+            if name == ns or name.startswith(ns + '.'):
                 return 'needs %s (%s)' % (ns, OUTSIDE[ns])
-        return "needs '%s', not in the build" % name
+        if DECLARED is None:
+            DECLARED = declared()
+        return "needs '%s', %s" % (name, 'which is out of the build' if name in DECLARED or name.split('.')[-1] in DECLARED
+                                   else 'held nowhere')
     return '%s: %s' % (code, msg.replace('--', '-')[:110])
 
 
