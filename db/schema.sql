@@ -280,6 +280,16 @@ CREATE TABLE oa_systemlog (
   COMPANYID varchar(100),
   PRIMARY KEY (ID)
 );
+-- The engine's event log (OA_SYSTEMLOGDAL.addLog; SYS_LOG of 086 maps it too).
+CREATE TABLE sys_log (
+  LOGID int NOT NULL AUTO_INCREMENT,
+  USERID varchar(40),
+  LOGTIME datetime,
+  IP varchar(80),
+  TYPE int,
+  REMARK text,
+  PRIMARY KEY (LOGID)
+);
 
 CREATE TABLE oa_usespremark (
   ID bigint(20) NOT NULL AUTO_INCREMENT,

@@ -107,3 +107,16 @@ namespace Telerik.OpenAccess.Linq
         }
     }
 }
+
+namespace Telerik.OpenAccess
+{
+    /// <summary>SQL text placed inside a LINQ query, which the real library writes into the query's SQL.</summary>
+    public static class ExtensionMethods
+    {
+        /// <summary>Queries here run as LINQ to objects, so the text is never turned into SQL; called on its own it fails.</summary>
+        public static T SQL<T>(this string sql, params object[] args)
+        {
+            throw new NotSupportedException("SQL<T>(\"" + sql + "\") is only translated inside a LINQ query.");
+        }
+    }
+}
