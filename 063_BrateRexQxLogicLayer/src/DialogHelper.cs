@@ -5,7 +5,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.IO;
-using BrateRex.Qx.Control;
+using BrateRex.Qx.LogicLayer.Control;
 
 namespace BrateRex.Qx.LogicLayer
 {
@@ -30,11 +30,11 @@ namespace BrateRex.Qx.LogicLayer
         {
             // The calendars need a Page to render; both share one Page instance.
             Page page = new Page();
-            BrateRex.Qx.Control.Calendar oCalendar1 = new BrateRex.Qx.Control.Calendar();
+            BrateRex.Qx.LogicLayer.Control.Calendar oCalendar1 = new BrateRex.Qx.LogicLayer.Control.Calendar();
             oCalendar1.Width = 100;
             oCalendar1.Page = page;
 
-            BrateRex.Qx.Control.Calendar oCalendar2 = new BrateRex.Qx.Control.Calendar();
+            BrateRex.Qx.LogicLayer.Control.Calendar oCalendar2 = new BrateRex.Qx.LogicLayer.Control.Calendar();
             oCalendar2.Width = 200;
             oCalendar2.Page = page;
 

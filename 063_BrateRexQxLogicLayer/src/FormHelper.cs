@@ -15,7 +15,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using BrateRex.Qx.Tool;
-using BrateRex.Qx.Control;
+using BrateRex.Qx.LogicLayer.Control;
 using BrateRex.Qx.DataLayer;
 
 namespace BrateRex.Qx.LogicLayer
@@ -718,7 +718,7 @@ namespace BrateRex.Qx.LogicLayer
         {
             try
             {
-                BrateRex.Qx.Control.Calendar oCal = new BrateRex.Qx.Control.Calendar();
+                BrateRex.Qx.LogicLayer.Control.Calendar oCal = new BrateRex.Qx.LogicLayer.Control.Calendar();
                 oCal.ID = oCtl.CtlID;
                 if (oCtl.CtlWidth > 0) oCal.Width = Unit.Parse(oCtl.CtlWidth.ToString());
                 else oCal.Width = Unit.Parse("100%");
