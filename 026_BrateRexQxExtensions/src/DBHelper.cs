@@ -448,7 +448,7 @@ namespace BrateRex.Qx.Extensions
         /// </summary>
         /// <param name="strCommand"></param>
         /// <returns></returns>
-        public static string UpdataToDatabase(string strCommand)
+        public static string UpdataToDatabase(this string strCommand)
         {
             // Each call opens its own connection, so the transaction covers only the statements in
             // this one string.
