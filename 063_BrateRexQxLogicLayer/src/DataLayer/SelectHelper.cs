@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Data;
 using MySql.Data.MySqlClient;
 
@@ -37,7 +38,7 @@ namespace BrateRex.Qx.DataLayer
             try
             {
                 oConn = oHelper.ReturnConn();
-                var hsArgs = Statement.ParseArgs(sArgs);
+                Hashtable hsArgs = Statement.ParseArgs(sArgs);
                 foreach (string sStatID in aStatID)
                 {
                     Statement oStat = Statement.Load(oConn, sStatID.Trim());
