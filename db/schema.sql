@@ -1281,6 +1281,7 @@ CREATE TABLE sa_sa_ic (
   LK_EQ_ST varchar(30),
   SA_IC_RGBH varchar(500),
   SA_IC_BL_DD varchar(500),
+  SA_IC_PL_WK double,
   PRIMARY KEY (SA_IC_NO_P)
 );
 CREATE TABLE sa_hi_ic (
@@ -1570,7 +1571,8 @@ CREATE TABLE lu_ip_dt (
 -- Outages (078 Outage.Domain): outage permits (sa_pe_ot), their changes (alter_tp) and fault records
 -- (fault_rec), isolation templates (sa_ic_ot) and their points (lk_ic_tp_is), risk assessment
 -- templates (ra_tp_ra) with hazards, controls, steps and equipment (lk_ra_tp_ha, lk_ra_tp_ct,
--- lk_ra_tp_st, lk_ra_tp_eq), the links lk_tp_ic_ic and lk_tp_ic_tr and the lookup lu_sa_ot.
+-- lk_ra_tp_st, lk_ra_tp_eq), the links lk_tp_ic_ic, lk_tp_ic_tr and lk_wo_pe_wo (permit to work
+-- order) and the lookup lu_sa_ot.
 CREATE TABLE sa_pe_ot (
   PE_OT_NO_P varchar(20) NOT NULL,
   PE_OT_DE varchar(255),
@@ -1834,6 +1836,11 @@ CREATE TABLE lk_tp_ic_tr (
   TP_IC_TR_TP_NO varchar(20) NOT NULL,
   TP_IC_TR_TR_NO varchar(20) NOT NULL,
   PRIMARY KEY (TP_IC_TR_TP_NO,TP_IC_TR_TR_NO)
+);
+CREATE TABLE lk_wo_pe_wo (
+  PE_OT_NO_P varchar(20) NOT NULL,
+  SA_WO_WO_NO varchar(20) NOT NULL,
+  PRIMARY KEY (PE_OT_NO_P,SA_WO_WO_NO)
 );
 CREATE TABLE lu_sa_ot (
   SY_US datetime,
