@@ -7,3 +7,4 @@ namespace BrateRex.Qx.Outage.DataLayer { }
 namespace BrateRex.Qx.Outage.Domain.HelperInfo { }
 namespace BrateRex.Qx.Outage.Services { }
 namespace BrateRex.Qx.Shift.BLL { }
+namespace BrateRex.Qx.OperTicket.Domain.LinqModels { }
