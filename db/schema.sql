@@ -3814,3 +3814,103 @@ CREATE TABLE sa_sn_tt (
   PRIMARY KEY (SN_TT_NO_P)
 );
 SET SESSION innodb_strict_mode = 1;
+
+-- 072 OA (MySQL DAL: address book, leave, calendar, mail)
+CREATE TABLE Address (
+  AddressId int(11) NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  Initial varchar(1),
+  UserId varchar(20),
+  GroupId int(11),
+  Name varchar(120),
+  Sex tinyint(1),
+  NickName varchar(50),
+  Birthday varchar(20),
+  Ministration varchar(50),
+  Mate varchar(50),
+  Child varchar(50),
+  DeptName varchar(50),
+  DeptAddr varchar(200),
+  DeptPost varchar(50),
+  DeptTel varchar(50),
+  DeptFax varchar(50),
+  HomeAddr varchar(200),
+  HomePost varchar(50),
+  HomeTel varchar(50),
+  Mobile varchar(50),
+  Bp varchar(50),
+  Email varchar(100),
+  Oicq varchar(50),
+  Icq varchar(50),
+  Msn varchar(50),
+  Note text
+);
+CREATE TABLE Attend_Leave (
+  LeaveId int(11) NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  UserId varchar(20),
+  LeaderId varchar(20),
+  LeaveType text,
+  LeaveDate1 datetime,
+  LeaveDate2 datetime,
+  Status int(11),
+  Allow int(11),
+  Reason text,
+  DestroyTime datetime
+);
+CREATE TABLE Calendar (
+  CalId int(11) NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  UserId varchar(20),
+  StartTime datetime,
+  EndTime datetime,
+  CalType int(11),
+  Content text,
+  ManagerId varchar(20)
+);
+CREATE TABLE Email (
+  EmailId int(11) NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  BoxId int(11),
+  FromId varchar(20),
+  ToId varchar(20),
+  ToId2 text,
+  CopyToId text,
+  SecretToId text,
+  Subject varchar(200),
+  Content longtext,
+  SendTime datetime,
+  AttachmentId varchar(50),
+  ReadFlag tinyint(1),
+  DeleteFlag int(11),
+  TotalSize int(11),
+  Important int(11)
+);
+CREATE TABLE Attachment (
+  AttachId int(11) NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  Type int(11),
+  AttachmentId varchar(50),
+  RunCode varchar(50),
+  Name varchar(185),
+  AddTime datetime,
+  TotalSize int(11),
+  UserId varchar(20),
+  DeleteFlag tinyint(1) DEFAULT 0
+);
+
+-- 033/034 help desk (CM_PL_HD)
+CREATE TABLE CM_PL_PJO (
+  PL_WK_WN_P varchar(20) NOT NULL PRIMARY KEY,
+  PL_WK_ST_NO int(11),
+  PL_WK_TE varchar(20),
+  PL_WK_FD varchar(255),
+  PL_WK_EQ_MA_NO_P varchar(50),
+  PL_WK_DE varchar(255),
+  PL_WK_ST_CR_ID varchar(20),
+  PL_WK_ST_CR_DA datetime,
+  PL_WK_ST_CL_DA datetime,
+  PL_WK_DO varchar(30),
+  PL_WK_FCD varchar(80),
+  PL_WK_USERDEF8 varchar(60),
+  PL_WK_CO_UT varchar(255),
+  PJO_NO_AR_ID varchar(20),
+  SN_WF_VE varchar(20),
+  DELETEFLAG int(11),
+  COMPANY_ID varchar(20)
+);

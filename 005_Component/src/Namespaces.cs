@@ -42,3 +42,10 @@ namespace BrateRex.Qx.Resource.Domain.ORM { }
 namespace BrateRex.Qx.Resource.HelperInfo { }
 namespace BrateRex.Qx.Scantion.Helper { }
 namespace BrateRex.Qx.Scantion.HelperInfo { }
+namespace BrateRex.Qx.OA.IDAL { }
+namespace BrateRex.Qx.OA.IDAL.hq { }
+namespace BrateRex.Qx.OA.Organization { }
+namespace BrateRex.Qx.OA.Comment { }
+namespace BrateRex.Qx.OA.ServiceEntity { }
+namespace BrateRex.Qx.OA.Tools { }
+namespace BrateRex.Qx.Public.Interface { }

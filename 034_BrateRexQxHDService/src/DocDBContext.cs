@@ -16,7 +16,7 @@ namespace BrateRex.Qx.HD.Service
         /// </summary>
         static Assembly[] _assemblies = new Assembly[]
                                         {
-                                            typeof (Module.Common.Domain.C_USER).Assembly,
+                                            typeof (Public.Organization.C_USER).Assembly,
                                             typeof (BrateRex.Qx.HD.Domain.CM_PL_HD).Assembly,
                                         };
         public DocDBContext()

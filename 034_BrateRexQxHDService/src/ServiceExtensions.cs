@@ -29,7 +29,7 @@ namespace BrateRex.Qx.HD.Service
                     var expr = orderBy.Expression as Expression<Func<T, object>>;
 
                     // Default leaves null placement to the database's own ordering.
-                    if (orderBy.NullsOrder == NullsOrder.Default)
+                    if (orderBy.NullsOrder == NullsOrder.None)
                     {
                         query = orderBy.Desc ? query.OrderByDescending(expr) : query.OrderBy(expr);
                     }
@@ -40,7 +40,7 @@ namespace BrateRex.Qx.HD.Service
                         var body = Expression.Equal(expr.Body, Expression.Constant(null));
                         var expr2 = Expression.Lambda<Func<T, bool>>(body, expr.Parameters);
 
-                        query = orderBy.NullsOrder == NullsOrder.NullsFirst ? query.OrderByDescending(expr2) : query.OrderBy(expr2);
+                        query = orderBy.NullsOrder == NullsOrder.First ? query.OrderByDescending(expr2) : query.OrderBy(expr2);
 
                         query = orderBy.Desc ? (query as IOrderedQueryable<T>).ThenByDescending(expr) : (query as IOrderedQueryable<T>).ThenBy(expr);
                     }

@@ -26,7 +26,8 @@ namespace BrateRex.Qx.OA.IDALFactory
             // OracleServer namespace and "SQLServerDAL" selects those under SqlServer. Any other
             // text, such as "oracledal" or a value with a trailing space, falls through to the
             // null branch. Every method in this class repeats this choice, so adding a third
-            // database means adding a branch to each of them.
+            // database means adding a branch to each of them. "MySqlDAL" selects the classes under
+            // MySql, which hold the address book, leave, calendar and mail.
             if (Path == "OracleDAL")
             {
                 string ClassNamespace = "BrateRex.Qx.OA.DAL.OracleServer.AddressDao";
@@ -50,6 +51,12 @@ namespace BrateRex.Qx.OA.IDALFactory
                 // not the setting text, so the setting values and these literals must be kept in
                 // step by hand.
                 string ClassNamespace = "BrateRex.Qx.OA.DAL.SqlServer.AddressDao";
+                Type objType = Type.GetType(ClassNamespace, true);
+                return (iAddress)Activator.CreateInstance(objType);
+            }
+            else if (Path == "MySqlDAL")
+            {
+                string ClassNamespace = "BrateRex.Qx.OA.DAL.MySql.AddressDao";
                 Type objType = Type.GetType(ClassNamespace, true);
                 return (iAddress)Activator.CreateInstance(objType);
             }
@@ -218,8 +225,8 @@ namespace BrateRex.Qx.OA.IDALFactory
         /// </summary>
         public static iAttendLeave AttendLeaveDao()
         {
-            // Returns a new AttendLeaveDao for Oracle or SQL Server, or null for any other
-            // setting.
+            // Returns a new AttendLeaveDao for Oracle, SQL Server or MySQL, or null for any
+            // other setting.
             if (Path == "OracleDAL")
             {
                 string ClassNamespace = "BrateRex.Qx.OA.DAL.OracleServer.AttendLeaveDao";
@@ -229,6 +236,12 @@ namespace BrateRex.Qx.OA.IDALFactory
             else if (Path == "SQLServerDAL")
             {
                 string ClassNamespace = "BrateRex.Qx.OA.DAL.SqlServer.AttendLeaveDao";
+                Type objType = Type.GetType(ClassNamespace, true);
+                return (iAttendLeave)Activator.CreateInstance(objType);
+            }
+            else if (Path == "MySqlDAL")
+            {
+                string ClassNamespace = "BrateRex.Qx.OA.DAL.MySql.AttendLeaveDao";
                 Type objType = Type.GetType(ClassNamespace, true);
                 return (iAttendLeave)Activator.CreateInstance(objType);
             }
@@ -354,6 +367,12 @@ namespace BrateRex.Qx.OA.IDALFactory
             else if (Path == "SQLServerDAL")
             {
                 string ClassNamespace = "BrateRex.Qx.OA.DAL.SqlServer.CalendarDao";
+                Type objType = Type.GetType(ClassNamespace, true);
+                return (iCalendar)Activator.CreateInstance(objType);
+            }
+            else if (Path == "MySqlDAL")
+            {
+                string ClassNamespace = "BrateRex.Qx.OA.DAL.MySql.CalendarDao";
                 Type objType = Type.GetType(ClassNamespace, true);
                 return (iCalendar)Activator.CreateInstance(objType);
             }
@@ -580,6 +599,12 @@ namespace BrateRex.Qx.OA.IDALFactory
             else if (Path == "SQLServerDAL")
             {
                 string ClassNamespace = "BrateRex.Qx.OA.DAL.SqlServer.EmailDao";
+                Type objType = Type.GetType(ClassNamespace, true);
+                return (iEmail)Activator.CreateInstance(objType);
+            }
+            else if (Path == "MySqlDAL")
+            {
+                string ClassNamespace = "BrateRex.Qx.OA.DAL.MySql.EmailDao";
                 Type objType = Type.GetType(ClassNamespace, true);
                 return (iEmail)Activator.CreateInstance(objType);
             }

@@ -216,7 +216,7 @@ namespace BrateRex.Qx.OA.BLL.zh
             {
                 ZH_WZ_ScrapMaterial scrMaterial = new ZH_WZ_ScrapMaterialBll().SelectModelByBusinessId(BusinessID);
                 List<ZH_WZ_ScrItem> scrItemsLsit = new List<ZH_WZ_ScrItem>();
-                scrItemsLsit = new ZH_WZ_ScrItemsBll().SlectModelsByScrId(scrMaterial.ID);
+                scrItemsLsit = new ZH_WZ_ScrItemBll().SlectModelsByScrId(scrMaterial.ID);
                 foreach (ZH_WZ_ScrItem ret in scrItemsLsit)
                 {
                     ZH_WZ_Material mater = materialBll.SelectMaterialById(ret.MATERIAL_ID);
@@ -226,7 +226,7 @@ namespace BrateRex.Qx.OA.BLL.zh
                     mater.QTY = mater.QTY - ret.SCR_QTY;
                     ret.SRC_QTYAFTER = mater.QTY;
                     new ZH_WZ_MaterialBll().Update(mater);
-                    new ZH_WZ_ScrItemsBll().Update(ret);
+                    new ZH_WZ_ScrItemBll().Update(ret);
 
                 }
 

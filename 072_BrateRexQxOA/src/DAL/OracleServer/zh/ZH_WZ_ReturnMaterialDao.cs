@@ -6,10 +6,10 @@ using System.Text;
 using System.Data.OracleClient;
 using Microsoft.ApplicationBlocks.Data;
 
-using Model = BrateRex.Qx.OA.Model.zhmodel.ZH_WZ_ReturnMaterial;
 
 namespace BrateRex.Qx.OA.DAL.OracleServer.zh
 {
+	using Model = BrateRex.Qx.OA.Model.zhmodel.ZH_WZ_ReturnMaterial;
 	public class ZH_WZ_ReturnMaterialDao :iZH_WZ_ReturnMaterial
 	{
 		public int Insert(Model data)

@@ -5,10 +5,10 @@ using BrateRex.Qx.OA.Model.zhmodel;
 using System.Text;
 using System.Data.OracleClient;
 
-using Model = BrateRex.Qx.OA.Model.zhmodel.ZH_WZ_ScrapMaterial;
 using Microsoft.ApplicationBlocks.Data;
 namespace BrateRex.Qx.OA.DAL.OracleServer.zh
 {
+	using Model = BrateRex.Qx.OA.Model.zhmodel.ZH_WZ_ScrapMaterial;
 	public class ZH_WZ_ScrapMaterialDao :iZH_WZ_ScrapMaterial
 	{
 		public int Insert(Model data)
