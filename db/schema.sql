@@ -1166,3 +1166,81 @@ INSERT INTO ext_statement (STAT_ID, TABLE_NAME, STAT_SQL) VALUES
   ('EXT_FIELD', 'EXT_FIELD', 'SELECT * FROM ext_field WHERE FORM_KEY = @sFormKey'),
   ('EXT_CONTROL', 'EXT_CONTROL', 'SELECT * FROM ext_control WHERE FORM_KEY = @sFormKey ORDER BY CTL_ORDER');
 INSERT INTO cm_re_su (RE_SU_ID_P, RE_SU_NM, RE_SU_SN, RE_SU_TM, COMPANY_ID) VALUES ('admin', '系统管理员', 'admin', NULL, 'HQ');
+
+-- TM (099) record type lookup (LU_ZD_TYPE) with the records, record types and job plans that join it,
+-- brought in for the GalsaVel application layer's TM phone contract (032 TM/PhoneApp).
+CREATE TABLE c_record (
+  RE_RE_ID varchar(20) NOT NULL,
+  RE_RE_CT varchar(500),
+  RE_TY_ID varchar(20),
+  RE_TM_ID varchar(20),
+  RE_TM_TY varchar(20),
+  RE_RP_DT varchar(20),
+  RE_RA_ID varchar(20),
+  RE_RP_ID varchar(20),
+  RE_RE_DE varchar(500),
+  RE_RE_DW varchar(800),
+  RE_RA_DT datetime,
+  RA_SA_ID varchar(20),
+  RA_SA_DT int,
+  RA_SA_IN int,
+  RA_SA_WO int,
+  RA_SA_SE int,
+  RA_SA_CO int,
+  RE_RE_AS varchar(200),
+  RE_RE_MEQ varchar(800),
+  RE_RE_AEQ varchar(800),
+  RE_RE_PM varchar(800),
+  RE_RE_FA varchar(800),
+  RE_RE_FE varchar(800),
+  RE_RE_WL varchar(800),
+  RE_RE_MO varchar(500),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG int,
+  DELETEDATE datetime,
+  RE_RA_Y varchar(1000),
+  RE_QQ_Y varchar(1000),
+  RE_RE_CHILDID varchar(20),
+  RE_RE_TE_DT datetime,
+  RE_RA_NM varchar(20),
+  RE_RP_NM varchar(20),
+  RE_RE_INNAME varchar(500),
+  RE_RE_TYPE varchar(20),
+  RE_TO_ID varchar(20),
+  RE_SJ_CS varchar(800),
+  RE_SJ_FF varchar(800),
+  RE_UNIT varchar(22),
+  RE_RE_WE varchar(200),
+  RE_RE_WK varchar(200),
+  RE_RE_RM varchar(800),
+  PRIMARY KEY (RE_RE_ID)
+);
+CREATE TABLE lu_re_ty (
+  RE_TY_ID varchar(20) NOT NULL,
+  RE_TY_DE varchar(40),
+  RE_TY_TY varchar(20),
+  RE_COMPANY varchar(20),
+  PRIMARY KEY (RE_TY_ID)
+);
+CREATE TABLE lu_zd_type (
+  LU_TY_CODE varchar(20) NOT NULL,
+  PRIMARY KEY (LU_TY_CODE)
+);
+CREATE TABLE c_jobplan (
+  JP_CODE varchar(20) NOT NULL,
+  JP_RE_ID varchar(20),
+  JP_TYPE varchar(300),
+  JP_PLAN varchar(300),
+  JP_TELL varchar(100),
+  JP_CHARGEUSER varchar(50),
+  JP_FINISHCASE varchar(100),
+  JP_REMARK varchar(22),
+  JP_STRREMAIK varchar(500),
+  DTTIME datetime,
+  JP_CONTENTS varchar(100),
+  PRIMARY KEY (JP_CODE)
+);
