@@ -16,6 +16,7 @@ namespace BrateRex.Qx.GalsaVel.Application.Module.EQ.WP_Apply.Dto { }
 namespace BrateRex.Qx.GalsaVel.Application.Module.MM.FI_WF_MaterialCut.FI_WF_Backup.Dto { }
 namespace BrateRex.Qx.GalsaVel.Application.Module.MM.MM_WF_MaterialCut.Dto { }
 namespace BrateRex.Qx.GalsaVel.Application.Module.User.PhoneModel { }
+namespace BrateRex.Qx.GalsaVel.Application.PrintDto { }
 namespace BrateRex.Qx.GalsaVel.Domain.Entities.Workflow { }
 namespace BrateRex.Qx.Module.Common.Application.Dto.Module { }
 namespace BrateRex.Qx.Module.WorkOrder { }
