@@ -1166,3 +1166,1454 @@ INSERT INTO ext_statement (STAT_ID, TABLE_NAME, STAT_SQL) VALUES
   ('EXT_FIELD', 'EXT_FIELD', 'SELECT * FROM ext_field WHERE FORM_KEY = @sFormKey'),
   ('EXT_CONTROL', 'EXT_CONTROL', 'SELECT * FROM ext_control WHERE FORM_KEY = @sFormKey ORDER BY CTL_ORDER');
 INSERT INTO cm_re_su (RE_SU_ID_P, RE_SU_NM, RE_SU_SN, RE_SU_TM, COMPANY_ID) VALUES ('admin', '系统管理员', 'admin', NULL, 'HQ');
+
+-- 075 OPS data layer (BrateRex.Qx.OPSORM.Domain): the tables of every class the OPS context maps that no
+-- earlier part creates, each with every mapped column (run logs and shifts, bulletins, commands, forum,
+-- exam papers and questions, coal yard, lookups). c_record, c_document and lu_dc_type come from other parts.
+CREATE TABLE c_bulletin (
+  BU_ID varchar(20) NOT NULL,
+  BU_TITLE varchar(100),
+  BU_TYPE int(11),
+  BU_CONTENT varchar(2000),
+  BU_STATUS int(11),
+  BU_RAISER varchar(10),
+  BU_RAISERDATE datetime,
+  BU_PUBLISHER varchar(10),
+  BU_PUBLISHTIME datetime,
+  BU_ISREPLY tinyint(1),
+  BU_LOOKNUM int(11),
+  BU_REPLYNUM int(11),
+  BU_GROUP_JOB varchar(1000),
+  BU_ENDTIME datetime,
+  BU_COLOR varchar(40),
+  BU_COMPANY varchar(20) NOT NULL,
+  BU_TOP tinyint(1),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  PRIMARY KEY (BU_ID, BU_COMPANY)
+);
+CREATE TABLE c_calendar (
+  CA_CODE varchar(20) NOT NULL,
+  CA_TYPE int(11),
+  CA_ISVALID tinyint(1),
+  CA_DAY int(11),
+  CA_STARTTIME datetime,
+  CA_BEFORE int(11),
+  CA_AFTER int(11),
+  DELETEFLAG tinyint(1),
+  PRIMARY KEY (CA_CODE)
+);
+CREATE TABLE c_certification (
+  L_ID varchar(40) NOT NULL,
+  C_ID varchar(100),
+  USER_ID varchar(20),
+  USER_NAME varchar(30),
+  CRZ_TIME datetime,
+  CSQ_TIME datetime,
+  CZH_TIME datetime,
+  IP varchar(50),
+  ZT int(11),
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  PRIMARY KEY (L_ID)
+);
+CREATE TABLE c_command (
+  CM_CODE varchar(20) NOT NULL,
+  CM_CYCODE varchar(20),
+  CM_TYPE varchar(10),
+  CM_CAT varchar(10),
+  CM_STATUS int(11),
+  CM_TITLE varchar(80),
+  CM_DETAIL varchar(1500),
+  CM_AREA varchar(20),
+  CM_UNIT varchar(20),
+  CM_ACTYPE varchar(10),
+  CM_LEVEL varchar(10),
+  CM_RAISER varchar(20),
+  CM_RAISETIME datetime,
+  CM_ISSUSER varchar(20),
+  CM_ISSTIME datetime,
+  CM_APPUSER varchar(20),
+  CM_APPTIME datetime,
+  CM_COMUSER varchar(20),
+  CM_COMTIME datetime,
+  CM_RESULT varchar(100),
+  CM_MEMO varchar(200),
+  CM_COMPANY varchar(20),
+  CM_NOTE varchar(300),
+  CM_FLAG int(11),
+  CM_BEGINTIME datetime,
+  CM_ENDTIME datetime,
+  CM_IS_ISS int(11),
+  CYCLE_TYPE int(11),
+  FEEDBACK_TYPE varchar(50),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  PRIMARY KEY (CM_CODE)
+);
+CREATE TABLE c_cyclework (
+  CY_CODE varchar(20) NOT NULL,
+  CY_TYPE varchar(10),
+  CY_CAT varchar(10),
+  CY_STATUS int(11),
+  CY_TITLE varchar(80),
+  CY_DETAIL varchar(200),
+  CY_AREA varchar(20),
+  CY_UNIT varchar(20),
+  CY_ACTYPE varchar(10),
+  CY_LEVEL varchar(10),
+  CY_RAISER varchar(20),
+  CY_RAISETIME datetime,
+  CY_BEGINTIME datetime,
+  CY_ENDTIME datetime,
+  CY_ISSUTIME datetime,
+  CY_HOURS double,
+  CY_STOP tinyint(1),
+  CY_EXTCODE varchar(20),
+  CY_TRANSFER tinyint(1),
+  CY_MEMO varchar(200),
+  CY_COMPANY varchar(20),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  PRIMARY KEY (CY_CODE)
+);
+CREATE TABLE c_dirtree (
+  DT_CODE varchar(20) NOT NULL,
+  DT_TYPE int(11),
+  DT_NAME varchar(50),
+  DT_DETAIL varchar(250),
+  DT_PARENT varchar(20),
+  DT_RAISER varchar(20),
+  DT_RAISETIME datetime,
+  DT_COMPANY varchar(20) NOT NULL,
+  DT_ADMIN varchar(20),
+  DT_ORDER int(11),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEDATE datetime,
+  DELETEFLAG tinyint(1),
+  DELETEID varchar(20),
+  PRIMARY KEY (DT_CODE, DT_COMPANY)
+);
+CREATE TABLE c_equipment (
+  EQ_NO varchar(30) NOT NULL,
+  EQ_NAME varchar(50),
+  EQ_RAISER varchar(20),
+  EQ_RAISETIME datetime,
+  EQ_TYPE varchar(30),
+  EQ_STATUS int(11),
+  EQ_SRC varchar(10),
+  EQ_SISCODE varchar(50),
+  EQ_ONOFF tinyint(1),
+  EQ_SISMIN decimal(18,2),
+  EQ_SISMAX decimal(18,2),
+  EQ_STOP tinyint(1),
+  EQ_ORDER int(11),
+  EQ_COMPANY varchar(20),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  EQ_REMARK varchar(200),
+  PRIMARY KEY (EQ_NO)
+);
+CREATE TABLE c_exam (
+  EX_CODE varchar(20) NOT NULL,
+  EX_NAME varchar(50),
+  EX_TYPE int(11),
+  EX_STATUS int(11),
+  EX_CLASS varchar(20),
+  EX_TIME int(11),
+  EX_BEGINTIME datetime,
+  EX_ENDTIME datetime,
+  EX_PACODE varchar(20),
+  EX_RAISER varchar(20),
+  EX_RAISETIME datetime,
+  EX_MODE int(11),
+  EX_REPEAT tinyint(1),
+  EX_COMPANY varchar(20),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  PRIMARY KEY (EX_CODE)
+);
+CREATE TABLE c_exclass (
+  EC_CODE varchar(20) NOT NULL,
+  EC_NAME varchar(30),
+  EC_RAISER varchar(20),
+  EC_RAISETIME datetime,
+  EC_COMPANY varchar(20),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  PRIMARY KEY (EC_CODE)
+);
+CREATE TABLE c_forum (
+  FO_CODE varchar(40) NOT NULL,
+  FO_TITLE varchar(200),
+  FO_CONTENT varchar(2000),
+  FO_TYPE int(11),
+  FO_STATUS int(11),
+  FO_RAISER varchar(20),
+  FO_RAISETIME datetime,
+  FO_PUBLISHER varchar(20),
+  FO_PUBLISHTIME datetime,
+  FO_LOOKNUM int(11),
+  FO_REPLYNUM int(11),
+  FO_TOP tinyint(1),
+  FO_COMPANY varchar(20),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  PRIMARY KEY (FO_CODE)
+);
+CREATE TABLE c_forumreply (
+  FR_ID int(11) NOT NULL,
+  FR_FOCODE varchar(20),
+  FR_RAISER varchar(20),
+  FR_RAISETIME datetime,
+  FR_CONTENT varchar(2000),
+  PRIMARY KEY (FR_ID)
+);
+CREATE TABLE c_opsdata (
+  DA_ID decimal(18,2) NOT NULL,
+  DA_CAT varchar(20),
+  DA_TIME datetime,
+  DA_CODE varchar(50),
+  DA_VAL varchar(200),
+  DA_REGUSER varchar(10),
+  DA_REGTIME datetime,
+  DA_REMARK varchar(50),
+  DA_CONFIRM int(11),
+  DA_LINENUM int(11),
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  PRIMARY KEY (DA_ID)
+);
+CREATE TABLE c_opskey (
+  KY_COMPANY varchar(20) NOT NULL,
+  KY_CODE varchar(20) NOT NULL,
+  KY_NAME varchar(30),
+  KY_STATUS int(11),
+  KY_QUANTITY int(11),
+  KY_ISSUE int(11),
+  KY_REQUANTITY int(11),
+  KY_TYPE varchar(10),
+  KY_DETAIL varchar(100),
+  KY_DIRCODE varchar(20),
+  KY_USERID varchar(20),
+  KY_TIME datetime,
+  KY_UNIT varchar(20),
+  KY_ACTION varchar(20),
+  KY_MEMO varchar(100),
+  KY_ORDER int(11),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  PRIMARY KEY (KY_COMPANY, KY_CODE)
+);
+CREATE TABLE c_opsrpts (
+  DELETEDATE datetime,
+  DELETEFLAG tinyint(1),
+  DELETEID varchar(20),
+  RP_CODE varchar(20) NOT NULL,
+  RP_COMPANY varchar(20) NOT NULL,
+  RP_DETAIL varchar(200),
+  RP_DIRCODE varchar(20),
+  RP_INDEX int(11),
+  RP_ISSHIFT tinyint(1),
+  RP_MAXDAY int(11),
+  RP_MINDAY int(11),
+  RP_NAME varchar(50),
+  RP_OUTVIEW tinyint(1),
+  RP_PATH varchar(200),
+  RP_PERMIS varchar(50),
+  RP_TYPE int(11),
+  RP_USERID varchar(100),
+  RP_USNAME varchar(300),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  PRIMARY KEY (RP_CODE, RP_COMPANY)
+);
+CREATE TABLE c_opstool (
+  TL_CODE varchar(20) NOT NULL,
+  TL_NAME varchar(50),
+  TL_MODEL varchar(100),
+  TL_TYPE int(11),
+  TL_OWN int(11),
+  TL_KEEPER varchar(20),
+  TL_STATUS varchar(20),
+  TL_RAISER varchar(10),
+  TL_RAISERDATE datetime,
+  TL_MANUF varchar(100),
+  TL_TIME datetime,
+  TL_SURVEYOR varchar(20),
+  TL_SURVEYTIME datetime,
+  TL_CYCLE varchar(200),
+  TL_TITLE varchar(100),
+  TL_LASTTIME datetime,
+  TL_ADMIN varchar(20),
+  TL_CYCODE varchar(20),
+  TL_CYADMIN varchar(20),
+  TL_HOURS double,
+  TL_COMPANY varchar(20),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  PRIMARY KEY (TL_CODE)
+);
+CREATE TABLE c_papers (
+  PA_CODE varchar(40) NOT NULL,
+  PA_NAME varchar(60),
+  PA_TYPE int(11),
+  PA_SCORE double,
+  PA_TIME int(11),
+  PA_STATUS int(11),
+  PA_RAISER varchar(20),
+  PA_RAISETIME datetime,
+  PA_COMPANY varchar(20),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  PRIMARY KEY (PA_CODE)
+);
+CREATE TABLE c_question (
+  QU_CODE varchar(40) NOT NULL,
+  QU_NAME varchar(400),
+  QU_TYPE int(11),
+  QU_RAISER varchar(20),
+  QU_RAISETIME datetime,
+  QU_SKNO int(11),
+  QU_MEMO varchar(200),
+  QU_COMPANY varchar(20),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  PRIMARY KEY (QU_CODE)
+);
+CREATE TABLE c_record_top (
+  RE_ID int(11) NOT NULL,
+  RE_ISAUTO tinyint(1),
+  RE_ISREP tinyint(1),
+  RE_LEVEL varchar(20),
+  RE_LKOVER tinyint(1),
+  RE_MEID int(11),
+  RE_RAISER varchar(20),
+  RE_RAISETIME datetime,
+  RE_REPLACE varchar(40),
+  RE_SICODE varchar(20),
+  RE_SRC int(11),
+  RE_STATUS int(11),
+  RE_SYSTEM varchar(20),
+  RE_TIME datetime,
+  RE_TOP tinyint(1),
+  RE_TOPTIME datetime,
+  RE_TYPE int(11),
+  RE_UNIT varchar(20),
+  RE_WKNO varchar(30),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  RE_COMPANY varchar(20),
+  RE_CONTENT varchar(2000),
+  RE_EQNO varchar(20),
+  RE_EVENT varchar(20),
+  RE_EVNOTE varchar(200),
+  RE_EVVALUE double,
+  RE_RTNNOTE varchar(200),
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  PRIMARY KEY (RE_ID)
+);
+CREATE TABLE c_refueling (
+  RE_ID varchar(20) NOT NULL,
+  RE_NAME varchar(40),
+  RE_PERIODS varchar(40),
+  RE_MODEL varchar(40),
+  RE_AREA varchar(40),
+  RE_RAISER varchar(40),
+  RE_TIME datetime,
+  RE_NO varchar(50),
+  RE_OIL double,
+  RE_NOTE varchar(40),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  RE_COMPANY varchar(20),
+  PRIMARY KEY (RE_ID)
+);
+CREATE TABLE c_replace (
+  RE_ID varchar(20) NOT NULL,
+  RE_RAISER varchar(20),
+  RE_RAISETIME datetime,
+  RE_BYUSER varchar(20),
+  RE_BYNAME varchar(30),
+  RE_TOUSER varchar(20),
+  RE_TONAME varchar(30),
+  RE_BEGINTIME datetime,
+  RE_ENDTIME datetime,
+  RE_ISSTOP tinyint(1),
+  RE_MEMO varchar(100),
+  RE_COMPANY varchar(20),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  PRIMARY KEY (RE_ID)
+);
+CREATE TABLE c_rosterdef (
+  RD_ID int(11) NOT NULL AUTO_INCREMENT,
+  RD_CODE varchar(20),
+  RD_DAYNUM int(11),
+  RD_DAYSTATE int(11),
+  RD_CACODE varchar(20),
+  RD_COMPANY varchar(20),
+  RD_TYPE varchar(10),
+  RD_FRTIME1 datetime,
+  RD_TOTIME1 datetime,
+  RD_FRTIME2 datetime,
+  RD_TOTIME2 datetime,
+  RD_FRTIME3 datetime,
+  RD_TOTIME3 datetime,
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  PRIMARY KEY (RD_ID)
+);
+CREATE TABLE c_shiftinfo (
+  SI_CODE varchar(20) NOT NULL,
+  SI_RETYPE int(11),
+  SI_USERID varchar(20),
+  SI_USERNAME varchar(30),
+  SI_BEGINTIME datetime,
+  SI_ENDTIME datetime,
+  SI_PEOPLE varchar(200),
+  SI_REALTIME datetime,
+  SI_RESUSID varchar(20),
+  SI_RESUSNM varchar(30),
+  SI_SHIFTTYPE varchar(10),
+  SI_SHIFT varchar(20),
+  SI_NOTE varchar(4000),
+  SI_NEXTCODE varchar(20),
+  SI_REPUSER varchar(20),
+  SI_REPUSNM varchar(30),
+  SI_ISSHIFT tinyint(1),
+  SI_AUTO tinyint(1),
+  SI_OVERUSID varchar(20),
+  SI_OVERUSNM varchar(30),
+  SI_OVETIME datetime,
+  SI_OVEREPUSID varchar(20),
+  SI_OVEREPUSNM varchar(30),
+  SI_COMPANY varchar(20),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  PRIMARY KEY (SI_CODE)
+);
+CREATE TABLE c_signin (
+  SN_ID varchar(20) NOT NULL,
+  SN_USERID varchar(50),
+  SN_CONTENT varchar(2000),
+  SN_BEGINTIME datetime,
+  SN_ENDTIME datetime,
+  SN_PLACE varchar(50),
+  SN_RAISETIME datetime,
+  SN_COMPANY varchar(50),
+  SN_HOST varchar(20),
+  PRIMARY KEY (SN_ID)
+);
+CREATE TABLE c_signin_log (
+  SN_LG_ID int(11) NOT NULL,
+  SN_LG_CONTENT varchar(2000),
+  SN_LG_USERID varchar(50),
+  SN_LG_USERNAME varchar(50),
+  SN_LG_DEPARTID varchar(50),
+  SN_LG_TIME datetime,
+  SN_LG_COMPANY varchar(50),
+  SN_LG_SNID varchar(20),
+  SN_LG_RAMARK varchar(200),
+  PRIMARY KEY (SN_LG_ID)
+);
+CREATE TABLE c_stock (
+  ST_ID varchar(20) NOT NULL,
+  ST_PLACE int(11),
+  ST_NAME varchar(40),
+  ST_MODEL varchar(20),
+  ST_RAISER varchar(20),
+  ST_TIME datetime,
+  ST_CONSUME double,
+  ST_STOCK double,
+  ST_DOWN double,
+  ST_UP double,
+  ST_NOTE varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  ST_COMPANY varchar(20),
+  PRIMARY KEY (ST_ID)
+);
+CREATE TABLE c_tspower (
+  PO_CODE varchar(20) NOT NULL,
+  PO_TYPE varchar(20),
+  PO_STATUS int(11),
+  PO_EQNO varchar(20),
+  PO_EQNAME varchar(100),
+  PO_UNIT varchar(20),
+  PO_CMCODE varchar(20),
+  PO_RAISER varchar(20),
+  PO_RAISETIME datetime,
+  PO_CMUSER varchar(20),
+  PO_CMTIME datetime,
+  PO_OPUSER varchar(20),
+  PO_OPTIME datetime,
+  PO_MEMO varchar(100),
+  PO_COMPANY varchar(20) NOT NULL,
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  PRIMARY KEY (PO_CODE, PO_COMPANY)
+);
+CREATE TABLE c_worklog (
+  LG_ID varchar(20) NOT NULL,
+  LG_TYPE int(11),
+  LG_STATUS int(11),
+  LG_CONTENT varchar(1000),
+  LG_RAISER varchar(20),
+  LG_RAISERTIME datetime,
+  LG_NOTE varchar(1000),
+  LG_COORDINA varchar(1000),
+  LG_REUSER varchar(20),
+  LG_CATEGORY varchar(20),
+  LG_COMPANY varchar(20),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEFDATE datetime,
+  PRIMARY KEY (LG_ID)
+);
+CREATE TABLE cm_pl_wk (
+  PL_WK_WN_P varchar(20) NOT NULL,
+  PL_WK_ST_SO int(11),
+  PL_WK_ST_NO int(11),
+  PL_WK_TE varchar(20),
+  PL_WK_WN varchar(20),
+  PL_WK_PI int(11),
+  PL_WK_FD varchar(255),
+  PL_WK_EQ_MA_NO_P varchar(20),
+  PL_WK_WS_NO_P varchar(20),
+  PL_WK_DE varchar(255),
+  PL_WK_CO int(11),
+  PL_WK_NO_P varchar(20),
+  PL_WK_ST_CR_ID varchar(20),
+  PL_WK_ST_CR_DA datetime,
+  PL_WK_ST_CR_TI datetime,
+  PL_WK_ST_CM_ID varchar(20),
+  PL_WK_ST_CM_DA datetime,
+  PL_WK_ST_CM_TI datetime,
+  PL_WK_ST_AP_ID varchar(20),
+  PL_WK_ST_AP_DA datetime,
+  PL_WK_ST_AP_TI datetime,
+  PL_WK_ST_CO_ID varchar(20),
+  PL_WK_ST_CO_DA datetime,
+  PL_WK_ST_CO_TI datetime,
+  PL_WK_ST_PE_ID varchar(20),
+  PL_WK_ST_PE_DA datetime,
+  PL_WK_ST_PE_TI datetime,
+  PL_WK_ST_RE_ID varchar(20),
+  PL_WK_ST_RE_DA datetime,
+  PL_WK_ST_RE_TI datetime,
+  PL_WK_ST_CL_ID varchar(20),
+  PL_WK_ST_CL_DA datetime,
+  PL_WK_ST_CL_TI datetime,
+  PL_WK_DO varchar(30),
+  PL_WK_EQ_MA_PT_NO_P varchar(20),
+  PL_WK_PE varchar(5),
+  PL_WK_EQ_RO varchar(20),
+  PL_WK_EQ_SC varchar(20),
+  PL_WK_USERDEF1 varchar(60),
+  PL_WK_USERDEF2 varchar(60),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  PRIMARY KEY (PL_WK_WN_P)
+);
+CREATE TABLE cm_ta_pm (
+  TA_PM_NO_P varchar(20) NOT NULL,
+  TA_PM_ID varchar(60),
+  TA_PM_EQ varchar(20),
+  TA_PM_SN varchar(20),
+  TA_PM_AD double,
+  TA_PM_PR int(11),
+  TA_PM_UN varchar(20),
+  TA_PM_LD datetime,
+  TA_PM_FR decimal(18,2),
+  TA_PM_FL decimal(18,2),
+  TA_PM_LC double,
+  TA_PM_PI double,
+  TA_PM_NC double,
+  TA_PM_CS double,
+  TA_PM_CE double,
+  TA_PM_TI tinyint(1),
+  TA_PM_NEXTDUE datetime,
+  TA_PM_STARTFLOAT datetime,
+  TA_PM_ENDFLOAT datetime,
+  TA_PM_NEXTCYCLE datetime,
+  TA_PM_NEXTFIXED datetime,
+  TA_PM_USERDEF1 varchar(60),
+  TA_PM_USERDEF2 varchar(60),
+  TA_PM_USERDEF3 varchar(60),
+  TA_PM_RD datetime,
+  TA_PM_FF tinyint(1),
+  TA_PM_AU tinyint(1),
+  TA_PM_MF varchar(20),
+  TA_PM_TR varchar(20),
+  TA_PM_LR varchar(20),
+  TA_PM_PW varchar(20),
+  TA_PM_GN decimal(18,2),
+  TA_PM_EX decimal(18,2),
+  TA_PM_OS tinyint(1),
+  TA_PM_AE double,
+  TA_PM_DW int(11),
+  TA_PM_WM int(11),
+  TA_PM_SR tinyint(1),
+  TA_PM_SR_ID varchar(20),
+  TA_PM_SR_DA datetime,
+  TA_PM_SR_TI datetime,
+  TA_PM_OR varchar(40),
+  TA_PM_RO varchar(20),
+  TA_PM_SC varchar(20),
+  TA_PM_SE varchar(20),
+  TA_PM_EE varchar(20),
+  TA_PM_SRT varchar(20),
+  TA_PM_ERT varchar(20),
+  TA_PM_SD double,
+  TA_PM_ED double,
+  TA_PM_SO double,
+  TA_PM_EO double,
+  TA_PM_LE double,
+  TA_PM_SP varchar(20),
+  TA_PM_SL decimal(18,2),
+  TA_PM_SQ decimal(18,2),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  CM_TIMESTAMP decimal(18,2),
+  SY_AS varchar(20),
+  SY_FI_DA datetime,
+  PRIMARY KEY (TA_PM_NO_P)
+);
+CREATE TABLE cm_ta_ws (
+  TA_WS_CA varchar(20),
+  TA_WS_CF tinyint(1),
+  TA_WS_CONTRACTLINK varchar(20),
+  TA_WS_CS decimal(18,2),
+  TA_WS_DE varchar(255),
+  TA_WS_DO varchar(30),
+  TA_WS_DOWNTIME double,
+  TA_WS_DU double,
+  TA_WS_DW int(11),
+  TA_WS_EFFORT double,
+  TA_WS_FL decimal(18,2),
+  TA_WS_FR decimal(18,2),
+  TA_WS_HH varchar(20),
+  TA_WS_ID varchar(30),
+  TA_WS_LR varchar(20),
+  TA_WS_MT varchar(60),
+  TA_WS_NO_P varchar(20) NOT NULL,
+  TA_WS_OS tinyint(1),
+  TA_WS_PARTOF varchar(20),
+  TA_WS_PR int(11),
+  TA_WS_RB varchar(30),
+  TA_WS_SM varchar(255),
+  TA_WS_SR tinyint(1),
+  TA_WS_SR_DA datetime,
+  TA_WS_SR_ID varchar(20),
+  TA_WS_SR_TI datetime,
+  TA_WS_TC varchar(20),
+  TA_WS_TI tinyint(1),
+  TA_WS_TR varchar(20),
+  TA_WS_UN varchar(20),
+  TA_WS_UP datetime,
+  TA_WS_USERDEF1 varchar(60),
+  TA_WS_USERDEF2 varchar(60),
+  TA_WS_USERDEF3 varchar(60),
+  TA_WS_WG varchar(20),
+  TA_WS_WM int(11),
+  TA_WS_WO_ST int(11),
+  CM_TIMESTAMP decimal(18,2),
+  DELETEDATE datetime,
+  DELETEFLAG tinyint(1),
+  DELETEID varchar(20),
+  SY_AS varchar(20),
+  SY_FI_DA datetime,
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  PRIMARY KEY (TA_WS_NO_P)
+);
+CREATE TABLE faultpriority (
+  FAULTPRIORITY_ID varchar(20) NOT NULL,
+  PRIORITYCLASS varchar(50),
+  DELETEFLAG tinyint(1),
+  PRIMARY KEY (FAULTPRIORITY_ID)
+);
+CREATE TABLE lk_bu_bk (
+  BK_ID int(11) NOT NULL,
+  BK_BUID varchar(20),
+  BK_USER varchar(30),
+  BK_LOOKTIME datetime,
+  BK_COLOR varchar(30),
+  BK_TIME datetime,
+  BK_BACK varchar(2000),
+  DELETEFLAG tinyint(1),
+  DELETETIME datetime,
+  PRIMARY KEY (BK_ID)
+);
+CREATE TABLE lk_bu_receive (
+  BU_RE_ID int(11) NOT NULL,
+  BU_RE_CODE varchar(20),
+  BU_RE_NO varchar(20),
+  BU_RE_NAME varchar(30),
+  BU_RE_TYPE varchar(20),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  PRIMARY KEY (BU_RE_ID)
+);
+CREATE TABLE lk_ci_rpts (
+  CI_RP_ID int(11) NOT NULL,
+  CI_RP_TYNO int(11),
+  CI_RP_RPCODE varchar(20),
+  CI_RP_ALIAS varchar(30),
+  CI_RP_ORDER int(11),
+  CI_RP_COMPANY varchar(20),
+  CI_RP_IFCOPY int(11),
+  PRIMARY KEY (CI_RP_ID)
+);
+CREATE TABLE lk_cm_receive (
+  CM_RE_ID int(11) NOT NULL,
+  CM_RE_CODE varchar(20),
+  CM_RE_TYPE varchar(20),
+  CM_RE_NO varchar(20),
+  PRIMARY KEY (CM_RE_ID)
+);
+CREATE TABLE lk_cm_user (
+  CM_US_ID int(11) NOT NULL,
+  CM_US_CODE varchar(20),
+  CM_US_USER varchar(10),
+  CM_US_STATUS int(11),
+  CM_US_HIS tinyint(1),
+  CM_US_SHTY varchar(10),
+  CM_US_LOOK tinyint(1),
+  CM_US_REPLACE tinyint(1),
+  CM_US_REPUSER varchar(10),
+  CM_US_TIMES int(11),
+  PRIMARY KEY (CM_US_ID)
+);
+CREATE TABLE lk_cy_date (
+  CY_DT_ID int(11) NOT NULL,
+  CY_DT_CODE varchar(20),
+  CY_DT_TYPE int(11),
+  CY_DT_VALUE varchar(20),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  PRIMARY KEY (CY_DT_ID)
+);
+CREATE TABLE lk_cy_receive (
+  CY_RE_ID int(11) NOT NULL,
+  CY_RE_CODE varchar(20),
+  CY_RE_TYPE varchar(20),
+  CY_RE_NO varchar(20),
+  PRIMARY KEY (CY_RE_ID)
+);
+CREATE TABLE lk_cy_shifttype (
+  CY_ST_ID int(11) NOT NULL,
+  CY_ST_CODE varchar(20),
+  CY_ST_TYPE varchar(20),
+  CY_ST_ISSUTIME datetime,
+  CY_ST_NEXTTIME datetime,
+  CY_ST_BEGINTIME datetime,
+  CY_ST_ENDTIME datetime,
+  CY_ST_COMPANY varchar(20),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  PRIMARY KEY (CY_ST_ID)
+);
+CREATE TABLE lk_dt_view (
+  DT_VI_ID int(11) NOT NULL,
+  DT_VI_CODE varchar(20),
+  DT_VI_NO varchar(20),
+  DT_VI_NAME varchar(30),
+  DT_VI_TYPE varchar(20),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  PRIMARY KEY (DT_VI_ID)
+);
+CREATE TABLE lk_eq_log (
+  EQ_LG_ID int(11) NOT NULL,
+  EQ_LG_CODE varchar(30),
+  EQ_LG_RAISER varchar(20),
+  EQ_LG_RAISETIME datetime,
+  EQ_LG_BY int(11),
+  EQ_LG_TO int(11),
+  EQ_LG_TIME datetime,
+  EQ_LG_SHIFT varchar(20),
+  EQ_LG_SHIFTTYPE varchar(20),
+  EQ_LG_MEMO varchar(100),
+  EQ_LG_DEAL tinyint(1),
+  EQ_LG_COMPANY varchar(20),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  PRIMARY KEY (EQ_LG_ID)
+);
+CREATE TABLE lk_ex_usan (
+  US_AN_ID int(11) NOT NULL,
+  US_AN_CODE varchar(20) NOT NULL,
+  US_AN_VALUE varchar(500),
+  US_AN_SCORE decimal(18,2),
+  US_AN_VER int(11) NOT NULL,
+  US_AN_CURR tinyint(1),
+  US_AN_HIGH tinyint(1),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  PRIMARY KEY (US_AN_ID, US_AN_CODE, US_AN_VER)
+);
+CREATE TABLE lk_ex_user (
+  EX_US_ID int(11) NOT NULL,
+  EX_US_CODE varchar(20),
+  EX_US_USER varchar(20),
+  EX_US_SCORE decimal(18,2),
+  EX_US_STATUS int(11),
+  EX_US_BEGIN datetime,
+  EX_US_END datetime,
+  EX_US_REAL datetime,
+  PRIMARY KEY (EX_US_ID)
+);
+CREATE TABLE lk_group_org (
+  GROUP_ORG_ID varchar(20) NOT NULL,
+  GROUP_ID varchar(20),
+  DEP_ID varchar(20),
+  TEAM_ID varchar(20),
+  TITLE_ID varchar(50),
+  GROUP_TY_NO int(11),
+  GROUP_TYPE varchar(10),
+  PRIMARY KEY (GROUP_ORG_ID)
+);
+CREATE TABLE lk_ky_log (
+  KY_LG_ID int(11) NOT NULL,
+  KY_LG_CODE varchar(20),
+  KY_LG_ACTION varchar(20),
+  KY_LG_RAISER varchar(20),
+  KY_LG_RAISETIME datetime,
+  KY_LG_USERID varchar(20),
+  KY_LG_TIME datetime,
+  KY_LG_ENDTIME datetime,
+  KY_LG_UNIT varchar(20),
+  KY_LG_MEMO varchar(100),
+  KY_LG_COMPANY varchar(20),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  PRIMARY KEY (KY_LG_ID)
+);
+CREATE TABLE lk_pa_jobs (
+  PA_JO_ID int(11) NOT NULL,
+  PA_JO_CODE varchar(40),
+  PRIMARY KEY (PA_JO_ID)
+);
+CREATE TABLE lk_pa_pros (
+  PA_PR_ID int(11) NOT NULL,
+  PA_PR_CODE varchar(40),
+  PRIMARY KEY (PA_PR_ID)
+);
+CREATE TABLE lk_pa_qu (
+  PA_QU_ID int(11) NOT NULL,
+  PA_QU_CODE varchar(40),
+  PA_QU_QUCODE varchar(40),
+  PA_QU_SCORE decimal(18,2),
+  PRIMARY KEY (PA_QU_ID)
+);
+CREATE TABLE lk_qu_an (
+  QU_AN_ID int(11) NOT NULL,
+  QU_AN_CODE varchar(40),
+  QU_AN_NO varchar(10),
+  QU_AN_VALUE varchar(500),
+  QU_AN_ISAN tinyint(1),
+  PRIMARY KEY (QU_AN_ID)
+);
+CREATE TABLE lk_qu_jobs (
+  QU_JO_ID int(11) NOT NULL,
+  QU_JO_CODE varchar(40),
+  PRIMARY KEY (QU_JO_ID)
+);
+CREATE TABLE lk_qu_pros (
+  QU_PR_CODE varchar(40),
+  QU_PR_COMPANY varchar(40),
+  QU_PR_ID int(11) NOT NULL,
+  QU_PR_PRCODE varchar(40),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  PRIMARY KEY (QU_PR_ID)
+);
+CREATE TABLE lk_rp_eq (
+  RP_EQ_CODE varchar(20) NOT NULL,
+  RP_EQ_COMPANY varchar(20),
+  RP_EQ_EDIT tinyint(1),
+  RP_EQ_EQNO varchar(30) NOT NULL,
+  RP_EQ_ORDER int(11),
+  RP_EQ_TYPE varchar(50),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  PRIMARY KEY (RP_EQ_CODE, RP_EQ_EQNO)
+);
+CREATE TABLE lk_rt_user (
+  RT_US_ID int(11) NOT NULL,
+  RT_US_TYNO int(11),
+  RT_US_CODE varchar(40),
+  RT_US_ISRES tinyint(1),
+  RT_US_ISSYNC tinyint(1),
+  RT_US_COMPANY varchar(40),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  PRIMARY KEY (RT_US_ID)
+);
+CREATE TABLE lk_st_log (
+  ST_LG_ID int(11) NOT NULL,
+  ST_LG_ENCODE varchar(60),
+  ST_LG_CODE varchar(20),
+  ST_LG_ST_FR int(11),
+  ST_LG_ST_TO int(11),
+  ST_LG_SC int(11),
+  ST_LG_DATE datetime,
+  ST_LG_US varchar(20),
+  ST_LG_MEMO varchar(1000),
+  ST_LG_IP varchar(20),
+  ST_LG_COMPANY varchar(20),
+  ST_LG_TEXT varchar(500),
+  PRIMARY KEY (ST_LG_ID)
+);
+CREATE TABLE lk_st_rk (
+  RK_ID varchar(22) NOT NULL,
+  RK_STID varchar(20),
+  RK_USER varchar(30),
+  RK_TIME datetime,
+  RK_TYPE int(11),
+  RK_OIL double,
+  RK_STOCK double,
+  RK_NOTE varchar(500),
+  DELETEFLAG tinyint(1),
+  PRIMARY KEY (RK_ID)
+);
+CREATE TABLE lk_wk_sc (
+  WK_ST_PK varchar(40) NOT NULL,
+  WK_ST_WN_P varchar(40),
+  WK_ST_ST_NO int(11),
+  WK_ST_ID varchar(20),
+  WK_ST_DA datetime,
+  WK_ST_TI datetime,
+  PRIMARY KEY (WK_ST_PK)
+);
+CREATE TABLE lu_actype (
+  TY_CODE varchar(10) NOT NULL,
+  TY_NAME varchar(30),
+  PRIMARY KEY (TY_CODE)
+);
+CREATE TABLE lu_area (
+  AR_CODE varchar(20) NOT NULL,
+  AR_NAME varchar(50),
+  PRIMARY KEY (AR_CODE)
+);
+CREATE TABLE lu_autotype (
+  AT_CODE int(11) NOT NULL,
+  PRIMARY KEY (AT_CODE)
+);
+CREATE TABLE lu_butype (
+  TY_NO int(11) NOT NULL,
+  TY_NAME varchar(30),
+  PRIMARY KEY (TY_NO)
+);
+CREATE TABLE lu_category (
+  CA_CODE varchar(10) NOT NULL,
+  CA_NAME varchar(30),
+  PRIMARY KEY (CA_CODE)
+);
+CREATE TABLE lu_checkitem (
+  CI_CODE varchar(20) NOT NULL,
+  CI_NAME varchar(30),
+  CI_ORDER int(11),
+  CI_ISOV tinyint(1),
+  CI_ISON tinyint(1),
+  CI_ISSET tinyint(1),
+  CI_COMPANY varchar(20),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  PRIMARY KEY (CI_CODE)
+);
+CREATE TABLE lu_cmtype (
+  TY_CODE varchar(10) NOT NULL,
+  TY_NAME varchar(30),
+  PRIMARY KEY (TY_CODE)
+);
+CREATE TABLE lu_dttype (
+  TY_NO int(11) NOT NULL,
+  TY_COMPANY varchar(20) NOT NULL,
+  PRIMARY KEY (TY_NO, TY_COMPANY)
+);
+CREATE TABLE lu_eq_ln (
+  EQ_LN_NO_P varchar(20) NOT NULL,
+  EQ_LN_DE varchar(100),
+  PRIMARY KEY (EQ_LN_NO_P)
+);
+CREATE TABLE lu_event (
+  EV_CODE varchar(20) NOT NULL,
+  EV_COMPANY varchar(20) NOT NULL,
+  EV_NAME varchar(50),
+  DELETEFLAG tinyint(1),
+  PRIMARY KEY (EV_CODE, EV_COMPANY)
+);
+CREATE TABLE lu_extype (
+  TY_NO int(11) NOT NULL,
+  PRIMARY KEY (TY_NO)
+);
+CREATE TABLE lu_fotype (
+  TY_NO int(11) NOT NULL,
+  TY_NAME varchar(30),
+  DELETEFLAG tinyint(1),
+  PRIMARY KEY (TY_NO)
+);
+CREATE TABLE lu_kytype (
+  TY_CODE varchar(10) NOT NULL,
+  PRIMARY KEY (TY_CODE)
+);
+CREATE TABLE lu_level (
+  LE_CODE varchar(10) NOT NULL,
+  LE_NAME varchar(30),
+  PRIMARY KEY (LE_CODE)
+);
+CREATE TABLE lu_lgtype (
+  TY_NO int(11) NOT NULL,
+  TY_COMPANY varchar(20) NOT NULL,
+  PRIMARY KEY (TY_NO, TY_COMPANY)
+);
+CREATE TABLE lu_patype (
+  TY_NO int(11) NOT NULL,
+  PRIMARY KEY (TY_NO)
+);
+CREATE TABLE lu_profession (
+  PR_CODE varchar(40) NOT NULL,
+  PR_COMPANY varchar(40) NOT NULL,
+  PRIMARY KEY (PR_CODE, PR_COMPANY)
+);
+CREATE TABLE lu_qutype (
+  TY_NO int(11) NOT NULL,
+  PRIMARY KEY (TY_NO)
+);
+CREATE TABLE lu_relevel (
+  LE_CODE varchar(20) NOT NULL,
+  LE_NAME varchar(30),
+  DELETEFLAG tinyint(1),
+  PRIMARY KEY (LE_CODE)
+);
+CREATE TABLE lu_retype (
+  TY_NO int(11) NOT NULL,
+  TY_NAME varchar(30),
+  TY_SORTNAME varchar(30),
+  TY_UNIT varchar(20),
+  TY_SAUNITS varchar(100),
+  TY_FAUNITS varchar(100),
+  TY_OVITEMS varchar(100),
+  TY_ONITEMS varchar(100),
+  TY_GROUP varchar(100),
+  TY_ADMIN varchar(100),
+  TY_COMPANY varchar(20) NOT NULL,
+  TY_CA_NAME varchar(30),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  IS_SHOW int(11),
+  TY_INDEX int(11),
+  IS_GETSHOW int(11),
+  PRIMARY KEY (TY_NO, TY_COMPANY)
+);
+CREATE TABLE lu_sa_zy (
+  LU_CODE varchar(20) NOT NULL,
+  LU_DESC varchar(40),
+  COMPANYID varchar(20) NOT NULL,
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG int(11),
+  DELETEDATE datetime,
+  CM_TIMESTAMP int(11),
+  SY_AS varchar(20),
+  SY_FI_DA varchar(20),
+  SY_DEPARTMENT varchar(20),
+  SY_ORDER int(11),
+  PRIMARY KEY (LU_CODE, COMPANYID)
+);
+CREATE TABLE lu_shift (
+  SH_CODE varchar(20) NOT NULL,
+  SH_COMPANY varchar(20) NOT NULL,
+  SH_NAME varchar(30),
+  SH_CACODE varchar(20),
+  DELETEFLAG tinyint(1),
+  PRIMARY KEY (SH_CODE, SH_COMPANY)
+);
+CREATE TABLE lu_shifttype (
+  TY_CODE varchar(10) NOT NULL,
+  TY_NAME varchar(30),
+  TY_COMPANY varchar(20),
+  TY_ISSHIFT tinyint(1),
+  TY_BEGINTIME datetime,
+  TY_ENDTIME datetime,
+  PRIMARY KEY (TY_CODE)
+);
+CREATE TABLE lu_skill (
+  SK_NO int(11) NOT NULL,
+  PRIMARY KEY (SK_NO)
+);
+CREATE TABLE lu_system (
+  SY_CODE varchar(20) NOT NULL,
+  SY_COMPANY varchar(20) NOT NULL,
+  SY_NAME varchar(50),
+  DELETEFLAG tinyint(1),
+  PRIMARY KEY (SY_CODE, SY_COMPANY)
+);
+CREATE TABLE lu_unit (
+  UN_CODE varchar(20) NOT NULL,
+  UN_NAME varchar(30),
+  UN_ISSHOW tinyint(1),
+  UN_AREA varchar(20),
+  UN_Q4CODE varchar(20),
+  UN_GPTYPE int(11),
+  UN_GROUP varchar(20),
+  UN_COMPANY varchar(20),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG tinyint(1),
+  DELETEDATE datetime,
+  PRIMARY KEY (UN_CODE)
+);
+CREATE TABLE lu_wo_st (
+  WO_ST_ST_P int(11) NOT NULL,
+  WO_ST_DE varchar(50),
+  WO_ST_SO int(11),
+  PRIMARY KEY (WO_ST_ST_P)
+);
+CREATE TABLE m_clear_logs (
+  CLEAR_ID bigint NOT NULL,
+  S_OPERATOR varchar(36),
+  S_COAL varchar(36),
+  S_DANS varchar(36),
+  S_DATE datetime,
+  S_HORIZON varchar(36),
+  S_NOTES varchar(360),
+  PRIMARY KEY (CLEAR_ID)
+);
+CREATE TABLE m_heap (
+  M_HEAP_ID bigint NOT NULL,
+  BUS_ID bigint,
+  S_OPERATOR varchar(36),
+  S_DATE datetime,
+  S_NOTES varchar(360),
+  S_BAN varchar(36),
+  R_DATE datetime,
+  S_COAL varchar(36),
+  S_DANS varchar(36),
+  S_HORIZON varchar(36),
+  S_SHIP_NAME varchar(36),
+  S_SHIP_NO varchar(36),
+  S_NUM decimal(18,2),
+  S_TIME decimal(18,2),
+  PRIMARY KEY (M_HEAP_ID)
+);
+CREATE TABLE m_intedate (
+  M_INTE_ID bigint NOT NULL,
+  S_OPERATOR varchar(36),
+  S_DATE datetime,
+  S_NOTES varchar(360),
+  R_DATE datetime,
+  S_COAL varchar(36),
+  S_DANS varchar(36),
+  S_HORIZON varchar(36),
+  S_NUM decimal(18,2),
+  S_HOT decimal(18,2),
+  PRIMARY KEY (M_INTE_ID)
+);
+CREATE TABLE m_on_coal (
+  M_ON_COAL_ID bigint NOT NULL,
+  COAL_DATE datetime,
+  COAL_A1 decimal(18,2),
+  COAL_A2 decimal(18,2),
+  COAL_A3 decimal(18,2),
+  COAL_A4 decimal(18,2),
+  COAL_A5 decimal(18,2),
+  COAL_A_SUM decimal(18,2),
+  COAL_A1_1 decimal(18,2),
+  COAL_A1_2 decimal(18,2),
+  COAL_A1_3 decimal(18,2),
+  COAL_A1_4 decimal(18,2),
+  COAL_A1_5 decimal(18,2),
+  COAL_A2_1 decimal(18,2),
+  COAL_A2_2 decimal(18,2),
+  COAL_A2_3 decimal(18,2),
+  COAL_A2_4 decimal(18,2),
+  COAL_A2_5 decimal(18,2),
+  COAL_A3_1 decimal(18,2),
+  COAL_A3_2 decimal(18,2),
+  COAL_A3_3 decimal(18,2),
+  COAL_A3_4 decimal(18,2),
+  COAL_A3_5 decimal(18,2),
+  COAL_A4_1 decimal(18,2),
+  COAL_A4_2 decimal(18,2),
+  COAL_A4_3 decimal(18,2),
+  COAL_A4_4 decimal(18,2),
+  COAL_A4_5 decimal(18,2),
+  COAL_A5_1 decimal(18,2),
+  COAL_A5_2 decimal(18,2),
+  COAL_A5_3 decimal(18,2),
+  COAL_A5_4 decimal(18,2),
+  COAL_A5_5 decimal(18,2),
+  COAL_NAME varchar(36),
+  PRIMARY KEY (M_ON_COAL_ID)
+);
+CREATE TABLE m_set_coal (
+  SET_ID bigint NOT NULL,
+  BUS_ID bigint,
+  S_OPERATOR varchar(36),
+  S_DATE datetime,
+  S_NOTES varchar(360),
+  R_DATE datetime,
+  S_COAL varchar(36),
+  S_DANS varchar(36),
+  S_HORIZON varchar(36),
+  S_SHIP_NAME varchar(36),
+  S_SHIP_NO varchar(36),
+  S_NUM decimal(18,2),
+  QLT_QNET decimal(18,2),
+  QLT_MT decimal(18,2),
+  QLT_FC decimal(18,2),
+  QLT_STAD decimal(18,2),
+  QLT_V decimal(18,2),
+  QLT_ST decimal(18,2),
+  S_PRO varchar(360),
+  PRIMARY KEY (SET_ID)
+);
+CREATE TABLE m_stock (
+  BUS_ID bigint NOT NULL,
+  S_NOTES varchar(360),
+  R_DATE datetime,
+  S_COAL varchar(36),
+  S_DANS varchar(36),
+  S_HORIZON varchar(36),
+  S_SHIP_NAME varchar(36),
+  S_SHIP_NO varchar(36),
+  S_NUM decimal(18,2),
+  S_TAKE decimal(18,2),
+  S_HEAP decimal(18,2),
+  PRIMARY KEY (BUS_ID)
+);
+CREATE TABLE m_take (
+  M_TAKE_ID bigint NOT NULL,
+  S_OPERATOR varchar(36),
+  S_DATE datetime,
+  S_NOTES varchar(360),
+  S_BAN varchar(36),
+  R_DATE datetime,
+  S_COAL varchar(36),
+  S_DANS varchar(36),
+  S_HORIZON varchar(36),
+  S_SHIP_NAME varchar(36),
+  S_SHIP_NO varchar(36),
+  S_NUM decimal(18,2),
+  S_TIME decimal(18,2),
+  C_TYPE varchar(36),
+  PRIMARY KEY (M_TAKE_ID)
+);
+CREATE TABLE memopool (
+  SRCTABLENAME varchar(100) NOT NULL,
+  SRCPRIMARYKEYVALUE varchar(200) NOT NULL,
+  SRCMEMOREFERENCE int(11) NOT NULL,
+  MEMOTITLE varchar(100),
+  MEMODATA varchar(2000),
+  READONLY int(11),
+  CM_TIMESTAMP int(11),
+  SY_AS varchar(20),
+  SY_FI_DA datetime,
+  PRIMARY KEY (SRCTABLENAME, SRCPRIMARYKEYVALUE, SRCMEMOREFERENCE)
+);
+CREATE TABLE phone_version (
+  PID int(11) NOT NULL,
+  COMPANYID varchar(30),
+  VERSION_ID int(11),
+  URL varchar(200),
+  DELETEFLAG tinyint(1),
+  PRIMARY KEY (PID)
+);
+CREATE TABLE signin (
+  SID int(11) NOT NULL,
+  USERID varchar(50),
+  USERNAME varchar(50),
+  COMPANY varchar(50),
+  DEPNAME varchar(50),
+  PHONE varchar(50),
+  STIME datetime,
+  BEIZHU varchar(500),
+  DELETEFLAG tinyint(1),
+  SCODE varchar(500),
+  TITLE varchar(500),
+  CONTENT varchar(500),
+  PRIMARY KEY (SID)
+);
+CREATE TABLE t_fm_cl (
+  FM_NAME varchar(30) NOT NULL,
+  FM_CTLID varchar(30) NOT NULL,
+  FM_CTLDE varchar(50),
+  FM_CTLTYPE varchar(30),
+  FM_ATTRIBUTES varchar(250),
+  FM_DEFAULT varchar(150),
+  FM_ISUPDATE tinyint(1),
+  FM_FORMAT varchar(100),
+  FM_EXPRESSION varchar(100),
+  FM_INDEX int(11),
+  FM_ISCOPY tinyint(1),
+  PRIMARY KEY (FM_NAME, FM_CTLID)
+);
+CREATE TABLE t_wo_bm (
+  WO_MA_EN varchar(60) NOT NULL,
+  WO_MA_ST_P int(11) NOT NULL,
+  WO_MA_CN varchar(60) NOT NULL,
+  WO_MA_MO int(11),
+  WO_MA_LB varchar(60),
+  WO_MA_MN int(11),
+  WO_MA_TA int(11),
+  WO_MA_COMPANY varchar(20) NOT NULL,
+  WO_MA_CN_CH varchar(1000),
+  WO_MA_SE varchar(40),
+  WO_MA_LE int(11),
+  WO_MA_CN_LB varchar(120),
+  WO_MA_DE varchar(120),
+  WO_MA_FD varchar(60),
+  WO_MA_WF int(11),
+  WO_MODULE_ID varchar(60),
+  PRIMARY KEY (WO_MA_EN, WO_MA_ST_P, WO_MA_CN, WO_MA_COMPANY)
+);
+CREATE TABLE t_wo_sc (
+  WO_SC_ID_P int(11) NOT NULL,
+  WO_SC_FR int(11),
+  WO_SC_TO int(11),
+  WO_SC_DE varchar(50),
+  WO_SC_SC varchar(20),
+  PRIMARY KEY (WO_SC_ID_P)
+);
