@@ -1169,7 +1169,8 @@ INSERT INTO cm_re_su (RE_SU_ID_P, RE_SU_NM, RE_SU_SN, RE_SU_TM, COMPANY_ID) VALU
 
 -- 075 OPS data layer (BrateRex.Qx.OPSORM.Domain): the tables of every class the OPS context maps that no
 -- earlier part creates, each with every mapped column (run logs and shifts, bulletins, commands, forum,
--- exam papers and questions, coal yard, lookups). c_record, c_document and lu_dc_type come from other parts.
+-- exam papers and questions, coal yard, lookups). c_record, c_document and lu_dc_type come from other parts;
+-- the work order tables its ServiceBase_Q4 services read (cm_pl_wk, sa_wo_sd, ...) are in the Q4 database.
 CREATE TABLE c_bulletin (
   BU_ID varchar(20) NOT NULL,
   BU_TITLE varchar(100),
@@ -1761,181 +1762,6 @@ CREATE TABLE c_worklog (
   DELETEFDATE datetime,
   PRIMARY KEY (LG_ID)
 );
-CREATE TABLE cm_pl_wk (
-  PL_WK_WN_P varchar(20) NOT NULL,
-  PL_WK_ST_SO int(11),
-  PL_WK_ST_NO int(11),
-  PL_WK_TE varchar(20),
-  PL_WK_WN varchar(20),
-  PL_WK_PI int(11),
-  PL_WK_FD varchar(255),
-  PL_WK_EQ_MA_NO_P varchar(20),
-  PL_WK_WS_NO_P varchar(20),
-  PL_WK_DE varchar(255),
-  PL_WK_CO int(11),
-  PL_WK_NO_P varchar(20),
-  PL_WK_ST_CR_ID varchar(20),
-  PL_WK_ST_CR_DA datetime,
-  PL_WK_ST_CR_TI datetime,
-  PL_WK_ST_CM_ID varchar(20),
-  PL_WK_ST_CM_DA datetime,
-  PL_WK_ST_CM_TI datetime,
-  PL_WK_ST_AP_ID varchar(20),
-  PL_WK_ST_AP_DA datetime,
-  PL_WK_ST_AP_TI datetime,
-  PL_WK_ST_CO_ID varchar(20),
-  PL_WK_ST_CO_DA datetime,
-  PL_WK_ST_CO_TI datetime,
-  PL_WK_ST_PE_ID varchar(20),
-  PL_WK_ST_PE_DA datetime,
-  PL_WK_ST_PE_TI datetime,
-  PL_WK_ST_RE_ID varchar(20),
-  PL_WK_ST_RE_DA datetime,
-  PL_WK_ST_RE_TI datetime,
-  PL_WK_ST_CL_ID varchar(20),
-  PL_WK_ST_CL_DA datetime,
-  PL_WK_ST_CL_TI datetime,
-  PL_WK_DO varchar(30),
-  PL_WK_EQ_MA_PT_NO_P varchar(20),
-  PL_WK_PE varchar(5),
-  PL_WK_EQ_RO varchar(20),
-  PL_WK_EQ_SC varchar(20),
-  PL_WK_USERDEF1 varchar(60),
-  PL_WK_USERDEF2 varchar(60),
-  SY_IB varchar(20),
-  SY_IS datetime,
-  SY_UB varchar(20),
-  SY_US datetime,
-  DELETEID varchar(20),
-  DELETEFLAG tinyint(1),
-  DELETEDATE datetime,
-  PRIMARY KEY (PL_WK_WN_P)
-);
-CREATE TABLE cm_ta_pm (
-  TA_PM_NO_P varchar(20) NOT NULL,
-  TA_PM_ID varchar(60),
-  TA_PM_EQ varchar(20),
-  TA_PM_SN varchar(20),
-  TA_PM_AD double,
-  TA_PM_PR int(11),
-  TA_PM_UN varchar(20),
-  TA_PM_LD datetime,
-  TA_PM_FR decimal(18,2),
-  TA_PM_FL decimal(18,2),
-  TA_PM_LC double,
-  TA_PM_PI double,
-  TA_PM_NC double,
-  TA_PM_CS double,
-  TA_PM_CE double,
-  TA_PM_TI tinyint(1),
-  TA_PM_NEXTDUE datetime,
-  TA_PM_STARTFLOAT datetime,
-  TA_PM_ENDFLOAT datetime,
-  TA_PM_NEXTCYCLE datetime,
-  TA_PM_NEXTFIXED datetime,
-  TA_PM_USERDEF1 varchar(60),
-  TA_PM_USERDEF2 varchar(60),
-  TA_PM_USERDEF3 varchar(60),
-  TA_PM_RD datetime,
-  TA_PM_FF tinyint(1),
-  TA_PM_AU tinyint(1),
-  TA_PM_MF varchar(20),
-  TA_PM_TR varchar(20),
-  TA_PM_LR varchar(20),
-  TA_PM_PW varchar(20),
-  TA_PM_GN decimal(18,2),
-  TA_PM_EX decimal(18,2),
-  TA_PM_OS tinyint(1),
-  TA_PM_AE double,
-  TA_PM_DW int(11),
-  TA_PM_WM int(11),
-  TA_PM_SR tinyint(1),
-  TA_PM_SR_ID varchar(20),
-  TA_PM_SR_DA datetime,
-  TA_PM_SR_TI datetime,
-  TA_PM_OR varchar(40),
-  TA_PM_RO varchar(20),
-  TA_PM_SC varchar(20),
-  TA_PM_SE varchar(20),
-  TA_PM_EE varchar(20),
-  TA_PM_SRT varchar(20),
-  TA_PM_ERT varchar(20),
-  TA_PM_SD double,
-  TA_PM_ED double,
-  TA_PM_SO double,
-  TA_PM_EO double,
-  TA_PM_LE double,
-  TA_PM_SP varchar(20),
-  TA_PM_SL decimal(18,2),
-  TA_PM_SQ decimal(18,2),
-  SY_IB varchar(20),
-  SY_IS datetime,
-  SY_UB varchar(20),
-  SY_US datetime,
-  DELETEID varchar(20),
-  DELETEFLAG tinyint(1),
-  DELETEDATE datetime,
-  CM_TIMESTAMP decimal(18,2),
-  SY_AS varchar(20),
-  SY_FI_DA datetime,
-  PRIMARY KEY (TA_PM_NO_P)
-);
-CREATE TABLE cm_ta_ws (
-  TA_WS_CA varchar(20),
-  TA_WS_CF tinyint(1),
-  TA_WS_CONTRACTLINK varchar(20),
-  TA_WS_CS decimal(18,2),
-  TA_WS_DE varchar(255),
-  TA_WS_DO varchar(30),
-  TA_WS_DOWNTIME double,
-  TA_WS_DU double,
-  TA_WS_DW int(11),
-  TA_WS_EFFORT double,
-  TA_WS_FL decimal(18,2),
-  TA_WS_FR decimal(18,2),
-  TA_WS_HH varchar(20),
-  TA_WS_ID varchar(30),
-  TA_WS_LR varchar(20),
-  TA_WS_MT varchar(60),
-  TA_WS_NO_P varchar(20) NOT NULL,
-  TA_WS_OS tinyint(1),
-  TA_WS_PARTOF varchar(20),
-  TA_WS_PR int(11),
-  TA_WS_RB varchar(30),
-  TA_WS_SM varchar(255),
-  TA_WS_SR tinyint(1),
-  TA_WS_SR_DA datetime,
-  TA_WS_SR_ID varchar(20),
-  TA_WS_SR_TI datetime,
-  TA_WS_TC varchar(20),
-  TA_WS_TI tinyint(1),
-  TA_WS_TR varchar(20),
-  TA_WS_UN varchar(20),
-  TA_WS_UP datetime,
-  TA_WS_USERDEF1 varchar(60),
-  TA_WS_USERDEF2 varchar(60),
-  TA_WS_USERDEF3 varchar(60),
-  TA_WS_WG varchar(20),
-  TA_WS_WM int(11),
-  TA_WS_WO_ST int(11),
-  CM_TIMESTAMP decimal(18,2),
-  DELETEDATE datetime,
-  DELETEFLAG tinyint(1),
-  DELETEID varchar(20),
-  SY_AS varchar(20),
-  SY_FI_DA datetime,
-  SY_IB varchar(20),
-  SY_IS datetime,
-  SY_UB varchar(20),
-  SY_US datetime,
-  PRIMARY KEY (TA_WS_NO_P)
-);
-CREATE TABLE faultpriority (
-  FAULTPRIORITY_ID varchar(20) NOT NULL,
-  PRIORITYCLASS varchar(50),
-  DELETEFLAG tinyint(1),
-  PRIMARY KEY (FAULTPRIORITY_ID)
-);
 CREATE TABLE lk_bu_bk (
   BK_ID int(11) NOT NULL,
   BK_BUID varchar(20),
@@ -2201,15 +2027,6 @@ CREATE TABLE lk_st_rk (
   DELETEFLAG tinyint(1),
   PRIMARY KEY (RK_ID)
 );
-CREATE TABLE lk_wk_sc (
-  WK_ST_PK varchar(40) NOT NULL,
-  WK_ST_WN_P varchar(40),
-  WK_ST_ST_NO int(11),
-  WK_ST_ID varchar(20),
-  WK_ST_DA datetime,
-  WK_ST_TI datetime,
-  PRIMARY KEY (WK_ST_PK)
-);
 CREATE TABLE lu_actype (
   TY_CODE varchar(10) NOT NULL,
   TY_NAME varchar(30),
@@ -2260,11 +2077,6 @@ CREATE TABLE lu_dttype (
   TY_NO int(11) NOT NULL,
   TY_COMPANY varchar(20) NOT NULL,
   PRIMARY KEY (TY_NO, TY_COMPANY)
-);
-CREATE TABLE lu_eq_ln (
-  EQ_LN_NO_P varchar(20) NOT NULL,
-  EQ_LN_DE varchar(100),
-  PRIMARY KEY (EQ_LN_NO_P)
 );
 CREATE TABLE lu_event (
   EV_CODE varchar(20) NOT NULL,
@@ -2405,12 +2217,6 @@ CREATE TABLE lu_unit (
   DELETEDATE datetime,
   PRIMARY KEY (UN_CODE)
 );
-CREATE TABLE lu_wo_st (
-  WO_ST_ST_P int(11) NOT NULL,
-  WO_ST_DE varchar(50),
-  WO_ST_SO int(11),
-  PRIMARY KEY (WO_ST_ST_P)
-);
 CREATE TABLE m_clear_logs (
   CLEAR_ID bigint NOT NULL,
   S_OPERATOR varchar(36),
@@ -2541,18 +2347,6 @@ CREATE TABLE m_take (
   C_TYPE varchar(36),
   PRIMARY KEY (M_TAKE_ID)
 );
-CREATE TABLE memopool (
-  SRCTABLENAME varchar(100) NOT NULL,
-  SRCPRIMARYKEYVALUE varchar(200) NOT NULL,
-  SRCMEMOREFERENCE int(11) NOT NULL,
-  MEMOTITLE varchar(100),
-  MEMODATA varchar(2000),
-  READONLY int(11),
-  CM_TIMESTAMP int(11),
-  SY_AS varchar(20),
-  SY_FI_DA datetime,
-  PRIMARY KEY (SRCTABLENAME, SRCPRIMARYKEYVALUE, SRCMEMOREFERENCE)
-);
 CREATE TABLE phone_version (
   PID int(11) NOT NULL,
   COMPANYID varchar(30),
@@ -2608,12 +2402,4 @@ CREATE TABLE t_wo_bm (
   WO_MA_WF int(11),
   WO_MODULE_ID varchar(60),
   PRIMARY KEY (WO_MA_EN, WO_MA_ST_P, WO_MA_CN, WO_MA_COMPANY)
-);
-CREATE TABLE t_wo_sc (
-  WO_SC_ID_P int(11) NOT NULL,
-  WO_SC_FR int(11),
-  WO_SC_TO int(11),
-  WO_SC_DE varchar(50),
-  WO_SC_SC varchar(20),
-  PRIMARY KEY (WO_SC_ID_P)
 );
