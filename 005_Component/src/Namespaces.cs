@@ -78,3 +78,13 @@ namespace BrateRex.Qx.Public.Utility.Message { }
 namespace BrateRex.Qx.Public.Utility.ReaderWr { }
 namespace BrateRex.Qx.Public.Utility.Security { }
 namespace BrateRex.Qx.Public.Web { }
+namespace BrateRex.Qx.OPS.LogicLayer { }
+namespace BrateRex.Qx.OPS.LogicLayer.Others { }
+namespace BrateRex.Qx.OPS.LogicLayer.Where { }
+namespace BrateRex.Qx.OPS.DataLayer { }
+namespace BrateRex.Qx.OPS.DataLayer.InManager { }
+namespace BrateRex.Qx.OPS.BL { }
+namespace BrateRex.Qx.OPS.BLL { }
+namespace BrateRex.Qx.OPSORM.HelperInfo { }
+namespace BrateRex.Qx.OPSORM.Common { }
+namespace BrateRex.Qx.OPSORM.Domain.Expansion { }
