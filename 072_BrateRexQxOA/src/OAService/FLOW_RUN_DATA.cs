@@ -15,13 +15,13 @@ namespace BrateRex.Qx.OAService.Domain
         [Column("DATAID", IsPrimaryKey = true, IsBackendCalculated = true)]
         public int DATAID { get; set; }
 
-        [Column("RUNID", IsNullable = true)]
+        [Column("RUNID")]
         public int RUNID { get; set; }
 
         [Column("RUNCODE", IsNullable = true, Length = 100)]
         public string RUNCODE { get; set; }
 
-        [Column("ITEMID", IsNullable = true)]
+        [Column("ITEMID")]
         public int ITEMID { get; set; }
 
         [Column("ITEMNAME", IsNullable = true, Length = 200)]
