@@ -1,5 +1,6 @@
 using System;
 using System.Linq.Expressions;
+using NullsOrder = BrateRex.Qx.ORM.OpenAccess.NullsOrder;
 
 namespace BrateRex.Qx.MMORM
 {

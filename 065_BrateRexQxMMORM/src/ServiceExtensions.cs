@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Linq.Expressions;
 using System.Linq.Dynamic;
+using NullsOrder = BrateRex.Qx.ORM.OpenAccess.NullsOrder;
 
 
 namespace BrateRex.Qx.MMORM

@@ -373,7 +373,7 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		}
 
 		/// <summary>C_SELLREQUISITIONLINE - Zero-to-many collection of C_SELLREQUISITIONLINE.</summary>
-		[global::Telerik.OpenAccess.ForeignKeyAssociationAttribute(SharedFields = new[]{"SL_SQ_CODE"}, TargetFields = new[]{"SQ_CODE"})]
+		[global::Telerik.OpenAccess.ForeignKeyAssociationAttribute(SharedFields = "SL_SQ_CODE", TargetFields = "SQ_CODE")]
 		public virtual global::System.Collections.Generic.IList<BrateRex.Qx.HZMMORM.Domain.C_SELLREQUISITIONLINE> C_SELLREQUISITIONLINE
 		{
 			// Lines are the C_SELLREQUISITIONLINE rows whose SL_SQ_CODE equals SQ_CODE. Nothing
@@ -388,7 +388,7 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		/// stored here. The workflow entry is the one whose AD_BI_NO equals SQ_CODE, and it shares
 		/// that field with the primary key.
 		/// </summary>
-		[global::Telerik.OpenAccess.ForeignKeyAssociationAttribute(SharedFields = new[]{"SQ_CODE"}, TargetFields = new[]{"AD_BI_NO"})]
+		[global::Telerik.OpenAccess.ForeignKeyAssociationAttribute(SharedFields = "SQ_CODE", TargetFields = "AD_BI_NO")]
 		public virtual BrateRex.Qx.HZMMORM.Domain.OA_ADDWORKFLOW OA_ADDWORKFLOW
 		{
 			get { return this._oA_ADDWORKFLOW; }

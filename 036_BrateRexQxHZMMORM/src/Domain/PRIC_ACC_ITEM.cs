@@ -8,7 +8,7 @@ namespace BrateRex.Qx.HZMMORM.Domain {
     ///</summary>
     [Serializable()]
     [global::Telerik.OpenAccess.TableAttribute("PRIC_ACC_ITEM")]
-    public partial class PRIC_ACC_ITEM : BrateRex.Qx.BRARATIA.Domain.IEntity {
+    public partial class PRIC_ACC_ITEM : IEntity {
         
         /// <summary>
         /// Backing fields are hidden from the debugger, so inspecting an instance shows only the

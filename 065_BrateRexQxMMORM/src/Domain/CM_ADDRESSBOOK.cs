@@ -11,7 +11,7 @@ namespace BrateRex.Qx.MMORM.Domain
     /// </summary>
 	[System.Serializable()]
     [global::Telerik.OpenAccess.TableAttribute("CM_ADDRESSBOOK")]
-    public class CM_ADDRESSBOOK : global::BrateRex.Qx.ORM.OpenAccess.IEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+    public class CM_ADDRESSBOOK : global::BrateRex.Qx.ORM.OpenAccess.IEntity, IEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		private string ab_address1;

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.Reflection;
 using Telerik.OpenAccess.SPI.dataobjects;
 using Telerik.OpenAccess;

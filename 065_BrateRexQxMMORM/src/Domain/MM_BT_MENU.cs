@@ -11,7 +11,7 @@ namespace BrateRex.Qx.MMORM.Domain {
     ///</summary>
     [Serializable()]
     [Telerik.OpenAccess.TableAttribute("MM_BT_MENU")]
-    public partial class MM_BT_MENU : BrateRex.Qx.Public.Module.IEntity {
+    public partial class MM_BT_MENU : BrateRex.Qx.Public.Module.IEntity, IEntity {
         
         /// <summary>
         ///ITEM_NAME

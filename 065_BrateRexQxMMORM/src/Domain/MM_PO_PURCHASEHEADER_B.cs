@@ -8,7 +8,7 @@ namespace BrateRex.Qx.MMORM.Domain
     using Telerik.OpenAccess.Metadata.Fluent;
     using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     
-    public partial class MM_PO_PURCHASEHEADER_B : BrateRex.Qx.Public.Module.Data.IEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+    public partial class MM_PO_PURCHASEHEADER_B : IEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         
         /// <summary>

@@ -100,7 +100,7 @@ namespace BrateRex.Qx.MMORM.Domain
         		// Reference fields come back as object and are cast. Value and nullable fields use
         		// the typed Replacing calls so that no boxing cast is needed.
         		case 0: gmq = (BrateRex.Qx.Public.Config.CM_EQ_CC_CC)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber); break;
-        		case 1: gmx = (BrateRex.Qx.Public.Config.CM_EQ_CH_CO)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber); break;
+        		case 1: gmx = (BrateRex.Qx.MMORM.Domain.CM_EQ_CH_CO)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber); break;
         		case 2: glq = OpenAccessEnhancedStateManager.ReplacingNullableField<decimal>(this, fieldNumber); break;
         		case 3: gmy = (BrateRex.Qx.Public.Organization.C_SUPPLIER)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber); break;
         		case 4: gmh = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber); break;

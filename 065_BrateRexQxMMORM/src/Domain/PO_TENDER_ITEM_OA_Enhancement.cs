@@ -1,4 +1,5 @@
 using System;
+using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess.SPI.dataobjects;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.RT;

@@ -11,7 +11,7 @@ namespace BrateRex.Qx.MMORM.Domain
     /// </summary>
     [Serializable]
     [Telerik.OpenAccess.TableAttribute("SECONDARY_INVENTORY")]
-    public class SECONDARY_INVENTORY : BrateRex.Qx.Core.IEntity
+    public class SECONDARY_INVENTORY : IEntity
     {
         /// <summary>
         /// Empty constructor; Telerik OpenAccess and serialization create instances this way and

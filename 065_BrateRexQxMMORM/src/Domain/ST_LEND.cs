@@ -732,6 +732,8 @@ namespace BrateRex.Qx.MMORM.Domain
             }
         }
 
+        partial void OnCreated();
+
         /// <summary>
         /// Runs the OnCreated partial hook. The state manager also reaches this constructor when it
         /// materialises rows, through OpenAccessEnhancedCreateInstance and

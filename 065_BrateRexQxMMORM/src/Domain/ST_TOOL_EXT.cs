@@ -6,7 +6,7 @@ namespace BrateRex.Qx.MMORM.Domain {
     /// </summary>
     [Serializable()]
     [global::Telerik.OpenAccess.TableAttribute(@"ST_TOOL_EXT")]
-    public class ST_TOOL_EXT : global::BrateRex.Qx.Module.Common.Domain.IEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
+    public class ST_TOOL_EXT : global::BrateRex.Qx.MMORM.Domain.IEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
         /// <summary>
         /// Nothing in this class assigns it, so it stays 0 and every "n +
         /// OpenAccessEnhancedInheritedFieldCount" slot equals n. For example, TE_STATUS resolves to

@@ -22,7 +22,7 @@ namespace BrateRex.Qx.MMORM.Domain
     /// </summary>
     [Serializable]
     [Telerik.OpenAccess.TableAttribute(@"TENDER")]
-    public class TENDER : BrateRex.Qx.ORM.OpenAccess.IEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+    public class TENDER : BrateRex.Qx.ORM.OpenAccess.IEntity, IEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         
         #region Persistent properties

@@ -12,7 +12,7 @@ namespace BrateRex.Qx.MMORM.Domain {
 	/// </summary>
 	[Serializable]
 	[Telerik.OpenAccess.Table("YJ_ST_LINE")]
-	public class YJ_ST_LINE : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable, BrateRex.Qx.MM.Local.IEntity {
+	public class YJ_ST_LINE : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable, BrateRex.Qx.MM.Local.IEntity, IEntity {
 		
 		/// <summary>
 		/// Backing field for the key. It is read and written directly by aej,
