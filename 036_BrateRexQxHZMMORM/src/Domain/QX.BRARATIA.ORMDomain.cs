@@ -491,7 +491,7 @@ namespace BrateRex.Qx.HZMMORM.Domain
             {
                 // Reads go through dnj with the instance itself, not straight to a field. This
                 // lets the persistence layer supply or track the value.
-                return this.dnj(this);
+                return dnj(this);
             }
 
             [DebuggerStepThrough()]
@@ -500,7 +500,7 @@ namespace BrateRex.Qx.HZMMORM.Domain
             {
                 // Writes go through dnk with the instance, so the persistence layer sees every
                 // assignment. Setting the backing field directly would skip that.
-                this.dnk(this, value);
+                dnk(this, value);
             }
         }
 
@@ -517,14 +517,14 @@ namespace BrateRex.Qx.HZMMORM.Domain
 
             get
             {
-                return this.dnn(this);
+                return dnn(this);
             }
 
             [DebuggerStepThrough()]
 
             set
             {
-                this.dno(this, value);
+                dno(this, value);
             }
         }
 
@@ -541,14 +541,14 @@ namespace BrateRex.Qx.HZMMORM.Domain
 
             get
             {
-                return this.dnl(this);
+                return dnl(this);
             }
 
             [DebuggerStepThrough()]
 
             set
             {
-                this.dnm(this, value);
+                dnm(this, value);
             }
         }
 
@@ -565,14 +565,14 @@ namespace BrateRex.Qx.HZMMORM.Domain
 
             get
             {
-                return this.dnp(this);
+                return dnp(this);
             }
 
             [DebuggerStepThrough()]
 
             set
             {
-                this.dnq(this, value);
+                dnq(this, value);
             }
         }
 
@@ -590,14 +590,14 @@ namespace BrateRex.Qx.HZMMORM.Domain
 
             get
             {
-                return this.doj(this);
+                return doj(this);
             }
 
             [DebuggerStepThrough()]
 
             set
             {
-                this.dok(this, value);
+                dok(this, value);
             }
         }
     }

@@ -266,11 +266,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.eum(this);
+				return eum(this);
 			}
 			set
 			{
-				this.eun(this, value);
+				eun(this, value);
 			}
 		}
 		
@@ -284,11 +284,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.exa(this);
+				return exa(this);
 			}
 			set
 			{
-				this.exb(this, value);
+				exb(this, value);
 			}
 		}
 		
@@ -297,11 +297,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.euo(this);
+				return euo(this);
 			}
 			set
 			{
-				this.eup(this, value);
+				eup(this, value);
 			}
 		}
 		
@@ -310,11 +310,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.eua(this);
+				return eua(this);
 			}
 			set
 			{
-				this.eub(this, value);
+				eub(this, value);
 			}
 		}
 		
@@ -323,11 +323,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.exc(this);
+				return exc(this);
 			}
 			set
 			{
-				this.exd(this, value);
+				exd(this, value);
 			}
 		}
 		
@@ -340,11 +340,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.evs(this);
+				return evs(this);
 			}
 			set
 			{
-				this.evt(this, value);
+				evt(this, value);
 			}
 		}
 		
@@ -353,11 +353,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.evo(this);
+				return evo(this);
 			}
 			set
 			{
-				this.evp(this, value);
+				evp(this, value);
 			}
 		}
 		
@@ -366,11 +366,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.eui(this);
+				return eui(this);
 			}
 			set
 			{
-				this.euj(this, value);
+				euj(this, value);
 			}
 		}
 		
@@ -384,11 +384,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.eve(this);
+				return eve(this);
 			}
 			set
 			{
-				this.evf(this, value);
+				evf(this, value);
 			}
 		}
 		
@@ -397,11 +397,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.etm(this);
+				return etm(this);
 			}
 			set
 			{
-				this.etn(this, value);
+				etn(this, value);
 			}
 		}
 		
@@ -415,11 +415,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.eto(this);
+				return eto(this);
 			}
 			set
 			{
-				this.etp(this, value);
+				etp(this, value);
 			}
 		}
 		
@@ -428,11 +428,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.eva(this);
+				return eva(this);
 			}
 			set
 			{
-				this.evb(this, value);
+				evb(this, value);
 			}
 		}
 		
@@ -441,11 +441,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.ewu(this);
+				return ewu(this);
 			}
 			set
 			{
-				this.ewv(this, value);
+				ewv(this, value);
 			}
 		}
 		
@@ -454,11 +454,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.euw(this);
+				return euw(this);
 			}
 			set
 			{
-				this.eux(this, value);
+				eux(this, value);
 			}
 		}
 		
@@ -467,11 +467,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.ewm(this);
+				return ewm(this);
 			}
 			set
 			{
-				this.ewn(this, value);
+				ewn(this, value);
 			}
 		}
 		
@@ -480,11 +480,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.ewo(this);
+				return ewo(this);
 			}
 			set
 			{
-				this.ewp(this, value);
+				ewp(this, value);
 			}
 		}
 		
@@ -493,11 +493,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.ewq(this);
+				return ewq(this);
 			}
 			set
 			{
-				this.ewr(this, value);
+				ewr(this, value);
 			}
 		}
 		
@@ -506,11 +506,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.evk(this);
+				return evk(this);
 			}
 			set
 			{
-				this.evl(this, value);
+				evl(this, value);
 			}
 		}
 		
@@ -519,11 +519,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.evq(this);
+				return evq(this);
 			}
 			set
 			{
-				this.evr(this, value);
+				evr(this, value);
 			}
 		}
 		
@@ -535,11 +535,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.ets(this);
+				return ets(this);
 			}
 			set
 			{
-				this.ett(this, value);
+				ett(this, value);
 			}
 		}
 		
@@ -552,11 +552,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.evi(this);
+				return evi(this);
 			}
 			set
 			{
-				this.evj(this, value);
+				evj(this, value);
 			}
 		}
 		
@@ -565,11 +565,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.exo(this);
+				return exo(this);
 			}
 			set
 			{
-				this.exp(this, value);
+				exp(this, value);
 			}
 		}
 		
@@ -578,11 +578,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.exq(this);
+				return exq(this);
 			}
 			set
 			{
-				this.exr(this, value);
+				exr(this, value);
 			}
 		}
 		
@@ -596,11 +596,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.evy(this);
+				return evy(this);
 			}
 			set
 			{
-				this.evz(this, value);
+				evz(this, value);
 			}
 		}
 		
@@ -609,11 +609,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.evw(this);
+				return evw(this);
 			}
 			set
 			{
-				this.evx(this, value);
+				evx(this, value);
 			}
 		}
 		
@@ -622,11 +622,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.ewa(this);
+				return ewa(this);
 			}
 			set
 			{
-				this.ewb(this, value);
+				ewb(this, value);
 			}
 		}
 		
@@ -635,11 +635,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.ewc(this);
+				return ewc(this);
 			}
 			set
 			{
-				this.ewd(this, value);
+				ewd(this, value);
 			}
 		}
 		
@@ -648,11 +648,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.ewe(this);
+				return ewe(this);
 			}
 			set
 			{
-				this.ewf(this, value);
+				ewf(this, value);
 			}
 		}
 		
@@ -666,11 +666,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.euk(this);
+				return euk(this);
 			}
 			set
 			{
-				this.eul(this, value);
+				eul(this, value);
 			}
 		}
 		
@@ -682,11 +682,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.etu(this);
+				return etu(this);
 			}
 			set
 			{
-				this.etv(this, value);
+				etv(this, value);
 			}
 		}
 		
@@ -699,11 +699,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.eyi(this);
+				return eyi(this);
 			}
 			set
 			{
-				this.eyj(this, value);
+				eyj(this, value);
 			}
 		}
 		
@@ -715,11 +715,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.exk(this);
+				return exk(this);
 			}
 			set
 			{
-				this.exl(this, value);
+				exl(this, value);
 			}
 		}
 		
@@ -732,11 +732,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.ewy(this);
+				return ewy(this);
 			}
 			set
 			{
-				this.ewz(this, value);
+				ewz(this, value);
 			}
 		}
 		
@@ -749,11 +749,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.etk(this);
+				return etk(this);
 			}
 			set
 			{
-				this.etl(this, value);
+				etl(this, value);
 			}
 		}
 		
@@ -762,11 +762,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.evu(this);
+				return evu(this);
 			}
 			set
 			{
-				this.evv(this, value);
+				evv(this, value);
 			}
 		}
 		
@@ -779,11 +779,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.euu(this);
+				return euu(this);
 			}
 			set
 			{
-				this.euv(this, value);
+				euv(this, value);
 			}
 		}
 		
@@ -792,11 +792,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.euq(this);
+				return euq(this);
 			}
 			set
 			{
-				this.eur(this, value);
+				eur(this, value);
 			}
 		}
 		
@@ -805,11 +805,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.ews(this);
+				return ews(this);
 			}
 			set
 			{
-				this.ewt(this, value);
+				ewt(this, value);
 			}
 		}
 		
@@ -818,11 +818,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.ewi(this);
+				return ewi(this);
 			}
 			set
 			{
-				this.ewj(this, value);
+				ewj(this, value);
 			}
 		}
 		
@@ -834,11 +834,11 @@ namespace BrateRex.Qx.HZMMORM.Domain
 		{
 			get
 			{
-				return this.ewg(this);
+				return ewg(this);
 			}
 			set
 			{
-				this.ewh(this, value);
+				ewh(this, value);
 			}
 		}
 		#endregion
