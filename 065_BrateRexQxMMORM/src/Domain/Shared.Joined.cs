@@ -69,6 +69,10 @@ namespace BrateRex.Qx.MMORM.Domain
 
         [Column("COMPANY_ID", IsNullable = true, Length = 20)]
         public string COMPANY_ID { get; set; }
+
+        /// <summary>Account that raised the stocktake (SY_IB).</summary>
+        [ForeignKeyAssociation(SharedFields = "SY_IB", TargetFields = "US_CODE")]
+        public virtual BrateRex.Qx.Public.Organization.C_USER C_USER { get; set; }
     }
 
     /// <summary>Requisition (table C_REQUISITION_NEW), as BrateRex.Qx.HZMMORM.Domain maps it.</summary>
@@ -132,6 +136,10 @@ namespace BrateRex.Qx.MMORM.Domain
     {
         [Column("CT_KEYNO", IsNullable = true, Length = 50)]
         public string CT_KEYNO { get; set; }
+
+        /// <summary>Workflow node the staged item stands at.</summary>
+        [Column("CT_STATUS", IsNullable = true)]
+        public int? CT_STATUS { get; set; }
     }
 
     /// <summary>Staged store policy of a stock item (table MM_ST_LOCALPOLICY).</summary>
