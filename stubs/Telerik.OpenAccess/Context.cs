@@ -502,10 +502,14 @@ namespace Telerik.OpenAccess
             return result;
         }
 
-        /// <summary>Values as a join key: compared as the database compares them (case and trailing blanks aside).</summary>
+        /// <summary>
+        /// Values as a join key: compared as the database compares them (case, trailing blanks and a number's
+        /// trailing zeros aside: a decimal key 1 joins a decimal(18,4) column's 1.0000).
+        /// </summary>
         private static string JoinKey(IEnumerable<object> values)
         {
-            return string.Join("\u0001", values.Select(v => Convert.ToString(v, CultureInfo.InvariantCulture).TrimEnd().ToUpperInvariant()));
+            return string.Join("\u0001", values.Select(v => (v is decimal ? ((decimal)v).ToString("G29", CultureInfo.InvariantCulture)
+                : Convert.ToString(v, CultureInfo.InvariantCulture)).TrimEnd().ToUpperInvariant()));
         }
 
         private string IdentityKey(EntityMap map, object[] keyValues)
