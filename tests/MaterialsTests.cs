@@ -205,5 +205,107 @@ namespace BrateRex.Tests
             Assert.Equal(45.2, read.PH_TAXTOTALCOST2, 3);
             Assert.Equal(new[] { 11.3, 2.825 }, read.Taxed);
         }
+
+        // ---------------------------------------------------------------- the rules the jobs rest on
+
+        [Fact]
+        public void StockFiguresComeFromTheQuantityRowAndTheAllocations()
+        {
+            string store = Store(), bolts = Stocked(store, 6, 2.5), note = Key("AL"), empty = Key("AL");
+            string bare = Key("PY");
+            new ST_LOCALPOLICY_Service().Add(new ST_LOCALPOLICY { PY_LOCALPOLICYNO = bare, PY_STOCKNO = Key("CT"), PY_LOCATIONCODE = store, PY_AVERAGEUNITCOST = 9 });
+            var tran = new TranHelper("MM");
+            tran.Add(new LK_AL_EXT { AL_CODE = note, AL_LOCATION = store, COMPANY_ID = "HQ" });
+            tran.Add(new LK_AL_EXT { AL_CODE = empty, AL_LOCATION = store, COMPANY_ID = "HQ" });
+            foreach (var t in new[] { Tuple.Create("Aloc", (double?)2), Tuple.Create("Aloc", (double?)null), Tuple.Create("Aloc", (double?)1.5), Tuple.Create("Issu", (double?)4) })
+                tran.Add(new ST_TRANSACTIONS { TR_TRANSACTIONNO_P = Key("TR"), TR_TYPECODE = t.Item1, TR_QUANTITY = t.Item2, TR_LOCALPOLICYNO = bolts, TR_STORESISSUENOTENO = note });
+            Assert.True(tran.Commit());
+
+            var read = Fresh(() =>
+            {
+                var stock = new ST_LOCALPOLICY_Service().GetList(p => p.PY_LOCATIONCODE == store).ToDictionary(p => p.PY_LOCALPOLICYNO);
+                return new
+                {
+                    Allocated = new LK_AL_EXT_Service().GetOne(a => a.AL_CODE == note).AL_QUANTITY,
+                    Empty = new LK_AL_EXT_Service().GetOne(a => a.AL_CODE == empty).AL_QUANTITY,
+                    Stocked = stock[bolts].PY_QUANTITY + "|" + stock[bolts].PY_TOTALCOST + "|" + stock[bolts].BINN,
+                    Bare = stock[bare].PY_QUANTITY + "|" + stock[bare].PY_TOTALCOST + "|" + stock[bare].BINN
+                };
+            });
+            // Only allocations count, a null quantity as nothing; a note with none has 0.
+            Assert.Equal(3.5, read.Allocated);
+            Assert.Equal(0.0, read.Empty);
+            // On hand, its value at the average cost and its bin come from the quantity row; without one they are 0 and "".
+            Assert.Equal("6|15|A-01", read.Stocked);
+            Assert.Equal("0|0|", read.Bare);
+        }
+
+        [Fact]
+        public void PurchaseLineWithoutTaxRateIsCostedUntaxed()
+        {
+            string order = Key("PO");
+            var header = new PO_PURCHASEHEADER { PH_ORDERNO = order, COMPANY_ID = "HQ" };
+            new PO_PURCHASEHEADER_Service().Add(header);
+            new PO_PURCHASELINE_Service().Add(new PO_PURCHASELINE { PL_HEADERCONNECTNO = header.PH_LINECONNECTNO_P, PL_QUANTITY = 3, PL_ITEMCOST = 10, PL_TAXCODE = 4, PL_TAXPER = Key("TX") });
+
+            var line = Fresh(() => new PO_PURCHASEHEADER_Service().GetOne(p => p.PH_ORDERNO == order).PO_PURCHASELINE_LIST.Single());
+            Assert.Null(line.LU_PO_TX);
+            Assert.Equal(10.0, line.PL_TAXCOST);
+            // Without a rate the tax amount kept on the line is added to the untaxed total.
+            Assert.Equal(34.0, line.PL_TAXTOTALCOST2);
+            Assert.Equal(30.0, line.PL_TOTALCOST);
+        }
+
+        [Fact]
+        public void FailedCommitSavesNothingAndRefusesUntilItsErrorIsCleared()
+        {
+            string store = Store(), item = Key("CT");
+            var result = Fresh(() =>
+            {
+                var tran = new TranHelper("MM");
+                tran.Add(new ST_COMMODITYTYPE { CT_STOCKNO_P = item, CT_STOCKSUMMARY = "法兰" });
+                tran.Add(new ST_LOCATION { LO_STOCKLOCATIONNO_P = store, LO_SUMMARY = "重复的仓库" });
+                bool first = tran.Commit();
+                string error = tran.ErrMsg;
+                bool second = tran.Commit();
+                return new { first, error, second };
+            });
+            Assert.False(result.first);
+            Assert.False(string.IsNullOrEmpty(result.error));
+            Assert.False(result.second);
+            // Both rows went in one transaction: the new item is not stored, the store keeps its name.
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM st_commoditytype WHERE CT_STOCKNO_P = @p0", item)));
+            Assert.Equal("一号仓库", Sql("SELECT LO_SUMMARY FROM st_location WHERE LO_STOCKLOCATIONNO_P = @p0", store));
+        }
+
+        [Fact]
+        public void RequisitionsAreSplitByTheLivePurchaseLinesThatNameThem()
+        {
+            string ordered = Key("RQ"), open = Key("RQ"), dropped = Key("RQ"), team = Key("TM");
+            foreach (var code in new[] { ordered, open, dropped })
+                new C_REQUISITION_NEW_Service().Add(new C_REQUISITION_NEW { RQ_CODE = code, TEAM_CODE = team, RQ_NUMBER = 1 });
+            var header = new PO_PURCHASEHEADER { PH_ORDERNO = Key("PO"), COMPANY_ID = "HQ" };
+            new PO_PURCHASEHEADER_Service().Add(header);
+            new PO_PURCHASELINE_Service().Add(new[]
+            {
+                new PO_PURCHASELINE { PL_HEADERCONNECTNO = header.PH_LINECONNECTNO_P, PL_REQUISITIONNO = ordered, DELETEFLAG = 0 },
+                new PO_PURCHASELINE { PL_HEADERCONNECTNO = header.PH_LINECONNECTNO_P, PL_REQUISITIONNO = dropped, DELETEFLAG = 1 },
+                new PO_PURCHASELINE { PL_HEADERCONNECTNO = header.PH_LINECONNECTNO_P, PL_REQUISITIONNO = null, DELETEFLAG = 0 }
+            });
+
+            var split = Fresh(() =>
+            {
+                var service = new C_REQUISITION_NEW_Service();
+                return new
+                {
+                    OnOrder = service.GetList(r => r.TEAM_CODE == team, true).Select(r => r.RQ_CODE).OrderBy(c => c).ToList(),
+                    NotOnOrder = service.GetList(r => r.TEAM_CODE == team, false).Select(r => r.RQ_CODE).OrderBy(c => c).ToList(),
+                    Counted = service.GetCount(r => r.TEAM_CODE == team, false)
+                };
+            });
+            Assert.Equal(new[] { ordered }, split.OnOrder);
+            Assert.Equal(new[] { open, dropped }.OrderBy(c => c), split.NotOnOrder);
+            Assert.Equal(2, split.Counted);
+        }
     }
 }
