@@ -9981,6 +9981,7 @@ CREATE TABLE v_speuserstat (
   SU_NAME text,
   SU_SHORTNAME varchar(120),
   PRIMARY KEY (ROW_ID)
+);
 -- 072 OA (MySQL DAL: address book, leave, calendar, mail)
 CREATE TABLE Address (
   AddressId int(11) NOT NULL AUTO_INCREMENT PRIMARY KEY,
