@@ -78,3 +78,13 @@ namespace BrateRex.Qx.Public.Utility.Message { }
 namespace BrateRex.Qx.Public.Utility.ReaderWr { }
 namespace BrateRex.Qx.Public.Utility.Security { }
 namespace BrateRex.Qx.Public.Web { }
+
+// 099, 100 (technical management)
+namespace BrateRex.Qx.ORM.OpenAccess.Filter { }
+namespace BrateRex.QX { }
+namespace BrateRex.QX.Public.Domain { }
+namespace BrateRex.Qx.Public.Domain { }
+namespace BrateRex.Qx.PComponent { }
+namespace BrateRex.Qx.PComponent.Base { }
+namespace BrateRex.Qx.Tm.Domain { }
+namespace BrateRex.Qx.TM.Domain.Vaiables { }

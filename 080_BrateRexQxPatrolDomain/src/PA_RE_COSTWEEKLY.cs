@@ -9,6 +9,7 @@ using System.Reflection;
 using Telerik.OpenAccess.FetchOptimization;
 using Telerik.OpenAccess.SPI.dataobjects;
 using BrateRex.Qx.Module.Common.Domain;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 
 
 namespace BrateRex.Qx.Patrol.Domain
@@ -631,7 +632,7 @@ namespace BrateRex.Qx.Patrol.Domain
 					break;
 				case (12):
 					// The cast fails if the manager supplies anything other than a C_USER.
-					this.ark = (BrateRex.Qx.Module.Common.Domain.C_USER)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+					this.ark = (BrateRex.Qx.Public.Organization.C_USER)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
 					break;
 				default: 
 					throw new MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");

@@ -1,6 +1,7 @@
 using System;
 using Telerik.OpenAccess;
 using BrateRex.Qx.Module.Common.Domain;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 
 namespace BrateRex.Qx.Patrol.Domain
 {

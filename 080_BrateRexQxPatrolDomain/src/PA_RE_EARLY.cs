@@ -69,7 +69,7 @@ namespace BrateRex.Qx.Patrol.Domain
 		/// <summary>
 		/// Backing field for the C_USER_RA association. Its slot is 0, the only object-typed slot.
 		/// </summary>
-		private global::BrateRex.Qx.Module.Common.Domain.C_USER up;
+		private global::BrateRex.Qx.Public.Organization.C_USER up;
 
 
 		/// <summary>
@@ -211,7 +211,7 @@ namespace BrateRex.Qx.Patrol.Domain
 		/// EA_REUSID and adds none of its own.
 		/// </summary>
 		[global::Telerik.OpenAccess.ForeignKeyAssociationAttribute(SharedFields="EA_REUSID", TargetFields="US_CODE")]
-		public global::BrateRex.Qx.Module.Common.Domain.C_USER C_USER_RA
+		public global::BrateRex.Qx.Public.Organization.C_USER C_USER_RA
 		{
 			get { return OpenAccessEnhancedGetC_USER_RA(this); }
 			set { OpenAccessEnhancedSetC_USER_RA(this, value); }
@@ -325,11 +325,11 @@ namespace BrateRex.Qx.Patrol.Domain
 		/// trigger a database fetch.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::BrateRex.Qx.Module.Common.Domain.C_USER OpenAccessEnhancedGetC_USER_RA(PA_RE_EARLY owner) {
+		public static global::BrateRex.Qx.Public.Organization.C_USER OpenAccessEnhancedGetC_USER_RA(PA_RE_EARLY owner) {
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 			if(stateManager != null) {
 				int index = 0 + OpenAccessEnhancedInheritedFieldCount;
-				if(!stateManager.IsLoaded(owner, index)) return (global::BrateRex.Qx.Module.Common.Domain.C_USER)stateManager.GetObjectField(owner, index, owner.up);
+				if(!stateManager.IsLoaded(owner, index)) return (global::BrateRex.Qx.Public.Organization.C_USER)stateManager.GetObjectField(owner, index, owner.up);
 			}
 			return owner.up;
 		}
@@ -340,7 +340,7 @@ namespace BrateRex.Qx.Patrol.Domain
 		/// assignment.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSetC_USER_RA(PA_RE_EARLY owner, global::BrateRex.Qx.Module.Common.Domain.C_USER value) {
+		public static void OpenAccessEnhancedSetC_USER_RA(PA_RE_EARLY owner, global::BrateRex.Qx.Public.Organization.C_USER value) {
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 			if(stateManager != null) {
 				stateManager.SetObjectField(owner, 0 + OpenAccessEnhancedInheritedFieldCount, owner.up, value);
@@ -823,7 +823,7 @@ namespace BrateRex.Qx.Patrol.Domain
         {
             switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
             {
-                case 0: this.up = (global::BrateRex.Qx.Module.Common.Domain.C_USER)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber); break;
+                case 0: this.up = (global::BrateRex.Qx.Public.Organization.C_USER)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber); break;
 				case 1: this.ug = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber); break;
 				case 2: this.ui = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber); break;
 				case 3: this.uh = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber); break;

@@ -50,7 +50,7 @@ namespace BrateRex.Qx.Patrol.Domain
         /// Slot 23. This field is filled through the association on RAUSID and not from a column of
         /// its own.
         /// </summary>
-        private BrateRex.Qx.Module.Common.Domain.C_USER fC_USER_RA;
+        private BrateRex.Qx.Public.Organization.C_USER fC_USER_RA;
 
         #endregion
 
@@ -255,7 +255,7 @@ namespace BrateRex.Qx.Patrol.Domain
         /// what the other maps to.
         /// </summary>
         [global::Telerik.OpenAccess.ForeignKeyAssociationAttribute(SharedFields = "RAUSID", TargetFields = "US_CODE")]		
-		public BrateRex.Qx.Module.Common.Domain.C_USER _C_USER_RA
+		public BrateRex.Qx.Public.Organization.C_USER _C_USER_RA
 		{
 			get { return OpenAccessEnhancedGet_C_USER_RA(this); }
 			set { OpenAccessEnhancedSet_C_USER_RA(this, value); }
@@ -932,13 +932,13 @@ namespace BrateRex.Qx.Patrol.Domain
 		/// manager whenever one is attached and slot 23 is not loaded.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static BrateRex.Qx.Module.Common.Domain.C_USER OpenAccessEnhancedGet_C_USER_RA(PA_RE_EQANALYREP owner) {
+		public static BrateRex.Qx.Public.Organization.C_USER OpenAccessEnhancedGet_C_USER_RA(PA_RE_EQANALYREP owner) {
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if (sm != null) {
 				int slot = 23 + OpenAccessEnhancedInheritedFieldCount;
 				// The manager returns object, so the cast to C_USER depends on the association
 				// target being that type.
-				if (!sm.IsLoaded(owner, slot)) return (BrateRex.Qx.Module.Common.Domain.C_USER) sm.GetObjectField(owner, slot, owner.fC_USER_RA);
+				if (!sm.IsLoaded(owner, slot)) return (BrateRex.Qx.Public.Organization.C_USER) sm.GetObjectField(owner, slot, owner.fC_USER_RA);
 			}
 			return owner.fC_USER_RA;
 		}
@@ -948,7 +948,7 @@ namespace BrateRex.Qx.Patrol.Domain
 		/// consistent with the assigned user. A detached object only stores the reference.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_C_USER_RA(PA_RE_EQANALYREP owner, BrateRex.Qx.Module.Common.Domain.C_USER value) {
+		public static void OpenAccessEnhancedSet_C_USER_RA(PA_RE_EQANALYREP owner, BrateRex.Qx.Public.Organization.C_USER value) {
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if (sm != null) {
 				sm.SetObjectField(owner, 23 + OpenAccessEnhancedInheritedFieldCount, owner.fC_USER_RA, value);
@@ -1046,7 +1046,7 @@ namespace BrateRex.Qx.Patrol.Domain
 					this.fZYID = ((string) OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber));
 					break;
 				case 23:
-					this.fC_USER_RA = (BrateRex.Qx.Module.Common.Domain.C_USER) OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+					this.fC_USER_RA = (BrateRex.Qx.Public.Organization.C_USER) OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
 					break;
 				// Any slot outside 0 to 23 after the inherited offset is rejected instead of being
 				// ignored silently.

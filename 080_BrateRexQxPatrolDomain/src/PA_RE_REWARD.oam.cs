@@ -29,8 +29,8 @@ namespace BrateRex.Qx.Patrol.Domain
 		private string auq;
 		private System.Nullable<System.DateTime> aur;
 		private string aus;
-		private BrateRex.Qx.Module.Common.Domain.C_USER aut;
-		private BrateRex.Qx.Module.Common.Domain.C_USER auu;
+		private BrateRex.Qx.Public.Organization.C_USER aut;
+		private BrateRex.Qx.Public.Organization.C_USER auu;
 		
 		/// <summary>
 		/// Primary key and single-field identity. A new object needs a non-null CODE of at most 40
@@ -136,7 +136,7 @@ namespace BrateRex.Qx.Patrol.Domain
 		/// stored record must always name a rewarded user.
 		/// </summary>
 		[Telerik.OpenAccess.ForeignKeyAssociationAttribute(SharedFields="RWUSERID", TargetFields="US_CODE")]
-		public BrateRex.Qx.Module.Common.Domain.C_USER _C_USER_RW {
+		public BrateRex.Qx.Public.Organization.C_USER _C_USER_RW {
 			get {
 				return avp(this);
 			}
@@ -150,7 +150,7 @@ namespace BrateRex.Qx.Patrol.Domain
 		/// approving user leaves both this property and RAUSID null.
 		/// </summary>
 		[Telerik.OpenAccess.ForeignKeyAssociationAttribute(SharedFields="RAUSID", TargetFields="US_CODE")]
-		public BrateRex.Qx.Module.Common.Domain.C_USER _C_USER_RA {
+		public BrateRex.Qx.Public.Organization.C_USER _C_USER_RA {
 			get {
 				return avn(this);
 			}
@@ -446,19 +446,19 @@ namespace BrateRex.Qx.Patrol.Domain
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public static BrateRex.Qx.Module.Common.Domain.C_USER avn(PA_RE_REWARD owner) {
+		public static BrateRex.Qx.Public.Organization.C_USER avn(PA_RE_REWARD owner) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager manager = owner.OpenAccessEnhancedStateManager;
 			if (manager != null) {
 				int fieldPosition = 9 + OpenAccessEnhancedInheritedFieldCount;
 				if (!manager.IsLoaded(owner, fieldPosition))
-					return (BrateRex.Qx.Module.Common.Domain.C_USER)manager.GetObjectField(owner, fieldPosition, owner.auu);
+					return (BrateRex.Qx.Public.Organization.C_USER)manager.GetObjectField(owner, fieldPosition, owner.auu);
 			}
 		
 			return owner.auu;
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public static void avo(PA_RE_REWARD owner, BrateRex.Qx.Module.Common.Domain.C_USER value) {
+		public static void avo(PA_RE_REWARD owner, BrateRex.Qx.Public.Organization.C_USER value) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager manager = owner.OpenAccessEnhancedStateManager;
 			if(manager != null) 
 				manager.SetObjectField(owner, ( 9) + OpenAccessEnhancedInheritedFieldCount, owner.auu, value);
@@ -467,19 +467,19 @@ namespace BrateRex.Qx.Patrol.Domain
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public static BrateRex.Qx.Module.Common.Domain.C_USER avp(PA_RE_REWARD owner) {
+		public static BrateRex.Qx.Public.Organization.C_USER avp(PA_RE_REWARD owner) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager manager = owner.OpenAccessEnhancedStateManager;
 			if (manager != null) {
 				int fieldPosition = 10 + OpenAccessEnhancedInheritedFieldCount;
 				if (!manager.IsLoaded(owner, fieldPosition))
-					return (BrateRex.Qx.Module.Common.Domain.C_USER)manager.GetObjectField(owner, fieldPosition, owner.aut);
+					return (BrateRex.Qx.Public.Organization.C_USER)manager.GetObjectField(owner, fieldPosition, owner.aut);
 			}
 		
 			return owner.aut;
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public static void avq(PA_RE_REWARD owner, BrateRex.Qx.Module.Common.Domain.C_USER value) {
+		public static void avq(PA_RE_REWARD owner, BrateRex.Qx.Public.Organization.C_USER value) {
 			Telerik.OpenAccess.SPI.dataobjects.StateManager manager = owner.OpenAccessEnhancedStateManager;
 			if(manager != null) 
 				manager.SetObjectField(owner, ( 10) + OpenAccessEnhancedInheritedFieldCount, owner.aut, value);
@@ -532,10 +532,10 @@ namespace BrateRex.Qx.Patrol.Domain
 					aul = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
 					break;
 				case 9:
-					auu = (BrateRex.Qx.Module.Common.Domain.C_USER)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+					auu = (BrateRex.Qx.Public.Organization.C_USER)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
 					break;
 				case 10:
-					aut = (BrateRex.Qx.Module.Common.Domain.C_USER)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+					aut = (BrateRex.Qx.Public.Organization.C_USER)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
 					break;
 				default:
 					throw (new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)"));

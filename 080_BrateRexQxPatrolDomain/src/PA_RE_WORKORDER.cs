@@ -170,14 +170,14 @@ namespace BrateRex.Qx.Patrol.Domain
 			set { PA_RE_WORKORDER.SetISACCESS(this, value); }
 		}		
 
-		private global::BrateRex.Qx.Module.Common.Domain.C_USER acp;
+		private global::BrateRex.Qx.Public.Organization.C_USER acp;
 		/// <summary>
 		/// The association shares its column with RAUSID and joins it to US_CODE on the user.
 		/// RAUSID and _C_USER_RA both describe the same database value, so setting one should not
 		/// contradict the other.
 		/// </summary>
 		[global::Telerik.OpenAccess.ForeignKeyAssociationAttribute(SharedFields = "RAUSID", TargetFields = "US_CODE")]
-		public global::BrateRex.Qx.Module.Common.Domain.C_USER _C_USER_RA {
+		public global::BrateRex.Qx.Public.Organization.C_USER _C_USER_RA {
 			get { return PA_RE_WORKORDER.GetC_USER_RA(this); }
 			set { PA_RE_WORKORDER.SetC_USER_RA(this, value); }
 		}		
@@ -962,7 +962,7 @@ namespace BrateRex.Qx.Patrol.Domain
 		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::BrateRex.Qx.Module.Common.Domain.C_USER GetC_USER_RA(PA_RE_WORKORDER owner)
+		public static global::BrateRex.Qx.Public.Organization.C_USER GetC_USER_RA(PA_RE_WORKORDER owner)
 		{
 			{
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager @__sm = owner.OpenAccessEnhancedStateManager;
@@ -971,14 +971,14 @@ namespace BrateRex.Qx.Patrol.Domain
 					// Slot 22 is the user association, the last slot.
 					int @__slot = 22 + OpenAccessEnhancedInheritedFieldCount;
 					if (!@__sm.IsLoaded(owner, @__slot))
-						return (global::BrateRex.Qx.Module.Common.Domain.C_USER)@__sm.GetObjectField(owner, @__slot, owner.acp);
+						return (global::BrateRex.Qx.Public.Organization.C_USER)@__sm.GetObjectField(owner, @__slot, owner.acp);
 				}
 			}
 			return owner.acp;
 		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static void SetC_USER_RA(PA_RE_WORKORDER owner, global::BrateRex.Qx.Module.Common.Domain.C_USER value)
+		public static void SetC_USER_RA(PA_RE_WORKORDER owner, global::BrateRex.Qx.Public.Organization.C_USER value)
 		{
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager @__sm = owner.OpenAccessEnhancedStateManager;
 			if (@__sm != null)
@@ -1098,7 +1098,7 @@ namespace BrateRex.Qx.Patrol.Domain
 					this.abu = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
 					break;
 				case 22:
-					this.acp = (global::BrateRex.Qx.Module.Common.Domain.C_USER)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+					this.acp = (global::BrateRex.Qx.Public.Organization.C_USER)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
 					break;
 				default:
 					// An unknown slot number throws a MemberAccessException instead of being

@@ -117,21 +117,21 @@ namespace BrateRex.Qx.Patrol.Domain
         /// column, and changing PAUSID, RAUSID or CHECKUSID changes only its matching link.
         /// </summary>
         [ForeignKeyAssociation(TargetFields = "US_CODE", SharedFields = "PAUSID")]
-        public global::BrateRex.Qx.Module.Common.Domain.C_USER _C_USER_PA 
+        public global::BrateRex.Qx.Public.Organization.C_USER _C_USER_PA 
         {
             get;
             set;
         }
 
         [ForeignKeyAssociation(TargetFields = "US_CODE", SharedFields = "RAUSID")]
-        public global::BrateRex.Qx.Module.Common.Domain.C_USER _C_USER_RA 
+        public global::BrateRex.Qx.Public.Organization.C_USER _C_USER_RA 
         {
             get;
             set;
         }
 
         [ForeignKeyAssociation(TargetFields = "US_CODE", SharedFields = "CHECKUSID")]
-        public global::BrateRex.Qx.Module.Common.Domain.C_USER _C_USER_CH 
+        public global::BrateRex.Qx.Public.Organization.C_USER _C_USER_CH 
         {
             get;
             set;

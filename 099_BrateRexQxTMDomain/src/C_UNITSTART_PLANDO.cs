@@ -1,7 +1,6 @@
 using System;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using BrateRex.Qx.Public.Object;
 using Telerik.OpenAccess.SPI.dataobjects;
 
 

@@ -1704,7 +1704,6 @@ public class YT_MATTERPLANDETAIL : IEntity, global::Telerik.OpenAccess.SPI.datao
   }
 
   [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-  [global::System.Reflection.Obfuscation(Exclude=true)]
   static YT_MATTERPLANDETAIL()
   {
     YT_MATTERPLANDETAIL.OpenAccessEnhancedSlotCount = 28;

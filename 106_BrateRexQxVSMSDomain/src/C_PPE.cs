@@ -4,6 +4,7 @@ using System.Diagnostics;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.SPI.dataobjects;
 using static Telerik.OpenAccess.RT.PersistentClassesRegistry;
+using Telerik.OpenAccess.RT;
 using Telerik.OpenAccess.RT.OID;
 
 

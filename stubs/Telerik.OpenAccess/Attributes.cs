@@ -72,7 +72,7 @@ namespace Telerik.OpenAccess
         public string SqlType { get; set; }
         public string DbType { get; set; }
         public string TypeName { get; set; }
-        public string DbDefault { get; set; }
+        public bool DbDefault { get; set; }
         public string Constraints { get; set; }
         public bool IsBackendCalculated { get; set; }
         public bool IsDbGenerated { get { return IsBackendCalculated; } set { IsBackendCalculated = value; } }
