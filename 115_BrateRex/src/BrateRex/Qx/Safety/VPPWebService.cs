@@ -20,7 +20,7 @@ namespace BrateRex.Qx.Safety
     using System.Configuration;
     using BrateRex.Qx.ORM.OpenAccess;
     using BrateRex.Qx.VPP.EAM.Domain;
-    using BrateRex.Qx.Doc.HelperInfo.DocHelper;
+    using DocHelper = BrateRex.Qx.Doc.HelperInfo.DocHelper;
     using BrateRex.Qx.EIP.API;
     using BrateRex.Qx.Doc.Service;
     using BrateRex.Qx.Doc.Domain;
