@@ -34,7 +34,7 @@ namespace BrateRex.EHS.Service
                     // The expression must be typed over T returning object, otherwise the cast
                     // yields null.
                     var lambda = orderBy.Expression as Expression<Func<T, object>>;
-                    if (orderBy.NullsOrder == NullsOrder.Default)
+                    if (orderBy.NullsOrder == NullsOrder.None)
                     {
                         query = orderBy.Desc ? query.OrderByDescending(lambda) : query.OrderBy(lambda);
                     }

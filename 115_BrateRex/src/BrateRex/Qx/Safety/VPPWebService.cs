@@ -95,7 +95,7 @@ namespace BrateRex.Qx.Safety
             {
                 LoginInfo.UserId = userId;
 
-                var user = SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.GetOne(o => o.US_ACCOUNT == userId);
+                var user = SC<BrateRex.Qx.Public.Organization.C_USER_Service>.I.GetOne(o => o.US_ACCOUNT == userId);
 
                 LoginInfo.UserName = user.US_NAME;
 

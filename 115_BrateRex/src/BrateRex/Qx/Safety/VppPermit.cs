@@ -22,7 +22,7 @@ namespace BrateRex.Qx.Safety
     {
 
         Safety.WorkFlow.Service.LU_GN_ST_Service _LU_GN_ST_Service = new Safety.WorkFlow.Service.LU_GN_ST_Service();
-        BrateRex.Qx.Module.Common.Service.C_USER_Service _C_USER_Service = new Module.Common.Service.C_USER_Service();
+        BrateRex.Qx.Public.Organization.C_USER_Service _C_USER_Service = new BrateRex.Qx.Public.Organization.C_USER_Service();
 
         #region IVPPQuery 成员
 

@@ -19,6 +19,7 @@ using BrateRex.Qx.Sys.Service;
 using BrateRex.Qx.IsoCert.Domain;
 using BrateRex.Qx.Together;
 using BrateRex.Qx.Workflow;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 
 namespace BrateRex.Qx.Safety
 {

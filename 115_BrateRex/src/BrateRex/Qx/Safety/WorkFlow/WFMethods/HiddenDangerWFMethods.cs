@@ -15,6 +15,8 @@ using BrateRex.Qx.Security.Domain;
 using BrateRex.Qx.Extensions;
 using BrateRex.Qx.Doc.Service;
 using BrateRex.Qx.Doc.Domain;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 namespace BrateRex.Qx.Safety.WorkFlow.WFMethods
 {
     public class HiddenDangerWFMethods
