@@ -407,6 +407,12 @@ namespace BrateRex.Qx.Module.Common.Domain {
 			}
 		}
 
+		/// <summary>
+		/// 机组: the unit an equipment belongs to, copied onto CM_EQ_MA.EQ_MA_JZ when a KKS list is taken over.
+		/// </summary>
+		[global::Telerik.OpenAccess.ColumnAttribute(@"KG_EQ_JZ", Length=50, IsNullable=true)]
+		public virtual string KG_EQ_JZ { get; set; }
+
 		[global::Telerik.OpenAccess.StorageAttribute(@"_kG_EQ_TYPE")]
 		[global::Telerik.OpenAccess.ColumnAttribute(@"KG_EQ_TYPE", Length=20, Scale=0, IsNullable=true, OpenAccessType=global::Telerik.OpenAccess.OpenAccessType.StringVariableLength)]
 		public virtual string KG_EQ_TYPE {

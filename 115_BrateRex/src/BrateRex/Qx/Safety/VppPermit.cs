@@ -75,7 +75,7 @@ namespace BrateRex.Qx.Safety
                 IList<LU_GN_ST> _LU_GN_ST = _LU_GN_ST_Service.GetList(a => a.DELETEFLAG == 0 && a.SYS_ID == strCompanyID && a.GN_ST_EN == _entityid);
                 string strTypeName = string.Empty;
                 VPPHelper helplocationByType = new VPPHelper();
-                VPPElement _VPPElementbyid = helplocationByType.GetEntityInfoByID(elementTypeID, strCompanyID);
+                LU_EL_TY _VPPElementbyid = helplocationByType.GetEntityInfoByID(elementTypeID, strCompanyID);
                 if (_VPPElementbyid != null)
                 {
                     //获取类型名称
