@@ -1166,3 +1166,27 @@ INSERT INTO ext_statement (STAT_ID, TABLE_NAME, STAT_SQL) VALUES
   ('EXT_FIELD', 'EXT_FIELD', 'SELECT * FROM ext_field WHERE FORM_KEY = @sFormKey'),
   ('EXT_CONTROL', 'EXT_CONTROL', 'SELECT * FROM ext_control WHERE FORM_KEY = @sFormKey ORDER BY CTL_ORDER');
 INSERT INTO cm_re_su (RE_SU_ID_P, RE_SU_NM, RE_SU_SN, RE_SU_TM, COMPANY_ID) VALUES ('admin', '系统管理员', 'admin', NULL, 'HQ');
+
+-- 115 (safety workflow handlers): the flows of a work permit (PE_Permit), a risk assessment
+-- (PE_RiskAssess) and a scantion (PE_Scantion) of company C01. Each step's number is the status the
+-- handlers write on the bill (WO_SD_ST_NO, RA_RA_ST_NO, SN_TT_ST): 申请 (1) -> 审核 (2) -> 许可 (3).
+INSERT INTO oa_workflowname (ID, FORMID, FORMNAME, FLOWNAME, FLOWTYPE, XGWENHAO, ALLOWACCESSCOMPANYID, WENHAO, BIANHAOJS, BIANHAOWS, COMPANYID) VALUES
+  (1151, 'PE_Permit', '工作票', '工作票流程', '正常', '是', 'C01', 'PE', 1, 4, 'C01'),
+  (1152, 'PE_RiskAssess', '风险评估', '风险评估流程', '正常', '是', 'C01', 'RA', 1, 4, 'C01'),
+  (1153, 'PE_Scantion', '安全措施票', '安全措施票流程', '正常', '是', 'C01', 'SN', 1, 4, 'C01');
+INSERT INTO lu_gn_st (GN_ST_EN, GN_ST_FL, GN_ST_ST_P, GN_NODE_ID, GN_ST_DE, GN_ST_NS, GN_ST_SO, GN_NX_ND, GN_ST_EAM, GN_AP_MD, VERSION, SYS_ID, DELETEFLAG) VALUES
+  ('PE_Permit', '1151', 1, 1, '申请', '开始', 1, '2,', '0,0', '', '1151', 'C01', 0),
+  ('PE_Permit', '1151', 2, 2, '审核', '审批', 2, '3,', '0,0', '', '1151', 'C01', 0),
+  ('PE_Permit', '1151', 3, 3, '许可', '结束', 3, '', '0,0', '', '1151', 'C01', 0),
+  ('PE_RiskAssess', '1152', 1, 1, '申请', '开始', 1, '2,', '0,0', '', '1152', 'C01', 0),
+  ('PE_RiskAssess', '1152', 2, 2, '审核', '审批', 2, '3,', '0,0', '', '1152', 'C01', 0),
+  ('PE_RiskAssess', '1152', 3, 3, '许可', '结束', 3, '', '0,0', '', '1152', 'C01', 0),
+  ('PE_Scantion', '1153', 1, 1, '申请', '开始', 1, '2,', '0,0', '', '1153', 'C01', 0),
+  ('PE_Scantion', '1153', 2, 2, '审核', '审批', 2, '3,', '0,0', '', '1153', 'C01', 0),
+  ('PE_Scantion', '1153', 3, 3, '许可', '结束', 3, '', '0,0', '', '1153', 'C01', 0);
+INSERT INTO oa_formtype (ID, NAME, COMPANYID, ENTITY_ID, MODULE_ID) VALUES
+  ('1151', '工作票', 'C01', 'PE_Permit', 'Safety'), ('1152', '风险评估', 'C01', 'PE_RiskAssess', 'Safety'),
+  ('1153', '安全措施票', 'C01', 'PE_Scantion', 'Safety');
+INSERT INTO oa_diyform (ID, TYPEID, TYPE, FORMNAME, COMPANYID) VALUES
+  ('PE_Permit', '1151', '工作票', '工作票', 'C01'), ('PE_RiskAssess', '1152', '风险评估', '风险评估', 'C01'),
+  ('PE_Scantion', '1153', '安全措施票', '安全措施票', 'C01');

@@ -18,6 +18,7 @@ using BrateRex.Qx.Security.Domain;
 using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.Security;
 using BrateRex.Qx.Extensions;
+using BrateRex.Qx;
 using BrateRex.Qx.Workflow;
 using BrateRex.Qx.WorkflowControl;
 using BrateRex.Qx.Safety.WorkFlow.Service;

@@ -14,6 +14,7 @@ using BrateRex.Qx.Module.Common.HelperInfo;
 using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.ORM.OpenAccess;
 using BrateRex.Qx.Extensions;
+using BrateRex.Qx;
 using BrateRex.Qx.Workflow.HelperInfo;
 using BrateRex.Qx.Workflow.Domain;
 using BrateRex.Qx.Safety.WorkFlow.Service;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BrateRex.Qx.Extensions;
+using BrateRex.Qx;
 using BrateRex.Qx.JSA.Domain;
 using BrateRex.Qx.JSA.Service;
 using BrateRex.Qx.Permit.Domain;

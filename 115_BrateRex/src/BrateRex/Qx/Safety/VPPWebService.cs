@@ -160,7 +160,7 @@ namespace BrateRex.Qx.Safety
                 var rObj = new RightObj();
                 rObj.elementId = item.Key;
                 rObj.action = item.OrderBy(o => o.EL_AC_OR)
-                    .Select(o => new Action
+                    .Select(o => new BrateRex.Qx.VPP.Domain.Action
                     {
                         elementId = item.Key,
                         actionId = o.C_ACTION.AC_RE_ID,
