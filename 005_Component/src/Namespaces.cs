@@ -154,3 +154,9 @@ namespace BrateRex.Qx.OPS.BLL { }
 namespace BrateRex.Qx.OPSORM.HelperInfo { }
 namespace BrateRex.Qx.OPSORM.Common { }
 namespace BrateRex.Qx.OPSORM.Domain.Expansion { }
+namespace BrateRex.Qx.GalsaVel.Application.PrintDto { }
+namespace BrateRex.Qx.Public.Workflow.BLL { }
+namespace BrateRex.Qx.Public.Workflow.Domain { }
+namespace BrateRex.Qx.Public.Workflow.Service { }
+namespace BrateRex.Qx.Extensions.Utils { }
+namespace BrateRex.Qx.Service { }

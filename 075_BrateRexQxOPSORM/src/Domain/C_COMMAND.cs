@@ -3,8 +3,9 @@ using System;
 namespace BrateRex.Qx.OPSORM.Domain
 {
     /// <summary>
-    /// Run command (instruction) (table C_COMMAND), mapped as 022's BrateRex.Qx.EOMORM.Domain class of the same table, with
-    /// its references typed in this namespace, as the OPS callers take them.
+    /// Run command (instruction) (table C_COMMAND), mapped as 022's BrateRex.Qx.EOMORM.Domain class of the
+    /// same table, with its references typed in this namespace, as the OPS callers take them, and the unit
+    /// (CM_UNIT) they show.
     /// </summary>
     [Serializable, Telerik.OpenAccess.Table("C_COMMAND")]
     public class C_COMMAND : IEntity

@@ -3,8 +3,10 @@ using System;
 namespace BrateRex.Qx.OPSORM.Domain
 {
     /// <summary>
-    /// Run log record (table C_RECORD), mapped as 022's BrateRex.Qx.EOMORM.Domain class of the same table, with
-    /// its references typed in this namespace, as the OPS callers take them.
+    /// Run log record (table C_RECORD): the run log columns and references of 022's C_RECORD (its
+    /// C_RECORD.2.cs piece, as C_RECORD_TOP maps them, RE_ID the key the OPS callers look records up by), typed
+    /// in this namespace, with the unit (RE_UNIT) the OPS callers show. 022's C_RECORD.cs also holds the hidden
+    /// danger columns (RE_RE_*) of 099's C_RECORD, which no OPS caller reads.
     /// </summary>
     [Serializable, Telerik.OpenAccess.Table("C_RECORD")]
     public class C_RECORD : IEntity

@@ -3,8 +3,9 @@ using System;
 namespace BrateRex.Qx.OPSORM.Domain
 {
     /// <summary>
-    /// Pinned run log record (table C_RECORD_TOP), mapped as 022's BrateRex.Qx.EOMORM.Domain class of the same table, with
-    /// its references typed in this namespace, as the OPS callers take them.
+    /// Pinned run log record (table C_RECORD_TOP), mapped as 022's BrateRex.Qx.EOMORM.Domain class of the
+    /// same table, with its references typed in this namespace, as the OPS callers take them, and the unit
+    /// (RE_UNIT) they show.
     /// </summary>
     [Serializable, Telerik.OpenAccess.Table("C_RECORD_TOP")]
     public class C_RECORD_TOP : IEntity

@@ -3,8 +3,9 @@ using System;
 namespace BrateRex.Qx.OPSORM.Domain
 {
     /// <summary>
-    /// Shift (table C_SHIFTINFO), mapped as 022's BrateRex.Qx.EOMORM.Domain class of the same table, with
-    /// its references typed in this namespace, as the OPS callers take them.
+    /// Shift (table C_SHIFTINFO), mapped as 022's BrateRex.Qx.EOMORM.Domain class of the same table, with its
+    /// references typed in this namespace, as the OPS callers take them, and the shift type (SI_SHIFTTYPE)
+    /// they show.
     /// </summary>
     [Serializable, Telerik.OpenAccess.Table("C_SHIFTINFO")]
     public class C_SHIFTINFO : IEntity
