@@ -48,6 +48,8 @@ using BrateRex.Qx.Permit.HelperInfo;
 using BrateRex.Qx.OperCMD.Helper;
 using BrateRex.Qx.IsoCert.HelperInfo;
 using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using OPS_LOOKUP_SETTING_Service = BrateRex.Qx.Public.Config.OPS_LOOKUP_SETTING_Service;
+using OPS_LOOKUP_SETTING = BrateRex.Qx.Public.Config.OPS_LOOKUP_SETTING;
 /// <summary>
 /// DocCom 的摘要说明
 /// </summary>

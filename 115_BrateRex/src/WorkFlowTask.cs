@@ -25,6 +25,7 @@ using BrateRex.Qx.Together;
 using BrateRex.Qx.Safety;
 using BrateRex.Qx.Safety.WorkFlow.Service;
 using BrateRex.Qx.Organization.BLL;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 
 /// <summary>
 /// WorkFlowTask 的摘要说明

@@ -19,6 +19,7 @@ using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
 using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
+using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
 namespace BrateRex.Qx.Safety.WorkFlow.WFMethods
 {
     public class HiddenDangerWFMethods
