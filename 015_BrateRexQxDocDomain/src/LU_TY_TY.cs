@@ -12,6 +12,9 @@ namespace BrateRex.Qx.Doc.Domain
         [Telerik.OpenAccess.Column("LU_CODE", IsPrimaryKey = true, Length = 50)]
         public string LU_CODE { get; set; }
 
+        [Telerik.OpenAccess.Column("LU_DESC", IsNullable = true, Length = 50)]
+        public string LU_DESC { get; set; }
+
         [Telerik.OpenAccess.Column("TY_TY_DESC", IsNullable = true, Length = 50)]
         public string TY_TY_DESC { get; set; }
 
