@@ -1190,3 +1190,647 @@ INSERT INTO oa_formtype (ID, NAME, COMPANYID, ENTITY_ID, MODULE_ID) VALUES
 INSERT INTO oa_diyform (ID, TYPEID, TYPE, FORMNAME, COMPANYID) VALUES
   ('PE_Permit', '1151', '工作票', '工作票', 'C01'), ('PE_RiskAssess', '1152', '风险评估', '风险评估', 'C01'),
   ('PE_Scantion', '1153', '安全措施票', '安全措施票', 'C01');
+
+-- 115 (safety): the document tables (015 Doc.Domain) DocCom and the document helpers read, and
+-- the plant-map tables (102 VPP.Domain) of the map service and its queries.
+CREATE TABLE ca_pa_gr (
+  CADID varchar(30) NOT NULL,
+  CADNAME varchar(200),
+  PATH varchar(1000),
+  GRADE int(11),
+  IMG varchar(20),
+  COMPANYID varchar(20) NOT NULL,
+  CAD_ST varchar(20),
+  G_TIME datetime,
+  G_MAN varchar(20),
+  PRIMARY KEY (CADID, COMPANYID)
+);
+CREATE TABLE c_re_tm (
+  SY_US datetime,
+  SY_UB varchar(20),
+  SY_IS datetime,
+  SY_IB varchar(20),
+  SY_FI_DA datetime,
+  SY_COUNTER int(11),
+  SY_AS varchar(20),
+  RE_TM_VE varchar(20),
+  RE_TM_SR decimal(18,10),
+  RE_TM_O2 decimal(18,10),
+  RE_TM_O1 decimal(18,10),
+  RE_TM_NO_P varchar(20) NOT NULL,
+  RE_TM_MB decimal(18,10),
+  RE_TM_DE varchar(40),
+  RE_TM_CC varchar(20),
+  RE_TM_BU varchar(20),
+  DELETEID varchar(20),
+  DELETEFLAG int(11),
+  DELETEDATE datetime,
+  CM_TIMESTAMP int(11),
+  PRIMARY KEY (RE_TM_NO_P)
+);
+CREATE TABLE doc_type (
+  LU_CODE varchar(20) NOT NULL,
+  LU_DESC varchar(60),
+  DC_TY int(11),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG int(11),
+  DELETEDATE datetime,
+  CM_TIMESTAMP bigint(20),
+  COMPANYID varchar(20),
+  TYPE_ID varchar(20),
+  PRIMARY KEY (LU_CODE)
+);
+CREATE TABLE lk_eq_do (
+  EQ_DO_EQ_NO varchar(50) NOT NULL,
+  EQ_DO_DO_NO varchar(50) NOT NULL,
+  PRIMARY KEY (EQ_DO_EQ_NO, EQ_DO_DO_NO)
+);
+CREATE TABLE lk_ty_se (
+  TY_SE_TY_ID varchar(50) NOT NULL,
+  TY_SE_TY_TY int(11) NOT NULL,
+  TY_SE_SE_LV int(11) NOT NULL,
+  COMANYID varchar(50) NOT NULL,
+  TY_SE_GP_ID varchar(2000),
+  PRIMARY KEY (TY_SE_TY_ID, TY_SE_TY_TY, TY_SE_SE_LV, COMANYID)
+);
+CREATE TABLE lu_do_ca (
+  LU_CODE varchar(50) NOT NULL,
+  LU_DESC varchar(50),
+  COMPANYID varchar(50),
+  MA_EN_ID varchar(50),
+  PRIMARY KEY (LU_CODE)
+);
+CREATE TABLE lu_ty_ty (
+  LU_CODE varchar(50) NOT NULL,
+  LU_DESC varchar(50),
+  TY_TY_DESC varchar(50),
+  COMPANYID varchar(50),
+  FOLDER_NAME varchar(50),
+  PRIMARY KEY (LU_CODE)
+);
+CREATE TABLE ops_doc (
+  USRID varchar(20),
+  USR varchar(20),
+  TM_NAME varchar(50),
+  TM_ID varchar(20),
+  PHY_URL varchar(100),
+  ORDER_NUM int(11),
+  MEMO varchar(255),
+  MAGUSRID varchar(20),
+  MAGUSR varchar(20),
+  FILETYPE varchar(20),
+  DT datetime,
+  DOCTYPE varchar(20),
+  DOCSTATUS int(11),
+  DOCNAME varchar(200),
+  DOCID varchar(20) NOT NULL,
+  DOCDESC varchar(255),
+  DOCCODE varchar(50),
+  DOC_URL varchar(100),
+  DOC longblob,
+  CMDCODE varchar(20),
+  COMPANY_ID varchar(20),
+  DOC_WF_VE varchar(20),
+  DO_MA_ID varchar(20),
+  DOC_FILE_NO_P varchar(20),
+  NEXT_DOCID varchar(20),
+  DOC_DO_CA varchar(20),
+  DOC_DO_CO bigint(20),
+  IS_DELETE int(11),
+  IS_TAB int(11),
+  DOC_VS varchar(20),
+  DOC_ST_DT datetime,
+  DOC_ED_DT datetime,
+  DOC_IM_DT datetime,
+  DOC_LS_DT datetime,
+  SA_ZY_ID varchar(20),
+  TITLE_ID varchar(20),
+  TY_TY_ID varchar(20),
+  DC_TY_CODE varchar(20),
+  DC_TY_CATEGORY varchar(20),
+  DOC_SK_ID varchar(30),
+  DOC_SK_TY varchar(300),
+  IS_DOWN int(11),
+  CR_USER varchar(30),
+  DOC_SU_CODE varchar(20),
+  DOC_DEPARTID varchar(20),
+  DOC_NOSA varchar(500),
+  DOC_CM_TC varchar(255),
+  DOC_IS_CP int(11),
+  PRIMARY KEY (DOCID)
+);
+CREATE TABLE ops_docstatus (
+  STATUSNAME varchar(20),
+  STATUS2 varchar(20) NOT NULL,
+  STATUS1 varchar(20) NOT NULL,
+  POWERNAME varchar(20),
+  PRIMARY KEY (STATUS2, STATUS1)
+);
+CREATE TABLE ops_sys_setting (
+  SET_ITEMCODE varchar(50) NOT NULL,
+  SET_ITEMVALUE varchar(50),
+  PRIMARY KEY (SET_ITEMCODE)
+);
+CREATE TABLE ops_treegrp (
+  URLLABEL varchar(20),
+  URL2 varchar(255),
+  URL1 varchar(255),
+  URL varchar(255),
+  TITLE varchar(40),
+  TABLEVIEW varchar(20),
+  PAREIDLABEL varchar(20),
+  MAINNUMBER int(11),
+  ITEMLABEL varchar(20),
+  SELLENOR varchar(20) NOT NULL,
+  DESCLABEL varchar(20),
+  CODELABEL varchar(20),
+  PRIMARY KEY (SELLENOR)
+);
+CREATE TABLE ops_trees (
+  USER_NAME varchar(20),
+  USER_ID varchar(20),
+  URL varchar(255),
+  RTP_TYPE int(11),
+  PAREID varchar(20),
+  ORDER_NUM int(11),
+  OPS_UPNAMEID varchar(200),
+  OPS_UPNAME varchar(200),
+  OPS_ITEMNAME varchar(1000),
+  ITEM varchar(100),
+  IS_SHIFT int(11),
+  IS_OUTVIEW int(11),
+  IS_FIXED int(11),
+  SELLENOR varchar(20) NOT NULL,
+  DES varchar(255),
+  CODE varchar(20) NOT NULL,
+  COMPANY_ID varchar(20),
+  PRIMARY KEY (SELLENOR, CODE)
+);
+CREATE TABLE lk_ma_li (
+  L_ID varchar(20) NOT NULL,
+  MA_ID varchar(20),
+  S_ID varchar(20),
+  LS_ID varchar(20),
+  TY varchar(20),
+  IS_ST varchar(20),
+  COMPANY_ID varchar(20),
+  PRIMARY KEY (L_ID)
+);
+CREATE TABLE u_lk_step (
+  S_ID varchar(20) NOT NULL,
+  S_ORDER bigint(20),
+  S_SH_NAME varchar(50),
+  S_TR_ID varchar(20),
+  S_JPG varchar(100),
+  PRIMARY KEY (S_ID)
+);
+CREATE TABLE lk_ma_lo (
+  MA_LO_MA_ID varchar(20) NOT NULL,
+  MA_LO_LO_ID varchar(20),
+  MA_LO_LE decimal(18,4),
+  MA_LO_HE decimal(18,4),
+  MA_LO_EQ_NO varchar(50) NOT NULL,
+  PRIMARY KEY (MA_LO_MA_ID, MA_LO_EQ_NO)
+);
+CREATE TABLE u_lk_po (
+  U_PO_ID varchar(30) NOT NULL,
+  U_PO_NAME varchar(30),
+  U_PO_DESC varchar(200),
+  U_PO_TY varchar(20),
+  U_PO_SC varchar(20),
+  U_PO_X decimal(18,4),
+  U_PO_Y decimal(18,4),
+  U_PO_Z decimal(18,4),
+  U_PO_RX decimal(18,4),
+  U_PO_ZO decimal(18,4),
+  U_PO_ZOX decimal(18,4),
+  U_PO_ZOY decimal(18,4),
+  U_PO_ZOZ decimal(18,4),
+  U_PO_RY decimal(18,4),
+  U_PO_RZ decimal(18,4),
+  U_PO_OR decimal(18,4),
+  U_IS_INW decimal(18,4),
+  U_IS_OUTW decimal(18,4),
+  U_AREA varchar(30),
+  U_COLOR varchar(30),
+  U_LEVEL decimal(18,4),
+  PRIMARY KEY (U_PO_ID)
+);
+CREATE TABLE lk_bl_el (
+  BL_NA varchar(20) NOT NULL,
+  EL_NO varchar(20) NOT NULL,
+  BL_VI int(11),
+  BL_CO varchar(20),
+  PRIMARY KEY (BL_NA, EL_NO)
+);
+CREATE TABLE v_anmi_step (
+  A_ID varchar(20),
+  S_ID varchar(20) NOT NULL,
+  S_NAME varchar(200),
+  S_EQNAME varchar(50),
+  S_IMG varchar(300),
+  S_IMG_BJ varchar(300),
+  S_ORDER decimal(18,4),
+  S_DIRECTION varchar(20),
+  X decimal(18,4),
+  Y decimal(18,4),
+  Z decimal(18,4),
+  RX decimal(18,4),
+  RY decimal(18,4),
+  RZ decimal(18,4),
+  ZOOM decimal(18,4),
+  S_DESC varchar(300),
+  OFFSETX decimal(18,4),
+  OFFSETY decimal(18,4),
+  OFFSETZ decimal(18,4),
+  PRIMARY KEY (S_ID)
+);
+CREATE TABLE u_training (
+  T_ID varchar(20) NOT NULL,
+  T_NAME varchar(20),
+  PRIMARY KEY (T_ID)
+);
+CREATE TABLE lk_md_pf (
+  MD_PF_ID varchar(20) NOT NULL,
+  MD_PF_SC_ID varchar(20),
+  MD_PF_MD_ID varchar(20),
+  MD_PF_PF_ID varchar(20),
+  MD_PF_PA_ID varchar(20),
+  MD_PF_PO_X decimal(18,4),
+  MD_PF_PO_Y decimal(18,4),
+  MD_PF_PO_Z decimal(18,4),
+  MD_PF_RO_X decimal(18,4),
+  MD_PF_RO_Y decimal(18,4),
+  MD_PF_RO_Z decimal(18,4),
+  MD_PF_SC_X decimal(18,4),
+  MD_PF_SC_Y decimal(18,4),
+  MD_PF_SC_Z decimal(18,4),
+  IS_RIGID int(11),
+  MD_PF_NO varchar(20),
+  MO_PF_MT varchar(10),
+  MO_PF_TS decimal(18,4),
+  MO_PF_VI int(11),
+  PRIMARY KEY (MD_PF_ID)
+);
+CREATE TABLE t_entity (
+  ENTITY_ID varchar(20) NOT NULL,
+  ENTITY_NAME varchar(20),
+  ENTITY_DESC varchar(40),
+  ENTITY_ABB varchar(10),
+  EL_TY_PR_NA varchar(200),
+  EL_TY_PR_CL varchar(200),
+  ENTITY_TITLE varchar(20),
+  ENTITY_URL varchar(200),
+  ENTITY_W int(11),
+  ENTITY_H int(11),
+  IS_DELETE int(11),
+  EN_RI_MO int(11),
+  EN_IS_OP_SO int(11),
+  IS_OP_OP int(11),
+  EN_IS_DU int(11),
+  SW_TI varchar(200),
+  PRIMARY KEY (ENTITY_ID)
+);
+CREATE TABLE v_lk_map_vi (
+  VI_CODE varchar(20) NOT NULL,
+  VI_ORIG_MAPID varchar(20),
+  VI_AFTE_MAPID varchar(20),
+  VI_DESC varchar(2000),
+  VI_URL varchar(200),
+  VI_UP_USERID varchar(20),
+  VI_UP_DATE datetime,
+  VI_STATU bigint(20),
+  VI_COLOR bigint(20),
+  PRIMARY KEY (VI_CODE)
+);
+CREATE TABLE lk_ma_er (
+  MAP_ID varchar(20) NOT NULL,
+  S_ID varchar(20) NOT NULL,
+  PRIMARY KEY (MAP_ID, S_ID)
+);
+CREATE TABLE lk_ma_op (
+  OP_ID varchar(20) NOT NULL,
+  MAP_ID varchar(20),
+  OP_NO varchar(20),
+  EQ_NO varchar(200),
+  OPER varchar(20),
+  OP_MAN varchar(20),
+  OP_TIME datetime,
+  OP_RE datetime,
+  PRIMARY KEY (OP_ID)
+);
+CREATE TABLE u_lk_tree (
+  U_TR_ID varchar(200) NOT NULL,
+  U_TR_NAME varchar(20),
+  U_TR_PID varchar(20),
+  U_SCEN varchar(20),
+  U_HAS_C int(11),
+  U_REF_N varchar(50),
+  U_DIS int(11),
+  PRIMARY KEY (U_TR_ID)
+);
+CREATE TABLE lk_st_st (
+  ST_NO varchar(20) NOT NULL,
+  ST_ID varchar(20),
+  LK_MA_EL_ID varchar(20),
+  LK_VE_ST varchar(20),
+  MA_EL_ID varchar(20),
+  MA_ID varchar(20),
+  LK_EN_ID varchar(20),
+  IS_BT int(11),
+  UP_TYPE varchar(20),
+  ST_REMARK varchar(200),
+  GOUNP1 varchar(20),
+  GOUNP2 varchar(20),
+  IS_IN_BT int(11),
+  PRIMARY KEY (ST_NO)
+);
+CREATE TABLE v_map (
+  MAP_ID varchar(20) NOT NULL,
+  MAP_NAME varchar(60),
+  MAP_TYPE varchar(20),
+  MAP_URL varchar(100),
+  M_MINI_URL varchar(100),
+  MAP_WIDTH decimal(18,4),
+  MAP_HEIGHT decimal(18,4),
+  MAP_DCSID varchar(20),
+  MAP_ZY_ID varchar(20),
+  MAP_TI_ID varchar(20),
+  MAP_BGCOLOR varchar(10),
+  COMPANY_ID varchar(20),
+  MAP_CT datetime,
+  MAP_CR_DA datetime,
+  MAP_ED_DA datetime,
+  VM_WF_VE varchar(20),
+  MAP_STATU int(11),
+  MAP_VERSION int(11),
+  IS_DELETE int(11),
+  M_TOP_L varchar(20),
+  M_BOT_R varchar(20),
+  MAP_OR_ID int(11),
+  PRIMARY KEY (MAP_ID)
+);
+CREATE TABLE lk_et_ac (
+  ET_AC_EL_ID varchar(20) NOT NULL,
+  ET_AC_AC_ID varchar(20) NOT NULL,
+  ET_AC_TY int(11) NOT NULL,
+  EL_AC_OR int(11),
+  PRIMARY KEY (ET_AC_EL_ID, ET_AC_AC_ID, ET_AC_TY)
+);
+CREATE TABLE lk_ma_el (
+  MA_EL_MA_ID varchar(20) NOT NULL,
+  MA_EL_EL_ID varchar(20),
+  MA_EL_PO_ID varchar(40),
+  MA_EL_CO_ID varchar(20),
+  MA_EL_LE_VA decimal(18,4),
+  MA_EL_TO_VA decimal(18,4),
+  MA_EL_LAT decimal(18,4),
+  MA_EL_LNG decimal(18,4),
+  MA_EL_WI decimal(18,4),
+  MA_EL_HE decimal(18,4),
+  MA_EL_FO_CO varchar(10),
+  MA_EL_FO_SZ decimal(18,4),
+  UN_FO_CO varchar(10),
+  UN_FO_SZ decimal(18,4),
+  NM_FO_CO varchar(10),
+  NM_FO_SZ decimal(18,4),
+  MA_EL_BG_CO varchar(10),
+  MA_EL_SP decimal(18,4),
+  MA_EL_PR int(11),
+  MA_EL_VI int(11),
+  MA_EL_SH_NM int(11),
+  MA_EL_SH_UN int(11),
+  MA_EL_CP varchar(50),
+  MA_EL_URL varchar(100),
+  MA_EL_ST_ID int(11),
+  MA_EL_SH_BG int(11),
+  MA_EL_BO int(11),
+  MA_EL_ST_DT datetime,
+  MA_EN_NO varchar(200),
+  MA_EN_TY varchar(20),
+  MA_EL_LO varchar(50),
+  MA_EL_MA_ID_P varchar(50) NOT NULL,
+  MA_EL_RO int(11),
+  MA_EL_TI varchar(200),
+  MA_EL_TE_RY decimal(18,4),
+  MA_EL_TE_RX decimal(18,4),
+  MA_EL_SC decimal(18,4),
+  MA_EL_SC_Y decimal(18,4),
+  MA_EL_LO_DE varchar(200),
+  MA_EL_EQ_ID varchar(100),
+  MA_EL_EQ_DE varchar(200),
+  MA_EL_EE int(11),
+  MA_EL_MA varchar(20),
+  MA_EQ_TY_ID varchar(20),
+  MA_EQ_TY_NA varchar(200),
+  MA_PS varchar(2000),
+  MA_ADDR varchar(10),
+  MA_EQ_NFC_ID varchar(50),
+  HA_EQ_ID varchar(50),
+  WI_RA decimal(18,4),
+  TE_AL decimal(18,4),
+  TE_V_AL decimal(18,4),
+  MA_EL_IS_CH int(11),
+  MA_EL_SI_ID int(11),
+  MA_GPS_ID varchar(20),
+  IS_NE_AD_ISO int(11),
+  IS_NE_OV int(11),
+  IS_PE int(11),
+  PRIMARY KEY (MA_EL_MA_ID, MA_EL_MA_ID_P)
+);
+CREATE TABLE u_lk_po_eq (
+  U_LK_PO_EQ_ID varchar(30) NOT NULL,
+  U_PO_ID varchar(100),
+  U_PO_EQ varchar(400),
+  U_PO_SE varchar(20),
+  U_EQ_TY_ID varchar(20),
+  U_EQ_TY_NM varchar(50),
+  U_PO_EQ_NM varchar(400),
+  U_PO_MO varchar(50),
+  U_ENTITY varchar(50),
+  PRIMARY KEY (U_LK_PO_EQ_ID)
+);
+CREATE TABLE lu_el_ty (
+  EL_TY_ID varchar(20) NOT NULL,
+  EL_TY_NM varchar(40),
+  COMPANY_ID varchar(20),
+  EL_EN_TY varchar(20),
+  EL_TY_PA_ID varchar(20),
+  EL_TY_AU_DP int(11),
+  IS_DELETE int(11),
+  EL_TY_TY_ID varchar(20),
+  EL_TY_CL varchar(20),
+  PRIMARY KEY (EL_TY_ID)
+);
+CREATE TABLE v_element (
+  ELEMENT_ID varchar(20) NOT NULL,
+  ELEMENT_NM varchar(20),
+  EL_WI decimal(18,4),
+  EL_HE decimal(18,4),
+  EL_FO_CO varchar(10),
+  EL_FO_SZ decimal(18,4),
+  UN_FO_CO varchar(10),
+  UN_FO_SZ decimal(18,4),
+  NM_FO_CO varchar(10),
+  NM_FO_SZ decimal(18,4),
+  EL_BG_CO varchar(10),
+  EL_SP decimal(18,4),
+  EL_PR int(11),
+  EL_VI int(11),
+  EL_SH_NM int(11),
+  EL_SH_UN int(11),
+  EL_CP varchar(20),
+  EL_URL varchar(80),
+  EL_SH_BG int(11),
+  EL_BO int(11),
+  COMPANY_ID varchar(20),
+  EL_TY_ID varchar(20),
+  DELETEFLAG int(11),
+  V_IS_CH int(11),
+  IS_TOP int(11),
+  IS_ISO int(11),
+  V_IS_RE int(11),
+  V_IS_RM int(11),
+  V_IS_OP int(11),
+  PRIMARY KEY (ELEMENT_ID)
+);
+CREATE TABLE v_roam_route_point (
+  R_ID varchar(20),
+  P_ID varchar(20) NOT NULL,
+  P_NAME varchar(20),
+  P_DESC varchar(300),
+  P_IMG varchar(300),
+  P_ORDER decimal(18,4),
+  X decimal(18,4),
+  Y decimal(18,4),
+  Z decimal(18,4),
+  RX decimal(18,4),
+  RY decimal(18,4),
+  RZ decimal(18,4),
+  ZOOM decimal(18,4),
+  P_TYPE varchar(300),
+  PRIMARY KEY (P_ID)
+);
+CREATE TABLE v_er_eq (
+  ER_EQ_NO varchar(30),
+  COMPANYID varchar(30) NOT NULL,
+  ER_RE_PO varchar(30),
+  ER_NO_TY int(11) NOT NULL,
+  PRIMARY KEY (COMPANYID, ER_NO_TY)
+);
+CREATE TABLE vp_st_no (
+  NO_NO varchar(20) NOT NULL,
+  NO_STNO varchar(20),
+  NO_MAPNO varchar(20),
+  NO_NODESC varchar(1000),
+  NO_MAPDESC varchar(50),
+  NO_DTIME datetime,
+  NO_DESC varchar(1000),
+  NO_STATE int(11),
+  PRIMARY KEY (NO_NO)
+);
+CREATE TABLE v_point (
+  POINTID varchar(30) NOT NULL,
+  POINTNAME varchar(100),
+  DCSPOINT varchar(30),
+  SID int(11),
+  FIELDNAME varchar(50),
+  DCSID varchar(20),
+  MAJORID varchar(20),
+  SAVEHISTORY int(11),
+  POINTTYPE int(11),
+  POINTUNIT varchar(10),
+  `MAXVALUE` decimal(18,12),
+  `MINVALUE` decimal(18,12),
+  LOWWARN decimal(18,12),
+  HIGHWARN decimal(18,12),
+  ISWARNNING int(11),
+  EQUIPMENTID varchar(50),
+  WARNNINGCOLOR varchar(20),
+  COMPANYID varchar(20),
+  SVCNAME varchar(20),
+  EXP varchar(2000),
+  SHORTID varchar(30),
+  SISTYPE varchar(20),
+  RXP varchar(2000),
+  SIS_JZ varchar(30),
+  PRIMARY KEY (POINTID)
+);
+CREATE TABLE v_roam_route (
+  R_ID varchar(20) NOT NULL,
+  R_NAME varchar(20),
+  CR_TIME datetime,
+  ED_TIME datetime,
+  CR_USER varchar(20),
+  ED_USER varchar(20),
+  R_DESC varchar(200),
+  R_DEL bigint(20),
+  PRIMARY KEY (R_ID)
+);
+CREATE TABLE v_model (
+  VM_ID varchar(30) NOT NULL,
+  VM_NAME varchar(60),
+  VM_EN_NAME varchar(60),
+  VM_DESC varchar(200),
+  VM_CR_TIME datetime,
+  VM_ED_TIME datetime,
+  IS_DELETE int(11),
+  IS_PACKED int(11),
+  VM_SCENE varchar(20),
+  VM_TYPE int(11),
+  VM_WORKSECTION varchar(100),
+  PRIMARY KEY (VM_ID)
+);
+CREATE TABLE lk_sm_si (
+  CODEID varchar(20),
+  COMPANY_ID varchar(20),
+  LK_ID varchar(20) NOT NULL,
+  MAP_ID varchar(20),
+  M_S_ID varchar(20),
+  S_ID varchar(20),
+  S_ORDER bigint(20),
+  PRIMARY KEY (LK_ID)
+);
+CREATE TABLE lk_el_st (
+  ELEMENT_ID varchar(20) NOT NULL,
+  STATE_ID int(11) NOT NULL,
+  STATE_URL varchar(80),
+  STATE_DEF int(11),
+  STATE_DESC varchar(30),
+  ENTITY_ID varchar(60),
+  PRIMARY KEY (ELEMENT_ID, STATE_ID)
+);
+CREATE TABLE u_lk_wr_log (
+  LK_ID varchar(20) NOT NULL,
+  LK_AR_ID varchar(20),
+  LK_TY varchar(20),
+  LK_TIME datetime,
+  LK_PE_NA varchar(20),
+  LK_PE_ID varchar(20),
+  PRIMARY KEY (LK_ID)
+);
+CREATE TABLE c_action (
+  AC_RE_ID varchar(20) NOT NULL,
+  AC_RE_NM varchar(60),
+  AC_EN_ID varchar(20),
+  AC_DLL_NM varchar(30),
+  AC_CLASS_NM varchar(60),
+  AC_MO_ID varchar(20),
+  COMPANY_ID varchar(20),
+  REMARK varchar(100),
+  PARAMETER varchar(60),
+  URL varchar(100),
+  AC_TYPE int(11),
+  AC_WI_W int(11),
+  AC_WI_H int(11),
+  IS_DELETE int(11),
+  AC_GR varchar(20),
+  SECURITY varchar(20),
+  AC_TR_EXP varchar(200),
+  AC_TR_VI_ID varchar(20),
+  PRIMARY KEY (AC_RE_ID)
+);
