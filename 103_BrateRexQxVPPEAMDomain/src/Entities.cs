@@ -117,6 +117,11 @@ namespace BrateRex.Qx.VPP.EAM.Domain
     {
         [DataMember]
         public string EquipID { get; set; }
+        /// <summary>
+        /// The equipment's picture, shown by the plant map's equipment panel.
+        /// </summary>
+        [DataMember]
+        public string ImgUrl { get; set; }
         [DataMember]
         public string ParentEquipID { get; set; }
         [DataMember]

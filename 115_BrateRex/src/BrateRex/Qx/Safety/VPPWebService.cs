@@ -26,6 +26,7 @@ namespace BrateRex.Qx.Safety
     using BrateRex.Qx.Doc.Domain;
     using BrateRex.Qx;
     using BrateRex.Qx.Safety.Web;
+    using CM_EQ_MA = BrateRex.Qx.Module.Common.Domain.CM_EQ_MA;
 
     [WebService(Namespace = "http://tempuri.org/")]
     [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
@@ -756,7 +757,7 @@ namespace BrateRex.Qx.Safety
         [WebMethod(EnableSession = true)]
         public string GloblaButtonClicked(string mapId, string accessIdentity, string entityId, string codeId, string btnText, string json, string userId, string companyId)
         {
-            var vmBack = new NotiInfo { Info = "操作完成！", Icon = NotiIcon.Noti };
+            var vmBack = new NotiInfo { Info = "操作完成！", Icon = NotiIcon.info };
 
             try
             {
@@ -788,13 +789,13 @@ namespace BrateRex.Qx.Safety
                 }
                 catch (Exception ex)
                 {
-                    vmBack.Icon = NotiIcon.Error;
+                    vmBack.Icon = NotiIcon.error;
                     vmBack.Info = ex + "";
                 }
             }
             catch (Exception ex)
             {
-                vmBack.Icon = NotiIcon.Error;
+                vmBack.Icon = NotiIcon.error;
                 vmBack.Info = ex + "";
             }
 
@@ -1065,7 +1066,7 @@ namespace BrateRex.Qx.Safety
             else
             {
                 userID = UserID;
-                var user = new Module.Common.Service.T_ACCOUNT_Service().GetOne(o => o.ACCOUNT_ALIAS == UserID || o.ACCOUNT_NAME == UserID);
+                var user = new BrateRex.Qx.Public.Organization.T_ACCOUNT_Service().GetOne(o => o.ACCOUNT_ALIAS == UserID || o.ACCOUNT_NAME == UserID);
                 if (user != null)
                 {
                     pwd = user.ACCOUNT_PWD;
@@ -1109,7 +1110,7 @@ namespace BrateRex.Qx.Safety
             else
             {
                 userID = UserID;
-                var user = new Module.Common.Service.T_ACCOUNT_Service().GetOne(o => o.ACCOUNT_ALIAS == UserID || o.ACCOUNT_NAME == UserID);
+                var user = new BrateRex.Qx.Public.Organization.T_ACCOUNT_Service().GetOne(o => o.ACCOUNT_ALIAS == UserID || o.ACCOUNT_NAME == UserID);
                 if (user != null)
                 {
                     pwd = user.ACCOUNT_PWD;
