@@ -46,7 +46,7 @@ namespace BrateRex.Qx.Safety
                     _vppHandler = new VppHandler();
                     if (HttpContext.Current != null)
                     {
-                        _vppHandler.ServerUrl = HttpContext.Current.Server.MapPath(@"\VisualProjectAsset\Element\");
+                        _vppHandler.ServerUrl = HttpContext.Current.Server.MapPath("/VisualProjectAsset/Element/");
                     }
                     else
                     {
