@@ -1,0 +1,53 @@
+using System;
+using System.Configuration;
+using BrateRex.Qx.Safety;
+using MySql.Data.MySqlClient;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace BrateRex.Tests
+{
+    /// <summary>
+    /// The safety part (115): the plant-map web service (web/VPPWebService.asmx) against MariaDB,
+    /// on the permit flow db/schema.sql seeds (PE_Permit of company C01: 申请 (1) -> 审核 (2) -> 许可 (3)).
+    /// </summary>
+    public class SafetyWorkflowTests
+    {
+        const string Company = "C01";
+
+        static string NewKey(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 10).ToUpper();
+        }
+
+        static object Sql(string sql, params object[] args)
+        {
+            using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
+            using (var cmd = new MySqlCommand(sql, cn))
+            {
+                cn.Open();
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        // The map's elements of a type come with their default state, named after the workflow step of the state's entity.
+        [Fact]
+        public void MapServiceAnswersTheElementsOfATypeInTheirDefaultState()
+        {
+            string type = NewKey("T"), element = NewKey("E");
+            Sql("INSERT INTO v_element (ELEMENT_ID, ELEMENT_NM, COMPANY_ID, EL_TY_ID, DELETEFLAG) VALUES (@p0, '1号断路器', @p1, @p2, 0)", element, Company, type);
+            Sql("INSERT INTO lk_el_st (ELEMENT_ID, STATE_ID, STATE_URL, STATE_DEF, STATE_DESC, ENTITY_ID) VALUES (@p0, 1, 'on.png', 1, '合闸', 'PE_Permit'), (@p0, 2, 'off.png', 0, '分闸', 'PE_Permit')", element);
+            VPPWebService.MapPath = Site.Path("VisualProjectAsset/Element/");
+
+            var list = JArray.Parse(new VPPWebService().GetMapElements(type, Company));
+
+            var only = Assert.Single(list);
+            Assert.Equal(element, (string)only["ELEMENT_ID"]);
+            Assert.Equal(1, (int)only["STATE_ID"]);
+            Assert.Equal("申请", (string)only["STATE_NAME"]);
+            Assert.Equal("1号断路器", (string)only["sname"]);
+        }
+    }
+}
