@@ -935,6 +935,9 @@ namespace BrateRex.Qx.Safety
             {
                 return retMsg;
             }
+            // 审批之后：联动审批其他单据、向 Maximo 推送待办（WorkFlowTask），按审批所在流程版本的联动配置
+            if (!string.IsNullOrEmpty(needInfo.FlowID))
+                new WorkFlowTask(needInfo).StartWorkFlowTask();
             return retMsg;
         }
 

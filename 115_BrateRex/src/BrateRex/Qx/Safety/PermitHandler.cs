@@ -1515,6 +1515,9 @@ namespace BrateRex.Qx.Safety
             {
                 return returnValue;
             }
+            // 审批之后：联动审批其他单据、向 Maximo 推送待办（WorkFlowTask），按审批所在流程版本的联动配置
+            if (!string.IsNullOrEmpty(needInfo.FlowID))
+                new WorkFlowTask(needInfo).StartWorkFlowTask();
             // The same value is returned on both paths. An empty string means the status change
             // succeeded.
             return returnValue;
