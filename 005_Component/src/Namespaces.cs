@@ -160,3 +160,7 @@ namespace BrateRex.Qx.Public.Workflow.Domain { }
 namespace BrateRex.Qx.Public.Workflow.Service { }
 namespace BrateRex.Qx.Extensions.Utils { }
 namespace BrateRex.Qx.Service { }
+namespace BrateRex.Qx.Common.Comm { }
+namespace BrateRex.Qx.Common.Common.Type { }
+namespace BrateRex.Qx.Common.CommAttribute.Common { }
+namespace BrateRex.Qx.EX { }
