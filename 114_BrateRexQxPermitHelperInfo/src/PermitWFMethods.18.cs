@@ -30,9 +30,13 @@ using BrateRex.Qx.Mobile.WebService;
 using System.Security.Cryptography;
 using System.Data;
 using ICSharpCode.SharpZipLib.Zip;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {
+    // BrateRex.Qx.Permit.Helper is a namespace too; inside BrateRex.Qx.Permit it would be found first.
+    using Helper = BrateRex.Qx.Together.Helper;
+
     public partial class PermitWFMethods : System.Web.UI.Page
     {
         #region 检查当前父工作票项下的所有子工作票是否办理结束
@@ -425,13 +429,13 @@ namespace BrateRex.Qx.Permit.HelperInfo
             try
             {
                 //操作人登录用户名
-                string strUser_ID = BrateRex.Qx.Extensions.LoginInfo.UserId;//当前登录人
+                string strUser_ID = BrateRex.Qx.ERP.Helper.LoginInfo.UserId;//当前登录人
                 // When no user is logged in, the result is "0". A logged-in user with no matching
                 // user record leaves the result empty instead.
                 if (!string.IsNullOrEmpty(strUser_ID))
                 {
                     //取当前操作人员
-                    BrateRex.Qx.Module.Common.Domain.C_USER strCZR_C_USER = SC<C_USER_Service>.I.GetOne(u => u.US_CODE == strUser_ID);
+                    BrateRex.Qx.Public.Organization.C_USER strCZR_C_USER = SC<C_USER_Service>.I.GetOne(u => u.US_CODE == strUser_ID);
                     if (strCZR_C_USER != null)
                     {
                         //0:不归属外委，1归属外委

@@ -38,7 +38,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                     // The linked work order is looked up by the work order number stored on the
                     // permit. If either record is missing, the method returns an empty string and
                     // the step is allowed.
-                    BrateRex.Qx.Module.Common.Domain.CM_PL_WK PL_Book_Domain = Extensions.SC<BrateRex.Qx.Module.Common.Service.CM_PL_WK_Service>.I.GetOne(o => o.PL_WK_WN_P == _SA_WO_SD_domain.WO_SD_WO_NO);
+                    BrateRex.Qx.Module.Common.Domain.CM_PL_WK PL_Book_Domain = SC<BrateRex.Qx.Module.Common.Service.CM_PL_WK_Service>.I.GetOne(o => o.PL_WK_WN_P == _SA_WO_SD_domain.WO_SD_WO_NO);
                     if (PL_Book_Domain != null)
                     {
                         // This reads the per-company list of allowed work order states. The state
@@ -188,7 +188,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
             {
                 // The configured permit types for this check are read for the logged-in user's
                 // company, not the permit's own COMPANY_ID.
-                List<string> strJobNum = BrateRex.Qx.Together.Helper.PE_Check_FZ_ST(BrateRex.Qx.Extensions.LoginInfo.CompanyCode, "PE_Check_JobNumFJ");//检查配置是否包含二种票
+                List<string> strJobNum = BrateRex.Qx.Together.Helper.PE_Check_FZ_ST(BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode, "PE_Check_JobNumFJ");//检查配置是否包含二种票
                 // An empty configuration turns the crew-size check off for every permit type.
                 if (strJobNum.Count > 0)
                 {
@@ -365,7 +365,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 {
                     // Recipients are the crew users linked to the permit in this company, plus the
                     // permit's IS_ID person.
-                    List<string> users = Extensions.SC<Module.Common.Service.LK_SA_BZ_Service>.I.GetList(o => o.WO_SD_NO_P == _sa_wo_sd.WO_SD_NO_P && o.COMPANY_ID == strCompanyID).Select(o => o.USER_CODE).ToList();
+                    List<string> users = SC<Module.Common.Service.LK_SA_BZ_Service>.I.GetList(o => o.WO_SD_NO_P == _sa_wo_sd.WO_SD_NO_P && o.COMPANY_ID == strCompanyID).Select(o => o.USER_CODE).ToList();
                     users.Add(_sa_wo_sd.WO_SD_IS_ID);
                     // Removing duplicates stops a person who is both crew and IS_ID from getting
                     // the message twice.
@@ -374,10 +374,10 @@ namespace BrateRex.Qx.Permit.HelperInfo
                     {
                         // Users who are unknown or deleted, including an empty or null IS_ID, are
                         // skipped without error.
-                        BrateRex.Qx.Module.Common.Domain.C_USER _C_USER_Domain = _C_USER_Service.GetOne(o => o.US_CODE == item && o.DELETEFLAG == 0);
+                        BrateRex.Qx.Public.Organization.C_USER _C_USER_Domain = _C_USER_Service.GetOne(o => o.US_CODE == item && o.DELETEFLAG == 0);
                         if (_C_USER_Domain != null)
                         {
-                            BrateRex.Qx.Sms.SendWeiXin SendWeiXin_Temp = new Sms.SendWeiXin();
+                            BrateRex.Qx.Workflow.SendWeiXin SendWeiXin_Temp = new BrateRex.Qx.Workflow.SendWeiXin();
                             string US_WEIXIN_CODE = _C_USER_Domain.US_WEIXIN_CODE;
                             // The node name is looked up again for every recipient, with the same
                             // arguments each time.
@@ -431,7 +431,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                             string ROLEName = "";
                             // The role description goes into the message as the location. If the
                             // role is not found, that part is left blank.
-                            BrateRex.Qx.Permit.Domain.LU_PE_RO _LU_PE_RO_Domain = Extensions.SC<BrateRex.Qx.Permit.Serivce.LU_PE_RO_Service>.I.GetOne(o => o.PE_RO_ID == _sa_wo_sd_One.WO_SD_ROLE);
+                            BrateRex.Qx.Permit.Domain.LU_PE_RO _LU_PE_RO_Domain = SC<BrateRex.Qx.Permit.Serivce.LU_PE_RO_Service>.I.GetOne(o => o.PE_RO_ID == _sa_wo_sd_One.WO_SD_ROLE);
                             if (_LU_PE_RO_Domain != null)
                             {
                                 ROLEName = _LU_PE_RO_Domain.PE_RO_DE;
@@ -468,7 +468,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 }
                 // The control properties configured for this entity, node and company decide which
                 // fields are required.
-                T_WO_BMBLL inst = Extensions.SC<T_WO_BMBLL>.I;
+                T_WO_BMBLL inst = SC<T_WO_BMBLL>.I;
                 IList<T_WO_BM> Data = inst.GetControlPropertyListByEntityAndState(strEntityID, strNodeId, strCompanyID);
 
 
@@ -704,7 +704,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 }
                // The permit types that need an executor come from the logged-in user's company.
                // Types not in the list skip the check.
-               List<string> strListTemp= BrateRex.Qx.Together.Helper.PE_Check_FZ_ST(BrateRex.Qx.Extensions.LoginInfo.CompanyCode, "PE_EX_ID_Null");
+               List<string> strListTemp= BrateRex.Qx.Together.Helper.PE_Check_FZ_ST(BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode, "PE_EX_ID_Null");
                if (strListTemp.Contains(_sa_wo_sd.WO_SD_TY))
                 {
                     string strExID = _sa_wo_sd.WO_SD_EX_ID;

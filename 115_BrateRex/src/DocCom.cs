@@ -18,6 +18,7 @@ using BrateRex.Qx.Security.Domain;
 using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.Security;
 using BrateRex.Qx.Extensions;
+using BrateRex.Qx;
 using BrateRex.Qx.Workflow;
 using BrateRex.Qx.WorkflowControl;
 using BrateRex.Qx.Safety.WorkFlow.Service;
@@ -46,6 +47,9 @@ using BrateRex.Qx.OperTicket.HelperInfo;
 using BrateRex.Qx.Permit.HelperInfo;
 using BrateRex.Qx.OperCMD.Helper;
 using BrateRex.Qx.IsoCert.HelperInfo;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using OPS_LOOKUP_SETTING_Service = BrateRex.Qx.Public.Config.OPS_LOOKUP_SETTING_Service;
+using OPS_LOOKUP_SETTING = BrateRex.Qx.Public.Config.OPS_LOOKUP_SETTING;
 /// <summary>
 /// DocCom 的摘要说明
 /// </summary>

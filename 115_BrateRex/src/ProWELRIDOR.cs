@@ -14,6 +14,7 @@ using BrateRex.Qx.Module.Common.HelperInfo;
 using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.ORM.OpenAccess;
 using BrateRex.Qx.Extensions;
+using BrateRex.Qx;
 using BrateRex.Qx.Workflow.HelperInfo;
 using BrateRex.Qx.Workflow.Domain;
 using BrateRex.Qx.Safety.WorkFlow.Service;
@@ -30,6 +31,7 @@ using BrateRex.Qx.Outage.Service;
 using System.Data;
 using BrateRex.Qx.Together;
 using System.Configuration;
+using OA_ADDWORKFLOW = BrateRex.Qx.Safety.WorkFlow.Domain.OA_ADDWORKFLOW;
 
 /// <summary>
 /// 处理电厂许可证流程版本

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BrateRex.Qx.Extensions;
+using BrateRex.Qx;
 using BrateRex.Qx.JSA.Domain;
 using BrateRex.Qx.JSA.Service;
 using BrateRex.Qx.Permit.Domain;
@@ -24,6 +25,7 @@ using BrateRex.Qx.Together;
 using BrateRex.Qx.Safety;
 using BrateRex.Qx.Safety.WorkFlow.Service;
 using BrateRex.Qx.Organization.BLL;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 
 /// <summary>
 /// WorkFlowTask 的摘要说明

@@ -20,6 +20,7 @@ using BrateRex.Qx.Safety.WorkFlow.Domain;
 using BrateRex.Qx.Safety.WorkFlow.Service;
 using BrateRex.Qx.Permit.HelperInfo;
 using BrateRex.Qx.Security;
+using LU_GN_ST = BrateRex.Qx.Workflow.Domain.LU_GN_ST;
 
 namespace BrateRex.Qx.Safety
 {
@@ -500,6 +501,9 @@ namespace BrateRex.Qx.Safety
 
 
             }
+            // 审批之后：联动审批其他单据、向 Maximo 推送待办（WorkFlowTask），按审批所在流程版本的联动配置
+            if (!string.IsNullOrEmpty(needInfo.FlowID))
+                new WorkFlowTask(needInfo).StartWorkFlowTask();
 
             return msg;
         }

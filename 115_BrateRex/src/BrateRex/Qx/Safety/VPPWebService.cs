@@ -20,12 +20,13 @@ namespace BrateRex.Qx.Safety
     using System.Configuration;
     using BrateRex.Qx.ORM.OpenAccess;
     using BrateRex.Qx.VPP.EAM.Domain;
-    using BrateRex.Qx.Doc.HelperInfo.DocHelper;
+    using DocHelper = BrateRex.Qx.Doc.HelperInfo.DocHelper;
     using BrateRex.Qx.EIP.API;
     using BrateRex.Qx.Doc.Service;
     using BrateRex.Qx.Doc.Domain;
     using BrateRex.Qx;
     using BrateRex.Qx.Safety.Web;
+    using CM_EQ_MA = BrateRex.Qx.Module.Common.Domain.CM_EQ_MA;
 
     [WebService(Namespace = "http://tempuri.org/")]
     [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
@@ -45,7 +46,7 @@ namespace BrateRex.Qx.Safety
                     _vppHandler = new VppHandler();
                     if (HttpContext.Current != null)
                     {
-                        _vppHandler.ServerUrl = HttpContext.Current.Server.MapPath(@"\VisualProjectAsset\Element\");
+                        _vppHandler.ServerUrl = HttpContext.Current.Server.MapPath("/VisualProjectAsset/Element/");
                     }
                     else
                     {
@@ -95,7 +96,7 @@ namespace BrateRex.Qx.Safety
             {
                 LoginInfo.UserId = userId;
 
-                var user = SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.GetOne(o => o.US_ACCOUNT == userId);
+                var user = SC<BrateRex.Qx.Public.Organization.C_USER_Service>.I.GetOne(o => o.US_ACCOUNT == userId);
 
                 LoginInfo.UserName = user.US_NAME;
 
@@ -160,7 +161,7 @@ namespace BrateRex.Qx.Safety
                 var rObj = new RightObj();
                 rObj.elementId = item.Key;
                 rObj.action = item.OrderBy(o => o.EL_AC_OR)
-                    .Select(o => new Action
+                    .Select(o => new BrateRex.Qx.VPP.Domain.Action
                     {
                         elementId = item.Key,
                         actionId = o.C_ACTION.AC_RE_ID,
@@ -756,7 +757,7 @@ namespace BrateRex.Qx.Safety
         [WebMethod(EnableSession = true)]
         public string GloblaButtonClicked(string mapId, string accessIdentity, string entityId, string codeId, string btnText, string json, string userId, string companyId)
         {
-            var vmBack = new NotiInfo { Info = "操作完成！", Icon = NotiIcon.Noti };
+            var vmBack = new NotiInfo { Info = "操作完成！", Icon = NotiIcon.info };
 
             try
             {
@@ -788,13 +789,13 @@ namespace BrateRex.Qx.Safety
                 }
                 catch (Exception ex)
                 {
-                    vmBack.Icon = NotiIcon.Error;
+                    vmBack.Icon = NotiIcon.error;
                     vmBack.Info = ex + "";
                 }
             }
             catch (Exception ex)
             {
-                vmBack.Icon = NotiIcon.Error;
+                vmBack.Icon = NotiIcon.error;
                 vmBack.Info = ex + "";
             }
 
@@ -1065,7 +1066,7 @@ namespace BrateRex.Qx.Safety
             else
             {
                 userID = UserID;
-                var user = new Module.Common.Service.T_ACCOUNT_Service().GetOne(o => o.ACCOUNT_ALIAS == UserID || o.ACCOUNT_NAME == UserID);
+                var user = new BrateRex.Qx.Public.Organization.T_ACCOUNT_Service().GetOne(o => o.ACCOUNT_ALIAS == UserID || o.ACCOUNT_NAME == UserID);
                 if (user != null)
                 {
                     pwd = user.ACCOUNT_PWD;
@@ -1109,7 +1110,7 @@ namespace BrateRex.Qx.Safety
             else
             {
                 userID = UserID;
-                var user = new Module.Common.Service.T_ACCOUNT_Service().GetOne(o => o.ACCOUNT_ALIAS == UserID || o.ACCOUNT_NAME == UserID);
+                var user = new BrateRex.Qx.Public.Organization.T_ACCOUNT_Service().GetOne(o => o.ACCOUNT_ALIAS == UserID || o.ACCOUNT_NAME == UserID);
                 if (user != null)
                 {
                     pwd = user.ACCOUNT_PWD;
