@@ -1166,3 +1166,17 @@ INSERT INTO ext_statement (STAT_ID, TABLE_NAME, STAT_SQL) VALUES
   ('EXT_FIELD', 'EXT_FIELD', 'SELECT * FROM ext_field WHERE FORM_KEY = @sFormKey'),
   ('EXT_CONTROL', 'EXT_CONTROL', 'SELECT * FROM ext_control WHERE FORM_KEY = @sFormKey ORDER BY CTL_ORDER');
 INSERT INTO cm_re_su (RE_SU_ID_P, RE_SU_NM, RE_SU_SN, RE_SU_TM, COMPANY_ID) VALUES ('admin', '系统管理员', 'admin', NULL, 'HQ');
+
+-- 114 (Permit helpers) and the workflow tables under BrateRex.Qx.Safety.WorkFlow.Domain
+CREATE TABLE wf_linkage_commit (
+  LINKAGE_ID int(11) NOT NULL,
+  SOURCEFLOWID int(11),
+  SOURCENODEID int(11),
+  SOURCENEXTID int(11),
+  ENTITYID varchar(100),
+  FLOWID int(11),
+  NODEID int(11),
+  NEXTNODEID int(11),
+  APPROVETYPE int(11),
+  PRIMARY KEY (LINKAGE_ID)
+);
