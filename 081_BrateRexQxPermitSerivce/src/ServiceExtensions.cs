@@ -66,9 +66,9 @@ namespace BrateRex.Qx.Permit.Serivce
                             Expression.Lambda<Func<T, bool>>(
                                 Expression.Equal(swapped_expression.Body, Expression.Constant(null)),
                                 swapped_expression.Parameters);
-                        // A true result sorts after false, so Descending puts the null rows first.
+                        // A true result sorts after false, so First (descending) puts the null rows first.
                         query =
-                            orderBy.NullsOrder == NullsOrder.Descending ?
+                            orderBy.NullsOrder == NullsOrder.First ?
                             query.OrderByDescending(nullsOrdering) :
                             query.OrderBy(nullsOrdering);
                         // ThenBy keeps the null grouping and orders the values inside each group.

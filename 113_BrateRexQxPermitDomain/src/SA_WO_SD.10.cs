@@ -55,10 +55,10 @@ namespace BrateRex.Qx.Permit.Domain
       if (owner.OpenAccessEnhancedFlags != 0)
         {
         Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
-        // The field is passed by ref so the state manager can store the new value itself and mark
-        // the slot dirty for the next flush. The early return stops the plain assignment below
-        // from writing the field a second time without tracking.
-        if  (sm != null) { sm.SetNullableField<System.DateTime>(owner, 134 + OpenAccessEnhancedInheritedFieldCount, ref owner.auu, value); return;}
+        // The state manager stores the new value itself and marks the slot dirty for the next
+        // flush. The early return stops the plain assignment below from writing the field a
+        // second time without tracking.
+        if  (sm != null) { sm.SetNullableField<System.DateTime>(owner, 134 + OpenAccessEnhancedInheritedFieldCount, owner.auu, value); return;}
         }
       // This is only reached without a state manager, so the change is not recorded and nothing is
       // persisted for it.
@@ -89,7 +89,7 @@ namespace BrateRex.Qx.Permit.Domain
         Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
         // String fields go through SetStringField rather than the nullable variant. A null value
         // is passed on to the state manager as is.
-        if  (sm != null) { sm.SetStringField(owner, 135 + OpenAccessEnhancedInheritedFieldCount, ref owner.aut, value); return;}
+        if  (sm != null) { sm.SetStringField(owner, 135 + OpenAccessEnhancedInheritedFieldCount, owner.aut, value); return;}
         }
       owner.aut = value;
     }
@@ -115,7 +115,7 @@ namespace BrateRex.Qx.Permit.Domain
       if (owner.OpenAccessEnhancedFlags != 0)
         {
         Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
-        if  (sm != null) { sm.SetNullableField<System.DateTime>(owner, 136 + OpenAccessEnhancedInheritedFieldCount, ref owner.auv, value); return;}
+        if  (sm != null) { sm.SetNullableField<System.DateTime>(owner, 136 + OpenAccessEnhancedInheritedFieldCount, owner.auv, value); return;}
         }
       owner.auv = (System.DateTime?)value;
     }
@@ -141,7 +141,7 @@ namespace BrateRex.Qx.Permit.Domain
       if (owner.OpenAccessEnhancedFlags != 0)
         {
         Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
-        if  (sm != null) { sm.SetStringField(owner, 137 + OpenAccessEnhancedInheritedFieldCount, ref owner.awc, value); return;}
+        if  (sm != null) { sm.SetStringField(owner, 137 + OpenAccessEnhancedInheritedFieldCount, owner.awc, value); return;}
         }
       owner.awc = value;
     }
@@ -167,7 +167,7 @@ namespace BrateRex.Qx.Permit.Domain
       if (owner.OpenAccessEnhancedFlags != 0)
         {
         Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
-        if  (sm != null) { sm.SetStringField(owner, 138 + OpenAccessEnhancedInheritedFieldCount, ref owner.awd, value); return;}
+        if  (sm != null) { sm.SetStringField(owner, 138 + OpenAccessEnhancedInheritedFieldCount, owner.awd, value); return;}
         }
       owner.awd = value;
     }
@@ -193,7 +193,7 @@ namespace BrateRex.Qx.Permit.Domain
       if (owner.OpenAccessEnhancedFlags != 0)
         {
         Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
-        if  (sm != null) { sm.SetNullableField<System.DateTime>(owner, 139 + OpenAccessEnhancedInheritedFieldCount, ref owner.aur, value); return;}
+        if  (sm != null) { sm.SetNullableField<System.DateTime>(owner, 139 + OpenAccessEnhancedInheritedFieldCount, owner.aur, value); return;}
         }
       owner.aur = (System.DateTime?)value;
     }
@@ -219,7 +219,7 @@ namespace BrateRex.Qx.Permit.Domain
       if (owner.OpenAccessEnhancedFlags != 0)
         {
         Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
-        if  (sm != null) { sm.SetStringField(owner, 140 + OpenAccessEnhancedInheritedFieldCount, ref owner.auq, value); return;}
+        if  (sm != null) { sm.SetStringField(owner, 140 + OpenAccessEnhancedInheritedFieldCount, owner.auq, value); return;}
         }
       owner.auq = value;
     }
@@ -245,7 +245,7 @@ namespace BrateRex.Qx.Permit.Domain
       if (owner.OpenAccessEnhancedFlags != 0)
         {
         Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
-        if  (sm != null) { sm.SetNullableField<System.DateTime>(owner, 141 + OpenAccessEnhancedInheritedFieldCount, ref owner.aus, value); return;}
+        if  (sm != null) { sm.SetNullableField<System.DateTime>(owner, 141 + OpenAccessEnhancedInheritedFieldCount, owner.aus, value); return;}
         }
       owner.aus = (System.DateTime?)value;
     }
@@ -274,7 +274,7 @@ namespace BrateRex.Qx.Permit.Domain
         Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
         // Integer writes use SetNullableField<int>, which keeps null distinct from zero in change
         // tracking.
-        if  (sm != null) { sm.SetNullableField<int>(owner, 142 + OpenAccessEnhancedInheritedFieldCount, ref owner.azs, value); return;}
+        if  (sm != null) { sm.SetNullableField<int>(owner, 142 + OpenAccessEnhancedInheritedFieldCount, owner.azs, value); return;}
         }
       owner.azs = (int?)value;
     }
@@ -300,7 +300,7 @@ namespace BrateRex.Qx.Permit.Domain
       if (owner.OpenAccessEnhancedFlags != 0)
         {
         Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
-        if  (sm != null) { sm.SetStringField(owner, 143 + OpenAccessEnhancedInheritedFieldCount, ref owner.awi, value); return;}
+        if  (sm != null) { sm.SetStringField(owner, 143 + OpenAccessEnhancedInheritedFieldCount, owner.awi, value); return;}
         }
       owner.awi = value;
     }
@@ -326,7 +326,7 @@ namespace BrateRex.Qx.Permit.Domain
       if (owner.OpenAccessEnhancedFlags != 0)
         {
         Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
-        if  (sm != null) { sm.SetStringField(owner, 144 + OpenAccessEnhancedInheritedFieldCount, ref owner.ava, value); return;}
+        if  (sm != null) { sm.SetStringField(owner, 144 + OpenAccessEnhancedInheritedFieldCount, owner.ava, value); return;}
         }
       owner.ava = value;
     }
@@ -352,7 +352,7 @@ namespace BrateRex.Qx.Permit.Domain
       if (owner.OpenAccessEnhancedFlags != 0)
         {
         Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
-        if  (sm != null) { sm.SetNullableField<int>(owner, 145 + OpenAccessEnhancedInheritedFieldCount, ref owner.aum, value); return;}
+        if  (sm != null) { sm.SetNullableField<int>(owner, 145 + OpenAccessEnhancedInheritedFieldCount, owner.aum, value); return;}
         }
       owner.aum = (int?)value;
     }
@@ -378,7 +378,7 @@ namespace BrateRex.Qx.Permit.Domain
       if (owner.OpenAccessEnhancedFlags != 0)
         {
         Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
-        if  (sm != null) { sm.SetStringField(owner, 146 + OpenAccessEnhancedInheritedFieldCount, ref owner.avx, value); return;}
+        if  (sm != null) { sm.SetStringField(owner, 146 + OpenAccessEnhancedInheritedFieldCount, owner.avx, value); return;}
         }
       owner.avx = value;
     }
@@ -404,7 +404,7 @@ namespace BrateRex.Qx.Permit.Domain
       if (owner.OpenAccessEnhancedFlags != 0)
         {
         Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
-        if  (sm != null) { sm.SetNullableField<System.DateTime>(owner, 147 + OpenAccessEnhancedInheritedFieldCount, ref owner.auo, value); return;}
+        if  (sm != null) { sm.SetNullableField<System.DateTime>(owner, 147 + OpenAccessEnhancedInheritedFieldCount, owner.auo, value); return;}
         }
       owner.auo = (System.DateTime?)value;
     }
@@ -430,7 +430,7 @@ namespace BrateRex.Qx.Permit.Domain
       if (owner.OpenAccessEnhancedFlags != 0)
         {
         Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
-        if  (sm != null) { sm.SetStringField(owner, 148 + OpenAccessEnhancedInheritedFieldCount, ref owner.aun, value); return;}
+        if  (sm != null) { sm.SetStringField(owner, 148 + OpenAccessEnhancedInheritedFieldCount, owner.aun, value); return;}
         }
       owner.aun = value;
     }
@@ -456,7 +456,7 @@ namespace BrateRex.Qx.Permit.Domain
       if (owner.OpenAccessEnhancedFlags != 0)
         {
         Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
-        if  (sm != null) { sm.SetStringField(owner, 149 + OpenAccessEnhancedInheritedFieldCount, ref owner.azw, value); return;}
+        if  (sm != null) { sm.SetStringField(owner, 149 + OpenAccessEnhancedInheritedFieldCount, owner.azw, value); return;}
         }
       owner.azw = value;
     }
@@ -482,7 +482,7 @@ namespace BrateRex.Qx.Permit.Domain
       if (owner.OpenAccessEnhancedFlags != 0)
         {
         Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
-        if  (sm != null) { sm.SetNullableField<System.DateTime>(owner, 150 + OpenAccessEnhancedInheritedFieldCount, ref owner.aup, value); return;}
+        if  (sm != null) { sm.SetNullableField<System.DateTime>(owner, 150 + OpenAccessEnhancedInheritedFieldCount, owner.aup, value); return;}
         }
       owner.aup = (System.DateTime?)value;
     }
@@ -508,7 +508,7 @@ namespace BrateRex.Qx.Permit.Domain
       if (owner.OpenAccessEnhancedFlags != 0)
         {
         Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
-        if  (sm != null) { sm.SetNullableField<int>(owner, 151 + OpenAccessEnhancedInheritedFieldCount, ref owner.bbj, value); return;}
+        if  (sm != null) { sm.SetNullableField<int>(owner, 151 + OpenAccessEnhancedInheritedFieldCount, owner.bbj, value); return;}
         }
       owner.bbj = (int?)value;
     }
@@ -534,7 +534,7 @@ namespace BrateRex.Qx.Permit.Domain
       if (owner.OpenAccessEnhancedFlags != 0)
         {
         Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
-        if  (sm != null) { sm.SetStringField(owner, 152 + OpenAccessEnhancedInheritedFieldCount, ref owner.bal, value); return;}
+        if  (sm != null) { sm.SetStringField(owner, 152 + OpenAccessEnhancedInheritedFieldCount, owner.bal, value); return;}
         }
       owner.bal = value;
     }
@@ -560,7 +560,7 @@ namespace BrateRex.Qx.Permit.Domain
       if (owner.OpenAccessEnhancedFlags != 0)
         {
         Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
-        if  (sm != null) { sm.SetStringField(owner, 153 + OpenAccessEnhancedInheritedFieldCount, ref owner.bah, value); return;}
+        if  (sm != null) { sm.SetStringField(owner, 153 + OpenAccessEnhancedInheritedFieldCount, owner.bah, value); return;}
         }
       owner.bah = value;
     }

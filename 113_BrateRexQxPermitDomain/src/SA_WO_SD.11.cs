@@ -40,7 +40,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static System.Nullable<System.DateTime> GetAuj(SA_WO_SD owner)
+		public static System.Nullable<System.DateTime> bno(SA_WO_SD owner)
 		{
 			// Getters use the state manager only for positive flags. Zero and negative flags both
 			// read the backing field as it stands, with no lazy load.
@@ -66,14 +66,14 @@ namespace BrateRex.Qx.Permit.Domain
 			return owner.auj;
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void SetAuj(SA_WO_SD owner, System.Nullable<System.DateTime> value)
+		public static void bnp(SA_WO_SD owner, System.Nullable<System.DateTime> value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 				if (sm != null)
 				{
-					// The old value owner.auj is read from the raw field, not through GetAuj. If
+					// The old value owner.auj is read from the raw field, not through bno. If
 					// the field was never loaded, the state manager therefore receives whatever
 					// default the field currently holds.
 					sm.SetNullableField<System.DateTime>(owner, 155 + OpenAccessEnhancedInheritedFieldCount, owner.auj, value);
@@ -152,7 +152,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static string GetAwk(SA_WO_SD owner)
+		public static string bnu(SA_WO_SD owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > (short)0)
 			{
@@ -169,14 +169,14 @@ namespace BrateRex.Qx.Permit.Domain
 			return owner.awk;
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void SetAwk(SA_WO_SD owner, string value)
+		public static void bnv(SA_WO_SD owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 				if (sm != null)
 				{
-					// This must use the same slot as GetAwk, which is 158 plus the inherited
+					// This must use the same slot as bnu, which is 158 plus the inherited
 					// count.
 					sm.SetStringField(owner, 158 + OpenAccessEnhancedInheritedFieldCount, owner.awk, value);
 					return;
@@ -186,7 +186,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static System.Nullable<int> GetAui(SA_WO_SD owner)
+		public static System.Nullable<int> bnw(SA_WO_SD owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > (short)0)
 			{
@@ -203,14 +203,14 @@ namespace BrateRex.Qx.Permit.Domain
 			return owner.aui;
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void SetAui(SA_WO_SD owner, System.Nullable<int> value)
+		public static void bnx(SA_WO_SD owner, System.Nullable<int> value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 				if (sm != null)
 				{
-					// This must use the same slot as GetAui, which is 159 plus the inherited
+					// This must use the same slot as bnw, which is 159 plus the inherited
 					// count.
 					sm.SetNullableField<int>(owner, 159 + OpenAccessEnhancedInheritedFieldCount, owner.aui, value);
 					return;
@@ -418,7 +418,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static string GetAuh(SA_WO_SD owner)
+		public static string bok(SA_WO_SD owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > (short)0)
 			{
@@ -434,14 +434,14 @@ namespace BrateRex.Qx.Permit.Domain
 			return owner.auh;
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void SetAuh(SA_WO_SD owner, string value)
+		public static void bol(SA_WO_SD owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 				if (sm != null)
 				{
-					// This must use the same slot as GetAuh, which is 166 plus the inherited
+					// This must use the same slot as bok, which is 166 plus the inherited
 					// count.
 					sm.SetStringField(owner, 166 + OpenAccessEnhancedInheritedFieldCount, owner.auh, value);
 					return;
@@ -451,7 +451,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static string GetAtx(SA_WO_SD owner)
+		public static string bom(SA_WO_SD owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > (short)0)
 			{
@@ -467,14 +467,14 @@ namespace BrateRex.Qx.Permit.Domain
 			return owner.atx;
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void SetAtx(SA_WO_SD owner, string value)
+		public static void bon(SA_WO_SD owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 				if (sm != null)
 				{
-					// This must use the same slot as GetAtx, which is 167 plus the inherited
+					// This must use the same slot as bom, which is 167 plus the inherited
 					// count.
 					sm.SetStringField(owner, 167 + OpenAccessEnhancedInheritedFieldCount, owner.atx, value);
 					return;
@@ -583,7 +583,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static System.Nullable<System.DateTime> GetAwe(SA_WO_SD owner)
+		public static System.Nullable<System.DateTime> bou(SA_WO_SD owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > (short)0)
 			{
@@ -600,14 +600,14 @@ namespace BrateRex.Qx.Permit.Domain
 			return owner.awe;
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void SetAwe(SA_WO_SD owner, System.Nullable<System.DateTime> value)
+		public static void bov(SA_WO_SD owner, System.Nullable<System.DateTime> value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 				if (sm != null)
 				{
-					// This must use the same slot as GetAwe, which is 171 plus the inherited
+					// This must use the same slot as bou, which is 171 plus the inherited
 					// count.
 					sm.SetNullableField<System.DateTime>(owner, 171 + OpenAccessEnhancedInheritedFieldCount, owner.awe, value);
 					return;
@@ -617,7 +617,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static System.Nullable<System.DateTime> GetAwf(SA_WO_SD owner)
+		public static System.Nullable<System.DateTime> bow(SA_WO_SD owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > (short)0)
 			{
@@ -633,14 +633,14 @@ namespace BrateRex.Qx.Permit.Domain
 			return owner.awf;
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void SetAwf(SA_WO_SD owner, System.Nullable<System.DateTime> value)
+		public static void box(SA_WO_SD owner, System.Nullable<System.DateTime> value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 				if (sm != null)
 				{
-					// This must use the same slot as GetAwf, which is 172 plus the inherited
+					// This must use the same slot as bow, which is 172 plus the inherited
 					// count.
 					sm.SetNullableField<System.DateTime>(owner, 172 + OpenAccessEnhancedInheritedFieldCount, owner.awf, value);
 					return;
@@ -683,7 +683,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static System.Nullable<System.DateTime> GetAwg(SA_WO_SD owner)
+		public static System.Nullable<System.DateTime> bpa(SA_WO_SD owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > (short)0)
 			{
@@ -699,14 +699,14 @@ namespace BrateRex.Qx.Permit.Domain
 			return owner.awg;
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void SetAwg(SA_WO_SD owner, System.Nullable<System.DateTime> value)
+		public static void bpb(SA_WO_SD owner, System.Nullable<System.DateTime> value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 				if (sm != null)
 				{
-					// This must use the same slot as GetAwg, which is 174 plus the inherited
+					// This must use the same slot as bpa, which is 174 plus the inherited
 					// count.
 					sm.SetNullableField<System.DateTime>(owner, 174 + OpenAccessEnhancedInheritedFieldCount, owner.awg, value);
 					return;

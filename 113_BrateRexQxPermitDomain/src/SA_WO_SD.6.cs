@@ -17,7 +17,7 @@ namespace BrateRex.Qx.Permit.Domain {
         /// below from IntelliSense listings but does not restrict who may call them.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetauy(SA_WO_SD owner, DateTime? value) {
+        public static void bfp(SA_WO_SD owner, DateTime? value) {
             // Any non-zero flag value, negative included, sends the write on to look for a state
             // manager. A zero flag always writes the backing field directly.
             if (owner.OpenAccessEnhancedFlags != (short)0) {
@@ -115,7 +115,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGetawn(SA_WO_SD owner) {
+        public static string bfu(SA_WO_SD owner) {
             int fieldNumber;
             StateManager osm;
             if (((short)0 < owner.OpenAccessEnhancedFlags) && 
@@ -127,7 +127,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetawn(SA_WO_SD owner, string value) {
+        public static void bfv(SA_WO_SD owner, string value) {
             if (owner.OpenAccessEnhancedFlags != (short)0) {
                 StateManager osm;
                 if (null != (osm = owner.OpenAccessEnhancedStateManager)) {
@@ -140,7 +140,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static DateTime? OpenAccessEnhancedGetavp(SA_WO_SD owner) {
+        public static DateTime? bfw(SA_WO_SD owner) {
             int fieldNumber;
             StateManager osm;
             // avp is DateTime?, so the read below goes through the nullable accessor rather than
@@ -156,7 +156,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetavp(SA_WO_SD owner, DateTime? value) {
+        public static void bfx(SA_WO_SD owner, DateTime? value) {
             if (owner.OpenAccessEnhancedFlags != (short)0) {
                 StateManager osm;
                 if (null != (osm = owner.OpenAccessEnhancedStateManager)) {
@@ -171,7 +171,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGetavo(SA_WO_SD owner) {
+        public static string bfy(SA_WO_SD owner) {
             int fieldNumber;
             StateManager osm;
             if (((short)0 < owner.OpenAccessEnhancedFlags) && 
@@ -183,7 +183,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetavo(SA_WO_SD owner, string value) {
+        public static void bfz(SA_WO_SD owner, string value) {
             if (owner.OpenAccessEnhancedFlags != (short)0) {
                 StateManager osm;
                 if (null != (osm = owner.OpenAccessEnhancedStateManager)) {
@@ -196,7 +196,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static DateTime? OpenAccessEnhancedGetavq(SA_WO_SD owner) {
+        public static DateTime? bga(SA_WO_SD owner) {
             int fieldNumber;
             StateManager osm;
             if (((short)0 < owner.OpenAccessEnhancedFlags) && 
@@ -208,7 +208,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetavq(SA_WO_SD owner, DateTime? value) {
+        public static void bgb(SA_WO_SD owner, DateTime? value) {
             if (owner.OpenAccessEnhancedFlags != (short)0) {
                 StateManager osm;
                 if (null != (osm = owner.OpenAccessEnhancedStateManager)) {
@@ -221,7 +221,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGetaua(SA_WO_SD owner) {
+        public static string bgc(SA_WO_SD owner) {
             int fieldNumber;
             StateManager osm;
             if (((short)0 < owner.OpenAccessEnhancedFlags) && 
@@ -233,7 +233,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetaua(SA_WO_SD owner, string value) {
+        public static void bgd(SA_WO_SD owner, string value) {
             if (owner.OpenAccessEnhancedFlags != (short)0) {
                 StateManager osm;
                 if (null != (osm = owner.OpenAccessEnhancedStateManager)) {
@@ -246,7 +246,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static DateTime? OpenAccessEnhancedGetavs(SA_WO_SD owner) {
+        public static DateTime? bge(SA_WO_SD owner) {
             int fieldNumber;
             StateManager osm;
             if (((short)0 < owner.OpenAccessEnhancedFlags) && 
@@ -258,7 +258,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetavs(SA_WO_SD owner, DateTime? value) {
+        public static void bgf(SA_WO_SD owner, DateTime? value) {
             if (owner.OpenAccessEnhancedFlags != (short)0) {
                 StateManager osm;
                 if (null != (osm = owner.OpenAccessEnhancedStateManager)) {
@@ -299,7 +299,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGetavr(SA_WO_SD owner) {
+        public static string bgi(SA_WO_SD owner) {
             int fieldNumber;
             StateManager osm;
             if (((short)0 < owner.OpenAccessEnhancedFlags) && 
@@ -311,7 +311,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetavr(SA_WO_SD owner, string value) {
+        public static void bgj(SA_WO_SD owner, string value) {
             if (owner.OpenAccessEnhancedFlags != (short)0) {
                 StateManager osm;
                 if (null != (osm = owner.OpenAccessEnhancedStateManager)) {
@@ -324,7 +324,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static DateTime? OpenAccessEnhancedGetavt(SA_WO_SD owner) {
+        public static DateTime? bgk(SA_WO_SD owner) {
             int fieldNumber;
             StateManager osm;
             if (((short)0 < owner.OpenAccessEnhancedFlags) && 
@@ -336,7 +336,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetavt(SA_WO_SD owner, DateTime? value) {
+        public static void bgl(SA_WO_SD owner, DateTime? value) {
             if (owner.OpenAccessEnhancedFlags != (short)0) {
                 StateManager osm;
                 if (null != (osm = owner.OpenAccessEnhancedStateManager)) {
@@ -349,7 +349,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static int? OpenAccessEnhancedGetaws(SA_WO_SD owner) {
+        public static int? bgm(SA_WO_SD owner) {
             int fieldNumber;
             StateManager osm;
             if (((short)0 < owner.OpenAccessEnhancedFlags) && 
@@ -363,7 +363,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetaws(SA_WO_SD owner, int? value) {
+        public static void bgn(SA_WO_SD owner, int? value) {
             if (owner.OpenAccessEnhancedFlags != (short)0) {
                 StateManager osm;
                 if (null != (osm = owner.OpenAccessEnhancedStateManager)) {
@@ -378,7 +378,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static DateTime? OpenAccessEnhancedGetawu(SA_WO_SD owner) {
+        public static DateTime? bgo(SA_WO_SD owner) {
             int fieldNumber;
             StateManager osm;
             if (((short)0 < owner.OpenAccessEnhancedFlags) && 
@@ -390,7 +390,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetawu(SA_WO_SD owner, DateTime? value) {
+        public static void bgp(SA_WO_SD owner, DateTime? value) {
             if (owner.OpenAccessEnhancedFlags != (short)0) {
                 StateManager osm;
                 if (null != (osm = owner.OpenAccessEnhancedStateManager)) {
@@ -403,7 +403,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static DateTime? OpenAccessEnhancedGetawv(SA_WO_SD owner) {
+        public static DateTime? bgq(SA_WO_SD owner) {
             int fieldNumber;
             StateManager osm;
             if (((short)0 < owner.OpenAccessEnhancedFlags) && 
@@ -415,7 +415,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetawv(SA_WO_SD owner, DateTime? value) {
+        public static void bgr(SA_WO_SD owner, DateTime? value) {
             if (owner.OpenAccessEnhancedFlags != (short)0) {
                 StateManager osm;
                 if (null != (osm = owner.OpenAccessEnhancedStateManager)) {
@@ -428,7 +428,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static int? OpenAccessEnhancedGetawt(SA_WO_SD owner) {
+        public static int? bgs(SA_WO_SD owner) {
             int fieldNumber;
             StateManager osm;
             if (((short)0 < owner.OpenAccessEnhancedFlags) && 
@@ -443,7 +443,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetawt(SA_WO_SD owner, int? value) {
+        public static void bgt(SA_WO_SD owner, int? value) {
             if (owner.OpenAccessEnhancedFlags != (short)0) {
                 StateManager osm;
                 if (null != (osm = owner.OpenAccessEnhancedStateManager)) {
@@ -456,7 +456,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGetatw(SA_WO_SD owner) {
+        public static string bgu(SA_WO_SD owner) {
             int fieldNumber;
             StateManager osm;
             if (((short)0 < owner.OpenAccessEnhancedFlags) && 
@@ -471,7 +471,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetatw(SA_WO_SD owner, string value) {
+        public static void bgv(SA_WO_SD owner, string value) {
             if (owner.OpenAccessEnhancedFlags != (short)0) {
                 StateManager osm;
                 if (null != (osm = owner.OpenAccessEnhancedStateManager)) {
@@ -484,7 +484,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGetatr(SA_WO_SD owner) {
+        public static string bgw(SA_WO_SD owner) {
             int fieldNumber;
             StateManager osm;
             if (((short)0 < owner.OpenAccessEnhancedFlags) && 
@@ -496,7 +496,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetatr(SA_WO_SD owner, string value) {
+        public static void bgx(SA_WO_SD owner, string value) {
             if (owner.OpenAccessEnhancedFlags != (short)0) {
                 StateManager osm;
                 if (null != (osm = owner.OpenAccessEnhancedStateManager)) {
@@ -509,7 +509,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGetauf(SA_WO_SD owner) {
+        public static string bgy(SA_WO_SD owner) {
             int fieldNumber;
             StateManager osm;
             if (((short)0 < owner.OpenAccessEnhancedFlags) && 
@@ -521,7 +521,7 @@ namespace BrateRex.Qx.Permit.Domain {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetauf(SA_WO_SD owner, string value) {
+        public static void bgz(SA_WO_SD owner, string value) {
             if (owner.OpenAccessEnhancedFlags != (short)0) {
                 StateManager osm;
                 if (null != (osm = owner.OpenAccessEnhancedStateManager)) {

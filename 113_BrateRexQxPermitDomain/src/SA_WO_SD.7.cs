@@ -144,7 +144,7 @@ namespace BrateRex.Qx.Permit.Domain
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string gets18405SsgcjscwczlfwzxkzzqrXzqhdmGet(SA_WO_SD owner)
+        public static string bhk(SA_WO_SD owner)
         {
             if ((owner.OpenAccessEnhancedFlags > 0) && (owner.OpenAccessEnhancedStateManager != null))
             {
@@ -160,7 +160,7 @@ namespace BrateRex.Qx.Permit.Domain
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void gets18405SsgcjscwczlfwzxkzzqrXzqhdmSet(SA_WO_SD owner, string value)
+        public static void bhl(SA_WO_SD owner, string value)
         {
             if (owner.OpenAccessEnhancedFlags != 0)
             {
@@ -324,7 +324,7 @@ namespace BrateRex.Qx.Permit.Domain
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string gets18405SsgcjscwczlfwzxkzzqrSjhmGet(SA_WO_SD owner)
+        public static string bhw(SA_WO_SD owner)
         {
             if ((owner.OpenAccessEnhancedFlags > 0) && (owner.OpenAccessEnhancedStateManager != null))
             {
@@ -340,7 +340,7 @@ namespace BrateRex.Qx.Permit.Domain
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void gets18405SsgcjscwczlfwzxkzzqrSjhmSet(SA_WO_SD owner, string value)
+        public static void bhx(SA_WO_SD owner, string value)
         {
             if (owner.OpenAccessEnhancedFlags != 0)
             {
@@ -354,7 +354,7 @@ namespace BrateRex.Qx.Permit.Domain
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string gets18405SsgcjscwczlfwzxkzzqrFdmGet(SA_WO_SD owner)
+        public static string bhy(SA_WO_SD owner)
         {
             if ((owner.OpenAccessEnhancedFlags > 0) && (owner.OpenAccessEnhancedStateManager != null))
             {
@@ -370,7 +370,7 @@ namespace BrateRex.Qx.Permit.Domain
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void gets18405SsgcjscwczlfwzxkzzqrFdmSet(SA_WO_SD owner, string value)
+        public static void bhz(SA_WO_SD owner, string value)
         {
             if (owner.OpenAccessEnhancedFlags != 0)
             {
@@ -384,7 +384,7 @@ namespace BrateRex.Qx.Permit.Domain
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string gets18405SsgcjscwczlfwzxkzzqrLbdmGet(SA_WO_SD owner)
+        public static string bia(SA_WO_SD owner)
         {
             if ((owner.OpenAccessEnhancedFlags > 0) && (owner.OpenAccessEnhancedStateManager != null))
             {
@@ -400,7 +400,7 @@ namespace BrateRex.Qx.Permit.Domain
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void gets18405SsgcjscwczlfwzxkzzqrLbdmSet(SA_WO_SD owner, string value)
+        public static void bib(SA_WO_SD owner, string value)
         {
             if (owner.OpenAccessEnhancedFlags != 0)
             {
@@ -479,7 +479,7 @@ namespace BrateRex.Qx.Permit.Domain
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string gets18405SsgcjscwczlfwzxkzzqrLxrGet(SA_WO_SD owner)
+        public static string big(SA_WO_SD owner)
         {
             if ((owner.OpenAccessEnhancedFlags > 0) && (owner.OpenAccessEnhancedStateManager != null))
             {
@@ -495,7 +495,7 @@ namespace BrateRex.Qx.Permit.Domain
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void gets18405SsgcjscwczlfwzxkzzqrLxrSet(SA_WO_SD owner, string value)
+        public static void bih(SA_WO_SD owner, string value)
         {
             if (owner.OpenAccessEnhancedFlags != 0)
             {
@@ -599,7 +599,7 @@ namespace BrateRex.Qx.Permit.Domain
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string gets18405SsgcjscwczlfwzxkzzqrDzxxdzyjGet(SA_WO_SD owner)
+        public static string bio(SA_WO_SD owner)
         {
             if ((owner.OpenAccessEnhancedFlags > 0) && (owner.OpenAccessEnhancedStateManager != null))
             {
@@ -615,7 +615,7 @@ namespace BrateRex.Qx.Permit.Domain
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void gets18405SsgcjscwczlfwzxkzzqrDzxxdzyjSet(SA_WO_SD owner, string value)
+        public static void bip(SA_WO_SD owner, string value)
         {
             if (owner.OpenAccessEnhancedFlags != 0)
             {

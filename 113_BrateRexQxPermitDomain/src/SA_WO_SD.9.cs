@@ -15,7 +15,7 @@ namespace BrateRex.Qx.Permit.Domain
 		/// repeats for every field below, varying only in the slot base and the value type.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static string get_aty(SA_WO_SD owner)
+		public static string blm(SA_WO_SD owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
@@ -39,7 +39,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void set_aty(SA_WO_SD owner, string value)
+		public static void bln(SA_WO_SD owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
@@ -58,13 +58,13 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static string get_aue(SA_WO_SD owner)
+		public static string blw(SA_WO_SD owner)
 		{
 			return owner.aue;
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void set_aue(SA_WO_SD owner, string value)
+		public static void blx(SA_WO_SD owner, string value)
 		{
 			StateManager osm = owner.OpenAccessEnhancedStateManager;
 			if (osm != null)
@@ -76,7 +76,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static string get_auc(SA_WO_SD owner)
+		public static string bkk(SA_WO_SD owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
@@ -94,14 +94,14 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void set_auc(SA_WO_SD owner, string value)
+		public static void bkl(SA_WO_SD owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				StateManager osm = owner.OpenAccessEnhancedStateManager;
 				if (osm != null)
 				{
-					// This must stay 114 to match get_auc. Otherwise writes would be recorded
+					// This must stay 114 to match bkk. Otherwise writes would be recorded
 					// against a different field than reads come from.
 					osm.SetStringField(owner, 114 + OpenAccessEnhancedInheritedFieldCount, owner.auc, value);
 					return;
@@ -111,7 +111,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 				
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static string get_auk(SA_WO_SD owner)
+		public static string bkw(SA_WO_SD owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
@@ -129,7 +129,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void set_auk(SA_WO_SD owner, string value)
+		public static void bkx(SA_WO_SD owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
@@ -144,7 +144,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static string get_aul(SA_WO_SD owner)
+		public static string bku(SA_WO_SD owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
@@ -161,7 +161,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void set_aul(SA_WO_SD owner, string value)
+		public static void bkv(SA_WO_SD owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
@@ -176,7 +176,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static string get_avl(SA_WO_SD owner)
+		public static string bls(SA_WO_SD owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
@@ -193,7 +193,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void set_avl(SA_WO_SD owner, string value)
+		public static void blt(SA_WO_SD owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
@@ -208,7 +208,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static Nullable<DateTime> get_avn(SA_WO_SD owner) {
+		public static Nullable<DateTime> blu(SA_WO_SD owner) {
 		if (owner.OpenAccessEnhancedFlags > 0)
 		{
 		  StateManager osm = owner.OpenAccessEnhancedStateManager;
@@ -225,13 +225,13 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void set_avn(SA_WO_SD owner, Nullable<DateTime> value) {
+		public static void blv(SA_WO_SD owner, Nullable<DateTime> value) {
 		if (owner.OpenAccessEnhancedFlags != 0)
 		{
 			StateManager osm = owner.OpenAccessEnhancedStateManager;
 			if (osm != null)
 			{
-			// This writes to the same slot 132 that get_avn reads, and passes the old date so the
+			// This writes to the same slot 132 that blu reads, and passes the old date so the
 			// change is recorded.
 			osm.SetNullableField<DateTime>(owner, 132 + OpenAccessEnhancedInheritedFieldCount, owner.avn, value);
 			return;
@@ -241,7 +241,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static Nullable<DateTime> get_avm(SA_WO_SD owner) {
+		public static Nullable<DateTime> blq(SA_WO_SD owner) {
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				StateManager osm = owner.OpenAccessEnhancedStateManager;
@@ -257,7 +257,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void set_avm(SA_WO_SD owner, Nullable<DateTime> value) {
+		public static void blr(SA_WO_SD owner, Nullable<DateTime> value) {
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				StateManager osm = owner.OpenAccessEnhancedStateManager;
@@ -271,7 +271,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static string get_avv(SA_WO_SD owner)
+		public static string bky(SA_WO_SD owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
@@ -288,7 +288,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void set_avv(SA_WO_SD owner, string value)
+		public static void bkz(SA_WO_SD owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
@@ -303,7 +303,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static string get_avz(SA_WO_SD owner)
+		public static string blo(SA_WO_SD owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
@@ -320,7 +320,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void set_avz(SA_WO_SD owner, string value)
+		public static void blp(SA_WO_SD owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
@@ -335,7 +335,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static string get_aww(SA_WO_SD owner)
+		public static string bla(SA_WO_SD owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
@@ -352,7 +352,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void set_aww(SA_WO_SD owner, string value)
+		public static void blb(SA_WO_SD owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
@@ -367,7 +367,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static string get_awx(SA_WO_SD owner)
+		public static string blc(SA_WO_SD owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
@@ -384,7 +384,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void set_awx(SA_WO_SD owner, string value)
+		public static void bld(SA_WO_SD owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{

@@ -30,13 +30,13 @@ namespace BrateRex.Qx.Permit.Domain
 			{
 				// The value is returned exactly as the accessor gives it; this getter does no
 				// conversion or defaulting.
-				return this.bpm(this);
+				return bpm(this);
 			}
 			set
 			{
 				// The value goes to the accessor unchanged, with no trimming and no length check.
 				// A string longer than the declared column length is not caught here.
-				this.bpn(this, value);
+				bpn(this, value);
 			}
 		}
 		
@@ -45,11 +45,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bdo(this);
+				return bdo(this);
 			}
 			set
 			{
-				this.bdp(this, value);
+				bdp(this, value);
 			}
 		}
 		
@@ -58,11 +58,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bdm(this);
+				return bdm(this);
 			}
 			set
 			{
-				this.bdn(this, value);
+				bdn(this, value);
 			}
 		}
 		
@@ -71,11 +71,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bdu(this);
+				return bdu(this);
 			}
 			set
 			{
-				this.bdv(this, value);
+				bdv(this, value);
 			}
 		}
 		
@@ -84,11 +84,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bek(this);
+				return bek(this);
 			}
 			set
 			{
-				this.bel(this, value);
+				bel(this, value);
 			}
 		}
 		
@@ -97,11 +97,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bgw(this);
+				return bgw(this);
 			}
 			set
 			{
-				this.bgx(this, value);
+				bgx(this, value);
 			}
 		}
 		
@@ -110,11 +110,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bpq(this);
+				return bpq(this);
 			}
 			set
 			{
-				this.bpr(this, value);
+				bpr(this, value);
 			}
 		}
 		
@@ -123,11 +123,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bei(this);
+				return bei(this);
 			}
 			set
 			{
-				this.bej(this, value);
+				bej(this, value);
 			}
 		}
 		
@@ -136,11 +136,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bpk(this);
+				return bpk(this);
 			}
 			set
 			{
-				this.bpl(this, value);
+				bpl(this, value);
 			}
 		}
 		
@@ -149,11 +149,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bhk(this);
+				return bhk(this);
 			}
 			set
 			{
-				this.bhl(this, value);
+				bhl(this, value);
 			}
 		}
 		
@@ -162,11 +162,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bgu(this);
+				return bgu(this);
 			}
 			set
 			{
-				this.bgv(this, value);
+				bgv(this, value);
 			}
 		}
 		
@@ -175,11 +175,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bom(this);
+				return bom(this);
 			}
 			set
 			{
-				this.bon(this, value);
+				bon(this, value);
 			}
 		}
 		
@@ -188,11 +188,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.blm(this);
+				return blm(this);
 			}
 			set
 			{
-				this.bln(this, value);
+				bln(this, value);
 			}
 		}
 		
@@ -201,11 +201,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.big(this);
+				return big(this);
 			}
 			set
 			{
-				this.bih(this, value);
+				bih(this, value);
 			}
 		}
 		
@@ -214,11 +214,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bgc(this);
+				return bgc(this);
 			}
 			set
 			{
-				this.bgd(this, value);
+				bgd(this, value);
 			}
 		}
 		
@@ -227,11 +227,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bpg(this);
+				return bpg(this);
 			}
 			set
 			{
-				this.bph(this, value);
+				bph(this, value);
 			}
 		}
 		
@@ -240,11 +240,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bkk(this);
+				return bkk(this);
 			}
 			set
 			{
-				this.bkl(this, value);
+				bkl(this, value);
 			}
 		}
 		
@@ -253,11 +253,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bkg(this);
+				return bkg(this);
 			}
 			set
 			{
-				this.bkh(this, value);
+				bkh(this, value);
 			}
 		}
 		
@@ -273,11 +273,11 @@ namespace BrateRex.Qx.Permit.Domain
 			{
 				// Unlike the other string columns, a null here cannot be stored, so calling code
 				// reading it from a saved object can rely on a value.
-				return this.blw(this);
+				return blw(this);
 			}
 			set
 			{
-				this.blx(this, value);
+				blx(this, value);
 			}
 		}
 		
@@ -286,11 +286,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bgy(this);
+				return bgy(this);
 			}
 			set
 			{
-				this.bgz(this, value);
+				bgz(this, value);
 			}
 		}
 		
@@ -299,11 +299,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bjm(this);
+				return bjm(this);
 			}
 			set
 			{
-				this.bjn(this, value);
+				bjn(this, value);
 			}
 		}
 		
@@ -312,11 +312,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bok(this);
+				return bok(this);
 			}
 			set
 			{
-				this.bol(this, value);
+				bol(this, value);
 			}
 		}
 		
@@ -329,11 +329,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bnw(this);
+				return bnw(this);
 			}
 			set
 			{
-				this.bnx(this, value);
+				bnx(this, value);
 			}
 		}
 		
@@ -346,11 +346,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bno(this);
+				return bno(this);
 			}
 			set
 			{
-				this.bnp(this, value);
+				bnp(this, value);
 			}
 		}
 		
@@ -359,11 +359,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bkw(this);
+				return bkw(this);
 			}
 			set
 			{
-				this.bkx(this, value);
+				bkx(this, value);
 			}
 		}
 		
@@ -372,11 +372,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bku(this);
+				return bku(this);
 			}
 			set
 			{
-				this.bkv(this, value);
+				bkv(this, value);
 			}
 		}
 		
@@ -388,11 +388,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bmu(this);
+				return bmu(this);
 			}
 			set
 			{
-				this.bmv(this, value);
+				bmv(this, value);
 			}
 		}
 		
@@ -401,11 +401,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bna(this);
+				return bna(this);
 			}
 			set
 			{
-				this.bnb(this, value);
+				bnb(this, value);
 			}
 		}
 		
@@ -419,11 +419,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bmy(this);
+				return bmy(this);
 			}
 			set
 			{
-				this.bmz(this, value);
+				bmz(this, value);
 			}
 		}
 		
@@ -432,11 +432,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bne(this);
+				return bne(this);
 			}
 			set
 			{
-				this.bnf(this, value);
+				bnf(this, value);
 			}
 		}
 		
@@ -449,11 +449,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bmk(this);
+				return bmk(this);
 			}
 			set
 			{
-				this.bml(this, value);
+				bml(this, value);
 			}
 		}
 		
@@ -466,11 +466,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bmi(this);
+				return bmi(this);
 			}
 			set
 			{
-				this.bmj(this, value);
+				bmj(this, value);
 			}
 		}
 		
@@ -479,11 +479,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bmm(this);
+				return bmm(this);
 			}
 			set
 			{
-				this.bmn(this, value);
+				bmn(this, value);
 			}
 		}
 		
@@ -492,11 +492,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bma(this);
+				return bma(this);
 			}
 			set
 			{
-				this.bmb(this, value);
+				bmb(this, value);
 			}
 		}
 		
@@ -505,11 +505,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bly(this);
+				return bly(this);
 			}
 			set
 			{
-				this.blz(this, value);
+				blz(this, value);
 			}
 		}
 		
@@ -518,11 +518,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bmc(this);
+				return bmc(this);
 			}
 			set
 			{
-				this.bmd(this, value);
+				bmd(this, value);
 			}
 		}
 		
@@ -535,11 +535,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bfm(this);
+				return bfm(this);
 			}
 			set
 			{
-				this.bfn(this, value);
+				bfn(this, value);
 			}
 		}
 		
@@ -548,11 +548,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bfk(this);
+				return bfk(this);
 			}
 			set
 			{
-				this.bfl(this, value);
+				bfl(this, value);
 			}
 		}
 		
@@ -561,11 +561,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bfo(this);
+				return bfo(this);
 			}
 			set
 			{
-				this.bfp(this, value);
+				bfp(this, value);
 			}
 		}
 		
@@ -574,11 +574,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.beo(this);
+				return beo(this);
 			}
 			set
 			{
-				this.bep(this, value);
+				bep(this, value);
 			}
 		}
 		
@@ -587,11 +587,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bms(this);
+				return bms(this);
 			}
 			set
 			{
-				this.bmt(this, value);
+				bmt(this, value);
 			}
 		}
 		
@@ -600,11 +600,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.beu(this);
+				return beu(this);
 			}
 			set
 			{
-				this.bev(this, value);
+				bev(this, value);
 			}
 		}
 		
@@ -613,11 +613,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bqw(this);
+				return bqw(this);
 			}
 			set
 			{
-				this.bqx(this, value);
+				bqx(this, value);
 			}
 		}
 		
@@ -629,11 +629,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bem(this);
+				return bem(this);
 			}
 			set
 			{
-				this.ben(this, value);
+				ben(this, value);
 			}
 		}
 		
@@ -642,11 +642,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.beq(this);
+				return beq(this);
 			}
 			set
 			{
-				this.ber(this, value);
+				ber(this, value);
 			}
 		}
 		
@@ -655,11 +655,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bfa(this);
+				return bfa(this);
 			}
 			set
 			{
-				this.bfb(this, value);
+				bfb(this, value);
 			}
 		}
 		
@@ -668,11 +668,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bey(this);
+				return bey(this);
 			}
 			set
 			{
-				this.bez(this, value);
+				bez(this, value);
 			}
 		}
 		
@@ -681,11 +681,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bfc(this);
+				return bfc(this);
 			}
 			set
 			{
-				this.bfd(this, value);
+				bfd(this, value);
 			}
 		}
 		
@@ -694,11 +694,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bjy(this);
+				return bjy(this);
 			}
 			set
 			{
-				this.bjz(this, value);
+				bjz(this, value);
 			}
 		}
 		
@@ -707,11 +707,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bjw(this);
+				return bjw(this);
 			}
 			set
 			{
-				this.bjx(this, value);
+				bjx(this, value);
 			}
 		}
 		
@@ -720,11 +720,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bka(this);
+				return bka(this);
 			}
 			set
 			{
-				this.bkb(this, value);
+				bkb(this, value);
 			}
 		}
 		
@@ -733,11 +733,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bls(this);
+				return bls(this);
 			}
 			set
 			{
-				this.blt(this, value);
+				blt(this, value);
 			}
 		}
 		
@@ -746,11 +746,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.blq(this);
+				return blq(this);
 			}
 			set
 			{
-				this.blr(this, value);
+				blr(this, value);
 			}
 		}
 		
@@ -759,11 +759,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.blu(this);
+				return blu(this);
 			}
 			set
 			{
-				this.blv(this, value);
+				blv(this, value);
 			}
 		}
 		
@@ -772,11 +772,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bfy(this);
+				return bfy(this);
 			}
 			set
 			{
-				this.bfz(this, value);
+				bfz(this, value);
 			}
 		}
 		
@@ -785,11 +785,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bfw(this);
+				return bfw(this);
 			}
 			set
 			{
-				this.bfx(this, value);
+				bfx(this, value);
 			}
 		}
 		
@@ -798,11 +798,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bga(this);
+				return bga(this);
 			}
 			set
 			{
-				this.bgb(this, value);
+				bgb(this, value);
 			}
 		}
 		
@@ -811,11 +811,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bgi(this);
+				return bgi(this);
 			}
 			set
 			{
-				this.bgj(this, value);
+				bgj(this, value);
 			}
 		}
 		
@@ -824,11 +824,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bge(this);
+				return bge(this);
 			}
 			set
 			{
-				this.bgf(this, value);
+				bgf(this, value);
 			}
 		}
 		
@@ -837,11 +837,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bgk(this);
+				return bgk(this);
 			}
 			set
 			{
-				this.bgl(this, value);
+				bgl(this, value);
 			}
 		}
 		
@@ -850,11 +850,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bhw(this);
+				return bhw(this);
 			}
 			set
 			{
-				this.bhx(this, value);
+				bhx(this, value);
 			}
 		}
 		
@@ -863,11 +863,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bky(this);
+				return bky(this);
 			}
 			set
 			{
-				this.bkz(this, value);
+				bkz(this, value);
 			}
 		}
 		
@@ -876,11 +876,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bio(this);
+				return bio(this);
 			}
 			set
 			{
-				this.bip(this, value);
+				bip(this, value);
 			}
 		}
 		
@@ -889,11 +889,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bmw(this);
+				return bmw(this);
 			}
 			set
 			{
-				this.bmx(this, value);
+				bmx(this, value);
 			}
 		}
 		
@@ -906,11 +906,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bjq(this);
+				return bjq(this);
 			}
 			set
 			{
-				this.bjr(this, value);
+				bjr(this, value);
 			}
 		}
 		
@@ -919,11 +919,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.blo(this);
+				return blo(this);
 			}
 			set
 			{
-				this.blp(this, value);
+				blp(this, value);
 			}
 		}
 		
@@ -935,11 +935,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bhy(this);
+				return bhy(this);
 			}
 			set
 			{
-				this.bhz(this, value);
+				bhz(this, value);
 			}
 		}
 		
@@ -948,11 +948,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bji(this);
+				return bji(this);
 			}
 			set
 			{
-				this.bjj(this, value);
+				bjj(this, value);
 			}
 		}
 		
@@ -961,11 +961,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bme(this);
+				return bme(this);
 			}
 			set
 			{
-				this.bmf(this, value);
+				bmf(this, value);
 			}
 		}
 		
@@ -974,11 +974,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bmg(this);
+				return bmg(this);
 			}
 			set
 			{
-				this.bmh(this, value);
+				bmh(this, value);
 			}
 		}
 		
@@ -991,11 +991,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bou(this);
+				return bou(this);
 			}
 			set
 			{
-				this.bov(this, value);
+				bov(this, value);
 			}
 		}
 		
@@ -1004,11 +1004,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bow(this);
+				return bow(this);
 			}
 			set
 			{
-				this.box(this, value);
+				box(this, value);
 			}
 		}
 		
@@ -1017,11 +1017,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bpa(this);
+				return bpa(this);
 			}
 			set
 			{
-				this.bpb(this, value);
+				bpb(this, value);
 			}
 		}
 		
@@ -1030,11 +1030,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bpe(this);
+				return bpe(this);
 			}
 			set
 			{
-				this.bpf(this, value);
+				bpf(this, value);
 			}
 		}
 		
@@ -1043,11 +1043,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bmq(this);
+				return bmq(this);
 			}
 			set
 			{
-				this.bmr(this, value);
+				bmr(this, value);
 			}
 		}
 		
@@ -1059,11 +1059,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bpi(this);
+				return bpi(this);
 			}
 			set
 			{
-				this.bpj(this, value);
+				bpj(this, value);
 			}
 		}
 		
@@ -1072,11 +1072,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bnu(this);
+				return bnu(this);
 			}
 			set
 			{
-				this.bnv(this, value);
+				bnv(this, value);
 			}
 		}
 		
@@ -1085,11 +1085,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bia(this);
+				return bia(this);
 			}
 			set
 			{
-				this.bib(this, value);
+				bib(this, value);
 			}
 		}
 		
@@ -1098,11 +1098,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bfi(this);
+				return bfi(this);
 			}
 			set
 			{
-				this.bfj(this, value);
+				bfj(this, value);
 			}
 		}
 		
@@ -1111,11 +1111,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bfu(this);
+				return bfu(this);
 			}
 			set
 			{
-				this.bfv(this, value);
+				bfv(this, value);
 			}
 		}
 		
@@ -1129,11 +1129,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.biy(this);
+				return biy(this);
 			}
 			set
 			{
-				this.biz(this, value);
+				biz(this, value);
 			}
 		}
 		
@@ -1146,11 +1146,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bje(this);
+				return bje(this);
 			}
 			set
 			{
-				this.bjf(this, value);
+				bjf(this, value);
 			}
 		}
 		
@@ -1163,11 +1163,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bja(this);
+				return bja(this);
 			}
 			set
 			{
-				this.bjb(this, value);
+				bjb(this, value);
 			}
 		}
 		
@@ -1176,11 +1176,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bjc(this);
+				return bjc(this);
 			}
 			set
 			{
-				this.bjd(this, value);
+				bjd(this, value);
 			}
 		}
 		
@@ -1193,11 +1193,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bgm(this);
+				return bgm(this);
 			}
 			set
 			{
-				this.bgn(this, value);
+				bgn(this, value);
 			}
 		}
 		
@@ -1210,11 +1210,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bgs(this);
+				return bgs(this);
 			}
 			set
 			{
-				this.bgt(this, value);
+				bgt(this, value);
 			}
 		}
 		
@@ -1226,11 +1226,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bgo(this);
+				return bgo(this);
 			}
 			set
 			{
-				this.bgp(this, value);
+				bgp(this, value);
 			}
 		}
 		
@@ -1239,11 +1239,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bgq(this);
+				return bgq(this);
 			}
 			set
 			{
-				this.bgr(this, value);
+				bgr(this, value);
 			}
 		}
 		
@@ -1252,11 +1252,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.bla(this);
+				return bla(this);
 			}
 			set
 			{
-				this.blb(this, value);
+				blb(this, value);
 			}
 		}
 		
@@ -1268,11 +1268,11 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			get
 			{
-				return this.blc(this);
+				return blc(this);
 			}
 			set
 			{
-				this.bld(this, value);
+				bld(this, value);
 			}
 		}
 		

@@ -17,6 +17,10 @@ using Newtonsoft.Json;
 using BrateRex.Qx.Doc.Service;
 using BrateRex.Qx.Doc.Domain;
 using BrateRex.Qx.SafetyMaximo.InterfaceNew;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
+using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {
@@ -33,12 +37,12 @@ namespace BrateRex.Qx.Permit.HelperInfo
 
         private Serivce.LK_SD_YD_Service _LK_SD_YD_Service = new Serivce.LK_SD_YD_Service();
         private BrateRex.Qx.Module.Common.Service.LK_SA_BZ_Service _LK_SA_BZ_Service = new LK_SA_BZ_Service();
-        private BrateRex.Qx.Module.Common.Service.C_USER_Service _C_USER_Service = new C_USER_Service();
+        private BrateRex.Qx.Public.Organization.C_USER_Service _C_USER_Service = new C_USER_Service();
         private Serivce.LU_SD_TY_Service _LU_SD_TY_Service = new Serivce.LU_SD_TY_Service();
         private JSA.Service.RA_RA_RA_Service _RA_RA_RA_Service = new BrateRex.Qx.JSA.Service.RA_RA_RA_Service();
         private BrateRex.Qx.Module.Common.Service.LK_US_ZY_Service _LK_US_ZY_Service = new LK_US_ZY_Service();
         private BrateRex.Qx.Module.Common.Service.LK_US_ST_Service _LK_US_ST_Service = new LK_US_ST_Service();
-        private BrateRex.Qx.Doc.Service.LU_US_DE_Service _LU_US_DE_Service = new LU_US_DE_Service();
+        private BrateRex.Qx.Public.Organization.LU_US_DE_Service _LU_US_DE_Service = new LU_US_DE_Service();
         private int milliseconds = 20000;
 
         private string guid = "";

@@ -7,6 +7,7 @@ using BrateRex.Qx.Extensions;
 using Telerik.Web.UI;
 using BrateRex.Qx.Permit.Serivce;
 using BrateRex.Qx.VPP.Domain;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {
@@ -20,7 +21,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
         /// <param name="isPermit">消息判断标志</param> 
         public void BindPermitData(RadGrid dgMain, string isPermit, string GetWhere, string permitType, string State)
         {
-            string strCompanyID = BrateRex.Qx.Extensions.LoginInfo.CompanyCode;
+            string strCompanyID = BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode;
             string AreaEn = "PE_Permit";
             if ("FJ_Permit".Equals(isPermit))
             {
@@ -371,7 +372,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
 
         public void BindPE_DH_List(RadGrid RadGrid1, string strCompanyID, string GetWhere, string PETYPE, string CODEID)
         {
-            var cSer = new BrateRex.Qx.Module.Common.Service.C_USER_Service();
+            var cSer = new BrateRex.Qx.Public.Organization.C_USER_Service();
             DataSet ds = new DataSet();
             System.Text.StringBuilder btm = new System.Text.StringBuilder();
             btm.Append("Select * from (select row_number() over(order by  SA_WO_SD.WO_SD_NO_P desc,SA_WO_SD.SY_IS desc)  Order_Num,SA_WO_SD.WO_SD_POSTOTHER,SA_WO_SD.WO_SD_NO_P,SA_WO_SD.WO_SD_LB_NO,SA_WO_SD.JOBTEAM,SA_WO_SD.Wo_Sd_Is_Id,SA_WO_SD.Wo_Sd_Cs_Id,SA_WO_SD.Wo_Sd_Cr_Id,SA_WO_SD.WO_SD_YX_NO_P,SA_WO_SD.SA_WO_ZY,SA_SA_IC.SA_IC_KS,LU_SD_TY.LU_DESC,CM_EQ_MA.EQ_MA_DE,SA_WO_SD.WO_SD_EQ_NO,SA_WO_SD.WO_SD_TY,SA_WO_SD.WO_SD_ROLE,SA_WO_SD.WO_SD_RA_ID,SA_WO_SD.WO_SD_IC,SA_WO_SD.WO_SD_CS_DT,SA_WO_SD.WO_SD_VT_DT,SA_WO_SD.WO_SD_DE,WO_SD_ST_NO,SA_WO_SD.Sy_Ib,LU_SA_ZY.LU_DESC as LU_SA_ZY_LU_DESC ,LU_GN_ST.GN_ST_DE AS WO_SD_ST_NO_C,SA_KS_KY.KS_KY_NO,WO_SD_CR_DT,WO_SD_YQT_DT ");
@@ -462,7 +463,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
             }
 
             strSQL.Append(@") where Order_Num between " + (RadGrid1.CurrentPageIndex * RadGrid1.PageSize + 1) + " and " + RadGrid1.PageSize * (RadGrid1.CurrentPageIndex + 1));
-            var cSer = new BrateRex.Qx.Module.Common.Service.C_USER_Service();
+            var cSer = new BrateRex.Qx.Public.Organization.C_USER_Service();
             var list = cSer.GetListBySQL<PEListTemp>(strSQL.ToString());
             //查询所有的工作票数据信息
             foreach (var item in list)
@@ -500,7 +501,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
         left join LU_SA_ZY on SA_WO_SD.WO_SD_YX_ZY=LU_SA_ZY.LU_CODE and SA_WO_SD.COMPANY_ID=LU_SA_ZY.COMPANYID  " + GetWhere);
 
             strSQL.Append(@") where Order_Num between " + (RadGrid1.CurrentPageIndex * RadGrid1.PageSize + 1) + " and " + RadGrid1.PageSize * (RadGrid1.CurrentPageIndex + 1));
-            var cSer = new BrateRex.Qx.Module.Common.Service.C_USER_Service();
+            var cSer = new BrateRex.Qx.Public.Organization.C_USER_Service();
             var list = cSer.GetListBySQL<PEListTemp>(strSQL.ToString());
             //查询所有的工作票数据信息
             foreach (var item in list)
@@ -558,7 +559,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 strSql += " AND L.IC_IS_PO_NO IN ('" + string.Join("','", eqNos.Select(s => SqlText(s)).ToArray()) + "')";
             }
 
-            var cSer = new BrateRex.Qx.Module.Common.Service.C_USER_Service();
+            var cSer = new BrateRex.Qx.Public.Organization.C_USER_Service();
             var list = cSer.GetListBySQL<PEListByEq>(strSql.ToString());
             return list.ToList().Distinct().ToList();
         }
@@ -931,7 +932,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 {
                     strSql.Append(" AND S.WO_SD_ST_NO IN ({0}) ".FormatWith(states));
                 }
-                var cSer = new BrateRex.Qx.Module.Common.Service.C_USER_Service();
+                var cSer = new BrateRex.Qx.Public.Organization.C_USER_Service();
                 results = cSer.GetListBySQL<DataEqByBill>(strSql.ToString()).ToList();
             }
             catch (Exception)
@@ -970,7 +971,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 {
                     strSql.Append(" AND S.WO_SD_ST_NO IN ({0}) ".FormatWith(states));
                 }
-                var cSer = new BrateRex.Qx.Module.Common.Service.C_USER_Service();
+                var cSer = new BrateRex.Qx.Public.Organization.C_USER_Service();
                 results = cSer.GetListBySQL<DataEqByBill>(strSql.ToString()).ToList();
             }
             catch (Exception)

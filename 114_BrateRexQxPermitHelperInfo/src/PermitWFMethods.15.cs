@@ -31,7 +31,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
             strIcCo = strIC;
             // The company comes from the logged-in session, not from the certificate record. This
             // differs from the FJPE methods, which read it from the permit.
-            strCompanyID = BrateRex.Qx.Extensions.LoginInfo.CompanyCode;
+            strCompanyID = BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode;
             strAccount = Account;
             strAccountName = AccountName;
 
@@ -98,7 +98,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
             Workflow.WorkFlowPublic ppb = new Workflow.WorkFlowPublic();
             Workflow.BLL.WF_APPROVEBLL wf_appBll = new Workflow.BLL.WF_APPROVEBLL();
             DataSet ds = new DataSet();
-            strCompanyID = BrateRex.Qx.Extensions.LoginInfo.CompanyCode;
+            strCompanyID = BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode;
             strAccount = Account;
             strAccountName = AccountName;
             try
@@ -270,7 +270,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
             Workflow.BLL.WF_APPROVEBLL wf_appBll = new Workflow.BLL.WF_APPROVEBLL();
 
             strIcCo = strIC;
-            strCompanyID = BrateRex.Qx.Extensions.LoginInfo.CompanyCode;
+            strCompanyID = BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode;
             strAccount = Account;
             strAccountName = AccountName;
             try
@@ -435,7 +435,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
             Workflow.BLL.WF_APPROVEBLL wf_appBll = new Workflow.BLL.WF_APPROVEBLL();
             DataSet ds = new DataSet();
             strIcCo = strIC;
-            strCompanyID = BrateRex.Qx.Extensions.LoginInfo.CompanyCode;
+            strCompanyID = BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode;
             strAccount = Account;
             strAccountName = AccountName;
             try
@@ -515,7 +515,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
             Workflow.WorkFlowPublic ppb = new Workflow.WorkFlowPublic();
             Workflow.BLL.WF_APPROVEBLL wf_appBll = new Workflow.BLL.WF_APPROVEBLL();
             DataSet ds = new DataSet();
-            strCompanyID = BrateRex.Qx.Extensions.LoginInfo.CompanyCode;
+            strCompanyID = BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode;
             strAccount = Account;
             strAccountName = AccountName;
             try
@@ -666,7 +666,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
         /// </summary>
         public string Get_User_Name(string User_Code)
         {
-            BrateRex.Qx.Module.Common.Domain.C_USER _C_USER_Domain = _C_USER_Service.GetOne(o => o.US_CODE == User_Code);
+            BrateRex.Qx.Public.Organization.C_USER _C_USER_Domain = _C_USER_Service.GetOne(o => o.US_CODE == User_Code);
             if (_C_USER_Domain != null)
             {
                 return _C_USER_Domain.US_NAME;
@@ -701,8 +701,8 @@ namespace BrateRex.Qx.Permit.HelperInfo
 
                         // LU_TYPE 0 and 1 split the permit types into two groups. Each group is
                         // checked against its own list of "active" statuses.
-                        List<string> lu_sd_ty_F = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Permit.Serivce.LU_SD_TY_Service>.I.GetList(o => o.LU_TYPE == 0 && o.DELETEFLAG == 0).Select(o => o.LU_CODE).ToList();
-                        List<string> lu_sd_ty_Z = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Permit.Serivce.LU_SD_TY_Service>.I.GetList(o => o.LU_TYPE == 1 && o.DELETEFLAG == 0).Select(o => o.LU_CODE).ToList();
+                        List<string> lu_sd_ty_F = BrateRex.Qx.SC<BrateRex.Qx.Permit.Serivce.LU_SD_TY_Service>.I.GetList(o => o.LU_TYPE == 0 && o.DELETEFLAG == 0).Select(o => o.LU_CODE).ToList();
+                        List<string> lu_sd_ty_Z = BrateRex.Qx.SC<BrateRex.Qx.Permit.Serivce.LU_SD_TY_Service>.I.GetList(o => o.LU_TYPE == 1 && o.DELETEFLAG == 0).Select(o => o.LU_CODE).ToList();
 
                         List<string> listStrF = Together.Helper.PE_Check_FZ_ST(_SA_WO_SD_Domain_Temp_One.COMPANY_ID, "OP_FZR_ST_FJ");
 
@@ -730,7 +730,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
 
                         // Child permits linked under this one are not conflicts, so they are
                         // removed from the result.
-                        IEnumerable<string> enu1 = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Permit.Serivce.LK_PE_PE_Service>.I.GetList(o => o.PE_PR_PN_P == businessId).Select(o => o.PE_CH_PN_P);
+                        IEnumerable<string> enu1 = BrateRex.Qx.SC<BrateRex.Qx.Permit.Serivce.LK_PE_PE_Service>.I.GetList(o => o.PE_PR_PN_P == businessId).Select(o => o.PE_CH_PN_P);
                         if (enu1.Count() > 0)
                         {
                             if (_SA_WO_SD_Domain_List != null && _SA_WO_SD_Domain_List.Count() > 0)

@@ -30,6 +30,7 @@ using BrateRex.Qx.Mobile.WebService;
 using System.Security.Cryptography;
 using System.Data;
 using ICSharpCode.SharpZipLib.Zip;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {
@@ -425,13 +426,13 @@ namespace BrateRex.Qx.Permit.HelperInfo
             try
             {
                 //操作人登录用户名
-                string strUser_ID = BrateRex.Qx.Extensions.LoginInfo.UserId;//当前登录人
+                string strUser_ID = BrateRex.Qx.ERP.Helper.LoginInfo.UserId;//当前登录人
                 // When no user is logged in, the result is "0". A logged-in user with no matching
                 // user record leaves the result empty instead.
                 if (!string.IsNullOrEmpty(strUser_ID))
                 {
                     //取当前操作人员
-                    BrateRex.Qx.Module.Common.Domain.C_USER strCZR_C_USER = SC<C_USER_Service>.I.GetOne(u => u.US_CODE == strUser_ID);
+                    BrateRex.Qx.Public.Organization.C_USER strCZR_C_USER = SC<C_USER_Service>.I.GetOne(u => u.US_CODE == strUser_ID);
                     if (strCZR_C_USER != null)
                     {
                         //0:不归属外委，1归属外委

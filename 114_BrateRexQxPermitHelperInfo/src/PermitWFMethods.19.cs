@@ -21,6 +21,8 @@ using BrateRex.Qx.Organization.Service;
 using BrateRex.Qx.OperTicket.Service;
 using BrateRex.Qx.SafetyMaximo.Interface;
 using BrateRex.Qx.Module.Common.Domain;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 namespace BrateRex.Qx.Permit.HelperInfo
 {
     /// <summary>

@@ -22,6 +22,9 @@ using BrateRex.Qx.Module.Common.Domain.Map;
 using BrateRex.Qx.VPP.Service;
 using ICSharpCode.SharpZipLib.Zip;
 using BrateRex.Qx.Workflow.BLL;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
+using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {
@@ -35,7 +38,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
         /// </summary>
         /// <param name="UserAll"></param>
         /// <returns></returns>
-        public string GroupByUserAllWithUS_ST_OrderBy_US_DEPARTID(IList<C_USER> UserAll, string strCompanyID, IList<string> ROLE_List, string strBZ_DE)
+        public string GroupByUserAllWithUS_ST_OrderBy_US_DEPARTID(IList<C_USER> UserAll, string strCompanyID, IList<string> ROLE_List = null, string strBZ_DE = null)
         {
             string strJson = string.Empty;
             IList<SubUser> Subser = new List<SubUser>();

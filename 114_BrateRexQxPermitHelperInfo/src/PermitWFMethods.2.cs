@@ -48,6 +48,8 @@ using BrateRex.Qx.Permit.Serivce;
 using BrateRex.Qx.Permit.Domain;
 using BrateRex.Qx.IsForceTicket.Service;
 using BrateRex.Qx.IsForceTicket.Domain;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using LU_GN_ST = BrateRex.Qx.Workflow.Domain.LU_GN_ST;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {

@@ -426,7 +426,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 //配置表
                 if (string.IsNullOrEmpty(strContent))
                 {
-                    Module.Common.Service.T_OPTIONSCENTRAL_Service opt_Service = new Module.Common.Service.T_OPTIONSCENTRAL_Service();
+                    BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL_Service opt_Service = new BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL_Service();
                     // If no WebUrlAndPort option exists for the company, GetOne's result is
                     // dereferenced here and the exception is returned as text from the outer
                     // catch.

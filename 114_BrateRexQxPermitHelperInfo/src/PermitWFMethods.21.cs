@@ -49,6 +49,9 @@ using BrateRex.Qx.IsForceTicket.Domain;
 using BrateRex.Qx.IsForceTicket.Service;
 using BrateRex.Qx.VPP.Service;
 using BrateRex.Qx.VPP.Domain;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
 
 
 namespace BrateRex.Qx.Permit.HelperInfo

@@ -23,6 +23,7 @@ using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.Together;
 using BrateRex.Qx.Module.Common.Domain;
 using BrateRex.Qx.Sys.Common;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {

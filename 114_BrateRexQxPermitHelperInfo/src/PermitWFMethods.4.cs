@@ -25,6 +25,7 @@ using BrateRex.Qx.Scantion.Domain;
 using BrateRex.Qx.Scantion.Service;
 using BrateRex.Qx.IsForceTicket.Domain;
 using BrateRex.Qx.IsForceTicket.Service;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {
@@ -42,7 +43,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
             string strCompanyID = string.Empty, jobteam = string.Empty, createUser = string.Empty;
             try
             {
-                BrateRex.Qx.Permit.Domain.SA_WO_SD _SA_WO_SD_one = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service>.I.GetOne(o => o.WO_SD_NO_P == BusinessID);
+                BrateRex.Qx.Permit.Domain.SA_WO_SD _SA_WO_SD_one = BrateRex.Qx.SC<BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service>.I.GetOne(o => o.WO_SD_NO_P == BusinessID);
                 // If no ticket matches BusinessID, no lookup runs and the result is an empty
                 // string.
                 if (_SA_WO_SD_one != null)
@@ -112,7 +113,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
             try
             {
                 string strJueSeCode = string.Empty;
-                BrateRex.Qx.Workflow.Domain.LU_GN_ST LU_GN_ST_One = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeInfo(EntityID, BusinessID, NextNodeID);
+                BrateRex.Qx.Workflow.Domain.LU_GN_ST LU_GN_ST_One = BrateRex.Qx.SC<BrateRex.Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeInfo(EntityID, BusinessID, NextNodeID);
                 if (LU_GN_ST_One != null)
                 {
                     strJueSeCode = LU_GN_ST_One.GN_AP_RL;
@@ -165,7 +166,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
             try
             {
                 string strJueSeCode = string.Empty;
-                BrateRex.Qx.Workflow.Domain.LU_GN_ST LU_GN_ST_One = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeInfo(EntityID, BusinessID, NextNodeID);
+                BrateRex.Qx.Workflow.Domain.LU_GN_ST LU_GN_ST_One = BrateRex.Qx.SC<BrateRex.Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeInfo(EntityID, BusinessID, NextNodeID);
                 if (LU_GN_ST_One != null)
                 {
                     strJueSeCode = LU_GN_ST_One.GN_AP_RL;
@@ -264,7 +265,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
             try
             {
                 string strJueSeCode = string.Empty;
-                BrateRex.Qx.Workflow.Domain.LU_GN_ST LU_GN_ST_One = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeInfo(EntityID, BusinessID, NextNodeID);
+                BrateRex.Qx.Workflow.Domain.LU_GN_ST LU_GN_ST_One = BrateRex.Qx.SC<BrateRex.Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeInfo(EntityID, BusinessID, NextNodeID);
                 if (LU_GN_ST_One != null)
                 {
                     strJueSeCode = LU_GN_ST_One.GN_AP_RL;
@@ -323,7 +324,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
             try
             {
                 string strJueSeCode = string.Empty;
-                BrateRex.Qx.Workflow.Domain.LU_GN_ST LU_GN_ST_One = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeInfo(EntityID, BusinessID, NextNodeID);
+                BrateRex.Qx.Workflow.Domain.LU_GN_ST LU_GN_ST_One = BrateRex.Qx.SC<BrateRex.Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeInfo(EntityID, BusinessID, NextNodeID);
                 if (LU_GN_ST_One != null)
                 {
                     strJueSeCode = LU_GN_ST_One.GN_AP_RL;
@@ -348,7 +349,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                     case "PE_Scantion":
                         {
                             //根据扩大工作票编制，获取扩大工作票关联的电话工作票
-                            BrateRex.Qx.Scantion.Domain.SA_SN_TT _SA_SN_TT_one = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Scantion.Service.SA_SN_TT_Service>.I.GetOne(tt => tt.SN_TT_NO_P == BusinessID);
+                            BrateRex.Qx.Scantion.Domain.SA_SN_TT _SA_SN_TT_one = BrateRex.Qx.SC<BrateRex.Qx.Scantion.Service.SA_SN_TT_Service>.I.GetOne(tt => tt.SN_TT_NO_P == BusinessID);
                             if (_SA_SN_TT_one != null)
                             {
                                 // An expansion ticket points to its permit through SN_TT_PE.
@@ -359,7 +360,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                     case "PE_IsolateInfo":
                         {
                             //根据强制性票，获取关联的工作票
-                            BrateRex.Qx.IsForceTicket.Domain.SA_IC_IP _sa_ic_ip_One = BrateRex.Qx.Extensions.SC<BrateRex.Qx.IsForceTicket.Service.SA_IC_IP_Service>.I.GetOne(a => a.IC_IP_NO_P == BusinessID);
+                            BrateRex.Qx.IsForceTicket.Domain.SA_IC_IP _sa_ic_ip_One = BrateRex.Qx.SC<BrateRex.Qx.IsForceTicket.Service.SA_IC_IP_Service>.I.GetOne(a => a.IC_IP_NO_P == BusinessID);
                             if (_sa_ic_ip_One != null)
                             {
                                 if (!string.IsNullOrEmpty(_sa_ic_ip_One.IC_IP_IC_NO))
@@ -367,7 +368,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                                     // An isolation record reaches its permit indirectly. The
                                     // record's IC_IP_IC_NO is matched against the permit's
                                     // WO_SD_IC.
-                                    BrateRex.Qx.Permit.Domain.SA_WO_SD _SA_WO_SD_ip = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service>.I.GetOne(a => a.WO_SD_IC == _sa_ic_ip_One.IC_IP_IC_NO);
+                                    BrateRex.Qx.Permit.Domain.SA_WO_SD _SA_WO_SD_ip = BrateRex.Qx.SC<BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service>.I.GetOne(a => a.WO_SD_IC == _sa_ic_ip_One.IC_IP_IC_NO);
                                     if (_SA_WO_SD_ip != null)
                                     {
                                         strPeCo = _SA_WO_SD_ip.WO_SD_NO_P;
@@ -389,7 +390,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                             var _sa_sa_ic_info = _SA_SA_IC_Service.GetOne(a => a.SA_IC_NO_P == strIcCo);
                             // Only permits with DELETEFLAG == 0 are matched to the isolation
                             // certificate number.
-                            var _SA_WO_SD_one = BrateRex.Qx.Extensions.SC<SA_WO_SD_Service>.I.GetOne(p => p.WO_SD_IC == strIcCo && p.DELETEFLAG == 0);
+                            var _SA_WO_SD_one = BrateRex.Qx.SC<SA_WO_SD_Service>.I.GetOne(p => p.WO_SD_IC == strIcCo && p.DELETEFLAG == 0);
                             if (_SA_WO_SD_one != null)
                             {
                                 strPeCo = _SA_WO_SD_one.WO_SD_NO_P;
@@ -408,7 +409,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                     switch (EntityID)
                     {
                         case "PredTPPermit"://计划类型票，单独根据角色设置关联人
-                            BrateRex.Qx.Permit.Domain.SA_TP_PE _sa_tp_pe_One = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Permit.Serivce.SA_TP_PE_Service>.I.GetOne(a => a.WO_SD_NO_P == strPeCo);
+                            BrateRex.Qx.Permit.Domain.SA_TP_PE _sa_tp_pe_One = BrateRex.Qx.SC<BrateRex.Qx.Permit.Serivce.SA_TP_PE_Service>.I.GetOne(a => a.WO_SD_NO_P == strPeCo);
                             if (_sa_tp_pe_One != null)
                             {
                                 if (!string.IsNullOrEmpty(_sa_tp_pe_One.WO_SD_ROLE))
@@ -541,7 +542,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 BrateRex.Qx.Permit.Domain.SA_WO_SD _sa_wo_sd_one = _SA_WO_SD_Service.GetOne(o => o.WO_SD_NO_P == BusinessID && o.COMPANY_ID == CompanyID);
                 if (_sa_wo_sd_one != null)
                 {
-                    BrateRex.Qx.Module.Common.Domain.C_USER _c_user_one = _C_USER_Service.GetOne(o => o.US_CODE == _sa_wo_sd_one.WO_SD_AP_ID);
+                    BrateRex.Qx.Public.Organization.C_USER _c_user_one = _C_USER_Service.GetOne(o => o.US_CODE == _sa_wo_sd_one.WO_SD_AP_ID);
                     if (_c_user_one != null)
                     {
                         DepartName = _c_user_one.US_DE_NM;
@@ -573,7 +574,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                     return stateFlow;
                 // The department is the logged-in user's own department within CompanyID.
                 // BusinessID only has to be non-empty and is not otherwise read.
-                BrateRex.Qx.Module.Common.Domain.C_USER _c_user_one = _C_USER_Service.GetOne(o => o.US_CODE == BrateRex.Qx.Extensions.LoginInfo.UserId && o.US_COMPANY == CompanyID);
+                BrateRex.Qx.Public.Organization.C_USER _c_user_one = _C_USER_Service.GetOne(o => o.US_CODE == BrateRex.Qx.ERP.Helper.LoginInfo.UserId && o.US_COMPANY == CompanyID);
                 if (_c_user_one != null)
                 {
                     DepartName = _c_user_one.US_DE_NM;
@@ -766,7 +767,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 if (string.IsNullOrEmpty(BusinessID))
                     return strFlowKey;
 
-                BrateRex.Qx.Permit.Domain.SA_WO_SD _SA_WO_SD_one = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service>.I.GetOne(o => o.WO_SD_NO_P == BusinessID && o.COMPANY_ID == CompanyID);
+                BrateRex.Qx.Permit.Domain.SA_WO_SD _SA_WO_SD_one = BrateRex.Qx.SC<BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service>.I.GetOne(o => o.WO_SD_NO_P == BusinessID && o.COMPANY_ID == CompanyID);
                 if (_SA_WO_SD_one != null)
                 {
                     // A null nullable DateTime gives an empty string from ToString, so this test

@@ -17,6 +17,8 @@ using BrateRex.Qx.Together;
 using BrateRex.Qx.VPP.Service;
 using BrateRex.Qx.Workflow;
 using BrateRex.Qx.Workflow.Domain;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {

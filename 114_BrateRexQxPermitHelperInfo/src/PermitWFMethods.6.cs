@@ -26,6 +26,7 @@ using BrateRex.Qx.Resource.Service;
 using BrateRex.Qx.Resource.Domain;
 using BrateRex.Qx.Doc.Domain;
 using BrateRex.Qx.Doc.Service;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 
 #endregion
 
@@ -41,7 +42,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
         /// <param name="UserAll"></param>
         /// <param name="strCompanyID"></param>
         /// <returns></returns>
-        public string GroupByUserAllWithUS_ST(IList<C_USER> UserAll, string strCompanyID, IList<string> ROLE_List, string strBZ_DE)
+        public string GroupByUserAllWithUS_ST(IList<C_USER> UserAll, string strCompanyID, IList<string> ROLE_List = null, string strBZ_DE = null)
         {
             string serverInfo = string.Empty;
 

@@ -24,6 +24,7 @@ using BrateRex.Qx.IsoCert.Service;
 using BrateRex.Qx.IsoCert.Domain;
 using BrateRex.Qx.Scantion.Domain;
 using BrateRex.Qx.Scantion.Service;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {
@@ -46,12 +47,12 @@ namespace BrateRex.Qx.Permit.HelperInfo
             string strPeCo = string.Empty;//工作票编号
             try
             {
-                IList<BrateRex.Qx.Module.Common.Domain.C_USER> _C_USER_List = null;
+                IList<BrateRex.Qx.Public.Organization.C_USER> _C_USER_List = null;
                 string strGN_AP_RL = string.Empty;
                 // The workflow node holds the approver role ids (GN_AP_RL). It also supplies the
                 // company when the caller passes none. If no node is found, the role string stays
                 // empty and the user list below is null.
-                BrateRex.Qx.Workflow.Domain.LU_GN_ST InfoModel = BrateRex.Qx.Extensions.SC<LU_GN_STBLL>.I.GetWorkFlowNodeInfo(EntityID, BusinessID, NextNodeID);
+                BrateRex.Qx.Workflow.Domain.LU_GN_ST InfoModel = BrateRex.Qx.SC<LU_GN_STBLL>.I.GetWorkFlowNodeInfo(EntityID, BusinessID, NextNodeID);
                 if (InfoModel != null)
                 {
                     strGN_AP_RL = InfoModel.GN_AP_RL;
@@ -76,19 +77,19 @@ namespace BrateRex.Qx.Permit.HelperInfo
                         strPeCo = BusinessID;
                         break;
                     case "PE_Scantion":
-                        SA_SN_TT _SA_SN_TT = BrateRex.Qx.Extensions.SC<SA_SN_TT_Service>.I.GetOne(tt => tt.SN_TT_NO_P == BusinessID);
+                        SA_SN_TT _SA_SN_TT = BrateRex.Qx.SC<SA_SN_TT_Service>.I.GetOne(tt => tt.SN_TT_NO_P == BusinessID);
                         if (_SA_SN_TT != null)
                         {
                             strPeCo = _SA_SN_TT.SN_TT_PE;
                         }
                         break;
                     case "PE_IsolateInfo":
-                        BrateRex.Qx.IsForceTicket.Domain.SA_IC_IP _sa_ic_ip_One = BrateRex.Qx.Extensions.SC<BrateRex.Qx.IsForceTicket.Service.SA_IC_IP_Service>.I.GetOne(a => a.IC_IP_NO_P == BusinessID);
+                        BrateRex.Qx.IsForceTicket.Domain.SA_IC_IP _sa_ic_ip_One = BrateRex.Qx.SC<BrateRex.Qx.IsForceTicket.Service.SA_IC_IP_Service>.I.GetOne(a => a.IC_IP_NO_P == BusinessID);
                         if (_sa_ic_ip_One != null)
                         {
                             if (!string.IsNullOrEmpty(_sa_ic_ip_One.IC_IP_IC_NO))
                             {
-                                SA_WO_SD _SA_WO_SD = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service>.I.GetOne(a => a.WO_SD_IC == _sa_ic_ip_One.IC_IP_IC_NO);
+                                SA_WO_SD _SA_WO_SD = BrateRex.Qx.SC<BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service>.I.GetOne(a => a.WO_SD_IC == _sa_ic_ip_One.IC_IP_IC_NO);
                                 if (_SA_WO_SD != null)
                                 {
                                     strPeCo = _SA_WO_SD.WO_SD_NO_P;
@@ -186,7 +187,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 List<string> listSN_No = new Scantion.Service.LK_SN_IS_Service().GetList(o => listStrIC_IS.Contains(o.SN_IS_PO_NO) && o.SN_IS_RM == -1, null, 10, null).Select(l => l.SN_IS_SN_NO).Distinct().ToList();//通过操作任务查询扫描票
                 // These are the scan-ticket statuses that count as finished for the login company.
                 // Tickets in any other status block approval.
-                string[] listSN_ST = BrateRex.Qx.Together.Helper.PEStatueToEnd_STT(BrateRex.Qx.Extensions.LoginInfo.CompanyCode);//通过扫描票状态判断工作票是否一除状态
+                string[] listSN_ST = BrateRex.Qx.Together.Helper.PEStatueToEnd_STT(BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode);//通过扫描票状态判断工作票是否一除状态
                 // SN_TT_ST is compared as a string (SN_TT_ST + ""), so the configured statuses
                 // must match its text form.
                 IList<SA_SN_TT> _SA_SN_TT_List = new Scantion.Service.SA_SN_TT_Service().GetList(o => listSN_ST.Contains(o.SN_TT_ST + "") == false && listSN_No.Contains(o.SN_TT_NO_P), null, 10, null);//通过扫描票编号和扫描票状态查询扫频票
@@ -219,7 +220,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
         {
             // The check is done by FormCollisionDetected. Its returned text is passed back
             // unchanged.
-            return BrateRex.Qx.Extensions.SC<BrateRex.Qx.Together.FormCollisionDetected>.I.SA_WO_SD_CDetected(PE_Code);
+            return BrateRex.Qx.SC<BrateRex.Qx.Together.FormCollisionDetected>.I.SA_WO_SD_CDetected(PE_Code);
         }
         #endregion
         #region 通过角色获取人员
@@ -228,7 +229,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
         /// 通过角色获取人员
         /// </summary>
         /// <returns> 获取角色中配置中的人员</returns>
-        public IList<BrateRex.Qx.Module.Common.Domain.C_USER> GetUserListWithJueShe(string strGroups, string strCompanyID)
+        public IList<BrateRex.Qx.Public.Organization.C_USER> GetUserListWithJueShe(string strGroups, string strCompanyID)
         {
 
             try
@@ -242,7 +243,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 // 7]. A non-numeric entry makes decimal.Parse throw, and the catch below then
                 // returns null instead of a partial list.
                 decimal[] jueseIDList = strGroups.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(decimal.Parse).ToArray();//角色ID数组
-                IList<BrateRex.Qx.Module.Common.Domain.C_USER> userList = BrateRex.Qx.Extensions.SC<C_USER_Service>.I.GetUserListByGroups(jueseIDList, strCompanyID);
+                IList<BrateRex.Qx.Public.Organization.C_USER> userList = BrateRex.Qx.SC<C_USER_Service>.I.GetUserListByGroups(jueseIDList, strCompanyID);
                 // An empty result comes back as null, never as an empty list, so callers must
                 // check for null. Users are sorted by US_NAME.
                 return userList.Count > 0 ? userList.OrderBy(o => o.US_NAME).ToList() : null;
@@ -347,12 +348,12 @@ namespace BrateRex.Qx.Permit.HelperInfo
 
             // The SMS is sent only when the "PE_SMS_PEBack" switch check returns false for the
             // login company. Otherwise nothing is sent and an empty string is returned.
-            bool _Isbool = BrateRex.Qx.Together.Helper.PE_Check_bool(BrateRex.Qx.Extensions.LoginInfo.CompanyCode, "PE_SMS_PEBack");
+            bool _Isbool = BrateRex.Qx.Together.Helper.PE_Check_bool(BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode, "PE_SMS_PEBack");
             if (_Isbool == false)
             {
                 // The approver (WO_SD_IS_ID) must exist in the user table, because the name in the
                 // message comes from there.
-                BrateRex.Qx.Module.Common.Domain.C_USER _C_USER = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.GetOne(a => a.US_CODE == SA_WO_SD_One.WO_SD_IS_ID);//当前审批人  
+                BrateRex.Qx.Public.Organization.C_USER _C_USER = BrateRex.Qx.SC<BrateRex.Qx.Public.Organization.C_USER_Service>.I.GetOne(a => a.US_CODE == SA_WO_SD_One.WO_SD_IS_ID);//当前审批人  
                 if (_C_USER != null)
                 {
                     BrateRex.Qx.Module.Common.Service.SMS_LOG_Service _SMS_LOG_Service = new BrateRex.Qx.Module.Common.Service.SMS_LOG_Service();
@@ -414,7 +415,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 BrateRex.Qx.Sms.SendSms _SendSms = new BrateRex.Qx.Sms.SendSms();
                 if (!string.IsNullOrEmpty(SA_WO_SD_One.WO_SD_IS_ID))
                 {
-                    BrateRex.Qx.Module.Common.Domain.C_USER _C_USER = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.GetOne(a => a.US_CODE == SA_WO_SD_One.WO_SD_IS_ID);
+                    BrateRex.Qx.Public.Organization.C_USER _C_USER = BrateRex.Qx.SC<BrateRex.Qx.Public.Organization.C_USER_Service>.I.GetOne(a => a.US_CODE == SA_WO_SD_One.WO_SD_IS_ID);
                     string strPECount = "";
                     // The description is cut to 20 characters plus "..." to keep the notice short.
                     // For example, a 25-character text becomes its first 20 characters followed by
@@ -523,7 +524,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
             {
                 // The test record and the permit are both matched by permit number within the same
                 // company. If either is missing, nothing changes and an empty string is returned.
-                SA_KS_KY SA_KS_KY_One = BrateRex.Qx.Extensions.SC<SA_KS_KY_Service>.I.GetOne(o => o.KS_KY_PE_NO == PE_Code && o.COMPANYID == strCompanyID);
+                SA_KS_KY SA_KS_KY_One = BrateRex.Qx.SC<SA_KS_KY_Service>.I.GetOne(o => o.KS_KY_PE_NO == PE_Code && o.COMPANYID == strCompanyID);
                 if (SA_KS_KY_One != null)
                 {
                     BrateRex.Qx.Permit.Domain.SA_WO_SD _SA_WO_SD = _SA_WO_SD_Service.GetOne(o => o.WO_SD_NO_P == PE_Code && o.COMPANY_ID == strCompanyID);
@@ -565,10 +566,10 @@ namespace BrateRex.Qx.Permit.HelperInfo
             {
                 // The "PE_SMS_NOIC" switch works like "PE_SMS_PEBack": the SMS is sent only when
                 // the check returns false.
-                bool _Isbool = BrateRex.Qx.Together.Helper.PE_Check_bool(BrateRex.Qx.Extensions.LoginInfo.CompanyCode, "PE_SMS_NOIC");
+                bool _Isbool = BrateRex.Qx.Together.Helper.PE_Check_bool(BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode, "PE_SMS_NOIC");
                 if (_Isbool == false)
                 {
-                    BrateRex.Qx.Module.Common.Domain.C_USER _C_USER = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.GetOne(a => a.US_CODE == SA_WO_SD_One.WO_SD_IS_ID);//当前审批人人
+                    BrateRex.Qx.Public.Organization.C_USER _C_USER = BrateRex.Qx.SC<BrateRex.Qx.Public.Organization.C_USER_Service>.I.GetOne(a => a.US_CODE == SA_WO_SD_One.WO_SD_IS_ID);//当前审批人人
                     if (_C_USER != null)
                     {
                         BrateRex.Qx.Module.Common.Service.SMS_LOG_Service _SMS_LOG_Service = new BrateRex.Qx.Module.Common.Service.SMS_LOG_Service();
@@ -642,7 +643,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
             string ErrorMsg = string.Empty;
             if (_sa_wo_sd == null)
                 return ErrorMsg;
-            BrateRex.Qx.Module.Common.Domain.C_USER _C_User = _C_USER_Service.GetOne(o => o.US_CODE == _sa_wo_sd.WO_SD_IS_ID && o.US_COMPANY == _sa_wo_sd.COMPANY_ID);
+            BrateRex.Qx.Public.Organization.C_USER _C_User = _C_USER_Service.GetOne(o => o.US_CODE == _sa_wo_sd.WO_SD_IS_ID && o.US_COMPANY == _sa_wo_sd.COMPANY_ID);
             if (_C_User != null)
             {
                 // Only users flagged US_WAIW == 1 need WO_SD_PR_ID filled in. An approver who is
@@ -690,7 +691,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 return ErrorMsg;
 
             // The job category is matched within the login company, not the permit's COMPANY_ID.
-            var _LU_RK_TY_Model = _LU_RK_TY_Service.GetOne(o => o.LU_CODE == _sa_wo_sd.WO_SD_RK_TY && o.COMPANY_ID == BrateRex.Qx.Extensions.LoginInfo.CompanyCode);
+            var _LU_RK_TY_Model = _LU_RK_TY_Service.GetOne(o => o.LU_CODE == _sa_wo_sd.WO_SD_RK_TY && o.COMPANY_ID == BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode);
             if (_LU_RK_TY_Model != null)
             {
                 // Only categories with LU_TYPE == 1 require WO_SD_AR_ID. An unknown category
@@ -737,7 +738,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
             // A permit without a work-order number passes here. PECheckWorkNo reports that case.
             if (!string.IsNullOrEmpty(_sa_wo_sd.WO_SD_WO_NO))
             {
-                BrateRex.Qx.Module.Common.Domain.CM_PL_WK _WO_002 = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.CM_PL_WK_Service>.I.GetOne(o => o.PL_WK_WN_P == _sa_wo_sd.WO_SD_WO_NO);
+                BrateRex.Qx.Module.Common.Domain.CM_PL_WK _WO_002 = BrateRex.Qx.SC<BrateRex.Qx.Module.Common.Service.CM_PL_WK_Service>.I.GetOne(o => o.PL_WK_WN_P == _sa_wo_sd.WO_SD_WO_NO);
                 // A work-order number that matches no order passes this check.
                 if (_WO_002 != null)
                 {

@@ -188,7 +188,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
             {
                 // The configured permit types for this check are read for the logged-in user's
                 // company, not the permit's own COMPANY_ID.
-                List<string> strJobNum = BrateRex.Qx.Together.Helper.PE_Check_FZ_ST(BrateRex.Qx.Extensions.LoginInfo.CompanyCode, "PE_Check_JobNumFJ");//检查配置是否包含二种票
+                List<string> strJobNum = BrateRex.Qx.Together.Helper.PE_Check_FZ_ST(BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode, "PE_Check_JobNumFJ");//检查配置是否包含二种票
                 // An empty configuration turns the crew-size check off for every permit type.
                 if (strJobNum.Count > 0)
                 {
@@ -374,7 +374,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                     {
                         // Users who are unknown or deleted, including an empty or null IS_ID, are
                         // skipped without error.
-                        BrateRex.Qx.Module.Common.Domain.C_USER _C_USER_Domain = _C_USER_Service.GetOne(o => o.US_CODE == item && o.DELETEFLAG == 0);
+                        BrateRex.Qx.Public.Organization.C_USER _C_USER_Domain = _C_USER_Service.GetOne(o => o.US_CODE == item && o.DELETEFLAG == 0);
                         if (_C_USER_Domain != null)
                         {
                             BrateRex.Qx.Sms.SendWeiXin SendWeiXin_Temp = new Sms.SendWeiXin();
@@ -704,7 +704,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 }
                // The permit types that need an executor come from the logged-in user's company.
                // Types not in the list skip the check.
-               List<string> strListTemp= BrateRex.Qx.Together.Helper.PE_Check_FZ_ST(BrateRex.Qx.Extensions.LoginInfo.CompanyCode, "PE_EX_ID_Null");
+               List<string> strListTemp= BrateRex.Qx.Together.Helper.PE_Check_FZ_ST(BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode, "PE_EX_ID_Null");
                if (strListTemp.Contains(_sa_wo_sd.WO_SD_TY))
                 {
                     string strExID = _sa_wo_sd.WO_SD_EX_ID;

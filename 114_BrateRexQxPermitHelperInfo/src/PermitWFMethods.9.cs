@@ -22,6 +22,7 @@ using BrateRex.Qx.Module.Common.Domain;
 using BrateRex.Qx.JSA.Service;
 using BrateRex.Qx.JSA.Domain;
 using BrateRex.Qx.Sms;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 
 
 namespace BrateRex.Qx.Permit.HelperInfo

@@ -35,6 +35,7 @@ using ICSharpCode.SharpZipLib.Checksum;
 using BrateRex.Qx.Resource.Domain;
 using BrateRex.Qx.Resource.Service;
 using BrateRex.Qx.Permit.Serivce;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {

@@ -20,6 +20,8 @@ using BrateRex.Qx.Scantion.Service;
 using BrateRex.Qx.Permit.Serivce;
 using BrateRex.Qx.Resource.Service;
 using BrateRex.Qx.Resource.Domain;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using LU_GN_ST = BrateRex.Qx.Workflow.Domain.LU_GN_ST;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {
@@ -57,7 +59,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                         break;
                     // A scan record is first mapped back to its work permit number.
                     case "PE_Scantion"://根据扫描编号查询工作票编号
-                        SA_SN_TT sn_tt = BrateRex.Qx.Extensions.SC<SA_SN_TT_Service>.I.GetOne(tt => tt.SN_TT_NO_P == BusinessID);
+                        SA_SN_TT sn_tt = BrateRex.Qx.SC<SA_SN_TT_Service>.I.GetOne(tt => tt.SN_TT_NO_P == BusinessID);
                         if (sn_tt != null)
                         {
                             strPE = sn_tt.SN_TT_PE;
@@ -212,7 +214,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                         strPE = BusinessID;
                         break;
                     case "PE_Scantion"://根据扫描编号查询工作票编号
-                        SA_SN_TT sn_tt = BrateRex.Qx.Extensions.SC<SA_SN_TT_Service>.I.GetOne(tt => tt.SN_TT_NO_P == BusinessID);
+                        SA_SN_TT sn_tt = BrateRex.Qx.SC<SA_SN_TT_Service>.I.GetOne(tt => tt.SN_TT_NO_P == BusinessID);
                         if (sn_tt != null)
                         {
                             strPE = sn_tt.SN_TT_PE;
@@ -256,10 +258,10 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 List<string> GR_list = new List<string>();
                 // Members of this fixed leadership group are collected by the group's name within
                 // the company. If the group is not found, GR_list stays empty.
-                BrateRex.Qx.Module.Common.Domain.T_GROUP entity = SC<BrateRex.Qx.Module.Common.Service.T_GROUP_Service>.I.GetOne(p => p.GROUP_ID == 6843 && p.GROUP_COMPANY == CompanyID);
+                BrateRex.Qx.Public.Organization.T_GROUP entity = SC<BrateRex.Qx.Public.Organization.T_GROUP_Service>.I.GetOne(p => p.GROUP_ID == 6843 && p.GROUP_COMPANY == CompanyID);
                 if (entity != null)
                 {
-                    GR_list = SC<BrateRex.Qx.Module.Common.Service.T_ACCOUNT_GROUP_Service>.I.GetList(a => a.GROUP_NAME == entity.GROUP_NAME && a.GROUP_COMPANY == CompanyID, null, 10, null).Select(o => o.ACCOUNT_NAME).ToList();
+                    GR_list = SC<BrateRex.Qx.Public.Organization.T_ACCOUNT_GROUP_Service>.I.GetList(a => a.GROUP_NAME == entity.GROUP_NAME && a.GROUP_COMPANY == CompanyID, null, 10, null).Select(o => o.ACCOUNT_NAME).ToList();
                 }
 
                 //专业分公司可用人员集合---为三类票审批，批准，验收确认节点;需要做的特殊处理
@@ -310,12 +312,12 @@ namespace BrateRex.Qx.Permit.HelperInfo
 
                 // Only the node's roles and company are used here; the permit itself is never
                 // read.
-                BrateRex.Qx.Module.Common.Domain.T_GROUP entity = SC<BrateRex.Qx.Module.Common.Service.T_GROUP_Service>.I.GetOne(p => p.GROUP_ID == 6851 && p.GROUP_COMPANY == CompanyID);
+                BrateRex.Qx.Public.Organization.T_GROUP entity = SC<BrateRex.Qx.Public.Organization.T_GROUP_Service>.I.GetOne(p => p.GROUP_ID == 6851 && p.GROUP_COMPANY == CompanyID);
                 // When this fixed group is absent for the company, no filter is applied and every
                 // role user is kept.
                 if (entity != null)
                 {
-                    IEnumerable<string> _List = SC<BrateRex.Qx.Module.Common.Service.T_ACCOUNT_GROUP_Service>.I.GetList(a => a.GROUP_NAME == entity.GROUP_NAME && a.GROUP_COMPANY == CompanyID, null, 10, null).Select(o => o.ACCOUNT_NAME);
+                    IEnumerable<string> _List = SC<BrateRex.Qx.Public.Organization.T_ACCOUNT_GROUP_Service>.I.GetList(a => a.GROUP_NAME == entity.GROUP_NAME && a.GROUP_COMPANY == CompanyID, null, 10, null).Select(o => o.ACCOUNT_NAME);
                     // Users are matched by comparing their user code with the group's account
                     // names.
                     allUsers = allUsers.Where(o => _List.Contains(o.US_CODE)).ToList();

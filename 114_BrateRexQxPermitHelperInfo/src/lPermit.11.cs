@@ -41,7 +41,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
             LK_RA_HA_Service set_LK_RA_HA = new LK_RA_HA_Service();
             LK_RA_CT_Service set_LK_RA_CT = new LK_RA_CT_Service();
             LK_IC_IS_Service set_LK_IC_IS = new LK_IC_IS_Service(strCompanyID);
-            S_AutoCode set_AC = BrateRex.Qx.Extensions.SC<S_AutoCode>.I;
+            S_AutoCode set_AC = BrateRex.Qx.SC<S_AutoCode>.I;
 
             try
             {
@@ -190,7 +190,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
             LK_RA_HA_Service set_LK_RA_HA = new LK_RA_HA_Service();
             LK_RA_CT_Service set_LK_RA_CT = new LK_RA_CT_Service();
             LK_IC_IS_Service set_LK_IC_IS = new LK_IC_IS_Service(strCompanyID);
-            S_AutoCode set_AC = BrateRex.Qx.Extensions.SC<S_AutoCode>.I;
+            S_AutoCode set_AC = BrateRex.Qx.SC<S_AutoCode>.I;
 
             try
             {

@@ -350,7 +350,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 int st = Int32.Parse("1");
                 // The creator and company come from the logged-in session, so this must run inside
                 // a request with a login.
-                _outage_sa_pe_ot_one.SY_IB = BrateRex.Qx.Extensions.LoginInfo.UserId;
+                _outage_sa_pe_ot_one.SY_IB = BrateRex.Qx.ERP.Helper.LoginInfo.UserId;
                 _outage_sa_pe_ot_one.PE_OT_ST = st;
 
                 //linkfield
@@ -433,7 +433,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                     }
                     _SA_IC_OT_Model.IC_OT_EQ = _TP_Order.SA_IC_EQ;
                     _SA_IC_OT_Model.COMPANY_ID = strCompanyID;
-                    _SA_IC_OT_Model.SY_IB = BrateRex.Qx.Extensions.LoginInfo.UserId;
+                    _SA_IC_OT_Model.SY_IB = BrateRex.Qx.ERP.Helper.LoginInfo.UserId;
                     _SA_IC_OT_Model.DELETEFLAG = 0;
 
 
@@ -470,7 +470,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
             String Str = "";
             string EquipCardCode = string.Empty;
             BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service _SA_WO_SD_Service = new Qx.Permit.Serivce.SA_WO_SD_Service();
-            BrateRex.Qx.Sys.BLL.S_AutoCode _S_AutoCode = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Sys.BLL.S_AutoCode>.I;
+            BrateRex.Qx.Sys.BLL.S_AutoCode _S_AutoCode = BrateRex.Qx.SC<BrateRex.Qx.Sys.BLL.S_AutoCode>.I;
 
             try
             {
@@ -497,7 +497,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                     // This company field comes from the session's company code, not from
                     // strCompanyID.
                     _SA_SD_CA_M.COMPANYID = LoginInfo.CompanyCode;
-                    BrateRex.Qx.Extensions.SC<BrateRex.Qx.Permit.Serivce.SA_SD_CA_Service>.I.Add(_SA_SD_CA_M);
+                    BrateRex.Qx.SC<BrateRex.Qx.Permit.Serivce.SA_SD_CA_Service>.I.Add(_SA_SD_CA_M);
 
                     Str = "Y|" + EquipCardCode;
                 }
@@ -523,7 +523,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 BrateRex.Qx.IsoCert.Service.SA_IS_PO_Service _SA_IS_PO_Service = new BrateRex.Qx.IsoCert.Service.SA_IS_PO_Service();
                 // Isolation points are read in IC_TP_IS_OR order, skipping deleted template rows,
                 // so new links are built in the template's sequence.
-                IOrderedEnumerable<BrateRex.Qx.Outage.Domain.LK_IC_TP_IS> _LK_IC_TP_IS_Query = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Outage.Service.LK_IC_TP_IS_Service>.I.GetList(t => t.IC_TP_IS_IC_NO == strTpIC && t.DELETEFLAG == 0).OrderBy(t => t.IC_TP_IS_OR);
+                IOrderedEnumerable<BrateRex.Qx.Outage.Domain.LK_IC_TP_IS> _LK_IC_TP_IS_Query = BrateRex.Qx.SC<BrateRex.Qx.Outage.Service.LK_IC_TP_IS_Service>.I.GetList(t => t.IC_TP_IS_IC_NO == strTpIC && t.DELETEFLAG == 0).OrderBy(t => t.IC_TP_IS_OR);
 
                 //不为空 并且还有数据
                 if (_LK_IC_TP_IS_Query.FirstOrDefault() != null)

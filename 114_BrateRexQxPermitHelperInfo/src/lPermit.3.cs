@@ -17,6 +17,8 @@ using BrateRex.Qx.Resource.Service;
 using BrateRex.Qx.Together;
 using BrateRex.Qx.Module.Common.Domain;
 using BrateRex.Qx.Module.Common.Service;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {
@@ -49,7 +51,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
 
             string strRootQueryName = "Q_Root_SA_SA_PE";
             string strFieldName = "SA_PE_PN_P";
-            string strCompanyID = BrateRex.Qx.Extensions.LoginInfo.CompanyCode;
+            string strCompanyID = BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode;
             // One local time string is reused for every audit and validity stamp in the batch, so
             // all rows written by this re-issue carry the same moment.
             string strDataTime = DateTime.Now.ToString();
@@ -368,7 +370,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
             bool bResult = false;
             // strCompanyID is read but not used in the lookup, so a user code from any company
             // counts as existing.
-            string strCompanyID = BrateRex.Qx.Extensions.LoginInfo.CompanyCode;
+            string strCompanyID = BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode;
 
             C_USER_Service ser = new C_USER_Service();
             C_USER one = ser.GetOne(a => a.US_CODE == EM_NO);

@@ -37,6 +37,7 @@ using BrateRex.Qx.Resource.Service;
 using BrateRex.Qx.Scantion.Domain;
 using BrateRex.Qx.IsoCert.Service;
 using BrateRex.Qx.IsoCert.Domain;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {
@@ -160,7 +161,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
         /// <param name="strFZR_ID">工作负责人</param>
         /// <param name="strWK_DD">地点描述</param>
         /// <returns>bool true-false</returns> 
-        public bool CreateNewPermit(string sEQ_NO, string sKS_NO, string sIC_NO, string sWK_NO, string  sWO_DE, string sPE_TY, ref string sPE_NO, string sZY_ID, string strUserID, ref string sMessage, string sDateS, string sDateE, string strFZR_ID, string strCompanyID, string jz, string strWK_DD, string strNosa, string strRole = null,string strRaNo = null)
+        public bool CreateNewPermit(string sEQ_NO, string sKS_NO, string sIC_NO, string sWK_NO, string  sWO_DE, string sPE_TY, ref string sPE_NO, string sZY_ID, string strUserID, ref string sMessage, string sDateS, string sDateE, string strFZR_ID, string strCompanyID, string jz = null, string strWK_DD = null, string strNosa = null, string strRole = null,string strRaNo = null)
         {
             bool result = false;
             sQuery = null;

@@ -49,6 +49,7 @@ namespace Telerik.OpenAccess
         public TableAttribute(string name) { Name = name; }
         public string Name { get; set; }
         public string TableName { get { return Name; } set { Name = value; } }
+        public string Table { get { return Name; } set { Name = value; } }
         public string SchemaName { get; set; }
         public string Schema { get { return SchemaName; } set { SchemaName = value; } }
         public bool UpdateSchema { get; set; }
