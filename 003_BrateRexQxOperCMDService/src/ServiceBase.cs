@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using BrateRex.Qx.OperCMD.Domain;
 using BrateRex.Qx.ORM.OpenAccess;
 using BrateRex.Qx.Module.Common.Domain;
+using BrateRex.Qx.Public.Organization;
 using System.Configuration;
 using System.Reflection;
 using System.Data.Common;

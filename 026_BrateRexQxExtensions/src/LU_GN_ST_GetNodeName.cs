@@ -1,8 +1,11 @@
 using BrateRex.Qx.IsoCert.Service;
+using BrateRex.Qx.JSA.Service;
 using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.Outage.Service;
 using BrateRex.Qx.Permit.Serivce;
 using BrateRex.Qx.Public.Workflow;
+using BrateRex.Qx.Scantion.Service;
+using BrateRex.Qx.StopReset.Service;
 using System;
 
 namespace BrateRex.Qx.Extensions

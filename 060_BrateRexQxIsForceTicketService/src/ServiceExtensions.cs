@@ -39,7 +39,7 @@ namespace BrateRex.Qx.IsForceTicket.Service
           // test and the sort below.
           var orderExp = orderBy.Expression as Expression<Func<T, object>>;
 
-          if (orderBy.NullsOrder == NullsOrder.Default)
+          if (orderBy.NullsOrder == NullsOrder.None)
           {
             query = orderBy.Desc == true ? query.OrderByDescending(orderExp) : query.OrderBy(orderExp);
           }

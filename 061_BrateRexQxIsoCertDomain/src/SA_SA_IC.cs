@@ -16,7 +16,7 @@ namespace BrateRex.Qx.IsoCert.Domain
 	/// </summary>
 	[System.Serializable()]
 	[Telerik.OpenAccess.TableAttribute("SA_SA_IC")]
-	public class SA_SA_IC : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+	public partial class SA_SA_IC : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		/// <summary>
 		/// The backing fields are hidden from the debugger. Reading them directly shows raw values

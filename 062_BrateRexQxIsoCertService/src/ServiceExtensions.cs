@@ -28,7 +28,7 @@ namespace BrateRex.Qx.IsoCert.Service
                     // The expression must be typed Expression<Func<T, object>>; any other shape
                     // casts to null and fails on use.
                     var lambdaExpression = orderBy.Expression as Expression<Func<T, object>>;
-                    if (orderBy.NullsOrder == NullsOrder.Default)
+                    if (orderBy.NullsOrder == NullsOrder.None)
                     {
                         query = orderBy.Desc ? query.OrderByDescending(lambdaExpression) : query.OrderBy(lambdaExpression);
                     }

@@ -39,6 +39,15 @@ namespace BrateRex.Qx.Module.Common.Domain
 			}
 		}
 		
+		[Column("SD_GT_FIED", IsNullable = true, Length = 50)]
+		public string SD_GT_FIED { get; set; }
+
+		[Column("SD_GT_LO", IsNullable = true, Length = 200)]
+		public string SD_GT_LO { get; set; }
+
+		[Column("SD_GT_SX", IsNullable = true, Length = 50)]
+		public string SD_GT_SX { get; set; }
+
 		[Column("SD_GT_WN_P", IsNullable = true, Length = 20)]
 		public string SD_GT_WN_P
 		{

@@ -15,6 +15,8 @@ namespace BrateRex.Qx.Module.Common.Domain
         [Telerik.OpenAccess.Column("DH_TY_DE", IsNullable = true, Length = 50)]
         public string DH_TY_DE { get; set; }
 
+        [Telerik.OpenAccess.Column("IS_DH_ZXR", IsNullable = true)]
+        public int? IS_DH_ZXR { get; set; }
         [Telerik.OpenAccess.Column("COMPANYID", IsNullable = true, Length = 50)]
         public string COMPANYID { get; set; }
     }

@@ -16,7 +16,7 @@ namespace BrateRex.Qx.Outage.Domain
     /// </summary>
     [Serializable()]
     [Telerik.OpenAccess.TableAttribute(@"SA_IC_OT")]
-    public class SA_IC_OT : PersistenceCapable
+    public partial class SA_IC_OT : PersistenceCapable
     {
         /// <summary>
         /// Backing field for column IC_OT_LX, slot 12. The private fields are referenced by name in

@@ -9,7 +9,7 @@ namespace BrateRex.Qx.Outage.Domain
     /// </summary>
     [Serializable]
     [Telerik.OpenAccess.Table("SA_PE_OT")]
-    public class SA_PE_OT
+    public partial class SA_PE_OT
     {
         /// <summary>
         /// Primary key and the only column not declared nullable; it must be set before the entity

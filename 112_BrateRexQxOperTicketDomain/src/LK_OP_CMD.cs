@@ -14,7 +14,7 @@ namespace BrateRex.Qx.OperTicket.Domain
 	/// </summary>
 	[global::System.Serializable]
 	[Telerik.OpenAccess.TableAttribute(@"LK_OP_CMD")]
-	public class LK_OP_CMD  : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+	public partial class LK_OP_CMD  : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		/// <summary>
 		/// This field and the other backing fields below are raw storage. Code that reads or writes

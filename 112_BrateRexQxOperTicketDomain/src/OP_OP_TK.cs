@@ -10,7 +10,7 @@ namespace BrateRex.Qx.OperTicket.Domain
     /// </summary>
     [Serializable]
     [Telerik.OpenAccess.TableAttribute("OP_OP_TK")]
-    public class OP_OP_TK : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+    public partial class OP_OP_TK : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         /// <summary>
         /// Backing storage for the 69 mapped members. Outside the static accessors and the two
@@ -73,9 +73,9 @@ namespace BrateRex.Qx.OperTicket.Domain
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int agj;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private BrateRex.Qx.Module.Common.Domain.LU_OP_TY agk;
+        private LU_OP_TY agk;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private BrateRex.Qx.Module.Common.Domain.LU_OP_RO agl;
+        private LU_OP_RO agl;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int agm;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -629,7 +629,7 @@ namespace BrateRex.Qx.OperTicket.Domain
         /// 工单类型
         /// </summary>
         [Telerik.OpenAccess.ForeignKeyAssociation(SharedFields="OP_TY_ID", TargetFields="OP_TY_ID")]
-        public BrateRex.Qx.Module.Common.Domain.LU_OP_TY LU_OP_TY
+        public LU_OP_TY LU_OP_TY
         {
             // Resolved through the OP_TY_ID column, which the OP_TY_ID string property also maps.
             // Both describe the same link to LU_OP_TY.
@@ -647,7 +647,7 @@ namespace BrateRex.Qx.OperTicket.Domain
         /// 规则
         /// </summary>
         [Telerik.OpenAccess.ForeignKeyAssociation(SharedFields="OP_RO_ID", TargetFields="OP_RO_ID")]
-        public BrateRex.Qx.Module.Common.Domain.LU_OP_RO LU_OP_RO
+        public LU_OP_RO LU_OP_RO
         {
             // Resolved through the OP_RO_ID column, which the OP_RO_ID string property also maps.
             // Both describe the same link to LU_OP_RO.
@@ -1437,7 +1437,7 @@ namespace BrateRex.Qx.OperTicket.Domain
         /// fetched, so reading this property can load the related LU_OP_RO.
         /// </summary>
         [EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static BrateRex.Qx.Module.Common.Domain.LU_OP_RO OpenAccessEnhancedGetLU_OP_RO(OP_OP_TK owner)
+        public static LU_OP_RO OpenAccessEnhancedGetLU_OP_RO(OP_OP_TK owner)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
             if ((stateManager != null))
@@ -1447,7 +1447,7 @@ namespace BrateRex.Qx.OperTicket.Domain
                 {
                     // The manager returns object. A null result passes the cast; any type other
                     // than LU_OP_RO throws InvalidCastException.
-                    return ((BrateRex.Qx.Module.Common.Domain.LU_OP_RO)(stateManager.GetObjectField(owner, slot, owner.agl)));
+                    return ((LU_OP_RO)(stateManager.GetObjectField(owner, slot, owner.agl)));
                 }
             }
             return owner.agl;
@@ -1458,7 +1458,7 @@ namespace BrateRex.Qx.OperTicket.Domain
         /// write always goes through SetObjectField with the old value agl.
         /// </summary>
         [EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetLU_OP_RO(OP_OP_TK owner, BrateRex.Qx.Module.Common.Domain.LU_OP_RO value)
+        public static void OpenAccessEnhancedSetLU_OP_RO(OP_OP_TK owner, LU_OP_RO value)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
             if ((stateManager != null))
@@ -1474,7 +1474,7 @@ namespace BrateRex.Qx.OperTicket.Domain
         /// not positive flags, to fetch an unloaded value.
         /// </summary>
         [EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static BrateRex.Qx.Module.Common.Domain.LU_OP_TY OpenAccessEnhancedGetLU_OP_TY(OP_OP_TK owner)
+        public static LU_OP_TY OpenAccessEnhancedGetLU_OP_TY(OP_OP_TK owner)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
             if ((stateManager != null))
@@ -1484,7 +1484,7 @@ namespace BrateRex.Qx.OperTicket.Domain
                 {
                     // A null result passes the cast; any type other than LU_OP_TY throws
                     // InvalidCastException.
-                    return ((BrateRex.Qx.Module.Common.Domain.LU_OP_TY)(stateManager.GetObjectField(owner, slot, owner.agk)));
+                    return ((LU_OP_TY)(stateManager.GetObjectField(owner, slot, owner.agk)));
                 }
             }
             return owner.agk;
@@ -1495,7 +1495,7 @@ namespace BrateRex.Qx.OperTicket.Domain
         /// SetObjectField, whatever the flags.
         /// </summary>
         [EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetLU_OP_TY(OP_OP_TK owner, BrateRex.Qx.Module.Common.Domain.LU_OP_TY value)
+        public static void OpenAccessEnhancedSetLU_OP_TY(OP_OP_TK owner, LU_OP_TY value)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
             if ((stateManager != null))
@@ -4136,12 +4136,12 @@ namespace BrateRex.Qx.OperTicket.Domain
                 case 1:
                     // The cast throws InvalidCastException if the manager supplies a type other
                     // than LU_OP_RO.
-                    agl = ((BrateRex.Qx.Module.Common.Domain.LU_OP_RO)(OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
+                    agl = ((LU_OP_RO)(OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
                     return;
                 case 2:
                     // The cast throws InvalidCastException if the manager supplies a type other
                     // than LU_OP_TY.
-                    agk = ((BrateRex.Qx.Module.Common.Domain.LU_OP_TY)(OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
+                    agk = ((LU_OP_TY)(OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
                     return;
                 case 3:
                     ahi = OpenAccessEnhancedStateManager.ReplacingNullableField<DateTime>(this, fieldNumber);

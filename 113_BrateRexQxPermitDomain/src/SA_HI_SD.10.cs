@@ -17,7 +17,7 @@ namespace BrateRex.Qx.Permit.Domain
 		{
 			// Slot numbers arrive counted across the whole class hierarchy, so the inherited count
 			// is subtracted to get this class's own 0-based slot. With an inherited count of 0,
-			// fieldNumber 9 reaches case 9 (sa_hi_sd_xm). With 3, fieldNumber 12 reaches it
+			// fieldNumber 9 reaches case 9 (afh). With 3, fieldNumber 12 reaches it
 			// instead. A fieldNumber below the inherited count gives a negative slot and falls to
 			// the default case.
 			switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
@@ -28,358 +28,356 @@ namespace BrateRex.Qx.Permit.Domain
 			case 0:
 				// Value-typed columns go through the nullable overload so an unset value is passed
 				// on as null rather than as 0 or DateTime.MinValue.
-				OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.serial);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.afo);
 				break;
 			case 1:
 				// Reference-typed text columns use the string overload; a null string is passed on
 				// as it is.
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.country_code);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.afn);
 				break;
 			case 2:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_sd);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.afm);
 				break;
 			case 3:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.sa_hi_sd_int_user);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.afl);
 				break;
 			case 4:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_str_user);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.afk);
 				break;
 			case 5:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_c_sd);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.afq);
 				break;
 			case 6:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_c_user);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.afp);
 				break;
 			case 7:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_zjlx);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.afj);
 				break;
 			case 8:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_zjhm);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.afi);
 				break;
 			case 9:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_xm);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.afh);
 				break;
 			case 10:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_csrq);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.afg);
 				break;
 			case 11:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_xb);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.aff);
 				break;
 			case 12:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_mz);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.afe);
 				break;
 			case 13:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_dmsj);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.afd);
 				break;
 			case 14:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_tjsj);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.afc);
 				break;
 			case 15:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_zzmm);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.afb);
 				break;
 			case 16:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_hyzk);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.afa);
 				break;
 			case 17:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_rzsj);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.aez);
 				break;
 			case 18:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_zc);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.aey);
 				break;
 			case 19:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_rzzcsj);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.aex);
 				break;
 			case 20:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_zyjszw);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.aew);
 				break;
 			case 21:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_zzjszw);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.aev);
 				break;
 			case 22:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_yjfssj);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.aeu);
 				break;
 			case 23:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_zgzk);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.aet);
 				break;
 			case 24:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_qgzk);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.aes);
 				break;
 			case 25:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_zgykfssj);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.aer);
 				break;
 			case 26:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_zgzykzw);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.aeq);
 				break;
 			case 27:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_zgkfzgw);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.aep);
 				break;
 			case 28:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_zgzykzwsj);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.aeo);
 				break;
 			case 29:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_zgzykzw1sj);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.aen);
 				break;
 			case 30:
 				// This slot and the next hold strings, so they go through the string overload
 				// despite the date-like suffix shared with DateTime slots. Changing the field type
 				// means changing the overload here as well.
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_zjfssj);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.aem);
 				break;
 			case 31:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_wjfssj);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ael);
 				break;
 			case 32:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_gzrq);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.aek);
 				break;
 			case 33:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.sa_hi_sd_gznx);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.aej);
 				break;
 			case 34:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.sa_hi_sd_gzny);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.aei);
 				break;
 			case 35:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_gdzy);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.aeh);
 				break;
 			case 36:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_gdzyjt);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.aeg);
 				break;
 			case 37:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_gdzyzw);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.aef);
 				break;
 			case 38:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_gdxl);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.aee);
 				break;
 			case 39:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_gdxw);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.aed);
 				break;
 			case 40:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_dxzy);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.aec);
 				break;
 			case 41:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_dxxl);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.aeb);
 				break;
 			case 42:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_dxxw);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.aea);
 				break;
 			case 43:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.sa_hi_sd_dxnx);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.adz);
 				break;
 			case 44:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.sa_hi_sd_dxny);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.ady);
 				break;
 			case 45:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_dycj);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.adx);
 				break;
 			case 46:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_dykc);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.adw);
 				break;
 			case 47:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_bys);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.adv);
 				break;
 			case 48:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_gk);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.adu);
 				break;
 			case 49:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_grzhnx);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.adt);
 				break;
 			case 50:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_zyjszwzw);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ads);
 				break;
 			case 51:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_zyjsysrzdj);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.adr);
 				break;
 			case 52:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_zyjzwzwkssj);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.adq);
 				break;
 			case 53:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_zyjszwsxh);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.adp);
 				break;
 			case 54:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_zyjszwcs);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ado);
 				break;
 			case 55:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_clys);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.adn);
 				break;
 			case 56:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_jssssmcj);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.adm);
 				break;
 			case 57:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_jgly);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.adl);
 				break;
 			case 58:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_hjlx);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.adk);
 				break;
 			case 59:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_hjly);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.adj);
 				break;
 			case 60:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_hjdz);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.adi);
 				break;
 			case 61:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.sa_hi_sd_rjgwnx);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.adh);
 				break;
 			case 62:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.sa_hi_sd_rzgwnx);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.adg);
 				break;
 			case 63:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_grlx);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.adf);
 				break;
 			case 64:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_grxx);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ade);
 				break;
 			case 65:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_dlrq);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.adc);
 				break;
 			case 66:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_dlyy);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.adb);
 				break;
 			case 67:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_dldw);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ada);
 				break;
 			case 68:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_dldwsj);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.acz);
 				break;
 			case 69:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_dldwwh);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.acy);
 				break;
 			case 70:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_tjrq);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.acx);
 				break;
 			case 71:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_tjyy);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.acw);
 				break;
 			case 72:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_tjdw);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.acv);
 				break;
 			case 73:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_tjdwsj);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.acu);
 				break;
 			case 74:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_tjdwwh);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.act);
 				break;
 			case 75:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_xzly);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.acs);
 				break;
 			case 76:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_pyrq);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.acr);
 				break;
 			case 77:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_pydwwh);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.acq);
 				break;
 			case 78:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_pydw);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.acp);
 				break;
 			case 79:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_pydwsj);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.aco);
 				break;
 			case 80:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_pyyy);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.acn);
 				break;
 			case 81:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.sa_hi_sd_jrgzsj);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.acm);
 				break;
 			case 82:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_jrgzwh);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.acl);
 				break;
 			case 83:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_jrgzjsjh);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ack);
 				break;
 			case 84:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_zgksjckrq);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.acj);
 				break;
 			case 85:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_kscdzywh);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.aci);
 				break;
 			case 86:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_kscdh);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ach);
 				break;
 			case 87:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_sckrq);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.acg);
 				break;
 			case 88:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_ztsj);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.acf);
 				break;
 			case 89:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_ztyy);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ace);
 				break;
 			case 90:
-				// This field lacks the sa_hi_sd_ prefix, but it still owns slot 90 within the same
-				// numbering.
-				OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.sa_hi_tab);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.acd);
 				break;
 			case 91:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_zyjszwzwdm);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.afr);
 				break;
 			case 92:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_zyjszwcsdm);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.aft);
 				break;
 			case 93:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_bysh);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.acc);
 				break;
 			case 94:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_bm);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.acb);
 				break;
 			case 95:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_bmmc);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.aca);
 				break;
 			case 96:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_bmdm);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.abz);
 				break;
 			case 97:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_bmh);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.aby);
 				break;
 			case 98:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_sfksrq);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.abx);
 				break;
 			case 99:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_zzglsczrq);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.abw);
 				break;
 			case 100:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_zzglscjzrq);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.abv);
 				break;
 			case 101:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_sfccrq);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.afv);
 				break;
 			case 102:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_lzrq);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.abu);
 				break;
 			case 103:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_dldwh);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.abt);
 				break;
 			case 104:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_jzksghkyy);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.afu);
 				break;
 			case 105:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_jzksghkdw);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.afs);
 				break;
 			case 106:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_dxfsly);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.abs);
 				break;
 			case 107:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_dxfsdw);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.abr);
 				break;
 			case 108:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_qgzkdw);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.abq);
 				break;
 			case 109:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_qgzkzw);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.abp);
 				break;
 			case 110:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_qgzksj);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.abo);
 				break;
 			case 111:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_qgzkczlx);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.abn);
 				break;
 			case 112:
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_qgzkjssj);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.abm);
 				break;
 			case 113:
-				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.sa_hi_sd_qgzkly);
+				OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.abl);
 				break;
 			case 114:
 				// Last valid slot: this class owns 115 slots, 0 through 114, so the highest
 				// fieldNumber accepted is the inherited count plus 114.
-				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.sa_hi_sd_kshkcsj);
+				OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.abk);
 				break;
 			default:
 				// Any slot outside 0 to 114 ends here, including the negative slots from numbers

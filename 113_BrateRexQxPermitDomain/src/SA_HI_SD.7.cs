@@ -430,7 +430,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static string GetField92(SA_HI_SD owner)
+		public static string amy(SA_HI_SD owner)
 		{
 			if ((owner.OpenAccessEnhancedFlags > 0))
 			{
@@ -446,7 +446,7 @@ namespace BrateRex.Qx.Permit.Domain
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void SetField92(SA_HI_SD owner, string value)
+		public static void amz(SA_HI_SD owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{

@@ -37,7 +37,7 @@ namespace BrateRex.Qx.Permit.Domain {
                     // ReplacingNullableField<DateTime> and ReplacingStringField. The reader in
                     // each case has to match the type of the field it assigns, so changing a
                     // field's type means changing the reader in its case as well.
-                    this.afo = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    this.afo = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     // Every case returns right after its single assignment. A call therefore never
                     // changes more than one field, and no case falls through to the next.
                     return;
@@ -45,358 +45,358 @@ namespace BrateRex.Qx.Permit.Domain {
                     // Text columns go through ReplacingStringField. The result is assigned as
                     // given, so this method leaves a null or empty text exactly as the state
                     // manager returns it.
-                    this.afn = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.afn = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 2:
                     // Date columns use the nullable DateTime reader. The value is stored without
                     // any conversion here, so its kind and precision are whatever the state
                     // manager hands back.
-                    this.afm = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.afm = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 3:
                     // The int slots are 0, 3, 33, 34, 43, 44, 61, 62, 81 and 90. Every other slot
                     // is either a string or a DateTime.
-                    this.afl = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    this.afl = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 case 4:
-                    this.afk = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.afk = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 5:
-                    this.afq = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.afq = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 6:
-                    this.afp = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.afp = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 7:
-                    this.afj = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.afj = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 8:
-                    this.afi = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.afi = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 9:
-                    this.afh = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.afh = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 10:
-                    this.afg = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.afg = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 11:
-                    this.aff = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aff = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 12:
-                    this.afe = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.afe = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 13:
-                    this.afd = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.afd = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 14:
-                    this.afc = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.afc = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 15:
-                    this.afb = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.afb = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 16:
-                    this.afa = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.afa = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 17:
-                    this.aez = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.aez = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 18:
-                    this.aey = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aey = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 19:
-                    this.aex = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.aex = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 20:
-                    this.aew = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aew = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 21:
-                    this.aev = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aev = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 22:
-                    this.aeu = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.aeu = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 23:
-                    this.aet = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aet = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 24:
-                    this.aes = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aes = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 25:
-                    this.aer = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.aer = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 26:
-                    this.aeq = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aeq = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 27:
-                    this.aep = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aep = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 28:
-                    this.aeo = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.aeo = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 29:
-                    this.aen = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.aen = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 30:
-                    this.aem = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aem = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 31:
-                    this.ael = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.ael = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 32:
-                    this.aek = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.aek = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 33:
-                    this.aej = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    this.aej = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 case 34:
-                    this.aei = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    this.aei = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 case 35:
-                    this.aeh = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aeh = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 36:
-                    this.aeg = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aeg = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 37:
-                    this.aef = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aef = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 38:
-                    this.aee = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aee = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 39:
-                    this.aed = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aed = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 40:
-                    this.aec = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aec = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 41:
-                    this.aeb = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aeb = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 42:
-                    this.aea = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aea = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 43:
-                    this.adz = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    this.adz = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 case 44:
-                    this.ady = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    this.ady = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 case 45:
-                    this.adx = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.adx = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 46:
-                    this.adw = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.adw = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 47:
-                    this.adv = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.adv = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 48:
-                    this.adu = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.adu = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 49:
-                    this.adt = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.adt = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 50:
-                    this.ads = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.ads = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 51:
-                    this.adr = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.adr = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 52:
-                    this.adq = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.adq = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 53:
-                    this.adp = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.adp = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 54:
-                    this.ado = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.ado = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 55:
-                    this.adn = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.adn = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 56:
-                    this.adm = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.adm = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 57:
-                    this.adl = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.adl = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 58:
-                    this.adk = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.adk = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 59:
-                    this.adj = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.adj = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 60:
-                    this.adi = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.adi = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 61:
-                    this.adh = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    this.adh = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 case 62:
-                    this.adg = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    this.adg = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 case 63:
-                    this.adf = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.adf = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 64:
-                    this.ade = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.ade = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 // The name sequence goes from ade straight to adc, but the slot numbers stay
                 // contiguous (64 then 65). Only the number decides which case runs, never the
                 // name.
                 case 65:
-                    this.adc = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.adc = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 66:
-                    this.adb = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.adb = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 67:
-                    this.ada = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.ada = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 68:
-                    this.acz = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.acz = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 69:
-                    this.acy = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.acy = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 70:
-                    this.acx = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.acx = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 71:
-                    this.acw = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.acw = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 72:
-                    this.acv = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.acv = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 73:
-                    this.acu = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.acu = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 74:
-                    this.act = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.act = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 75:
-                    this.acs = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.acs = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 76:
-                    this.acr = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.acr = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 77:
-                    this.acq = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.acq = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 78:
-                    this.acp = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.acp = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 79:
-                    this.aco = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.aco = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 80:
-                    this.acn = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.acn = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 81:
-                    this.acm = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    this.acm = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 case 82:
-                    this.acl = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.acl = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 83:
-                    this.ack = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.ack = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 84:
-                    this.acj = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.acj = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 85:
-                    this.aci = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aci = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 86:
-                    this.ach = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.ach = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 87:
-                    this.acg = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.acg = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 88:
-                    this.acf = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.acf = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 89:
-                    this.ace = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.ace = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 90:
-                    this.acd = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    this.acd = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 // The af-prefixed fields at slots 91, 92, 101, 104 and 105 interrupt the
                 // descending run of names. Their positions follow the slot numbering and must stay
                 // where they are.
                 case 91:
-                    this.afr = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.afr = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 92:
-                    this.aft = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aft = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 93:
-                    this.acc = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.acc = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 94:
-                    this.acb = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.acb = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 95:
-                    this.aca = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aca = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 96:
-                    this.abz = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.abz = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 97:
-                    this.aby = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aby = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 98:
-                    this.abx = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.abx = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 99:
-                    this.abw = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.abw = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 100:
-                    this.abv = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.abv = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 101:
-                    this.afv = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.afv = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 102:
-                    this.abu = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.abu = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 103:
-                    this.abt = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.abt = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 104:
-                    this.afu = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.afu = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 105:
-                    this.afs = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.afs = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 106:
-                    this.abs = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.abs = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 107:
-                    this.abr = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.abr = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 108:
-                    this.abq = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.abq = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 109:
-                    this.abp = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.abp = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 110:
-                    this.abo = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.abo = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 111:
-                    this.abn = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.abn = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 112:
-                    this.abm = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.abm = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 case 113:
-                    this.abl = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.abl = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 // Slot 114 is the highest handled here.
                 case 114:
-                    this.abk = global::Telerik.OpenAccess.SPI.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
+                    this.abk = this.OpenAccessEnhancedStateManager.ReplacingNullableField<global::System.DateTime>(this, fieldNumber);
                     return;
                 // A field added to this class needs a case for its new slot number. Without one,
                 // reloading that column arrives here and throws instead of loading the value.

@@ -21,6 +21,9 @@ using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
 using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
+using LU_SA_ZY = BrateRex.Qx.Public.Config.LU_SA_ZY;
+using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
+using T_OPTIONSCENTRAL_Service = BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL_Service;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {
@@ -1001,7 +1004,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 string BusinessName = string.Empty;
                 // The workflow helper returns node "10"'s timestamp through the EntityID ref
                 // parameter. That value is parsed as a date below.
-                string NextUserID = Together.Helper.GetWorkFlow_UserName("PE_FJPermit", strFJPE, null, "10", ref EntityID, ref BusinessName);
+                string NextUserID = Together.Helper.GetWorkFlow_UserName("PE_FJPermit", strFJPE, null, "10", out EntityID, out BusinessName);
 
                 DateTime? PermitWF_EDTime = null;
                 if (!string.IsNullOrEmpty(EntityID))

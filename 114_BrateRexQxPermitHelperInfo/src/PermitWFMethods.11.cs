@@ -27,6 +27,9 @@ using System.Configuration;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {
+    // BrateRex.Qx.Permit.Helper is a namespace too; inside BrateRex.Qx.Permit it would be found first.
+    using Helper = BrateRex.Qx.Together.Helper;
+
     public partial class PermitWFMethods : System.Web.UI.Page
     {
         #region

@@ -16,6 +16,9 @@ using BrateRex.Qx.Workflow;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {
+    // BrateRex.Qx.Permit.Helper is a namespace too; inside BrateRex.Qx.Permit it would be found first.
+    using Helper = BrateRex.Qx.Together.Helper;
+
     public partial class PermitWFMethods : System.Web.UI.Page
     {
         /// <summary>

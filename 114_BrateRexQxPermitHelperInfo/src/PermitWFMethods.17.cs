@@ -24,9 +24,13 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using BrateRex.Qx.Sys.WorkFlow.HelperInfo;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {
+    // BrateRex.Qx.Permit.Helper is a namespace too; inside BrateRex.Qx.Permit it would be found first.
+    using Helper = BrateRex.Qx.Together.Helper;
+
     /// <summary>
     /// 作业许可 - 工作流方法集
     /// </summary>

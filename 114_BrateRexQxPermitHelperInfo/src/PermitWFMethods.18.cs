@@ -34,6 +34,9 @@ using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {
+    // BrateRex.Qx.Permit.Helper is a namespace too; inside BrateRex.Qx.Permit it would be found first.
+    using Helper = BrateRex.Qx.Together.Helper;
+
     public partial class PermitWFMethods : System.Web.UI.Page
     {
         #region 检查当前父工作票项下的所有子工作票是否办理结束

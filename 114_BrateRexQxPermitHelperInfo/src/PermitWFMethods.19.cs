@@ -433,7 +433,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                     // the key is reported in the message.
                     if (String.IsNullOrEmpty(strNewIDAll))
                     {
-                        return (GetGlobalResourceObject("PermitWFMethods.cs", "PEM_GenerateAuto") as string).FormatWith(sb);
+                        return BrateRex.Qx.Extensions.StringExtensions.FormatWith(GetGlobalResourceObject("PermitWFMethods.cs", "PEM_GenerateAuto") as string, sb);
                     }
                     // Copies the current KY/LB numbers into the history fields before the validity
                     // number is saved.
@@ -590,7 +590,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                     String strNewIDAll = _sAutoCode.GetRecNewID(sb.ToString(), _pe_One.COMPANY_ID);
                     if (String.IsNullOrEmpty(strNewIDAll))
                     {
-                        return (GetGlobalResourceObject("PermitWFMethods.cs", "PEM_GenerateAuto") as string).FormatWith(sb);
+                        return BrateRex.Qx.Extensions.StringExtensions.FormatWith(GetGlobalResourceObject("PermitWFMethods.cs", "PEM_GenerateAuto") as string, sb);
                     }
                     // History numbers come from the linked SA_KS_KY record when one exists.
                     // Otherwise the permit's history fields are left as they were.
@@ -670,7 +670,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                     String strNewIDAll = _sAutoCode.GetRecNewID(sb.ToString(), _pe_One.COMPANY_ID);
                     if (String.IsNullOrEmpty(strNewIDAll))
                     {
-                        return (GetGlobalResourceObject("PermitWFMethods.cs", "PEM_GenerateAuto") as string).FormatWith(sb);
+                        return BrateRex.Qx.Extensions.StringExtensions.FormatWith(GetGlobalResourceObject("PermitWFMethods.cs", "PEM_GenerateAuto") as string, sb);
                     }
                     SA_KS_KY modelLiShiTime = SC<SA_KS_KY_Service>.I.GetOne(o => o.KS_KY_PE_NO == PE_NO && o.COMPANYID == strCompanyID);
                     if (modelLiShiTime != null)

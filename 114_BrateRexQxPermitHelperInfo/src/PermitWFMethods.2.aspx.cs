@@ -25,6 +25,7 @@ using BrateRex.Qx.Workflow.BLL;
 using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
 using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
+using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {

@@ -53,6 +53,9 @@ using LU_GN_ST = BrateRex.Qx.Workflow.Domain.LU_GN_ST;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {
+    // BrateRex.Qx.Permit.Helper is a namespace too; inside BrateRex.Qx.Permit it would be found first.
+    using Helper = BrateRex.Qx.Together.Helper;
+
     /// <summary>
     /// 工作流方法
     /// </summary>

@@ -66,7 +66,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                             }
                             else
                             {
-                                strQFUser = Extensions.LoginInfo.UserId;
+                                strQFUser = LoginInfo.UserId;
                             }
                         }
                         break;
@@ -85,7 +85,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                             }
                             else
                             {
-                                strQFUser = Extensions.LoginInfo.UserId;
+                                strQFUser = LoginInfo.UserId;
                             }
                         }
                         break;
@@ -93,7 +93,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                         // For a scanned ticket, the permit number is taken from SN_TT_PE and the
                         // role comes from that permit, while the workflow version and company come
                         // from the ticket itself.
-                        var things = Extensions.SC<Scantion.Service.SA_SN_TT_Service>.I.GetOne(tt => tt.SN_TT_NO_P == BusinessID);
+                        var things = SC<Scantion.Service.SA_SN_TT_Service>.I.GetOne(tt => tt.SN_TT_NO_P == BusinessID);
                         if (things != null)
                         {
                             strPeCo = things.SN_TT_PE;
@@ -116,7 +116,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                         // For an isolation certificate, the permit linked through WO_SD_IC is
                         // found (deleted rows excluded) and then looked up again by its number to
                         // read the role.
-                        var p = Extensions.SC<Permit.Serivce.SA_WO_SD_Service>.I.GetOne(s => s.WO_SD_IC == strIcCo && s.DELETEFLAG == 0);
+                        var p = SC<Permit.Serivce.SA_WO_SD_Service>.I.GetOne(s => s.WO_SD_IC == strIcCo && s.DELETEFLAG == 0);
                         if (p != null)
                         {
                             strPeCo = p.WO_SD_NO_P == null ? string.Empty : p.WO_SD_NO_P.ToString();
@@ -192,7 +192,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
 
                         break;
                     case "PE_Scantion":
-                        var things = Extensions.SC<Scantion.Service.SA_SN_TT_Service>.I.GetOne(tt => tt.SN_TT_NO_P == BusinessID);
+                        var things = SC<Scantion.Service.SA_SN_TT_Service>.I.GetOne(tt => tt.SN_TT_NO_P == BusinessID);
                         if (things != null)
                         {
                             strPeCo = things.SN_TT_PE;
@@ -209,7 +209,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                         var strIcCo = BusinessID;
                         var so1 = _SA_SA_IC_Service.GetOne(a => a.SA_IC_NO_P == strIcCo);
                         strWorkType = so1 != null ? so1.IC_WF_VE : string.Empty;
-                        var p = Extensions.SC<Permit.Serivce.SA_WO_SD_Service>.I.GetOne(s => s.WO_SD_IC == strIcCo && s.DELETEFLAG == 0);
+                        var p = SC<Permit.Serivce.SA_WO_SD_Service>.I.GetOne(s => s.WO_SD_IC == strIcCo && s.DELETEFLAG == 0);
                         if (p != null)
                         {
                             strPeCo = p.WO_SD_NO_P == null ? string.Empty : p.WO_SD_NO_P.ToString();
@@ -333,7 +333,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                     if (U != null && ROLE_List != null && ROLE_List.FirstOrDefault() != null)
                     {
                         //根据用户角色过滤（配置了班组级角色的公司）
-                        List<string> typeIDs = Together.Helper.PE_Check_FZ_ST(Extensions.LoginInfo.CompanyCode, "PE_RKJDTypeID");//获取单票制部分班组角色为空作业票类型
+                        List<string> typeIDs = Together.Helper.PE_Check_FZ_ST(LoginInfo.CompanyCode, "PE_RKJDTypeID");//获取单票制部分班组角色为空作业票类型
                         // For ticket types listed under PE_RKJDTypeID for the login company, the
                         // role filter is skipped and every candidate is kept, including the "其他"
                         // group; for all other types only users whose role is in ROLE_List
@@ -441,7 +441,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                         }
                         break;
                     case "PE_Scantion":
-                        var things = Extensions.SC<Scantion.Service.SA_SN_TT_Service>.I.GetOne(tt => tt.SN_TT_NO_P == BusinessID);
+                        var things = SC<Scantion.Service.SA_SN_TT_Service>.I.GetOne(tt => tt.SN_TT_NO_P == BusinessID);
                         if (things != null)
                         {
                             strPeCo = things.SN_TT_PE;
@@ -459,7 +459,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                         var so1 = _SA_SA_IC_Service.GetOne(a => a.SA_IC_NO_P == strIcCo);
                         strWorkType = so1 != null ? so1.IC_WF_VE : string.Empty;
 
-                        var p = Extensions.SC<Permit.Serivce.SA_WO_SD_Service>.I.GetOne(s => s.WO_SD_IC == strIcCo && s.DELETEFLAG == 0);
+                        var p = SC<Permit.Serivce.SA_WO_SD_Service>.I.GetOne(s => s.WO_SD_IC == strIcCo && s.DELETEFLAG == 0);
                         if (p != null)
                         {
                             strPeCo = p.WO_SD_NO_P == null ? string.Empty : p.WO_SD_NO_P.ToString();

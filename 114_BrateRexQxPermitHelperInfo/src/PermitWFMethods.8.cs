@@ -38,7 +38,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                     // The linked work order is looked up by the work order number stored on the
                     // permit. If either record is missing, the method returns an empty string and
                     // the step is allowed.
-                    BrateRex.Qx.Module.Common.Domain.CM_PL_WK PL_Book_Domain = Extensions.SC<BrateRex.Qx.Module.Common.Service.CM_PL_WK_Service>.I.GetOne(o => o.PL_WK_WN_P == _SA_WO_SD_domain.WO_SD_WO_NO);
+                    BrateRex.Qx.Module.Common.Domain.CM_PL_WK PL_Book_Domain = SC<BrateRex.Qx.Module.Common.Service.CM_PL_WK_Service>.I.GetOne(o => o.PL_WK_WN_P == _SA_WO_SD_domain.WO_SD_WO_NO);
                     if (PL_Book_Domain != null)
                     {
                         // This reads the per-company list of allowed work order states. The state
@@ -365,7 +365,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 {
                     // Recipients are the crew users linked to the permit in this company, plus the
                     // permit's IS_ID person.
-                    List<string> users = Extensions.SC<Module.Common.Service.LK_SA_BZ_Service>.I.GetList(o => o.WO_SD_NO_P == _sa_wo_sd.WO_SD_NO_P && o.COMPANY_ID == strCompanyID).Select(o => o.USER_CODE).ToList();
+                    List<string> users = SC<Module.Common.Service.LK_SA_BZ_Service>.I.GetList(o => o.WO_SD_NO_P == _sa_wo_sd.WO_SD_NO_P && o.COMPANY_ID == strCompanyID).Select(o => o.USER_CODE).ToList();
                     users.Add(_sa_wo_sd.WO_SD_IS_ID);
                     // Removing duplicates stops a person who is both crew and IS_ID from getting
                     // the message twice.
@@ -377,7 +377,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                         BrateRex.Qx.Public.Organization.C_USER _C_USER_Domain = _C_USER_Service.GetOne(o => o.US_CODE == item && o.DELETEFLAG == 0);
                         if (_C_USER_Domain != null)
                         {
-                            BrateRex.Qx.Sms.SendWeiXin SendWeiXin_Temp = new Sms.SendWeiXin();
+                            BrateRex.Qx.Workflow.SendWeiXin SendWeiXin_Temp = new BrateRex.Qx.Workflow.SendWeiXin();
                             string US_WEIXIN_CODE = _C_USER_Domain.US_WEIXIN_CODE;
                             // The node name is looked up again for every recipient, with the same
                             // arguments each time.
@@ -431,7 +431,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                             string ROLEName = "";
                             // The role description goes into the message as the location. If the
                             // role is not found, that part is left blank.
-                            BrateRex.Qx.Permit.Domain.LU_PE_RO _LU_PE_RO_Domain = Extensions.SC<BrateRex.Qx.Permit.Serivce.LU_PE_RO_Service>.I.GetOne(o => o.PE_RO_ID == _sa_wo_sd_One.WO_SD_ROLE);
+                            BrateRex.Qx.Permit.Domain.LU_PE_RO _LU_PE_RO_Domain = SC<BrateRex.Qx.Permit.Serivce.LU_PE_RO_Service>.I.GetOne(o => o.PE_RO_ID == _sa_wo_sd_One.WO_SD_ROLE);
                             if (_LU_PE_RO_Domain != null)
                             {
                                 ROLEName = _LU_PE_RO_Domain.PE_RO_DE;
@@ -468,7 +468,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 }
                 // The control properties configured for this entity, node and company decide which
                 // fields are required.
-                T_WO_BMBLL inst = Extensions.SC<T_WO_BMBLL>.I;
+                T_WO_BMBLL inst = SC<T_WO_BMBLL>.I;
                 IList<T_WO_BM> Data = inst.GetControlPropertyListByEntityAndState(strEntityID, strNodeId, strCompanyID);
 
 

@@ -214,7 +214,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
             IList<SA_WO_SD> list_ = new List<SA_WO_SD>();
             if (result == null)
                 return null;
-            List<SA_WO_SD> se = Qx.Extensions.SC<Permit.Serivce.SA_WO_SD_Service>.I.GetPermitNoByLK(result);
+            List<SA_WO_SD> se = Qx.SC<Permit.Serivce.SA_WO_SD_Service>.I.GetPermitNoByLK(result);
             if (se != null)
             {
                 if (pe_st != null)

@@ -10,6 +10,9 @@ using BrateRex.Qx.Together;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {
+    // BrateRex.Qx.Permit.Helper is a namespace too; inside BrateRex.Qx.Permit it would be found first.
+    using Helper = BrateRex.Qx.Together.Helper;
+
     public partial class lPermit : System.Web.UI.Page
     {
         public string CreateTPRaWithRa_Outage(string strRaCo, string strRaTp, string strPeCo, string strIcCo, string strUserID, DateTime dtime, string strCompanyID)

@@ -26,6 +26,9 @@ using BrateRex.Qx.Mobile.WebService;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {
+    // BrateRex.Qx.Permit.Helper is a namespace too; inside BrateRex.Qx.Permit it would be found first.
+    using Helper = BrateRex.Qx.Together.Helper;
+
     public partial class lPermit : System.Web.UI.Page
     {
         /// <summary>

@@ -20,6 +20,9 @@ using BrateRex.Qx.Extensions;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {
+    // BrateRex.Qx.Permit.Helper is a namespace too; inside BrateRex.Qx.Permit it would be found first.
+    using Helper = BrateRex.Qx.Together.Helper;
+
     /// <summary>
     /// Page is the base class so that GetGlobalResourceObject can load the SafetyPermit.cs resource
     /// texts used for error messages.

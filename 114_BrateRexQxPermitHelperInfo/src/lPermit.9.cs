@@ -88,7 +88,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                             // The clone keeps the isolation step but clears key, card, lock user,
                             // lock and unlock times, lock state and phone flag, so the copy starts
                             // unlocked.
-                            LK_IC_IS modelLKIC_IS = item.GetClone<LK_IC_IS>();
+                            LK_IC_IS modelLKIC_IS = item.GetClone();
                             modelLKIC_IS.IC_IS_IC_NO = newSA_SA_IC;
                             modelLKIC_IS.IC_IS_KY_NO = "";
                             modelLKIC_IS.IC_IS_CD_NO = "";
@@ -103,7 +103,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                         }
              
                         #region 隔离措施
-                        SA_SA_IC modelNewSA_SA_IC = modelSA_SA_IC.GetClone<SA_SA_IC>();
+                        SA_SA_IC modelNewSA_SA_IC = modelSA_SA_IC.GetClone();
                         modelNewSA_SA_IC.SY_IB = LoginInfo.UserId;
                         sa_sa_ic_old = modelSA_SA_IC.SA_IC_NO_P;
                         modelNewSA_SA_IC.SA_IC_NO_P = newSA_SA_IC;
@@ -158,7 +158,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                     // failure before here leaves isolation copies with no permit linking to them.
                     string WO_SD_NO_P = autoCodeBLL.GetRecNewID("Q_Root_SA_SA_PE", strCompanyID);
                     #region 作业单
-                    SA_WO_SD modelSaPe = modelSA_WO_SD.GetClone<SA_WO_SD>();
+                    SA_WO_SD modelSaPe = modelSA_WO_SD.GetClone();
                     modelSaPe.WO_SD_NO_P = WO_SD_NO_P;
                     modelSaPe.DELETEFLAG = 0;
                     // A copied permit always starts in state 1.

@@ -1,0 +1,13 @@
+using System;
+
+namespace BrateRex.Qx.OperTicket.Domain
+{
+    /// <summary>
+    /// Mapped by OpenAccess to table LK_OP_TE; only its service (LK_OP_TE_Service) names it.
+    /// </summary>
+    [Serializable]
+    [Telerik.OpenAccess.Table("LK_OP_TE")]
+    public class LK_OP_TE
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace BrateRex.Qx.OperTicket.Domain
+{
+    /// <summary>
+    /// Mapped by OpenAccess to table LK_TP_OP_ER; only its service (LK_TP_OP_ER_Service) names it.
+    /// </summary>
+    [Serializable]
+    [Telerik.OpenAccess.Table("LK_TP_OP_ER")]
+    public class LK_TP_OP_ER
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace BrateRex.Qx.OperTicket.Domain
+{
+    /// <summary>
+    /// Mapped by OpenAccess to table LU_OP_CG; only its service (LU_OP_CG_Service) names it.
+    /// </summary>
+    [Serializable]
+    [Telerik.OpenAccess.Table("LU_OP_CG")]
+    public class LU_OP_CG
+    {
+    }
+}
