@@ -120,7 +120,7 @@ def current():
     block = text[text.index(BEGIN):text.index(END)]
     out = {}
     for f, why in re.findall(r'<Compile Remove="([^"]+)" />(?: <!-- (.*?) -->)?', block):
-        why = why.replace('whole part: ', '')
+        why = why.replace('whole part: ', '').replace('&lt;', '<').replace('&gt;', '>').replace('&amp;', '&')
         if f.endswith('/src/**/*.cs'):
             part = f.split('/')[0]
             for d, _, fs in os.walk(part + '/src'):

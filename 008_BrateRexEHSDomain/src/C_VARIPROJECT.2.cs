@@ -15,19 +15,16 @@ namespace BrateRex.EHS.Domain
             get
             {
 #pragma warning disable 0420
-                // The backing field is passed by ref to Read, so warning 0420, which C# raises
-                // when a volatile field is passed by reference, is switched off only around this
-                // one statement. Every accessor in this class follows the same pattern.
-                return this.__Replace_PROJECT_STATUS.Read(ref this.___PROJECT_STATUS);
+                // Reads and writes go through the static accessors of the field (its slot in the
+                // registry of C_VARIPROJECT.11.cs). Every property here follows the same pattern.
+                return bla(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                // All writes go through the __Replace_ member, not straight to the field.
-                // Assigning ___PROJECT_STATUS directly would skip whatever Read and Write do for
-                // this column. PROJECT_STATUS holds at most 50 characters and may be null.
-                this.__Replace_PROJECT_STATUS.Write(ref this.___PROJECT_STATUS, value);
+                // PROJECT_STATUS holds at most 50 characters and may be null.
+                blb(this, value);
 #pragma warning restore 0420
             }
         }
@@ -44,7 +41,7 @@ namespace BrateRex.EHS.Domain
                 // BUDGET_COUNT is a count stored as a decimal with precision 19 and scale 4. That
                 // leaves 15 digits before the point and 4 after, so 12.5 and 3.0000 both fit. Null
                 // means no value was recorded, not zero.
-                return this.__Replace_BUDGET_COUNT.Read(ref this.___BUDGET_COUNT);
+                return OpenAccessEnhancedGetBUDGET_COUNT(this);
 #pragma warning restore 0420
             }
             set
@@ -52,7 +49,7 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // A value with more than four decimal places, such as 1.23456, cannot be stored
                 // exactly in a scale-4 column.
-                this.__Replace_BUDGET_COUNT.Write(ref this.___BUDGET_COUNT, value);
+                OpenAccessEnhancedSetBUDGET_COUNT(this, value);
 #pragma warning restore 0420
             }
         }
@@ -68,13 +65,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // TENDER_TYPE is capped at 10 characters, so it suits a short code rather than
                 // free text.
-                return this.__Replace_TENDER_TYPE.Read(ref this.___TENDER_TYPE);
+                return bou(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_TENDER_TYPE.Write(ref this.___TENDER_TYPE, value);
+                bov(this, value);
 #pragma warning restore 0420
             }
         }
@@ -90,13 +87,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // MATERIAL_TYPE shares the same 10-character cap as the other code columns, so
                 // longer values will not fit the column.
-                return this.__Replace_MATERIAL_TYPE.Read(ref this.___MATERIAL_TYPE);
+                return OpenAccessEnhancedGetMATERIAL_TYPE(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_MATERIAL_TYPE.Write(ref this.___MATERIAL_TYPE, value);
+                OpenAccessEnhancedSetMATERIAL_TYPE(this, value);
 #pragma warning restore 0420
             }
         }
@@ -113,13 +110,13 @@ namespace BrateRex.EHS.Domain
                 // The property name matches the column name EVALUTE_METHOD exactly. The mapping is
                 // by the Name in the attribute, so renaming the column means changing that Name as
                 // well.
-                return this.__Replace_EVALUTE_METHOD.Read(ref this.___EVALUTE_METHOD);
+                return OpenAccessEnhancedGetEVALUTE_METHOD(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_EVALUTE_METHOD.Write(ref this.___EVALUTE_METHOD, value);
+                OpenAccessEnhancedSetEVALUTE_METHOD(this, value);
 #pragma warning restore 0420
             }
         }
@@ -134,13 +131,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // EVALUTE_CAPTAIN allows 100 characters.
-                return this.__Replace_EVALUTE_CAPTAIN.Read(ref this.___EVALUTE_CAPTAIN);
+                return OpenAccessEnhancedGetEVALUTE_CAPTAIN(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_EVALUTE_CAPTAIN.Write(ref this.___EVALUTE_CAPTAIN, value);
+                OpenAccessEnhancedSetEVALUTE_CAPTAIN(this, value);
 #pragma warning restore 0420
             }
         }
@@ -156,13 +153,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // EVALUTE_BUSINESS allows 512 characters, while EVALUTE_TECH below allows only
                 // 100. The same list of members written into both may fit one and not the other.
-                return this.__Replace_EVALUTE_BUSINESS.Read(ref this.___EVALUTE_BUSINESS);
+                return OpenAccessEnhancedGetEVALUTE_BUSINESS(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_EVALUTE_BUSINESS.Write(ref this.___EVALUTE_BUSINESS, value);
+                OpenAccessEnhancedSetEVALUTE_BUSINESS(this, value);
 #pragma warning restore 0420
             }
         }
@@ -177,13 +174,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // EVALUTE_TECH is limited to 100 characters.
-                return this.__Replace_EVALUTE_TECH.Read(ref this.___EVALUTE_TECH);
+                return OpenAccessEnhancedGetEVALUTE_TECH(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_EVALUTE_TECH.Write(ref this.___EVALUTE_TECH, value);
+                OpenAccessEnhancedSetEVALUTE_TECH(this, value);
 #pragma warning restore 0420
             }
         }
@@ -198,13 +195,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // DISCUSE_TYPE is another 10-character code column.
-                return this.__Replace_DISCUSE_TYPE.Read(ref this.___DISCUSE_TYPE);
+                return OpenAccessEnhancedGetDISCUSE_TYPE(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_DISCUSE_TYPE.Write(ref this.___DISCUSE_TYPE, value);
+                OpenAccessEnhancedSetDISCUSE_TYPE(this, value);
 #pragma warning restore 0420
             }
         }
@@ -220,13 +217,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // CARD_NO is stored as a string of up to 50 characters, so leading zeros survive
                 // and no numeric rules apply.
-                return this.__Replace_CARD_NO.Read(ref this.___CARD_NO);
+                return OpenAccessEnhancedGetCARD_NO(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_CARD_NO.Write(ref this.___CARD_NO, value);
+                OpenAccessEnhancedSetCARD_NO(this, value);
 #pragma warning restore 0420
             }
         }
@@ -242,13 +239,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // PROJECT_CONTENT, PROJECT_REASON and the other 1024-length text columns share the
                 // largest text size in this class.
-                return this.__Replace_PROJECT_CONTENT.Read(ref this.___PROJECT_CONTENT);
+                return GetBSELF(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_CONTENT.Write(ref this.___PROJECT_CONTENT, value);
+                SetBSELF(this, value);
 #pragma warning restore 0420
             }
         }
@@ -262,13 +259,13 @@ namespace BrateRex.EHS.Domain
             get
             {
 #pragma warning disable 0420
-                return this.__Replace_PROJECT_REASON.Read(ref this.___PROJECT_REASON);
+                return bkq(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_REASON.Write(ref this.___PROJECT_REASON, value);
+                bkr(this, value);
 #pragma warning restore 0420
             }
         }
@@ -284,13 +281,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // PROJECT_AIM allows half the 1024-character size used by PROJECT_CONTENT and
                 // PROJECT_REASON.
-                return this.__Replace_PROJECT_AIM.Read(ref this.___PROJECT_AIM);
+                return OpenAccessEnhancedGetPROJECT_AIM(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_AIM.Write(ref this.___PROJECT_AIM, value);
+                OpenAccessEnhancedSetPROJECT_AIM(this, value);
 #pragma warning restore 0420
             }
         }
@@ -306,13 +303,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // PROJECT_MODE has Length=1, so it holds a single character. A two-character value
                 // will not fit.
-                return this.__Replace_PROJECT_MODE.Read(ref this.___PROJECT_MODE);
+                return GetDEPARTMENT(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_MODE.Write(ref this.___PROJECT_MODE, value);
+                SetDEPARTMENT(this, value);
 #pragma warning restore 0420
             }
         }
@@ -328,13 +325,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // PROJECT_APP_ID is a string key of up to 50 characters. Null means no source
                 // project is linked.
-                return this.__Replace_PROJECT_APP_ID.Read(ref this.___PROJECT_APP_ID);
+                return OpenAccessEnhancedGetPROJECT_APP_ID(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_APP_ID.Write(ref this.___PROJECT_APP_ID, value);
+                OpenAccessEnhancedSetPROJECT_APP_ID(this, value);
 #pragma warning restore 0420
             }
         }
@@ -350,13 +347,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // PROJECT_REF_ID is likewise a 50-character string, kept apart from
                 // PROJECT_APP_ID.
-                return this.__Replace_PROJECT_REF_ID.Read(ref this.___PROJECT_REF_ID);
+                return bks(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_REF_ID.Write(ref this.___PROJECT_REF_ID, value);
+                bkt(this, value);
 #pragma warning restore 0420
             }
         }
@@ -371,13 +368,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // PROJECT_NOTE is capped at 256 characters.
-                return this.__Replace_PROJECT_NOTE.Read(ref this.___PROJECT_NOTE);
+                return bka(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_NOTE.Write(ref this.___PROJECT_NOTE, value);
+                bkb(this, value);
 #pragma warning restore 0420
             }
         }
@@ -394,13 +391,13 @@ namespace BrateRex.EHS.Domain
                 // PROJECT_CUSTOM_ID, PROJECT_FACTORY_ID and PROJECT_GROUP_ID all store ids as
                 // strings of up to 50 characters. Nothing in this class ties them to the rows they
                 // name.
-                return this.__Replace_PROJECT_CUSTOM_ID.Read(ref this.___PROJECT_CUSTOM_ID);
+                return GetCOPERATIONDIVIELECODE(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_CUSTOM_ID.Write(ref this.___PROJECT_CUSTOM_ID, value);
+                SetCOPERATIONDIVIELECODE(this, value);
 #pragma warning restore 0420
             }
         }
@@ -414,13 +411,13 @@ namespace BrateRex.EHS.Domain
             get
             {
 #pragma warning disable 0420
-                return this.__Replace_PROJECT_FACTORY_ID.Read(ref this.___PROJECT_FACTORY_ID);
+                return GetPROJECTPRINCIPALELECODE(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_FACTORY_ID.Write(ref this.___PROJECT_FACTORY_ID, value);
+                SetPROJECTPRINCIPALELECODE(this, value);
 #pragma warning restore 0420
             }
         }
@@ -434,13 +431,13 @@ namespace BrateRex.EHS.Domain
             get
             {
 #pragma warning disable 0420
-                return this.__Replace_PROJECT_GROUP_ID.Read(ref this.___PROJECT_GROUP_ID);
+                return GetCQUALITYELECODE(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_GROUP_ID.Write(ref this.___PROJECT_GROUP_ID, value);
+                SetCQUALITYELECODE(this, value);
 #pragma warning restore 0420
             }
         }
@@ -456,13 +453,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // Per its summary, PROJECT_UNIT holds a code taken from a lookup. The 10-character
                 // limit applies to the stored code, not to any display text.
-                return this.__Replace_PROJECT_UNIT.Read(ref this.___PROJECT_UNIT);
+                return bls(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_UNIT.Write(ref this.___PROJECT_UNIT, value);
+                blt(this, value);
 #pragma warning restore 0420
             }
         }
@@ -477,13 +474,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // PROJECT_PROFESSION is also a looked-up code of at most 10 characters.
-                return this.__Replace_PROJECT_PROFESSION.Read(ref this.___PROJECT_PROFESSION);
+                return bki(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_PROFESSION.Write(ref this.___PROJECT_PROFESSION, value);
+                bkj(this, value);
 #pragma warning restore 0420
             }
         }
@@ -499,13 +496,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // PROJECT_PRONAME is limited to 50 characters. That is much shorter than the 500
                 // allowed for PRO_BUDGET_NAME.
-                return this.__Replace_PROJECT_PRONAME.Read(ref this.___PROJECT_PRONAME);
+                return bkm(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_PRONAME.Write(ref this.___PROJECT_PRONAME, value);
+                bkn(this, value);
 #pragma warning restore 0420
             }
         }
@@ -519,13 +516,13 @@ namespace BrateRex.EHS.Domain
             get
             {
 #pragma warning disable 0420
-                return this.__Replace_PROJECT_EQUIPMENT.Read(ref this.___PROJECT_EQUIPMENT);
+                return GetPROJECTPRINCIPALNAME(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_EQUIPMENT.Write(ref this.___PROJECT_EQUIPMENT, value);
+                SetPROJECTPRINCIPALNAME(this, value);
 #pragma warning restore 0420
             }
         }
@@ -540,13 +537,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // PROJECT_LU_CODE is capped at 20 characters.
-                return this.__Replace_PROJECT_LU_CODE.Read(ref this.___PROJECT_LU_CODE);
+                return GetCPRODUCTIONPERSONNALELECODE(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_LU_CODE.Write(ref this.___PROJECT_LU_CODE, value);
+                SetCPRODUCTIONPERSONNALELECODE(this, value);
 #pragma warning restore 0420
             }
         }
@@ -562,13 +559,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // Note that PROJECT_PORPERTY (20 characters) and PROJECT_PROPERTY (10 characters)
                 // are separate columns. Writing to one leaves the other unchanged.
-                return this.__Replace_PROJECT_PORPERTY.Read(ref this.___PROJECT_PORPERTY);
+                return bkg(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_PORPERTY.Write(ref this.___PROJECT_PORPERTY, value);
+                bkh(this, value);
 #pragma warning restore 0420
             }
         }
@@ -582,13 +579,13 @@ namespace BrateRex.EHS.Domain
             get
             {
 #pragma warning disable 0420
-                return this.__Replace_PROJECT_FEENOTE.Read(ref this.___PROJECT_FEENOTE);
+                return GetCPRODUCTIONELECODE(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_FEENOTE.Write(ref this.___PROJECT_FEENOTE, value);
+                SetCPRODUCTIONELECODE(this, value);
 #pragma warning restore 0420
             }
         }
@@ -602,13 +599,13 @@ namespace BrateRex.EHS.Domain
             get
             {
 #pragma warning disable 0420
-                return this.__Replace_PROJECT_BUDGET_NOTE.Read(ref this.___PROJECT_BUDGET_NOTE);
+                return GetCROWNAME(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_BUDGET_NOTE.Write(ref this.___PROJECT_BUDGET_NOTE, value);
+                SetCROWNAME(this, value);
 #pragma warning restore 0420
             }
         }
@@ -624,13 +621,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // PROJECT_TENDER_TYPE has Length=2, so it holds a flag-sized code. It is separate
                 // from the 10-character TENDER_TYPE.
-                return this.__Replace_PROJECT_TENDER_TYPE.Read(ref this.___PROJECT_TENDER_TYPE);
+                return blm(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_TENDER_TYPE.Write(ref this.___PROJECT_TENDER_TYPE, value);
+                bln(this, value);
 #pragma warning restore 0420
             }
         }
@@ -645,13 +642,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // PROJECT_SUBMITER holds an employee number of up to 20 characters.
-                return this.__Replace_PROJECT_SUBMITER.Read(ref this.___PROJECT_SUBMITER);
+                return ble(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_SUBMITER.Write(ref this.___PROJECT_SUBMITER, value);
+                blf(this, value);
 #pragma warning restore 0420
             }
         }
@@ -667,13 +664,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // PROJECT_CREATER_ID allows 150 characters, while PROJECT_CREATER_NAME allows only
                 // 30.
-                return this.__Replace_PROJECT_CREATER_ID.Read(ref this.___PROJECT_CREATER_ID);
+                return GetCPURCHASINGELECODE(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_CREATER_ID.Write(ref this.___PROJECT_CREATER_ID, value);
+                SetCPURCHASINGELECODE(this, value);
 #pragma warning restore 0420
             }
         }
@@ -687,13 +684,13 @@ namespace BrateRex.EHS.Domain
             get
             {
 #pragma warning disable 0420
-                return this.__Replace_PROJECT_CREATER_NAME.Read(ref this.___PROJECT_CREATER_NAME);
+                return GetCRESEARCHPRIDEVECODE(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_CREATER_NAME.Write(ref this.___PROJECT_CREATER_NAME, value);
+                SetCRESEARCHPRIDEVECODE(this, value);
 #pragma warning restore 0420
             }
         }
@@ -709,13 +706,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // PROJECT_RELATION_DATA is free text of up to 512 characters. This class does not
                 // parse it.
-                return this.__Replace_PROJECT_RELATION_DATA.Read(ref this.___PROJECT_RELATION_DATA);
+                return bku(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_RELATION_DATA.Write(ref this.___PROJECT_RELATION_DATA, value);
+                bkv(this, value);
 #pragma warning restore 0420
             }
         }
@@ -731,13 +728,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // PROJECT_PROGRESS is an 8-character string. Any numeric meaning has to be parsed
                 // by the caller.
-                return this.__Replace_PROJECT_PROGRESS.Read(ref this.___PROJECT_PROGRESS);
+                return bkk(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_PROGRESS.Write(ref this.___PROJECT_PROGRESS, value);
+                bkl(this, value);
 #pragma warning restore 0420
             }
         }
@@ -753,13 +750,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // PROJECT_WORK_STATUS is a decimal column with Length=38 and no scale, so it is
                 // intended for whole numbers. Null means not set.
-                return this.__Replace_PROJECT_WORK_STATUS.Read(ref this.___PROJECT_WORK_STATUS);
+                return blu(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_WORK_STATUS.Write(ref this.___PROJECT_WORK_STATUS, value);
+                blv(this, value);
 #pragma warning restore 0420
             }
         }
@@ -773,13 +770,13 @@ namespace BrateRex.EHS.Domain
             get
             {
 #pragma warning disable 0420
-                return this.__Replace_PROJECT_BUSINESS_OPERATOR.Read(ref this.___PROJECT_BUSINESS_OPERATOR);
+                return GetCCUSTOMERLEVECODE(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_BUSINESS_OPERATOR.Write(ref this.___PROJECT_BUSINESS_OPERATOR, value);
+                SetCCUSTOMERLEVECODE(this, value);
 #pragma warning restore 0420
             }
         }
@@ -797,13 +794,13 @@ namespace BrateRex.EHS.Domain
                 // digits. For example, 99999999999999.9999 is the largest positive value that
                 // fits. This is one digit fewer than the precision-19 budget columns, so a budget
                 // value at the top of its range will not fit here.
-                return this.__Replace_PROJECT_BID_PRICE.Read(ref this.___PROJECT_BID_PRICE);
+                return OpenAccessEnhancedGetPROJECT_BID_PRICE(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_BID_PRICE.Write(ref this.___PROJECT_BID_PRICE, value);
+                SetCHANGE_ID(this, value);
 #pragma warning restore 0420
             }
         }
@@ -819,13 +816,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // PROJECT_IS_PA is a 2-character string rather than a bool. Callers compare it
                 // against codes, not true or false.
-                return this.__Replace_PROJECT_IS_PA.Read(ref this.___PROJECT_IS_PA);
+                return GetPROJECTCODE(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_IS_PA.Write(ref this.___PROJECT_IS_PA, value);
+                SetPROJECTCODE(this, value);
 #pragma warning restore 0420
             }
         }
@@ -841,13 +838,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // WORKFLOW_ID has Length=36, which is the length of a GUID in its 8-4-4-4-12 text
                 // form, for example 00000000-0000-0000-0000-000000000000.
-                return this.__Replace_WORKFLOW_ID.Read(ref this.___WORKFLOW_ID);
+                return bow(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_WORKFLOW_ID.Write(ref this.___WORKFLOW_ID, value);
+                box(this, value);
 #pragma warning restore 0420
             }
         }
@@ -862,13 +859,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // ADVICE_NAME allows 512 characters for the bidding units.
-                return this.__Replace_ADVICE_NAME.Read(ref this.___ADVICE_NAME);
+                return OpenAccessEnhancedGetADVICE_NAME(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_ADVICE_NAME.Write(ref this.___ADVICE_NAME, value);
+                OpenAccessEnhancedSetADVICE_NAME(this, value);
 #pragma warning restore 0420
             }
         }
@@ -883,13 +880,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // TENDER_AUDIT allows 512 characters.
-                return this.__Replace_TENDER_AUDIT.Read(ref this.___TENDER_AUDIT);
+                return bos(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_TENDER_AUDIT.Write(ref this.___TENDER_AUDIT, value);
+                bot(this, value);
 #pragma warning restore 0420
             }
         }
@@ -905,13 +902,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // PROJECT_TENDER_DATE is a nullable DateTime. Null means no opening time is set,
                 // and no time zone is stored with it.
-                return this.__Replace_PROJECT_TENDER_DATE.Read(ref this.___PROJECT_TENDER_DATE);
+                return blk(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_TENDER_DATE.Write(ref this.___PROJECT_TENDER_DATE, value);
+                bll(this, value);
 #pragma warning restore 0420
             }
         }
@@ -926,13 +923,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // Despite its name, RESULT_ID is a 1024-character text column, per its summary.
-                return this.__Replace_RESULT_ID.Read(ref this.___RESULT_ID);
+                return bom(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_RESULT_ID.Write(ref this.___RESULT_ID, value);
+                bon(this, value);
 #pragma warning restore 0420
             }
         }
@@ -947,13 +944,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // PROJECT_MANAGER allows 60 characters.
-                return this.__Replace_PROJECT_MANAGER.Read(ref this.___PROJECT_MANAGER);
+                return GetCINITIATVESPECIFICATION(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_MANAGER.Write(ref this.___PROJECT_MANAGER, value);
+                SetCINITIATVESPECIFICATION(this, value);
 #pragma warning restore 0420
             }
         }
@@ -970,13 +967,13 @@ namespace BrateRex.EHS.Domain
                 // PROJECT_STATUS_NAME (100 characters) is stored next to PROJECT_STATUS (50
                 // characters). Nothing here keeps the two in step, so updating one leaves the
                 // other as it was.
-                return this.__Replace_PROJECT_STATUS_NAME.Read(ref this.___PROJECT_STATUS_NAME);
+                return blc(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_STATUS_NAME.Write(ref this.___PROJECT_STATUS_NAME, value);
+                bld(this, value);
 #pragma warning restore 0420
             }
         }
@@ -991,13 +988,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // MANAGE_NODE_ID allows 40 characters.
-                return this.__Replace_MANAGE_NODE_ID.Read(ref this.___MANAGE_NODE_ID);
+                return OpenAccessEnhancedGetMANAGE_NODE_ID(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_MANAGE_NODE_ID.Write(ref this.___MANAGE_NODE_ID, value);
+                OpenAccessEnhancedSetMANAGE_NODE_ID(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1013,13 +1010,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // CEHUSER and CEHUSERID are two independent 40-character columns. Setting one does
                 // not set the other.
-                return this.__Replace_CEHUSER.Read(ref this.___CEHUSER);
+                return OpenAccessEnhancedGetCEHUSER(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_CEHUSER.Write(ref this.___CEHUSER, value);
+                OpenAccessEnhancedSetCEHUSER(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1033,13 +1030,13 @@ namespace BrateRex.EHS.Domain
             get
             {
 #pragma warning disable 0420
-                return this.__Replace_CEHUSERID.Read(ref this.___CEHUSERID);
+                return OpenAccessEnhancedGetCEHUSERID(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_CEHUSERID.Write(ref this.___CEHUSERID, value);
+                OpenAccessEnhancedSetCEHUSERID(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1054,13 +1051,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // MATERIL_AMOUNT uses the same 18,4 decimal as PROJECT_BID_PRICE.
-                return this.__Replace_MATERIL_AMOUNT.Read(ref this.___MATERIL_AMOUNT);
+                return OpenAccessEnhancedGetMATERIL_AMOUNT(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_MATERIL_AMOUNT.Write(ref this.___MATERIL_AMOUNT, value);
+                OpenAccessEnhancedSetMATERIL_AMOUNT(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1075,13 +1072,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // YJPROTYPE is a 10-character code.
-                return this.__Replace_YJPROTYPE.Read(ref this.___YJPROTYPE);
+                return bpc(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_YJPROTYPE.Write(ref this.___YJPROTYPE, value);
+                bpd(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1096,13 +1093,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // PROJECT_RESULT_TIME is a nullable DateTime. Null means no settlement date.
-                return this.__Replace_PROJECT_RESULT_TIME.Read(ref this.___PROJECT_RESULT_TIME);
+                return bky(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_RESULT_TIME.Write(ref this.___PROJECT_RESULT_TIME, value);
+                bkz(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1117,13 +1114,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // BUDGET_TYPE allows 20 characters.
-                return this.__Replace_BUDGET_TYPE.Read(ref this.___BUDGET_TYPE);
+                return OpenAccessEnhancedGetBUDGET_TYPE(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_BUDGET_TYPE.Write(ref this.___BUDGET_TYPE, value);
+                OpenAccessEnhancedSetBUDGET_TYPE(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1139,13 +1136,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // BUDGET_ITEM_NAME allows 120 characters. PRO_BUDGET_NAME, which carries the same
                 // summary, allows 500, so the two are different columns.
-                return this.__Replace_BUDGET_ITEM_NAME.Read(ref this.___BUDGET_ITEM_NAME);
+                return OpenAccessEnhancedGetBUDGET_ITEM_NAME(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_BUDGET_ITEM_NAME.Write(ref this.___BUDGET_ITEM_NAME, value);
+                OpenAccessEnhancedSetBUDGET_ITEM_NAME(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1160,13 +1157,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // IS_BUDGET is stored as a string of up to 20 characters, not as a bool.
-                return this.__Replace_IS_BUDGET.Read(ref this.___IS_BUDGET);
+                return OpenAccessEnhancedGetIS_BUDGET(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_IS_BUDGET.Write(ref this.___IS_BUDGET, value);
+                OpenAccessEnhancedSetIS_BUDGET(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1180,13 +1177,13 @@ namespace BrateRex.EHS.Domain
             get
             {
 #pragma warning disable 0420
-                return this.__Replace_PRO_BUDGET_NAME.Read(ref this.___PRO_BUDGET_NAME);
+                return bma(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PRO_BUDGET_NAME.Write(ref this.___PRO_BUDGET_NAME, value);
+                bmb(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1202,13 +1199,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // This getter and setter follow the same Read and Write pattern as the others.
-                return this.__Replace_PROJECT_TBDATE.Read(ref this.___PROJECT_TBDATE);
+                return bli(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_TBDATE.Write(ref this.___PROJECT_TBDATE, value);
+                blj(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1224,13 +1221,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // WORKTIMETYPE, TEC_RANGE, WORK_RA, PRO_ZYB and PRO_ISPLAN are all 2-character
                 // codes.
-                return this.__Replace_WORKTIMETYPE.Read(ref this.___WORKTIMETYPE);
+                return boy(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_WORKTIMETYPE.Write(ref this.___WORKTIMETYPE, value);
+                boz(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1244,13 +1241,13 @@ namespace BrateRex.EHS.Domain
             get
             {
 #pragma warning disable 0420
-                return this.__Replace_TEC_RANGE.Read(ref this.___TEC_RANGE);
+                return boq(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_TEC_RANGE.Write(ref this.___TEC_RANGE, value);
+                bor(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1264,13 +1261,13 @@ namespace BrateRex.EHS.Domain
             get
             {
 #pragma warning disable 0420
-                return this.__Replace_WORK_RA.Read(ref this.___WORK_RA);
+                return bpa(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_WORK_RA.Write(ref this.___WORK_RA, value);
+                bpb(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1286,13 +1283,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // PROJECT_PROPERTY is capped at 10 characters and is a separate column from
                 // PROJECT_PORPERTY.
-                return this.__Replace_PROJECT_PROPERTY.Read(ref this.___PROJECT_PROPERTY);
+                return bko(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_PROPERTY.Write(ref this.___PROJECT_PROPERTY, value);
+                bkp(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1307,13 +1304,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // PRO_RANGE, PRO_SAFETY and PRO_REQUEST each allow 1024 characters.
-                return this.__Replace_PRO_RANGE.Read(ref this.___PRO_RANGE);
+                return bmi(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PRO_RANGE.Write(ref this.___PRO_RANGE, value);
+                bmj(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1327,13 +1324,13 @@ namespace BrateRex.EHS.Domain
             get
             {
 #pragma warning disable 0420
-                return this.__Replace_PRO_SAFETY.Read(ref this.___PRO_SAFETY);
+                return bmm(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PRO_SAFETY.Write(ref this.___PRO_SAFETY, value);
+                bmn(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1347,13 +1344,13 @@ namespace BrateRex.EHS.Domain
             get
             {
 #pragma warning disable 0420
-                return this.__Replace_PRO_REQUEST.Read(ref this.___PRO_REQUEST);
+                return bmk(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PRO_REQUEST.Write(ref this.___PRO_REQUEST, value);
+                bml(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1367,13 +1364,13 @@ namespace BrateRex.EHS.Domain
             get
             {
 #pragma warning disable 0420
-                return this.__Replace_PRO_ZYB.Read(ref this.___PRO_ZYB);
+                return bms(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PRO_ZYB.Write(ref this.___PRO_ZYB, value);
+                bmt(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1387,13 +1384,13 @@ namespace BrateRex.EHS.Domain
             get
             {
 #pragma warning disable 0420
-                return this.__Replace_PRO_ISPLAN.Read(ref this.___PRO_ISPLAN);
+                return bmc(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PRO_ISPLAN.Write(ref this.___PRO_ISPLAN, value);
+                bmd(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1408,13 +1405,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // BID_ID is a string of up to 50 characters.
-                return this.__Replace_BID_ID.Read(ref this.___BID_ID);
+                return OpenAccessEnhancedGetBID_ID(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_BID_ID.Write(ref this.___BID_ID, value);
+                OpenAccessEnhancedSetBID_ID(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1429,13 +1426,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // PROJECT_TYPE_CHILD allows 20 characters.
-                return this.__Replace_PROJECT_TYPE_CHILD.Read(ref this.___PROJECT_TYPE_CHILD);
+                return blq(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_TYPE_CHILD.Write(ref this.___PROJECT_TYPE_CHILD, value);
+                blr(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1450,13 +1447,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // PROJECT_DEP and PROJECT_LEVEL each allow 50 characters.
-                return this.__Replace_PROJECT_DEP.Read(ref this.___PROJECT_DEP);
+                return GetIAPPROVALWITHOPINION(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_DEP.Write(ref this.___PROJECT_DEP, value);
+                SetIAPPROVALWITHOPINION(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1470,13 +1467,13 @@ namespace BrateRex.EHS.Domain
             get
             {
 #pragma warning disable 0420
-                return this.__Replace_PROJECT_LEVEL.Read(ref this.___PROJECT_LEVEL);
+                return GetYEAR(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_LEVEL.Write(ref this.___PROJECT_LEVEL, value);
+                SetYEAR(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1492,13 +1489,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // PROJECTBUDGET uses precision 19 and scale 4, giving 15 integer digits. For
                 // example, 1,000,000.5 fits, with room to spare.
-                return this.__Replace_PROJECTBUDGET.Read(ref this.___PROJECTBUDGET);
+                return OpenAccessEnhancedGetPROJECTBUDGET(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECTBUDGET.Write(ref this.___PROJECTBUDGET, value);
+                OpenAccessEnhancedSetPROJECTBUDGET(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1514,13 +1511,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // PROJECTBUDGETAPPLY has the same summary as PROJECTBUDGET but is a separate
                 // column. The two values are not kept equal by this class.
-                return this.__Replace_PROJECTBUDGETAPPLY.Read(ref this.___PROJECTBUDGETAPPLY);
+                return OpenAccessEnhancedGetPROJECTBUDGETAPPLY(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECTBUDGETAPPLY.Write(ref this.___PROJECTBUDGETAPPLY, value);
+                OpenAccessEnhancedSetPROJECTBUDGETAPPLY(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1534,13 +1531,13 @@ namespace BrateRex.EHS.Domain
             get
             {
 #pragma warning disable 0420
-                return this.__Replace_PROJECTBUDGETSELF.Read(ref this.___PROJECTBUDGETSELF);
+                return OpenAccessEnhancedGetPROJECTBUDGETSELF(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECTBUDGETSELF.Write(ref this.___PROJECTBUDGETSELF, value);
+                OpenAccessEnhancedSetPROJECTBUDGETSELF(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1555,13 +1552,13 @@ namespace BrateRex.EHS.Domain
             get
             {
 #pragma warning disable 0420
-                return this.__Replace_PROJECT_NUM.Read(ref this.___PROJECT_NUM);
+                return bkc(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_NUM.Write(ref this.___PROJECT_NUM, value);
+                bkd(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1575,13 +1572,13 @@ namespace BrateRex.EHS.Domain
             get
             {
 #pragma warning disable 0420
-                return this.__Replace_PROJECT_REQUIREMENTS.Read(ref this.___PROJECT_REQUIREMENTS);
+                return bkw(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_REQUIREMENTS.Write(ref this.___PROJECT_REQUIREMENTS, value);
+                bkx(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1596,13 +1593,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // BUDGETNO and BUDGETNAME each allow 150 characters.
-                return this.__Replace_BUDGETNO.Read(ref this.___BUDGETNO);
+                return OpenAccessEnhancedGetBUDGETNO(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_BUDGETNO.Write(ref this.___BUDGETNO, value);
+                OpenAccessEnhancedSetBUDGETNO(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1616,13 +1613,13 @@ namespace BrateRex.EHS.Domain
             get
             {
 #pragma warning disable 0420
-                return this.__Replace_BUDGETNAME.Read(ref this.___BUDGETNAME);
+                return OpenAccessEnhancedGetBUDGETNAME(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_BUDGETNAME.Write(ref this.___BUDGETNAME, value);
+                OpenAccessEnhancedSetBUDGETNAME(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1637,13 +1634,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // PROJECTBID_MODE allows 50 characters, and PROJECTBID_EXPLAIN allows 1024.
-                return this.__Replace_PROJECTBID_MODE.Read(ref this.___PROJECTBID_MODE);
+                return OpenAccessEnhancedGetPROJECTBID_MODE(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECTBID_MODE.Write(ref this.___PROJECTBID_MODE, value);
+                OpenAccessEnhancedSetPROJECTBID_MODE(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1657,13 +1654,13 @@ namespace BrateRex.EHS.Domain
             get
             {
 #pragma warning disable 0420
-                return this.__Replace_PROJECTBID_EXPLAIN.Read(ref this.___PROJECTBID_EXPLAIN);
+                return OpenAccessEnhancedGetPROJECTBID_EXPLAIN(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECTBID_EXPLAIN.Write(ref this.___PROJECTBID_EXPLAIN, value);
+                OpenAccessEnhancedSetPROJECTBID_EXPLAIN(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1678,13 +1675,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // PROJECT_SYS_TYPE allows 50 characters.
-                return this.__Replace_PROJECT_SYS_TYPE.Read(ref this.___PROJECT_SYS_TYPE);
+                return blg(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PROJECT_SYS_TYPE.Write(ref this.___PROJECT_SYS_TYPE, value);
+                blh(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1699,13 +1696,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // RESULT_BUSSINESS_NAME allows 100 characters.
-                return this.__Replace_RESULT_BUSSINESS_NAME.Read(ref this.___RESULT_BUSSINESS_NAME);
+                return bok(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_RESULT_BUSSINESS_NAME.Write(ref this.___RESULT_BUSSINESS_NAME, value);
+                bol(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1721,13 +1718,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // SUPPLIER_NO is kept as a 20-character string, so leading zeros in a supplier
                 // number are preserved.
-                return this.__Replace_SUPPLIER_NO.Read(ref this.___SUPPLIER_NO);
+                return boo(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_SUPPLIER_NO.Write(ref this.___SUPPLIER_NO, value);
+                bop(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1742,13 +1739,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // PRO_SUNAME allows 250 characters.
-                return this.__Replace_PRO_SUNAME.Read(ref this.___PRO_SUNAME);
+                return bmo(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PRO_SUNAME.Write(ref this.___PRO_SUNAME, value);
+                bmp(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1763,13 +1760,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // PR_EX_LEADER holds an employee number of up to 20 characters.
-                return this.__Replace_PR_EX_LEADER.Read(ref this.___PR_EX_LEADER);
+                return bng(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PR_EX_LEADER.Write(ref this.___PR_EX_LEADER, value);
+                bnh(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1785,13 +1782,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // Unlike most columns here, the attribute for PR_EX_LENAME does not set
                 // IsNullable=true. Do not assume a null name is accepted the way it is elsewhere.
-                return this.__Replace_PR_EX_LENAME.Read(ref this.___PR_EX_LENAME);
+                return bni(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PR_EX_LENAME.Write(ref this.___PR_EX_LENAME, value);
+                bnj(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1807,13 +1804,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // PR_EX_LETEL also omits IsNullable=true and holds at most 20 characters. Store it
                 // as text so that leading zeros and symbols are kept.
-                return this.__Replace_PR_EX_LETEL.Read(ref this.___PR_EX_LETEL);
+                return bnk(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PR_EX_LETEL.Write(ref this.___PR_EX_LETEL, value);
+                bnl(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1830,13 +1827,13 @@ namespace BrateRex.EHS.Domain
                 // PR_EX_ST is a nullable int. Per its summary, -1, 0 and 1 are the meaningful
                 // states. Null is a fourth case that matches none of them, so callers must handle
                 // it separately.
-                return this.__Replace_PR_EX_ST.Read(ref this.___PR_EX_ST);
+                return boa(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PR_EX_ST.Write(ref this.___PR_EX_ST, value);
+                bob(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1851,13 +1848,13 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // PR_EX_RAISE is a 20-character string id.
-                return this.__Replace_PR_EX_RAISE.Read(ref this.___PR_EX_RAISE);
+                return bns(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PR_EX_RAISE.Write(ref this.___PR_EX_RAISE, value);
+                bnt(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1873,13 +1870,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // PR_EX_RAISEDATE is a nullable DateTime. Null means no upload date has been
                 // recorded.
-                return this.__Replace_PR_EX_RAISEDATE.Read(ref this.___PR_EX_RAISEDATE);
+                return bnu(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PR_EX_RAISEDATE.Write(ref this.___PR_EX_RAISEDATE, value);
+                bnv(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1895,13 +1892,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // PR_EX_START is a nullable bool mapped to a Length=1 column. Null, false and true
                 // are three distinct states, so null should not be treated as false.
-                return this.__Replace_PR_EX_START.Read(ref this.___PR_EX_START);
+                return boc(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PR_EX_START.Write(ref this.___PR_EX_START, value);
+                bod(this, value);
 #pragma warning restore 0420
             }
         }
@@ -1917,13 +1914,13 @@ namespace BrateRex.EHS.Domain
 #pragma warning disable 0420
                 // PR_EX_STARTDATE is a nullable DateTime and is stored independently of
                 // PR_EX_START. Setting one does not set the other.
-                return this.__Replace_PR_EX_STARTDATE.Read(ref this.___PR_EX_STARTDATE);
+                return boe(this);
 #pragma warning restore 0420
             }
             set
             {
 #pragma warning disable 0420
-                this.__Replace_PR_EX_STARTDATE.Write(ref this.___PR_EX_STARTDATE, value);
+                bof(this, value);
 #pragma warning restore 0420
             }
         }

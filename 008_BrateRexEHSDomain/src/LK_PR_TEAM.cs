@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
 
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;

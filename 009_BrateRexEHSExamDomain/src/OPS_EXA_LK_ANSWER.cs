@@ -60,10 +60,10 @@ namespace BrateRex.EHS.Exam.Domain
 					{
 						// Slot 4 is AN_ITEM_CODE in the registry, even though xt is declared
 						// second among the fields.
-						int field = 4 + OpenAccessEnhancedInheritedFieldCount;
-						if (!local.IsLoaded(this, field))
+						int @field = 4 + OpenAccessEnhancedInheritedFieldCount;
+						if (!local.IsLoaded(this, @field))
 						{
-							return (string) local.GetStringField(this, field, this.xt);
+							return (string) local.GetStringField(this, @field, this.xt);
 						}
 					}
 				}
@@ -110,10 +110,10 @@ namespace BrateRex.EHS.Exam.Domain
 					if (local != null)
 					{
 						// Slot 3 is AN_EXAM_CODE, stored in xu.
-						int field = 3 + OpenAccessEnhancedInheritedFieldCount;
-						if (!local.IsLoaded(this, field))
+						int @field = 3 + OpenAccessEnhancedInheritedFieldCount;
+						if (!local.IsLoaded(this, @field))
 						{
-							return (string) local.GetStringField(this, field, this.xu);
+							return (string) local.GetStringField(this, @field, this.xu);
 						}
 					}
 				}
@@ -155,10 +155,10 @@ namespace BrateRex.EHS.Exam.Domain
 					{
 						// Slot 1 is AN_CONTENT, stored in xv. The column length is 2000, the
 						// longest in this row.
-						int field = 1 + OpenAccessEnhancedInheritedFieldCount;
-						if (!local.IsLoaded(this, field))
+						int @field = 1 + OpenAccessEnhancedInheritedFieldCount;
+						if (!local.IsLoaded(this, @field))
 						{
-							return (string) local.GetStringField(this, field, this.xv);
+							return (string) local.GetStringField(this, @field, this.xv);
 						}
 					}
 				}
@@ -201,10 +201,10 @@ namespace BrateRex.EHS.Exam.Domain
 						// Slot 6 is AN_TRUE, stored in xw. It is a nullable int, so it goes
 						// through GetNullableField, and null means no value is stored in the
 						// column.
-						int field = 6 + OpenAccessEnhancedInheritedFieldCount;
-						if (!local.IsLoaded(this, field))
+						int @field = 6 + OpenAccessEnhancedInheritedFieldCount;
+						if (!local.IsLoaded(this, @field))
 						{
-							return (System.Nullable<int>) local.GetNullableField(this, field, this.xw);
+							return (System.Nullable<int>) local.GetNullableField(this, @field, this.xw);
 						}
 					}
 				}
@@ -246,10 +246,10 @@ namespace BrateRex.EHS.Exam.Domain
 					{
 						// Slot 5 is AN_SCORES, stored in xx. Like AN_TRUE, it is a nullable int
 						// and may be null.
-						int field = 5 + OpenAccessEnhancedInheritedFieldCount;
-						if (!local.IsLoaded(this, field))
+						int @field = 5 + OpenAccessEnhancedInheritedFieldCount;
+						if (!local.IsLoaded(this, @field))
 						{
-							return (System.Nullable<int>) local.GetNullableField(this, field, this.xx);
+							return (System.Nullable<int>) local.GetNullableField(this, @field, this.xx);
 						}
 					}
 				}
@@ -290,10 +290,10 @@ namespace BrateRex.EHS.Exam.Domain
 					if (local != null)
 					{
 						// Slot 7 is AN_USERID, stored in xy, with a column length of 50.
-						int field = 7 + OpenAccessEnhancedInheritedFieldCount;
-						if (!local.IsLoaded(this, field))
+						int @field = 7 + OpenAccessEnhancedInheritedFieldCount;
+						if (!local.IsLoaded(this, @field))
 						{
-							return (string) local.GetStringField(this, field, this.xy);
+							return (string) local.GetStringField(this, @field, this.xy);
 						}
 					}
 				}
@@ -334,10 +334,10 @@ namespace BrateRex.EHS.Exam.Domain
 					if (local != null)
 					{
 						// Slot 2 is AN_END, stored in xz, a nullable int.
-						int field = 2 + OpenAccessEnhancedInheritedFieldCount;
-						if (!local.IsLoaded(this, field))
+						int @field = 2 + OpenAccessEnhancedInheritedFieldCount;
+						if (!local.IsLoaded(this, @field))
 						{
-							return (System.Nullable<int>) local.GetNullableField(this, field, this.xz);
+							return (System.Nullable<int>) local.GetNullableField(this, @field, this.xz);
 						}
 					}
 				}

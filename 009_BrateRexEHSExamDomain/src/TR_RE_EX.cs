@@ -1769,7 +1769,7 @@ namespace BrateRex.EHS.Exam.Domain {
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager, Telerik.OpenAccess.IObjectId id) {
-            Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable pc = new TR_RE_EX();
+            TR_RE_EX pc = new TR_RE_EX();
             pc.OpenAccessEnhancedReplaceStateManager(stateManager);
             pc.OpenAccessEnhancedReplaceFlags();
             pc.OpenAccessEnhancedCopyKeyFieldsFromObjectId(id);
@@ -1781,7 +1781,7 @@ namespace BrateRex.EHS.Exam.Domain {
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager) {
-            Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable pc = new TR_RE_EX();
+            TR_RE_EX pc = new TR_RE_EX();
             pc.OpenAccessEnhancedReplaceStateManager(stateManager);
             pc.OpenAccessEnhancedReplaceFlags();
             return pc;

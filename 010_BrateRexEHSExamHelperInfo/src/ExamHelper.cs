@@ -21,6 +21,7 @@ using BrateRex.Qx.Public.Config;
 
 using BrateRex.Qx.Security.BLL;
 using BrateRex.Qx.Security.Domain;
+using T_GROUP = BrateRex.Qx.Security.Domain.T_GROUP;
 using System.Collections;
 using BrateRex.EHS.Together;
 

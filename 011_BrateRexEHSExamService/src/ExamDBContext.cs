@@ -10,6 +10,7 @@ using Telerik.OpenAccess;
 
 using BrateRex.Qx.ORM.OpenAccess;
 using BrateRex.Qx.Public.Organization;
+using OrderBy = BrateRex.Qx.ORM.OpenAccess.OrderBy;
 
 using BrateRex.EHS.Exam.Domain;
 

@@ -34,7 +34,7 @@ namespace BrateRex.EHS.Service
                     // The expression must be typed over T returning object, otherwise the cast
                     // yields null.
                     var lambda = orderBy.Expression as Expression<Func<T, object>>;
-                    if (orderBy.NullsOrder == NullsOrder.Default)
+                    if (orderBy.NullsOrder == NullsOrder.None)
                     {
                         query = orderBy.Desc ? query.OrderByDescending(lambda) : query.OrderBy(lambda);
                     }
@@ -45,7 +45,7 @@ namespace BrateRex.EHS.Service
                         var body = Expression.Equal(lambda.Body, Expression.Constant(null));
                         var lambda2 = Expression.Lambda<Func<T, bool>>(body, lambda.Parameters);
 
-                        query = orderBy.NullsOrder == NullsOrder.Last ? query.OrderByDescending(lambda2) : query.OrderBy(lambda2);
+                        query = orderBy.NullsOrder == NullsOrder.First ? query.OrderByDescending(lambda2) : query.OrderBy(lambda2);
                         // The cast is valid because the line above always produced an ordered
                         // query.
                         query = orderBy.Desc ? (query as IOrderedQueryable<T>).ThenByDescending(lambda) : (query as IOrderedQueryable<T>).ThenBy(lambda);

@@ -259,7 +259,7 @@ namespace BrateRex.Qx.Extensions
         /// On failure returns an empty DataSet with no tables and leaves the message in
         /// LastErrorMessage, so callers must check Tables.Count before reading Tables[0].
         /// </summary>
-        public static DataSet QueryToDataSet(string sql)
+        public static DataSet QueryToDataSet(this string sql)
         {
             DataSet ds = new DataSet();
             DataTable dt = new DataTable();

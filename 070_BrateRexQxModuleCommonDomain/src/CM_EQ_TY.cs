@@ -23,5 +23,8 @@ namespace BrateRex.Qx.Module.Common.Domain
 
         [Telerik.OpenAccess.Column("DELETEFLAG", IsNullable = true)]
         public int? DELETEFLAG { get; set; }
+
+        [Telerik.OpenAccess.Column("EQ_TY_TYPE", IsNullable = true)]
+        public int? EQ_TY_TYPE { get; set; }
     }
 }

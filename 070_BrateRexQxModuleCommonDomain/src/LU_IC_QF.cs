@@ -9,5 +9,16 @@ namespace BrateRex.Qx.Module.Common.Domain
     [Telerik.OpenAccess.Table("LU_IC_QF")]
     public class LU_IC_QF
     {
+        [Telerik.OpenAccess.Column("LU_CODE", IsPrimaryKey = true, Length = 50)]
+        public string LU_CODE { get; set; }
+        [Telerik.OpenAccess.Column("LU_DESC", IsNullable = true, Length = 50)]
+        public string LU_DESC { get; set; }
+        [Telerik.OpenAccess.Column("COMPANY_ID", IsNullable = true, Length = 50)]
+        public string COMPANY_ID { get; set; }
+        [Telerik.OpenAccess.Column("DELETEFLAG", IsNullable = true)]
+        public int? DELETEFLAG { get; set; }
+
+        [Telerik.OpenAccess.Column("LU_OR", IsNullable = true)]
+        public int? LU_OR { get; set; }
     }
 }

@@ -9,5 +9,11 @@ namespace BrateRex.Qx.Module.Common.Domain
     [Telerik.OpenAccess.Table("LU_KS_ST")]
     public class LU_KS_ST
     {
+        [Telerik.OpenAccess.Column("LU_CODE", IsPrimaryKey = true, Length = 50)]
+        public string LU_CODE { get; set; }
+        [Telerik.OpenAccess.Column("LU_DESC", IsNullable = true, Length = 50)]
+        public string LU_DESC { get; set; }
+        [Telerik.OpenAccess.Column("DELETEFLAG", IsNullable = true)]
+        public int? DELETEFLAG { get; set; }
     }
 }

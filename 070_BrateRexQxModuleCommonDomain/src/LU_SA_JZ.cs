@@ -17,5 +17,10 @@ namespace BrateRex.Qx.Module.Common.Domain
 
         [Telerik.OpenAccess.Column("COMPANYID", IsNullable = true, Length = 50)]
         public string COMPANYID { get; set; }
+
+        [Telerik.OpenAccess.Column("LU_TYPE", IsNullable = true, Length = 50)]
+        public string LU_TYPE { get; set; }
+        [Telerik.OpenAccess.Column("DELETEFLAG", IsNullable = true)]
+        public int? DELETEFLAG { get; set; }
     }
 }

@@ -25,7 +25,8 @@ namespace BrateRex.Qx.OPSORM
         {
             BackendConfiguration backend = new BackendConfiguration()
             {
-                Backend = ConfigurationManager.AppSettings["DAL"] == "SqlServerDAL" ? "mssql" : "oracle",
+                // MySqlDAL takes the mysql backend, as 077's DBContext reads the same setting.
+                Backend = ConfigurationManager.AppSettings["DAL"] == "SqlServerDAL" ? "mssql" : ConfigurationManager.AppSettings["DAL"] == "MySqlDAL" ? "mysql" : "oracle",
                 Runtime = { ReturnNullForRowNotFound = true },
                 Logging = { LogEvents = LoggingLevel.Errors },
                 SecondLevelCache = { Enabled = true, Strategy = CacheStrategy.Strict }

@@ -10,6 +10,9 @@ namespace BrateRex.Qx.Permit.Serivce
 {
     public class LU_PE_RO_Service : ServiceBase<LU_PE_RO>
     {
+        /// <summary>The shared instance (SC&lt;LU_PE_RO_Service&gt;.I), as callers name it.</summary>
+        public static LU_PE_RO_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LU_PE_RO_Service>.I; } }
+
         /// <summary>
         /// 通过代码获取对应的描述
         /// </summary>

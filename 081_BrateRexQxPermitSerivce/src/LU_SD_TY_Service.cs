@@ -7,6 +7,9 @@ namespace BrateRex.Qx.Permit.Serivce
 {
     public class LU_SD_TY_Service : ServiceBase<LU_SD_TY>
     {
+        /// <summary>The shared instance (SC&lt;LU_SD_TY_Service&gt;.I), as callers name it.</summary>
+        public static LU_SD_TY_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LU_SD_TY_Service>.I; } }
+
         /// <summary>
         /// 通过代码获取对应的描述
         /// </summary>

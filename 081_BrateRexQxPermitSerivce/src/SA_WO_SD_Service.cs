@@ -11,6 +11,9 @@ namespace BrateRex.Qx.Permit.Serivce
 {
     public class SA_WO_SD_Service : ServiceBase<SA_WO_SD>
     {
+        /// <summary>The shared instance (SC&lt;SA_WO_SD_Service&gt;.I), as callers name it.</summary>
+        public static SA_WO_SD_Service I { get { return BrateRex.Qx.ERP.Helper.SC<SA_WO_SD_Service>.I; } }
+
         /// <summary>
         /// Returns the distinct WO_SD_NO_P values of permits linked through LK_IC_IS to the serial
         /// number SnNo. Stute holds statuses as text and is matched against WO_SD_ST_NO.ToString(),

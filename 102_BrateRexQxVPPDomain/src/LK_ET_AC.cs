@@ -108,9 +108,9 @@ namespace BrateRex.Qx.VPP.Domain
 				{
 					// Slot 0 plus the inherited count, which is always 0 because superType is
 					// null.
-					int field = 0 + OpenAccessEnhancedInheritedFieldCount;
-					if (!os.IsLoaded(this, field))
-					return (BrateRex.Qx.VPP.Domain.C_ACTION)os.GetObjectField(this, field, this.kd);
+					int @field = 0 + OpenAccessEnhancedInheritedFieldCount;
+					if (!os.IsLoaded(this, @field))
+					return (BrateRex.Qx.VPP.Domain.C_ACTION)os.GetObjectField(this, @field, this.kd);
 				}
 				return this.kd;
 			}
@@ -143,9 +143,9 @@ namespace BrateRex.Qx.VPP.Domain
 				{
 					// Slot 5 is the V_ELEMENT association, linked through ET_AC_EL_ID to
 					// ELEMENT_ID.
-					int field = 5 + OpenAccessEnhancedInheritedFieldCount;
-					if (!os.IsLoaded(this, field))
-					return (BrateRex.Qx.VPP.Domain.V_ELEMENT)os.GetObjectField(this, field, this.ke);
+					int @field = 5 + OpenAccessEnhancedInheritedFieldCount;
+					if (!os.IsLoaded(this, @field))
+					return (BrateRex.Qx.VPP.Domain.V_ELEMENT)os.GetObjectField(this, @field, this.ke);
 				}
 				return this.ke;
 			}
@@ -200,9 +200,9 @@ namespace BrateRex.Qx.VPP.Domain
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager os = inst.OpenAccessEnhancedStateManager;
 			if (os != null)
 			{
-				int field = 0 + OpenAccessEnhancedInheritedFieldCount;
-				if (!os.IsLoaded(inst, field))
-				return (BrateRex.Qx.VPP.Domain.C_ACTION)os.GetObjectField(inst, field, inst.kd);
+				int @field = 0 + OpenAccessEnhancedInheritedFieldCount;
+				if (!os.IsLoaded(inst, @field))
+				return (BrateRex.Qx.VPP.Domain.C_ACTION)os.GetObjectField(inst, @field, inst.kd);
 			}
 			return inst.kd;
 		}
@@ -231,9 +231,9 @@ namespace BrateRex.Qx.VPP.Domain
 				global::Telerik.OpenAccess.SPI.dataobjects.StateManager os = inst.OpenAccessEnhancedStateManager;
 				if (os != null)
 				{
-					int field = 1 + OpenAccessEnhancedInheritedFieldCount;
-					if (!os.IsLoaded(inst, field))
-					return (global::System.Nullable<int>)os.GetNullableField<int>(inst, field, inst.kc);
+					int @field = 1 + OpenAccessEnhancedInheritedFieldCount;
+					if (!os.IsLoaded(inst, @field))
+					return (global::System.Nullable<int>)os.GetNullableField<int>(inst, @field, inst.kc);
 				}
 			}
 			return inst.kc;
@@ -327,9 +327,9 @@ namespace BrateRex.Qx.VPP.Domain
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager os = inst.OpenAccessEnhancedStateManager;
 			if (os != null)
 			{
-				int field = 5 + OpenAccessEnhancedInheritedFieldCount;
-				if (!os.IsLoaded(inst, field))
-				return (BrateRex.Qx.VPP.Domain.V_ELEMENT)os.GetObjectField(inst, field, inst.ke);
+				int @field = 5 + OpenAccessEnhancedInheritedFieldCount;
+				if (!os.IsLoaded(inst, @field))
+				return (BrateRex.Qx.VPP.Domain.V_ELEMENT)os.GetObjectField(inst, @field, inst.ke);
 			}
 			return inst.ke;
 		}

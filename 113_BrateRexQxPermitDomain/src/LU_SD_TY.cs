@@ -218,6 +218,10 @@ namespace BrateRex.Qx.Permit.Domain
 				SetLU_TYPE(this, value);
 			}
 		}
+
+		/// <summary>排序: the order of the type in lists.</summary>
+		[Column("LU_ORDER", IsNullable = true)]
+		public int? LU_ORDER { get; set; }
 		
 		
 		#pragma warning disable 1591

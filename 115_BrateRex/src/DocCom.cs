@@ -46,6 +46,7 @@ using BrateRex.Qx.OperTicket.HelperInfo;
 using BrateRex.Qx.Permit.HelperInfo;
 using BrateRex.Qx.OperCMD.Helper;
 using BrateRex.Qx.IsoCert.HelperInfo;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 /// <summary>
 /// DocCom 的摘要说明
 /// </summary>

@@ -16,6 +16,7 @@ using BrateRex.Qx.Safety.WorkFlow.Service;
 using BrateRex.Qx.GroundWire.HelperInfo;
 using BrateRex.Qx.Together;
 using BrateRex.Qx.Together.HelperInfo;
+using OA_ADDWORKFLOW = BrateRex.Qx.Safety.WorkFlow.Domain.OA_ADDWORKFLOW;
 
 /// <summary>
 /// 处理默认版本

@@ -30,6 +30,7 @@ using BrateRex.Qx.Outage.Service;
 using System.Data;
 using BrateRex.Qx.Together;
 using System.Configuration;
+using OA_ADDWORKFLOW = BrateRex.Qx.Safety.WorkFlow.Domain.OA_ADDWORKFLOW;
 
 /// <summary>
 /// 处理电厂许可证流程版本

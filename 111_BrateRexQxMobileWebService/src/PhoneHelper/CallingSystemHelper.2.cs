@@ -9,6 +9,8 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
     using BrateRex.Qx.Module.Common.Domain;
     using BrateRex.Qx.Module.Common.Service;
     using BrateRex.Qx.OPSORM.Service;
+    using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+    using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 
     public partial class CallingSystemHelper
     {

@@ -6,6 +6,10 @@ using BrateRex.Qx.Permit.Serivce;
 using BrateRex.Qx.IsoCert.Service;
 using BrateRex.Qx.Safety.WorkFlow.Service;
 using BrateRex.Qx.OPSORM.Service;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using SA_WO_SD_Service = BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service;
+using LU_SD_TY_Service = BrateRex.Qx.Permit.Serivce.LU_SD_TY_Service;
+using T_OPTIONSCENTRAL_Service = BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL_Service;
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {

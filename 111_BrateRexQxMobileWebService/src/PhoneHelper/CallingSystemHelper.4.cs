@@ -8,6 +8,9 @@ using BrateRex.Qx.Module.Common.Domain;
 using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.Extensions;
 using System.Xml.Linq;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using T_ACCOUNT_GROUP_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_GROUP_Service;
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {
@@ -87,7 +90,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
         {
             List<Phone_LK_SA_BB> _List_BB = new List<Phone_LK_SA_BB>();
             BrateRex.Qx.Permit.Serivce.LK_SA_BB_Service _LK_SA_BB_Service = new BrateRex.Qx.Permit.Serivce.LK_SA_BB_Service();
-            BrateRex.Qx.Module.Common.Service.T_OPTIONSCENTRAL_Service _T_OPTIONSCENTRAL_Service = new BrateRex.Qx.Module.Common.Service.T_OPTIONSCENTRAL_Service();
+            BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL_Service _T_OPTIONSCENTRAL_Service = new BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL_Service();
 
             string strResult = string.Empty;
             string Message = string.Empty;
@@ -211,7 +214,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
         {
             List<Phone_SEC_US_APP> _List = new List<Phone_SEC_US_APP>();
             BrateRex.Qx.Module.Common.Service.SEC_US_APP_Service _SEC_US_APP_Service = new SEC_US_APP_Service();
-            BrateRex.Qx.Module.Common.Service.T_ACCOUNT_GROUP_Service _T_ACCOUNT_GROUP_Service = new T_ACCOUNT_GROUP_Service();
+            BrateRex.Qx.Public.Organization.T_ACCOUNT_GROUP_Service _T_ACCOUNT_GROUP_Service = new T_ACCOUNT_GROUP_Service();
             BrateRex.Qx.Module.Common.Service.S_MENU_Service _S_MENU_Service = new S_MENU_Service();
             string strResult = string.Empty;
             try
@@ -220,7 +223,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 
                 foreach (var item in _GroupObjCodeList)
                 {
-                    var model = Extensions.SC<BrateRex.Qx.Security.BLL.T_SECOBJSBLL>.I.GetPermissionsByObjTypeAndUserID(item.SECURITY, strUsCode, strCompany).SecurityEnum;
+                    var model = SC<BrateRex.Qx.Security.BLL.T_SECOBJSBLL>.I.GetPermissionsByObjTypeAndUserID(item.SECURITY, strUsCode, strCompany).SecurityEnum;
                     if (model.Access == true || model.Administrator == true)
                     {
                         Phone_SEC_US_APP _Phone_SEC_US_APP = new Phone_SEC_US_APP();
@@ -325,7 +328,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                     _Phone_UserMenu.SECURITY = item.SECURITY;
                     if (!string.IsNullOrEmpty(item.SECURITY))
                     {
-                        var T_SECOBJs = Extensions.SC<BrateRex.Qx.Security.BLL.T_SECOBJSBLL>.I.GetPermissionsByObjTypeAndUserID(item.SECURITY, strUsCode, strCompany);
+                        var T_SECOBJs = SC<BrateRex.Qx.Security.BLL.T_SECOBJSBLL>.I.GetPermissionsByObjTypeAndUserID(item.SECURITY, strUsCode, strCompany);
                         if (T_SECOBJs.SecurityEnum.Administrator == true || T_SECOBJs.SecurityEnum.Access == true || T_SECOBJs.SecurityEnum.Read == true)
                         {
                             _Phone_UserMenu.IS_NO = 1;
@@ -364,13 +367,13 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             try
             {
                 List<string> VisList = new List<string>();
-                var _T_OPTIONSCENTRAL = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.T_OPTIONSCENTRAL_Service>.I.GetOne(o => o.COMPANYID== CompanyID && o.STROPTION == "PRIVITIA_Visble");
+                var _T_OPTIONSCENTRAL = BrateRex.Qx.SC<BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL_Service>.I.GetOne(o => o.COMPANYID== CompanyID && o.STROPTION == "PRIVITIA_Visble");
                 if (_T_OPTIONSCENTRAL != null)
                 {
                     VisList = _T_OPTIONSCENTRAL.STRVALUE.Split(',').ToList<string>();
                 }
                 List<BrateRex.Qx.Mobile.WebService.PhoneModel.Phone_CM_EQ_SC_ST> _List = new List<Phone_CM_EQ_SC_ST>();
-                var list = BrateRex.Qx.Extensions.SC<CM_EQ_SC_ST_Service>.I.GetList(p => p.COMPANYID == CompanyID && p.DELETEFLAG != 1 && p.ENTITY_ID == "CM_EQ_SC_PRIVITIA");
+                var list = BrateRex.Qx.SC<CM_EQ_SC_ST_Service>.I.GetList(p => p.COMPANYID == CompanyID && p.DELETEFLAG != 1 && p.ENTITY_ID == "CM_EQ_SC_PRIVITIA");
                 if (list != null && list.Count > 0)
                 {
                     foreach (var item in list)

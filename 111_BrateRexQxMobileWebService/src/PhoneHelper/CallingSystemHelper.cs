@@ -6,6 +6,9 @@ using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.Safety.WorkFlow.Service;
 using BrateRex.Qx.OPSORM.Service;
 using BrateRex.Qx.IsoCert.Service;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using SA_WO_SD_Service = BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service;
+using T_OPTIONSCENTRAL_Service = BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL_Service;
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {
@@ -29,7 +32,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             BrateRex.Qx.Permit.Serivce.LU_PE_RO_Service LU_PE_RO_Handler = new BrateRex.Qx.Permit.Serivce.LU_PE_RO_Service();
 
             BrateRex.Qx.Permit.Domain.LU_PE_RO roModel;
-            BrateRex.Qx.Module.Common.Domain.C_USER UserModel;
+            BrateRex.Qx.Public.Organization.C_USER UserModel;
             BrateRex.Qx.IsoCert.Domain.SA_SA_IC ICMODEL;
             BrateRex.Qx.Safety.WorkFlow.Domain.OA_ADDWORKFLOWLOG WorkFlowLogModel;
             string DE = string.Empty;//工作内容
@@ -109,7 +112,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             BrateRex.Qx.Permit.Serivce.LU_PE_RO_Service LU_PE_RO_Handler = new BrateRex.Qx.Permit.Serivce.LU_PE_RO_Service();
 
             BrateRex.Qx.Permit.Domain.LU_PE_RO roModel;
-            BrateRex.Qx.Module.Common.Domain.C_USER UserModel;
+            BrateRex.Qx.Public.Organization.C_USER UserModel;
 
             string DE = string.Empty;//工作内容
             string FIRST_RO_CODE = string.Empty;//签发部门
@@ -215,14 +218,14 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                             //3.获取全部发送人员
                             if (NewList != null && NewList.Count > 0)
                             {
-                                IList<BrateRex.Qx.Module.Common.Domain.C_USER> userList = userHander.GetList(o => NewList.Contains(o.US_CODE), null, 10);
+                                IList<BrateRex.Qx.Public.Organization.C_USER> userList = userHander.GetList(o => NewList.Contains(o.US_CODE), null, 10);
                                 if (userList != null && userList.Count > 0)
                                 {
                                     string strValueB = string.Join(",", userList.Select(o => o.US_CODE).ToArray());
                                     txtErr("_NewList4:" + strValueB, BusinessID);
 
                                     //4.个人通知
-                                    foreach (BrateRex.Qx.Module.Common.Domain.C_USER user in userList)
+                                    foreach (BrateRex.Qx.Public.Organization.C_USER user in userList)
                                     {
                                         MessageModel message = new MessageModel();
                                         message.OpenId = user.MSN;
@@ -278,7 +281,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                 string strValues = string.Join(",", NewList.ToArray());
                 txtErr("_NewList1:" + strValues, BusinessID);
 
-                BrateRex.Qx.Module.Common.Domain.T_OPTIONSCENTRAL T_OPTIONSCENTRALModel = T_OPTIONSCENTRAL_Hander.GetOne(o => o.STROPTION == "OP_Phone_HighRiskPush");
+                BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL T_OPTIONSCENTRALModel = T_OPTIONSCENTRAL_Hander.GetOne(o => o.STROPTION == "OP_Phone_HighRiskPush");
                 // The option value is a comma-separated list of permit types; empty items are
                 // dropped. With no option row OPList stays empty and no permit can match.
                 if (T_OPTIONSCENTRALModel != null) OPList = T_OPTIONSCENTRALModel.STRVALUE.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList();
@@ -323,14 +326,14 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                             //3.获取全部发送人员
                             if (NewList != null && NewList.Count > 0)
                             {
-                                IList<BrateRex.Qx.Module.Common.Domain.C_USER> userList = userHander.GetList(o => NewList.Contains(o.US_CODE), null, 10);
+                                IList<BrateRex.Qx.Public.Organization.C_USER> userList = userHander.GetList(o => NewList.Contains(o.US_CODE), null, 10);
                                 if (userList != null && userList.Count > 0)
                                 {
                                     string strValueB = string.Join(",", userList.Select(o => o.US_CODE).ToArray());
                                     txtErr("_NewList4:" + strValueB, BusinessID);
 
                                     //4.个人通知
-                                    foreach (BrateRex.Qx.Module.Common.Domain.C_USER user in userList)
+                                    foreach (BrateRex.Qx.Public.Organization.C_USER user in userList)
                                     {
                                         MessageModel message = new MessageModel();
                                         message.OpenId = user.MSN;

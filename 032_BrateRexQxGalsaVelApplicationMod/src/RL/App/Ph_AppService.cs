@@ -15,7 +15,7 @@ namespace BrateRex.Qx.GalsaVel.Application.Module.RL.App
         /// </summary>
         /// <param name="_IRetrieveWorkFlowDto"></param>
         /// <returns></returns>
-        MM.ORetrieveWorkFlowDto RetrieveWorkFlow(MM.IRetrieveWorkFlowDto _IRetrieveWorkFlowDto);
+        Application.MM.ORetrieveWorkFlowDto RetrieveWorkFlow(Application.MM.IRetrieveWorkFlowDto _IRetrieveWorkFlowDto);
         #endregion
 
     }

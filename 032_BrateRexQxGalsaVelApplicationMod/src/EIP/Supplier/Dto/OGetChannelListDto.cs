@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using BrateRex.Qx.GalsaVel.Application.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.EIP.Supplier.PhoneMode;
+using BrateRex.Qx.GalsaVel.Application.Module.EIP.Channel.PhoneMode;
 
 
 namespace BrateRex.Qx.GalsaVel.Application.Module.EIP.Supplier.Dto

@@ -1,6 +1,6 @@
 using System.Web;
 using BrateRex.Qx.GalsaVel.Application.Dto;
-using BrateRex.Qx.GalsaVel.Application.Module.EQ.Permit.PhoneModel;
+using BrateRex.Qx.GalsaVel.Application.Module.Safety.Permit.PhoneModel;
 namespace BrateRex.Qx.GalsaVel.Application.Module.EQ.Permit.Dto
 {
     /// <summary>

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Web;
 using BrateRex.Qx.GalsaVel.Application.Dto;
-using BrateRex.Qx.GalsaVel.Application.Module.EQ.Permit.PhoneModel;
+using BrateRex.Qx.GalsaVel.Application.Module.Safety.Permit.PhoneModel;
 
 namespace BrateRex.Qx.GalsaVel.Application.Module.EQ.Permit.Dto
 {

@@ -20,6 +20,7 @@ using BrateRex.Qx.Safety.WorkFlow.Domain;
 using BrateRex.Qx.Safety.WorkFlow.Service;
 using BrateRex.Qx.Permit.HelperInfo;
 using BrateRex.Qx.Security;
+using LU_GN_ST = BrateRex.Qx.Workflow.Domain.LU_GN_ST;
 
 namespace BrateRex.Qx.Safety
 {

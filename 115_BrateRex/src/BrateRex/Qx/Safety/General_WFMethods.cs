@@ -12,15 +12,15 @@ namespace BrateRex.Qx.Safety
      #region 工作区变量
      BrateRex.Qx.Permit.HelperInfo.lPermit oPermit = new BrateRex.Qx.Permit.HelperInfo.lPermit();
      BrateRex.Qx.Together.Switch stch = new BrateRex.Qx.Together.Switch();
-     BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service _SA_WO_SD_Service = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service>.I;
+     BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service _SA_WO_SD_Service = BrateRex.Qx.SC<BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service>.I;
      BrateRex.Qx.IsoCert.Service.SA_LK_BO_Service _SA_LK_BO_Service = new BrateRex.Qx.IsoCert.Service.SA_LK_BO_Service();
      BrateRex.Qx.JSA.Service.LK_RA_PE_Service _LK_RA_PE_Service = new BrateRex.Qx.JSA.Service.LK_RA_PE_Service();
      BrateRex.Qx.Workflow.BLL.WF_APPROVEBLL wfap = new BrateRex.Qx.Workflow.BLL.WF_APPROVEBLL();
      BrateRex.Qx.JSA.Service.RA_RA_RA_Service _RA_RA_RA_Service = new BrateRex.Qx.JSA.Service.RA_RA_RA_Service();
      BrateRex.Qx.Module.Common.Service.LK_US_ST_Service _LK_US_ST_Service = new BrateRex.Qx.Module.Common.Service.LK_US_ST_Service();
      BrateRex.Qx.Module.Common.Service.LK_US_ZY_Service _LK_US_ZY_Service = new BrateRex.Qx.Module.Common.Service.LK_US_ZY_Service();
-     BrateRex.Qx.Resource.Service.LK_SD_RO_Service lk_sd_ro_service = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Resource.Service.LK_SD_RO_Service>.I;
-     BrateRex.Qx.Resource.Service.LK_US_SD_RO_Service lk_us_sd_ro_service = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Resource.Service.LK_US_SD_RO_Service>.I;
+     BrateRex.Qx.Resource.Service.LK_SD_RO_Service lk_sd_ro_service = BrateRex.Qx.SC<BrateRex.Qx.Resource.Service.LK_SD_RO_Service>.I;
+     BrateRex.Qx.Resource.Service.LK_US_SD_RO_Service lk_us_sd_ro_service = BrateRex.Qx.SC<BrateRex.Qx.Resource.Service.LK_US_SD_RO_Service>.I;
      BrateRex.Qx.Doc.Service.LU_US_DE_Service _LU_US_DE_Service = new BrateRex.Qx.Doc.Service.LU_US_DE_Service();
      BrateRex.Qx.IsoCert.Service.SA_SA_IC_Service _SA_SA_IC_Service = new BrateRex.Qx.IsoCert.Service.SA_SA_IC_Service();
      BrateRex.Qx.Extensions.DatePick dtPicker = new BrateRex.Qx.Extensions.DatePick();
@@ -52,7 +52,7 @@ namespace BrateRex.Qx.Safety
          string strRaSt = string.Empty;
          System.Data.DataSet ds = new System.Data.DataSet();
 
-         string strCompanyID = BrateRex.Qx.Extensions.LoginInfo.CompanyCode;
+         string strCompanyID = BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode;
          string personid = Account;
          string personame = AccountName;
          try
@@ -85,7 +85,7 @@ namespace BrateRex.Qx.Safety
                 // only from "1" for company "WELRIDOR". Any other state leaves it as it is and
                 // returns an empty string.
                 List<string> CanApproveStat = new List<string>() { "3", "8" };
-                if (BrateRex.Qx.Extensions.LoginInfo.CompanyCode == "WELRIDOR") //此处1代表二进制审批完成
+                if (BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode == "WELRIDOR") //此处1代表二进制审批完成
                 {
                     CanApproveStat = new List<string>() { "1" };
                 }
@@ -138,7 +138,7 @@ namespace BrateRex.Qx.Safety
          try
          {
          if(string.IsNullOrEmpty(strPE))return strMsg;
-         List<string> StatList = BrateRex.Qx.Together.Helper.PE_Check_FZ_ST(BrateRex.Qx.Extensions.LoginInfo.CompanyCode, "PE_Config_Stat");
+         List<string> StatList = BrateRex.Qx.Together.Helper.PE_Check_FZ_ST(BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode, "PE_Config_Stat");
          // The permit is skipped when its status is in the configured "PE_Config_Stat" list, so a
          // permit already in one of those states has no key box, lock or key number released here.
          BrateRex.Qx.Permit.Domain.SA_WO_SD Domain_SA_WO_SD = _SA_WO_SD_Service.GetOne(a => a.WO_SD_NO_P == strPE && a.COMPANY_ID == strCompanyID && !StatList.Contains(a.WO_SD_ST_NO.ToString()));
@@ -160,36 +160,36 @@ namespace BrateRex.Qx.Safety
                  {
 
                      //申请钥匙盒IsoCertHandler
-                     BrateRex.Qx.IsoCert.Domain.SA_LK_BO SA_LK_BO = BrateRex.Qx.Extensions.SC<BrateRex.Qx.IsoCert.Service.SA_LK_BO_Service>.I.GetOne(o => o.LK_BO_NO_P == sa_sa_id.SA_IC_KS && o.COMPANY_ID == strCompanyID);
+                     BrateRex.Qx.IsoCert.Domain.SA_LK_BO SA_LK_BO = BrateRex.Qx.SC<BrateRex.Qx.IsoCert.Service.SA_LK_BO_Service>.I.GetOne(o => o.LK_BO_NO_P == sa_sa_id.SA_IC_KS && o.COMPANY_ID == strCompanyID);
                      if (SA_LK_BO != null)
                      {
-                         IList<BrateRex.Qx.Module.Common.Domain.LK_KS_IS> lst = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.LK_KS_IS_Service>.I.GetList(o => o.KS_IS_KS_NO == SA_LK_BO.LK_BO_NO_P);
+                         IList<BrateRex.Qx.Module.Common.Domain.LK_KS_IS> lst = BrateRex.Qx.SC<BrateRex.Qx.Module.Common.Service.LK_KS_IS_Service>.I.GetList(o => o.KS_IS_KS_NO == SA_LK_BO.LK_BO_NO_P);
                          // Key-to-box and equipment links go before the box is set to "AVA", so a
                          // box marked available no longer carries links from the earlier job.
-                         BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.LK_KS_IS_Service>.I.Delete(lst);
+                         BrateRex.Qx.SC<BrateRex.Qx.Module.Common.Service.LK_KS_IS_Service>.I.Delete(lst);
 
-                         IList<BrateRex.Qx.Module.Common.Domain.LK_SD_EQ> dt = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.LK_SD_EQ_Service>.I.GetList(o => o.SD_EQ_SD_NO == SA_LK_BO.LK_BO_NO_P);
-                         BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.LK_SD_EQ_Service>.I.Delete(dt);
+                         IList<BrateRex.Qx.Module.Common.Domain.LK_SD_EQ> dt = BrateRex.Qx.SC<BrateRex.Qx.Module.Common.Service.LK_SD_EQ_Service>.I.GetList(o => o.SD_EQ_SD_NO == SA_LK_BO.LK_BO_NO_P);
+                         BrateRex.Qx.SC<BrateRex.Qx.Module.Common.Service.LK_SD_EQ_Service>.I.Delete(dt);
 
                          SA_LK_BO.LK_BO_ST = "AVA";
-                         BrateRex.Qx.Extensions.SC<BrateRex.Qx.IsoCert.Service.SA_LK_BO_Service>.I.Update(SA_LK_BO);
+                         BrateRex.Qx.SC<BrateRex.Qx.IsoCert.Service.SA_LK_BO_Service>.I.Update(SA_LK_BO);
 
                      }
                      //删除钥匙与隔离证关系
 
-                     BrateRex.Qx.IsoCert.Domain.SA_KS_KY sa_ks_ky = BrateRex.Qx.Extensions.SC<BrateRex.Qx.IsoCert.Service.SA_KS_KY_Service>.I.GetOne(o => o.KS_KY_KS_NO == sa_sa_id.SA_IC_KS && o.KS_KY_PE_NO == Domain_SA_WO_SD.WO_SD_NO_P && o.COMPANYID == strCompanyID);
+                     BrateRex.Qx.IsoCert.Domain.SA_KS_KY sa_ks_ky = BrateRex.Qx.SC<BrateRex.Qx.IsoCert.Service.SA_KS_KY_Service>.I.GetOne(o => o.KS_KY_KS_NO == sa_sa_id.SA_IC_KS && o.KS_KY_PE_NO == Domain_SA_WO_SD.WO_SD_NO_P && o.COMPANYID == strCompanyID);
 
                      if (sa_ks_ky != null)
                      {
                          // Key records are searched twice, once by KS_KY_KS_NO and once by
                          // KS_KY_SE_KS, both limited to this permit; each match found is deleted.
-                         BrateRex.Qx.Extensions.SC<BrateRex.Qx.IsoCert.Service.SA_KS_KY_Service>.I.Delete(sa_ks_ky);
+                         BrateRex.Qx.SC<BrateRex.Qx.IsoCert.Service.SA_KS_KY_Service>.I.Delete(sa_ks_ky);
                      }
-                     IList<BrateRex.Qx.IsoCert.Domain.SA_KS_KY> Domain_SA_KS_KY = BrateRex.Qx.Extensions.SC<BrateRex.Qx.IsoCert.Service.SA_KS_KY_Service>.I.GetList(o => o.KS_KY_SE_KS == sa_sa_id.SA_IC_KS && o.KS_KY_PE_NO == Domain_SA_WO_SD.WO_SD_NO_P && o.COMPANYID == strCompanyID);
+                     IList<BrateRex.Qx.IsoCert.Domain.SA_KS_KY> Domain_SA_KS_KY = BrateRex.Qx.SC<BrateRex.Qx.IsoCert.Service.SA_KS_KY_Service>.I.GetList(o => o.KS_KY_SE_KS == sa_sa_id.SA_IC_KS && o.KS_KY_PE_NO == Domain_SA_WO_SD.WO_SD_NO_P && o.COMPANYID == strCompanyID);
 
                      if (Domain_SA_KS_KY!=null)
                      {
-                         BrateRex.Qx.Extensions.SC<BrateRex.Qx.IsoCert.Service.SA_KS_KY_Service>.I.Delete(Domain_SA_KS_KY);
+                         BrateRex.Qx.SC<BrateRex.Qx.IsoCert.Service.SA_KS_KY_Service>.I.Delete(Domain_SA_KS_KY);
                      }
 
                      // The certificate's key-box number is emptied last, after the box and its key
@@ -220,7 +220,7 @@ namespace BrateRex.Qx.Safety
             {
                 //找到流程节点,IsoCertHandler
                 BrateRex.Qx.Extensions.IWFHandler WFHandler = WFCreateHandler.CreateHandler("PE_IsoCert");
-                BrateRex.Qx.Module.Common.Domain.C_USER C_USER = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.GetOne(o => o.US_CODE == strPersonID);
+                BrateRex.Qx.Public.Organization.C_USER C_USER = BrateRex.Qx.SC<BrateRex.Qx.Public.Organization.C_USER_Service>.I.GetOne(o => o.US_CODE == strPersonID);
                 string strPersonName = C_USER.US_NAME;
                 int? strCurNode = SA_SA_IC.SA_IC_ST;
                 string IC_WF_VE = SA_SA_IC.IC_WF_VE;
@@ -262,20 +262,20 @@ namespace BrateRex.Qx.Safety
 
             }
         }
-         BrateRex.Qx.JSA.Domain.LK_RA_PE _LK_RA_PE_Domain_Temp = BrateRex.Qx.Extensions.SC<BrateRex.Qx.JSA.Service.LK_RA_PE_Service>.I.GetOne(o => o.RA_PE_PE_NO == strPE);
+         BrateRex.Qx.JSA.Domain.LK_RA_PE _LK_RA_PE_Domain_Temp = BrateRex.Qx.SC<BrateRex.Qx.JSA.Service.LK_RA_PE_Service>.I.GetOne(o => o.RA_PE_PE_NO == strPE);
          if (_LK_RA_PE_Domain_Temp == null) return strMsg;
 
-         IList<BrateRex.Qx.JSA.Domain.LK_RA_PE> JSA_LK_RA_PE = BrateRex.Qx.Extensions.SC<BrateRex.Qx.JSA.Service.LK_RA_PE_Service>.I.GetList(o => o.RA_PE_RA_NO == _LK_RA_PE_Domain_Temp.RA_PE_RA_NO);
+         IList<BrateRex.Qx.JSA.Domain.LK_RA_PE> JSA_LK_RA_PE = BrateRex.Qx.SC<BrateRex.Qx.JSA.Service.LK_RA_PE_Service>.I.GetList(o => o.RA_PE_RA_NO == _LK_RA_PE_Domain_Temp.RA_PE_RA_NO);
 
          // The risk assessment is sent back only when exactly one permit link points at it, so an
          // assessment shared by two permits keeps its state.
          if (JSA_LK_RA_PE.Count() == 1)
          {
-             BrateRex.Qx.JSA.Domain.RA_RA_RA Domain_RA_RA = BrateRex.Qx.Extensions.SC<BrateRex.Qx.JSA.Service.RA_RA_RA_Service>.I.GetOne(o => o.RA_RA_NO_P == _LK_RA_PE_Domain_Temp.RA_PE_RA_NO);
+             BrateRex.Qx.JSA.Domain.RA_RA_RA Domain_RA_RA = BrateRex.Qx.SC<BrateRex.Qx.JSA.Service.RA_RA_RA_Service>.I.GetOne(o => o.RA_RA_NO_P == _LK_RA_PE_Domain_Temp.RA_PE_RA_NO);
              if (Domain_RA_RA == null) return strMsg;
              //找到流程节点,RiskAssessHandler
              BrateRex.Qx.Extensions.IWFHandler WFHandler = WFCreateHandler.CreateHandler("PE_RiskAssess");
-             BrateRex.Qx.Module.Common.Domain.C_USER C_USER = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.GetOne(o => o.US_CODE == strPersonID);
+             BrateRex.Qx.Public.Organization.C_USER C_USER = BrateRex.Qx.SC<BrateRex.Qx.Public.Organization.C_USER_Service>.I.GetOne(o => o.US_CODE == strPersonID);
              string strPersonName = C_USER.US_NAME;
              int? strCurNode = Domain_RA_RA.RA_RA_ST_NO;
              string IC_WF_VE = Domain_RA_RA.RA_WF_VE;
@@ -426,7 +426,7 @@ namespace BrateRex.Qx.Safety
          try
          {
              string ICST = string.Empty;
-             string strCompanyID = BrateRex.Qx.Extensions.LoginInfo.CompanyCode;
+             string strCompanyID = BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode;
              if (string.IsNullOrEmpty(strIC)) return strMsg;
              //如果该隔离证还关联其他未退回废票或未归档的作业票，就不停止
              //PE_Stat的取值
@@ -444,7 +444,7 @@ namespace BrateRex.Qx.Safety
                 }
              }
 
-             BrateRex.Qx.IsoCert.Domain.SA_SA_IC Domain_SA_SA_IC = BrateRex.Qx.Extensions.SC<BrateRex.Qx.IsoCert.Service.SA_SA_IC_Service>.I.GetOne(c => c.SA_IC_NO_P == strIC && c.DELETEFLAG == 0);
+             BrateRex.Qx.IsoCert.Domain.SA_SA_IC Domain_SA_SA_IC = BrateRex.Qx.SC<BrateRex.Qx.IsoCert.Service.SA_SA_IC_Service>.I.GetOne(c => c.SA_IC_NO_P == strIC && c.DELETEFLAG == 0);
              if (Domain_SA_SA_IC != null)
              {
                  ICST = Domain_SA_SA_IC.SA_IC_ST == null ? string.Empty : Domain_SA_SA_IC.SA_IC_ST.ToString();
@@ -498,12 +498,12 @@ namespace BrateRex.Qx.Safety
          {
              string strRaNo = string.Empty;
              string RAST = string.Empty;
-             string strCompanyID = BrateRex.Qx.Extensions.LoginInfo.CompanyCode;
+             string strCompanyID = BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode;
 
 
              if (string.IsNullOrEmpty(strPE)) return strMsg;
              //记录作业单与风险评估的关系
-             BrateRex.Qx.JSA.Domain.LK_RA_PE _LK_RA_PE_Domain = BrateRex.Qx.Extensions.SC<BrateRex.Qx.JSA.Service.LK_RA_PE_Service>.I.GetOne(r => r.RA_PE_PE_NO == strPE);
+             BrateRex.Qx.JSA.Domain.LK_RA_PE _LK_RA_PE_Domain = BrateRex.Qx.SC<BrateRex.Qx.JSA.Service.LK_RA_PE_Service>.I.GetOne(r => r.RA_PE_PE_NO == strPE);
 
              if (_LK_RA_PE_Domain == null) return strMsg;
 
@@ -514,7 +514,7 @@ namespace BrateRex.Qx.Safety
              //已退回废票或已归档的作业票流程状态
              List<string> PE_ST_List = new List<string>() { "21", "22" };
              //查看该风险评估是否还关联其他未退回废票或未归档的作业单，如果有，不取消
-             IList<BrateRex.Qx.JSA.Domain.LK_RA_PE> _LK_RA_PE_Domain_list = BrateRex.Qx.Extensions.SC<BrateRex.Qx.JSA.Service.LK_RA_PE_Service>.I.GetList(r => r.RA_PE_RA_NO == strRaNo && r.RA_PE_PE_NO != strPE);
+             IList<BrateRex.Qx.JSA.Domain.LK_RA_PE> _LK_RA_PE_Domain_list = BrateRex.Qx.SC<BrateRex.Qx.JSA.Service.LK_RA_PE_Service>.I.GetList(r => r.RA_PE_RA_NO == strRaNo && r.RA_PE_PE_NO != strPE);
              if (_LK_RA_PE_Domain_list != null)
              {
                  if (_LK_RA_PE_Domain_list.FirstOrDefault() != null)
@@ -534,7 +534,7 @@ namespace BrateRex.Qx.Safety
                  }
              }
 
-             BrateRex.Qx.JSA.Domain.RA_RA_RA _JSA_RA = BrateRex.Qx.Extensions.SC<BrateRex.Qx.JSA.Service.RA_RA_RA_Service>.I.GetOne(r => r.RA_RA_NO_P == strRaNo);
+             BrateRex.Qx.JSA.Domain.RA_RA_RA _JSA_RA = BrateRex.Qx.SC<BrateRex.Qx.JSA.Service.RA_RA_RA_Service>.I.GetOne(r => r.RA_RA_NO_P == strRaNo);
              if (_JSA_RA != null)
              {
                  RAST = _JSA_RA.RA_RA_ST_NO == null ? string.Empty : _JSA_RA.RA_RA_ST_NO.ToString();

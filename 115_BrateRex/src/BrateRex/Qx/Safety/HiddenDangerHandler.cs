@@ -62,7 +62,7 @@ namespace BrateRex.Qx.Safety
                 companyID = cm_pl.COMPANY_ID;
                 // The node record is not null-checked, so a missing record throws and is reported
                 // as the exception message.
-                LU_GN_ST luGN_ST = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeInfo(entityID, BillNo, nextNodeID);
+                LU_GN_ST luGN_ST = BrateRex.Qx.SC<BrateRex.Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeInfo(entityID, BillNo, nextNodeID);
                 string checkTypeList = luGN_ST.REMARK == null ? "" : luGN_ST.REMARK.Trim();
                 backstring = CheckBeforeWorkflow(new BrateRex.Qx.Extensions.CheckNeedInfo()
                 {
@@ -145,7 +145,7 @@ namespace BrateRex.Qx.Safety
 
                 // The cancel status is looked up by the node named "作废" in the HiddenDanger
                 // workflow, not by company configuration.
-                string nodeID = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeID("HiddenDanger", "作废");
+                string nodeID = BrateRex.Qx.SC<BrateRex.Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeID("HiddenDanger", "作废");
                 message = stch.ChangeStatue(entityID, BillNo, nodeID, LoginInfo.CompanyCode);
                 if (message != "") return message;
             }

@@ -56,7 +56,7 @@ namespace BrateRex.Qx.Safety
                 if (cm_pl == null)
                     return backstring = "不存在编号为{0}的工作单!".FormatWith(BillNo);
                 companyID = cm_pl.COMPANY_ID;
-                LU_GN_ST luGN_ST = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeInfo(entityID, BillNo, nextNodeID);
+                LU_GN_ST luGN_ST = BrateRex.Qx.SC<BrateRex.Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeInfo(entityID, BillNo, nextNodeID);
                 // A missing node record throws here because luGN_ST is not null-checked; the catch
                 // turns that into the exception message.
                 string checkTypeList = luGN_ST.REMARK == null ? "" : luGN_ST.REMARK.Trim();

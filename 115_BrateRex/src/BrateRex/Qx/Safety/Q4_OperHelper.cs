@@ -6,7 +6,7 @@ namespace BrateRex.Qx.Safety
 {
     public class Q4_OperHelper
     {
-        private static BrateRex.Qx.IsoCert.Service.LK_IC_IS_Service _LK_IC_IS_Service = new BrateRex.Qx.IsoCert.Service.LK_IC_IS_Service(Extensions.LoginInfo.CompanyCode);
+        private static BrateRex.Qx.IsoCert.Service.LK_IC_IS_Service _LK_IC_IS_Service = new BrateRex.Qx.IsoCert.Service.LK_IC_IS_Service(BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode);
 
         /// <summary>
         /// 转义SQL字符串中的单引号

@@ -45,7 +45,7 @@ namespace BrateRex.Qx.Safety
 					// exception message is returned as the blocking message.
 					LU_GN_ST workFlowNodeInfo = SC<LU_GN_STBLL>.I.GetWorkFlowNodeInfo("PE_RiskAssess", text4, nextNodes);
 					text6 = ((workFlowNodeInfo.REMARK == null) ? "" : workFlowNodeInfo.REMARK.Trim());
-					CheckNeedInfo needInfo = default(CheckNeedInfo);
+					CheckNeedInfo needInfo = new CheckNeedInfo();
 					needInfo.EntityID = entityId;
 					needInfo.BillNo = text4;
 					needInfo.NowNodeID = currentNodeId;
@@ -497,7 +497,7 @@ namespace BrateRex.Qx.Safety
 				LU_GN_ST workFlowNodeInfo = SC<LU_GN_STBLL>.I.GetWorkFlowNodeInfo("PE_Scantion", text4, nextNodes);
 				string checkTypeList = ((workFlowNodeInfo.REMARK == null) ? "" : workFlowNodeInfo.REMARK.Trim());
 				string sYS_ID = ((workFlowNodeInfo == null) ? string.Empty : workFlowNodeInfo.SYS_ID);
-				CheckNeedInfo needInfo = default(CheckNeedInfo);
+				CheckNeedInfo needInfo = new CheckNeedInfo();
 				needInfo.EntityID = entityId;
 				needInfo.BillNo = text4;
 				needInfo.NowNodeID = currentNodeId;
@@ -759,7 +759,7 @@ namespace BrateRex.Qx.Safety
 					text6 = (text2 = c_KKSGROUPS.KG_COMPANY);
 					LU_GN_ST workFlowNodeInfo = SC<LU_GN_STBLL>.I.GetWorkFlowNodeInfo(entityId, text4, nextNodes);
 					string checkTypeList = ((workFlowNodeInfo.REMARK == null) ? "" : workFlowNodeInfo.REMARK.Trim());
-					CheckNeedInfo needInfo = default(CheckNeedInfo);
+					CheckNeedInfo needInfo = new CheckNeedInfo();
 					needInfo.EntityID = entityId;
 					needInfo.BillNo = text4;
 					needInfo.NowNodeID = currentNodeId;

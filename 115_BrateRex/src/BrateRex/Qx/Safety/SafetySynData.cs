@@ -13,6 +13,7 @@ using BrateRex.Qx.Module.Common.Bl;
 using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.VPP.Domain;
 using BrateRex.Qx.VPP.Service;
+using T_OPTIONSCENTRAL_Service = BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL_Service;
 
 namespace BrateRex.Qx.Safety
 {

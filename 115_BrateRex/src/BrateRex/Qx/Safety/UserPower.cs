@@ -12,6 +12,7 @@ using BrateRex.Qx.Safety.Common.Security;
 using BrateRex.Qx.Extensions;
 namespace BrateRex.Qx.Safety
 {
+    using Security = BrateRex.Qx.Safety.Common.Security.Security;
     /// <summary>
     /// UserPower 的摘要说明
     /// </summary>

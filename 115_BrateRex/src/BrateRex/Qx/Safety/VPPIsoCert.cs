@@ -52,12 +52,12 @@ namespace BrateRex.Qx.Safety
                 string elementid = v_element.ELEMENT_ID;
                 string elenm = v_element.ELEMENT_NM;
                 if (string.IsNullOrEmpty(COMPANY_ID))
-                    COMPANY_ID = BrateRex.Qx.Extensions.LoginInfo.CompanyCode;
+                    COMPANY_ID = BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode;
                 string strEntityID = "PE_IsoCert";
 
                 // The status filter comes from the logged-in user's company, even when COMPANY_ID
                 // was taken from the element.
-                List<string> lstSt = BrateRex.Qx.Together.Helper.getConfig_ST(BrateRex.Qx.Extensions.LoginInfo.CompanyCode, "OP_Phone_ICWC");
+                List<string> lstSt = BrateRex.Qx.Together.Helper.getConfig_ST(BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode, "OP_Phone_ICWC");
                 SA_SA_IC_Service SA_SA_IC_ServiceOne = new SA_SA_IC_Service();
                 LU_GN_ST_Service LU_GN_ST_ServiceOne = new LU_GN_ST_Service();
                 LU_SA_CT_Service LU_SA_CT_ServiceOne = new LU_SA_CT_Service();

@@ -20,7 +20,7 @@ namespace BrateRex.Qx.Safety
     using System.Configuration;
     using BrateRex.Qx.ORM.OpenAccess;
     using BrateRex.Qx.VPP.EAM.Domain;
-    using BrateRex.Qx.Doc.HelperInfo.DocHelper;
+    using DocHelper = BrateRex.Qx.Doc.HelperInfo.DocHelper;
     using BrateRex.Qx.EIP.API;
     using BrateRex.Qx.Doc.Service;
     using BrateRex.Qx.Doc.Domain;
@@ -95,7 +95,7 @@ namespace BrateRex.Qx.Safety
             {
                 LoginInfo.UserId = userId;
 
-                var user = SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.GetOne(o => o.US_ACCOUNT == userId);
+                var user = SC<BrateRex.Qx.Public.Organization.C_USER_Service>.I.GetOne(o => o.US_ACCOUNT == userId);
 
                 LoginInfo.UserName = user.US_NAME;
 

@@ -61,13 +61,13 @@ namespace BrateRex.Qx.Safety
             {
                 // The check list is taken from the configuration of the node being moved to, not
                 // the current node, so the checks belong to the step being entered.
-                BrateRex.Qx.Workflow.Domain.LU_GN_ST luGN_ST = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeInfo(entityID, BillNo, nextNodeID);
+                BrateRex.Qx.Workflow.Domain.LU_GN_ST luGN_ST = BrateRex.Qx.SC<BrateRex.Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeInfo(entityID, BillNo, nextNodeID);
                 // A missing node record or a null REMARK gives an empty list, and the split below
                 // then yields one empty entry that matches no case, so no check runs.
                 string checkTypeList = luGN_ST == null || luGN_ST.REMARK == null ? "" : luGN_ST.REMARK.Trim();
                 // Without a node record the company falls back to the logged-in user's company
                 // code.
-                string sysId = (luGN_ST == null ? BrateRex.Qx.Extensions.LoginInfo.CompanyCode : luGN_ST.SYS_ID);
+                string sysId = (luGN_ST == null ? BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode : luGN_ST.SYS_ID);
                 backstring = CheckBeforeWorkflow(new BrateRex.Qx.Extensions.CheckNeedInfo()
                 {
                     EntityID = entityID,

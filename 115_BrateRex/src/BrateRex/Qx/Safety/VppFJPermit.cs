@@ -18,7 +18,7 @@ namespace BrateRex.Qx.Safety
         /// <summary>
         /// 用户
         /// </summary>
-        private BrateRex.Qx.Module.Common.Service.C_USER_Service _C_USER_Service = new BrateRex.Qx.Module.Common.Service.C_USER_Service();
+        private BrateRex.Qx.Public.Organization.C_USER_Service _C_USER_Service = new BrateRex.Qx.Public.Organization.C_USER_Service();
         #endregion
 
         #region 方法
@@ -64,10 +64,10 @@ namespace BrateRex.Qx.Safety
                 // Falls back to the logged-in company when the element carries none; the status
                 // whitelist below always uses the logged-in company, even when the element names
                 // another.
-                if (string.IsNullOrEmpty(companyId)) companyId = BrateRex.Qx.Extensions.LoginInfo.CompanyCode;
+                if (string.IsNullOrEmpty(companyId)) companyId = BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode;
 
                 string entityId = "PE_FJPermit";
-                System.Collections.Generic.List<string> STList = BrateRex.Qx.Together.Helper.getConfig_ST(BrateRex.Qx.Extensions.LoginInfo.CompanyCode, "VPP_PE_ST");
+                System.Collections.Generic.List<string> STList = BrateRex.Qx.Together.Helper.getConfig_ST(BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode, "VPP_PE_ST");
                 sawosd_Service = new BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service();
                 luGnst_Service = new BrateRex.Qx.Safety.WorkFlow.Service.LU_GN_ST_Service();
                 luSdty_Service = new BrateRex.Qx.Permit.Serivce.LU_SD_TY_Service();
@@ -472,7 +472,7 @@ namespace BrateRex.Qx.Safety
             {
                 // The filter has no delete flag check, so every stored row for this company and
                 // entity is listed.
-                statues = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.LK_GR_ST_Service>.I.GetList(A => A.COMPANYID == companyId && A.GN_ST_EN == "PE_FJPermit").OrderBy(A => A.GR_ST_ID).ToList<BrateRex.Qx.Module.Common.Domain.LK_GR_ST>();
+                statues = BrateRex.Qx.SC<BrateRex.Qx.Module.Common.Service.LK_GR_ST_Service>.I.GetList(A => A.COMPANYID == companyId && A.GN_ST_EN == "PE_FJPermit").OrderBy(A => A.GR_ST_ID).ToList<BrateRex.Qx.Module.Common.Domain.LK_GR_ST>();
                 foreach (BrateRex.Qx.Module.Common.Domain.LK_GR_ST item in statues)
                 {
                     listKeyValue.Add(new BrateRex.Qx.VPP.Domain.KeyValue { Key = item.GN_ST_ST_P, Value = item.GR_NM });

@@ -230,9 +230,9 @@ namespace BrateRex.Qx.Safety
         /// Builds one record per isolation certificate type, each sharing the same list of
         /// current-version PE_Permit states.
         /// </summary>
-        public IList<VPP.Domain.Record> GetRecordByEntity(string companyId)
+        public IList<BrateRex.Qx.VPP.Domain.Record> GetRecordByEntity(string companyId)
         {
-            List<VPP.Domain.Record> listReturn = new List<VPP.Domain.Record>();
+            List<BrateRex.Qx.VPP.Domain.Record> listReturn = new List<BrateRex.Qx.VPP.Domain.Record>();
             try
             {
 
@@ -251,7 +251,7 @@ namespace BrateRex.Qx.Safety
                     if (list_ST.FirstOrDefault() != null)
                         foreach (LU_GN_ST _one in list_ST)
                         {
-                            BrateRex.Qx.VPP.Domain.Statue _Statue = new VPP.Domain.Statue();
+                            BrateRex.Qx.VPP.Domain.Statue _Statue = new BrateRex.Qx.VPP.Domain.Statue();
 
                             _Statue.StatueId = _one.GN_ST_ST_P.ToString();
                             _Statue.StatueName = _one.GN_ST_DE;
@@ -261,7 +261,7 @@ namespace BrateRex.Qx.Safety
                         }
                     foreach (LU_SA_CT _one in list_safetyType)
                     {
-                        BrateRex.Qx.VPP.Domain.Record _Record = new VPP.Domain.Record();
+                        BrateRex.Qx.VPP.Domain.Record _Record = new BrateRex.Qx.VPP.Domain.Record();
                         _Record.RecordId = _one.LU_CODE;
                         _Record.Name = _one.LU_DESC;
 
@@ -360,7 +360,7 @@ namespace BrateRex.Qx.Safety
                 if (list_ST.FirstOrDefault() != null)
                     foreach (LU_GN_ST _one in list_ST)
                     {
-                        BrateRex.Qx.VPP.Domain.Statue _Statue = new VPP.Domain.Statue();
+                        BrateRex.Qx.VPP.Domain.Statue _Statue = new BrateRex.Qx.VPP.Domain.Statue();
 
                         _Statue.StatueId = _one.GN_ST_ST_P.ToString();
                         _Statue.StatueName = _one.GN_ST_DE;
@@ -399,7 +399,7 @@ namespace BrateRex.Qx.Safety
             // The menu is the list of isolation measures bound to the clicked certificate, one
             // entry per measure.
             InitCmdList(ref VPP_OPs, args.CodeId);
-            OrdersInfo OrdersInfo = new VPP.Domain.OrdersInfo();
+            OrdersInfo OrdersInfo = new BrateRex.Qx.VPP.Domain.OrdersInfo();
             OrdersInfo.Info = VPP_OPs;
             return OrdersInfo;
         }
@@ -521,7 +521,7 @@ namespace BrateRex.Qx.Safety
                 {
                     foreach (LK_IC_IS _one in lkicisQuery)
                     {
-                        VPP.Domain.KeyValue keyv = new VPP.Domain.KeyValue();
+                        BrateRex.Qx.VPP.Domain.KeyValue keyv = new BrateRex.Qx.VPP.Domain.KeyValue();
                         keyv.Key = _one.IC_IS_PO_NO;
                         // A measure without its own description shows the description of its
                         // isolation point, or an empty string if none is found.
@@ -553,11 +553,11 @@ namespace BrateRex.Qx.Safety
         }
 
 
-        public VPP.Domain.Action GetClickAction()
+        public BrateRex.Qx.VPP.Domain.Action GetClickAction()
         {
             // Throws if no action with AC_RE_ID "a03" exists, since CAobj is then dereferenced.
             C_ACTION CAobj = SC<C_ACTION_Service>.I.GetOne(o => o.AC_RE_ID == "a03");
-            return new VPP.Domain.Action
+            return new BrateRex.Qx.VPP.Domain.Action
             {
                 link = CAobj.URL,
                 win_h = Convert.ToInt32(CAobj.AC_WI_H),

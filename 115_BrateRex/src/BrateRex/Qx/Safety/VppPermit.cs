@@ -22,7 +22,7 @@ namespace BrateRex.Qx.Safety
     {
 
         Safety.WorkFlow.Service.LU_GN_ST_Service _LU_GN_ST_Service = new Safety.WorkFlow.Service.LU_GN_ST_Service();
-        BrateRex.Qx.Module.Common.Service.C_USER_Service _C_USER_Service = new Module.Common.Service.C_USER_Service();
+        BrateRex.Qx.Public.Organization.C_USER_Service _C_USER_Service = new BrateRex.Qx.Public.Organization.C_USER_Service();
 
         #region IVPPQuery 成员
 
@@ -75,7 +75,7 @@ namespace BrateRex.Qx.Safety
                 IList<LU_GN_ST> _LU_GN_ST = _LU_GN_ST_Service.GetList(a => a.DELETEFLAG == 0 && a.SYS_ID == strCompanyID && a.GN_ST_EN == _entityid);
                 string strTypeName = string.Empty;
                 VPPHelper helplocationByType = new VPPHelper();
-                VPPElement _VPPElementbyid = helplocationByType.GetEntityInfoByID(elementTypeID, strCompanyID);
+                LU_EL_TY _VPPElementbyid = helplocationByType.GetEntityInfoByID(elementTypeID, strCompanyID);
                 if (_VPPElementbyid != null)
                 {
                     //获取类型名称

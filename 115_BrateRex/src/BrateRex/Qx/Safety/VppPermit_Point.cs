@@ -19,6 +19,7 @@ using BrateRex.Qx.Sys.Service;
 using BrateRex.Qx.IsoCert.Domain;
 using BrateRex.Qx.Together;
 using BrateRex.Qx.Workflow;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 
 namespace BrateRex.Qx.Safety
 {
@@ -374,7 +375,7 @@ namespace BrateRex.Qx.Safety
             return null;
         }
 
-        public string UndoOperate(IList<VPPElement> listLK_MA_EL, List<VPP.Domain.KeyValue> listOperate, VPP_Cancel_EventArgs args)
+        public string UndoOperate(IList<VPPElement> listLK_MA_EL, List<BrateRex.Qx.VPP.Domain.KeyValue> listOperate, VPP_Cancel_EventArgs args)
         {
             return null;
         }
@@ -389,7 +390,7 @@ namespace BrateRex.Qx.Safety
         }
 
 
-        public VPP.Domain.NotiInfo GloblaButtonClicked(List<BrateRex.Qx.VPP.Domain.OP_CMD> _OP_CMDs, GloblaButtonClicked_EventArgs args)
+        public BrateRex.Qx.VPP.Domain.NotiInfo GloblaButtonClicked(List<BrateRex.Qx.VPP.Domain.OP_CMD> _OP_CMDs, GloblaButtonClicked_EventArgs args)
         {
             return null;
         }
@@ -485,9 +486,9 @@ namespace BrateRex.Qx.Safety
         /// </summary>
         /// <param name="companyId">电厂号</param>
         /// <returns></returns>
-        public IList<VPP.Domain.KeyValue> GetStates(string companyId)
+        public IList<BrateRex.Qx.VPP.Domain.KeyValue> GetStates(string companyId)
         {
-            var states = new List<VPP.Domain.KeyValue>();
+            var states = new List<BrateRex.Qx.VPP.Domain.KeyValue>();
             var list = new List<Module.Common.Domain.LK_GR_ST>();
             try
             {
@@ -496,7 +497,7 @@ namespace BrateRex.Qx.Safety
                 foreach (var _state in list)
                 {
                     // Key is the state number and Value the group name shown to the user.
-                    states.Add(new VPP.Domain.KeyValue {Key =_state.GN_ST_ST_P , Value = _state.GR_NM });
+                    states.Add(new BrateRex.Qx.VPP.Domain.KeyValue {Key =_state.GN_ST_ST_P , Value = _state.GR_NM });
                 }
             }
             catch (Exception e)

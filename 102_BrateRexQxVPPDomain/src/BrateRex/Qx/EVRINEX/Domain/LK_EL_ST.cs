@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using Telerik.OpenAccess;
-namespace BrateRex.Qx.EVRINEX.Domain
+namespace BrateRex.Qx.VPP.Domain
 {
     [Serializable]
     [Persistent]

@@ -66,17 +66,17 @@ namespace BrateRex.Qx.Safety.SelectQuery {
                     strSql = "select LU_DESC,LU_CODE from lu_ks_st";
                     this.DataToType(ref DDLTy, strSql); return true;
                 case "3":
-                    strSql = "select gn_st_de LU_DESC,gn_st_st_p LU_CODE  from lu_gn_st where SYS_ID='" + BrateRex.Qx.Extensions.LoginInfo.CompanyCode + "' and gn_st_en = 'PE_IsoCert' and cur_ver=1 ";
+                    strSql = "select gn_st_de LU_DESC,gn_st_st_p LU_CODE  from lu_gn_st where SYS_ID='" + BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode + "' and gn_st_en = 'PE_IsoCert' and cur_ver=1 ";
                     this.DataToType(ref DDLTy, strSql); return true;
                 case "4":
-                    strSql = "Select US_TI_DESCRIPTION LU_DESC,US_TI_CODE LU_CODE From LU_US_TITLE WHERE US_TI_COMPANY='" + BrateRex.Qx.Extensions.LoginInfo.CompanyCode + "'";
+                    strSql = "Select US_TI_DESCRIPTION LU_DESC,US_TI_CODE LU_CODE From LU_US_TITLE WHERE US_TI_COMPANY='" + BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode + "'";
                     this.DataToType(ref DDLTy, strSql); return true;
                 case "6":
                 case "10":
-                    strSql = "select LU_DESC,LU_CODE from LU_SD_TY where COMPANYID='" + BrateRex.Qx.Extensions.LoginInfo.CompanyCode + "'";
+                    strSql = "select LU_DESC,LU_CODE from LU_SD_TY where COMPANYID='" + BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode + "'";
                     this.DataToType(ref DDLTy, strSql); return true;
                 case "8":
-                    strSql = "select LU_DESC,LU_CODE from LU_SA_OT where COMPANYID='" + BrateRex.Qx.Extensions.LoginInfo.CompanyCode + "'";
+                    strSql = "select LU_DESC,LU_CODE from LU_SA_OT where COMPANYID='" + BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode + "'";
                     this.DataToType(ref DDLTy, strSql); return true;
                 default:
                     return false;
@@ -236,7 +236,7 @@ namespace BrateRex.Qx.Safety.SelectQuery {
                 case "1":	//"设备主档查询":
                     //用于查询的最后查询语句
                     strsql = "Select * from (select row_number() over(order by EQ_MA_NO_P desc) 序号, ";
-                    strsql += " ma.EQ_MA_NO_P 设备编码,ma.EQ_MA_DE 设备名称 ,lo.EQ_LO_LO_P 位置编号,lo.EQ_LO_LC 位置描述 from CM_EQ_MA ma left join  CM_EQ_LO lo ON (lo.EQ_LO_LO_P=ma.EQ_MA_LO and lo.company_id='"+BrateRex.Qx.Extensions.LoginInfo.CompanyCode+"') where ma.company_id='"+BrateRex.Qx.Extensions.LoginInfo.CompanyCode+"'";
+                    strsql += " ma.EQ_MA_NO_P 设备编码,ma.EQ_MA_DE 设备名称 ,lo.EQ_LO_LO_P 位置编号,lo.EQ_LO_LC 位置描述 from CM_EQ_MA ma left join  CM_EQ_LO lo ON (lo.EQ_LO_LO_P=ma.EQ_MA_LO and lo.company_id='"+BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode+"') where ma.company_id='"+BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode+"'";
 
                     Whereclause += " And ma.DELETEFLAG = 0 and ma.Company_Id = '" + strCompanyID + "' ";
 

@@ -11,6 +11,8 @@ using BrateRex.Qx.VPP.Domain;
 using BrateRex.Qx.VPP.Helper;
 using BrateRex.Qx.VPP.Service;
 using System.IO;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 
 namespace BrateRex.Qx.Safety.VPP
 {

@@ -6,6 +6,8 @@ using BrateRex.Qx.Extensions;
 using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.Safety.WorkFlow.Service;
 using BrateRex.Qx.ORM.OpenAccess;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 
 namespace BrateRex.Qx.Safety.WorkFlow
 {

@@ -16,6 +16,8 @@ using BrateRex.Qx.Security.BLL;
 using BrateRex.Qx.Together;
 using BrateRex.Qx.Module.Common.Domain;
 using BrateRex.Qx.Module.Common.Service;
+using T_CON_BU_Service = BrateRex.Qx.Public.Config.T_CON_BU_Service;
+using T_CON_BU = BrateRex.Qx.Public.Config.T_CON_BU;
 
 namespace BrateRex.Qx.Safety.Common.Security
 {

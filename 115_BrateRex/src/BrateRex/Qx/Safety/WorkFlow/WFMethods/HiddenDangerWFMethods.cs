@@ -15,6 +15,10 @@ using BrateRex.Qx.Security.Domain;
 using BrateRex.Qx.Extensions;
 using BrateRex.Qx.Doc.Service;
 using BrateRex.Qx.Doc.Domain;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
+using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
 namespace BrateRex.Qx.Safety.WorkFlow.WFMethods
 {
     public class HiddenDangerWFMethods

@@ -33,7 +33,7 @@ namespace BrateRex.Qx.Safety.WorkFlow.WFMethods
             {
                 CM_EQ_MA_Service EQ_Service = new CM_EQ_MA_Service();
                 List<CM_EQ_MA> listEq = new List<CM_EQ_MA>();
-                IList<LK_GD_EQ> eqAllList = _LK_GD_EQ_Service.GetList(o => o.GD_EQ_GD_ID == BusinessID, size: 10);
+                IList<LK_GD_EQ> eqAllList = _LK_GD_EQ_Service.GetList(o => o.GD_EQ_GD_ID == BusinessID, pageSize: 10);
                 foreach (var item in eqAllList)
                 {
                     // Only wires missing from the equipment table are created, and existing rows
@@ -81,13 +81,13 @@ namespace BrateRex.Qx.Safety.WorkFlow.WFMethods
             try
             {
                 string strGWState = BrateRex.Qx.Together.Helper.PE_Config_Cancel(LoginInfo.CompanyCode, "GWWorkNode");
-                IEnumerable<string> Equpiment_List = _LK_GD_EQ_Service.GetList(o => o.GD_EQ_GD_ID == BusinessID, size: 10).Select(a => a.GD_EQ_EQ_ID);
+                IEnumerable<string> Equpiment_List = _LK_GD_EQ_Service.GetList(o => o.GD_EQ_GD_ID == BusinessID, pageSize: 10).Select(a => a.GD_EQ_EQ_ID);
                 // If the permit lists no wires, nothing is checked or unlocked, and the result is
                 // success.
                 if (Equpiment_List != null && Equpiment_List.Count() > 0)
                 {
                     //============================判断选的地线是否存在地线工作中的工作单=======================Start
-                    IList<LK_GD_EQ> EquipmentList = _LK_GD_EQ_Service.GetList(a => Equpiment_List.Contains(a.GD_EQ_EQ_ID) && a.GD_EQ_GD_ID != BusinessID, size: 10);
+                    IList<LK_GD_EQ> EquipmentList = _LK_GD_EQ_Service.GetList(a => Equpiment_List.Contains(a.GD_EQ_EQ_ID) && a.GD_EQ_GD_ID != BusinessID, pageSize: 10);
                     // Other permits that list the same wire are only candidates. They block the
                     // unlock only if they are in the working state checked below.
                     if (EquipmentList.Count() > 0)
@@ -98,7 +98,7 @@ namespace BrateRex.Qx.Safety.WorkFlow.WFMethods
                             // The permit state is compared as a string with the configured
                             // "GWWorkNode" value. Only other permits in that state, in the same
                             // company, block the unlock.
-                            IList<SA_GD_WI> sAGDList = _SA_GD_WI_Service.GetList(a => GD_List.Contains(a.GD_WI_ID) && a.COMPANY_ID == CompanyID && a.GD_WI_ST_NO != null && a.GD_WI_ST_NO.ToString() == strGWState, size: 10);
+                            IList<SA_GD_WI> sAGDList = _SA_GD_WI_Service.GetList(a => GD_List.Contains(a.GD_WI_ID) && a.COMPANY_ID == CompanyID && a.GD_WI_ST_NO != null && a.GD_WI_ST_NO.ToString() == strGWState, pageSize: 10);
                             if (sAGDList != null && sAGDList.Count > 0)
                             {
                                 List<string> strStateList = sAGDList.Select(a => a.GD_WI_ID).Distinct().ToList();
@@ -116,7 +116,7 @@ namespace BrateRex.Qx.Safety.WorkFlow.WFMethods
                         // Wire codes on the permit that have no equipment row for this company are
                         // neither reported nor unlocked. This is why GD_UpdateEquipment should run
                         // first.
-                        List<CM_EQ_MA> eqList = EQ_Service.GetList(a => Equpiment_List.Contains(a.EQ_MA_NO_P) && a.COMPANY_ID == CompanyID, size: 10).ToList();
+                        List<CM_EQ_MA> eqList = EQ_Service.GetList(a => Equpiment_List.Contains(a.EQ_MA_NO_P) && a.COMPANY_ID == CompanyID, pageSize: 10).ToList();
                         // A wire blocks the operation only if it has a state that differs, as
                         // text, from the configured "Reign" value. A wire whose state is null
                         // passes, so it can be unlocked.
@@ -171,12 +171,12 @@ namespace BrateRex.Qx.Safety.WorkFlow.WFMethods
             {
                 //===============设备在位判断==============Start
                 string strState = BrateRex.Qx.Together.Helper.PE_Config_Cancel(LoginInfo.CompanyCode, "Reign");
-                IEnumerable<string> Equpiment_List = _LK_GD_EQ_Service.GetList(o => o.GD_EQ_GD_ID == BusinessID, size: 10).Select(a => a.GD_EQ_EQ_ID);
+                IEnumerable<string> Equpiment_List = _LK_GD_EQ_Service.GetList(o => o.GD_EQ_GD_ID == BusinessID, pageSize: 10).Select(a => a.GD_EQ_EQ_ID);
                 // If the permit lists no wires, no return is recorded, yet the method still
                 // reports success.
                 if (Equpiment_List != null && Equpiment_List.Count() > 0)
                 {
-                    equipmentList = EQ_Service.GetList(a => Equpiment_List.Contains(a.EQ_MA_NO_P) && a.COMPANY_ID == CompanyID, size: 10).ToList();
+                    equipmentList = EQ_Service.GetList(a => Equpiment_List.Contains(a.EQ_MA_NO_P) && a.COMPANY_ID == CompanyID, pageSize: 10).ToList();
                     // The return is refused with the same rule as the unlock: any wire whose state
                     // is set and is not "Reign".
                     List<CM_EQ_MA> EQSTS_List = equipmentList.Where(a => a.EQ_MA_EL_ST.HasValue && a.EQ_MA_EL_ST.ToString() != strState).ToList();
@@ -220,10 +220,10 @@ namespace BrateRex.Qx.Safety.WorkFlow.WFMethods
             {
                 List<CM_EQ_MA> equipmentList = new List<CM_EQ_MA>();//设备列表
                 string strState = BrateRex.Qx.Together.Helper.PE_Config_Cancel(LoginInfo.CompanyCode, "Reign");
-                IEnumerable<string> Equpiment_List = _LK_GD_EQ_Service.GetList(o => o.GD_EQ_GD_ID == BusinessID, size: 10).Select(a => a.GD_EQ_EQ_ID);
+                IEnumerable<string> Equpiment_List = _LK_GD_EQ_Service.GetList(o => o.GD_EQ_GD_ID == BusinessID, pageSize: 10).Select(a => a.GD_EQ_EQ_ID);
                 if (Equpiment_List != null && Equpiment_List.Count() > 0)
                 {
-                    equipmentList = EQ_Service.GetList(a => Equpiment_List.Contains(a.EQ_MA_NO_P) && a.COMPANY_ID == CompanyID, size: 10).ToList();
+                    equipmentList = EQ_Service.GetList(a => Equpiment_List.Contains(a.EQ_MA_NO_P) && a.COMPANY_ID == CompanyID, pageSize: 10).ToList();
                     // This is the same in-place test as GD_UnLockGW, but it sends no unlock
                     // command, so it can run as a separate check before work starts.
                     List<CM_EQ_MA> EQSTS_List = equipmentList.Where(a => a.EQ_MA_EL_ST.HasValue && a.EQ_MA_EL_ST.ToString() != strState).ToList();

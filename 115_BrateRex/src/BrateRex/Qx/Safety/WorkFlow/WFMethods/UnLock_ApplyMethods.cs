@@ -9,6 +9,8 @@ using BrateRex.Qx.Permit.Serivce;
 using BrateRex.Qx.OperTicket.Service;
 using BrateRex.Qx.Safety.WorkFlow.Domain;
 using BrateRex.Qx.Safety.WorkFlow.Service;
+using T_OPTIONSCENTRAL_Service = BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL_Service;
+using T_OPTIONSCENTRAL = BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL;
 
 namespace BrateRex.Qx.Safety.WorkFlow.WFMethods
 {

@@ -11,6 +11,8 @@ using BrateRex.Qx.Permit.Serivce;
 using BrateRex.Qx.Permit.HelperInfo;
 using BrateRex.Qx.Permit.Domain;
 using BrateRex.Qx.Workflow.BLL;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 
 namespace BrateRex.Qx.Safety.WorkFlow.WFMethods
 {

@@ -1,0 +1,13 @@
+using System;
+
+namespace BrateRex.EHS.Exam.Domain
+{
+    /// <summary>
+    /// An exam table that the exam context serves (LK_EX_TI_Service) and that the assembly registry of
+    /// LK_EX_ST_LOG names; no file reads or writes a member of it, so it maps no column.
+    /// </summary>
+    [Serializable]
+    public class LK_EX_TI
+    {
+    }
+}
