@@ -1180,3 +1180,222 @@ CREATE TABLE wf_linkage_commit (
   APPROVETYPE int(11),
   PRIMARY KEY (LINKAGE_ID)
 );
+
+-- 114: the lookup, menu and right tables the permit helpers, Together.Helper and CallingSystemHelper read (070, 110), and columns they read
+CREATE TABLE lk_us_st (
+  US_ST_US_ID varchar(50) NOT NULL,
+  US_ST_ST_ID varchar(50) NOT NULL,
+  COMPANYID varchar(50),
+  PRIMARY KEY (US_ST_US_ID, US_ST_ST_ID)
+);
+CREATE TABLE lk_us_zy (
+  US_ZY_US_ID varchar(50) NOT NULL,
+  US_ZY_ZY_ID varchar(50) NOT NULL,
+  COMPANYID varchar(50),
+  PRIMARY KEY (US_ZY_US_ID, US_ZY_ZY_ID)
+);
+CREATE TABLE lk_ro_gp (
+  RO_GP_RO_ID varchar(50) NOT NULL,
+  RO_GP_GP_ID varchar(50) NOT NULL,
+  RO_GP_TY_ID varchar(50) NOT NULL,
+  COMPANYID varchar(50),
+  PRIMARY KEY (RO_GP_RO_ID, RO_GP_GP_ID, RO_GP_TY_ID)
+);
+CREATE TABLE lk_sd_eq (
+  SD_EQ_SD_NO varchar(50) NOT NULL,
+  SD_EQ_EQ_NO varchar(50) NOT NULL,
+  SY_IB varchar(20),
+  SY_IS datetime,
+  DELETEFLAG int(11),
+  CM_TIMESTAMP int(11),
+  PRIMARY KEY (SD_EQ_SD_NO, SD_EQ_EQ_NO)
+);
+CREATE TABLE lk_hd_eq (
+  HD_EQ_SD_NO varchar(50) NOT NULL,
+  HD_EQ_EQ_NO varchar(50) NOT NULL,
+  HD_EQ_EQ_DE varchar(200),
+  SY_IB varchar(20),
+  SY_IS datetime,
+  PRIMARY KEY (HD_EQ_SD_NO, HD_EQ_EQ_NO)
+);
+CREATE TABLE lk_ks_is (
+  KS_IS_KS_NO varchar(50) NOT NULL,
+  KS_IS_PO_NO varchar(50) NOT NULL,
+  DELETEFLAG int(11),
+  KS_IS_OR int(11),
+  KS_IS_LK int(11),
+  KS_IS_SC varchar(50),
+  SY_IB varchar(50),
+  SY_IS datetime,
+  CM_TIMESTAMP int(11),
+  KS_IS_KY_NO varchar(50),
+  PRIMARY KEY (KS_IS_KS_NO, KS_IS_PO_NO)
+);
+CREATE TABLE lk_sa_bz (
+  WO_SD_NO_P varchar(50) NOT NULL,
+  USER_CODE varchar(50) NOT NULL,
+  US_IS_DH int(11),
+  COMPANY_ID varchar(50),
+  PRIMARY KEY (WO_SD_NO_P, USER_CODE)
+);
+CREATE TABLE lk_sd_gt (
+  SD_GT_PK varchar(20) NOT NULL,
+  SD_GT_FIED varchar(50),
+  SD_GT_LO varchar(200),
+  SD_GT_SX varchar(50),
+  SD_GT_WN_P varchar(20),
+  SD_GT_ID varchar(20),
+  SD_GT_DA datetime,
+  SD_GT_TI datetime,
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  DELETEID varchar(20),
+  DELETEFLAG int(11),
+  DELETEDATE datetime,
+  CM_TIMESTAMP int(11),
+  SY_AS varchar(20),
+  SY_FI_DA datetime,
+  SD_GT_GAS varchar(20),
+  SD_GT_DUST varchar(20),
+  SD_GT_OXY varchar(20),
+  SD_GT_AMM varchar(20),
+  PRIMARY KEY (SD_GT_PK)
+);
+ALTER TABLE lu_dh_ty ADD COLUMN IS_DH_ZXR int(11);
+CREATE TABLE lu_ic_qf (
+  LU_CODE varchar(50) NOT NULL,
+  LU_DESC varchar(50),
+  COMPANY_ID varchar(50),
+  DELETEFLAG int(11),
+  LU_OR int(11),
+  PRIMARY KEY (LU_CODE)
+);
+CREATE TABLE lu_sn_st (
+  COMPANYID varchar(50),
+  SN_ST_ID int(11) NOT NULL,
+  PRIMARY KEY (SN_ST_ID)
+);
+CREATE TABLE lu_wo_st (
+  DELETEFLAG int(11),
+  WO_ST_ST_P int(11) NOT NULL,
+  PRIMARY KEY (WO_ST_ST_P)
+);
+CREATE TABLE lu_wk_ty (
+  COMPANYID varchar(50)
+);
+CREATE TABLE lu_wk_co (
+  COMPANYID varchar(50),
+  WK_CO_ID varchar(50) NOT NULL,
+  PRIMARY KEY (WK_CO_ID)
+);
+CREATE TABLE lu_tm_ty (
+  COMPANY_ID varchar(50)
+);
+ALTER TABLE lu_sa_jz ADD COLUMN LU_TYPE varchar(50);
+ALTER TABLE lu_sa_jz ADD COLUMN DELETEFLAG int(11);
+CREATE TABLE lu_no_ty (
+  MU_PA_TY_ID varchar(50),
+  COMPANYID varchar(50)
+);
+CREATE TABLE lu_ks_st (
+  LU_CODE varchar(50) NOT NULL,
+  LU_DESC varchar(50),
+  DELETEFLAG int(11),
+  PRIMARY KEY (LU_CODE)
+);
+CREATE TABLE lu_hd_lv (
+  COMPANYID varchar(50),
+  HD_LV_OR int(11)
+);
+CREATE TABLE lu_cm_wopc (
+  COMPANY_ID varchar(50),
+  DELETEFLAG int(11)
+);
+CREATE TABLE lu_cm_wona (
+  COMPANY_ID varchar(50),
+  DELETEFLAG int(11),
+  LU_CODE varchar(50) NOT NULL,
+  PRIMARY KEY (LU_CODE)
+);
+CREATE TABLE lu_ca_ty (
+  COMPANYID varchar(50),
+  CA_TY_ID varchar(50) NOT NULL,
+  CA_TY_NM varchar(50),
+  PRIMARY KEY (CA_TY_ID)
+);
+CREATE TABLE lk_ty_vb (
+  EQ_TY_ID varchar(50),
+  SD_IC_ID varchar(50)
+);
+CREATE TABLE faultpriority (
+  COMPANY_ID varchar(50),
+  DELETEFLAG int(11),
+  FAULTPRIORITY1 varchar(50) NOT NULL,
+  PRIMARY KEY (FAULTPRIORITY1)
+);
+CREATE TABLE cm_ta_ws_gp (
+  TA_WS_GPNO varchar(50) NOT NULL,
+  COMPANYID varchar(50),
+  TA_WS_STNO int(11),
+  WS_WF_VE varchar(50),
+  PRIMARY KEY (TA_WS_GPNO)
+);
+ALTER TABLE cm_re_tm ADD COLUMN SY_COUNTER int(11);
+CREATE TABLE cm_eq_ty (
+  EQ_TY_TY_P varchar(50) NOT NULL,
+  EQ_TY_DE varchar(50),
+  EQ_TY_PA_P varchar(50),
+  COMPANY_ID varchar(50),
+  DELETEFLAG int(11),
+  EQ_TY_TYPE int(11),
+  PRIMARY KEY (EQ_TY_TY_P)
+);
+CREATE TABLE sec_us_app (
+  SECURITY varchar(100) NOT NULL,
+  GROUID varchar(100) NOT NULL,
+  TYPE varchar(10),
+  IFUSE varchar(10),
+  COMPANYID varchar(50),
+  PRIMARY KEY (SECURITY, GROUID)
+);
+CREATE TABLE cm_eq_sc_st (
+  LU_CODE int(11) NOT NULL,
+  LU_DESC varchar(100),
+  COMPANYID varchar(50),
+  ENTITY_ID varchar(50),
+  DELETEFLAG int(11),
+  PRIMARY KEY (LU_CODE)
+);
+CREATE TABLE s_menu (
+  CODE int(11) NOT NULL,
+  CATEGORY varchar(50),
+  NAME varchar(100),
+  SECURITY varchar(100),
+  MENU_USE int(11),
+  SORT int(11),
+  URL varchar(50),
+  PRIMARY KEY (CODE)
+);
+CREATE TABLE lu_dg_dp (
+  DG_DP_NO varchar(20) NOT NULL,
+  DG_DP_DE varchar(200),
+  COMPANYID varchar(20) NOT NULL,
+  PRIMARY KEY (DG_DP_NO, COMPANYID)
+);
+CREATE TABLE lu_hz_li (
+  LU_CODE varchar(20) NOT NULL,
+  LU_DESC varchar(200),
+  COMPANYID varchar(20) NOT NULL,
+  DELETEFLAG int(11),
+  PRIMARY KEY (LU_CODE, COMPANYID)
+);
+CREATE TABLE lu_hz_sv (
+  LU_CODE varchar(20) NOT NULL,
+  LU_DESC varchar(200),
+  COMPANYID varchar(20) NOT NULL,
+  DELETEFLAG int(11),
+  PRIMARY KEY (LU_CODE, COMPANYID)
+);
+ALTER TABLE lu_sd_ty ADD COLUMN LU_ORDER int(11);
