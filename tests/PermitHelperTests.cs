@@ -187,5 +187,39 @@ namespace BrateRex.Tests
             Assert.NotEqual("", message);
             Assert.Null(Permit(no));
         }
+
+        [Fact]
+        public void PermitIsCreatedFromATaskOrderWithItsAnalysisFromTheTemplate()
+        {
+            string main, second, company = Company(out main, out second);
+            string flow = Flow(company, "PE_Permit");
+            Flow(company, "PE_RiskAssess");
+            foreach (var root in new[] { "Q_Root_SA_SA_IC", "Q_Root_RA_RA_RA", "Q_Root_LK_RA_HA" })
+                Sql("INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, PRE_LOC, NUMBERFORMAT, LASTCHANGED) VALUES (@p0, @p1, 1, @p2, 1, '0000', NOW())", root, company, Key("N"));
+            string template = Key("TP"), order = Key("OT");
+            Sql("INSERT INTO ra_tp_ra (RA_TP_NO_P, COMPANY_ID, RA_TP_TY, RA_TP_DE, RA_TP_LV, DELETEFLAG) VALUES (@p0, @p1, 'T1', '拆检泵', '2', 0)", template, company);
+            Sql("INSERT INTO lk_ra_tp_st (WK_ST_NO, RA_TP_RA_NO, WK_ST_DE, WK_ST_OR) VALUES (1, @p0, '隔离泵体', 1)", template);
+            Sql("INSERT INTO lk_ra_tp_ha (RA_TP_HA_HA_NO, RA_TP_RA_NO, RA_TP_HA_DE, RA_TP_HA_LV, RA_TP_HA_HA_OR) VALUES (@p0, @p1, '触电', '高', 1)", Key("HA"), template);
+            Sql("INSERT INTO sa_pe_ot (PE_OT_NO_P, COMPANY_ID, PE_OT_TY, PE_OT_ZY, PE_OT_EQ_NO, PE_OT_DE, PE_OT_RA_CO, PE_OT_CT_INT, DELETEFLAG) VALUES (@p0, @p1, @p2, 'ZY1', 'EQ-7', '拆检二号泵', @p3, 3, 0)", order, company, main, template);
+
+            string result = new lPermit().GetAddPermit(order, company);
+
+            Assert.StartsWith("Y|PE", result);
+            var permit = Permit(result.Substring(2));
+            Assert.Equal(new object[] { 1, main, "ZY1", "EQ-7", "拆检二号泵", order, flow },
+                new object[] { permit.WO_SD_ST_NO, permit.WO_SD_TY, permit.SA_WO_ZY, permit.WO_SD_EQ_NO, permit.WO_SD_DE, permit.WO_SD_TP, permit.PE_WF_VE });
+            Assert.Equal("等待送审", Sql("SELECT STATE FROM oa_addworkflow WHERE FORMID = 'PE_Permit' AND AD_BI_NO = @p0", permit.WO_SD_NO_P));
+            // The analysis is made from the task order's template: its fields, steps and hazards, linked to the permit.
+            var ra = new BrateRex.Qx.JSA.Service.RA_RA_RA_Service().GetOne(r => r.RA_RA_NO_P == permit.WO_SD_RA_NO);
+            Assert.Equal(new object[] { "拆检泵", "2", 1 }, new object[] { ra.RA_RA_DE, ra.RA_RA_LV, ra.RA_RA_ST_NO });
+            Assert.Equal(TimeSpan.FromDays(3), ra.RA_RA_VT_DT.Value - ra.RA_RA_VT_SDT.Value);
+            Assert.Equal("等待送审", Sql("SELECT STATE FROM oa_addworkflow WHERE FORMID = 'PE_RiskAssess' AND AD_BI_NO = @p0", ra.RA_RA_NO_P));
+            Assert.Equal("隔离泵体", Sql("SELECT WK_ST_DE FROM lk_ra_st WHERE RA_RA_NO = @p0 AND WK_ST_NO = 1", ra.RA_RA_NO_P));
+            Assert.Equal("高", Sql("SELECT RA_HA_LV FROM lk_ra_ha WHERE RA_RA_NO = @p0", ra.RA_RA_NO_P));
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM lk_ra_pe WHERE RA_PE_PE_NO = @p0 AND RA_PE_RA_NO = @p1", permit.WO_SD_NO_P, ra.RA_RA_NO_P)));
+
+            // A task order the company does not hold: no permit.
+            Assert.False(new lPermit().GetAddPermit(Key("OT"), company).StartsWith("Y|"));
+        }
     }
 }

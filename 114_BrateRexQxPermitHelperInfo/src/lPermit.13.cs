@@ -150,13 +150,11 @@ namespace BrateRex.Qx.Permit.HelperInfo
                     newRa.SY_IS = dtime;
                     newRa.RA_RA_ST_NO = int.Parse("1");
                     newRa.RA_WF_VE = WFHelper.GetVersionID("PE_RiskAssess", strCompanyID);
-                    // The row is added before the workflow starts; if starting fails, the row
-                    // stays and the message is returned.
+                    // The row is added before the workflow starts; StartNew answers the flow ID,
+                    // not a message, so its answer is not returned.
                     SC<RA_RA_RA_Service>.I.Add(newRa);
                     //生成流程实例
-                    flag = WFHelper.StartNew("PE_RiskAssess", strRa, true, strCompanyID, LoginInfo.UserId, null, "");
-                    if (!string.IsNullOrEmpty(flag))
-                        return flag;
+                    WFHelper.StartNew("PE_RiskAssess", strRa, true, strCompanyID, LoginInfo.UserId, null, "");
                 }
                 //查询模板危险单元表信息
                 RA_TP_RA RA_TP = SC<RA_TP_RA_Service>.I.GetOne(t => t.RA_TP_NO_P == strRaTp && t.COMPANY_ID == strCompanyID);
