@@ -28,6 +28,9 @@ namespace BrateRex.Qx.WorkFlow.Service { }
 namespace BrateRex.Qx.Workflow.HelperInfo { }
 namespace BrateRex.Qx.Workflow.Service { }
 namespace BrateRex.Qx.WorkflowControl.BPMHandler { }
+// 081, 089, 091, 110, 113 (permit, JSA, resource, scantion). BrateRex.Qx.Permit.Service: no file takes a type
+// through this name (the permit services stand in BrateRex.Qx.Permit.Serivce, the name 081 declares, which the
+// files that use them name too), so the correct spelling is declared here and joins no class twice.
 namespace BrateRex.Qx.Permit.Service { }
 namespace BrateRex.Qx.Permit.Command { }
 namespace BrateRex.Qx.Permit.Command.Helper { }
@@ -66,6 +69,47 @@ namespace BrateRex.Qx.OA.Comment { }
 namespace BrateRex.Qx.OA.ServiceEntity { }
 namespace BrateRex.Qx.OA.Tools { }
 namespace BrateRex.Qx.Public.Interface { }
+namespace BrateRex.Qx.Sys.Service { }
+namespace BrateRex.Qx.Module.Common.HelperInfo { }
+namespace BrateRex.Qx.Safety.WorkFlow.Domain.ICollection { }
+namespace BrateRex.Qx.Safety.WorkFlow.Domain.Structures { }
+namespace BrateRex.Qx.Safety.WorkFlow.Service.Pattern { }
+namespace BrateRex.Qx.Safety.WorkFlow.Service.WorkFlowConfig { }
+namespace BrateRex.Qx.Safety.WorkFlow.Service.WorkFlowInstance { }
+namespace BrateRex.Qx.IsForceTicket.BLL { }
+namespace BrateRex.Qx.IsoCert.BLL { }
+namespace BrateRex.Qx.Outage.BLL { }
+namespace BrateRex.Qx.Outage.DataLayer { }
+namespace BrateRex.Qx.Outage.Domain.HelperInfo { }
+namespace BrateRex.Qx.Outage.Services { }
+namespace BrateRex.Qx.Shift.BLL { }
+namespace BrateRex.Qx.OperTicket.Domain.LinqModels { }
+namespace BrateRex.Qx.Core.ORM { }
+namespace BrateRex.Qx.Public.Organization.Domain { }
+namespace BrateRex.Qx.Public.Organization.Domain.locExt { }
+namespace BrateRex.Qx.Public.Organization.BusinessObject.Metadata { }
+namespace BrateRex.Qx.Public.Module.Domain { }
+namespace BrateRex.Qx.Public.Module.locExt { }
+namespace BrateRex.Qx.Public.Domain { }
+namespace BrateRex.Qx.Public.Datas { }
+namespace BrateRex.Qx.Public.File { }
+namespace BrateRex.Qx.Base { }
+namespace BrateRex.Qx.Base.Domain { }
+namespace BrateRex.QX { }
+namespace BrateRex.QX.Public.Organization { }
+namespace BrateRex.Qx.Public.Security { }
+namespace BrateRex.EHS.Exam.Domain.Enum { }
+namespace BrateRex.EHS.Exam.Domain.SearchDomain { }
+namespace BrateRex.Qx.OPS.LogicLayer { }
+namespace BrateRex.Qx.OPS.LogicLayer.Others { }
+namespace BrateRex.Qx.OPS.LogicLayer.Where { }
+namespace BrateRex.Qx.OPS.DataLayer { }
+namespace BrateRex.Qx.OPS.DataLayer.InManager { }
+namespace BrateRex.Qx.OPS.BL { }
+namespace BrateRex.Qx.OPS.BLL { }
+namespace BrateRex.Qx.OPSORM.HelperInfo { }
+namespace BrateRex.Qx.OPSORM.Common { }
+namespace BrateRex.Qx.OPSORM.Domain.Expansion { }
 
 // 032 (GalsaVel application layer)
 namespace BrateRex.EHS.Together.ViewModels { }
@@ -93,6 +137,8 @@ namespace BrateRex.Qx.Public.Module.Domain { }
 namespace BrateRex.Qx.Public.Module.Dto.Configuration { }
 namespace BrateRex.Qx.Public.Module.Dto.Module { }
 namespace BrateRex.Qx.Public.Organization.Domain { }
+namespace BrateRex.Qx.Public.Module.Dto.Configuration { }
+namespace BrateRex.Qx.Public.Module.Dto.Module { }
 namespace BrateRex.Qx.Public.Security.Domain { }
 namespace BrateRex.Qx.Public.Self { }
 namespace BrateRex.Qx.Public.Utility.Cache { }
@@ -129,6 +175,7 @@ namespace BrateRex.Qx.Safety.WorkFlow.Domain.Structures { }
 namespace BrateRex.Qx.Safety.WorkFlow.Service.Pattern { }
 namespace BrateRex.Qx.Safety.WorkFlow.Service.WorkFlowConfig { }
 namespace BrateRex.Qx.Safety.WorkFlow.Service.WorkFlowInstance { }
+// 114 (Permit helpers)
 namespace BrateRex.Qx.BLL { }
 namespace BrateRex.Qx.Doc.BLL { }
 namespace BrateRex.Qx.Doc.DAL { }
@@ -266,6 +313,15 @@ namespace BrateRex.Qx.OPSORM.HelperInfo { }
 namespace BrateRex.Qx.OPSORM.Common { }
 namespace BrateRex.Qx.OPSORM.Domain.Expansion { }
 namespace BrateRex.Qx.GalsaVel.Application.PrintDto { }
+namespace BrateRex.Qx.Workflow.HelperInfo { }
+namespace BrateRex.Qx.Workflow.ORM { }
+namespace BrateRex.Qx.Workflow.Service { }
+namespace BrateRex.Qx.Workflow.StateMachine { }
+namespace BrateRex.Qx.Worklflow { }
+namespace BrateRex.Qx.Common.Comm { }
+namespace BrateRex.Qx.Common.Common.Type { }
+namespace BrateRex.Qx.Common.CommAttribute.Common { }
+// 101 (Together), as 114 needs it
 namespace BrateRex.Qx.Public.Workflow.BLL { }
 namespace BrateRex.Qx.Public.Workflow.Domain { }
 namespace BrateRex.Qx.Public.Workflow.Service { }
