@@ -14,6 +14,7 @@ using System.Data;
 using BrateRex.Qx.MM.LLogicLayer;
 using BrateRex.Qx.MM.Helper;
 using BrateRex.Qx.Public.Organization;
+using TranHelper = BrateRex.Qx.MMORM.TranHelper;
 /// <summary>
 /// HZWebService 的摘要说明
 /// </summary>

@@ -17,6 +17,8 @@ using BrateRex.Qx.MM.LLogicLayer;
 using BrateRex.Qx.MMORM;
 using BrateRex.Qx.Public.Organization;
 using BrateRex.Qx.Public.Workflow;
+using AlData = BrateRex.Qx.MM.AppCode.HZWebService.AlData;
+using TranHelper = BrateRex.Qx.MMORM.TranHelper;
 
 public partial class HZWebService : System.Web.Services.WebService
 {

@@ -10,10 +10,10 @@ using BrateRex.Qx.MMORM.Service;
 using BrateRex.Qx.MMORM.Domain;
 using BrateRex.Qx.MM.Helper;
 using BrateRex.Qx.MM.LLogicLayer;
-using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.Public.Organization;
 using BrateRex.Qx.Public.Workflow;
 using BrateRex.Qx.Public.Config;
+using VPPJSON = BrateRex.Qx.MM.AppCode.HZWebService.VPPJSON;
 
 /// <summary>
 ///HZWebService 的摘要说明
@@ -191,7 +191,7 @@ public partial class HZWebService : System.Web.Services.WebService
 
                 bbb = FormHelper.GetQ4NewKey("Q_Root_PO_GRN", _VPPJSON.US_COMPANY);
                 //物料验收转入库
-                code = ADDPO_GRN(_VPPJSON.ddtm, _VPPJSON.MatAccId, _VPPJSON.US_COMPANY, _VPPJSON.US_Id, bbb, _VPPJSON.MEMO);
+                code = ADDPO_GRN(JsonConvert.DeserializeObject<List<TEMP>>(JsonConvert.SerializeObject(_VPPJSON.ddtm)), _VPPJSON.MatAccId, _VPPJSON.US_COMPANY, _VPPJSON.US_Id, bbb, _VPPJSON.MEMO);
 
                 if (code != "true")
                 {

@@ -22,16 +22,16 @@ public partial class HZWebService : System.Web.Services.WebService
 {
     #region Service
 
-    ST_PREALLOCATIONS_Service ST_PREALLOCATIONS_Service = SC<ST_PREALLOCATIONS_Service>.I;
-    LK_AL_EXT_Service LK_AL_EXT_Service = SC<LK_AL_EXT_Service>.I;
-    ST_TRANSACTIONS_Service ST_TRANSACTIONS_Service = SC<ST_TRANSACTIONS_Service>.I;
-    ST_LOCALPOLICY_Service ST_LOCALPOLICY_Service = SC<ST_LOCALPOLICY_Service>.I;
-    ST_COMMODITYTYPE_Service ST_COMMODITYTYPE_Service = SC<ST_COMMODITYTYPE_Service>.I;
-    PO_MATERIALS_ACCEPTANCE_SERVICE PO_MATERIALS_ACCEPTANCE_SERVICE = SC<PO_MATERIALS_ACCEPTANCE_SERVICE>.I;
-    PO_MATACC_RQ_Service PO_MATACC_RQ_Service = SC<PO_MATACC_RQ_Service>.I;
-    C_USER_Service C_USER_Service = SC<C_USER_Service>.I;
-    LU_US_DE_Service LU_US_DE_Service = SC<LU_US_DE_Service>.I;
-    ST_RFID_STOCK_SERVICE ST_RFID_STOCK_SERVICE = SC<ST_RFID_STOCK_SERVICE>.I;
+    protected ST_PREALLOCATIONS_Service _ST_PREALLOCATIONS_Service = SC<ST_PREALLOCATIONS_Service>.I;
+    protected LK_AL_EXT_Service _LK_AL_EXT_Service = SC<LK_AL_EXT_Service>.I;
+    protected ST_TRANSACTIONS_Service _ST_TRANSACTIONS_Service = SC<ST_TRANSACTIONS_Service>.I;
+    protected ST_LOCALPOLICY_Service _ST_LOCALPOLICY_Service = SC<ST_LOCALPOLICY_Service>.I;
+    protected ST_COMMODITYTYPE_Service _ST_COMMODITYTYPE_Service = SC<ST_COMMODITYTYPE_Service>.I;
+    protected PO_MATERIALS_ACCEPTANCE_SERVICE _PO_MATERIALS_ACCEPTANCE_SERVICE = SC<PO_MATERIALS_ACCEPTANCE_SERVICE>.I;
+    protected PO_MATACC_RQ_Service _PO_MATACC_RQ_Service = SC<PO_MATACC_RQ_Service>.I;
+    protected C_USER_Service _C_USER_Service = SC<C_USER_Service>.I;
+    protected LU_US_DE_Service _LU_US_DE_Service = SC<LU_US_DE_Service>.I;
+    protected ST_RFID_STOCK_SERVICE _ST_RFID_STOCK_SERVICE = SC<ST_RFID_STOCK_SERVICE>.I;
     #endregion
     public HZWebService()
     {

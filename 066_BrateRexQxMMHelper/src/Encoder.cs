@@ -81,7 +81,7 @@ namespace BrateRex.Qx.MM.Helper
         /// <typeparam name="T"></typeparam>
         /// <param name="jsonString"></param>
         /// <returns></returns>
-        public static T JsonToObject<T>(string jsonString)
+        public static T JsonToObject<T>(this string jsonString)
         {
             // Any failure, including a null or malformed string, returns default(T), so a failed
             // parse looks the same as a serialized null or zero.

@@ -16,7 +16,6 @@ using BrateRex.Qx.MMORM;
 using BrateRex.Qx.Public.Config;
 using BrateRex.Qx.Public.Module;
 using BrateRex.Qx.Public.Workflow;
-using LoginInfo = BrateRex.Qx.ERP.Helper.LoginInfo;
 using ExeType = BrateRex.Qx.EOM.LogicLayer.ExeType;
 
 namespace BrateRex.Qx.MM.LLogicLayer

@@ -10,6 +10,7 @@ using BrateRex.Qx.MMORM;
 using BrateRex.Qx.Public.Workflow;
 using BrateRex.Qx.Workflow;
 using BrateRex.Qx.Public.Organization;
+using TranHelper = BrateRex.Qx.MMORM.TranHelper;
 
 namespace BrateRex.Qx.MM.LLogicLayer
 {
@@ -218,7 +219,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
           _st_lpolicyquantity.LQ_USERDEF4 = (plItem1.PO_REQUISITION == null ? "" : (plItem1.PO_REQUISITION.REQUISITION_GROUP == null ? "" : plItem1.PO_REQUISITION.REQUISITION_GROUP.RQ_XMNAME)); //项目名称
 
           //写到总表
-          _trHelper.Add<ST_LOCALPOLICYQUANTITY>(_st_lpolicyquantity);
+          _trHelper.Add(_st_lpolicyquantity);
 
           //取得事务号
           string _sTransactionsNo = FormHelper.GetQ4NewKey("Q_Root_ST_Transactions", CompanyID);
@@ -278,7 +279,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
             _st_transactions.TR_BINNO = "";
 
             //写到总表
-            _trHelper.Add<ST_TRANSACTIONS>(_st_transactions);
+            _trHelper.Add(_st_transactions);
 
 
             if (plStatus != 0)
@@ -299,7 +300,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
                 _stquantity.CQ_RAISEDDATE = DateTime.Now;
                 _stquantity.CQ_QUANTITY = _receiptNum; //退库数量
 
-                _trHelper.Add<ST_COMMODITYQUANTITY>(_stquantity);
+                _trHelper.Add(_stquantity);
               }
 
               //变更物料管理上次库存价格为最近一次购入单价
@@ -392,7 +393,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
               _OA_ADDWORKFLOWLOG.SP_USERS = account;
               _OA_ADDWORKFLOWLOG.SP_USERNAMES = zc == null ? "" : zc.US_NAME;
               _OA_ADDWORKFLOWLOG.ADDTIME = _OA_ADDWORKFLOWLOG.SETTIME = DateTime.Now;
-              _trHelper.Add<OA_ADDWORKFLOWLOG>(_OA_ADDWORKFLOWLOG);
+              _trHelper.Add(_OA_ADDWORKFLOWLOG);
 
               //写到采购申请单
               prItem.RQ_STATUS = skSt ? RQ_STATUS3 : RQ_STATUS2;
@@ -457,7 +458,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
         _grn.COMPANY_ID = CompanyID;
         _grn.SY_IB = wa.ADDUSERID;
         //写到总表
-        _trHelper.Add<PO_GRN>(_grn);
+        _trHelper.Add(_grn);
 
 
         //写回采购订单申请
@@ -519,7 +520,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
           _OA_ADDWORKFLOWLOG.SP_USERS = account;
           _OA_ADDWORKFLOWLOG.SP_USERNAMES = zc == null ? "" : zc.US_NAME;
           _OA_ADDWORKFLOWLOG.ADDTIME = _OA_ADDWORKFLOWLOG.SETTIME = DateTime.Now;
-          _trHelper.Add<OA_ADDWORKFLOWLOG>(_OA_ADDWORKFLOWLOG);
+          _trHelper.Add(_OA_ADDWORKFLOWLOG);
 
 
           waorder.PH_ORDERSTATUS = PoStatus ? PoAllStaus : PoPartStaus;

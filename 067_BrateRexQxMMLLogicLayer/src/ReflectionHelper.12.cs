@@ -20,6 +20,7 @@ using BrateRex.Qx.Public.Organization;
 using BrateRex.Qx.Public.Module;
 using BrateRex.Qx.Public.Workflow;
 using System.Web;
+using TranHelper = BrateRex.Qx.MMORM.TranHelper;
 namespace BrateRex.Qx.MM.LLogicLayer
 {
     public partial class ReflectionHelper

@@ -9,6 +9,9 @@ using BrateRex.Qx.Public.Config;
 using BrateRex.Qx.Workflow.BLL;
 using BrateRex.Qx.Workflow.Domain;
 using System.Web;
+using OA_ADDWORKFLOW = BrateRex.Qx.Public.Workflow.OA_ADDWORKFLOW;
+using OA_ADDWORKFLOWLOG = BrateRex.Qx.Public.Workflow.OA_ADDWORKFLOWLOG;
+using LU_GN_ST = BrateRex.Qx.Workflow.Domain.LU_GN_ST;
 
 namespace BrateRex.Qx.MM.LLogicLayer
 {

@@ -16,6 +16,9 @@ using System.Web;
 using BrateRex.Qx.MM.Local;
 using Aspose.Cells;
 using BrateRex.Qx.MM.Helper;
+using OA_ADDWORKFLOW = BrateRex.Qx.Public.Workflow.OA_ADDWORKFLOW;
+using OA_ADDWORKFLOWLOG = BrateRex.Qx.Public.Workflow.OA_ADDWORKFLOWLOG;
+using LU_GN_ST = BrateRex.Qx.Public.Workflow.LU_GN_ST;
 
 namespace BrateRex.Qx.MM.LLogicLayer
 {

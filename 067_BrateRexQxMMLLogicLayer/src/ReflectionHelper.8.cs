@@ -8,7 +8,6 @@ using BrateRex.Qx.MM.WebRpts;
 using BrateRex.Qx.MMORM.Expressions;
 using Telerik.Web.UI.Grid;
 using BrateRex.Qx.Public.Config;
-using BrateRex.Qx.Public.System;
 using BrateRex.Qx.Public.Workflow;
 
 namespace BrateRex.Qx.MM.LLogicLayer

@@ -29,6 +29,8 @@ using BrateRex.Qx.MM.Local.Service;
 using OA_ADDWORKFLOW = BrateRex.Qx.Public.Workflow.OA_ADDWORKFLOW;
 using OA_ADDWORKFLOWLOG = BrateRex.Qx.Public.Workflow.OA_ADDWORKFLOWLOG;
 using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using LU_GN_ST = BrateRex.Qx.Public.Workflow.LU_GN_ST;
+using TranHelper = BrateRex.Qx.MMORM.TranHelper;
 
 namespace BrateRex.Qx.MM.LLogicLayer
 {
@@ -1831,7 +1833,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
 
                 // Only flows from the last year are returned, at most 1000 rows of the first page.
                 // Errors return an empty list.
-                lstAddWorkFlow = workFlow.GetUserAddWorkFlowList(sUserID, "", "", "", "", "", DateTime.Now.AddYears(-1), DateTime.Now, "5", 1000, 1, out iRecordCount, out iPageCount);
+                lstAddWorkFlow = workFlow.GetUserAddWorkFlowList(sUserID, "", "", "", "", "", DateTime.Now.AddYears(-1), DateTime.Now, "5", 1000, 1, ref iRecordCount, ref iPageCount);
 
                 return lstAddWorkFlow;
             }
@@ -1856,7 +1858,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
                 int iRecordCount = 0;
                 int iPageCount = 0;
 
-                lstAddWorkFlow = workFlow.GetUserAddWorkFlowList(sUserID, Entity, "", "", "", "", DateTime.Now.AddYears(-1), DateTime.Now, "5", 1000, 1, out iRecordCount, out iPageCount);
+                lstAddWorkFlow = workFlow.GetUserAddWorkFlowList(sUserID, Entity, "", "", "", "", DateTime.Now.AddYears(-1), DateTime.Now, "5", 1000, 1, ref iRecordCount, ref iPageCount);
 
                 return lstAddWorkFlow;
             }
@@ -1881,7 +1883,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
 
                 // The count covers flows from the last year only, and only the first page of at
                 // most 1000 rows.
-                var _AddWFlist = workFlow.GetUserAddWorkFlowList(sUserID, Entity, "", "", "", "", DateTime.Now.AddYears(-1), DateTime.Now, "5", 1000, 1, out iRecordCount, out iPageCount);
+                var _AddWFlist = workFlow.GetUserAddWorkFlowList(sUserID, Entity, "", "", "", "", DateTime.Now.AddYears(-1), DateTime.Now, "5", 1000, 1, ref iRecordCount, ref iPageCount);
 
                 // For MM_WF_RQ, flows standing at node numbers 2 and 6 are left out of the count
                 // (the rejection nodes, per the comments).

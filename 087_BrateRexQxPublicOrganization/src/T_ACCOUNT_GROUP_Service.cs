@@ -7,6 +7,8 @@ namespace BrateRex.Qx.Public.Organization
 {
     public class T_ACCOUNT_GROUP_Service : ServiceBase<T_ACCOUNT_GROUP>
     {
+        public static T_ACCOUNT_GROUP_Service I { get { return BrateRex.Qx.ERP.Helper.SC<T_ACCOUNT_GROUP_Service>.I; } }
+
         /// <summary>
         /// 获取用户组中的员工列表,不查看关联员工列表
         /// </summary>

@@ -8,6 +8,8 @@ namespace BrateRex.Qx.Public.Workflow{
     /// </summary>
     public class LU_GN_ST_Service : ServiceBase<LU_GN_ST>
     {
+        public static LU_GN_ST_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LU_GN_ST_Service>.I; } }
+
 
         public string GetNodeName(string strCompanyID,string strEntityID,string strVersion,string strNodeID)
         {

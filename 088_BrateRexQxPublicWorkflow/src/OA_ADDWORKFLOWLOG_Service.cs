@@ -13,6 +13,8 @@ namespace BrateRex.Qx.Public.Workflow
     /// </summary>
     public class OA_ADDWORKFLOWLOG_Service : ServiceBase<OA_ADDWORKFLOWLOG>
     {
+        public static OA_ADDWORKFLOWLOG_Service I { get { return BrateRex.Qx.ERP.Helper.SC<OA_ADDWORKFLOWLOG_Service>.I; } }
+
         /// <summary>
         /// 获取操作人审批记录
         /// </summary>

@@ -5,6 +5,8 @@ using System.Data.SqlClient;
 
 namespace BrateRex.Qx.Public.Workflow{
     public class OA_ADDWORKFLOW_Service : ServiceBase<OA_ADDWORKFLOW> {
+        public static OA_ADDWORKFLOW_Service I { get { return BrateRex.Qx.ERP.Helper.SC<OA_ADDWORKFLOW_Service>.I; } }
+
 
         public DataTable GetWorkFlowList(string strWhere, int PageSize, int PageIndex, ref int RecordCount, ref int PageCount) {
             string strTable = @"OA_AddWorkFlow awf inner join oa_diyform dy on awf.formid=dy.id inner join oa_formtype ft on dy.typeid=ft.id  left join C_Supplier cs on awf.CompanyID=cs.SU_CODE ";//表

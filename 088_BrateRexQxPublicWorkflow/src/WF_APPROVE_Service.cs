@@ -11,6 +11,8 @@ namespace BrateRex.Qx.Public.Workflow
     /// </summary>
     public class WF_APPROVE_Service : ServiceBase<WF_APPROVE>
     {
+        public static WF_APPROVE_Service I { get { return BrateRex.Qx.ERP.Helper.SC<WF_APPROVE_Service>.I; } }
+
         #region 委托授权模块
         /// <summary>
         /// 委托者授权给受委托者---流程审批时执行

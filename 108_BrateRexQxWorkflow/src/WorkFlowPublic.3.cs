@@ -83,7 +83,7 @@ namespace BrateRex.Qx.Workflow
         /// <param name="NextNodes"></param>
         /// <param name="Chose_Node_Type">0全部、1审批节点、2会签节点</param>
         /// <returns></returns>
-        public IList<DDListEntity> GetNextNodeList(string EntityID,string ParentFlowID,string FlowID, string BusinessID,string CompanyID, string NodeID, string NextNodes,bool AllowToBackNode,int Chose_Node_Type)
+        public IList<DDListEntity> GetNextNodeList(string EntityID,string ParentFlowID,string FlowID, string BusinessID,string CompanyID, string NodeID, string NextNodes,bool AllowToBackNode = false,int Chose_Node_Type = 0)
         {
             ArrayList limitArray = new ArrayList();
             IList<DDListEntity> ls = new List<DDListEntity>();

@@ -18,7 +18,7 @@ namespace BrateRex.Qx.Budget.BLL
     /// <summary>
     /// 业务处理器
     /// </summary>
-    public class BudgetsInterFace
+    public partial class BudgetsInterFace
     {
         private readonly IBudGetControl_dao dal =DataAccess.CreateBudGetControl_dao();
         private BudGetControl_s bs = new BudGetControl_s();

@@ -55,6 +55,20 @@ namespace BrateRex.Qx.BRARATIAWorkFlow.DALFactory
             object objType = DataAccess.CreateObject(ClassNamespace);
             return (BrateRex.Qx.BRARATIAWorkFlow.IDAL.IPO_PURCHASELINE_B)objType;
         }
+        /// <summary>
+        /// The project map data access, under the name ProjectMap (BLL) asks for.
+        /// </summary>
+        public static BrateRex.Qx.BRARATIAWorkFlow.IDAL.IProjectMap ObjectFilesValue()
+        {
+            return CreateProjectMap();
+        }
+        /// <summary>
+        /// The order line data access, under the name PO_PURCHASELINE_BBll asks for.
+        /// </summary>
+        public static BrateRex.Qx.BRARATIAWorkFlow.IDAL.IPO_PURCHASELINE_B CreatePo_purChaseline_B()
+        {
+            return CreatePO_PURCHASELINE_B();
+        }
         public static object CreateObject (string ClassNamespace)
         {
             // Type.GetType returns null for a name it cannot find. A name that is not

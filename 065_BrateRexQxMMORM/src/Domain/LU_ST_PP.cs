@@ -30,5 +30,15 @@ namespace BrateRex.Qx.MMORM.Domain
 
         [Column("COMPANY_ID", IsNullable = true, Length = 20)]
         public string COMPANY_ID { get; set; }
+
+        // The user fields the materials reflection rules read (067 ReflectionHelper.13/.14).
+        [Column("SY_USERDEF1", IsNullable = true, Length = 200)]
+        public string SY_USERDEF1 { get; set; }
+
+        [Column("SY_USERDEF2", IsNullable = true, Length = 200)]
+        public string SY_USERDEF2 { get; set; }
+
+        [Column("SY_IB", IsNullable = true, Length = 50)]
+        public string SY_IB { get; set; }
     }
 }

@@ -10,6 +10,8 @@ namespace BrateRex.Qx.MMORM.Domain
 	public class PM_PO_WZFEEPLAN_SERVICE 
         : ServiceBase_MM<PM_PO_WZFEEPLAN>
 	{
+	    public static PM_PO_WZFEEPLAN_SERVICE I { get { return BrateRex.Qx.ERP.Helper.SC<PM_PO_WZFEEPLAN_SERVICE>.I; } }
+
         public PM_PO_WZFEEPLAN_SERVICE()
 		{
 		}

@@ -9,5 +9,7 @@ namespace BrateRex.Qx.MMORM.Service
     /// </summary>
     public class LK_PO_EXT_Service : ServiceBase_MM<LK_PO_EXT>
     {
+        public static LK_PO_EXT_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LK_PO_EXT_Service>.I; } }
+
     }
 }

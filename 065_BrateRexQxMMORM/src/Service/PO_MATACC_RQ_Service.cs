@@ -10,5 +10,7 @@ namespace BrateRex.Qx.MMORM.Service
     /// </summary>
     public class PO_MATACC_RQ_Service : ServiceBase_MM<PO_MATACC_RQ>
     {
+        public static PO_MATACC_RQ_Service I { get { return BrateRex.Qx.ERP.Helper.SC<PO_MATACC_RQ_Service>.I; } }
+
     }
 }

@@ -14,5 +14,7 @@ namespace BrateRex.Qx.MMORM.Service
     /// </summary>
     public class PO_PURCHASEHEADER_Service : ServiceBase_MM<PO_PURCHASEHEADER>
     {
+        public static PO_PURCHASEHEADER_Service I { get { return BrateRex.Qx.ERP.Helper.SC<PO_PURCHASEHEADER_Service>.I; } }
+
     }
 }

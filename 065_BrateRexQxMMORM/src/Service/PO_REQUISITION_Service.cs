@@ -14,5 +14,7 @@ namespace BrateRex.Qx.MMORM.Service
     /// </summary>
     public class PO_REQUISITION_Service : ServiceBase_MM<PO_REQUISITION>
     {
+        public static PO_REQUISITION_Service I { get { return BrateRex.Qx.ERP.Helper.SC<PO_REQUISITION_Service>.I; } }
+
     }
 }

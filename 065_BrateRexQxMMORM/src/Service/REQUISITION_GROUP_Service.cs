@@ -11,5 +11,7 @@ namespace BrateRex.Qx.MMORM.Service
     /// </summary>
     public class REQUISITION_GROUP_Service : ServiceBase_MM<REQUISITION_GROUP>
     {
+        public static REQUISITION_GROUP_Service I { get { return BrateRex.Qx.ERP.Helper.SC<REQUISITION_GROUP_Service>.I; } }
+
     }
 }

@@ -280,14 +280,14 @@ namespace BrateRex.Qx.MM.Local.Domain
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static string GetBuBucode(@global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner)
+        public static string GetBuBucode(global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner)
         {
             // Only a positive flag value triggers a possible lazy load. When the flags are zero or
             // negative, or no state manager is attached, the getter returns the backing field as
             // it is.
             if(owner.OpenAccessEnhancedFlags > 0)
             {
-                @global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if(sm != null)
                 {
                     int slot = 0 + OpenAccessEnhancedInheritedFieldCount;
@@ -302,13 +302,13 @@ namespace BrateRex.Qx.MM.Local.Domain
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void SetBuBucode(@global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner, string value)
+        public static void SetBuBucode(global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner, string value)
         {
             // The setter test is != 0 while the getter test is > 0, so a negative flag value still
             // sends writes through the state manager.
             if(owner.OpenAccessEnhancedFlags != 0)
             {
-                @global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if(sm != null)
                 {
                     // Passing both the old and the new value lets the state manager record the
@@ -323,11 +323,11 @@ namespace BrateRex.Qx.MM.Local.Domain
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static string GetBuCode(@global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner)
+        public static string GetBuCode(global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner)
         {
             if(owner.OpenAccessEnhancedFlags > 0)
             {
-                @global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if(sm != null)
                 {
                     int slot = 1 + OpenAccessEnhancedInheritedFieldCount;
@@ -339,11 +339,11 @@ namespace BrateRex.Qx.MM.Local.Domain
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void SetBuCode(@global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner, string value)
+        public static void SetBuCode(global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner, string value)
         {
             if(owner.OpenAccessEnhancedFlags != 0)
             {
-                @global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if(sm != null)
                 {
                     sm.SetStringField(owner, 1 + OpenAccessEnhancedInheritedFieldCount, owner.@axs, value);
@@ -354,7 +354,7 @@ namespace BrateRex.Qx.MM.Local.Domain
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static string GetBuCoCode(@global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner)
+        public static string GetBuCoCode(global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner)
         {
             //The field is part of the key. Reading from state manager not necessary.
             return owner.@axu;
@@ -365,7 +365,7 @@ namespace BrateRex.Qx.MM.Local.Domain
         {
             // The setter does not check the flags first. Whenever a state manager is attached, a
             // key change always goes through it, even when the flags are zero.
-            @global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if(sm != null)
             {
                 sm.SetStringField(owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner.@axu, value);
@@ -375,11 +375,11 @@ namespace BrateRex.Qx.MM.Local.Domain
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static System.Nullable<int> GetBuIfUpdate(@global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner)
+        public static System.Nullable<int> GetBuIfUpdate(global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner)
         {
             if(owner.OpenAccessEnhancedFlags > 0)
             {
-                @global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if(sm != null)
                 {
                     int slot = 3 + OpenAccessEnhancedInheritedFieldCount;
@@ -391,11 +391,11 @@ namespace BrateRex.Qx.MM.Local.Domain
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void SetBuIfUpdate(@global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner, System.Nullable<int> value)
+        public static void SetBuIfUpdate(global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner, System.Nullable<int> value)
         {
             if(owner.OpenAccessEnhancedFlags != 0)
             {
-                @global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if(sm != null)
                 {
                     sm.SetNullableField<int>(owner, 3 + OpenAccessEnhancedInheritedFieldCount, owner.@ayb, value);
@@ -406,11 +406,11 @@ namespace BrateRex.Qx.MM.Local.Domain
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static string GetBuMemo(@global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner)
+        public static string GetBuMemo(global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner)
         {
             if(owner.OpenAccessEnhancedFlags > 0)
             {
-                @global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if(sm != null)
                 {
                     int slot = 4 + OpenAccessEnhancedInheritedFieldCount;
@@ -422,11 +422,11 @@ namespace BrateRex.Qx.MM.Local.Domain
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void SetBuMemo(@global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner, string value)
+        public static void SetBuMemo(global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner, string value)
         {
             if(owner.OpenAccessEnhancedFlags != 0)
             {
-                @global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if(sm != null)
                 {
                     sm.SetStringField(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner.@axv, value);
@@ -437,11 +437,11 @@ namespace BrateRex.Qx.MM.Local.Domain
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static string GetBuRaiser(@global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner)
+        public static string GetBuRaiser(global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner)
         {
             if(owner.OpenAccessEnhancedFlags > 0)
             {
-                @global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if(sm != null)
                 {
                     int slot = 5 + OpenAccessEnhancedInheritedFieldCount;
@@ -453,11 +453,11 @@ namespace BrateRex.Qx.MM.Local.Domain
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void SetBuRaiser(@global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner, string value)
+        public static void SetBuRaiser(global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner, string value)
         {
             if(owner.OpenAccessEnhancedFlags != 0)
             {
-                @global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if(sm != null)
                 {
                     sm.SetStringField(owner, 5 + OpenAccessEnhancedInheritedFieldCount, owner.@axx, value);
@@ -468,11 +468,11 @@ namespace BrateRex.Qx.MM.Local.Domain
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static System.Nullable<global::System.DateTime> GetBuRaiserDate(@global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner)
+        public static System.Nullable<global::System.DateTime> GetBuRaiserDate(global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner)
         {
             if(owner.OpenAccessEnhancedFlags > 0)
             {
-                @global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if(sm != null)
                 {
                     int slot = 6 + OpenAccessEnhancedInheritedFieldCount;
@@ -484,11 +484,11 @@ namespace BrateRex.Qx.MM.Local.Domain
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void SetBuRaiserDate(@global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner, System.Nullable<global::System.DateTime> value)
+        public static void SetBuRaiserDate(global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner, System.Nullable<global::System.DateTime> value)
         {
             if(owner.OpenAccessEnhancedFlags != 0)
             {
-                @global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if(sm != null)
                 {
                     sm.SetNullableField<global::System.DateTime>(owner, 6 + OpenAccessEnhancedInheritedFieldCount, owner.@axw, value);
@@ -499,11 +499,11 @@ namespace BrateRex.Qx.MM.Local.Domain
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static string GetBuRaiserName(@global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner)
+        public static string GetBuRaiserName(global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner)
         {
             if(owner.OpenAccessEnhancedFlags > 0)
             {
-                @global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if(sm != null)
                 {
                     int slot = 7 + OpenAccessEnhancedInheritedFieldCount;
@@ -515,11 +515,11 @@ namespace BrateRex.Qx.MM.Local.Domain
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void SetBuRaiserName(@global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner, string value)
+        public static void SetBuRaiserName(global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner, string value)
         {
             if(owner.OpenAccessEnhancedFlags != 0)
             {
-                @global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if(sm != null)
                 {
                     sm.SetStringField(owner, 7 + OpenAccessEnhancedInheritedFieldCount, owner.@axy, value);
@@ -530,11 +530,11 @@ namespace BrateRex.Qx.MM.Local.Domain
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static string GetBuReBucode(@global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner)
+        public static string GetBuReBucode(global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner)
         {
             if(owner.OpenAccessEnhancedFlags > 0)
             {
-                @global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if(sm != null)
                 {
                     int slot = 8 + OpenAccessEnhancedInheritedFieldCount;
@@ -546,11 +546,11 @@ namespace BrateRex.Qx.MM.Local.Domain
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void SetBuReBucode(@global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner, string value)
+        public static void SetBuReBucode(global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner, string value)
         {
             if(owner.OpenAccessEnhancedFlags != 0)
             {
-                @global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if(sm != null)
                 {
                     sm.SetStringField(owner, 8 + OpenAccessEnhancedInheritedFieldCount, owner.@ayc, value);
@@ -561,11 +561,11 @@ namespace BrateRex.Qx.MM.Local.Domain
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static System.Nullable<int> GetBuStatus(@global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner)
+        public static System.Nullable<int> GetBuStatus(global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner)
         {
             if(owner.OpenAccessEnhancedFlags > 0)
             {
-                @global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if(sm != null)
                 {
                     int slot = 9 + OpenAccessEnhancedInheritedFieldCount;
@@ -577,11 +577,11 @@ namespace BrateRex.Qx.MM.Local.Domain
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void SetBuStatus(@global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner, System.Nullable<int> value)
+        public static void SetBuStatus(global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner, System.Nullable<int> value)
         {
             if(owner.OpenAccessEnhancedFlags != 0)
             {
-                @global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if(sm != null)
                 {
                     sm.SetNullableField<int>(owner, 9 + OpenAccessEnhancedInheritedFieldCount, owner.@axz, value);
@@ -592,7 +592,7 @@ namespace BrateRex.Qx.MM.Local.Domain
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static string GetBuSuCode(@global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner)
+        public static string GetBuSuCode(global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE owner)
         {
             //The field is part of the key. Reading from state manager not necessary.
             return owner.@axt;
@@ -603,7 +603,7 @@ namespace BrateRex.Qx.MM.Local.Domain
         {
             // As with the company code, every change to the supplier key goes through the state
             // manager whenever one is attached, whatever the flags say.
-            @global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if(sm != null)
             {
                 sm.SetStringField(owner, 10 + OpenAccessEnhancedInheritedFieldCount, owner.@axt, value);
@@ -716,7 +716,7 @@ namespace BrateRex.Qx.MM.Local.Domain
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         private static global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedCreateInstance()
         {
-            return new @global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE();
+            return new global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE();
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -726,7 +726,7 @@ namespace BrateRex.Qx.MM.Local.Domain
             // switch cases 0 to 10 and the offsets used in every getter and setter must all change
             // together.
             OpenAccessEnhancedSlotCount = 11;
-            @global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] registryFieldInfos = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
+            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] registryFieldInfos = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
             // Slot numbers follow the order of this array: aya is slot 0, axs slot 1, and so on up
             // to axt at slot 10. They are sorted by column name, not by the order the fields are
             // declared, so a new column must be inserted in its sorted place and every later
@@ -749,7 +749,7 @@ namespace BrateRex.Qx.MM.Local.Domain
             // Registers the type with the runtime together with its field table, its identity
             // class and a factory. This runs once, when the type is first used, so the slot layout
             // is fixed before any instance is created.
-            @global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(LK_SU_BUTYPE), OpenAccessEnhancedIdentityClass, registryFieldInfos, SuperKeyClass, new @global::Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE.OpenAccessEnhancedCreateInstance));
+            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(LK_SU_BUTYPE), OpenAccessEnhancedIdentityClass, registryFieldInfos, SuperKeyClass, new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE.OpenAccessEnhancedCreateInstance));
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -798,7 +798,7 @@ namespace BrateRex.Qx.MM.Local.Domain
         {
             // The order matters. The state manager is attached first, then the flags are read from
             // it, and only then are the key fields copied.
-            @global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE result = new @global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE();
+            global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE result = new global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE();
             result.OpenAccessEnhancedReplaceStateManager(stateManager);
             result.OpenAccessEnhancedReplaceFlags();
             // Only the two key fields are filled here. Every other field stays at its default
@@ -812,7 +812,7 @@ namespace BrateRex.Qx.MM.Local.Domain
         {
             // Creates a new instance with no key set. Only the state manager and the flags are
             // attached.
-            @global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE result = new @global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE();
+            global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE result = new global::BrateRex.Qx.MM.Local.Domain.LK_SU_BUTYPE();
             result.OpenAccessEnhancedReplaceStateManager(stateManager);
             result.OpenAccessEnhancedReplaceFlags();
             return result;

@@ -4,14 +4,19 @@ using System.Web;
 using System.Data;
 using EnCryptEx;
 using System.Collections;
-using System.Data.SqlClient;
+// The MySQL data access of the "MySqlDAL" setting: its commands run over MySql.Data.
+using SqlCommand = MySql.Data.MySqlClient.MySqlCommand;
+using SqlConnection = MySql.Data.MySqlClient.MySqlConnection;
+using SqlDataAdapter = MySql.Data.MySqlClient.MySqlDataAdapter;
+using SqlParameter = MySql.Data.MySqlClient.MySqlParameter;
+using SqlTransaction = MySql.Data.MySqlClient.MySqlTransaction;
 using System.Web.UI.WebControls;
 using System.Configuration;
 
 namespace BrateRex.Qx.MM.WebRpts.NewCommon
 {
     /// <summary>
-    /// Data access over SQL Server using the connection string read from the "Connectting" app
+    /// Data access over MySQL using the connection string read from the "Connectting" app
     /// setting; every method opens its own connection per call.
     /// </summary>
     public class MySqlServer

@@ -320,6 +320,9 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
 						RptSqlServer sRpt = new RptSqlServer();
 						DtRpt = sRpt.GetRptDataTable(Sql, ref sErr);
                         break;
+                    case "MYSQLDAL":
+                        DtRpt = new MySqlServer().GetRptDataTable(Sql, ref sErr);
+                        break;
                     case "ACCESS":
                         break;
                     default:
@@ -407,6 +410,9 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
                     case "SQLSERVERDAL":
 						RptSqlServer sDal = new RptSqlServer();
 						DtStat = sDal.GetDataTable(Sql, ref sErr);
+                        break;
+                    case "MYSQLDAL":
+                        DtStat = new MySqlServer().GetDataTable(Sql, ref sErr);
                         break;
                     case "ACCESS":
                         break;
@@ -527,6 +533,9 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
 						RptSqlServer sDal = new RptSqlServer();
 						rc = sDal.ExeSql(Sql, ref sErr);
                         break;
+                    case "MYSQLDAL":
+                        rc = new MySqlServer().ExeSql(Sql, ref sErr);
+                        break;
                     case "ACCESS":
                         break;
                     default:
@@ -601,6 +610,9 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
                     case "SQLSERVERDAL":
 						RptSqlServer sDal = new RptSqlServer();
 						rc = sDal.ExeSqlGroup(arrSql, ref sErr);
+                        break;
+                    case "MYSQLDAL":
+                        rc = new MySqlServer().ExeSqlGroup(arrSql, ref sErr);
                         break;
                     case "ACCESS":
                         break;
@@ -681,7 +693,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
                         RptSqlServer sDal = new RptSqlServer();
                         sRecordID = sDal.GetNewRecordID(sRootQuery, sFieldName, ref sErr);
                         break;
-                    case "MySqlDAL":
+                    case "MYSQLDAL":
                         MySqlServer Msql = new MySqlServer();
                         sRecordID = Msql.GetNewRecordID(sRootQuery, sFieldName, ref sErr);
                         break;
@@ -723,7 +735,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
 						RptSqlServer sDal = new RptSqlServer();
 						sRecordID = sDal.GetNewRecordID(sRootQuery, sFieldName, ref sErr);
                         break;
-                    case "MySqlDAL":
+                    case "MYSQLDAL":
                         MySqlServer Msql = new MySqlServer();
                         sRecordID = Msql.GetNewRecordID(sRootQuery, sFieldName, ref sErr);
                         break;
@@ -758,7 +770,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
 						RptSqlServer sDal = new RptSqlServer();
                         sRecordID = sDal.GetNewRqNo(sRootQuery, sFieldName, ref sErr);
                         break;
-                    case "MySqlDAL":
+                    case "MYSQLDAL":
                         MySqlServer Msql = new MySqlServer();
                         sRecordID = Msql.GetNewRecordID(sRootQuery, sFieldName, ref sErr);
                         break;
@@ -790,7 +802,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
                     case "SQLSERVER":
                     case "SQLSERVERDAL":
                         break;
-                    case "MySqlDAL":
+                    case "MYSQLDAL":
                         MySqlServer Msql = new MySqlServer();
                         break;
                     case "ACCESS":

@@ -16,13 +16,14 @@ using BrateRex.Qx.MMORM.Service;
 using BrateRex.Qx.Public.Organization;
 using Newtonsoft.Json;
 using BrateRex.Qx.Public.Config;
+using TranHelper = BrateRex.Qx.MMORM.TranHelper;
 
 namespace BrateRex.Qx.MM.AppCode
 {
     /// <summary>
     /// HZWebService 的摘要说明
     /// </summary>
-    public partial class HZWebService : System.Web.Services.WebService
+    public partial class HZWebService : global::HZWebService
     {
         [WebMethod]
         public string GETRS_RFIDS(string JSONDATA)

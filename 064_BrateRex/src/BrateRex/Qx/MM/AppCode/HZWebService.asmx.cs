@@ -14,12 +14,13 @@ using System.Text;
 using BrateRex.Qx.MM.WebRpts;
 using System.Linq;
 using System.Linq.Expressions;
+using TranHelper = BrateRex.Qx.MMORM.TranHelper;
 
 namespace BrateRex.Qx.MM.AppCode {
     /// <summary>
     /// HZWebService 的摘要说明
     /// </summary>
-    public partial class HZWebService : System.Web.Services.WebService {
+    public partial class HZWebService : global::HZWebService {
         #region RFID仓库盘点
         /// <summary>
         /// RFID仓库盘点调用接口

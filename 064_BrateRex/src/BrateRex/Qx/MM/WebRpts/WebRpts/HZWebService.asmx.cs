@@ -21,10 +21,11 @@ using BrateRex.Qx.MM.LLogicLayer.Service;
 using BrateRex.Qx.Public.Workflow;
 using BrateRex.Qx.MM.WebRpts.StoreShelf;
 using BrateRex.Qx.MM.WebRpts.AppCode;
+using TranHelper = BrateRex.Qx.MMORM.TranHelper;
 
 namespace BrateRex.Qx.MM.WebRpts.WebRpts
 {
-    public partial class HZWebService : WebService
+    public partial class HZWebService : BrateRex.Qx.MM.AppCode.HZWebService
     {
         /// <summary>
         /// 审批后修改申请单
