@@ -13186,3 +13186,254 @@ CREATE TABLE yj_st_line (
   YJ_USERDEF4 varchar(20),
   PRIMARY KEY (YJ_LINE_P)
 );
+
+-- 014, 038, 064, 067, 068, 069 (h15: materials logic, web services, purchase workflow, budget).
+-- 068's local purchasing classes that came in (tenders with their invited suppliers lk_te_su, tender notices
+-- with their category suppliers lk_te_sup, purchase categories, order lines, arrivals, supplier business types).
+CREATE TABLE c_tender (
+  TE_PONUM varchar(100),
+  TE_QUTYPE varchar(20),
+  TE_QUCLASS varchar(20),
+  TE_BECAUSE varchar(500),
+  TE_QUERYENDDATE int(11),
+  TE_FORTYPE varchar(60),
+  TE_COSTUNIT varchar(20),
+  TE_BDJ double,
+  TE_PSTYPE int(11),
+  TE_TREATYCODE varchar(35),
+  TE_JOINT int(11),
+  TE_GROUP_ID varchar(20),
+  TE_COPY_TO varchar(50),
+  TE_WHERE_COPY varchar(50),
+  TE_ENABLEDDATE datetime,
+  TE_LU_TYPE varchar(200),
+  TE_START_WORK varchar(50),
+  TE_COMPLETE_WORK varchar(50),
+  TE_SYNTIME datetime,
+  TE_ISSYN varchar(20),
+  TE_IFPM int(11),
+  IFSYNEAM varchar(20),
+  TE_ALLDA varchar(20),
+  TE_SUBQUOT int(11),
+  TE_QCEDNUM int(11),
+  TE_COSTQUERYENDDATE int(11),
+  TE_QUOCOSTENDDATE datetime,
+  TE_QUOCOSTENDDATE2 datetime,
+  TE_CODE varchar(20) NOT NULL,
+  TE_SUMMARY varchar(200),
+  TE_TYPE varchar(50),
+  TE_QUOTEENDDATE datetime,
+  TE_ETA datetime,
+  TE_MEMO varchar(500),
+  TE_STATUS int(11),
+  TE_MARKSTD varchar(50),
+  TE_PRJNO varchar(50),
+  TE_PRJDES varchar(600),
+  TE_POTYPE varchar(20),
+  TE_COMPANY varchar(20),
+  TE_TETYPE varchar(20),
+  TE_PRE varchar(20),
+  TE_PUB varchar(20),
+  TE_RAISER varchar(20),
+  TE_RAISEDATE datetime,
+  TE_PUBTYPE varchar(20),
+  TE_ACCREASON varchar(120),
+  TE_OPEN int(11),
+  TE_ST_ENCODE varchar(60),
+  TE_SELECTEDTYPE int(11),
+  TE_IFUPDATE int(11),
+  TE_AWARD decimal(19,4),
+  TE_CURRENCY varchar(20),
+  TE_PONUMS varchar(50),
+  TE_BUSEXPERT int(11),
+  TE_TECHEXPERT int(11),
+  TE_DEPARTMENT varchar(20),
+  TE_OPERDEPT varchar(20),
+  TE_OPER varchar(20),
+  TE_PRINCIPAL varchar(20),
+  TE_OPENTIME datetime,
+  PRIMARY KEY (TE_CODE)
+);
+CREATE TABLE category (
+  CATEGORYID varchar(50) NOT NULL,
+  NAME varchar(400),
+  UPID varchar(100),
+  STOPDATE datetime,
+  MEMO varchar(2000),
+  UPDATEDATE datetime,
+  NEEDDAY decimal(19,4),
+  COMPANY varchar(100),
+  US_CODE varchar(100),
+  PRIMARY KEY (CATEGORYID)
+);
+CREATE TABLE c_purchaseorderline (
+  PL_CONSIGNEE_NAME varchar(60),
+  PL_CONSIGNEE_MOBILE varchar(60),
+  PL_CODE varchar(20) NOT NULL,
+  PL_QL_CODE varchar(30),
+  PL_TL_CODE varchar(20),
+  PL_PO_CODE varchar(20),
+  PL_RL_CODE varchar(40),
+  PL_SUMMARY varchar(255),
+  PL_MS_STOCKITEMNUM varchar(30),
+  PL_QUANTITY int(11),
+  PL_UNIT varchar(30),
+  PL_UNITCOST int(11),
+  PL_TX_CODE varchar(15),
+  PL_TAXUNITCOST int(11),
+  PL_STATUS int(11),
+  PL_STATUSDATE datetime,
+  PL_PLTYPE varchar(20),
+  PL_MANUFACTURER varchar(100),
+  PL_SERIALNUM varchar(100),
+  PL_BRAND varchar(100),
+  PL_MODELNUM varchar(100),
+  PL_CURRARY varchar(20),
+  PL_PRODAREA varchar(100),
+  PL_DRAWNUM varchar(100),
+  PL_EQUIPMENTNAME varchar(100),
+  PL_MEMO varchar(4000),
+  PL_QL_ETANUM int(11),
+  PL_QL_GIVEREASONS varchar(500),
+  PL_RAISER varchar(30),
+  PL_RAISERDATE varchar(30),
+  PL_SUPERVISOR varchar(30),
+  PL_AC_QUANTITY decimal(19,4),
+  PL_AR_QUANTITY decimal(19,4),
+  PL_IN_QUANTITY int(11),
+  PL_IN_UNITCOST decimal(19,4),
+  PL_IN_STATUS int(11),
+  PL_ISEAM int(11),
+  PL_RK_QUANTITY double,
+  PL_DEPARTMENT varchar(60),
+  PL_PROJECTCODE varchar(60),
+  PL_APPLICANTUSER varchar(60),
+  PL_LEVEL varchar(60),
+  PL_BUDGETITEM varchar(60),
+  PL_WAREHOUSEID varchar(60),
+  PL_SPECIALCODE varchar(60),
+  PL_CATEGORY varchar(60),
+  PL_DETAILEDPAR varchar(500),
+  PRIMARY KEY (PL_CODE)
+);
+CREATE TABLE c_tendernotice (
+  TN_CATEGORY varchar(200),
+  TN_CODE varchar(100),
+  TN_COMPANY varchar(50),
+  TN_CONTENT text,
+  TN_CREATE_DATE datetime,
+  TN_END_DATE datetime,
+  TN_ID varchar(50) NOT NULL,
+  TN_ISSUE_DATE datetime,
+  TN_OPEN_DATE datetime,
+  TN_SHOW varchar(10),
+  TN_SUMMARY varchar(200),
+  TN_TENDER_USER varchar(100),
+  TN_TE_CODE varchar(50),
+  TN_TYPE varchar(10),
+  TN_UPDATE_DATE datetime,
+  TN_US_CODE varchar(50),
+  TN_US_NAME varchar(50),
+  PRIMARY KEY (TN_ID)
+);
+CREATE TABLE lk_po_ar (
+  PA_CODE varchar(40) NOT NULL,
+  PA_PO_CODE varchar(40),
+  PA_COMPANY varchar(40),
+  PA_SU_CODE varchar(40),
+  PA_DATE datetime,
+  PA_RAISER varchar(40),
+  PA_PO_RAISER varchar(40),
+  PA_IFUPDATE int(11),
+  PA_STATUS int(11),
+  PA_PRINTARRIVE int(11),
+  PA_PAYMONEY int(11),
+  PA_PAYDATE datetime,
+  PA_AR_DATE datetime,
+  PA_AC_DATE datetime,
+  PA_AC_RAISER varchar(40),
+  PA_RAISERDATE datetime,
+  PA_BUYER varchar(30),
+  PA_WAREHOUSELEADER varchar(30),
+  PA_AMOUNT decimal(19,4),
+  PA_IFEAM int(11),
+  PRIMARY KEY (PA_CODE)
+);
+CREATE TABLE lk_su_butype (
+  BU_CODE varchar(20),
+  BU_SU_CODE varchar(20) NOT NULL,
+  BU_CO_CODE varchar(20) NOT NULL,
+  BU_MEMO varchar(200),
+  BU_RAISERDATE datetime,
+  BU_RAISER varchar(20),
+  BU_RAISERNAME varchar(120),
+  BU_STATUS int(11),
+  BU_BUCODE varchar(2000),
+  BU_IFUPDATE int(11),
+  BU_RE_BUCODE varchar(2000),
+  PRIMARY KEY (BU_SU_CODE, BU_CO_CODE)
+);
+CREATE TABLE lk_te_su (
+  TE_CODE varchar(40) NOT NULL,
+  SU_CODE varchar(20) NOT NULL,
+  PRIMARY KEY (TE_CODE, SU_CODE)
+);
+CREATE TABLE lk_te_sup (
+  TE_CODE varchar(100) NOT NULL,
+  SU_CODE varchar(20) NOT NULL,
+  PRIMARY KEY (TE_CODE, SU_CODE)
+);
+-- The user fields of the purchase-priority lookup that 067's ReflectionHelper reads.
+ALTER TABLE lu_st_pp ADD COLUMN SY_USERDEF1 varchar(200), ADD COLUMN SY_USERDEF2 varchar(200), ADD COLUMN SY_IB varchar(50);
+-- Project budgets (the amount the budget check takes from, 014 BudgetsInterFace.BudgetControlNew) and the
+-- actual amounts the materials documents report (BudgetHelper.RunFI_BUDGET_ACTUAL).
+CREATE TABLE fi_project_budget (
+  PRO_ID varchar(50) NOT NULL,
+  PRO_NO varchar(50),
+  PRO_NAME varchar(200),
+  PRO_BUDGET varchar(50),
+  PRO_YEAR varchar(4),
+  PRO_AMT decimal(19,4),
+  ORG_ID varchar(20),
+  IS_ENABLE varchar(10),
+  PRIMARY KEY (PRO_ID)
+);
+CREATE TABLE fi_budget_actual (
+  ACTUAL_PK_ID varchar(60) NOT NULL,
+  ACTUAL_SYS varchar(20) NOT NULL,
+  ITEM_ID varchar(50),
+  PRO_ID varchar(50),
+  ACTUAL_VALUE decimal(19,4),
+  ACTUAL_STATE varchar(10),
+  ACTUAL_DEP varchar(50),
+  ACTUAL_USCODE varchar(50),
+  ACTUAL_DATE datetime,
+  ACTUAL_YEAR varchar(4),
+  ORG_ID varchar(20),
+  ACTUAL_MONTH varchar(2),
+  ACTUAL_STATUS varchar(10),
+  PRIMARY KEY (ACTUAL_PK_ID, ACTUAL_SYS)
+);
+-- Record numbers of company C01 (FormHelper.GetQ4NewKey: stock reservations, stock transactions, order state log).
+INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, CM_TIMESTAMP) VALUES
+  ('Q_Root_ST_PreAllocations', 'C01', 1, 'PA', '', 0),
+  ('Q_Root_ST_Transactions', 'C01', 1, 'TR', '', 0),
+  ('POStateChange', 'PO_ST_PK', 1, 'PS', '', 0);
+-- Two flows of company C01: the issue of material from a store (MM_WF_ALOC: 申请 (1) -> 发料 (2) -> 结束 (3)) and
+-- the purchase order's approval (MM_WF_Order: 编制 (1) -> 采购审批 (2) -> 结束 (5)).
+INSERT INTO oa_workflowname (ID, FORMID, FORMNAME, FLOWNAME, FLOWTYPE, XGWENHAO, ALLOWACCESSCOMPANYID, WENHAO, BIANHAOJS, BIANHAOWS, COMPANYID) VALUES
+  (1501, 'MM_WF_ALOC', '领料申请', '领料流程', '正常', '是', 'C01', 'LL', 1, 4, 'C01'),
+  (1502, 'MM_WF_Order', '采购订单', '采购订单审批', '正常', '是', 'C01', 'PO', 1, 4, 'C01');
+INSERT INTO lu_gn_st (GN_ST_EN, GN_ST_FL, GN_ST_ST_P, GN_NODE_ID, GN_ST_DE, GN_ST_NS, GN_ST_SO, GN_NX_ND, GN_ST_EAM, GN_AP_MD, VERSION, CUR_VER, SYS_ID) VALUES
+  ('MM_WF_ALOC', '1501', 1, 1, '申请', '开始', 1, '2,', '0,0', '', '1', 1, 'C01'),
+  ('MM_WF_ALOC', '1501', 2, 2, '发料', '审批', 2, '3,', '0,0', '', '1', 1, 'C01'),
+  ('MM_WF_ALOC', '1501', 3, 3, '已发出', '结束', 3, '', '0,0', '', '1', 1, 'C01'),
+  ('MM_WF_Order', '1502', 1, 1, '编制', '开始', 1, '2,', '0,0', '', '1', 1, 'C01'),
+  ('MM_WF_Order', '1502', 2, 2, '采购审批', '审批', 2, '5,', '0,0', '', '1', 1, 'C01'),
+  ('MM_WF_Order', '1502', 5, 5, '审批通过', '结束', 3, '', '0,0', '', '1', 1, 'C01');
+INSERT INTO oa_formtype (ID, NAME, COMPANYID, ENTITY_ID, MODULE_ID) VALUES
+  ('1501', '领料申请', 'C01', 'MM_WF_ALOC', 'MM'),
+  ('1502', '采购订单', 'C01', 'MM_WF_Order', 'MM');
+INSERT INTO oa_diyform (ID, TYPEID, TYPE, FORMNAME, COMPANYID) VALUES
+  ('MM_WF_ALOC', '1501', '领料申请', '领料申请', 'C01'),
+  ('MM_WF_Order', '1502', '采购订单', '采购订单', 'C01');

@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Web;
+using BrateRex.Qx.MM.LLogicLayer;
+using BrateRex.Qx.MMORM.Domain;
+using BrateRex.Qx.MMORM.Service;
+using MySql.Data.MySqlClient;
+using Xunit;
+using StoreService = BrateRex.Qx.MM.WebRpts.WebRpts.HZWebService;
+
+namespace BrateRex.Tests
+{
+    /// <summary>
+    /// Materials logic over MariaDB (issue 15): the issue of material from a store through the materials web service
+    /// (web/Unite_MM/WebServiceMgr/HZWebService.asmx) and its workflow MM_WF_ALOC, a purchase order through its
+    /// approval flow MM_WF_Order (067 WorkFlowHelper), the project budget check (014), the to-do page (064 UserToDo).
+    /// The flows, their record numbers and company C01 are seeded in db/schema.sql; users, stock and orders are fresh.
+    /// </summary>
+    public class PurchasingTests
+    {
+        const string Company = "C01";
+
+        public PurchasingTests()
+        {
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CN");
+        }
+
+        static string Key(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 12).ToUpperInvariant();
+        }
+
+        static object Sql(string sql, params object[] args)
+        {
+            using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
+            using (var cmd = new MySqlCommand(sql, cn))
+            {
+                cn.Open();
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        // Runs a call as a request of the site (the services read the client address), on a thread of its own so that
+        // it gets its own MM context, as a request does.
+        static T Request<T>(Func<T> call)
+        {
+            T result = default(T);
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                HttpContext.Current = new HttpContext(new HttpRequest("HZWebService.asmx", "http://127.0.0.1/HZWebService.asmx", ""), new HttpResponse(new StringWriter()));
+                try { result = call(); }
+                catch (Exception ex) { error = ex; }
+                finally { HttpContext.Current = null; }
+            });
+            thread.Start();
+            thread.Join();
+            if (error != null) throw new Exception(error.Message, error);
+            return result;
+        }
+
+        // A user of company C01 in a department of their own.
+        static string User(string name)
+        {
+            string user = Key("U"), dept = Key("D");
+            Sql("INSERT INTO lu_us_de (DE_CODE, DE_NAME, DE_COMPANY, DE_PARENT) VALUES (@p0, '检修部', @p1, '')", dept, Company);
+            Sql("INSERT INTO c_user (US_CODE, US_NAME, US_COMPANY, US_ACCOUNT, US_DEPARTID, Disabled) VALUES (@p0, @p1, @p2, @p0, @p3, 0)", user, name, Company, dept);
+            return user;
+        }
+
+        // A stock item on hand in a store: its policy, the quantity row, one batch and the tagged stock of that batch.
+        static string Stocked(string store, double quantity, double unitCost, string batch, string tag)
+        {
+            string item = Key("CT"), policy = Key("PY");
+            new ST_COMMODITYTYPE_Service().Add(new ST_COMMODITYTYPE { CT_STOCKNO_P = item, CT_STOCKSUMMARY = "六角螺栓 M12", COMPANY_ID = Company });
+            new ST_LOCALPOLICY_Service().Add(new ST_LOCALPOLICY
+            {
+                PY_LOCALPOLICYNO = policy, PY_STOCKNO = item, PY_LOCATIONCODE = store, PY_AVERAGEUNITCOST = unitCost,
+                PY_UNITOFISSUE = "个", DELETEFLAG = 0, COMPANY_ID = Company
+            });
+            new ST_COMMODITYQUANTITY_Service().Add(new ST_COMMODITYQUANTITY
+            {
+                CQ_COMMODQTYNO_P = Key("CQ"), CQ_LOCALPOLICYNO = policy, CQ_BINNO = "A-01", CQ_QUANTITY = quantity, COMPANY_ID = Company
+            });
+            new ST_LOCALPOLICYQUANTITY_Service().Add(new ST_LOCALPOLICYQUANTITY
+            {
+                LQ_LOCALPOLICYNO_P = Key("LQ"), LQ_LOCALPOLICYNO = policy, LQ_PC_NO = batch, LQ_QUANTITY = quantity, LQ_COST = unitCost, LQ_STOCKNO = item
+            });
+            Sql("INSERT INTO st_rfid_stock (RS_LOCALPOLICYNO, RS_ITEMREFNO, RS_QUANTITY, RS_RFID, RS_PC_NO, DELETEFLAG) VALUES (@p0, @p1, @p2, @p3, @p4, 0)",
+                policy, item, quantity, tag, batch);
+            return policy;
+        }
+
+        static string Project(decimal amount)
+        {
+            string project = Key("PRO");
+            Sql("INSERT INTO fi_project_budget (PRO_ID, PRO_NAME, PRO_AMT, ORG_ID) VALUES (@p0, '锅炉检修', @p1, @p2)", project, amount, Company);
+            return project;
+        }
+
+        static StoreService.AL_EXT Request(string user, string store, string project, params Tuple<string, string>[] lines)
+        {
+            return new StoreService.AL_EXT
+            {
+                AL_NAME = "检修领料", AL_LOCATION = store, AL_RAISE = user, US_ID = user, COMPANY_ID = Company,
+                AL_PROJECT = project, AL_PROJECTNAME = "锅炉检修", AL_REASON = "锅炉检修领用",
+                ddtm = lines.Select(l => new StoreService.ALOCLINE { PY_LOCALPOLICYNO = l.Item1, Quantity = l.Item2 }).ToList()
+            };
+        }
+
+        [Fact]
+        public void MaterialIsRequestedApprovedAndIssuedFromTheStore()
+        {
+            string keeper = User("王库管"), store = Key("LO"), note = Key("AL"), batch = Key("PC"), tag = Key("RF");
+            string bolts = Stocked(store, 10, 5, batch, tag), project = Project(1000);
+
+            // the request reserves 3 of the 10 bolts against the project's budget and starts its flow
+            Assert.Equal("true", Request(() => new StoreService().AddALocline(note, Request(keeper, store, project, Tuple.Create(bolts, "3")))));
+            Assert.Equal("申请", Convert.ToString(Sql("SELECT AL_STATUSNAME FROM lk_al_ext WHERE AL_CODE = @p0", note)));
+            Assert.Equal(15m, Convert.ToDecimal(Sql("SELECT ACTUAL_VALUE FROM fi_budget_actual WHERE ACTUAL_PK_ID = @p0", note)));
+
+            // approved to the store, which issues it
+            Assert.True(Request(() => WorkFlowHelper.WebApproveWorkFlow("MM_WF_ALOC", note, keeper, "王库管", Company, "2")));
+            Assert.Equal("发料", Convert.ToString(Sql("SELECT AL_STATUSNAME FROM lk_al_ext WHERE AL_CODE = @p0", note)));
+            string allocation = Convert.ToString(Sql("SELECT PA_PREALLOCNO_P FROM st_preallocations WHERE PA_STORESISSUENOTENO = @p0", note));
+            string json = "{\"AlCode\":\"" + note + "\",\"AL_PROJECT\":\"" + project + "\",\"AL_RAISE\":\"" + keeper + "\",\"US_COMPANY\":\"" + Company +
+                "\",\"US_CODE\":\"" + keeper + "\",\"ddtm\":[{\"LQ_PC_NO\":\"" + batch + "\",\"PA_PREALLOCNO_P\":\"" + allocation +
+                "\",\"ddRFIDtm\":[{\"RS_LOCALPOLICYNO\":\"" + bolts + "\",\"RS_RFID\":\"" + tag + "\",\"OutQuantity\":\"3\"}]}]}";
+            Assert.Equal("true", Request(() => new StoreService().OutStock(json)));
+
+            Assert.Equal("已发出", Convert.ToString(Sql("SELECT AL_STATUSNAME FROM lk_al_ext WHERE AL_CODE = @p0", note)));
+            Assert.Equal(7.0, Convert.ToDouble(Sql("SELECT CQ_QUANTITY FROM st_commodityquantity WHERE CQ_LOCALPOLICYNO = @p0", bolts)));
+            Assert.Equal(7.0, Convert.ToDouble(Sql("SELECT LQ_QUANTITY FROM st_localpolicyquantity WHERE LQ_LOCALPOLICYNO = @p0", bolts)));
+            Assert.Equal(7m, Convert.ToDecimal(Sql("SELECT RS_QUANTITY FROM st_rfid_stock WHERE RS_RFID = @p0", tag)));
+            Assert.Equal(3.0, Convert.ToDouble(Sql("SELECT SUM(TR_QUANTITY) FROM st_transactions WHERE TR_STORESISSUENOTENO = @p0 AND TR_TYPECODE = 'Issu'", note)));
+            Assert.Equal("2", Convert.ToString(Sql("SELECT ACTUAL_STATUS FROM fi_budget_actual WHERE ACTUAL_PK_ID = @p0", note)));
+        }
+    }
+}
