@@ -98,6 +98,35 @@ namespace BrateRex.Tests
             return policy;
         }
 
+        // Runs a call as the signed-in user (LoginInfo, kept in the call context outside a request), on a thread of its own.
+        static T As<T>(string user, string name, Func<T> call)
+        {
+            T result = default(T);
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                BrateRex.Qx.ERP.Helper.LoginInfo.UserId = user;
+                BrateRex.Qx.ERP.Helper.LoginInfo.UserName = name;
+                BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode = Company;
+                try { result = call(); }
+                catch (Exception ex) { error = ex; }
+            });
+            thread.Start();
+            thread.Join();
+            if (error != null) throw new Exception(error.Message, error);
+            return result;
+        }
+
+        // A purchase order of one line, as the buyer saves it.
+        static string Order(string buyer)
+        {
+            string order = Key("PO");
+            var header = new PO_PURCHASEHEADER { PH_ORDERNO = order, PH_BUYER = buyer, PH_ORIGINATOR = buyer, PH_SUPPLIERCODE = "S001", PH_ORDERSTATUS = 0, PH_RAISEDDATE = DateTime.Today, COMPANY_ID = Company };
+            new PO_PURCHASEHEADER_Service().Add(header);
+            new PO_PURCHASELINE_Service().Add(new PO_PURCHASELINE { PL_HEADERCONNECTNO = header.PH_LINECONNECTNO_P, PL_REQUISITIONNO = Key("RQ"), PL_ITEMSUMMARY = "阀门", PL_QUANTITY = 3, PL_ITEMCOST = 10 });
+            return order;
+        }
+
         static string Project(decimal amount)
         {
             string project = Key("PRO");
@@ -141,6 +170,26 @@ namespace BrateRex.Tests
             Assert.Equal(7m, Convert.ToDecimal(Sql("SELECT RS_QUANTITY FROM st_rfid_stock WHERE RS_RFID = @p0", tag)));
             Assert.Equal(3.0, Convert.ToDouble(Sql("SELECT SUM(TR_QUANTITY) FROM st_transactions WHERE TR_STORESISSUENOTENO = @p0 AND TR_TYPECODE = 'Issu'", note)));
             Assert.Equal("2", Convert.ToString(Sql("SELECT ACTUAL_STATUS FROM fi_budget_actual WHERE ACTUAL_PK_ID = @p0", note)));
+        }
+    
+        [Fact]
+        public void PurchaseOrderIsApprovedThroughItsFlowAndItsStatusStored()
+        {
+            string buyer = User("赵采购"), manager = User("钱经理"), order = Order(buyer);
+
+            Assert.True(As(buyer, "赵采购", () => WorkFlowHelper.StartWorkFlow("MM_WF_Order", order, false, "采购订单" + order)));
+            Assert.Equal("编制", Convert.ToString(Sql("SELECT PO_STATUSNAME FROM lk_po_ext WHERE PO_CODE = @p0", order)));
+
+            // sent to the manager, who has it on the to-do page until approving it to the end of the flow
+            Assert.True(As(buyer, "赵采购", () => WorkFlowHelper.ApproveWorkFlow("MM_WF_Order", order, Company, "2", manager, "钱经理", "请审批")));
+            Assert.Equal("采购审批", Convert.ToString(Sql("SELECT PO_STATUSNAME FROM lk_po_ext WHERE PO_CODE = @p0", order)));
+            Assert.Equal(1, As(manager, "钱经理", () => new BrateRex.Qx.MM.AppCode.UserToDo().GetToDoCount("MM_WF_Order")));
+
+            Assert.True(As(manager, "钱经理", () => WorkFlowHelper.ApproveWorkFlow("MM_WF_Order", order, Company, "5", "", "", "同意")));
+            Assert.Equal("审批通过", Convert.ToString(Sql("SELECT PO_STATUSNAME FROM lk_po_ext WHERE PO_CODE = @p0", order)));
+            Assert.Equal(5, Convert.ToInt32(Sql("SELECT PH_ORDERSTATUS FROM po_purchaseheader WHERE PH_ORDERNO = @p0", order)));
+            Assert.Equal(manager, Convert.ToString(Sql("SELECT PO_ST_ID FROM lk_po_sc WHERE PO_ST_WN_P = @p0", order)));
+            Assert.Equal(0, As(manager, "钱经理", () => new BrateRex.Qx.MM.AppCode.UserToDo().GetToDoCount("MM_WF_Order")));
         }
     }
 }
