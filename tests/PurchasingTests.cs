@@ -171,7 +171,24 @@ namespace BrateRex.Tests
             Assert.Equal(3.0, Convert.ToDouble(Sql("SELECT SUM(TR_QUANTITY) FROM st_transactions WHERE TR_STORESISSUENOTENO = @p0 AND TR_TYPECODE = 'Issu'", note)));
             Assert.Equal("2", Convert.ToString(Sql("SELECT ACTUAL_STATUS FROM fi_budget_actual WHERE ACTUAL_PK_ID = @p0", note)));
         }
-    
+
+        [Fact]
+        public void IssueIsRefusedOverWhatIsLeftOfItsProjectsBudget()
+        {
+            string keeper = User("王库管"), store = Key("LO"), refused = Key("AL"), fits = Key("AL");
+            string bolts = Stocked(store, 10, 5, Key("PC"), Key("RF")), project = Project(40);
+            // another issue note already holds 30 of the project's 40
+            Sql("INSERT INTO fi_budget_actual (ACTUAL_PK_ID, ACTUAL_SYS, PRO_ID, ACTUAL_VALUE, ACTUAL_STATE, ORG_ID) VALUES (@p0, 'MM', @p1, 30, '1', @p2)", Key("AL"), project, Company);
+
+            Assert.Contains("预算不足", Request(() => new StoreService().AddALocline(refused, Request(keeper, store, project, Tuple.Create(bolts, "3")))));
+            Assert.Null(Sql("SELECT AL_CODE FROM lk_al_ext WHERE AL_CODE = @p0", refused));
+            Assert.Null(Sql("SELECT ACTUAL_PK_ID FROM fi_budget_actual WHERE ACTUAL_PK_ID = @p0", refused));
+
+            // 2 bolts (10) just fit
+            Assert.Equal("true", Request(() => new StoreService().AddALocline(fits, Request(keeper, store, project, Tuple.Create(bolts, "2")))));
+            Assert.Equal(10m, Convert.ToDecimal(Sql("SELECT ACTUAL_VALUE FROM fi_budget_actual WHERE ACTUAL_PK_ID = @p0", fits)));
+        }
+
         [Fact]
         public void PurchaseOrderIsApprovedThroughItsFlowAndItsStatusStored()
         {
