@@ -13437,3 +13437,16 @@ INSERT INTO oa_formtype (ID, NAME, COMPANYID, ENTITY_ID, MODULE_ID) VALUES
 INSERT INTO oa_diyform (ID, TYPEID, TYPE, FORMNAME, COMPANYID) VALUES
   ('MM_WF_ALOC', '1501', '领料申请', '领料申请', 'C01'),
   ('MM_WF_Order', '1502', '采购订单', '采购订单', 'C01');
+-- the tax rate description HZWebService.GetPO_PURCHASEHEADER and 050 read with the purchase lines
+ALTER TABLE lu_po_tx ADD COLUMN PO_TX_DE varchar(60);
+-- The stocktake of a store (064 HZWebService.ADDST_STOCKTAKE): its record number and its flow MM_WF_PD of company C01
+-- (盘点 (1) -> 盘点完成 (2)).
+INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, CM_TIMESTAMP) VALUES
+  ('Q_Root_ST_STOCKTAKE', 'C01', 1, 'ST', '', 0);
+INSERT INTO oa_workflowname (ID, FORMID, FORMNAME, FLOWNAME, FLOWTYPE, XGWENHAO, ALLOWACCESSCOMPANYID, WENHAO, BIANHAOJS, BIANHAOWS, COMPANYID) VALUES
+  (1503, 'MM_WF_PD', '盘点', '盘点流程', '正常', '是', 'C01', 'PD', 1, 4, 'C01');
+INSERT INTO lu_gn_st (GN_ST_EN, GN_ST_FL, GN_ST_ST_P, GN_NODE_ID, GN_ST_DE, GN_ST_NS, GN_ST_SO, GN_NX_ND, GN_ST_EAM, GN_AP_MD, VERSION, CUR_VER, SYS_ID) VALUES
+  ('MM_WF_PD', '1503', 1, 1, '盘点', '开始', 1, '2,', '0,0', '', '1', 1, 'C01'),
+  ('MM_WF_PD', '1503', 2, 2, '盘点完成', '结束', 2, '', '0,0', '', '1', 1, 'C01');
+INSERT INTO oa_formtype (ID, NAME, COMPANYID, ENTITY_ID, MODULE_ID) VALUES ('1503', '盘点', 'C01', 'MM_WF_PD', 'MM');
+INSERT INTO oa_diyform (ID, TYPEID, TYPE, FORMNAME, COMPANYID) VALUES ('MM_WF_PD', '1503', '盘点', '盘点', 'C01');

@@ -190,6 +190,30 @@ namespace BrateRex.Tests
         }
 
         [Fact]
+        public void StocktakeHoldsBookAndCountedQuantitiesAndIsFinishedOnce()
+        {
+            string keeper = User("孙库管"), store = Key("LO");
+            Sql("INSERT INTO st_location (LO_STOCKLOCATIONNO_P, LO_SUMMARY) VALUES (@p0, '一号库')", store);
+            string bolts = Stocked(store, 10, 5, Key("PC"), Key("RF"));
+            var service = new BrateRex.Qx.MM.AppCode.HZWebService();
+
+            string take = "{\"LO_STOCKLOCATIONNO_P\":\"" + store + "\",\"US_COMPANY\":\"" + Company + "\",\"US_Id\":\"" + keeper + "\"}";
+            Assert.Equal("true", As(keeper, "孙库管", () => service.ADDST_STOCKTAKE(take)));
+            string no = Convert.ToString(Sql("SELECT LN_TAKENO FROM st_st_line WHERE LN_LOCALPOLICY = @p0", bolts));
+            Assert.Equal("盘点", Convert.ToString(Sql("SELECT ST_STATUSNAME FROM st_stocktake WHERE ST_TAKE_NO_P = @p0", no)));
+            Assert.Equal(10m, Convert.ToDecimal(Sql("SELECT LN_QUANTITY FROM st_st_line WHERE LN_TAKENO = @p0", no)));
+
+            // 8 counted against the book's 10; a stocktake is finished once
+            string count = "{\"ST_TAKE_NO_P\":\"" + no + "\",\"COMPANY_ID\":\"" + Company + "\",\"SY_UB\":\"" + keeper + "\",\"ddtm\":[{\"LN_LINE_NO_P\":\"" +
+                Sql("SELECT LN_LINE_NO_P FROM st_st_line WHERE LN_TAKENO = @p0", no) + "\",\"LN_LOCALPOLICY\":\"" + bolts + "\",\"LN_BINNO\":\"A-01\",\"LN_VALUE\":8,\"DELETEFLAG\":0}]}";
+            Assert.Equal("true", As(keeper, "孙库管", () => service.FinishST_STOCKTAKE(count)));
+            Assert.Equal("DU", Convert.ToString(Sql("SELECT ST_STATUS FROM st_stocktake WHERE ST_TAKE_NO_P = @p0", no)));
+            Assert.Equal(10m, Convert.ToDecimal(Sql("SELECT LN_QUANTITY FROM st_st_line WHERE LN_TAKENO = @p0", no)));
+            Assert.Equal(8m, Convert.ToDecimal(Sql("SELECT LN_VALUE FROM st_st_line WHERE LN_TAKENO = @p0", no)));
+            Assert.Equal("已经盘点完成！", As(keeper, "孙库管", () => service.FinishST_STOCKTAKE(count)));
+        }
+
+        [Fact]
         public void PurchaseOrderIsApprovedThroughItsFlowAndItsStatusStored()
         {
             string buyer = User("赵采购"), manager = User("钱经理"), order = Order(buyer);
