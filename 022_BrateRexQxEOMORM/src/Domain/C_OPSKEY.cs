@@ -14,7 +14,7 @@ namespace BrateRex.Qx.EOMORM.Domain
 	/// </summary>
 	[global::System.Serializable]
 	[global::Telerik.OpenAccess.TableAttribute(@"C_OPSKEY")]
-	public class C_OPSKEY : global::BrateRex.Qx.ORM.OpenAccess.IEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+	public class C_OPSKEY : IEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 	#region Fields
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -17,7 +17,7 @@ namespace BrateRex.Qx.EOMORM.Domain
 	/// </summary>
 	[Serializable]
 	[Telerik.OpenAccess.Table(@"C_RECORD_TOP")]
-	public class C_RECORD_TOP : global::BrateRex.Qx.ORM.OpenAccess.IEntity
+	public class C_RECORD_TOP : IEntity
 	{
 		/// <summary>
 		/// Starting values apply only to objects built in code; rows loaded by the ORM take

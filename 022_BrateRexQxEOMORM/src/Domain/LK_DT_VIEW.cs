@@ -47,6 +47,9 @@ using Telerik.OpenAccess.Exceptions;
     {
         this.OnCtor();
     }
+
+    // The designer's hook, which nothing implements.
+    partial void OnCtor();
     
     [EditorBrowsable(EditorBrowsableState.Never)]
     private static readonly int OpenAccessEnhancedInheritedFieldCount;

@@ -10,6 +10,8 @@ using BrateRex.Qx.EOMORM.Service;
 using BrateRex.Qx.Public.Organization;
 using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.Helper;
+using BrateRex.Qx.MM.Helper;
+using TranHelper = BrateRex.Qx.EOMORM.TranHelper;
 
 namespace BrateRex.Qx.EOM.LogicLayer
 {

@@ -10,6 +10,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Linq.Expressions;
 using BrateRex.Qx.Helper;
+using BrateRex.Qx.MM.Helper;
 using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.EOMORM;
 using BrateRex.Qx.EOMORM.Domain;

@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Linq;
 using BrateRex.Qx.Helper;
+using BrateRex.Qx.MM.Helper;
 
 namespace BrateRex.Qx.EOM.LogicLayer
 {

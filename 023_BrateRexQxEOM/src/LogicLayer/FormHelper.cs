@@ -11,6 +11,7 @@ using System.Linq.Expressions;
 using BrateRex.Qx.Public.Config;
 using BrateRex.Qx.EOMORM;
 using BrateRex.Qx.Helper;
+using BrateRex.Qx.MM.Helper;
 using BrateRex.Qx.Public.Workflow;
 using BrateRex.Qx.ERP.Helper;
 using TranHelper = BrateRex.Qx.EOMORM.TranHelper;

@@ -2,6 +2,7 @@ using System;
 using System.Web.UI;
 using BrateRex.Qx.Public.Organization;
 using BrateRex.Qx.Helper;
+using BrateRex.Qx.MM.Helper;
 using BrateRex.Qx.ERP.Helper;
 
 

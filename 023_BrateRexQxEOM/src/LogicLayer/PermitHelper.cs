@@ -6,6 +6,7 @@ using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.Security.BLL;
 using BrateRex.Qx.EOMORM;
 using BrateRex.Qx.Helper;
+using BrateRex.Qx.MM.Helper;
 using BrateRex.Qx.Public.Module;
 using BrateRex.Qx.Public.Organization;
 using System.Collections;

@@ -6,6 +6,7 @@ using DevExpress.Web.ASPxSpreadsheet;
 using System.Data;
 using DevExpress.Spreadsheet;
 using BrateRex.Qx.Helper;
+using BrateRex.Qx.MM.Helper;
 using BrateRex.Qx.EOMORM.Domain;
 using BrateRex.Qx.Organization.Dao.Hibernate;
 using Telerik.Web.UI;

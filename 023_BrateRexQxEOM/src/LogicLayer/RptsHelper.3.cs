@@ -7,6 +7,7 @@ using DevExpress.Spreadsheet;
 using BrateRex.Qx.EOMORM.Domain;
 using BrateRex.Qx.Public.Organization;
 using BrateRex.Qx.Helper;
+using BrateRex.Qx.MM.Helper;
 using Telerik.Web.UI;
 using DevExpress.XtraPrinting.Export.Web;
 namespace BrateRex.Qx.EOM.LogicLayer

@@ -6,6 +6,7 @@ using System.Net;
 using System.Text;
 using BrateRex.Qx.EOMORM.Domain;
 using BrateRex.Qx.Helper;
+using BrateRex.Qx.MM.Helper;
 using DevExpress.Spreadsheet;
 using BrateRex.Qx.ERP.Helper;
 using DevExpress.XtraPrinting.Export.Web;

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Web;
 using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.Helper;
+using BrateRex.Qx.MM.Helper;
 using BrateRex.Qx.EOMORM.Domain;
 
 namespace BrateRex.Qx.EOM.LogicLayer {

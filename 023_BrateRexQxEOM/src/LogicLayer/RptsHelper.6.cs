@@ -5,6 +5,7 @@ using BrateRex.Qx.EOMORM.Domain;
 using BrateRex.Qx.EOMORM;
 using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.Helper;
+using BrateRex.Qx.MM.Helper;
 using System.Web;
 using System.Linq.Expressions;
 

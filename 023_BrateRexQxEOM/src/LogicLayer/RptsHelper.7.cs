@@ -3,6 +3,7 @@ using BrateRex.Qx.EOMORM.Domain;
 using BrateRex.Qx.EOMORM.Service;
 using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.Helper;
+using BrateRex.Qx.MM.Helper;
 using BrateRex.Qx.Public.Organization;
 using System;
 using System.Collections.Generic;

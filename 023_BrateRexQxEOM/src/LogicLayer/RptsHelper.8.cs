@@ -5,6 +5,7 @@ using System.Security.Cryptography;
 using Telerik.Web.UI;
 using BrateRex.Qx.Organization;
 using BrateRex.Qx.Helper;
+using BrateRex.Qx.MM.Helper;
 using BrateRex.Qx.EOMORM;
 using BrateRex.Qx.Fnd.Logical;
 using BrateRex.Qx.EOM.DataLayer;

@@ -10,6 +10,7 @@ using BrateRex.Qx.EOMORM.Domain;
 using BrateRex.Qx.EOMORM.Service;
 using BrateRex.Qx.EOMORM;
 using BrateRex.Qx.Helper;
+using BrateRex.Qx.MM.Helper;
 using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.EOMORM.Helper;
 using DevExpress.Office;

@@ -18,9 +18,9 @@ namespace BrateRex.Qx.EOM.LogicLayer
         }
         public static SecObject GetSecObjectByUser(string moduleCode, string userId)
         {
-            // The third argument is passed as an empty string; the permission string returned here
-            // is what SecObject parses.
-            string permissions = SC<BrateRex.Qx.Security.BLL.T_SECOBJSBLL>.I.GetPermissionsByObjTypeAndUserID(moduleCode, userId, "");
+            // The third argument is passed as an empty string; the permission record returned here
+            // is what SecObject reads.
+            var permissions = SC<BrateRex.Qx.Security.BLL.T_SECOBJSBLL>.I.GetPermissionsByObjTypeAndUserID(moduleCode, userId, "");
 
             SecObject acl = new SecObject(permissions);
 

@@ -6,6 +6,7 @@ using BrateRex.Qx.Organization;
 using BrateRex.Qx.Public.Data;
 using BrateRex.Qx.Public.Workflow.Logical;
 using BrateRex.Qx.Helper;
+using BrateRex.Qx.MM.Helper;
 using BrateRex.Qx.EOM.DataLayer;
 using Newtonsoft.Json;
 

@@ -11,6 +11,8 @@ using BrateRex.Qx.Public.Organization;
 using BrateRex.Qx.Module.Common.Domain;
 using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.Helper;
+using BrateRex.Qx.MM.Helper;
+using TranHelper = BrateRex.Qx.EOMORM.TranHelper;
 
 namespace BrateRex.Qx.EOM.LogicLayer
 {

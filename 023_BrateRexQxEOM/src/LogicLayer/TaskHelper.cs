@@ -5,6 +5,7 @@ using BrateRex.Qx.EOMORM.Domain;
 using BrateRex.Qx.EOMORM.Service;
 using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.Helper;
+using BrateRex.Qx.MM.Helper;
 using BrateRex.Qx.Workflow;
 using BrateRex.Qx.EOMORM;
 using System.Text.RegularExpressions;

@@ -1,5 +1,6 @@
 using Telerik.Web.UI;
 using BrateRex.Qx.Helper;
+using BrateRex.Qx.MM.Helper;
 using BrateRex.Qx.Organization;
 using BrateRex.Qx.Public.Config;
 using BrateRex.Qx.Security;

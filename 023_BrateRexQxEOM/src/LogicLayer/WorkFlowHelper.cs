@@ -8,6 +8,7 @@ using BrateRex.Qx.Public.Module;
 
 using BrateRex.Qx.Public.Organization;
 using BrateRex.Qx.Helper;
+using BrateRex.Qx.MM.Helper;
 using BrateRex.Qx.FU.Security;
 using System.Web;
 using System.Data;

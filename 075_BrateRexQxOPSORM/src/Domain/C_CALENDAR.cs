@@ -13,8 +13,8 @@ namespace BrateRex.Qx.OPSORM.Domain
         [Telerik.OpenAccess.Column("CA_CODE", IsPrimaryKey = true, Length = 20)]
         public string CA_CODE { get; set; }
 
-        [Telerik.OpenAccess.Column("CA_TYPE", IsNullable = true, Length = 22)]
-        public int? CA_TYPE { get; set; }
+        [Telerik.OpenAccess.Column("CA_TYPE", IsNullable = true, Length = 30)]
+        public string CA_TYPE { get; set; }
 
         [Telerik.OpenAccess.Column("CA_ISVALID", IsNullable = true, Length = 1)]
         public bool? CA_ISVALID { get; set; }

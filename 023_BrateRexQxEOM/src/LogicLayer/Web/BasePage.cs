@@ -2,6 +2,7 @@ using System;
 using BrateRex.Qx.ERP.Helper;
 using System.Reflection;
 using BrateRex.Qx.Helper;
+using BrateRex.Qx.MM.Helper;
 using BrateRex.Qx.Security.BLL;
 using Telerik.Web.UI;
 using System.Web.Security;
