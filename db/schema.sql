@@ -13284,3 +13284,7 @@ CREATE TABLE yj_st_line (
   YJ_USERDEF4 varchar(20),
   PRIMARY KEY (YJ_LINE_P)
 );
+
+-- 022/023 operations records (BrateRex.Qx.EOMORM, BrateRex.Qx.EOM): the shift calendar's type is a code
+-- ("YX" by default in 023's ShiftHelper, a string in 094's C_SHIFTDEF), not a number.
+ALTER TABLE c_calendar MODIFY CA_TYPE varchar(30);

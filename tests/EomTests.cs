@@ -1,0 +1,66 @@
+using System;
+using System.Configuration;
+using System.Linq;
+using BrateRex.Qx.EOM.LogicLayer;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+namespace BrateRex.Tests
+{
+    /// <summary>
+    /// The operations records (022 BrateRex.Qx.EOMORM, 023 BrateRex.Qx.EOM): the shift logs (C_SHIFTINFO) of
+    /// the record types a user keeps, read through 023's ShiftHelper over 022's services.
+    /// </summary>
+    public class EomTests
+    {
+        static string Key(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 10 - prefix.Length); }
+        static int Number() { return Math.Abs(Guid.NewGuid().GetHashCode() % 1000000000) + 1; }
+
+        static object Sql(string sql, params object[] args)
+        {
+            using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
+            using (var cmd = new MySqlCommand(sql, cn))
+            {
+                cn.Open();
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static void ShiftLog(string code, int type, string shift, DateTime end)
+        {
+            Sql("INSERT INTO c_shiftinfo (SI_CODE, SI_RETYPE, SI_SHIFT, SI_BEGINTIME, SI_ENDTIME, SI_PEOPLE, SI_ISSHIFT, SI_AUTO, DELETEFLAG) " +
+                "VALUES (@p0, @p1, @p2, @p3, @p4, '', 0, 0, 0)", code, type, shift, end.AddHours(-8), end);
+        }
+
+        // GetShiftInfoList (IsOvShift's handover check): of the user's record types, the open log of one of the
+        // user's shifts is handed over from CA_BEFORE minutes before its end; a log left open CA_AFTER minutes
+        // past its end is closed on the spot, as an automatic handover that is saved.
+        [Fact]
+        public void OpenShiftLogIsHandedOverAndAnOverdueOneIsClosedAutomatically()
+        {
+            string caType = Key("CA"), calendar = Key("C"), shift = Key("S"), user = Key("U"), shiftName = Key("N");
+            int dueType = Number(), overdueType = Number();
+            Sql("INSERT INTO c_calendar (CA_CODE, CA_TYPE, CA_ISVALID, CA_BEFORE, CA_AFTER, DELETEFLAG) VALUES (@p0, @p1, 1, 30, 30, 0)", calendar, caType);
+            Sql("INSERT INTO lu_shift (SH_CODE, SH_COMPANY, SH_NAME, SH_CACODE, DELETEFLAG) VALUES (@p0, 'VALTENEX', @p1, @p2, 0)", shift, shiftName, calendar);
+            Sql("INSERT INTO c_user (US_CODE, US_NAME, US_TYPE, DELETEFLAG) VALUES (@p0, '值班员', @p1, 0)", user, shiftName);
+            foreach (int type in new[] { dueType, overdueType })
+            {
+                Sql("INSERT INTO lu_retype (TY_NO, TY_NAME, TY_COMPANY, DELETEFLAG) VALUES (@p0, '运行记录', 'VALTENEX', 0)", type);
+                Sql("INSERT INTO lk_rt_user (RT_US_ID, RT_US_TYNO, RT_US_CODE, RT_US_COMPANY) VALUES (@p0, @p1, @p2, 'VALTENEX')", Number(), type, user);
+            }
+            string due = Key("I"), overdue = Key("I");
+            ShiftLog(due, dueType, shift, DateTime.Now.AddMinutes(10));
+            ShiftLog(overdue, overdueType, shift, DateTime.Now.AddHours(-2));
+
+            var logs = ShiftHelper.GetShiftInfoList(user, 2, -1, caType, false);
+
+            Assert.Equal(new[] { due }, logs.Select(p => p.SI_CODE).ToArray());
+            Assert.True(ShiftHelper.IsOvShift(user, dueType, caType, false));
+            Assert.False(ShiftHelper.IsOvShift(user, overdueType, caType, false));
+            Assert.Equal(1, Convert.ToInt32(Sql("SELECT SI_ISSHIFT + SI_AUTO - 1 FROM c_shiftinfo WHERE SI_CODE = @p0", overdue)));
+            Assert.Throws<Exception>(() => ShiftHelper.GetShiftInfoList(user, 2, -1, Key("NO"), false));
+        }
+    }
+}
