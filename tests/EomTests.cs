@@ -1,7 +1,11 @@
 using System;
 using System.Configuration;
 using System.Linq;
+using System.Runtime.Remoting.Messaging;
+using System.Threading;
 using BrateRex.Qx.EOM.LogicLayer;
+using BrateRex.Qx.EOMORM.Domain;
+using BrateRex.Qx.EOMORM.Service;
 using MySql.Data.MySqlClient;
 using Xunit;
 
@@ -26,6 +30,15 @@ namespace BrateRex.Tests
                     cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
                 return cmd.ExecuteScalar();
             }
+        }
+
+        // Outside a request 022's DBContext_OPSFactory keeps its context in the call context; a new one reads afresh.
+        static void NextRequest()
+        {
+            string key = "BrateRex.Qx.EOMORM.DBContext_OPS." + Thread.CurrentContext.ContextID;
+            var context = CallContext.GetData(key) as IDisposable;
+            if (context != null) context.Dispose();
+            CallContext.FreeNamedDataSlot(key);
         }
 
         static void ShiftLog(string code, int type, string shift, DateTime end)
@@ -61,6 +74,33 @@ namespace BrateRex.Tests
             Assert.False(ShiftHelper.IsOvShift(user, overdueType, caType, false));
             Assert.Equal(1, Convert.ToInt32(Sql("SELECT SI_ISSHIFT + SI_AUTO - 1 FROM c_shiftinfo WHERE SI_CODE = @p0", overdue)));
             Assert.Throws<Exception>(() => ShiftHelper.GetShiftInfoList(user, 2, -1, Key("NO"), false));
+        }
+    
+        // C_RECORD: a log entry filed under a shift log is saved and read back with that log, grouped by it and
+        // headed by its times and leader; an entry with no shift log is grouped by its day, as a day shift.
+        [Fact]
+        public void LogEntryIsSavedAndReadUnderItsShiftLog()
+        {
+            string log = Key("I");
+            ShiftLog(log, Number(), Key("S"), new DateTime(2015, 3, 7, 16, 0, 0));
+            Sql("UPDATE c_shiftinfo SET SI_RESUSNM = '值长甲' WHERE SI_CODE = @p0", log);
+            var entry = new C_RECORD { RE_RE_ID = Key("R"), RE_ID = Number(), RE_RE_CT = "1号机组并网", RE_SICODE = log, RE_TIME = new DateTime(2015, 3, 7, 9, 30, 0) };
+            var dayEntry = new C_RECORD { RE_RE_ID = Key("R"), RE_ID = Number(), RE_RE_CT = "巡检", RE_TIME = new DateTime(2015, 3, 8, 10, 0, 0) };
+            new C_RECORD_Service().Add(entry);
+            new C_RECORD_Service().Add(dayEntry);
+            NextRequest();
+
+            var read = new C_RECORD_Service().GetOne(p => p.RE_RE_ID == entry.RE_RE_ID);
+            Assert.Equal("1号机组并网", read.RE_RE_CT);
+            Assert.Equal(log, read.C_SHIFTINFO.SI_CODE);
+            Assert.Equal(log, read.RE_FIELDNAME);
+            Assert.Contains("2015年03月07日 08:00", read.RE_GPTITLE);
+            Assert.Contains("值班负责人：值长甲", read.RE_GPTITLE);
+
+            var day = new C_RECORD_Service().GetOne(p => p.RE_RE_ID == dayEntry.RE_RE_ID);
+            Assert.Null(day.C_SHIFTINFO);
+            Assert.Equal("2015-03-08", day.RE_FIELDNAME);
+            Assert.StartsWith("白班：", day.RE_GPTITLE);
         }
     }
 }

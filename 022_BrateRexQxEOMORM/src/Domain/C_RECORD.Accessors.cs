@@ -165,5 +165,34 @@ namespace BrateRex.Qx.EOMORM.Domain
         private LU_RELEVEL dhy; // LU_RELEVEL
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private C_SHIFTINFO dhz; // C_SHIFTINFO
+
+        // RE_REPLACE (slot 34, backed by dhi): the accessor pair C_RECORD.2.cs calls, written as the others.
+        public static string dkq(C_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                var detacher = owner.OpenAccessEnhancedStateManager;
+                if (detacher != null)
+                {
+                    int fieldNo = 34 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!detacher.IsLoaded(owner, fieldNo)) return detacher.GetStringField(owner, fieldNo, owner.@dhi);
+                }
+            }
+            return owner.@dhi;
+        }
+
+        public static void dkr(C_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                var detacher = owner.OpenAccessEnhancedStateManager;
+                if (detacher != null)
+                {
+                    detacher.SetStringField(owner, 34 + OpenAccessEnhancedInheritedFieldCount, owner.@dhi, value);
+                    return;
+                }
+            }
+            owner.@dhi = value;
+        }
     }
 }
