@@ -14,6 +14,7 @@ using System.Web;
 using System.Data;
 using BrateRex.Qx.Public.Config;
 using BrateRex.Qx.Workflow;
+using TranHelper = BrateRex.Qx.Public.Module.TranHelper;
 
 namespace BrateRex.Qx.EOM.LogicLayer
 {
