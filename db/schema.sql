@@ -16822,3 +16822,8 @@ INSERT INTO lu_gn_st (GN_ST_EN, GN_ST_FL, GN_ST_ST_P, GN_NODE_ID, GN_ST_DE, GN_S
   ('MM_WF_PD', '1503', 2, 2, '盘点完成', '结束', 2, '', '0,0', '', '1', 1, 'C01');
 INSERT INTO oa_formtype (ID, NAME, COMPANYID, ENTITY_ID, MODULE_ID) VALUES ('1503', '盘点', 'C01', 'MM_WF_PD', 'MM');
 INSERT INTO oa_diyform (ID, TYPEID, TYPE, FORMNAME, COMPANYID) VALUES ('MM_WF_PD', '1503', '盘点', '盘点', 'C01');
+
+-- 022/023 operations records (BrateRex.Qx.EOMORM, BrateRex.Qx.EOM): the shift calendar's type is a code
+-- ("YX" by default in 023's ShiftHelper, a string in 094's C_SHIFTDEF), not a number.
+ALTER TABLE c_calendar MODIFY CA_TYPE varchar(30);
+ALTER TABLE lu_wo_st ADD COLUMN WO_ST_SO int(11);

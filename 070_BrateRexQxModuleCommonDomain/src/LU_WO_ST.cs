@@ -14,5 +14,8 @@ namespace BrateRex.Qx.Module.Common.Domain
 
         [Telerik.OpenAccess.Column("WO_ST_ST_P", IsPrimaryKey = true)]
         public int? WO_ST_ST_P { get; set; }
+
+        [Telerik.OpenAccess.Column("WO_ST_SO", IsNullable = true)]
+        public int? WO_ST_SO { get; set; }
     }
 }

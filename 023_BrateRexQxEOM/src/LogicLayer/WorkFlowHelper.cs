@@ -8,11 +8,13 @@ using BrateRex.Qx.Public.Module;
 
 using BrateRex.Qx.Public.Organization;
 using BrateRex.Qx.Helper;
+using BrateRex.Qx.MM.Helper;
 using BrateRex.Qx.FU.Security;
 using System.Web;
 using System.Data;
 using BrateRex.Qx.Public.Config;
 using BrateRex.Qx.Workflow;
+using TranHelper = BrateRex.Qx.Public.Module.TranHelper;
 
 namespace BrateRex.Qx.EOM.LogicLayer
 {
