@@ -7,6 +7,8 @@ using System.Web.Hosting;
 using DocLibs;
 using DocSearch;
 using DocSearch.DocSearcher;
+using BrateRex.Qx.ERP.DocSearch;
+using BrateRex.Qx.ERP.DocSearch.DocSearcher;
 using NPOI.XWPF.UserModel;
 using Quartz.Impl;
 using Xunit;

@@ -3,6 +3,7 @@ namespace BrateRex.Qx.Doc.Domain {
     using System.Diagnostics;
     using Telerik.OpenAccess.SPI.dataobjects;
     using static Telerik.OpenAccess.RT.PersistentClassesRegistry;
+    using Telerik.OpenAccess.RT;
     using Telerik.OpenAccess;
     
     

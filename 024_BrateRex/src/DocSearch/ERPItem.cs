@@ -1,6 +1,6 @@
 using System;
 
-namespace DocSearch
+namespace BrateRex.Qx.ERP.DocSearch
 {
     public class ERPItem
     {

@@ -17,7 +17,7 @@ using DocLibs;
 
 using Directory = System.IO.Directory;
 
-namespace DocSearch.DocSearcher
+namespace BrateRex.Qx.ERP.DocSearch.DocSearcher
 {
     public class ERPLuceneHelper
     {

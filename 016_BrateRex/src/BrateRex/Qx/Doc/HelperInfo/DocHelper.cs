@@ -349,7 +349,7 @@ namespace BrateRex.Qx.Doc.HelperInfo
                         break;
                     case ".DOC"://word
                     case ".DOCX"://word
-                        Document doc = new Document(_strPHY_URL);//加载原文件路径  
+                        Aspose.Words.Document doc = new Aspose.Words.Document(_strPHY_URL);//加载原文件路径  
                         doc.Save(strPDFURL, Aspose.Words.SaveFormat.Pdf);
                         break;
                     case ".PPTX"://PPT 

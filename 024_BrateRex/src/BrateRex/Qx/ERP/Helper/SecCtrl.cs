@@ -14,6 +14,8 @@ using System.Web.UI;
 using BrateRex.Qx.Security.BLL;
 using BrateRex.Qx.Security.Domain;
 using BrateRex.Qx.Public.Organization;
+using T_SECOBJS = BrateRex.Qx.Security.Domain.T_SECOBJS;
+using T_ACCOUNT_GROUP = BrateRex.Qx.Security.Domain.T_ACCOUNT_GROUP;
 
 namespace BrateRex.Qx.ERP.Helper
 {

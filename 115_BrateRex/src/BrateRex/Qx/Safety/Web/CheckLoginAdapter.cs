@@ -30,7 +30,8 @@ namespace BrateRex.Qx.Safety.Web
                 Attribute excludeAttr = Attribute.GetCustomAttribute(Page.GetType(), typeof(ExcludeCheckLoginAttribute));
                 if (excludeAttr == null)
                 {
-                    Page.CheckLogin();
+                    // 026's and 024's PageExtensions both give Page a CheckLogin; this adapter takes 026's.
+                    BrateRex.Qx.Extensions.PageExtensions.CheckLogin(Page);
                     ResetComboBox();
                 }
             }
