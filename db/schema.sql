@@ -15656,3 +15656,13 @@ CREATE TABLE pa_user (
   REPUSERID varchar(100),
   PRIMARY KEY (USERID, ROLEID)
 );
+
+-- 015-018 (documents, h17): the tables of 015's Doc.Domain come with 115's section (ca_pa_gr ...
+-- ops_trees); here the columns the document link LK_EQ_DO is read by (ENTITYID, COMPANYID: 042,
+-- 111) and the exam-title/course link LK_TI_CO.
+ALTER TABLE IF EXISTS lk_eq_do ADD COLUMN IF NOT EXISTS COMPANYID varchar(50), ADD COLUMN IF NOT EXISTS ENTITYID varchar(50);
+CREATE TABLE lk_ti_co (
+  TI_CO_TI_ID varchar(50) NOT NULL,
+  TI_CO_CO_ID varchar(50) NOT NULL,
+  PRIMARY KEY (TI_CO_TI_ID, TI_CO_CO_ID)
+);

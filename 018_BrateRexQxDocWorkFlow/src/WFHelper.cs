@@ -157,6 +157,14 @@ namespace BrateRex.Qx.Doc.WorkFlow
         }
 
         /// <summary>
+        /// The form DocPublic calls: no flow version.
+        /// </summary>
+        public static string AutoApproveWorkFlow(string strEntityID, string strBillNo, string strOldID, string strNewID, string strAppUserID, string strAppUserName, string NextPersonIDs, string NextPersonNames, string strCompanyID)
+        {
+            return AutoApproveWorkFlow(strEntityID, strBillNo, strOldID, strNewID, strAppUserID, strAppUserName, NextPersonIDs, NextPersonNames, strCompanyID, null);
+        }
+
+        /// <summary>
         /// Returns an empty string on success, otherwise the exception message.
         /// </summary>
         public static string AutoApproveWorkFlow(string strEntityID, string strBillNo, string strOldID, string strNewID, string strAppUserID, string strAppUserName, string NextPersonIDs, string NextPersonNames, string strCompanyID, string strVEID, int ApproveType)

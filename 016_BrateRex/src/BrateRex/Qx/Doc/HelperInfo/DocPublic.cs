@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using BrateRex.Qx.ERP.Helper;
+using BrateRex.Qx.Extensions;
 using BrateRex.Qx.Doc.WorkFlow;
 using BrateRex.Qx.Doc.Service;
 using BrateRex.Qx.Doc.Domain;

@@ -24,6 +24,7 @@ using BrateRex.Qx.Sys.Domain;
 using BrateRex.Qx.Workflow;
 using BrateRex.Qx.ERP.Helper.Extensions;
 using T_WO_BM = BrateRex.Qx.Public.Config.T_WO_BM;
+using T_OPTIONSCENTRAL = BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL;
 
 namespace BrateRex.Qx.ERP.Helper
 {
