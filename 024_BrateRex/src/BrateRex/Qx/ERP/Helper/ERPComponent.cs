@@ -23,7 +23,7 @@ using System.Web.UI.WebControls.WebParts;
 using BrateRex.Qx.Sys.Domain;
 using BrateRex.Qx.Workflow;
 using BrateRex.Qx.ERP.Helper.Extensions;
-using BrateRex.Qx.Extensions;
+using static BrateRex.Qx.Extensions.ControlExtensions;
 using T_WO_BM = BrateRex.Qx.Public.Config.T_WO_BM;
 using T_OPTIONSCENTRAL = BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL;
 
