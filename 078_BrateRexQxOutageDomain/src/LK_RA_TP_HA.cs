@@ -245,6 +245,15 @@ namespace BrateRex.Qx.Outage.Domain
         }
 
         /// <summary>
+        /// 风险等级
+        /// </summary>
+        [Column("RA_TP_HA_LV", Length = 20, IsNullable = true)]
+        public string RA_TP_HA_LV {
+            get;
+            set;
+        }
+
+        /// <summary>
         /// 间隔单元安秒
         /// </summary>
         [Column("RA_TP_HA_AT", Length = 20, IsNullable = true)]
