@@ -13,6 +13,7 @@ using BrateRex.Qx.Permit.Domain;
 using BrateRex.Qx.Workflow.BLL;
 using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
 
 namespace BrateRex.Qx.Safety.WorkFlow.WFMethods
 {
