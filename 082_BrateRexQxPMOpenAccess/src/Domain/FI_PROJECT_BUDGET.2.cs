@@ -5,7 +5,7 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 	/// <summary>
 	/// There are no comments for BrateRex.Qx.PM.OpenAccess.Domain.FI_PROJECT_BUDGET in the schema.
 	/// </summary>
-	public partial class FI_PROJECT_BUDGET : global::Telerik.OpenAccess.IEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+	public partial class FI_PROJECT_BUDGET : IEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		
 		/// <summary>

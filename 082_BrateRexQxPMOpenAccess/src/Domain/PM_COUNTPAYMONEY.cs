@@ -176,12 +176,12 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					{
 						// Slot 0. This must match case 0 in the replace and provide switches and
 						// the first registry entry.
-						int field = 0 + OpenAccessEnhancedInheritedFieldCount;
+						int @field = 0 + OpenAccessEnhancedInheritedFieldCount;
 						// A field that is not yet loaded is fetched through the state manager,
 						// with the current local value passed in. A field that is already loaded
 						// is returned directly below.
-						if (!context.IsLoaded(this, field))
-							return (decimal?)context.GetNullableField<System.Decimal>(this, field, @nn);
+						if (!context.IsLoaded(this, @field))
+							return (decimal?)context.GetNullableField<System.Decimal>(this, @field, @nn);
 					}
 				}
 				return @nn;
@@ -213,9 +213,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 1 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (string)context.GetStringField(this, field, @nk);
+						int @field = 1 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (string)context.GetStringField(this, @field, @nk);
 					}
 				}
 				return @nk;
@@ -245,9 +245,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 2 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (string)context.GetStringField(this, field, @nx);
+						int @field = 2 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (string)context.GetStringField(this, @field, @nx);
 					}
 				}
 				return @nx;
@@ -277,9 +277,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 3 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (System.DateTime)context.GetField<System.DateTime>(this, field, @nl);
+						int @field = 3 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (System.DateTime)context.GetField<System.DateTime>(this, @field, @nl);
 					}
 				}
 				return @nl;
@@ -309,9 +309,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 4 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (string)context.GetStringField(this, field, @nr);
+						int @field = 4 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (string)context.GetStringField(this, @field, @nr);
 					}
 				}
 				return @nr;
@@ -367,9 +367,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 6 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (string)context.GetStringField(this, field, @og);
+						int @field = 6 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (string)context.GetStringField(this, @field, @og);
 					}
 				}
 				return @og;
@@ -399,9 +399,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 7 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (string)context.GetStringField(this, field, @no);
+						int @field = 7 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (string)context.GetStringField(this, @field, @no);
 					}
 				}
 				return @no;
@@ -431,9 +431,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 8 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (string)context.GetStringField(this, field, @od);
+						int @field = 8 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (string)context.GetStringField(this, @field, @od);
 					}
 				}
 				return @od;
@@ -463,9 +463,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 9 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (string)context.GetStringField(this, field, @ob);
+						int @field = 9 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (string)context.GetStringField(this, @field, @ob);
 					}
 				}
 				return @ob;
@@ -495,9 +495,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 10 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (string)context.GetStringField(this, field, @nw);
+						int @field = 10 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (string)context.GetStringField(this, @field, @nw);
 					}
 				}
 				return @nw;
@@ -527,9 +527,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 11 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (string)context.GetStringField(this, field, @ng);
+						int @field = 11 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (string)context.GetStringField(this, @field, @ng);
 					}
 				}
 				return @ng;
@@ -559,9 +559,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 12 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (string)context.GetStringField(this, field, @nq);
+						int @field = 12 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (string)context.GetStringField(this, @field, @nq);
 					}
 				}
 				return @nq;
@@ -591,9 +591,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 13 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (string)context.GetStringField(this, field, @ny);
+						int @field = 13 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (string)context.GetStringField(this, @field, @ny);
 					}
 				}
 				return @ny;
@@ -623,9 +623,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 14 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (string)context.GetStringField(this, field, @nz);
+						int @field = 14 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (string)context.GetStringField(this, @field, @nz);
 					}
 				}
 				return @nz;
@@ -655,9 +655,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 15 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (string)context.GetStringField(this, field, @ni);
+						int @field = 15 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (string)context.GetStringField(this, @field, @ni);
 					}
 				}
 				return @ni;
@@ -687,9 +687,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 16 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (string)context.GetStringField(this, field, @nj);
+						int @field = 16 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (string)context.GetStringField(this, @field, @nj);
 					}
 				}
 				return @nj;
@@ -719,9 +719,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 17 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (string)context.GetStringField(this, field, @oa);
+						int @field = 17 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (string)context.GetStringField(this, @field, @oa);
 					}
 				}
 				return @oa;
@@ -751,9 +751,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 18 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (string)context.GetStringField(this, field, @np);
+						int @field = 18 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (string)context.GetStringField(this, @field, @np);
 					}
 				}
 				return @np;
@@ -783,9 +783,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 19 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (string)context.GetStringField(this, field, @nt);
+						int @field = 19 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (string)context.GetStringField(this, @field, @nt);
 					}
 				}
 				return @nt;
@@ -815,9 +815,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 20 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (string)context.GetStringField(this, field, @nv);
+						int @field = 20 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (string)context.GetStringField(this, @field, @nv);
 					}
 				}
 				return @nv;
@@ -847,9 +847,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 21 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (string)context.GetStringField(this, field, @oh);
+						int @field = 21 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (string)context.GetStringField(this, @field, @oh);
 					}
 				}
 				return @oh;
@@ -879,9 +879,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 22 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (string)context.GetStringField(this, field, @oe);
+						int @field = 22 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (string)context.GetStringField(this, @field, @oe);
 					}
 				}
 				return @oe;
@@ -911,9 +911,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 23 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (System.DateTime?)context.GetNullableField<System.DateTime>(this, field, @nm);
+						int @field = 23 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (System.DateTime?)context.GetNullableField<System.DateTime>(this, @field, @nm);
 					}
 				}
 				return @nm;
@@ -943,9 +943,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 24 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (decimal?)context.GetNullableField<System.Decimal>(this, field, @of);
+						int @field = 24 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (decimal?)context.GetNullableField<System.Decimal>(this, @field, @of);
 					}
 				}
 				return @of;
@@ -975,9 +975,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 25 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (string)context.GetStringField(this, field, @oc);
+						int @field = 25 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (string)context.GetStringField(this, @field, @oc);
 					}
 				}
 				return @oc;
@@ -1007,9 +1007,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 26 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (string)context.GetStringField(this, field, @ns);
+						int @field = 26 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (string)context.GetStringField(this, @field, @ns);
 					}
 				}
 				return @ns;
@@ -1039,9 +1039,9 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 					global::Telerik.OpenAccess.SPI.dataobjects.StateManager context = OpenAccessEnhancedStateManager;
 					if (context != null)
 					{
-						int field = 27 + OpenAccessEnhancedInheritedFieldCount;
-						if (!context.IsLoaded(this, field))
-							return (string)context.GetStringField(this, field, @nu);
+						int @field = 27 + OpenAccessEnhancedInheritedFieldCount;
+						if (!context.IsLoaded(this, @field))
+							return (string)context.GetStringField(this, @field, @nu);
 					}
 				}
 				return @nu;

@@ -255,11 +255,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.clf(this);
+                return clf(this);
             }
             set
             {
-                this.clg(this, value);
+                clg(this, value);
             }
         }
 
@@ -269,11 +269,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.coh(this);
+                return coh(this);
             }
             set
             {
-                this.coi(this, value);
+                coi(this, value);
             }
         }
 
@@ -283,11 +283,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.coj(this);
+                return coj(this);
             }
             set
             {
-                this.cok(this, value);
+                cok(this, value);
             }
         }
 
@@ -297,11 +297,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cof(this);
+                return cof(this);
             }
             set
             {
-                this.cog(this, value);
+                cog(this, value);
             }
         }
 
@@ -311,11 +311,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cmp(this);
+                return cmp(this);
             }
             set
             {
-                this.cmq(this, value);
+                cmq(this, value);
             }
         }
 
@@ -325,11 +325,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.clx(this);
+                return clx(this);
             }
             set
             {
-                this.cly(this, value);
+                cly(this, value);
             }
         }
 
@@ -339,11 +339,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cpv(this);
+                return cpv(this);
             }
             set
             {
-                this.cpw(this, value);
+                cpw(this, value);
             }
         }
 
@@ -353,11 +353,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cmn(this);
+                return cmn(this);
             }
             set
             {
-                this.cmo(this, value);
+                cmo(this, value);
             }
         }
 
@@ -367,11 +367,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cpp(this);
+                return cpp(this);
             }
             set
             {
-                this.cpq(this, value);
+                cpq(this, value);
             }
         }
 
@@ -396,11 +396,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.coz(this);
+                return coz(this);
             }
             set
             {
-                this.cpa(this, value);
+                cpa(this, value);
             }
         }
 
@@ -410,11 +410,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cjz(this);
+                return cjz(this);
             }
             set
             {
-                this.cka(this, value);
+                cka(this, value);
             }
         }
 
@@ -424,11 +424,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.ckh(this);
+                return ckh(this);
             }
             set
             {
-                this.cki(this, value);
+                cki(this, value);
             }
         }
 
@@ -453,11 +453,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cox(this);
+                return cox(this);
             }
             set
             {
-                this.coy(this, value);
+                coy(this, value);
             }
         }
 
@@ -467,11 +467,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cot(this);
+                return cot(this);
             }
             set
             {
-                this.cou(this, value);
+                cou(this, value);
             }
         }
 
@@ -481,11 +481,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cmr(this);
+                return cmr(this);
             }
             set
             {
-                this.cms(this, value);
+                cms(this, value);
             }
         }
 
@@ -495,11 +495,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cpf(this);
+                return cpf(this);
             }
             set
             {
-                this.cpg(this, value);
+                cpg(this, value);
             }
         }
 
@@ -509,11 +509,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.con(this);
+                return con(this);
             }
             set
             {
-                this.coo(this, value);
+                coo(this, value);
             }
         }
 
@@ -538,11 +538,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cov(this);
+                return cov(this);
             }
             set
             {
-                this.cow(this, value);
+                cow(this, value);
             }
         }
 
@@ -552,11 +552,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.clz(this);
+                return clz(this);
             }
             set
             {
-                this.cma(this, value);
+                cma(this, value);
             }
         }
 
@@ -566,11 +566,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cnt(this);
+                return cnt(this);
             }
             set
             {
-                this.cnu(this, value);
+                cnu(this, value);
             }
         }
 
@@ -580,11 +580,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cpj(this);
+                return cpj(this);
             }
             set
             {
-                this.cpk(this, value);
+                cpk(this, value);
             }
         }
 
@@ -594,11 +594,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cnl(this);
+                return cnl(this);
             }
             set
             {
-                this.cnm(this, value);
+                cnm(this, value);
             }
         }
 
@@ -608,11 +608,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cnn(this);
+                return cnn(this);
             }
             set
             {
-                this.cno(this, value);
+                cno(this, value);
             }
         }
 
@@ -622,11 +622,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cmt(this);
+                return cmt(this);
             }
             set
             {
-                this.cmu(this, value);
+                cmu(this, value);
             }
         }
 
@@ -636,11 +636,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cmv(this);
+                return cmv(this);
             }
             set
             {
-                this.cmw(this, value);
+                cmw(this, value);
             }
         }
 
@@ -650,11 +650,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cmx(this);
+                return cmx(this);
             }
             set
             {
-                this.cmy(this, value);
+                cmy(this, value);
             }
         }
 
@@ -664,11 +664,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cmz(this);
+                return cmz(this);
             }
             set
             {
-                this.cna(this, value);
+                cna(this, value);
             }
         }
 
@@ -678,11 +678,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cnb(this);
+                return cnb(this);
             }
             set
             {
-                this.cnc(this, value);
+                cnc(this, value);
             }
         }
 
@@ -692,11 +692,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cnd(this);
+                return cnd(this);
             }
             set
             {
-                this.cne(this, value);
+                cne(this, value);
             }
         }
 
@@ -706,11 +706,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cnh(this);
+                return cnh(this);
             }
             set
             {
-                this.cni(this, value);
+                cni(this, value);
             }
         }
 
@@ -720,11 +720,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cnj(this);
+                return cnj(this);
             }
             set
             {
-                this.cnk(this, value);
+                cnk(this, value);
             }
         }
 
@@ -734,11 +734,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cnf(this);
+                return cnf(this);
             }
             set
             {
-                this.cng(this, value);
+                cng(this, value);
             }
         }
 
@@ -748,11 +748,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cor(this);
+                return cor(this);
             }
             set
             {
-                this.cos(this, value);
+                cos(this, value);
             }
         }
 
@@ -762,11 +762,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cpl(this);
+                return cpl(this);
             }
             set
             {
-                this.cpm(this, value);
+                cpm(this, value);
             }
         }
 
@@ -776,11 +776,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cmb(this);
+                return cmb(this);
             }
             set
             {
-                this.cmc(this, value);
+                cmc(this, value);
             }
         }
 
@@ -790,11 +790,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.clv(this);
+                return clv(this);
             }
             set
             {
-                this.clw(this, value);
+                clw(this, value);
             }
         }
 
@@ -804,11 +804,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cnz(this);
+                return cnz(this);
             }
             set
             {
-                this.coa(this, value);
+                coa(this, value);
             }
         }
 
@@ -818,11 +818,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cnp(this);
+                return cnp(this);
             }
             set
             {
-                this.cnq(this, value);
+                cnq(this, value);
             }
         }
 
@@ -832,11 +832,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cop(this);
+                return cop(this);
             }
             set
             {
-                this.coq(this, value);
+                coq(this, value);
             }
         }
 
@@ -846,11 +846,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.clb(this);
+                return clb(this);
             }
             set
             {
-                this.clc(this, value);
+                clc(this, value);
             }
         }
 
@@ -860,11 +860,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cqn(this);
+                return cqn(this);
             }
             set
             {
-                this.cqo(this, value);
+                cqo(this, value);
             }
         }
 
@@ -874,11 +874,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cqr(this);
+                return cqr(this);
             }
             set
             {
-                this.cqs(this, value);
+                cqs(this, value);
             }
         }
 
@@ -888,11 +888,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.ckb(this);
+                return ckb(this);
             }
             set
             {
-                this.ckc(this, value);
+                ckc(this, value);
             }
         }
 
@@ -902,11 +902,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.ckd(this);
+                return ckd(this);
             }
             set
             {
-                this.cke(this, value);
+                cke(this, value);
             }
         }
 
@@ -916,11 +916,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         {
             get
             {
-                return this.cjv(this);
+                return cjv(this);
             }
             set
             {
-                this.cjw(this, value);
+                cjw(this, value);
             }
         }
     }

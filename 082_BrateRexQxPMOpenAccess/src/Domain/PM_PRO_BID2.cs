@@ -11,7 +11,7 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 	[Serializable] 
 	[Telerik.OpenAccess.Table("PM_PRO_BID2")] 
 	[System.Runtime.Serialization.DataContractAttribute()] 
-	public class PM_PRO_BID2 : BrateRex.Qx.Public.OpenAccess.IEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+	public class PM_PRO_BID2 : IEntity, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		/// <summary>
 		/// The private fields are reached by name through reflection in the static constructor.

@@ -9,7 +9,7 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
     /// </summary>
     [Serializable]
     [Telerik.OpenAccess.Table("PM_PRO_FILEOFFSET")]
-    public class PM_PRO_FILEOFFSET : BrateRex.Qx.Public.IEntity
+    public class PM_PRO_FILEOFFSET : IEntity
     {
         string _FO_ID;
         /// <summary>

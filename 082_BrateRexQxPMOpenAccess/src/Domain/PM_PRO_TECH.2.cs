@@ -26,11 +26,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 				// Each persistent getter and setter goes through a pair of helper calls instead of
 				// a backing field, so the ORM can track reads and changes; a value written
 				// straight to a field would not be seen or saved.
-				return this.gmg(this);
+				return gmg(this);
 			}
 			set
 			{
-				this.gmh(this, value);
+				gmh(this, value);
 			}
 		}
         
@@ -44,11 +44,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gna(this);
+				return gna(this);
 			}
 			set
 			{
-				this.gnb(this, value);
+				gnb(this, value);
 			}
 		}
         
@@ -58,11 +58,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gku(this);
+				return gku(this);
 			}
 			set
 			{
-				this.gkv(this, value);
+				gkv(this, value);
 			}
 		}
         
@@ -76,11 +76,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gpq(this);
+				return gpq(this);
 			}
 			set
 			{
-				this.gpr(this, value);
+				gpr(this, value);
 			}
 		}
         
@@ -90,11 +90,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gmu(this);
+				return gmu(this);
 			}
 			set
 			{
-				this.gmv(this, value);
+				gmv(this, value);
 			}
 		}
         
@@ -104,11 +104,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gmk(this);
+				return gmk(this);
 			}
 			set
 			{
-				this.gml(this, value);
+				gml(this, value);
 			}
 		}
         
@@ -118,11 +118,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gpi(this);
+				return gpi(this);
 			}
 			set
 			{
-				this.gpj(this, value);
+				gpj(this, value);
 			}
 		}
         
@@ -132,11 +132,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gpc(this);
+				return gpc(this);
 			}
 			set
 			{
-				this.gpd(this, value);
+				gpd(this, value);
 			}
 		}
         
@@ -150,11 +150,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gmi(this);
+				return gmi(this);
 			}
 			set
 			{
-				this.gmj(this, value);
+				gmj(this, value);
 			}
 		}
         
@@ -164,11 +164,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gny(this);
+				return gny(this);
 			}
 			set
 			{
-				this.gnz(this, value);
+				gnz(this, value);
 			}
 		}
         
@@ -178,11 +178,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gpk(this);
+				return gpk(this);
 			}
 			set
 			{
-				this.gpl(this, value);
+				gpl(this, value);
 			}
 		}
         
@@ -192,11 +192,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gpo(this);
+				return gpo(this);
 			}
 			set
 			{
-				this.gpp(this, value);
+				gpp(this, value);
 			}
 		}
         
@@ -206,11 +206,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gli(this);
+				return gli(this);
 			}
 			set
 			{
-				this.glj(this, value);
+				glj(this, value);
 			}
 		}
         
@@ -225,11 +225,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gou(this);
+				return gou(this);
 			}
 			set
 			{
-				this.gov(this, value);
+				gov(this, value);
 			}
 		}
         
@@ -239,11 +239,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gmc(this);
+				return gmc(this);
 			}
 			set
 			{
-				this.gmd(this, value);
+				gmd(this, value);
 			}
 		}
         
@@ -253,11 +253,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gpe(this);
+				return gpe(this);
 			}
 			set
 			{
-				this.gpf(this, value);
+				gpf(this, value);
 			}
 		}
         
@@ -267,11 +267,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gmw(this);
+				return gmw(this);
 			}
 			set
 			{
-				this.gmx(this, value);
+				gmx(this, value);
 			}
 		}
         
@@ -281,11 +281,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.goc(this);
+				return goc(this);
 			}
 			set
 			{
-				this.god(this, value);
+				god(this, value);
 			}
 		}
         
@@ -295,11 +295,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gng(this);
+				return gng(this);
 			}
 			set
 			{
-				this.gnh(this, value);
+				gnh(this, value);
 			}
 		}
         
@@ -309,11 +309,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gnc(this);
+				return gnc(this);
 			}
 			set
 			{
-				this.gnd(this, value);
+				gnd(this, value);
 			}
 		}
         
@@ -323,11 +323,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gjm(this);
+				return gjm(this);
 			}
 			set
 			{
-				this.gjn(this, value);
+				gjn(this, value);
 			}
 		}
         
@@ -342,11 +342,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gii(this);
+				return gii(this);
 			}
 			set
 			{
-				this.gij(this, value);
+				gij(this, value);
 			}
 		}
         
@@ -356,11 +356,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gic(this);
+				return gic(this);
 			}
 			set
 			{
-				this.gid(this, value);
+				gid(this, value);
 			}
 		}
         
@@ -370,11 +370,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gow(this);
+				return gow(this);
 			}
 			set
 			{
-				this.gox(this, value);
+				gox(this, value);
 			}
 		}
         
@@ -384,11 +384,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.glu(this);
+				return glu(this);
 			}
 			set
 			{
-				this.glv(this, value);
+				glv(this, value);
 			}
 		}
         
@@ -398,11 +398,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gla(this);
+				return gla(this);
 			}
 			set
 			{
-				this.glb(this, value);
+				glb(this, value);
 			}
 		}
         
@@ -412,11 +412,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gkc(this);
+				return gkc(this);
 			}
 			set
 			{
-				this.gkd(this, value);
+				gkd(this, value);
 			}
 		}
         
@@ -426,11 +426,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gne(this);
+				return gne(this);
 			}
 			set
 			{
-				this.gnf(this, value);
+				gnf(this, value);
 			}
 		}
         
@@ -440,11 +440,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gni(this);
+				return gni(this);
 			}
 			set
 			{
-				this.gnj(this, value);
+				gnj(this, value);
 			}
 		}
         
@@ -454,11 +454,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gnk(this);
+				return gnk(this);
 			}
 			set
 			{
-				this.gnl(this, value);
+				gnl(this, value);
 			}
 		}
         
@@ -468,11 +468,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gno(this);
+				return gno(this);
 			}
 			set
 			{
-				this.gnp(this, value);
+				gnp(this, value);
 			}
 		}
         
@@ -485,11 +485,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.ghu(this);
+				return ghu(this);
 			}
 			set
 			{
-				this.ghv(this, value);
+				ghv(this, value);
 			}
 		}
         
@@ -499,11 +499,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.goo(this);
+				return goo(this);
 			}
 			set
 			{
-				this.gop(this, value);
+				gop(this, value);
 			}
 		}
         
@@ -513,11 +513,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gog(this);
+				return gog(this);
 			}
 			set
 			{
-				this.goh(this, value);
+				goh(this, value);
 			}
 		}
         
@@ -527,11 +527,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gom(this);
+				return gom(this);
 			}
 			set
 			{
-				this.gon(this, value);
+				gon(this, value);
 			}
 		}
         
@@ -541,11 +541,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.goe(this);
+				return goe(this);
 			}
 			set
 			{
-				this.gof(this, value);
+				gof(this, value);
 			}
 		}
         
@@ -555,11 +555,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.goi(this);
+				return goi(this);
 			}
 			set
 			{
-				this.goj(this, value);
+				goj(this, value);
 			}
 		}
         
@@ -569,11 +569,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gig(this);
+				return gig(this);
 			}
 			set
 			{
-				this.gih(this, value);
+				gih(this, value);
 			}
 		}
         
@@ -583,11 +583,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.ghi(this);
+				return ghi(this);
 			}
 			set
 			{
-				this.ghj(this, value);
+				ghj(this, value);
 			}
 		}
         
@@ -597,11 +597,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gos(this);
+				return gos(this);
 			}
 			set
 			{
-				this.got(this, value);
+				got(this, value);
 			}
 		}
         
@@ -611,11 +611,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.goq(this);
+				return goq(this);
 			}
 			set
 			{
-				this.gor(this, value);
+				gor(this, value);
 			}
 		}
         
@@ -625,11 +625,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gia(this);
+				return gia(this);
 			}
 			set
 			{
-				this.gib(this, value);
+				gib(this, value);
 			}
 		}
         
@@ -639,11 +639,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gok(this);
+				return gok(this);
 			}
 			set
 			{
-				this.gol(this, value);
+				gol(this, value);
 			}
 		}
         
@@ -653,11 +653,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gme(this);
+				return gme(this);
 			}
 			set
 			{
-				this.gmf(this, value);
+				gmf(this, value);
 			}
 		}
         
@@ -667,11 +667,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gps(this);
+				return gps(this);
 			}
 			set
 			{
-				this.gpt(this, value);
+				gpt(this, value);
 			}
 		}
         
@@ -681,11 +681,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gqo(this);
+				return gqo(this);
 			}
 			set
 			{
-				this.gqp(this, value);
+				gqp(this, value);
 			}
 		}
         
@@ -716,11 +716,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gqk(this);
+				return gqk(this);
 			}
 			set
 			{
-				this.zalrerio(this, value);
+				zalrerio(this, value);
 			}
 		}
         
@@ -730,11 +730,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gqm(this);
+				return gqm(this);
 			}
 			set
 			{
-				this.gqn(this, value);
+				gqn(this, value);
 			}
 		}
         
@@ -744,11 +744,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gpw(this);
+				return gpw(this);
 			}
 			set
 			{
-				this.gpx(this, value);
+				gpx(this, value);
 			}
 		}
         
@@ -762,11 +762,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.ghk(this);
+				return ghk(this);
 			}
 			set
 			{
-				this.ghl(this, value);
+				ghl(this, value);
 			}
 		}
         
@@ -776,11 +776,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gqq(this);
+				return gqq(this);
 			}
 			set
 			{
-				this.gqr(this, value);
+				gqr(this, value);
 			}
 		}
         
@@ -790,11 +790,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gqs(this);
+				return gqs(this);
 			}
 			set
 			{
-				this.gqt(this, value);
+				gqt(this, value);
 			}
 		}
         
@@ -804,11 +804,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gnu(this);
+				return gnu(this);
 			}
 			set
 			{
-				this.gnv(this, value);
+				gnv(this, value);
 			}
 		}
         
@@ -836,11 +836,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.ghq(this);
+				return ghq(this);
 			}
 			set
 			{
-				this.ghr(this, value);
+				ghr(this, value);
 			}
 		}
         
@@ -850,11 +850,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gie(this);
+				return gie(this);
 			}
 			set
 			{
-				this.gif(this, value);
+				gif(this, value);
 			}
 		}
         
@@ -864,11 +864,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.ghs(this);
+				return ghs(this);
 			}
 			set
 			{
-				this.ght(this, value);
+				ght(this, value);
 			}
 		}
         
@@ -878,11 +878,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gim(this);
+				return gim(this);
 			}
 			set
 			{
-				this.gin(this, value);
+				gin(this, value);
 			}
 		}
         
@@ -892,11 +892,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gjc(this);
+				return gjc(this);
 			}
 			set
 			{
-				this.gjd(this, value);
+				gjd(this, value);
 			}
 		}
         
@@ -906,11 +906,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gio(this);
+				return gio(this);
 			}
 			set
 			{
-				this.gip(this, value);
+				gip(this, value);
 			}
 		}
 
@@ -920,11 +920,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gha(this);
+				return gha(this);
 			}
 			set
 			{
-				this.ghb(this, value);
+				ghb(this, value);
 			}
 		}
         
@@ -934,11 +934,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.ggy(this);
+				return ggy(this);
 			}
 			set
 			{
-				this.ggz(this, value);
+				ggz(this, value);
 			}
 		}
         
@@ -948,11 +948,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.ghc(this);
+				return ghc(this);
 			}
 			set
 			{
-				this.ghd(this, value);
+				ghd(this, value);
 			}
 		}
         
@@ -966,11 +966,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gho(this);
+				return gho(this);
 			}
 			set
 			{
-				this.ghp(this, value);
+				ghp(this, value);
 			}
 		}
         
@@ -980,11 +980,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gqy(this);
+				return gqy(this);
 			}
 			set
 			{
-				this.gqz(this, value);
+				gqz(this, value);
 			}
 		}
         
@@ -994,11 +994,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gje(this);
+				return gje(this);
 			}
 			set
 			{
-				this.gjf(this, value);
+				gjf(this, value);
 			}
 		}
         
@@ -1008,11 +1008,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.ghm(this);
+				return ghm(this);
 			}
 			set
 			{
-				this.ghn(this, value);
+				ghn(this, value);
 			}
 		}
         
@@ -1022,11 +1022,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.giq(this);
+				return giq(this);
 			}
 			set
 			{
-				this.gir(this, value);
+				gir(this, value);
 			}
 		}
         
@@ -1036,11 +1036,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gis(this);
+				return gis(this);
 			}
 			set
 			{
-				this.git(this, value);
+				git(this, value);
 			}
 		}
         
@@ -1050,11 +1050,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.giu(this);
+				return giu(this);
 			}
 			set
 			{
-				this.giv(this, value);
+				giv(this, value);
 			}
 		}
         
@@ -1068,11 +1068,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		{
 			get
 			{
-				return this.gjw(this);
+				return gjw(this);
 			}
 			set
 			{
-				this.gjx(this, value);
+				gjx(this, value);
 			}
 		}
         

@@ -14,7 +14,7 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 	[global::Telerik.OpenAccess.TableAttribute(@"PM_TENDER_RESULT2")]
 	[global::System.Serializable()]
 	[global::System.Runtime.Serialization.DataContractAttribute()]
-	public class PM_TENDER_RESULT2 : global::BrateRex.Qx.Public.IEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+	public class PM_TENDER_RESULT2 : IEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		
 		private string idc;

@@ -173,7 +173,7 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         }
         #region IEntity Members
 		//返回实体标识
-        string IEntity.GetIdentifyName()
+        public string GetIdentifyName()
         {  
             return "PYMS_ID";  
         }

@@ -40,6 +40,14 @@ namespace BrateRex.Qx.PM.OpenAccess.Service
         }
 
         /// <summary>
+        /// On another database type than the DAL setting's (ServiceFactory.Create with a backend).
+        /// </summary>
+        public DBContext_PM(string connectionString, string backend)
+            : base(connectionString, backend)
+        {
+        }
+
+        /// <summary>
         /// 返回指定名称的数据范围对象
         /// </summary>
         public IObjectScope Scope

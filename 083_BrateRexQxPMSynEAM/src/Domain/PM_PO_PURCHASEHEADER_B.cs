@@ -22,11 +22,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.zt(this);
+                return zt(this);
             }
             set
             {
-                this.zu(this, value);
+                zu(this, value);
             }
         }
         
@@ -40,11 +40,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.ace(this);
+                return ace(this);
             }
             set
             {
-                this.acf(this, value);
+                acf(this, value);
             }
         }
         
@@ -57,11 +57,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.acg(this);
+                return acg(this);
             }
             set
             {
-                this.ach(this, value);
+                ach(this, value);
             }
         }
         
@@ -70,11 +70,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.acc(this);
+                return acc(this);
             }
             set
             {
-                this.acd(this, value);
+                acd(this, value);
             }
         }
         
@@ -86,11 +86,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.aas(this);
+                return aas(this);
             }
             set
             {
-                this.aat(this, value);
+                aat(this, value);
             }
         }
         
@@ -104,11 +104,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.aak(this);
+                return aak(this);
             }
             set
             {
-                this.aal(this, value);
+                aal(this, value);
             }
         }
         
@@ -117,11 +117,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.adn(this);
+                return adn(this);
             }
             set
             {
-                this.ado(this, value);
+                ado(this, value);
             }
         }
         
@@ -130,11 +130,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.aaq(this);
+                return aaq(this);
             }
             set
             {
-                this.aar(this, value);
+                aar(this, value);
             }
         }
         
@@ -143,11 +143,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.adh(this);
+                return adh(this);
             }
             set
             {
-                this.adi(this, value);
+                adi(this, value);
             }
         }
         
@@ -156,11 +156,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.acw(this);
+                return acw(this);
             }
             set
             {
-                this.acx(this, value);
+                acx(this, value);
             }
         }
         
@@ -173,11 +173,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.yp(this);
+                return yp(this);
             }
             set
             {
-                this.yq(this, value);
+                yq(this, value);
             }
         }
         
@@ -190,11 +190,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.yx(this);
+                return yx(this);
             }
             set
             {
-                this.yy(this, value);
+                yy(this, value);
             }
         }
         
@@ -208,11 +208,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.acu(this);
+                return acu(this);
             }
             set
             {
-                this.acv(this, value);
+                acv(this, value);
             }
         }
         
@@ -221,11 +221,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.acq(this);
+                return acq(this);
             }
             set
             {
-                this.acr(this, value);
+                acr(this, value);
             }
         }
         
@@ -234,11 +234,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.aau(this);
+                return aau(this);
             }
             set
             {
-                this.aav(this, value);
+                aav(this, value);
             }
         }
         
@@ -247,11 +247,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.acy(this);
+                return acy(this);
             }
             set
             {
-                this.acz(this, value);
+                acz(this, value);
             }
         }
         
@@ -260,11 +260,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.ack(this);
+                return ack(this);
             }
             set
             {
-                this.acl(this, value);
+                acl(this, value);
             }
         }
         
@@ -277,11 +277,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.acs(this);
+                return acs(this);
             }
             set
             {
-                this.act(this, value);
+                act(this, value);
             }
         }
         
@@ -290,11 +290,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.aam(this);
+                return aam(this);
             }
             set
             {
-                this.aan(this, value);
+                aan(this, value);
             }
         }
         
@@ -307,11 +307,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.abu(this);
+                return abu(this);
             }
             set
             {
-                this.abv(this, value);
+                abv(this, value);
             }
         }
         
@@ -320,11 +320,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.adc(this);
+                return adc(this);
             }
             set
             {
-                this.ade(this, value);
+                ade(this, value);
             }
         }
         
@@ -333,11 +333,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.abo(this);
+                return abo(this);
             }
             set
             {
-                this.abp(this, value);
+                abp(this, value);
             }
         }
         
@@ -350,11 +350,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.abq(this);
+                return abq(this);
             }
             set
             {
-                this.abr(this, value);
+                abr(this, value);
             }
         }
         
@@ -363,11 +363,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.aaw(this);
+                return aaw(this);
             }
             set
             {
-                this.aax(this, value);
+                aax(this, value);
             }
         }
         
@@ -376,11 +376,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.aay(this);
+                return aay(this);
             }
             set
             {
-                this.aaz(this, value);
+                aaz(this, value);
             }
         }
         
@@ -389,11 +389,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.aba(this);
+                return aba(this);
             }
             set
             {
-                this.abb(this, value);
+                abb(this, value);
             }
         }
         
@@ -402,11 +402,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.abc(this);
+                return abc(this);
             }
             set
             {
-                this.abd(this, value);
+                abd(this, value);
             }
         }
         
@@ -415,11 +415,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.abe(this);
+                return abe(this);
             }
             set
             {
-                this.abf(this, value);
+                abf(this, value);
             }
         }
         
@@ -428,11 +428,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.abg(this);
+                return abg(this);
             }
             set
             {
-                this.abh(this, value);
+                abh(this, value);
             }
         }
         
@@ -445,11 +445,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.abk(this);
+                return abk(this);
             }
             set
             {
-                this.abl(this, value);
+                abl(this, value);
             }
         }
         
@@ -458,11 +458,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             get
             {
-                return this.abm(this);
+                return abm(this);
             }
             set
             {
-                this.abn(this, value);
+                abn(this, value);
             }
         }
         

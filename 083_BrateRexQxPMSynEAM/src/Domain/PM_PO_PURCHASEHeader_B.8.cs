@@ -22,7 +22,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
             // selects that same case. The case order must match the field order the mapper uses
             // for this class. Inserting or reordering a case moves every later value onto the
             // wrong slot.
-            switch (fieldNumber - this.OpenAccessEnhancedInheritedFieldCount)
+            switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
             {
                 case 0:
                     // String fields go through ProvidedStringField, and a null string is passed on

@@ -18,7 +18,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
             // Subtracting that count gives this class's local slot, 0 to 119. For example, with an
             // inherited count of 3, field number 10 becomes slot 7 and provides project_id. With a
             // count of 0, the numbers and slots are the same.
-            switch ((fieldNumber - this.OpenAccessEnhancedInheritedFieldCount))
+            switch ((fieldNumber - OpenAccessEnhancedInheritedFieldCount))
             {
                 case (0 - 0):
                     // The slot order in this switch is what links a field number to a member.

@@ -422,12 +422,12 @@ namespace BrateRex.Qx.PM.SynEAM.Domain {
 			get {
 				// The column allows null and holds up to 2048 characters. Callers must handle a
 				// null result, and longer text will not fit the column.
-				return this.bcl(this);
+				return bcl(this);
 			}
 			set {
 				// Like every setter below, this hands the value to a helper instead of assigning a
 				// field. Writing a backing field directly would skip that helper.
-				this.bcm(this, value);
+				bcm(this, value);
 			}
 		}
 		
@@ -439,10 +439,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain {
 		public string PROJECT_HEALTHY {
 			get {
 				// Same limits as the safety column: nullable, up to 2048 characters.
-				return this.bal(this);
+				return bal(this);
 			}
 			set {
-				this.bam(this, value);
+				bam(this, value);
 			}
 		}
 		
@@ -454,10 +454,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain {
 		public string PROJECT_ENV {
 			get {
 				// Nullable, up to 2048 characters, the same as the other two note columns above.
-				return this.bab(this);
+				return bab(this);
 			}
 			set {
-				this.bac(this, value);
+				bac(this, value);
 			}
 		}
 		
@@ -470,10 +470,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain {
 			get {
 				// The limit here is 1000 characters, smaller than the 2048 allowed for the note
 				// columns above. Text copied from those columns can be too long for this one.
-				return this.axl(this);
+				return axl(this);
 			}
 			set {
-				this.axm(this, value);
+				axm(this, value);
 			}
 		}
 		
@@ -485,10 +485,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain {
 		public string PMCHILDCOMPANY {
 			get {
 				// Nullable, up to 100 characters.
-				return this.ayl(this);
+				return ayl(this);
 			}
 			set {
-				this.aym(this, value);
+				aym(this, value);
 			}
 		}
 		
@@ -500,10 +500,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain {
 		public string PROJECT_BF {
 			get {
 				// Limited to 10 characters, the shortest text column in the record.
-				return this.azd(this);
+				return azd(this);
 			}
 			set {
-				this.aze(this, value);
+				aze(this, value);
 			}
 		}
 		
@@ -515,10 +515,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain {
 		public string PROJECT_CBYJ {
 			get {
 				// Nullable, up to 1024 characters.
-				return this.azl(this);
+				return azl(this);
 			}
 			set {
-				this.azm(this, value);
+				azm(this, value);
 			}
 		}
 		
@@ -532,10 +532,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain {
 			// non-nullable with up to 50 characters, so a record needs a unique non-null id before
 			// it can be stored. Changing the id of a stored record changes which row it refers to.
 			get {
-				return this.ban(this);
+				return ban(this);
 			}
 			set {
-				this.bao(this, value);
+				bao(this, value);
 			}
 		}
 		
@@ -547,10 +547,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain {
 		public string BUDGET_ID {
 			// Nullable, up to 30 characters.
 			get {
-				return this.awp(this);
+				return awp(this);
 			}
 			set {
-				this.awq(this, value);
+				awq(this, value);
 			}
 		}
 		
@@ -563,10 +563,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain {
 			// Declared IsNullable=false with up to 20 characters. Storing this record with
 			// COMPANY_ID left null does not match the column declaration.
 			get {
-				return this.axf(this);
+				return axf(this);
 			}
 			set {
-				this.axg(this, value);
+				axg(this, value);
 			}
 		}
 		
@@ -580,10 +580,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain {
 			// zero is a real value. Length=38 is declared on the column, but an int can only hold
 			// values up to 2,147,483,647, ten digits.
 			get {
-				return this.bat(this);
+				return bat(this);
 			}
 			set {
-				this.bau(this, value);
+				bau(this, value);
 			}
 		}
 		
@@ -595,10 +595,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain {
 		public string PROJECT_TYPE {
 			// Nullable, up to 20 characters.
 			get {
-				return this.bdf(this);
+				return bdf(this);
 			}
 			set {
-				this.bdg(this, value);
+				bdg(this, value);
 			}
 		}
 		
@@ -611,10 +611,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain {
 			// Up to 50 characters, the same length as PROJECT_ID, and nullable. Nothing here marks
 			// it as unique.
 			get {
-				return this.bbf(this);
+				return bbf(this);
 			}
 			set {
-				this.bbg(this, value);
+				bbg(this, value);
 			}
 		}
 		
@@ -626,10 +626,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain {
 		public string PROJECT_NAME {
 			// Nullable, up to 100 characters.
 			get {
-				return this.bbd(this);
+				return bbd(this);
 			}
 			set {
-				this.bbe(this, value);
+				bbe(this, value);
 			}
 		}
 		
@@ -642,10 +642,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain {
 			// Same length as PROJECT_ID, 50 characters, so any project id fits. The column is
 			// nullable, and nothing here links it to another row.
 			get {
-				return this.bbp(this);
+				return bbp(this);
 			}
 			set {
-				this.bbq(this, value);
+				bbq(this, value);
 			}
 		}
 		
@@ -659,10 +659,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain {
 			// and comparing years as text only orders them correctly while all values have four
 			// digits.
 			get {
-				return this.bdn(this);
+				return bdn(this);
 			}
 			set {
-				this.bdo(this, value);
+				bdo(this, value);
 			}
 		}
 		
@@ -675,10 +675,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain {
 			// Nullable date and time with no declared length. A null here means the column holds
 			// no value, not DateTime.MinValue.
 			get {
-				return this.azx(this);
+				return azx(this);
 			}
 			set {
-				this.azy(this, value);
+				azy(this, value);
 			}
 		}
 		
@@ -691,10 +691,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain {
 			// Nullable like PROJECT_DO_TIME. Nothing shown requires this value to be later than
 			// PROJECT_DO_TIME or BEGIN_TIME.
 			get {
-				return this.azz(this);
+				return azz(this);
 			}
 			set {
-				this.baa(this, value);
+				baa(this, value);
 			}
 		}
 		
@@ -707,10 +707,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain {
 			// Nullable date and time. It is set independently of the two project times above, and
 			// no ordering among them is enforced here.
 			get {
-				return this.awf(this);
+				return awf(this);
 			}
 			set {
-				this.awg(this, value);
+				awg(this, value);
 			}
 		}
 	}

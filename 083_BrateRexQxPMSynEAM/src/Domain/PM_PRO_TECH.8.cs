@@ -21,7 +21,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 			// fields, fieldNumber 9 lands on case 5 (bgu). The case order must match the slot
 			// order the state manager uses for this type. Reordering, inserting or removing a case
 			// hands one column's value to another.
-			switch (fieldNumber - this.OpenAccessEnhancedInheritedFieldCount)
+			switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
 			{
 			// Each case passes the slot's value with the overload that matches the member's type:
 			// string, nullable DateTime, nullable double or nullable int. A mismatch between a

@@ -262,13 +262,13 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
                 // The getter goes through cqk instead of a plain field, and so does every other
                 // property below. Each property pairs one read method with one write method. The
                 // read and write methods of a pair must stay matched to the same column.
-                return this.cqk(this);
+                return cqk(this);
             }
             set
             {
                 // Writes go through the paired setter method instead of a field assignment.
                 // Assigning a backing field directly would skip whatever the ORM's setter does.
-                this.cql(this, value);
+                cql(this, value);
             }
         }
         /// <summary>
@@ -281,11 +281,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.com(this);
+                return com(this);
             }
             set
             {
-                this.con(this, value);
+                con(this, value);
             }
         }
         [Telerik.OpenAccess.ColumnAttribute("ENGINEERING_WARRANTY", IsNullable=true, Length=100)]
@@ -293,11 +293,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.cln(this);
+                return cln(this);
             }
             set
             {
-                this.clo(this, value);
+                clo(this, value);
             }
         }
         [Telerik.OpenAccess.ColumnAttribute("WARRANTY_BOND", IsNullable=true, Length=100)]
@@ -305,11 +305,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.crs(this);
+                return crs(this);
             }
             set
             {
-                this.crt(this, value);
+                crt(this, value);
             }
         }
         /// <summary>
@@ -321,11 +321,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.clt(this);
+                return clt(this);
             }
             set
             {
-                this.clu(this, value);
+                clu(this, value);
             }
         }
         [Telerik.OpenAccess.ColumnAttribute("QT_CONTENT", IsNullable=true, Length=1024)]
@@ -333,11 +333,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.cqg(this);
+                return cqg(this);
             }
             set
             {
-                this.cqh(this, value);
+                cqh(this, value);
             }
         }
         [Telerik.OpenAccess.ColumnAttribute("FYFK_CONTENT", IsNullable=true, Length=1024)]
@@ -345,11 +345,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.clr(this);
+                return clr(this);
             }
             set
             {
-                this.cls(this, value);
+                cls(this, value);
             }
         }
         [Telerik.OpenAccess.ColumnAttribute("ADVICE_NAME2", IsNullable=true, Length=1024)]
@@ -357,11 +357,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.ckj(this);
+                return ckj(this);
             }
             set
             {
-                this.ckk(this, value);
+                ckk(this, value);
             }
         }
         [Telerik.OpenAccess.ColumnAttribute("QDORDER", IsNullable=true, Length=50)]
@@ -369,11 +369,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.cqe(this);
+                return cqe(this);
             }
             set
             {
-                this.cqf(this, value);
+                cqf(this, value);
             }
         }
         /// <summary>
@@ -385,11 +385,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.cmj(this);
+                return cmj(this);
             }
             set
             {
-                this.cmk(this, value);
+                cmk(this, value);
             }
         }
         /// <summary>
@@ -400,11 +400,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.clv(this);
+                return clv(this);
             }
             set
             {
-                this.clw(this, value);
+                clw(this, value);
             }
         }
         [Telerik.OpenAccess.ColumnAttribute("SGDD", IsNullable=true, Length=512)]
@@ -412,11 +412,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.cqw(this);
+                return cqw(this);
             }
             set
             {
-                this.cqx(this, value);
+                cqx(this, value);
             }
         }
         /// <summary>
@@ -429,11 +429,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.cmh(this);
+                return cmh(this);
             }
             set
             {
-                this.cmi(this, value);
+                cmi(this, value);
             }
         }
         /// <summary>
@@ -445,11 +445,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.csa(this);
+                return csa(this);
             }
             set
             {
-                this.csb(this, value);
+                csb(this, value);
             }
         }
         [Telerik.OpenAccess.ColumnAttribute("PBCHILDCOMPANY", IsNullable=true, Length=50)]
@@ -457,11 +457,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.cml(this);
+                return cml(this);
             }
             set
             {
-                this.cmm(this, value);
+                cmm(this, value);
             }
         }
         /// <summary>
@@ -473,11 +473,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.cog(this);
+                return cog(this);
             }
             set
             {
-                this.coh(this, value);
+                coh(this, value);
             }
         }
         [Telerik.OpenAccess.ColumnAttribute("YEAR_ORDER", IsNullable=true, Length=50)]
@@ -485,11 +485,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.cry(this);
+                return cry(this);
             }
             set
             {
-                this.crz(this, value);
+                crz(this, value);
             }
         }
         /// <summary>
@@ -501,11 +501,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.cmb(this);
+                return cmb(this);
             }
             set
             {
-                this.cmc(this, value);
+                cmc(this, value);
             }
         }
         /// <summary>
@@ -517,11 +517,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.cre(this);
+                return cre(this);
             }
             set
             {
-                this.crf(this, value);
+                crf(this, value);
             }
         }
         /// <summary>
@@ -533,11 +533,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.crc(this);
+                return crc(this);
             }
             set
             {
-                this.crd(this, value);
+                crd(this, value);
             }
         }
         /// <summary>
@@ -549,11 +549,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.cra(this);
+                return cra(this);
             }
             set
             {
-                this.crb(this, value);
+                crb(this, value);
             }
         }
         /// <summary>
@@ -565,11 +565,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.cqy(this);
+                return cqy(this);
             }
             set
             {
-                this.cqz(this, value);
+                cqz(this, value);
             }
         }
         /// <summary>
@@ -580,11 +580,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.cqi(this);
+                return cqi(this);
             }
             set
             {
-                this.cqj(this, value);
+                cqj(this, value);
             }
         }
         /// <summary>
@@ -596,11 +596,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.coo(this);
+                return coo(this);
             }
             set
             {
-                this.cop(this, value);
+                cop(this, value);
             }
         }
         /// <summary>
@@ -611,11 +611,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.cok(this);
+                return cok(this);
             }
             set
             {
-                this.col(this, value);
+                col(this, value);
             }
         }
         /// <summary>
@@ -626,11 +626,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.cmz(this);
+                return cmz(this);
             }
             set
             {
-                this.cna(this, value);
+                cna(this, value);
             }
         }
         /// <summary>
@@ -642,11 +642,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.cmr(this);
+                return cmr(this);
             }
             set
             {
-                this.cms(this, value);
+                cms(this, value);
             }
         }
         /// <summary>
@@ -658,11 +658,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.cpu(this);
+                return cpu(this);
             }
             set
             {
-                this.cpv(this, value);
+                cpv(this, value);
             }
         }
         /// <summary>
@@ -673,11 +673,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.cmx(this);
+                return cmx(this);
             }
             set
             {
-                this.cmy(this, value);
+                cmy(this, value);
             }
         }
         [Telerik.OpenAccess.ColumnAttribute("PO_TYPE", IsNullable=true, Length=20)]
@@ -685,11 +685,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return this.cpo(this);
+                return cpo(this);
             }
             set
             {
-                this.cpp(this, value);
+                cpp(this, value);
             }
         }
 		#endregion

@@ -380,7 +380,8 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
         {
             // fName is an assembly-qualified type name; if it cannot be resolved Type.GetType
             // returns null and CreateInstance throws, so callers see the failure per record.
-            Type fType = Type.GetType(fName);
+            // The names give the former assembly BrateRex.Qx.PM.SynEAM, which is now this one.
+            Type fType = Type.GetType(fName) ?? typeof(ISynEAMData).Assembly.GetType(fName.Split(',')[0].Trim());
             object o = Activator.CreateInstance(fType, null);
             PropertyInfo[] pi = o.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance);
             foreach (var property in pi)

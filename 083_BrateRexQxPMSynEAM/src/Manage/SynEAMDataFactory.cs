@@ -20,7 +20,7 @@ namespace BrateRex.Qx.PM.SynEAM.Manage {
             PM_C_WEBCONFIG_SERVICE pmConfService = new PM_C_WEBCONFIG_SERVICE();
             // The class is found by name: SynEAMData_ followed by the company code. A company with
             // no matching class makes this throw.
-            ISynEAMData synObject = (ISynEAMData)System.Reflection.Assembly.Load("BrateRex.Qx.PM.SynEAM").CreateInstance("BrateRex.Qx.PM.SynEAM.Manage.SynEAMData_" + sCompany);
+            ISynEAMData synObject = (ISynEAMData)typeof(ISynEAMData).Assembly.CreateInstance("BrateRex.Qx.PM.SynEAM.Manage.SynEAMData_" + sCompany);
             if (synObject == null) throw new Exception("没找到对应的同步对象，请确认！");
             synObject.sCompany = sCompany;
             synObject.sConn = pmConfService.GetConfigDesc(o => o.SW_CODE == "connectionString" && o.SW_COMPANY == sCompany) ?? "";

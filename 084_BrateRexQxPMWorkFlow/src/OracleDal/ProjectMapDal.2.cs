@@ -11,6 +11,14 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
 
     public partial class ProjectMapDal : IProjectMap
     {
+        /// <summary>
+        /// The status a business record takes when its flow ends (updateConpactstatus2).
+        /// </summary>
+        public void updateConpactstatus(string EntityID, string BusinessID, string CompanyID, string Account = null)
+        {
+            updateConpactstatus2(EntityID, BusinessID, CompanyID);
+        }
+
         public void updateConpactstatus2(string EntityID, string BusinessID, string CompanyID)
         {
             string tableName = string.Empty;

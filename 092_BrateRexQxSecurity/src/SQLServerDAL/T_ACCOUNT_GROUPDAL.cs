@@ -15,7 +15,7 @@ namespace BrateRex.Qx.Security.SQLServerDAL
         /// Each instance holds its own helper, so calls on one instance share it and nothing is
         /// shared across instances.
         /// </summary>
-        private DBUtility.SqlHelper DbHelperSQL = new SqlHelper();
+        private DBUtility.SqlHelper DbHelperSQL = new DBUtility.SqlHelper();
         /// <summary>
         /// Batch of statements for AssignUserToGroups; it is cleared at the start of each call, so
         /// two overlapping calls on one instance would mix their batches.

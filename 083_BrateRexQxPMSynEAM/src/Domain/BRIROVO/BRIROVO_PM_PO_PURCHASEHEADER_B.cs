@@ -252,11 +252,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hwm(this);
+                return hwm(this);
             }
             set
             {
-                this.hwn(this, value);
+                hwn(this, value);
             }
         }
 
@@ -271,11 +271,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hyw(this);
+                return hyw(this);
             }
             set
             {
-                this.hyx(this, value);
+                hyx(this, value);
             }
         }
 
@@ -284,11 +284,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hyy(this);
+                return hyy(this);
             }
             set
             {
-                this.hyz(this, value);
+                hyz(this, value);
             }
         }
 
@@ -300,11 +300,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hyu(this);
+                return hyu(this);
             }
             set
             {
-                this.hyv(this, value);
+                hyv(this, value);
             }
         }
 
@@ -317,11 +317,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hxk(this);
+                return hxk(this);
             }
             set
             {
-                this.hxl(this, value);
+                hxl(this, value);
             }
         }
 
@@ -335,11 +335,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hxc(this);
+                return hxc(this);
             }
             set
             {
-                this.hxd(this, value);
+                hxd(this, value);
             }
         }
 
@@ -352,11 +352,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.iae(this);
+                return iae(this);
             }
             set
             {
-                this.iaf(this, value);
+                iaf(this, value);
             }
         }
 
@@ -369,11 +369,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hxi(this);
+                return hxi(this);
             }
             set
             {
-                this.hxj(this, value);
+                hxj(this, value);
             }
         }
 
@@ -382,11 +382,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hzy(this);
+                return hzy(this);
             }
             set
             {
-                this.hzz(this, value);
+                hzz(this, value);
             }
         }
 
@@ -395,11 +395,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hzo(this);
+                return hzo(this);
             }
             set
             {
-                this.hzp(this, value);
+                hzp(this, value);
             }
         }
 
@@ -408,11 +408,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hvi(this);
+                return hvi(this);
             }
             set
             {
-                this.hvj(this, value);
+                hvj(this, value);
             }
         }
 
@@ -425,11 +425,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hvq(this);
+                return hvq(this);
             }
             set
             {
-                this.hvr(this, value);
+                hvr(this, value);
             }
         }
 
@@ -442,11 +442,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hzm(this);
+                return hzm(this);
             }
             set
             {
-                this.hzn(this, value);
+                hzn(this, value);
             }
         }
 
@@ -455,11 +455,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hzi(this);
+                return hzi(this);
             }
             set
             {
-                this.hzj(this, value);
+                hzj(this, value);
             }
         }
 
@@ -468,11 +468,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hxm(this);
+                return hxm(this);
             }
             set
             {
-                this.hxn(this, value);
+                hxn(this, value);
             }
         }
 
@@ -481,11 +481,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hzq(this);
+                return hzq(this);
             }
             set
             {
-                this.hzr(this, value);
+                hzr(this, value);
             }
         }
 
@@ -494,11 +494,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hzc(this);
+                return hzc(this);
             }
             set
             {
-                this.hzd(this, value);
+                hzd(this, value);
             }
         }
 
@@ -512,11 +512,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hzk(this);
+                return hzk(this);
             }
             set
             {
-                this.pritelio(this, value);
+                pritelio(this, value);
             }
         }
 
@@ -525,11 +525,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hxe(this);
+                return hxe(this);
             }
             set
             {
-                this.hxf(this, value);
+                hxf(this, value);
             }
         }
 
@@ -538,11 +538,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hym(this);
+                return hym(this);
             }
             set
             {
-                this.hyn(this, value);
+                hyn(this, value);
             }
         }
 
@@ -551,11 +551,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hzu(this);
+                return hzu(this);
             }
             set
             {
-                this.hzv(this, value);
+                hzv(this, value);
             }
         }
 
@@ -564,11 +564,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hyg(this);
+                return hyg(this);
             }
             set
             {
-                this.hyh(this, value);
+                hyh(this, value);
             }
         }
 
@@ -581,11 +581,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hyi(this);
+                return hyi(this);
             }
             set
             {
-                this.hyj(this, value);
+                hyj(this, value);
             }
         }
 
@@ -594,11 +594,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hxo(this);
+                return hxo(this);
             }
             set
             {
-                this.hxp(this, value);
+                hxp(this, value);
             }
         }
 
@@ -607,11 +607,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hxq(this);
+                return hxq(this);
             }
             set
             {
-                this.hxr(this, value);
+                hxr(this, value);
             }
         }
 
@@ -620,11 +620,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hxs(this);
+                return hxs(this);
             }
             set
             {
-                this.hxt(this, value);
+                hxt(this, value);
             }
         }
 
@@ -633,11 +633,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hxu(this);
+                return hxu(this);
             }
             set
             {
-                this.hxv(this, value);
+                hxv(this, value);
             }
         }
 
@@ -646,11 +646,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hxw(this);
+                return hxw(this);
             }
             set
             {
-                this.hxx(this, value);
+                hxx(this, value);
             }
         }
 
@@ -659,11 +659,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hxy(this);
+                return hxy(this);
             }
             set
             {
-                this.hxz(this, value);
+                hxz(this, value);
             }
         }
 
@@ -675,11 +675,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
         {
             get
             {
-                return this.hyc(this);
+                return hyc(this);
             }
             set
             {
-                this.hyd(this, value);
+                hyd(this, value);
             }
         }
     }

@@ -21,7 +21,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO {
 			// count gives this class's own slot. If the inherited count is 0, field number 5
 			// selects evldate; if it is 3, field number 8 does. The full fieldNumber, not the
 			// slot, is still what is passed to the state manager.
-			switch (fieldNumber - this.OpenAccessEnhancedInheritedFieldCount) {
+			switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount) {
             // The case order is the slot order the state manager expects. Moving, inserting or
             // deleting a case hands every later field's value to the wrong slot unless the mapping
             // metadata changes to match.

@@ -428,13 +428,13 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
 			{
 				// The getter hands the instance to a method rather than returning a field. Going
 				// through the property, rather than a private field, keeps reads on that path.
-				return this.jfm(this);
+				return jfm(this);
 			}
 			set
 			{
 				// Writes are routed the same way, passing both the instance and the new value.
 				// Setting null clears the stored amount.
-				this.jfn(this, value);
+				jfn(this, value);
 			}
 		}
 		
@@ -447,11 +447,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
 		{
 			get
 			{
-				return this.jga(this);
+				return jga(this);
 			}
 			set
 			{
-				this.jgb(this, value);
+				jgb(this, value);
 			}
 		}
 		
@@ -464,11 +464,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
 		{
 			get
 			{
-				return this.jco(this);
+				return jco(this);
 			}
 			set
 			{
-				this.jcp(this, value);
+				jcp(this, value);
 			}
 		}
 		
@@ -482,11 +482,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
 		{
 			get
 			{
-				return this.jfi(this);
+				return jfi(this);
 			}
 			set
 			{
-				this.jfj(this, value);
+				jfj(this, value);
 			}
 		}
 		
@@ -499,11 +499,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
 		{
 			get
 			{
-				return this.jgu(this);
+				return jgu(this);
 			}
 			set
 			{
-				this.jgv(this, value);
+				jgv(this, value);
 			}
 		}
 		
@@ -516,11 +516,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
 		{
 			get
 			{
-				return this.jfu(this);
+				return jfu(this);
 			}
 			set
 			{
-				this.jfv(this, value);
+				jfv(this, value);
 			}
 		}
 		
@@ -533,11 +533,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
 		{
 			get
 			{
-				return this.jfk(this);
+				return jfk(this);
 			}
 			set
 			{
-				this.jfl(this, value);
+				jfl(this, value);
 			}
 		}
 		
@@ -550,11 +550,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
 		{
 			get
 			{
-				return this.jfc(this);
+				return jfc(this);
 			}
 			set
 			{
-				this.jfd(this, value);
+				jfd(this, value);
 			}
 		}
 		
@@ -566,11 +566,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
 		{
 			get
 			{
-				return this.jgs(this);
+				return jgs(this);
 			}
 			set
 			{
-				this.jgt(this, value);
+				jgt(this, value);
 			}
 		}
 		
@@ -582,11 +582,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
 		{
 			get
 			{
-				return this.jfs(this);
+				return jfs(this);
 			}
 			set
 			{
-				this.jft(this, value);
+				jft(this, value);
 			}
 		}
 		
@@ -599,11 +599,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
 		{
 			get
 			{
-				return this.jfe(this);
+				return jfe(this);
 			}
 			set
 			{
-				this.jff(this, value);
+				jff(this, value);
 			}
 		}
 		
@@ -616,11 +616,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
 		{
 			get
 			{
-				return this.jhq(this);
+				return jhq(this);
 			}
 			set
 			{
-				this.jhr(this, value);
+				jhr(this, value);
 			}
 		}
 		
@@ -632,11 +632,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
 		{
 			get
 			{
-				return this.jkm(this);
+				return jkm(this);
 			}
 			set
 			{
-				this.jkn(this, value);
+				jkn(this, value);
 			}
 		}
 		
@@ -649,11 +649,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
 		{
 			get
 			{
-				return this.jho(this);
+				return jho(this);
 			}
 			set
 			{
-				this.syrator(this, value);
+				syrator(this, value);
 			}
 		}
 		
@@ -666,11 +666,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
 		{
 			get
 			{
-				return this.jeg(this);
+				return jeg(this);
 			}
 			set
 			{
-				this.jeh(this, value);
+				jeh(this, value);
 			}
 		}
 		
@@ -683,11 +683,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
 		{
 			get
 			{
-				return this.jkg(this);
+				return jkg(this);
 			}
 			set
 			{
-				this.jkh(this, value);
+				jkh(this, value);
 			}
 		}
 		
@@ -700,11 +700,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
 		{
 			get
 			{
-				return this.jjy(this);
+				return jjy(this);
 			}
 			set
 			{
-				this.jjz(this, value);
+				jjz(this, value);
 			}
 		}
 		

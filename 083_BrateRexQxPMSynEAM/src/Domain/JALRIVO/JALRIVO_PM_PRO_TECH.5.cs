@@ -24,7 +24,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 			// inherited from persistent base types are subtracted first to get this class's own
 			// index. With an inherited count of 3, slot 3 lands on case 0 (yoz) and slot 75 on
 			// case 72 (ypf). Slot 2 or slot 76 falls to the default.
-			switch (fieldNumber - this.OpenAccessEnhancedInheritedFieldCount)
+			switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
 			{
 				// The order of these 73 cases is the slot layout of this class. Adding, removing
 				// or reordering a case shifts every later slot, so any change here has to be made
@@ -273,7 +273,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 			// This uses the same offset as OpenAccessEnhancedReplaceField. Both switches must map
 			// every index to the same field, or a value read under one slot would be written back
 			// into another field.
-			switch (fieldNumber - this.OpenAccessEnhancedInheritedFieldCount)
+			switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
 			{
 				case 0:
 					OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this.yoz);

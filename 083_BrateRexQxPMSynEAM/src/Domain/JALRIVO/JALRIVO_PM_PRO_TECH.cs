@@ -201,14 +201,14 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 				// The getter returns what the accessor call gives back, not the _synpmDate field
 				// directly, so writing to the backing field alone does not change what this
 				// property reports.
-				return this.yqr(this);
+				return yqr(this);
 			} 
 			set
 			{ 
 				// Assignments go through the paired accessor call rather than straight to the
 				// field; keep the getter and setter paired with each other when editing any
 				// property in this class.
-				this.yqs(this, value);
+				yqs(this, value);
 			} 
 		} 
 		
@@ -221,11 +221,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yqp(this);
+				return yqp(this);
 			} 
 			set
 			{ 
-				this.yqq(this, value);
+				yqq(this, value);
 			} 
 		} 
 		
@@ -234,11 +234,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yqn(this);
+				return yqn(this);
 			} 
 			set
 			{ 
-				this.yqo(this, value);
+				yqo(this, value);
 			} 
 		} 
 		
@@ -252,11 +252,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.ysf(this);
+				return ysf(this);
 			} 
 			set
 			{ 
-				this.ysg(this, value);
+				ysg(this, value);
 			} 
 		} 
 		
@@ -270,11 +270,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.ysx(this);
+				return ysx(this);
 			} 
 			set
 			{ 
-				this.ysy(this, value);
+				ysy(this, value);
 			} 
 		} 
 		
@@ -283,11 +283,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yrn(this);
+				return yrn(this);
 			} 
 			set
 			{ 
-				this.yro(this, value);
+				yro(this, value);
 			} 
 		} 
 		
@@ -300,11 +300,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yur(this);
+				return yur(this);
 			} 
 			set
 			{ 
-				this.yus(this, value);
+				yus(this, value);
 			} 
 		} 
 		
@@ -317,11 +317,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yst(this);
+				return yst(this);
 			} 
 			set
 			{ 
-				this.ysu(this, value);
+				ysu(this, value);
 			} 
 		} 
 		
@@ -334,11 +334,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.ysj(this);
+				return ysj(this);
 			} 
 			set
 			{ 
-				this.ysk(this, value);
+				ysk(this, value);
 			} 
 		} 
 		
@@ -350,11 +350,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yuj(this);
+				return yuj(this);
 			} 
 			set
 			{ 
-				this.yuk(this, value);
+				yuk(this, value);
 			} 
 		} 
 		
@@ -363,11 +363,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yuh(this);
+				return yuh(this);
 			} 
 			set
 			{ 
-				this.yui(this, value);
+				yui(this, value);
 			} 
 		} 
 		
@@ -376,11 +376,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.ysh(this);
+				return ysh(this);
 			} 
 			set
 			{ 
-				this.ysi(this, value);
+				ysi(this, value);
 			} 
 		} 
 		
@@ -389,11 +389,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.ytj(this);
+				return ytj(this);
 			} 
 			set
 			{ 
-				this.ytk(this, value);
+				ytk(this, value);
 			} 
 		} 
 		
@@ -402,11 +402,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yul(this);
+				return yul(this);
 			} 
 			set
 			{ 
-				this.yum(this, value);
+				yum(this, value);
 			} 
 		} 
 		
@@ -415,11 +415,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yup(this);
+				return yup(this);
 			} 
 			set
 			{ 
-				this.yuq(this, value);
+				yuq(this, value);
 			} 
 		} 
 		
@@ -428,11 +428,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yrt(this);
+				return yrt(this);
 			} 
 			set
 			{ 
-				this.yru(this, value);
+				yru(this, value);
 			} 
 		} 
 		
@@ -441,11 +441,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yrr(this);
+				return yrr(this);
 			} 
 			set
 			{ 
-				this.yrs(this, value);
+				yrs(this, value);
 			} 
 		} 
 		
@@ -454,11 +454,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yrp(this);
+				return yrp(this);
 			} 
 			set
 			{ 
-				this.yrq(this, value);
+				yrq(this, value);
 			} 
 		} 
 		
@@ -467,11 +467,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.ytl(this);
+				return ytl(this);
 			} 
 			set
 			{ 
-				this.ytm(this, value);
+				ytm(this, value);
 			} 
 		} 
 		
@@ -484,11 +484,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yqz(this);
+				return yqz(this);
 			} 
 			set
 			{ 
-				this.yra(this, value);
+				yra(this, value);
 			} 
 		} 
 		
@@ -497,11 +497,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.ysb(this);
+				return ysb(this);
 			} 
 			set
 			{ 
-				this.ysc(this, value);
+				ysc(this, value);
 			} 
 		} 
 		
@@ -510,11 +510,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.ysz(this);
+				return ysz(this);
 			} 
 			set
 			{ 
-				this.yta(this, value);
+				yta(this, value);
 			} 
 		} 
 		
@@ -526,11 +526,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.ysp(this);
+				return ysp(this);
 			} 
 			set
 			{ 
-				this.ysq(this, value);
+				ysq(this, value);
 			} 
 		} 
 		
@@ -539,11 +539,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.ysr(this);
+				return ysr(this);
 			} 
 			set
 			{ 
-				this.yss(this, value);
+				yss(this, value);
 			} 
 		} 
 		
@@ -552,11 +552,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yrv(this);
+				return yrv(this);
 			} 
 			set
 			{ 
-				this.yrw(this, value);
+				yrw(this, value);
 			} 
 		} 
 		
@@ -565,11 +565,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yrh(this);
+				return yrh(this);
 			} 
 			set
 			{ 
-				this.yri(this, value);
+				yri(this, value);
 			} 
 		} 
 		
@@ -578,11 +578,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.ytf(this);
+				return ytf(this);
 			} 
 			set
 			{ 
-				this.ytg(this, value);
+				ytg(this, value);
 			} 
 		} 
 		
@@ -591,11 +591,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.ytd(this);
+				return ytd(this);
 			} 
 			set
 			{ 
-				this.yte(this, value);
+				yte(this, value);
 			} 
 		} 
 		
@@ -604,11 +604,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.ysv(this);
+				return ysv(this);
 			} 
 			set
 			{ 
-				this.ysw(this, value);
+				ysw(this, value);
 			} 
 		} 
 		
@@ -617,11 +617,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yqx(this);
+				return yqx(this);
 			} 
 			set
 			{ 
-				this.yqy(this, value);
+				yqy(this, value);
 			} 
 		} 
 		
@@ -634,11 +634,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yrx(this);
+				return yrx(this);
 			} 
 			set
 			{ 
-				this.yry(this, value);
+				yry(this, value);
 			} 
 		} 
 		
@@ -647,11 +647,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yrj(this);
+				return yrj(this);
 			} 
 			set
 			{ 
-				this.yrk(this, value);
+				yrk(this, value);
 			} 
 		} 
 		
@@ -664,11 +664,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yrb(this);
+				return yrb(this);
 			} 
 			set
 			{ 
-				this.yrc(this, value);
+				yrc(this, value);
 			} 
 		} 
 		
@@ -677,11 +677,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yrf(this);
+				return yrf(this);
 			} 
 			set
 			{ 
-				this.yrg(this, value);
+				yrg(this, value);
 			} 
 		} 
 		
@@ -690,11 +690,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.ysn(this);
+				return ysn(this);
 			} 
 			set
 			{ 
-				this.yso(this, value);
+				yso(this, value);
 			} 
 		} 
 		
@@ -703,11 +703,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yun(this);
+				return yun(this);
 			} 
 			set
 			{ 
-				this.yuo(this, value);
+				yuo(this, value);
 			} 
 		} 
 		
@@ -719,11 +719,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.ysl(this);
+				return ysl(this);
 			} 
 			set
 			{ 
-				this.ysm(this, value);
+				ysm(this, value);
 			} 
 		} 
 		
@@ -732,11 +732,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yql(this);
+				return yql(this);
 			} 
 			set
 			{ 
-				this.yqm(this, value);
+				yqm(this, value);
 			} 
 		} 
 		
@@ -745,11 +745,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yuf(this);
+				return yuf(this);
 			} 
 			set
 			{ 
-				this.yug(this, value);
+				yug(this, value);
 			} 
 		} 
 		
@@ -761,11 +761,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.yqb(this);
+				return yqb(this);
 			} 
 			set
 			{ 
-				this.fentenex(this, value);
+				fentenex(this, value);
 			} 
 		} 
 		
@@ -774,11 +774,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.ytb(this);
+				return ytb(this);
 			} 
 			set
 			{ 
-				this.ytc(this, value);
+				ytc(this, value);
 			} 
 		} 
 		
@@ -790,11 +790,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.ypt(this);
+				return ypt(this);
 			} 
 			set
 			{ 
-				this.ypu(this, value);
+				ypu(this, value);
 			} 
 		} 
 		
@@ -803,11 +803,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.ytx(this);
+				return ytx(this);
 			} 
 			set
 			{ 
-				this.yty(this, value);
+				yty(this, value);
 			} 
 		} 
 		
@@ -819,11 +819,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.ytp(this);
+				return ytp(this);
 			} 
 			set
 			{ 
-				this.ytq(this, value);
+				ytq(this, value);
 			} 
 		} 
 		
@@ -832,11 +832,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
 		{ 
 			get
 			{ 
-				return this.ytv(this);
+				return ytv(this);
 			} 
 			set
 			{ 
-				this.ytw(this, value);
+				ytw(this, value);
 			} 
 		} 
 	}

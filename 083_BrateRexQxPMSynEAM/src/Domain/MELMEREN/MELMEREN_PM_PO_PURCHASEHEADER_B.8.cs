@@ -22,7 +22,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 			// that into a local slot starting at 0. For example, with an inherited count of 3,
 			// fieldNumber 3 maps to PRID and fieldNumber 100 maps to ISSS. The state manager still
 			// receives the original fieldNumber, not the local slot.
-			switch (fieldNumber - this.OpenAccessEnhancedInheritedFieldCount)
+			switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
 			{
 				// Each case number must name the same member that OpenAccessEnhancedReplaceFields
 				// reaches for that number. Inserting, removing or reordering a case shifts every

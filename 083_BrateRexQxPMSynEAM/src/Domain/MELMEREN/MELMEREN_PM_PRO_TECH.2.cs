@@ -26,14 +26,14 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 			// methods and not through a backing field in this part of the partial class.
 			get
 			{
-				return this.GetTECHROUTINE(this);
+				return GetTECHROUTINE(this);
 			}
 			// A value assigned here goes through the matching Set method with this instance. Keep
 			// that pairing when renaming a property, because the column name in the attribute and
 			// the Get/Set pair must stay matched.
 			set
 			{
-				this.SetTECHROUTINE(this, value);
+				SetTECHROUTINE(this, value);
 			}
 		}
 		
@@ -42,11 +42,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHFUNCTON(this);
+				return GetTECHFUNCTON(this);
 			}
 			set
 			{
-				this.SetTECHFUNCTON(this, value);
+				SetTECHFUNCTON(this, value);
 			}
 		}
 		
@@ -55,11 +55,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHSULFUR(this);
+				return GetTECHSULFUR(this);
 			}
 			set
 			{
-				this.SetTECHSULFUR(this, value);
+				SetTECHSULFUR(this, value);
 			}
 		}
 		
@@ -68,11 +68,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHNITRATE(this);
+				return GetTECHNITRATE(this);
 			}
 			set
 			{
-				this.SetTECHNITRATE(this, value);
+				SetTECHNITRATE(this, value);
 			}
 		}
 		
@@ -81,11 +81,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHREPAIRS(this);
+				return GetTECHREPAIRS(this);
 			}
 			set
 			{
-				this.SetTECHREPAIRS(this, value);
+				SetTECHREPAIRS(this, value);
 			}
 		}
 		
@@ -94,11 +94,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHOVERHFAUL(this);
+				return GetTECHOVERHFAUL(this);
 			}
 			set
 			{
-				this.SetTECHOVERHFAUL(this, value);
+				SetTECHOVERHFAUL(this, value);
 			}
 		}
 		
@@ -107,11 +107,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHOTHER(this);
+				return GetTECHOTHER(this);
 			}
 			set
 			{
-				this.SetTECHOTHER(this, value);
+				SetTECHOTHER(this, value);
 			}
 		}
 		
@@ -125,11 +125,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetISIMPORT(this);
+				return GetISIMPORT(this);
 			}
 			set
 			{
-				this.SetISIMPORT(this, value);
+				SetISIMPORT(this, value);
 			}
 		}
 		
@@ -138,11 +138,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetISCANCEL(this);
+				return GetISCANCEL(this);
 			}
 			set
 			{
-				this.SetISCANCEL(this, value);
+				SetISCANCEL(this, value);
 			}
 		}
 		
@@ -155,11 +155,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHCOMPANYNOTE(this);
+				return GetTECHCOMPANYNOTE(this);
 			}
 			set
 			{
-				this.SetTECHCOMPANYNOTE(this, value);
+				SetTECHCOMPANYNOTE(this, value);
 			}
 		}
 		
@@ -173,11 +173,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHBUDGETCOMPANYAPPROVAL(this);
+				return GetTECHBUDGETCOMPANYAPPROVAL(this);
 			}
 			set
 			{
-				this.SetTECHBUDGETCOMPANYAPPROVAL(this, value);
+				SetTECHBUDGETCOMPANYAPPROVAL(this, value);
 			}
 		}
 		
@@ -186,11 +186,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHOVER(this);
+				return GetTECHOVER(this);
 			}
 			set
 			{
-				this.SetTECHOVER(this, value);
+				SetTECHOVER(this, value);
 			}
 		}
 		
@@ -199,11 +199,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHOVERSTATUS(this);
+				return GetTECHOVERSTATUS(this);
 			}
 			set
 			{
-				this.SetTECHOVERSTATUS(this, value);
+				SetTECHOVERSTATUS(this, value);
 			}
 		}
 		
@@ -212,11 +212,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHOVERSTATUSNOTES(this);
+				return GetTECHOVERSTATUSNOTES(this);
 			}
 			set
 			{
-				this.SetTECHOVERSTATUSNOTES(this, value);
+				SetTECHOVERSTATUSNOTES(this, value);
 			}
 		}
 		
@@ -225,11 +225,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHPREREPORT(this);
+				return GetTECHPREREPORT(this);
 			}
 			set
 			{
-				this.SetTECHPREREPORT(this, value);
+				SetTECHPREREPORT(this, value);
 			}
 		}
 		
@@ -242,11 +242,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetCOMPANYAPPROVALTIME(this);
+				return GetCOMPANYAPPROVALTIME(this);
 			}
 			set
 			{
-				this.SetCOMPANYAPPROVALTIME(this, value);
+				SetCOMPANYAPPROVALTIME(this, value);
 			}
 		}
 		
@@ -255,11 +255,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHREPORTSTATE(this);
+				return GetTECHREPORTSTATE(this);
 			}
 			set
 			{
-				this.SetTECHREPORTSTATE(this, value);
+				SetTECHREPORTSTATE(this, value);
 			}
 		}
 		
@@ -272,11 +272,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHREPORTCODE(this);
+				return GetTECHREPORTCODE(this);
 			}
 			set
 			{
-				this.SetTECHREPORTCODE(this, value);
+				SetTECHREPORTCODE(this, value);
 			}
 		}
 		
@@ -285,11 +285,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHREPORTSONCODE(this);
+				return GetTECHREPORTSONCODE(this);
 			}
 			set
 			{
-				this.SetTECHREPORTSONCODE(this, value);
+				SetTECHREPORTSONCODE(this, value);
 			}
 		}
 		
@@ -298,11 +298,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHREPORTCANCEL(this);
+				return GetTECHREPORTCANCEL(this);
 			}
 			set
 			{
-				this.SetTECHREPORTCANCEL(this, value);
+				SetTECHREPORTCANCEL(this, value);
 			}
 		}
 		
@@ -311,11 +311,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHREPORTPFNO(this);
+				return GetTECHREPORTPFNO(this);
 			}
 			set
 			{
-				this.SetTECHREPORTPFNO(this, value);
+				SetTECHREPORTPFNO(this, value);
 			}
 		}
 		
@@ -324,11 +324,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetISCHANGE(this);
+				return GetISCHANGE(this);
 			}
 			set
 			{
-				this.SetISCHANGE(this, value);
+				SetISCHANGE(this, value);
 			}
 		}
 		
@@ -337,11 +337,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetAPPROVETIME(this);
+				return GetAPPROVETIME(this);
 			}
 			set
 			{
-				this.SetAPPROVETIME(this, value);
+				SetAPPROVETIME(this, value);
 			}
 		}
 		
@@ -354,11 +354,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHREPORTUSER(this);
+				return GetTECHREPORTUSER(this);
 			}
 			set
 			{
-				this.SetTECHREPORTUSER(this, value);
+				SetTECHREPORTUSER(this, value);
 			}
 		}
 		
@@ -367,11 +367,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHREPORTTIME(this);
+				return GetTECHREPORTTIME(this);
 			}
 			set
 			{
-				this.SetTECHREPORTTIME(this, value);
+				SetTECHREPORTTIME(this, value);
 			}
 		}
 		
@@ -380,11 +380,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetHANDINID(this);
+				return GetHANDINID(this);
 			}
 			set
 			{
-				this.SetHANDINID(this, value);
+				SetHANDINID(this, value);
 			}
 		}
 		
@@ -393,11 +393,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHREPORTPFSONNO(this);
+				return GetTECHREPORTPFSONNO(this);
 			}
 			set
 			{
-				this.SetTECHREPORTPFSONNO(this, value);
+				SetTECHREPORTPFSONNO(this, value);
 			}
 		}
 		
@@ -406,11 +406,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHHANDAPPUSER(this);
+				return GetTECHHANDAPPUSER(this);
 			}
 			set
 			{
-				this.SetTECHHANDAPPUSER(this, value);
+				SetTECHHANDAPPUSER(this, value);
 			}
 		}
 		
@@ -419,11 +419,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECH_BIG_TYPE(this);
+				return GetTECH_BIG_TYPE(this);
 			}
 			set
 			{
-				this.SetTECH_BIG_TYPE(this, value);
+				SetTECH_BIG_TYPE(this, value);
 			}
 		}
 		
@@ -432,11 +432,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECH_TYPE(this);
+				return GetTECH_TYPE(this);
 			}
 			set
 			{
-				this.SetTECH_TYPE(this, value);
+				SetTECH_TYPE(this, value);
 			}
 		}
 		
@@ -445,11 +445,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECH_SMALL_TYPE(this);
+				return GetTECH_SMALL_TYPE(this);
 			}
 			set
 			{
-				this.SetTECH_SMALL_TYPE(this, value);
+				SetTECH_SMALL_TYPE(this, value);
 			}
 		}
 		
@@ -458,11 +458,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECH_STAGE(this);
+				return GetTECH_STAGE(this);
 			}
 			set
 			{
-				this.SetTECH_STAGE(this, value);
+				SetTECH_STAGE(this, value);
 			}
 		}
 		
@@ -471,11 +471,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECH_DEMAND(this);
+				return GetTECH_DEMAND(this);
 			}
 			set
 			{
-				this.SetTECH_DEMAND(this, value);
+				SetTECH_DEMAND(this, value);
 			}
 		}
 		
@@ -489,11 +489,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetARRIVALPLANDATE(this);
+				return GetARRIVALPLANDATE(this);
 			}
 			set
 			{
-				this.SetARRIVALPLANDATE(this, value);
+				SetARRIVALPLANDATE(this, value);
 			}
 		}
 		
@@ -502,11 +502,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTENDERPLANDATE(this);
+				return GetTENDERPLANDATE(this);
 			}
 			set
 			{
-				this.SetTENDERPLANDATE(this, value);
+				SetTENDERPLANDATE(this, value);
 			}
 		}
 		
@@ -518,11 +518,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTENDERTYPE(this);
+				return GetTENDERTYPE(this);
 			}
 			set
 			{
-				this.SetTENDERTYPE(this, value);
+				SetTENDERTYPE(this, value);
 			}
 		}
 		
@@ -531,11 +531,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHPROJECTTYPE(this);
+				return GetTECHPROJECTTYPE(this);
 			}
 			set
 			{
-				this.SetTECHPROJECTTYPE(this, value);
+				SetTECHPROJECTTYPE(this, value);
 			}
 		}
 		
@@ -548,11 +548,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetCARRYOVERID(this);
+				return GetCARRYOVERID(this);
 			}
 			set
 			{
-				this.SetCARRYOVERID(this, value);
+				SetCARRYOVERID(this, value);
 			}
 		}
 		
@@ -561,11 +561,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetISCARRYPROJECT(this);
+				return GetISCARRYPROJECT(this);
 			}
 			set
 			{
-				this.SetISCARRYPROJECT(this, value);
+				SetISCARRYPROJECT(this, value);
 			}
 		}
 		
@@ -574,11 +574,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetCHANGECATE(this);
+				return GetCHANGECATE(this);
 			}
 			set
 			{
-				this.SetCHANGECATE(this, value);
+				SetCHANGECATE(this, value);
 			}
 		}
 		
@@ -587,11 +587,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetISPROGRESS(this);
+				return GetISPROGRESS(this);
 			}
 			set
 			{
-				this.SetISPROGRESS(this, value);
+				SetISPROGRESS(this, value);
 			}
 		}
 		
@@ -600,11 +600,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetPROGRESSUSER(this);
+				return GetPROGRESSUSER(this);
 			}
 			set
 			{
-				this.SetPROGRESSUSER(this, value);
+				SetPROGRESSUSER(this, value);
 			}
 		}
 		
@@ -617,11 +617,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHAPPROVALOLD(this);
+				return GetTECHAPPROVALOLD(this);
 			}
 			set
 			{
-				this.SetTECHAPPROVALOLD(this, value);
+				SetTECHAPPROVALOLD(this, value);
 			}
 		}
 		
@@ -630,11 +630,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHSAFE(this);
+				return GetTECHSAFE(this);
 			}
 			set
 			{
-				this.SetTECHSAFE(this, value);
+				SetTECHSAFE(this, value);
 			}
 		}
 		
@@ -643,11 +643,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHEVAL(this);
+				return GetTECHEVAL(this);
 			}
 			set
 			{
-				this.SetTECHEVAL(this, value);
+				SetTECHEVAL(this, value);
 			}
 		}
 		
@@ -656,11 +656,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetISSPLIT(this);
+				return GetISSPLIT(this);
 			}
 			set
 			{
-				this.SetISSPLIT(this, value);
+				SetISSPLIT(this, value);
 			}
 		}
 		
@@ -674,11 +674,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetADDTECHID(this);
+				return GetADDTECHID(this);
 			}
 			set
 			{
-				this.SetADDTECHID(this, value);
+				SetADDTECHID(this, value);
 			}
 		}
 		
@@ -687,11 +687,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetADDPROJECTCODE(this);
+				return GetADDPROJECTCODE(this);
 			}
 			set
 			{
-				this.SetADDPROJECTCODE(this, value);
+				SetADDPROJECTCODE(this, value);
 			}
 		}
 		
@@ -700,11 +700,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetAPPBACK(this);
+				return GetAPPBACK(this);
 			}
 			set
 			{
-				this.SetAPPBACK(this, value);
+				SetAPPBACK(this, value);
 			}
 		}
 		
@@ -717,11 +717,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetBUDGET_YEAR(this);
+				return GetBUDGET_YEAR(this);
 			}
 			set
 			{
-				this.SetBUDGET_YEAR(this, value);
+				SetBUDGET_YEAR(this, value);
 			}
 		}
 		
@@ -730,11 +730,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetYEAR_ID(this);
+				return GetYEAR_ID(this);
 			}
 			set
 			{
-				this.SetYEAR_ID(this, value);
+				SetYEAR_ID(this, value);
 			}
 		}
 		
@@ -743,11 +743,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetPRO_ISPLAN(this);
+				return GetPRO_ISPLAN(this);
 			}
 			set
 			{
-				this.SetPRO_ISPLAN(this, value);
+				SetPRO_ISPLAN(this, value);
 			}
 		}
 		
@@ -760,11 +760,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetBUDGET_MUDEL(this);
+				return GetBUDGET_MUDEL(this);
 			}
 			set
 			{
-				this.SetBUDGET_MUDEL(this, value);
+				SetBUDGET_MUDEL(this, value);
 			}
 		}
 		
@@ -773,11 +773,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetITEM_ID(this);
+				return GetITEM_ID(this);
 			}
 			set
 			{
-				this.SetITEM_ID(this, value);
+				SetITEM_ID(this, value);
 			}
 		}
 		
@@ -786,11 +786,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetITEM_NAME(this);
+				return GetITEM_NAME(this);
 			}
 			set
 			{
-				this.SetITEM_NAME(this, value);
+				SetITEM_NAME(this, value);
 			}
 		}
 		
@@ -803,11 +803,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetITEM_VALUE(this);
+				return GetITEM_VALUE(this);
 			}
 			set
 			{
-				this.SetITEM_VALUE(this, value);
+				SetITEM_VALUE(this, value);
 			}
 		}
 		
@@ -820,11 +820,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHBUDGETAPPROVAL_CARRY(this);
+				return GetTECHBUDGETAPPROVAL_CARRY(this);
 			}
 			set
 			{
-				this.SetTECHBUDGETAPPROVAL_CARRY(this, value);
+				SetTECHBUDGETAPPROVAL_CARRY(this, value);
 			}
 		}
 		
@@ -833,11 +833,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHCHILDCOMPANY(this);
+				return GetTECHCHILDCOMPANY(this);
 			}
 			set
 			{
-				this.SetTECHCHILDCOMPANY(this, value);
+				SetTECHCHILDCOMPANY(this, value);
 			}
 		}
 		
@@ -851,11 +851,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHID(this);
+				return GetTECHID(this);
 			}
 			set
 			{
-				this.SetTECHID(this, value);
+				SetTECHID(this, value);
 			}
 		}
 		
@@ -868,11 +868,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHNUM(this);
+				return GetTECHNUM(this);
 			}
 			set
 			{
-				this.SetTECHNUM(this, value);
+				SetTECHNUM(this, value);
 			}
 		}
 		
@@ -881,11 +881,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHCODE(this);
+				return GetTECHCODE(this);
 			}
 			set
 			{
-				this.SetTECHCODE(this, value);
+				SetTECHCODE(this, value);
 			}
 		}
 		
@@ -898,11 +898,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHYEAH(this);
+				return GetTECHYEAH(this);
 			}
 			set
 			{
-				this.SetTECHYEAH(this, value);
+				SetTECHYEAH(this, value);
 			}
 		}
 		
@@ -914,11 +914,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHNAME(this);
+				return GetTECHNAME(this);
 			}
 			set
 			{
-				this.SetTECHNAME(this, value);
+				SetTECHNAME(this, value);
 			}
 		}
 		
@@ -927,11 +927,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHINNERID(this);
+				return GetTECHINNERID(this);
 			}
 			set
 			{
-				this.SetTECHINNERID(this, value);
+				SetTECHINNERID(this, value);
 			}
 		}
 		
@@ -944,11 +944,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHTYPE(this);
+				return GetTECHTYPE(this);
 			}
 			set
 			{
-				this.SetTECHTYPE(this, value);
+				SetTECHTYPE(this, value);
 			}
 		}
 		
@@ -957,11 +957,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHSUBJECT(this);
+				return GetTECHSUBJECT(this);
 			}
 			set
 			{
-				this.SetTECHSUBJECT(this, value);
+				SetTECHSUBJECT(this, value);
 			}
 		}
 		
@@ -974,11 +974,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHIMPROVE(this);
+				return GetTECHIMPROVE(this);
 			}
 			set
 			{
-				this.SetTECHIMPROVE(this, value);
+				SetTECHIMPROVE(this, value);
 			}
 		}
 		
@@ -987,11 +987,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHPROTECT(this);
+				return GetTECHPROTECT(this);
 			}
 			set
 			{
-				this.SetTECHPROTECT(this, value);
+				SetTECHPROTECT(this, value);
 			}
 		}
 		
@@ -1000,11 +1000,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHUNIT(this);
+				return GetTECHUNIT(this);
 			}
 			set
 			{
-				this.SetTECHUNIT(this, value);
+				SetTECHUNIT(this, value);
 			}
 		}
 		
@@ -1013,11 +1013,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHUSERID(this);
+				return GetTECHUSERID(this);
 			}
 			set
 			{
-				this.SetTECHUSERID(this, value);
+				SetTECHUSERID(this, value);
 			}
 		}
 		
@@ -1026,11 +1026,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHDEPID(this);
+				return GetTECHDEPID(this);
 			}
 			set
 			{
-				this.SetTECHDEPID(this, value);
+				SetTECHDEPID(this, value);
 			}
 		}
 		
@@ -1039,11 +1039,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHDATE(this);
+				return GetTECHDATE(this);
 			}
 			set
 			{
-				this.SetTECHDATE(this, value);
+				SetTECHDATE(this, value);
 			}
 		}
 		
@@ -1052,11 +1052,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHCONTENT(this);
+				return GetTECHCONTENT(this);
 			}
 			set
 			{
-				this.SetTECHCONTENT(this, value);
+				SetTECHCONTENT(this, value);
 			}
 		}
 		
@@ -1065,11 +1065,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHREASON(this);
+				return GetTECHREASON(this);
 			}
 			set
 			{
-				this.SetTECHREASON(this, value);
+				SetTECHREASON(this, value);
 			}
 		}
 		
@@ -1078,11 +1078,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHBUDGET(this);
+				return GetTECHBUDGET(this);
 			}
 			set
 			{
-				this.SetTECHBUDGET(this, value);
+				SetTECHBUDGET(this, value);
 			}
 		}
 		
@@ -1095,11 +1095,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHEXCEDATE(this);
+				return GetTECHEXCEDATE(this);
 			}
 			set
 			{
-				this.SetTECHEXCEDATE(this, value);
+				SetTECHEXCEDATE(this, value);
 			}
 		}
 		
@@ -1108,11 +1108,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHPLAN(this);
+				return GetTECHPLAN(this);
 			}
 			set
 			{
-				this.SetTECHPLAN(this, value);
+				SetTECHPLAN(this, value);
 			}
 		}
 		
@@ -1121,11 +1121,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetWORKFLOWID(this);
+				return GetWORKFLOWID(this);
 			}
 			set
 			{
-				this.SetWORKFLOWID(this, value);
+				SetWORKFLOWID(this, value);
 			}
 		}
 		
@@ -1134,11 +1134,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHSTATUS(this);
+				return GetTECHSTATUS(this);
 			}
 			set
 			{
-				this.SetTECHSTATUS(this, value);
+				SetTECHSTATUS(this, value);
 			}
 		}
 		
@@ -1147,11 +1147,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHEXCEDATEEND(this);
+				return GetTECHEXCEDATEEND(this);
 			}
 			set
 			{
-				this.SetTECHEXCEDATEEND(this, value);
+				SetTECHEXCEDATEEND(this, value);
 			}
 		}
 		
@@ -1160,11 +1160,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHEXCEDATE1(this);
+				return GetTECHEXCEDATE1(this);
 			}
 			set
 			{
-				this.SetTECHEXCEDATE1(this, value);
+				SetTECHEXCEDATE1(this, value);
 			}
 		}
 		
@@ -1177,11 +1177,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHLUCODE(this);
+				return GetTECHLUCODE(this);
 			}
 			set
 			{
-				this.SetTECHLUCODE(this, value);
+				SetTECHLUCODE(this, value);
 			}
 		}
 		
@@ -1190,11 +1190,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHLUCODECHILD(this);
+				return GetTECHLUCODECHILD(this);
 			}
 			set
 			{
-				this.SetTECHLUCODECHILD(this, value);
+				SetTECHLUCODECHILD(this, value);
 			}
 		}
 		
@@ -1203,11 +1203,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHDEVELOP(this);
+				return GetTECHDEVELOP(this);
 			}
 			set
 			{
-				this.SetTECHDEVELOP(this, value);
+				SetTECHDEVELOP(this, value);
 			}
 		}
 		
@@ -1216,11 +1216,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHCAPITAL(this);
+				return GetTECHCAPITAL(this);
 			}
 			set
 			{
-				this.SetTECHCAPITAL(this, value);
+				SetTECHCAPITAL(this, value);
 			}
 		}
 		
@@ -1229,11 +1229,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHPROJECTNUM(this);
+				return GetTECHPROJECTNUM(this);
 			}
 			set
 			{
-				this.SetTECHPROJECTNUM(this, value);
+				SetTECHPROJECTNUM(this, value);
 			}
 		}
 		
@@ -1242,11 +1242,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHPROJECTCODE(this);
+				return GetTECHPROJECTCODE(this);
 			}
 			set
 			{
-				this.SetTECHPROJECTCODE(this, value);
+				SetTECHPROJECTCODE(this, value);
 			}
 		}
 		
@@ -1255,11 +1255,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHNOTE(this);
+				return GetTECHNOTE(this);
 			}
 			set
 			{
-				this.SetTECHNOTE(this, value);
+				SetTECHNOTE(this, value);
 			}
 		}
 		
@@ -1272,11 +1272,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHATTACHMENT(this);
+				return GetTECHATTACHMENT(this);
 			}
 			set
 			{
-				this.SetTECHATTACHMENT(this, value);
+				SetTECHATTACHMENT(this, value);
 			}
 		}
 		
@@ -1285,11 +1285,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHDEVELOPAPPROVAL(this);
+				return GetTECHDEVELOPAPPROVAL(this);
 			}
 			set
 			{
-				this.SetTECHDEVELOPAPPROVAL(this, value);
+				SetTECHDEVELOPAPPROVAL(this, value);
 			}
 		}
 		
@@ -1298,11 +1298,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetTECHCAPITALAPPROVAL(this);
+				return GetTECHCAPITALAPPROVAL(this);
 			}
 			set
 			{
-				this.SetTECHCAPITALAPPROVAL(this, value);
+				SetTECHCAPITALAPPROVAL(this, value);
 			}
 		}
 		
@@ -1314,11 +1314,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN
 		{
 			get
 			{
-				return this.GetREPORTID(this);
+				return GetREPORTID(this);
 			}
 			set
 			{
-				this.SetREPORTID(this, value);
+				SetREPORTID(this, value);
 			}
 		}
 	}

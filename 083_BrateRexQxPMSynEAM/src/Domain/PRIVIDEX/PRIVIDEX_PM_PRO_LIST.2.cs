@@ -18,11 +18,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             // changed.
             get
             {
-                return this.udm(this);
+                return udm(this);
             }
             set
             {
-                this.udn(this, value);
+                udn(this, value);
             }
         }
         
@@ -31,11 +31,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.uaa(this);
+                return uaa(this);
             }
             set
             {
-                this.uab(this, value);
+                uab(this, value);
             }
         }
         
@@ -44,11 +44,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.uba(this);
+                return uba(this);
             }
             set
             {
-                this.ubb(this, value);
+                ubb(this, value);
             }
         }
         
@@ -62,11 +62,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.tyw(this);
+                return tyw(this);
             }
             set
             {
-                this.tyx(this, value);
+                tyx(this, value);
             }
         }
         
@@ -80,11 +80,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.tyy(this);
+                return tyy(this);
             }
             set
             {
-                this.tyz(this, value);
+                tyz(this, value);
             }
         }
         
@@ -97,11 +97,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.tza(this);
+                return tza(this);
             }
             set
             {
-                this.tzb(this, value);
+                tzb(this, value);
             }
         }
         
@@ -114,11 +114,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.ubo(this);
+                return ubo(this);
             }
             set
             {
-                this.ubp(this, value);
+                ubp(this, value);
             }
         }
         
@@ -130,11 +130,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.ucm(this);
+                return ucm(this);
             }
             set
             {
-                this.ucn(this, value);
+                ucn(this, value);
             }
         }
         
@@ -146,11 +146,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.twq(this);
+                return twq(this);
             }
             set
             {
-                this.twr(this, value);
+                twr(this, value);
             }
         }
         
@@ -163,11 +163,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.two(this);
+                return two(this);
             }
             set
             {
-                this.twp(this, value);
+                twp(this, value);
             }
         }
         
@@ -176,11 +176,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.tyu(this);
+                return tyu(this);
             }
             set
             {
-                this.tyv(this, value);
+                tyv(this, value);
             }
         }
         
@@ -189,11 +189,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.tys(this);
+                return tys(this);
             }
             set
             {
-                this.tyt(this, value);
+                tyt(this, value);
             }
         }
         
@@ -202,11 +202,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.uda(this);
+                return uda(this);
             }
             set
             {
-                this.udb(this, value);
+                udb(this, value);
             }
         }
         
@@ -220,11 +220,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             {
                 // Holds a value tied to data dictionary NORMAL_RESULT. Up to 100 characters, and
                 // null when no result is recorded.
-                return this.ueg(this);
+                return ueg(this);
             }
             set
             {
-                this.ueh(this, value);
+                ueh(this, value);
             }
         }
         
@@ -236,11 +236,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.ubs(this);
+                return ubs(this);
             }
             set
             {
-                this.ubt(this, value);
+                ubt(this, value);
             }
         }
         
@@ -254,11 +254,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             // what writers store exactly, including case and padding.
             get
             {
-                return this.uau(this);
+                return uau(this);
             }
             set
             {
-                this.uav(this, value);
+                uav(this, value);
             }
         }
         
@@ -272,11 +272,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             // arithmetic must check HasValue first.
             get
             {
-                return this.twi(this);
+                return twi(this);
             }
             set
             {
-                this.twj(this, value);
+                twj(this, value);
             }
         }
         
@@ -289,11 +289,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.uew(this);
+                return uew(this);
             }
             set
             {
-                this.uex(this, value);
+                uex(this, value);
             }
         }
         
@@ -305,11 +305,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.ucs(this);
+                return ucs(this);
             }
             set
             {
-                this.uct(this, value);
+                uct(this, value);
             }
         }
         
@@ -322,11 +322,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.ues(this);
+                return ues(this);
             }
             set
             {
-                this.uet(this, value);
+                uet(this, value);
             }
         }
         
@@ -338,11 +338,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.udi(this);
+                return udi(this);
             }
             set
             {
-                this.udj(this, value);
+                udj(this, value);
             }
         }
         
@@ -354,11 +354,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.ubq(this);
+                return ubq(this);
             }
             set
             {
-                this.ubr(this, value);
+                ubr(this, value);
             }
         }
         
@@ -372,11 +372,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             // stored text, because there is no bool conversion here.
             get
             {
-                return this.tzg(this);
+                return tzg(this);
             }
             set
             {
-                this.tzh(this, value);
+                tzh(this, value);
             }
         }
         
@@ -388,11 +388,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.twy(this);
+                return twy(this);
             }
             set
             {
-                this.twz(this, value);
+                twz(this, value);
             }
         }
         
@@ -404,11 +404,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.uby(this);
+                return uby(this);
             }
             set
             {
-                this.ubz(this, value);
+                ubz(this, value);
             }
         }
         
@@ -421,11 +421,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.txo(this);
+                return txo(this);
             }
             set
             {
-                this.txp(this, value);
+                txp(this, value);
             }
         }
         
@@ -437,11 +437,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.ucu(this);
+                return ucu(this);
             }
             set
             {
-                this.ucv(this, value);
+                ucv(this, value);
             }
         }
         
@@ -455,11 +455,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.tws(this);
+                return tws(this);
             }
             set
             {
-                this.twt(this, value);
+                twt(this, value);
             }
         }
         
@@ -471,11 +471,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.ufa(this);
+                return ufa(this);
             }
             set
             {
-                this.ufb(this, value);
+                ufb(this, value);
             }
         }
         
@@ -487,11 +487,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.tym(this);
+                return tym(this);
             }
             set
             {
-                this.tyn(this, value);
+                tyn(this, value);
             }
         }
         
@@ -500,11 +500,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.txw(this);
+                return txw(this);
             }
             set
             {
-                this.txx(this, value);
+                txx(this, value);
             }
         }
         
@@ -516,11 +516,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.txu(this);
+                return txu(this);
             }
             set
             {
-                this.txv(this, value);
+                txv(this, value);
             }
         }
         
@@ -532,11 +532,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.txs(this);
+                return txs(this);
             }
             set
             {
-                this.txt(this, value);
+                txt(this, value);
             }
         }
         
@@ -548,11 +548,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.txy(this);
+                return txy(this);
             }
             set
             {
-                this.txz(this, value);
+                txz(this, value);
             }
         }
         
@@ -564,11 +564,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.txm(this);
+                return txm(this);
             }
             set
             {
-                this.txn(this, value);
+                txn(this, value);
             }
         }
         
@@ -577,11 +577,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.txe(this);
+                return txe(this);
             }
             set
             {
-                this.txf(this, value);
+                txf(this, value);
             }
         }
         
@@ -593,11 +593,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.tzs(this);
+                return tzs(this);
             }
             set
             {
-                this.tzt(this, value);
+                tzt(this, value);
             }
         }
         
@@ -609,11 +609,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.ucg(this);
+                return ucg(this);
             }
             set
             {
-                this.uch(this, value);
+                uch(this, value);
             }
         }
         
@@ -625,11 +625,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.tzc(this);
+                return tzc(this);
             }
             set
             {
-                this.tzd(this, value);
+                tzd(this, value);
             }
         }
         
@@ -644,11 +644,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             // text or null passes through the setter unchanged.
             get
             {
-                return this.ubg(this);
+                return ubg(this);
             }
             set
             {
-                this.ubh(this, value);
+                ubh(this, value);
             }
         }
         
@@ -662,11 +662,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             // the row exists, so lookups must handle a missing match and a null.
             get
             {
-                return this.tze(this);
+                return tze(this);
             }
             set
             {
-                this.tzf(this, value);
+                tzf(this, value);
             }
         }
         
@@ -680,11 +680,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             // previous project, and nothing here prevents a row from referencing itself.
             get
             {
-                return this.uci(this);
+                return uci(this);
             }
             set
             {
-                this.ucj(this, value);
+                ucj(this, value);
             }
         }
         
@@ -696,11 +696,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.ubm(this);
+                return ubm(this);
             }
             set
             {
-                this.ubn(this, value);
+                ubn(this, value);
             }
         }
         
@@ -712,11 +712,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.tzy(this);
+                return tzy(this);
             }
             set
             {
-                this.tzz(this, value);
+                tzz(this, value);
             }
         }
         
@@ -728,11 +728,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.uak(this);
+                return uak(this);
             }
             set
             {
-                this.ual(this, value);
+                ual(this, value);
             }
         }
         
@@ -753,11 +753,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             // widths.
             get
             {
-                return this.uao(this);
+                return uao(this);
             }
             set
             {
-                this.uap(this, value);
+                uap(this, value);
             }
         }
         
@@ -771,11 +771,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             {
                 // Stores a data-dictionary code from NORMAL_PROJECTUNIT, capped at 10 characters,
                 // not a display name.
-                return this.udo(this);
+                return udo(this);
             }
             set
             {
-                this.udp(this, value);
+                udp(this, value);
             }
         }
         
@@ -787,11 +787,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.uca(this);
+                return uca(this);
             }
             set
             {
-                this.ucb(this, value);
+                ucb(this, value);
             }
         }
         
@@ -803,11 +803,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.uai(this);
+                return uai(this);
             }
             set
             {
-                this.uaj(this, value);
+                uaj(this, value);
             }
         }
         
@@ -816,11 +816,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.ubc(this);
+                return ubc(this);
             }
             set
             {
-                this.ubd(this, value);
+                ubd(this, value);
             }
         }
         
@@ -829,11 +829,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.ubw(this);
+                return ubw(this);
             }
             set
             {
-                this.ubx(this, value);
+                ubx(this, value);
             }
         }
         
@@ -845,11 +845,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.uam(this);
+                return uam(this);
             }
             set
             {
-                this.uan(this, value);
+                uan(this, value);
             }
         }
         
@@ -861,11 +861,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.tzm(this);
+                return tzm(this);
             }
             set
             {
-                this.tzn(this, value);
+                tzn(this, value);
             }
         }
         
@@ -879,11 +879,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             // comparisons are string comparisons, so "01" is not "1".
             get
             {
-                return this.udg(this);
+                return udg(this);
             }
             set
             {
-                this.udh(this, value);
+                udh(this, value);
             }
         }
         
@@ -896,11 +896,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.ucy(this);
+                return ucy(this);
             }
             set
             {
-                this.ucz(this, value);
+                ucz(this, value);
             }
         }
         
@@ -913,11 +913,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             // Up to 150 characters for the login name. The display name beside it allows only 30.
             get
             {
-                return this.tzu(this);
+                return tzu(this);
             }
             set
             {
-                this.tzv(this, value);
+                tzv(this, value);
             }
         }
         
@@ -930,11 +930,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             // Capped at 30 characters. Longer names must be shortened before saving.
             get
             {
-                return this.tzw(this);
+                return tzw(this);
             }
             set
             {
-                this.tzx(this, value);
+                tzx(this, value);
             }
         }
         
@@ -946,11 +946,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.uck(this);
+                return uck(this);
             }
             set
             {
-                this.ucl(this, value);
+                ucl(this, value);
             }
         }
         
@@ -962,11 +962,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.ucc(this);
+                return ucc(this);
             }
             set
             {
-                this.ucd(this, value);
+                ucd(this, value);
             }
         }
         
@@ -981,11 +981,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             // explicitly rather than as "not finished".
             get
             {
-                return this.udq(this);
+                return udq(this);
             }
             set
             {
-                this.udr(this, value);
+                udr(this, value);
             }
         }
         
@@ -997,11 +997,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.tzo(this);
+                return tzo(this);
             }
             set
             {
-                this.tzp(this, value);
+                tzp(this, value);
             }
         }
         
@@ -1016,11 +1016,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             // either side is null.
             get
             {
-                return this.tzk(this);
+                return tzk(this);
             }
             set
             {
-                this.tzl(this, value);
+                tzl(this, value);
             }
         }
         
@@ -1032,11 +1032,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.uaw(this);
+                return uaw(this);
             }
             set
             {
-                this.uax(this, value);
+                uax(this, value);
             }
         }
         
@@ -1046,11 +1046,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             // Up to 36 characters, which is exactly the length of a hyphenated GUID string.
             get
             {
-                return this.ufc(this);
+                return ufc(this);
             }
             set
             {
-                this.ufd(this, value);
+                ufd(this, value);
             }
         }
         
@@ -1059,11 +1059,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.twg(this);
+                return twg(this);
             }
             set
             {
-                this.twh(this, value);
+                twh(this, value);
             }
         }
         
@@ -1075,11 +1075,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.uey(this);
+                return uey(this);
             }
             set
             {
-                this.uez(this, value);
+                uez(this, value);
             }
         }
         
@@ -1093,11 +1093,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             // HasValue before using .Value.
             get
             {
-                return this.ude(this);
+                return ude(this);
             }
             set
             {
-                this.udf(this, value);
+                udf(this, value);
             }
         }
         
@@ -1113,11 +1113,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             // value, so callers must join and split with the same separator themselves.
             get
             {
-                return this.uei(this);
+                return uei(this);
             }
             set
             {
-                this.uej(this, value);
+                uej(this, value);
             }
         }
         
@@ -1126,11 +1126,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.ube(this);
+                return ube(this);
             }
             set
             {
-                this.ubf(this, value);
+                ubf(this, value);
             }
         }
         
@@ -1139,11 +1139,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.ucw(this);
+                return ucw(this);
             }
             set
             {
-                this.ucx(this, value);
+                ucx(this, value);
             }
         }
         
@@ -1152,11 +1152,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.tyk(this);
+                return tyk(this);
             }
             set
             {
-                this.tyl(this, value);
+                tyl(this, value);
             }
         }
         
@@ -1169,11 +1169,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.txg(this);
+                return txg(this);
             }
             set
             {
-                this.txh(this, value);
+                txh(this, value);
             }
         }
         
@@ -1182,11 +1182,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.txi(this);
+                return txi(this);
             }
             set
             {
-                this.txj(this, value);
+                txj(this, value);
             }
         }
         
@@ -1199,11 +1199,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.tyo(this);
+                return tyo(this);
             }
             set
             {
-                this.typ(this, value);
+                typ(this, value);
             }
         }
         
@@ -1212,11 +1212,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.ufk(this);
+                return ufk(this);
             }
             set
             {
-                this.ufl(this, value);
+                ufl(this, value);
             }
         }
         
@@ -1229,11 +1229,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             // A nullable DateTime. Check HasValue before use, because .Value throws on null.
             get
             {
-                return this.uco(this);
+                return uco(this);
             }
             set
             {
-                this.ucp(this, value);
+                ucp(this, value);
             }
         }
         
@@ -1242,11 +1242,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.txa(this);
+                return txa(this);
             }
             set
             {
-                this.txb(this, value);
+                txb(this, value);
             }
         }
         
@@ -1258,11 +1258,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.tww(this);
+                return tww(this);
             }
             set
             {
-                this.twx(this, value);
+                twx(this, value);
             }
         }
         
@@ -1276,11 +1276,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             // yes and no values.
             get
             {
-                return this.tyc(this);
+                return tyc(this);
             }
             set
             {
-                this.tyd(this, value);
+                tyd(this, value);
             }
         }
         
@@ -1292,11 +1292,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.udu(this);
+                return udu(this);
             }
             set
             {
-                this.udv(this, value);
+                udv(this, value);
             }
         }
         
@@ -1310,11 +1310,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             // two consistent, so a "1" flag with a null time is storable.
             get
             {
-                return this.udc(this);
+                return udc(this);
             }
             set
             {
-                this.udd(this, value);
+                udd(this, value);
             }
         }
         
@@ -1327,11 +1327,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             // Two characters at most. The summary lists "1" and "2".
             get
             {
-                return this.ufe(this);
+                return ufe(this);
             }
             set
             {
-                this.uff(this, value);
+                uff(this, value);
             }
         }
         
@@ -1345,11 +1345,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             // here.
             get
             {
-                return this.ueu(this);
+                return ueu(this);
             }
             set
             {
-                this.uev(this, value);
+                uev(this, value);
             }
         }
         
@@ -1361,11 +1361,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.ufg(this);
+                return ufg(this);
             }
             set
             {
-                this.ufh(this, value);
+                ufh(this, value);
             }
         }
         
@@ -1377,11 +1377,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.uce(this);
+                return uce(this);
             }
             set
             {
-                this.ucf(this, value);
+                ucf(this, value);
             }
         }
         
@@ -1393,11 +1393,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.udy(this);
+                return udy(this);
             }
             set
             {
-                this.udz(this, value);
+                udz(this, value);
             }
         }
         
@@ -1409,11 +1409,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.uec(this);
+                return uec(this);
             }
             set
             {
-                this.ued(this, value);
+                ued(this, value);
             }
         }
         
@@ -1425,11 +1425,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.uea(this);
+                return uea(this);
             }
             set
             {
-                this.ueb(this, value);
+                ueb(this, value);
             }
         }
         
@@ -1442,11 +1442,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             // Two characters at most, holding a code rather than a name.
             get
             {
-                return this.uee(this);
+                return uee(this);
             }
             set
             {
-                this.uef(this, value);
+                uef(this, value);
             }
         }
         
@@ -1460,11 +1460,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             // was never set, which is different from "0".
             get
             {
-                return this.udw(this);
+                return udw(this);
             }
             set
             {
-                this.udx(this, value);
+                udx(this, value);
             }
         }
         
@@ -1476,11 +1476,11 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
         {
             get
             {
-                return this.twm(this);
+                return twm(this);
             }
             set
             {
-                this.twn(this, value);
+                twn(this, value);
             }
         }
     }

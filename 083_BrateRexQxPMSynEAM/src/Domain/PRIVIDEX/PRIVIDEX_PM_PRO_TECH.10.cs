@@ -19,7 +19,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
 			// fieldNumber 9 selects case 5 and reports slot 9. Each case must stay matched to the
 			// slot the persistence layer gives that field. Inserting, removing or reordering a
 			// case moves every later field onto the wrong column.
-			switch (fieldNumber - this.OpenAccessEnhancedInheritedFieldCount) {
+			switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount) {
 				case 0:
 					// Only the current value of the field is read and passed on here. The field
 					// itself is not changed.

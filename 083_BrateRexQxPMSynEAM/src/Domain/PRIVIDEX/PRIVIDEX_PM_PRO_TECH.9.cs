@@ -73,7 +73,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
 		    // Subtracting the inherited field count turns the absolute number into this class's
 		    // local slot, from 0 to 118. A number that belongs to a base class gives a negative
 		    // slot and goes to default.
-		    switch (fieldNumber - this.OpenAccessEnhancedInheritedFieldCount)
+		    switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
             {
                 // Case numbers follow the slot order the mapper uses for this class, and each slot
                 // must keep the field and type it reads. Text columns come back through

@@ -444,10 +444,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
 			// same. That lets the persistence layer load and track the value, so replacing either
 			// call with direct field access would skip that handling.
 			get {
-				return this.lfp(this);
+				return lfp(this);
 			}
 			set {
-				this.lfq(this, value);
+				lfq(this, value);
 			}
 		}
 		
@@ -591,10 +591,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
 		[global::Telerik.OpenAccess.ColumnAttribute("PROJECT_TYPE", IsNullable = true, Length = 20)]
 		public string PROJECT_TYPE {
 			get {
-				return this.lgj(this);
+				return lgj(this);
 			}
 			set {
-				this.lgk(this, value);
+				lgk(this, value);
 			}
 		}
 		
@@ -648,7 +648,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
 		[global::Telerik.OpenAccess.ColumnAttribute("PROJECT_YEAR", IsNullable = true, Length = 4)]
 		public string PROJECT_YEAR {
 			get {
-				return this.lgr(this);
+				return lgr(this);
 			}
 			set {
 				this.lgs(this, value);
