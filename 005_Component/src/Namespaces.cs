@@ -104,4 +104,3 @@ namespace PM.Common.Database { }
 namespace PM.DAO { }
 namespace PMProject { }
 namespace PMProject.Component { }
-namespace PMProject.Component.Extensions { }

@@ -1,3 +1,31 @@
+using System.Collections.Generic;
+using System;
+using System.ComponentModel;
+using Telerik.OpenAccess;
+using Telerik.OpenAccess.SPI.dataobjects;
+using OA = Telerik.OpenAccess;
+using Telerik.OpenAccess.Metadata;
+using Telerik.OpenAccess.Data.Common;
+using Telerik.OpenAccess.Metadata.Fluent;
+using Telerik.OpenAccess.Metadata.Fluent.Advanced;
+using System.Linq.Dynamic;
+using System.Data.SqlClient;
+using System.Runtime.CompilerServices;
+using BrateRex;
+using BrateRex.Qx;
+using BrateRex.Qx.ORM.OpenAccess;
+using Telerik.OpenAccess.Exceptions;
+using System.Linq.Expressions;
+using System.Security;
+using System.Web;
+using System.Xml.Serialization;
+using BrateRex.Qx.Public.Organization;
+using System.CodeDom;
+using System.Data.Common;
+using System.Runtime.Versioning;
+using System.Security.Permissions;
+using Telerik.OpenAccess.SPI;
+
 namespace BrateRex.Qx.Public.Organization
 {
     using System;

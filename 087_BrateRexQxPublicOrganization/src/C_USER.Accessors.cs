@@ -1,3 +1,22 @@
+using System.Collections.Generic;
+using System;
+using BrateRex.Qx.ORM.OpenAccess;
+using Telerik.OpenAccess;
+using System.ComponentModel;
+using System.Reflection;
+using Telerik.OpenAccess.RT;
+using Telerik.OpenAccess.RT.OID;
+using Telerik.OpenAccess.Metadata;
+using Telerik.OpenAccess.Metadata.Fluent;
+using Telerik.OpenAccess.Metadata.Fluent.Advanced;
+using Telerik.OpenAccess.SPI.dataobjects;
+using System.Runtime.CompilerServices;
+using Telerik.OpenAccess.Data.Common;
+using Telerik.OpenAccess.Exceptions;
+using Telerik.OpenAccess.SPI;
+using System.Linq.Expressions;
+using BrateRex.Qx.Public.Organization;
+
 namespace BrateRex.Qx.Public.Organization
 {
     using System;

@@ -28,292 +28,292 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
     /// </summary>
     public partial class PM_PO_PURCHASEHEADER_B
     {
-        // The field of slot xn, which the provide piece names bjdn.
+        // bjdn: the name the provide piece gives field xn, the one registered for its slot.
         private string bjdn { get { return this.xn; } }
 
-        // The field of slot vs, which the provide piece names bjdn_nr.
+        // bjdn_nr: the name the provide piece gives field vs, the one registered for its slot.
         private string bjdn_nr { get { return this.vs; } }
 
-        // The field of slot wa, which the provide piece names bysl.
+        // bysl: the name the provide piece gives field wa, the one registered for its slot.
         private System.Nullable<double> bysl { get { return this.wa; } }
 
-        // The field of slot vz, which the provide piece names bzrq.
+        // bzrq: the name the provide piece gives field vz, the one registered for its slot.
         private System.Nullable<DateTime> bzrq { get { return this.vz; } }
 
-        // The field of slot um, which the provide piece names cgy.
+        // cgy: the name the provide piece gives field um, the one registered for its slot.
         private System.Nullable<double> cgy { get { return this.um; } }
 
-        // The field of slot uz, which the provide piece names ddsj.
+        // ddsj: the name the provide piece gives field uz, the one registered for its slot.
         private System.Nullable<DateTime> ddsj { get { return this.uz; } }
 
-        // The field of slot wf, which the provide piece names dhje.
+        // dhje: the name the provide piece gives field wf, the one registered for its slot.
         private System.Nullable<double> dhje { get { return this.wf; } }
 
-        // The field of slot va, which the provide piece names dhqxrq.
+        // dhqxrq: the name the provide piece gives field va, the one registered for its slot.
         private System.Nullable<DateTime> dhqxrq { get { return this.va; } }
 
-        // The field of slot wm, which the provide piece names dhxz.
+        // dhxz: the name the provide piece gives field wm, the one registered for its slot.
         private string dhxz { get { return this.wm; } }
 
-        // The field of slot ur, which the provide piece names djlx.
+        // djlx: the name the provide piece gives field ur, the one registered for its slot.
         private string djlx { get { return this.ur; } }
 
-        // The field of slot xx, which the provide piece names fcdd.
+        // fcdd: the name the provide piece gives field xx, the one registered for its slot.
         private string fcdd { get { return this.xx; } }
 
-        // The field of slot xy, which the provide piece names fchkrq.
+        // fchkrq: the name the provide piece gives field xy, the one registered for its slot.
         private System.Nullable<DateTime> fchkrq { get { return this.xy; } }
 
-        // The field of slot ya, which the provide piece names fhsj.
+        // fhsj: the name the provide piece gives field ya, the one registered for its slot.
         private System.Nullable<DateTime> fhsj { get { return this.ya; } }
 
-        // The field of slot xf, which the provide piece names fjjy.
+        // fjjy: the name the provide piece gives field xf, the one registered for its slot.
         private string fjjy { get { return this.xf; } }
 
-        // The field of slot vv, which the provide piece names fjlx.
+        // fjlx: the name the provide piece gives field vv, the one registered for its slot.
         private string fjlx { get { return this.vv; } }
 
-        // The field of slot xa, which the provide piece names fjr.
+        // fjr: the name the provide piece gives field xa, the one registered for its slot.
         private System.Nullable<DateTime> fjr { get { return this.xa; } }
 
-        // The field of slot xr, which the provide piece names fjslqr.
+        // fjslqr: the name the provide piece gives field xr, the one registered for its slot.
         private string fjslqr { get { return this.xr; } }
 
-        // The field of slot wb, which the provide piece names fksj.
+        // fksj: the name the provide piece gives field wb, the one registered for its slot.
         private System.Nullable<DateTime> fksj { get { return this.wb; } }
 
-        // The field of slot wi, which the provide piece names fksm.
+        // fksm: the name the provide piece gives field wi, the one registered for its slot.
         private string fksm { get { return this.wi; } }
 
-        // The field of slot wj, which the provide piece names fksmzt.
+        // fksmzt: the name the provide piece gives field wj, the one registered for its slot.
         private string fksmzt { get { return this.wj; } }
 
-        // The field of slot wn, which the provide piece names fysj.
+        // fysj: the name the provide piece gives field wn, the one registered for its slot.
         private System.Nullable<DateTime> fysj { get { return this.wn; } }
 
-        // The field of slot vw, which the provide piece names fzdw.
+        // fzdw: the name the provide piece gives field vw, the one registered for its slot.
         private string fzdw { get { return this.vw; } }
 
-        // The field of slot ws, which the provide piece names fzrq.
+        // fzrq: the name the provide piece gives field ws, the one registered for its slot.
         private string fzrq { get { return this.ws; } }
 
-        // The field of slot we, which the provide piece names ghje.
+        // ghje: the name the provide piece gives field we, the one registered for its slot.
         private System.Nullable<double> ghje { get { return this.we; } }
 
-        // The field of slot xo, which the provide piece names hfry.
+        // hfry: the name the provide piece gives field xo, the one registered for its slot.
         private string hfry { get { return this.xo; } }
 
-        // The field of slot wx, which the provide piece names hjfs.
+        // hjfs: the name the provide piece gives field wx, the one registered for its slot.
         private string hjfs { get { return this.wx; } }
 
-        // The field of slot vp, which the provide piece names hthh.
+        // hthh: the name the provide piece gives field vp, the one registered for its slot.
         private string hthh { get { return this.vp; } }
 
-        // The field of slot xw, which the provide piece names htuseopid.
+        // htuseopid: the name the provide piece gives field xw, the one registered for its slot.
         private string htuseopid { get { return this.xw; } }
 
-        // The field of slot xt, which the provide piece names istwice.
+        // istwice: the name the provide piece gives field xt, the one registered for its slot.
         private System.Nullable<int> istwice { get { return this.xt; } }
 
-        // The field of slot vb, which the provide piece names jctzgw.
+        // jctzgw: the name the provide piece gives field vb, the one registered for its slot.
         private string jctzgw { get { return this.vb; } }
 
-        // The field of slot xi, which the provide piece names jfdw.
+        // jfdw: the name the provide piece gives field xi, the one registered for its slot.
         private string jfdw { get { return this.xi; } }
 
-        // The field of slot vo, which the provide piece names jhy.
+        // jhy: the name the provide piece gives field vo, the one registered for its slot.
         private string jhy { get { return this.vo; } }
 
-        // The field of slot up, which the provide piece names jssm.
+        // jssm: the name the provide piece gives field up, the one registered for its slot.
         private string jssm { get { return this.up; } }
 
-        // The field of slot vq, which the provide piece names kcdh.
+        // kcdh: the name the provide piece gives field vq, the one registered for its slot.
         private System.Nullable<double> kcdh { get { return this.vq; } }
 
-        // The field of slot vr, which the provide piece names kcdhsl.
+        // kcdhsl: the name the provide piece gives field vr, the one registered for its slot.
         private System.Nullable<double> kcdhsl { get { return this.vr; } }
 
-        // The field of slot ut, which the provide piece names kdsxh.
+        // kdsxh: the name the provide piece gives field ut, the one registered for its slot.
         private System.Nullable<double> kdsxh { get { return this.ut; } }
 
-        // The field of slot xh, which the provide piece names kdzf.
+        // kdzf: the name the provide piece gives field xh, the one registered for its slot.
         private System.Nullable<double> kdzf { get { return this.xh; } }
 
-        // The field of slot uy, which the provide piece names khsxh.
+        // khsxh: the name the provide piece gives field uy, the one registered for its slot.
         private System.Nullable<DateTime> khsxh { get { return this.uy; } }
 
-        // The field of slot xe, which the provide piece names knmcursor.
+        // knmcursor: the name the provide piece gives field xe, the one registered for its slot.
         private System.Nullable<int> knmcursor { get { return this.xe; } }
 
-        // The field of slot xv, which the provide piece names onapprovalprocess.
+        // onapprovalprocess: the name the provide piece gives field xv, the one registered for its slot.
         private System.Nullable<int> onapprovalprocess { get { return this.xv; } }
 
-        // The field of slot xg, which the provide piece names qdrq.
+        // qdrq: the name the provide piece gives field xg, the one registered for its slot.
         private System.Nullable<DateTime> qdrq { get { return this.xg; } }
 
-        // The field of slot uh, which the provide piece names rksfh.
+        // rksfh: the name the provide piece gives field uh, the one registered for its slot.
         private string rksfh { get { return this.uh; } }
 
-        // The field of slot wu, which the provide piece names rksj.
+        // rksj: the name the provide piece gives field wu, the one registered for its slot.
         private string rksj { get { return this.wu; } }
 
-        // The field of slot wv, which the provide piece names rksm.
+        // rksm: the name the provide piece gives field wv, the one registered for its slot.
         private string rksm { get { return this.wv; } }
 
-        // The field of slot vx, which the provide piece names sdrm.
+        // sdrm: the name the provide piece gives field vx, the one registered for its slot.
         private string sdrm { get { return this.vx; } }
 
-        // The field of slot wr, which the provide piece names sfwl.
+        // sfwl: the name the provide piece gives field wr, the one registered for its slot.
         private string sfwl { get { return this.wr; } }
 
-        // The field of slot wz, which the provide piece names shdh.
+        // shdh: the name the provide piece gives field wz, the one registered for its slot.
         private System.Nullable<DateTime> shdh { get { return this.wz; } }
 
-        // The field of slot ui, which the provide piece names shdw.
+        // shdw: the name the provide piece gives field ui, the one registered for its slot.
         private string shdw { get { return this.ui; } }
 
-        // The field of slot wy, which the provide piece names shdz.
+        // shdz: the name the provide piece gives field wy, the one registered for its slot.
         private string shdz { get { return this.wy; } }
 
-        // The field of slot wc, which the provide piece names shfl.
+        // shfl: the name the provide piece gives field wc, the one registered for its slot.
         private string shfl { get { return this.wc; } }
 
-        // The field of slot wp, which the provide piece names shqxrq.
+        // shqxrq: the name the provide piece gives field wp, the one registered for its slot.
         private System.Nullable<DateTime> shqxrq { get { return this.wp; } }
 
-        // The field of slot vy, which the provide piece names shr.
+        // shr: the name the provide piece gives field vy, the one registered for its slot.
         private string shr { get { return this.vy; } }
 
-        // The field of slot un, which the provide piece names sjwj.
+        // sjwj: the name the provide piece gives field un, the one registered for its slot.
         private string sjwj { get { return this.un; } }
 
-        // The field of slot wo, which the provide piece names spjf.
+        // spjf: the name the provide piece gives field wo, the one registered for its slot.
         private System.Nullable<int> spjf { get { return this.wo; } }
 
-        // The field of slot xp, which the provide piece names srsksmzt.
+        // srsksmzt: the name the provide piece gives field xp, the one registered for its slot.
         private string srsksmzt { get { return this.xp; } }
 
-        // The field of slot us, which the provide piece names ssgs.
+        // ssgs: the name the provide piece gives field us, the one registered for its slot.
         private string ssgs { get { return this.us; } }
 
-        // The field of slot ul, which the provide piece names strassortid1.
+        // strassortid1: the name the provide piece gives field ul, the one registered for its slot.
         private string strassortid1 { get { return this.ul; } }
 
-        // The field of slot vk, which the provide piece names strassortid10.
+        // strassortid10: the name the provide piece gives field vk, the one registered for its slot.
         private string strassortid10 { get { return this.vk; } }
 
-        // The field of slot uv, which the provide piece names strassortid2.
+        // strassortid2: the name the provide piece gives field uv, the one registered for its slot.
         private string strassortid2 { get { return this.uv; } }
 
-        // The field of slot ve, which the provide piece names strassortid3.
+        // strassortid3: the name the provide piece gives field ve, the one registered for its slot.
         private string strassortid3 { get { return this.ve; } }
 
-        // The field of slot vf, which the provide piece names strassortid4.
+        // strassortid4: the name the provide piece gives field vf, the one registered for its slot.
         private string strassortid4 { get { return this.vf; } }
 
-        // The field of slot vg, which the provide piece names strassortid5.
+        // strassortid5: the name the provide piece gives field vg, the one registered for its slot.
         private string strassortid5 { get { return this.vg; } }
 
-        // The field of slot vh, which the provide piece names strassortid6.
+        // strassortid6: the name the provide piece gives field vh, the one registered for its slot.
         private string strassortid6 { get { return this.vh; } }
 
-        // The field of slot vi, which the provide piece names strassortid7.
+        // strassortid7: the name the provide piece gives field vi, the one registered for its slot.
         private string strassortid7 { get { return this.vi; } }
 
-        // The field of slot vj, which the provide piece names strassortid8.
+        // strassortid8: the name the provide piece gives field vj, the one registered for its slot.
         private string strassortid8 { get { return this.vj; } }
 
-        // The field of slot vm, which the provide piece names strassortid9.
+        // strassortid9: the name the provide piece gives field vm, the one registered for its slot.
         private string strassortid9 { get { return this.vm; } }
 
-        // The field of slot vl, which the provide piece names strinvoiceheaderguid.
+        // strinvoiceheaderguid: the name the provide piece gives field vl, the one registered for its slot.
         private string strinvoiceheaderguid { get { return this.vl; } }
 
-        // The field of slot vc, which the provide piece names strorgtype.
+        // strorgtype: the name the provide piece gives field vc, the one registered for its slot.
         private string strorgtype { get { return this.vc; } }
 
-        // The field of slot vd, which the provide piece names strorgunitid.
+        // strorgunitid: the name the provide piece gives field vd, the one registered for its slot.
         private string strorgunitid { get { return this.vd; } }
 
-        // The field of slot uo, which the provide piece names strrelativeno_all.
+        // strrelativeno_all: the name the provide piece gives field uo, the one registered for its slot.
         private string strrelativeno_all { get { return this.uo; } }
 
-        // The field of slot uk, which the provide piece names sydwdm.
+        // sydwdm: the name the provide piece gives field uk, the one registered for its slot.
         private string sydwdm { get { return this.uk; } }
 
-        // The field of slot wd, which the provide piece names szdw.
+        // szdw: the name the provide piece gives field wd, the one registered for its slot.
         private string szdw { get { return this.wd; } }
 
-        // The field of slot wl, which the provide piece names szs.
+        // szs: the name the provide piece gives field wl, the one registered for its slot.
         private System.Nullable<int> szs { get { return this.wl; } }
 
-        // The field of slot xs, which the provide piece names szslzt.
+        // szslzt: the name the provide piece gives field xs, the one registered for its slot.
         private System.Nullable<int> szslzt { get { return this.xs; } }
 
-        // The field of slot xk, which the provide piece names wzm.
+        // wzm: the name the provide piece gives field xk, the one registered for its slot.
         private string wzm { get { return this.xk; } }
 
-        // The field of slot vt, which the provide piece names xdsl.
+        // xdsl: the name the provide piece gives field vt, the one registered for its slot.
         private System.Nullable<double> xdsl { get { return this.vt; } }
 
-        // The field of slot ux, which the provide piece names xdyh.
+        // xdyh: the name the provide piece gives field ux, the one registered for its slot.
         private string xdyh { get { return this.ux; } }
 
-        // The field of slot uj, which the provide piece names xgdcgsq.
+        // xgdcgsq: the name the provide piece gives field uj, the one registered for its slot.
         private string xgdcgsq { get { return this.uj; } }
 
-        // The field of slot vn, which the provide piece names xglx.
+        // xglx: the name the provide piece gives field vn, the one registered for its slot.
         private System.Nullable<int> xglx { get { return this.vn; } }
 
-        // The field of slot xd, which the provide piece names xhcl.
+        // xhcl: the name the provide piece gives field xd, the one registered for its slot.
         private string xhcl { get { return this.xd; } }
 
-        // The field of slot wk, which the provide piece names xmbm.
+        // xmbm: the name the provide piece gives field wk, the one registered for its slot.
         private string xmbm { get { return this.wk; } }
 
-        // The field of slot xc, which the provide piece names xmhtbh.
+        // xmhtbh: the name the provide piece gives field xc, the one registered for its slot.
         private string xmhtbh { get { return this.xc; } }
 
-        // The field of slot uq, which the provide piece names xsbz.
+        // xsbz: the name the provide piece gives field uq, the one registered for its slot.
         private string xsbz { get { return this.uq; } }
 
-        // The field of slot xm, which the provide piece names xywy.
+        // xywy: the name the provide piece gives field xm, the one registered for its slot.
         private string xywy { get { return this.xm; } }
 
-        // The field of slot xq, which the provide piece names xzlx.
+        // xzlx: the name the provide piece gives field xq, the one registered for its slot.
         private string xzlx { get { return this.xq; } }
 
-        // The field of slot wh, which the provide piece names ychjbm.
+        // ychjbm: the name the provide piece gives field wh, the one registered for its slot.
         private string ychjbm { get { return this.wh; } }
 
-        // The field of slot wg, which the provide piece names ycrs.
+        // ycrs: the name the provide piece gives field wg, the one registered for its slot.
         private System.Nullable<int> ycrs { get { return this.wg; } }
 
-        // The field of slot vu, which the provide piece names yhbz.
+        // yhbz: the name the provide piece gives field vu, the one registered for its slot.
         private string yhbz { get { return this.vu; } }
 
-        // The field of slot uu, which the provide piece names yqs.
+        // yqs: the name the provide piece gives field uu, the one registered for its slot.
         private string yqs { get { return this.uu; } }
 
-        // The field of slot xj, which the provide piece names yscbm.
+        // yscbm: the name the provide piece gives field xj, the one registered for its slot.
         private string yscbm { get { return this.xj; } }
 
-        // The field of slot xz, which the provide piece names zf2.
+        // zf2: the name the provide piece gives field xz, the one registered for its slot.
         private string zf2 { get { return this.xz; } }
 
-        // The field of slot ww, which the provide piece names zfjh.
+        // zfjh: the name the provide piece gives field ww, the one registered for its slot.
         private string zfjh { get { return this.ww; } }
 
-        // The field of slot xu, which the provide piece names zfzt.
+        // zfzt: the name the provide piece gives field xu, the one registered for its slot.
         private string zfzt { get { return this.xu; } }
 
-        // The field of slot wq, which the provide piece names zygw.
+        // zygw: the name the provide piece gives field wq, the one registered for its slot.
         private string zygw { get { return this.wq; } }
 
-        // The field of slot xl, which the provide piece names zypzry.
+        // zypzry: the name the provide piece gives field xl, the one registered for its slot.
         private string zypzry { get { return this.xl; } }
 
-        // The field of slot xb, which the provide piece names zzjgid.
+        // zzjgid: the name the provide piece gives field xb, the one registered for its slot.
         private string zzjgid { get { return this.xb; } }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

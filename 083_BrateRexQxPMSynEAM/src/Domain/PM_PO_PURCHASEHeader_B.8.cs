@@ -49,7 +49,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
                     this.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, this.bzrq);
                     return;
                 case 6:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, this.zt);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, this.wt);
                     return;
                 case 7:
                     this.OpenAccessEnhancedStateManager.ProvidedStringField((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, this.djlx);
@@ -220,7 +220,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
                     this.OpenAccessEnhancedStateManager.ProvidedStringField((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, this.xsbz);
                     return;
                 case 63:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, this.zf);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, this.uw);
                     return;
                 case 64:
                     this.OpenAccessEnhancedStateManager.ProvidedStringField((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, this.zygw);

@@ -24,364 +24,364 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
     /// </summary>
     public partial class PM_PRO_LIST
     {
-        // The field of slot asu, which the provide piece names DECL_CHARGE_SUMMARY.
+        // DECL_CHARGE_SUMMARY: the name the provide piece gives field asu, the one registered for its slot.
         private string DECL_CHARGE_SUMMARY { get { return this.asu; } }
 
-        // The field of slot aul, which the provide piece names EXEC_REMARK.
+        // EXEC_REMARK: the name the provide piece gives field aul, the one registered for its slot.
         private string EXEC_REMARK { get { return this.aul; } }
 
-        // The field of slot ava, which the provide piece names LASTUPDATE_BY_NAME.
+        // LASTUPDATE_BY_NAME: the name the provide piece gives field ava, the one registered for its slot.
         private string LASTUPDATE_BY_NAME { get { return this.ava; } }
 
-        // The field of slot aur, which the provide piece names LAST_UPDATE_BY.
+        // LAST_UPDATE_BY: the name the provide piece gives field aur, the one registered for its slot.
         private string LAST_UPDATE_BY { get { return this.aur; } }
 
-        // The field of slot avb, which the provide piece names LAST_UPDATE_DATE.
+        // LAST_UPDATE_DATE: the name the provide piece gives field avb, the one registered for its slot.
         private string LAST_UPDATE_DATE { get { return this.avb; } }
 
-        // The field of slot atu, which the provide piece names SYS_ORG_CODE.
+        // SYS_ORG_CODE: the name the provide piece gives field atu, the one registered for its slot.
         private string SYS_ORG_CODE { get { return this.atu; } }
 
-        // The field of slot asf, which the provide piece names SYS_ORG_CODE_NAME.
+        // SYS_ORG_CODE_NAME: the name the provide piece gives field asf, the one registered for its slot.
         private string SYS_ORG_CODE_NAME { get { return this.asf; } }
 
-        // The field of slot asq, which the provide piece names XCBZ.
+        // XCBZ: the name the provide piece gives field asq, the one registered for its slot.
         private string XCBZ { get { return this.asq; } }
 
-        // The field of slot avm, which the provide piece names acceptance_is_probelm.
+        // acceptance_is_probelm: the name the provide piece gives field avm, the one registered for its slot.
         private string acceptance_is_probelm { get { return this.avm; } }
 
-        // The field of slot avs, which the provide piece names apply_user.
+        // apply_user: the name the provide piece gives field avs, the one registered for its slot.
         private string apply_user { get { return this.avs; } }
 
-        // The field of slot aso, which the provide piece names apply_user_org.
+        // apply_user_org: the name the provide piece gives field aso, the one registered for its slot.
         private string apply_user_org { get { return this.aso; } }
 
-        // The field of slot atr, which the provide piece names approval_name.
+        // approval_name: the name the provide piece gives field atr, the one registered for its slot.
         private string approval_name { get { return this.atr; } }
 
-        // The field of slot atg, which the provide piece names bad_weather.
+        // bad_weather: the name the provide piece gives field atg, the one registered for its slot.
         private string bad_weather { get { return this.atg; } }
 
-        // The field of slot atl, which the provide piece names benefit_analyse.
+        // benefit_analyse: the name the provide piece gives field atl, the one registered for its slot.
         private string benefit_analyse { get { return this.atl; } }
 
-        // The field of slot avi, which the provide piece names bid_date.
+        // bid_date: the name the provide piece gives field avi, the one registered for its slot.
         private System.Nullable<System.DateTime> bid_date { get { return this.avi; } }
 
-        // The field of slot avg, which the provide piece names bid_file.
+        // bid_file: the name the provide piece gives field avg, the one registered for its slot.
         private string bid_file { get { return this.avg; } }
 
-        // The field of slot ary, which the provide piece names bidding_code.
+        // bidding_code: the name the provide piece gives field ary, the one registered for its slot.
         private string bidding_code { get { return this.ary; } }
 
-        // The field of slot arx, which the provide piece names bidding_company.
+        // bidding_company: the name the provide piece gives field arx, the one registered for its slot.
         private string bidding_company { get { return this.arx; } }
 
-        // The field of slot asv, which the provide piece names cg_plan_id.
+        // cg_plan_id: the name the provide piece gives field asv, the one registered for its slot.
         private string cg_plan_id { get { return this.asv; } }
 
-        // The field of slot avn, which the provide piece names cg_plan_state.
+        // cg_plan_state: the name the provide piece gives field avn, the one registered for its slot.
         private string cg_plan_state { get { return this.avn; } }
 
-        // The field of slot atv, which the provide piece names chargeman.
+        // chargeman: the name the provide piece gives field atv, the one registered for its slot.
         private string chargeman { get { return this.atv; } }
 
-        // The field of slot ass, which the provide piece names chargeman_org.
+        // chargeman_org: the name the provide piece gives field ass, the one registered for its slot.
         private string chargeman_org { get { return this.ass; } }
 
-        // The field of slot aty, which the provide piece names charter.
+        // charter: the name the provide piece gives field aty, the one registered for its slot.
         private string charter { get { return this.aty; } }
 
-        // The field of slot atz, which the provide piece names code.
+        // code: the name the provide piece gives field atz, the one registered for its slot.
         private string code { get { return this.atz; } }
 
-        // The field of slot asz, which the provide piece names column_3.
+        // column_3: the name the provide piece gives field asz, the one registered for its slot.
         private string column_3 { get { return this.asz; } }
 
-        // The field of slot atm, which the provide piece names column_4.
+        // column_4: the name the provide piece gives field atm, the one registered for its slot.
         private System.Nullable<int> column_4 { get { return this.atm; } }
 
-        // The field of slot asa, which the provide piece names column_5.
+        // column_5: the name the provide piece gives field asa, the one registered for its slot.
         private string column_5 { get { return this.asa; } }
 
-        // The field of slot aug, which the provide piece names column_6.
+        // column_6: the name the provide piece gives field aug, the one registered for its slot.
         private string column_6 { get { return this.aug; } }
 
-        // The field of slot aru, which the provide piece names complete.
+        // complete: the name the provide piece gives field aru, the one registered for its slot.
         private string complete { get { return this.aru; } }
 
-        // The field of slot asn, which the provide piece names create_by.
+        // create_by: the name the provide piece gives field asn, the one registered for its slot.
         private string create_by { get { return this.asn; } }
 
-        // The field of slot arz, which the provide piece names create_by_name.
+        // create_by_name: the name the provide piece gives field arz, the one registered for its slot.
         private string create_by_name { get { return this.arz; } }
 
-        // The field of slot atd, which the provide piece names create_by_org.
+        // create_by_org: the name the provide piece gives field atd, the one registered for its slot.
         private string create_by_org { get { return this.atd; } }
 
-        // The field of slot ase, which the provide piece names create_date.
+        // create_date: the name the provide piece gives field ase, the one registered for its slot.
         private System.Nullable<System.DateTime> create_date { get { return this.ase; } }
 
-        // The field of slot avy, which the provide piece names created.
+        // created: the name the provide piece gives field avy, the one registered for its slot.
         private System.Nullable<System.DateTime> created { get { return this.avy; } }
 
-        // The field of slot avz, which the provide piece names created_by.
+        // created_by: the name the provide piece gives field avz, the one registered for its slot.
         private string created_by { get { return this.avz; } }
 
-        // The field of slot aro, which the provide piece names ct_group_code.
+        // ct_group_code: the name the provide piece gives field aro, the one registered for its slot.
         private string ct_group_code { get { return this.aro; } }
 
-        // The field of slot asl, which the provide piece names ct_group_name.
+        // ct_group_name: the name the provide piece gives field asl, the one registered for its slot.
         private string ct_group_name { get { return this.asl; } }
 
-        // The field of slot ask, which the provide piece names ct_group_user.
+        // ct_group_user: the name the provide piece gives field ask, the one registered for its slot.
         private string ct_group_user { get { return this.ask; } }
 
-        // The field of slot asj, which the provide piece names ct_group_user_org.
+        // ct_group_user_org: the name the provide piece gives field asj, the one registered for its slot.
         private string ct_group_user_org { get { return this.asj; } }
 
-        // The field of slot asm, which the provide piece names ct_group_user_org_code.
+        // ct_group_user_org_code: the name the provide piece gives field asm, the one registered for its slot.
         private string ct_group_user_org_code { get { return this.asm; } }
 
-        // The field of slot avw, which the provide piece names ct_org_id.
+        // ct_org_id: the name the provide piece gives field avw, the one registered for its slot.
         private string ct_org_id { get { return this.avw; } }
 
-        // The field of slot auf, which the provide piece names ct_org_name.
+        // ct_org_name: the name the provide piece gives field auf, the one registered for its slot.
         private string ct_org_name { get { return this.auf; } }
 
-        // The field of slot avt, which the provide piece names ct_org_sub_name.
+        // ct_org_sub_name: the name the provide piece gives field avt, the one registered for its slot.
         private string ct_org_sub_name { get { return this.avt; } }
 
-        // The field of slot avu, which the provide piece names ct_org_sub_name_group.
+        // ct_org_sub_name_group: the name the provide piece gives field avu, the one registered for its slot.
         private string ct_org_sub_name_group { get { return this.avu; } }
 
-        // The field of slot avv, which the provide piece names ct_org_user.
+        // ct_org_user: the name the provide piece gives field avv, the one registered for its slot.
         private string ct_org_user { get { return this.avv; } }
 
-        // The field of slot atx, which the provide piece names ctype_name.
+        // ctype_name: the name the provide piece gives field atx, the one registered for its slot.
         private string ctype_name { get { return this.atx; } }
 
-        // The field of slot asi, which the provide piece names dp_group_code.
+        // dp_group_code: the name the provide piece gives field asi, the one registered for its slot.
         private string dp_group_code { get { return this.asi; } }
 
-        // The field of slot aua, which the provide piece names dp_group_num.
+        // dp_group_num: the name the provide piece gives field aua, the one registered for its slot.
         private System.Nullable<double> dp_group_num { get { return this.aua; } }
 
-        // The field of slot arp, which the provide piece names dp_group_user.
+        // dp_group_user: the name the provide piece gives field arp, the one registered for its slot.
         private string dp_group_user { get { return this.arp; } }
 
-        // The field of slot avd, which the provide piece names dp_org_code.
+        // dp_org_code: the name the provide piece gives field avd, the one registered for its slot.
         private string dp_org_code { get { return this.avd; } }
 
-        // The field of slot avc, which the provide piece names dp_org_name.
+        // dp_org_name: the name the provide piece gives field avc, the one registered for its slot.
         private string dp_org_name { get { return this.avc; } }
 
-        // The field of slot auv, which the provide piece names dp_real_budget.
+        // dp_real_budget: the name the provide piece gives field auv, the one registered for its slot.
         private System.Nullable<double> dp_real_budget { get { return this.auv; } }
 
-        // The field of slot auw, which the provide piece names dp_real_stock.
+        // dp_real_stock: the name the provide piece gives field auw, the one registered for its slot.
         private System.Nullable<double> dp_real_stock { get { return this.auw; } }
 
-        // The field of slot aux, which the provide piece names dp_real_tm_stock.
+        // dp_real_tm_stock: the name the provide piece gives field aux, the one registered for its slot.
         private System.Nullable<double> dp_real_tm_stock { get { return this.aux; } }
 
-        // The field of slot asr, which the provide piece names dp_real_user.
+        // dp_real_user: the name the provide piece gives field asr, the one registered for its slot.
         private string dp_real_user { get { return this.asr; } }
 
-        // The field of slot ast, which the provide piece names end_date.
+        // end_date: the name the provide piece gives field ast, the one registered for its slot.
         private string end_date { get { return this.ast; } }
 
-        // The field of slot auj, which the provide piece names fhr.
+        // fhr: the name the provide piece gives field auj, the one registered for its slot.
         private string fhr { get { return this.auj; } }
 
-        // The field of slot asd, which the provide piece names finish_date.
+        // finish_date: the name the provide piece gives field asd, the one registered for its slot.
         private System.Nullable<System.DateTime> finish_date { get { return this.asd; } }
 
-        // The field of slot atw, which the provide piece names if_fbgc.
+        // if_fbgc: the name the provide piece gives field atw, the one registered for its slot.
         private string if_fbgc { get { return this.atw; } }
 
-        // The field of slot atk, which the provide piece names is_problem.
+        // is_problem: the name the provide piece gives field atk, the one registered for its slot.
         private string is_problem { get { return this.atk; } }
 
-        // The field of slot aui, which the provide piece names jd.
+        // jd: the name the provide piece gives field aui, the one registered for its slot.
         private string jd { get { return this.aui; } }
 
-        // The field of slot ash, which the provide piece names kcr.
+        // kcr: the name the provide piece gives field ash, the one registered for its slot.
         private string kcr { get { return this.ash; } }
 
-        // The field of slot avj, which the provide piece names khhm.
+        // khhm: the name the provide piece gives field avj, the one registered for its slot.
         private string khhm { get { return this.avj; } }
 
-        // The field of slot atq, which the provide piece names khr.
+        // khr: the name the provide piece gives field atq, the one registered for its slot.
         private string khr { get { return this.atq; } }
 
-        // The field of slot ato, which the provide piece names lastPrecent.
+        // lastPrecent: the name the provide piece gives field ato, the one registered for its slot.
         private System.Nullable<double> lastPrecent { get { return this.ato; } }
 
-        // The field of slot avo, which the provide piece names last_ps.
+        // last_ps: the name the provide piece gives field avo, the one registered for its slot.
         private string last_ps { get { return this.avo; } }
 
-        // The field of slot arl, which the provide piece names last_update_type.
+        // last_update_type: the name the provide piece gives field arl, the one registered for its slot.
         private string last_update_type { get { return this.arl; } }
 
-        // The field of slot awa, which the provide piece names last_updated.
+        // last_updated: the name the provide piece gives field awa, the one registered for its slot.
         private System.Nullable<System.DateTime> last_updated { get { return this.awa; } }
 
-        // The field of slot avx, which the provide piece names last_updated_by.
+        // last_updated_by: the name the provide piece gives field avx, the one registered for its slot.
         private string last_updated_by { get { return this.avx; } }
 
-        // The field of slot arq, which the provide piece names lastcomplete.
+        // lastcomplete: the name the provide piece gives field arq, the one registered for its slot.
         private string lastcomplete { get { return this.arq; } }
 
-        // The field of slot atf, which the provide piece names lastyearwcfs.
+        // lastyearwcfs: the name the provide piece gives field atf, the one registered for its slot.
         private string lastyearwcfs { get { return this.atf; } }
 
-        // The field of slot aum, which the provide piece names leader_1.
+        // leader_1: the name the provide piece gives field aum, the one registered for its slot.
         private string leader_1 { get { return this.aum; } }
 
-        // The field of slot auq, which the provide piece names leader_2.
+        // leader_2: the name the provide piece gives field auq, the one registered for its slot.
         private string leader_2 { get { return this.auq; } }
 
-        // The field of slot auk, which the provide piece names lxfsr.
+        // lxfsr: the name the provide piece gives field auk, the one registered for its slot.
         private string lxfsr { get { return this.auk; } }
 
-        // The field of slot auo, which the provide piece names meeting_time.
+        // meeting_time: the name the provide piece gives field auo, the one registered for its slot.
         private string meeting_time { get { return this.auo; } }
 
-        // The field of slot atn, which the provide piece names org_id.
+        // org_id: the name the provide piece gives field atn, the one registered for its slot.
         private string org_id { get { return this.atn; } }
 
-        // The field of slot ata, which the provide piece names payment_ratio.
+        // payment_ratio: the name the provide piece gives field ata, the one registered for its slot.
         private string payment_ratio { get { return this.ata; } }
 
-        // The field of slot ats, which the provide piece names pm_cgg.
+        // pm_cgg: the name the provide piece gives field ats, the one registered for its slot.
         private string pm_cgg { get { return this.ats; } }
 
-        // The field of slot arr, which the provide piece names pm_process_user.
+        // pm_process_user: the name the provide piece gives field arr, the one registered for its slot.
         private string pm_process_user { get { return this.arr; } }
 
-        // The field of slot asp, which the provide piece names pm_process_user_org.
+        // pm_process_user_org: the name the provide piece gives field asp, the one registered for its slot.
         private string pm_process_user_org { get { return this.asp; } }
 
-        // The field of slot ati, which the provide piece names pm_type_code.
+        // pm_type_code: the name the provide piece gives field ati, the one registered for its slot.
         private string pm_type_code { get { return this.ati; } }
 
-        // The field of slot atj, which the provide piece names pm_type_name.
+        // pm_type_name: the name the provide piece gives field atj, the one registered for its slot.
         private string pm_type_name { get { return this.atj; } }
 
-        // The field of slot asg, which the provide piece names precent.
+        // precent: the name the provide piece gives field asg, the one registered for its slot.
         private System.Nullable<double> precent { get { return this.asg; } }
 
-        // The field of slot aus, which the provide piece names proj_princ_level.
+        // proj_princ_level: the name the provide piece gives field aus, the one registered for its slot.
         private string proj_princ_level { get { return this.aus; } }
 
-        // The field of slot arw, which the provide piece names proj_princ_level_org.
+        // proj_princ_level_org: the name the provide piece gives field arw, the one registered for its slot.
         private string proj_princ_level_org { get { return this.arw; } }
 
-        // The field of slot asw, which the provide piece names project_addr.
+        // project_addr: the name the provide piece gives field asw, the one registered for its slot.
         private string project_addr { get { return this.asw; } }
 
-        // The field of slot avk, which the provide piece names project_area.
+        // project_area: the name the provide piece gives field avk, the one registered for its slot.
         private string project_area { get { return this.avk; } }
 
-        // The field of slot art, which the provide piece names project_id.
+        // project_id: the name the provide piece gives field art, the one registered for its slot.
         private string project_id { get { return this.art; } }
 
-        // The field of slot aut, which the provide piece names project_name.
+        // project_name: the name the provide piece gives field aut, the one registered for its slot.
         private string project_name { get { return this.aut; } }
 
-        // The field of slot aue, which the provide piece names project_sum.
+        // project_sum: the name the provide piece gives field aue, the one registered for its slot.
         private string project_sum { get { return this.aue; } }
 
-        // The field of slot avp, which the provide piece names project_time.
+        // project_time: the name the provide piece gives field avp, the one registered for its slot.
         private string project_time { get { return this.avp; } }
 
-        // The field of slot asb, which the provide piece names real_end_date.
+        // real_end_date: the name the provide piece gives field asb, the one registered for its slot.
         private System.Nullable<System.DateTime> real_end_date { get { return this.asb; } }
 
-        // The field of slot asc, which the provide piece names real_start_date.
+        // real_start_date: the name the provide piece gives field asc, the one registered for its slot.
         private System.Nullable<System.DateTime> real_start_date { get { return this.asc; } }
 
-        // The field of slot auc, which the provide piece names real_start_date1.
+        // real_start_date1: the name the provide piece gives field auc, the one registered for its slot.
         private System.Nullable<System.DateTime> real_start_date1 { get { return this.auc; } }
 
-        // The field of slot ave, which the provide piece names reason_start_adj.
+        // reason_start_adj: the name the provide piece gives field ave, the one registered for its slot.
         private string reason_start_adj { get { return this.ave; } }
 
-        // The field of slot ath, which the provide piece names reason_start_adj_code.
+        // reason_start_adj_code: the name the provide piece gives field ath, the one registered for its slot.
         private string reason_start_adj_code { get { return this.ath; } }
 
-        // The field of slot arn, which the provide piece names revices_date.
+        // revices_date: the name the provide piece gives field arn, the one registered for its slot.
         private string revices_date { get { return this.arn; } }
 
-        // The field of slot atb, which the provide piece names revices_state.
+        // revices_state: the name the provide piece gives field atb, the one registered for its slot.
         private string revices_state { get { return this.atb; } }
 
-        // The field of slot asx, which the provide piece names revision.
+        // revision: the name the provide piece gives field asx, the one registered for its slot.
         private string revision { get { return this.asx; } }
 
-        // The field of slot ate, which the provide piece names revision_user.
+        // revision_user: the name the provide piece gives field ate, the one registered for its slot.
         private string revision_user { get { return this.ate; } }
 
-        // The field of slot asy, which the provide piece names role_id.
+        // role_id: the name the provide piece gives field asy, the one registered for its slot.
         private string role_id { get { return this.asy; } }
 
-        // The field of slot avf, which the provide piece names row_id.
+        // row_id: the name the provide piece gives field avf, the one registered for its slot.
         private string row_id { get { return this.avf; } }
 
-        // The field of slot avl, which the provide piece names sgtzys.
+        // sgtzys: the name the provide piece gives field avl, the one registered for its slot.
         private System.Nullable<double> sgtzys { get { return this.avl; } }
 
-        // The field of slot auh, which the provide piece names sgxk_start_date.
+        // sgxk_start_date: the name the provide piece gives field auh, the one registered for its slot.
         private System.Nullable<System.DateTime> sgxk_start_date { get { return this.auh; } }
 
-        // The field of slot arm, which the provide piece names start_date.
+        // start_date: the name the provide piece gives field arm, the one registered for its slot.
         private string start_date { get { return this.arm; } }
 
-        // The field of slot ars, which the provide piece names state.
+        // state: the name the provide piece gives field ars, the one registered for its slot.
         private string state { get { return this.ars; } }
 
-        // The field of slot avh, which the provide piece names state_1.
+        // state_1: the name the provide piece gives field avh, the one registered for its slot.
         private string state_1 { get { return this.avh; } }
 
-        // The field of slot atp, which the provide piece names type.
+        // type: the name the provide piece gives field atp, the one registered for its slot.
         private string type { get { return this.atp; } }
 
-        // The field of slot arv, which the provide piece names version.
+        // version: the name the provide piece gives field arv, the one registered for its slot.
         private System.Nullable<int> version { get { return this.arv; } }
 
-        // The field of slot aun, which the provide piece names wherebouts_begin.
+        // wherebouts_begin: the name the provide piece gives field aun, the one registered for its slot.
         private string wherebouts_begin { get { return this.aun; } }
 
-        // The field of slot aup, which the provide piece names wherebouts_pushback.
+        // wherebouts_pushback: the name the provide piece gives field aup, the one registered for its slot.
         private string wherebouts_pushback { get { return this.aup; } }
 
-        // The field of slot aub, which the provide piece names wlkhh.
+        // wlkhh: the name the provide piece gives field aub, the one registered for its slot.
         private string wlkhh { get { return this.aub; } }
 
-        // The field of slot avq, which the provide piece names wtds.
+        // wtds: the name the provide piece gives field avq, the one registered for its slot.
         private string wtds { get { return this.avq; } }
 
-        // The field of slot aud, which the provide piece names year.
+        // year: the name the provide piece gives field aud, the one registered for its slot.
         private string year { get { return this.aud; } }
 
-        // The field of slot auu, which the provide piece names yhcmmc.
+        // yhcmmc: the name the provide piece gives field auu, the one registered for its slot.
         private string yhcmmc { get { return this.auu; } }
 
-        // The field of slot auz, which the provide piece names yhcmzdmc.
+        // yhcmzdmc: the name the provide piece gives field auz, the one registered for its slot.
         private string yhcmzdmc { get { return this.auz; } }
 
-        // The field of slot avr, which the provide piece names yhlx.
+        // yhlx: the name the provide piece gives field avr, the one registered for its slot.
         private string yhlx { get { return this.avr; } }
 
-        // The field of slot auy, which the provide piece names ys_group.
+        // ys_group: the name the provide piece gives field auy, the one registered for its slot.
         private System.Nullable<int> ys_group { get { return this.auy; } }
 
-        // The field of slot atc, which the provide piece names ywlbmc.
+        // ywlbmc: the name the provide piece gives field atc, the one registered for its slot.
         private string ywlbmc { get { return this.atc; } }
 
-        // The field of slot att, which the provide piece names zb_start_date.
+        // zb_start_date: the name the provide piece gives field att, the one registered for its slot.
         private System.Nullable<System.DateTime> zb_start_date { get { return this.att; } }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1482,364 +1482,364 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
             switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
             {
                 case 0:
-                    this.approval_name = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.atr = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 1:
-                    this.bid_date = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    this.avi = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 2:
-                    this.finish_date = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    this.asd = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 3:
-                    this.LAST_UPDATE_BY = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aur = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 4:
-                    this.LAST_UPDATE_DATE = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.avb = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 5:
-                    this.LASTUPDATE_BY_NAME = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.ava = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 6:
-                    this.precent = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    this.asg = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
                     return;
                 case 7:
-                    this.project_id = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.art = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 8:
-                    this.project_sum = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aue = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 9:
-                    this.project_time = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.avp = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 10:
-                    this.year = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aud = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 11:
-                    this.apply_user = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.avs = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 12:
-                    this.apply_user_org = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aso = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 13:
-                    this.charter = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aty = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 14:
-                    this.code = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.atz = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 15:
-                    this.complete = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aru = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 16:
-                    this.create_by = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.asn = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 17:
-                    this.create_date = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    this.ase = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 18:
-                    this.ct_group_code = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aro = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 19:
-                    this.ct_group_name = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.asl = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 20:
-                    this.ct_group_user = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.ask = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 21:
-                    this.ct_group_user_org = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.asj = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 22:
-                    this.ct_group_user_org_code = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.asm = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 23:
-                    this.ct_org_id = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.avw = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 24:
-                    this.ct_org_name = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.auf = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 25:
-                    this.ct_org_sub_name = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.avt = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 26:
-                    this.ct_org_sub_name_group = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.avu = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 27:
-                    this.ct_org_user = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.avv = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 28:
-                    this.ctype_name = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.atx = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 29:
-                    this.dp_group_code = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.asi = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 30:
-                    this.dp_group_num = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    this.aua = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
                     return;
                 case 31:
-                    this.dp_group_user = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.arp = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 32:
-                    this.dp_org_code = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.avd = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 33:
-                    this.dp_org_name = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.avc = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 34:
-                    this.dp_real_budget = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    this.auv = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
                     return;
                 case 35:
-                    this.dp_real_stock = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    this.auw = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
                     return;
                 case 36:
-                    this.dp_real_tm_stock = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    this.aux = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
                     return;
                 case 37:
-                    this.dp_real_user = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.asr = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 38:
-                    this.end_date = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.ast = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 39:
-                    this.last_ps = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.avo = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 40:
-                    this.lastcomplete = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.arq = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 41:
-                    this.lastPrecent = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    this.ato = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
                     return;
                 case 42:
-                    this.lastyearwcfs = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.atf = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 43:
-                    this.org_id = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.atn = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 44:
-                    this.pm_process_user = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.arr = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 45:
-                    this.pm_process_user_org = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.asp = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 46:
-                    this.pm_type_code = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.ati = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 47:
-                    this.pm_type_name = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.atj = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 48:
-                    this.project_addr = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.asw = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 49:
-                    this.project_name = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aut = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 50:
-                    this.real_end_date = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    this.asb = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 51:
-                    this.real_start_date = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    this.asc = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 52:
-                    this.revices_date = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.arn = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 53:
-                    this.revices_state = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.atb = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 54:
-                    this.revision = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.asx = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 55:
-                    this.revision_user = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.ate = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 56:
-                    this.role_id = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.asy = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 57:
-                    this.start_date = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.arm = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 58:
-                    this.state = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.ars = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 59:
-                    this.state_1 = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.avh = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 60:
-                    this.type = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.atp = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 61:
-                    this.version = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    this.arv = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 case 62:
-                    this.yhcmmc = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.auu = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 63:
-                    this.ywlbmc = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.atc = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 64:
-                    this.chargeman = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.atv = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 65:
-                    this.chargeman_org = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.ass = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 66:
-                    this.bidding_code = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.ary = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 67:
-                    this.bidding_company = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.arx = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 68:
-                    this.cg_plan_id = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.asv = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 69:
-                    this.ys_group = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    this.auy = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 case 70:
-                    this.cg_plan_state = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.avn = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 71:
-                    this.bid_file = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.avg = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 72:
-                    this.create_by_name = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.arz = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 73:
-                    this.create_by_org = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.atd = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 74:
-                    this.wtds = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.avq = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 75:
-                    this.payment_ratio = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.ata = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 76:
-                    this.benefit_analyse = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.atl = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 77:
-                    this.EXEC_REMARK = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aul = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 78:
-                    this.XCBZ = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.asq = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 79:
-                    this.DECL_CHARGE_SUMMARY = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.asu = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 80:
-                    this.is_problem = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.atk = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 81:
-                    this.yhcmzdmc = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.auz = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 82:
-                    this.real_start_date1 = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    this.auc = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 83:
-                    this.last_update_type = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.arl = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 84:
-                    this.project_area = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.avk = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 85:
-                    this.SYS_ORG_CODE_NAME = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.asf = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 86:
-                    this.if_fbgc = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.atw = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 87:
-                    this.reason_start_adj_code = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.ath = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 88:
-                    this.reason_start_adj = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.ave = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 89:
-                    this.sgxk_start_date = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    this.auh = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 90:
-                    this.zb_start_date = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    this.att = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 91:
-                    this.bad_weather = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.atg = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 92:
-                    this.acceptance_is_probelm = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.avm = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 93:
-                    this.proj_princ_level_org = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.arw = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 94:
-                    this.proj_princ_level = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aus = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 95:
-                    this.column_3 = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.asz = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 96:
-                    this.column_4 = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    this.atm = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 case 97:
-                    this.column_5 = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.asa = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 98:
-                    this.column_6 = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aug = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 99:
-                    this.leader_2 = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.auq = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 100:
-                    this.leader_1 = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aum = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 101:
-                    this.meeting_time = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.auo = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 102:
-                    this.wherebouts_begin = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aun = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 103:
-                    this.wherebouts_pushback = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aup = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 104:
-                    this.row_id = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.avf = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 105:
-                    this.SYS_ORG_CODE = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.atu = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 106:
-                    this.last_updated = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    this.awa = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 107:
-                    this.created_by = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.avz = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 108:
-                    this.created = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    this.avy = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 109:
-                    this.last_updated_by = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.avx = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 110:
-                    this.sgtzys = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    this.avl = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
                     return;
                 case 111:
-                    this.fhr = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.auj = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 112:
-                    this.khhm = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.avj = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 113:
-                    this.pm_cgg = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.ats = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 114:
-                    this.kcr = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.ash = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 115:
-                    this.khr = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.atq = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 116:
-                    this.jd = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aui = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 117:
-                    this.lxfsr = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.auk = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 118:
-                    this.yhlx = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.avr = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 119:
-                    this.wlkhh = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.aub = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 default:
                     throw new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=" + fieldNumber + ")");

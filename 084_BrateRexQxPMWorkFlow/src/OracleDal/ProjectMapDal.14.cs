@@ -477,7 +477,7 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
             try { prj_name = polist[0].PM_PRO_LIST.PROJECT_NAME; }
             catch { }
             C_SUPPLIER_Service supservie = new C_SUPPLIER_Service();
-            C_SUPPLIER supplier = supservie.GetOne(o => o.SU_CODE == ps.SE_SUPPLIER);
+            BrateRex.Qx.Public.Organization.C_SUPPLIER supplier = supservie.GetOne(o => o.SU_CODE == ps.SE_SUPPLIER);
             suppliername = supplier != null ? supplier.SU_NAME : "";
             int paytype = 0;
             int workstate = 0;

@@ -28,364 +28,364 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRAVEBEX
     /// </summary>
     public partial class BRAVEBEX_PM_PRO_LIST
     {
-        // The field of slot odk, which the provide piece names _bidCenterBillNo.
+        // _bidCenterBillNo: the name the provide piece gives field odk, the one registered for its slot.
         private string _bidCenterBillNo { get { return this.odk; } }
 
-        // The field of slot ofj, which the provide piece names _budgetHfsloan.
+        // _budgetHfsloan: the name the provide piece gives field ofj, the one registered for its slot.
         private string _budgetHfsloan { get { return this.ofj; } }
 
-        // The field of slot ofr, which the provide piece names _buyOnline.
+        // _buyOnline: the name the provide piece gives field ofr, the one registered for its slot.
         private string _buyOnline { get { return this.ofr; } }
 
-        // The field of slot ofq, which the provide piece names _buyOnlineDate.
+        // _buyOnlineDate: the name the provide piece gives field ofq, the one registered for its slot.
         private System.Nullable<System.DateTime> _buyOnlineDate { get { return this.ofq; } }
 
-        // The field of slot odj, which the provide piece names _id.
+        // _id: the name the provide piece gives field odj, the one registered for its slot.
         private string _id { get { return this.odj; } }
 
-        // The field of slot odt, which the provide piece names _intcProjectManagerName.
+        // _intcProjectManagerName: the name the provide piece gives field odt, the one registered for its slot.
         private string _intcProjectManagerName { get { return this.odt; } }
 
-        // The field of slot oel, which the provide piece names _intc_ApplyCapital.
+        // _intc_ApplyCapital: the name the provide piece gives field oel, the one registered for its slot.
         private string _intc_ApplyCapital { get { return this.oel; } }
 
-        // The field of slot odz, which the provide piece names _intc_BudgetA.
+        // _intc_BudgetA: the name the provide piece gives field odz, the one registered for its slot.
         private System.Nullable<System.DateTime> _intc_BudgetA { get { return this.odz; } }
 
-        // The field of slot odl, which the provide piece names _intc_BudgetB.
+        // _intc_BudgetB: the name the provide piece gives field odl, the one registered for its slot.
         private System.Nullable<System.DateTime> _intc_BudgetB { get { return this.odl; } }
 
-        // The field of slot ocy, which the provide piece names _intc_BudgetHfsloan.
+        // _intc_BudgetHfsloan: the name the provide piece gives field ocy, the one registered for its slot.
         private string _intc_BudgetHfsloan { get { return this.ocy; } }
 
-        // The field of slot ocp, which the provide piece names _intc_CBRSCopmany.
+        // _intc_CBRSCopmany: the name the provide piece gives field ocp, the one registered for its slot.
         private string _intc_CBRSCopmany { get { return this.ocp; } }
 
-        // The field of slot ocq, which the provide piece names _intc_CBRSEmail.
+        // _intc_CBRSEmail: the name the provide piece gives field ocq, the one registered for its slot.
         private string _intc_CBRSEmail { get { return this.ocq; } }
 
-        // The field of slot ocw, which the provide piece names _intc_CBRSPerson.
+        // _intc_CBRSPerson: the name the provide piece gives field ocw, the one registered for its slot.
         private string _intc_CBRSPerson { get { return this.ocw; } }
 
-        // The field of slot oct, which the provide piece names _intc_CBRSTechnique.
+        // _intc_CBRSTechnique: the name the provide piece gives field oct, the one registered for its slot.
         private string _intc_CBRSTechnique { get { return this.oct; } }
 
-        // The field of slot ody, which the provide piece names _intc_ContractName.
+        // _intc_ContractName: the name the provide piece gives field ody, the one registered for its slot.
         private string _intc_ContractName { get { return this.ody; } }
 
-        // The field of slot obd, which the provide piece names _intc_ContractNo.
+        // _intc_ContractNo: the name the provide piece gives field obd, the one registered for its slot.
         private string _intc_ContractNo { get { return this.obd; } }
 
-        // The field of slot obt, which the provide piece names _intc_CreatedDate.
+        // _intc_CreatedDate: the name the provide piece gives field obt, the one registered for its slot.
         private System.Nullable<System.DateTime> _intc_CreatedDate { get { return this.obt; } }
 
-        // The field of slot oek, which the provide piece names _intc_EntrRisk.
+        // _intc_EntrRisk: the name the provide piece gives field oek, the one registered for its slot.
         private string _intc_EntrRisk { get { return this.oek; } }
 
-        // The field of slot ocn, which the provide piece names _intc_IsLock.
+        // _intc_IsLock: the name the provide piece gives field ocn, the one registered for its slot.
         private string _intc_IsLock { get { return this.ocn; } }
 
-        // The field of slot oeh, which the provide piece names _intc_MainBuBu.
+        // _intc_MainBuBu: the name the provide piece gives field oeh, the one registered for its slot.
         private string _intc_MainBuBu { get { return this.oeh; } }
 
-        // The field of slot obu, which the provide piece names _intc_ModifiedDate.
+        // _intc_ModifiedDate: the name the provide piece gives field obu, the one registered for its slot.
         private System.Nullable<System.DateTime> _intc_ModifiedDate { get { return this.obu; } }
 
-        // The field of slot oew, which the provide piece names _intc_NoContract.
+        // _intc_NoContract: the name the provide piece gives field oew, the one registered for its slot.
         private string _intc_NoContract { get { return this.oew; } }
 
-        // The field of slot oco, which the provide piece names _intc_OpenBranchTime.
+        // _intc_OpenBranchTime: the name the provide piece gives field oco, the one registered for its slot.
         private string _intc_OpenBranchTime { get { return this.oco; } }
 
-        // The field of slot ocr, which the provide piece names _intc_OperCycle.
+        // _intc_OperCycle: the name the provide piece gives field ocr, the one registered for its slot.
         private string _intc_OperCycle { get { return this.ocr; } }
 
-        // The field of slot obs, which the provide piece names _intc_Ownership.
+        // _intc_Ownership: the name the provide piece gives field obs, the one registered for its slot.
         private string _intc_Ownership { get { return this.obs; } }
 
-        // The field of slot odw, which the provide piece names _intc_PROJECT_CODE.
+        // _intc_PROJECT_CODE: the name the provide piece gives field odw, the one registered for its slot.
         private string _intc_PROJECT_CODE { get { return this.odw; } }
 
-        // The field of slot ocz, which the provide piece names _intc_PlanOfInvestment.
+        // _intc_PlanOfInvestment: the name the provide piece gives field ocz, the one registered for its slot.
         private string _intc_PlanOfInvestment { get { return this.ocz; } }
 
-        // The field of slot odo, which the provide piece names _intc_PlanOfInvestmentB.
+        // _intc_PlanOfInvestmentB: the name the provide piece gives field odo, the one registered for its slot.
         private string _intc_PlanOfInvestmentB { get { return this.odo; } }
 
-        // The field of slot obx, which the provide piece names _intc_PlanOfInvestmentHfsloan.
+        // _intc_PlanOfInvestmentHfsloan: the name the provide piece gives field obx, the one registered for its slot.
         private string _intc_PlanOfInvestmentHfsloan { get { return this.obx; } }
 
-        // The field of slot oee, which the provide piece names _intc_ProBelong.
+        // _intc_ProBelong: the name the provide piece gives field oee, the one registered for its slot.
         private string _intc_ProBelong { get { return this.oee; } }
 
-        // The field of slot oex, which the provide piece names _intc_ProBelongYh.
+        // _intc_ProBelongYh: the name the provide piece gives field oex, the one registered for its slot.
         private string _intc_ProBelongYh { get { return this.oex; } }
 
-        // The field of slot obo, which the provide piece names _intc_ProLevel.
+        // _intc_ProLevel: the name the provide piece gives field obo, the one registered for its slot.
         private string _intc_ProLevel { get { return this.obo; } }
 
-        // The field of slot ofe, which the provide piece names _intc_ProLevelHfsLoan.
+        // _intc_ProLevelHfsLoan: the name the provide piece gives field ofe, the one registered for its slot.
         private string _intc_ProLevelHfsLoan { get { return this.ofe; } }
 
-        // The field of slot oei, which the provide piece names _intc_ProLevelOther.
+        // _intc_ProLevelOther: the name the provide piece gives field oei, the one registered for its slot.
         private string _intc_ProLevelOther { get { return this.oei; } }
 
-        // The field of slot oeg, which the provide piece names _intc_ProNature.
+        // _intc_ProNature: the name the provide piece gives field oeg, the one registered for its slot.
         private string _intc_ProNature { get { return this.oeg; } }
 
-        // The field of slot oeo, which the provide piece names _intc_ProjectAcceptance.
+        // _intc_ProjectAcceptance: the name the provide piece gives field oeo, the one registered for its slot.
         private System.Nullable<double> _intc_ProjectAcceptance { get { return this.oeo; } }
 
-        // The field of slot ocb, which the provide piece names _intc_ProjectApplyTime.
+        // _intc_ProjectApplyTime: the name the provide piece gives field ocb, the one registered for its slot.
         private string _intc_ProjectApplyTime { get { return this.ocb; } }
 
-        // The field of slot oce, which the provide piece names _intc_ProjectApplyUserName.
+        // _intc_ProjectApplyUserName: the name the provide piece gives field oce, the one registered for its slot.
         private string _intc_ProjectApplyUserName { get { return this.oce; } }
 
-        // The field of slot odu, which the provide piece names _intc_ProjectApprovalDate.
+        // _intc_ProjectApprovalDate: the name the provide piece gives field odu, the one registered for its slot.
         private System.Nullable<System.DateTime> _intc_ProjectApprovalDate { get { return this.odu; } }
 
-        // The field of slot oem, which the provide piece names _intc_ProjectBudgetB.
+        // _intc_ProjectBudgetB: the name the provide piece gives field oem, the one registered for its slot.
         private string _intc_ProjectBudgetB { get { return this.oem; } }
 
-        // The field of slot odr, which the provide piece names _intc_ProjectBudgetType.
+        // _intc_ProjectBudgetType: the name the provide piece gives field odr, the one registered for its slot.
         private string _intc_ProjectBudgetType { get { return this.odr; } }
 
-        // The field of slot ocu, which the provide piece names _intc_ProjectCBRSAddr.
+        // _intc_ProjectCBRSAddr: the name the provide piece gives field ocu, the one registered for its slot.
         private string _intc_ProjectCBRSAddr { get { return this.ocu; } }
 
-        // The field of slot obm, which the provide piece names _intc_ProjectCBRSName.
+        // _intc_ProjectCBRSName: the name the provide piece gives field obm, the one registered for its slot.
         private string _intc_ProjectCBRSName { get { return this.obm; } }
 
-        // The field of slot ocv, which the provide piece names _intc_ProjectCBRSName_hid.
+        // _intc_ProjectCBRSName_hid: the name the provide piece gives field ocv, the one registered for its slot.
         private string _intc_ProjectCBRSName_hid { get { return this.ocv; } }
 
-        // The field of slot odv, which the provide piece names _intc_ProjectCBRSPerson.
+        // _intc_ProjectCBRSPerson: the name the provide piece gives field odv, the one registered for its slot.
         private string _intc_ProjectCBRSPerson { get { return this.odv; } }
 
-        // The field of slot ocf, which the provide piece names _intc_ProjectCBRSTime.
+        // _intc_ProjectCBRSTime: the name the provide piece gives field ocf, the one registered for its slot.
         private string _intc_ProjectCBRSTime { get { return this.ocf; } }
 
-        // The field of slot obr, which the provide piece names _intc_ProjectConsId.
+        // _intc_ProjectConsId: the name the provide piece gives field obr, the one registered for its slot.
         private string _intc_ProjectConsId { get { return this.obr; } }
 
-        // The field of slot oey, which the provide piece names _intc_ProjectCopy.
+        // _intc_ProjectCopy: the name the provide piece gives field oey, the one registered for its slot.
         private string _intc_ProjectCopy { get { return this.oey; } }
 
-        // The field of slot obi, which the provide piece names _intc_ProjectDepartment.
+        // _intc_ProjectDepartment: the name the provide piece gives field obi, the one registered for its slot.
         private string _intc_ProjectDepartment { get { return this.obi; } }
 
-        // The field of slot odb, which the provide piece names _intc_ProjectEnterDepart.
+        // _intc_ProjectEnterDepart: the name the provide piece gives field odb, the one registered for its slot.
         private string _intc_ProjectEnterDepart { get { return this.odb; } }
 
-        // The field of slot ofk, which the provide piece names _intc_ProjectFactTime.
+        // _intc_ProjectFactTime: the name the provide piece gives field ofk, the one registered for its slot.
         private string _intc_ProjectFactTime { get { return this.ofk; } }
 
-        // The field of slot odh, which the provide piece names _intc_ProjectFactTime_hid.
+        // _intc_ProjectFactTime_hid: the name the provide piece gives field odh, the one registered for its slot.
         private string _intc_ProjectFactTime_hid { get { return this.odh; } }
 
-        // The field of slot oeq, which the provide piece names _intc_ProjectHandlePro.
+        // _intc_ProjectHandlePro: the name the provide piece gives field oeq, the one registered for its slot.
         private System.Nullable<int> _intc_ProjectHandlePro { get { return this.oeq; } }
 
-        // The field of slot oda, which the provide piece names _intc_ProjectHandling.
+        // _intc_ProjectHandling: the name the provide piece gives field oda, the one registered for its slot.
         private string _intc_ProjectHandling { get { return this.oda; } }
 
-        // The field of slot oci, which the provide piece names _intc_ProjectHandling_hid.
+        // _intc_ProjectHandling_hid: the name the provide piece gives field oci, the one registered for its slot.
         private string _intc_ProjectHandling_hid { get { return this.oci; } }
 
-        // The field of slot odg, which the provide piece names _intc_ProjectIntegral.
+        // _intc_ProjectIntegral: the name the provide piece gives field odg, the one registered for its slot.
         private System.Nullable<double> _intc_ProjectIntegral { get { return this.odg; } }
 
-        // The field of slot obg, which the provide piece names _intc_ProjectManager.
+        // _intc_ProjectManager: the name the provide piece gives field obg, the one registered for its slot.
         private string _intc_ProjectManager { get { return this.obg; } }
 
-        // The field of slot ofi, which the provide piece names _intc_ProjectManager_hid.
+        // _intc_ProjectManager_hid: the name the provide piece gives field ofi, the one registered for its slot.
         private string _intc_ProjectManager_hid { get { return this.ofi; } }
 
-        // The field of slot ofh, which the provide piece names _intc_ProjectMode.
+        // _intc_ProjectMode: the name the provide piece gives field ofh, the one registered for its slot.
         private string _intc_ProjectMode { get { return this.ofh; } }
 
-        // The field of slot odn, which the provide piece names _intc_ProjectNeedTeam.
+        // _intc_ProjectNeedTeam: the name the provide piece gives field odn, the one registered for its slot.
         private string _intc_ProjectNeedTeam { get { return this.odn; } }
 
-        // The field of slot odf, which the provide piece names _intc_ProjectNtFlag.
+        // _intc_ProjectNtFlag: the name the provide piece gives field odf, the one registered for its slot.
         private string _intc_ProjectNtFlag { get { return this.odf; } }
 
-        // The field of slot ofo, which the provide piece names _intc_ProjectOperationType.
+        // _intc_ProjectOperationType: the name the provide piece gives field ofo, the one registered for its slot.
         private string _intc_ProjectOperationType { get { return this.ofo; } }
 
-        // The field of slot odd, which the provide piece names _intc_ProjectOperationType_hid.
+        // _intc_ProjectOperationType_hid: the name the provide piece gives field odd, the one registered for its slot.
         private string _intc_ProjectOperationType_hid { get { return this.odd; } }
 
-        // The field of slot occ, which the provide piece names _intc_ProjectOptTime.
+        // _intc_ProjectOptTime: the name the provide piece gives field occ, the one registered for its slot.
         private string _intc_ProjectOptTime { get { return this.occ; } }
 
-        // The field of slot ofl, which the provide piece names _intc_ProjectPartItem.
+        // _intc_ProjectPartItem: the name the provide piece gives field ofl, the one registered for its slot.
         private string _intc_ProjectPartItem { get { return this.ofl; } }
 
-        // The field of slot odp, which the provide piece names _intc_ProjectPermissionNumber.
+        // _intc_ProjectPermissionNumber: the name the provide piece gives field odp, the one registered for its slot.
         private string _intc_ProjectPermissionNumber { get { return this.odp; } }
 
-        // The field of slot ofg, which the provide piece names _intc_ProjectPlacFilingDepart.
+        // _intc_ProjectPlacFilingDepart: the name the provide piece gives field ofg, the one registered for its slot.
         private string _intc_ProjectPlacFilingDepart { get { return this.ofg; } }
 
-        // The field of slot ofm, which the provide piece names _intc_ProjectPlacFilingNo.
+        // _intc_ProjectPlacFilingNo: the name the provide piece gives field ofm, the one registered for its slot.
         private string _intc_ProjectPlacFilingNo { get { return this.ofm; } }
 
-        // The field of slot ofn, which the provide piece names _intc_ProjectPlacInvestPro.
+        // _intc_ProjectPlacInvestPro: the name the provide piece gives field ofn, the one registered for its slot.
         private string _intc_ProjectPlacInvestPro { get { return this.ofn; } }
 
-        // The field of slot ocl, which the provide piece names _intc_ProjectPlanCategory.
+        // _intc_ProjectPlanCategory: the name the provide piece gives field ocl, the one registered for its slot.
         private string _intc_ProjectPlanCategory { get { return this.ocl; } }
 
-        // The field of slot obp, which the provide piece names _intc_ProjectPlanCategoryB.
+        // _intc_ProjectPlanCategoryB: the name the provide piece gives field obp, the one registered for its slot.
         private string _intc_ProjectPlanCategoryB { get { return this.obp; } }
 
-        // The field of slot ocj, which the provide piece names _intc_ProjectPlanClasses.
+        // _intc_ProjectPlanClasses: the name the provide piece gives field ocj, the one registered for its slot.
         private string _intc_ProjectPlanClasses { get { return this.ocj; } }
 
-        // The field of slot ocd, which the provide piece names _intc_ProjectPlanEndTime.
+        // _intc_ProjectPlanEndTime: the name the provide piece gives field ocd, the one registered for its slot.
         private string _intc_ProjectPlanEndTime { get { return this.ocd; } }
 
-        // The field of slot obh, which the provide piece names _intc_ProjectPlanExecutor.
+        // _intc_ProjectPlanExecutor: the name the provide piece gives field obh, the one registered for its slot.
         private string _intc_ProjectPlanExecutor { get { return this.obh; } }
 
-        // The field of slot ocm, which the provide piece names _intc_ProjectPlanExecutor_hid.
+        // _intc_ProjectPlanExecutor_hid: the name the provide piece gives field ocm, the one registered for its slot.
         private string _intc_ProjectPlanExecutor_hid { get { return this.ocm; } }
 
-        // The field of slot odx, which the provide piece names _intc_ProjectPlanNumber.
+        // _intc_ProjectPlanNumber: the name the provide piece gives field odx, the one registered for its slot.
         private string _intc_ProjectPlanNumber { get { return this.odx; } }
 
-        // The field of slot oeu, which the provide piece names _intc_ProjectPlanRelativePeople.
+        // _intc_ProjectPlanRelativePeople: the name the provide piece gives field oeu, the one registered for its slot.
         private string _intc_ProjectPlanRelativePeople { get { return this.oeu; } }
 
-        // The field of slot och, which the provide piece names _intc_ProjectPlanSource.
+        // _intc_ProjectPlanSource: the name the provide piece gives field och, the one registered for its slot.
         private string _intc_ProjectPlanSource { get { return this.och; } }
 
-        // The field of slot oed, which the provide piece names _intc_ProjectPlanSource_hid.
+        // _intc_ProjectPlanSource_hid: the name the provide piece gives field oed, the one registered for its slot.
         private string _intc_ProjectPlanSource_hid { get { return this.oed; } }
 
-        // The field of slot oev, which the provide piece names _intc_ProjectPlanSponsor.
+        // _intc_ProjectPlanSponsor: the name the provide piece gives field oev, the one registered for its slot.
         private string _intc_ProjectPlanSponsor { get { return this.oev; } }
 
-        // The field of slot odc, which the provide piece names _intc_ProjectPlanSponsor_hid.
+        // _intc_ProjectPlanSponsor_hid: the name the provide piece gives field odc, the one registered for its slot.
         private string _intc_ProjectPlanSponsor_hid { get { return this.odc; } }
 
-        // The field of slot obw, which the provide piece names _intc_ProjectPlanStarTime.
+        // _intc_ProjectPlanStarTime: the name the provide piece gives field obw, the one registered for its slot.
         private System.Nullable<System.DateTime> _intc_ProjectPlanStarTime { get { return this.obw; } }
 
-        // The field of slot obq, which the provide piece names _intc_ProjectPlanTypeC.
+        // _intc_ProjectPlanTypeC: the name the provide piece gives field obq, the one registered for its slot.
         private string _intc_ProjectPlanTypeC { get { return this.obq; } }
 
-        // The field of slot obj, which the provide piece names _intc_ProjectRelative.
+        // _intc_ProjectRelative: the name the provide piece gives field obj, the one registered for its slot.
         private string _intc_ProjectRelative { get { return this.obj; } }
 
-        // The field of slot oen, which the provide piece names _intc_ProjectRelativeProjectId.
+        // _intc_ProjectRelativeProjectId: the name the provide piece gives field oen, the one registered for its slot.
         private System.Nullable<double> _intc_ProjectRelativeProjectId { get { return this.oen; } }
 
-        // The field of slot ock, which the provide piece names _intc_ProjectRelatived.
+        // _intc_ProjectRelatived: the name the provide piece gives field ock, the one registered for its slot.
         private string _intc_ProjectRelatived { get { return this.ock; } }
 
-        // The field of slot odq, which the provide piece names _intc_ProjectReportDepart.
+        // _intc_ProjectReportDepart: the name the provide piece gives field odq, the one registered for its slot.
         private string _intc_ProjectReportDepart { get { return this.odq; } }
 
-        // The field of slot ocs, which the provide piece names _intc_ProjectReportDepart_hid.
+        // _intc_ProjectReportDepart_hid: the name the provide piece gives field ocs, the one registered for its slot.
         private string _intc_ProjectReportDepart_hid { get { return this.ocs; } }
 
-        // The field of slot oca, which the provide piece names _intc_ProjectResource.
+        // _intc_ProjectResource: the name the provide piece gives field oca, the one registered for its slot.
         private string _intc_ProjectResource { get { return this.oca; } }
 
-        // The field of slot ods, which the provide piece names _intc_ProjectRevalue.
+        // _intc_ProjectRevalue: the name the provide piece gives field ods, the one registered for its slot.
         private System.Nullable<double> _intc_ProjectRevalue { get { return this.ods; } }
 
-        // The field of slot oep, which the provide piece names _intc_ProjectReview.
+        // _intc_ProjectReview: the name the provide piece gives field oep, the one registered for its slot.
         private System.Nullable<double> _intc_ProjectReview { get { return this.oep; } }
 
-        // The field of slot obl, which the provide piece names _intc_ProjectScope.
+        // _intc_ProjectScope: the name the provide piece gives field obl, the one registered for its slot.
         private string _intc_ProjectScope { get { return this.obl; } }
 
-        // The field of slot ocg, which the provide piece names _intc_ProjectSigntTime.
+        // _intc_ProjectSigntTime: the name the provide piece gives field ocg, the one registered for its slot.
         private string _intc_ProjectSigntTime { get { return this.ocg; } }
 
-        // The field of slot off, which the provide piece names _intc_ProjectSource.
+        // _intc_ProjectSource: the name the provide piece gives field off, the one registered for its slot.
         private string _intc_ProjectSource { get { return this.off; } }
 
-        // The field of slot oez, which the provide piece names _intc_ProjectSpace.
+        // _intc_ProjectSpace: the name the provide piece gives field oez, the one registered for its slot.
         private string _intc_ProjectSpace { get { return this.oez; } }
 
-        // The field of slot ocx, which the provide piece names _intc_ProjectSponsor.
+        // _intc_ProjectSponsor: the name the provide piece gives field ocx, the one registered for its slot.
         private string _intc_ProjectSponsor { get { return this.ocx; } }
 
-        // The field of slot ofc, which the provide piece names _intc_Projecttypelse.
+        // _intc_Projecttypelse: the name the provide piece gives field ofc, the one registered for its slot.
         private string _intc_Projecttypelse { get { return this.ofc; } }
 
-        // The field of slot ode, which the provide piece names _intc_ReginalBoard.
+        // _intc_ReginalBoard: the name the provide piece gives field ode, the one registered for its slot.
         private System.Nullable<int> _intc_ReginalBoard { get { return this.ode; } }
 
-        // The field of slot obf, which the provide piece names _intc_Remarks.
+        // _intc_Remarks: the name the provide piece gives field obf, the one registered for its slot.
         private string _intc_Remarks { get { return this.obf; } }
 
-        // The field of slot oef, which the provide piece names _intc_SingleOrCycle.
+        // _intc_SingleOrCycle: the name the provide piece gives field oef, the one registered for its slot.
         private string _intc_SingleOrCycle { get { return this.oef; } }
 
-        // The field of slot odm, which the provide piece names _intc_YhIsLock.
+        // _intc_YhIsLock: the name the provide piece gives field odm, the one registered for its slot.
         private string _intc_YhIsLock { get { return this.odm; } }
 
-        // The field of slot oer, which the provide piece names _intc_budget_perc.
+        // _intc_budget_perc: the name the provide piece gives field oer, the one registered for its slot.
         private string _intc_budget_perc { get { return this.oer; } }
 
-        // The field of slot ofa, which the provide piece names _intc_created_date.
+        // _intc_created_date: the name the provide piece gives field ofa, the one registered for its slot.
         private System.Nullable<System.DateTime> _intc_created_date { get { return this.ofa; } }
 
-        // The field of slot obv, which the provide piece names _intc_end_date.
+        // _intc_end_date: the name the provide piece gives field obv, the one registered for its slot.
         private System.Nullable<System.DateTime> _intc_end_date { get { return this.obv; } }
 
-        // The field of slot oej, which the provide piece names _intc_item_code.
+        // _intc_item_code: the name the provide piece gives field oej, the one registered for its slot.
         private string _intc_item_code { get { return this.oej; } }
 
-        // The field of slot oet, which the provide piece names _intc_item_id.
+        // _intc_item_id: the name the provide piece gives field oet, the one registered for its slot.
         private string _intc_item_id { get { return this.oet; } }
 
-        // The field of slot oes, which the provide piece names _intc_item_name.
+        // _intc_item_name: the name the provide piece gives field oes, the one registered for its slot.
         private string _intc_item_name { get { return this.oes; } }
 
-        // The field of slot obe, which the provide piece names _intc_parent_id.
+        // _intc_parent_id: the name the provide piece gives field obe, the one registered for its slot.
         private string _intc_parent_id { get { return this.obe; } }
 
-        // The field of slot obk, which the provide piece names _intc_parent_item_id.
+        // _intc_parent_item_id: the name the provide piece gives field obk, the one registered for its slot.
         private string _intc_parent_item_id { get { return this.obk; } }
 
-        // The field of slot oby, which the provide piece names _intc_project_amount.
+        // _intc_project_amount: the name the provide piece gives field oby, the one registered for its slot.
         private System.Nullable<double> _intc_project_amount { get { return this.oby; } }
 
-        // The field of slot obn, which the provide piece names _intc_project_year.
+        // _intc_project_year: the name the provide piece gives field obn, the one registered for its slot.
         private System.Nullable<int> _intc_project_year { get { return this.obn; } }
 
-        // The field of slot oea, which the provide piece names _isEvaluation.
+        // _isEvaluation: the name the provide piece gives field oea, the one registered for its slot.
         private string _isEvaluation { get { return this.oea; } }
 
-        // The field of slot odi, which the provide piece names _noBudgetProReason.
+        // _noBudgetProReason: the name the provide piece gives field odi, the one registered for its slot.
         private string _noBudgetProReason { get { return this.odi; } }
 
-        // The field of slot oec, which the provide piece names _noJhplan.
+        // _noJhplan: the name the provide piece gives field oec, the one registered for its slot.
         private string _noJhplan { get { return this.oec; } }
 
-        // The field of slot ofp, which the provide piece names _proBid.
+        // _proBid: the name the provide piece gives field ofp, the one registered for its slot.
         private string _proBid { get { return this.ofp; } }
 
-        // The field of slot ofb, which the provide piece names _proBid2.
+        // _proBid2: the name the provide piece gives field ofb, the one registered for its slot.
         private string _proBid2 { get { return this.ofb; } }
 
-        // The field of slot oeb, which the provide piece names _proBudget.
+        // _proBudget: the name the provide piece gives field oeb, the one registered for its slot.
         private string _proBudget { get { return this.oeb; } }
 
-        // The field of slot ofs, which the provide piece names _proConDate.
+        // _proConDate: the name the provide piece gives field ofs, the one registered for its slot.
         private System.Nullable<System.DateTime> _proConDate { get { return this.ofs; } }
 
-        // The field of slot ofd, which the provide piece names _proNum.
+        // _proNum: the name the provide piece gives field ofd, the one registered for its slot.
         private System.Nullable<double> _proNum { get { return this.ofd; } }
 
-        // The field of slot obz, which the provide piece names _wtvcspyq.
+        // _wtvcspyq: the name the provide piece gives field obz, the one registered for its slot.
         private string _wtvcspyq { get { return this.obz; } }
     }
 }

@@ -18,298 +18,298 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
     /// </summary>
     public partial class BRIROVO_PM_PO_PURCHASEHEADER_B
     {
-        // The field of slot htd, which the provide piece names _aPPROVE.
+        // _aPPROVE: the name the provide piece gives field htd, the one registered for its slot.
         private string _aPPROVE { get { return this.htd; } }
 
-        // The field of slot htz, which the provide piece names _aPPROVEDATE.
+        // _aPPROVEDATE: the name the provide piece gives field htz, the one registered for its slot.
         private System.Nullable<System.DateTime> _aPPROVEDATE { get { return this.htz; } }
 
-        // The field of slot hsy, which the provide piece names _aUTHORIZEDAMOUNT.
+        // _aUTHORIZEDAMOUNT: the name the provide piece gives field hsy, the one registered for its slot.
         private System.Nullable<double> _aUTHORIZEDAMOUNT { get { return this.hsy; } }
 
-        // The field of slot hst, which the provide piece names _aUTHORIZEDEXRATE.
+        // _aUTHORIZEDEXRATE: the name the provide piece gives field hst, the one registered for its slot.
         private System.Nullable<double> _aUTHORIZEDEXRATE { get { return this.hst; } }
 
-        // The field of slot hss, which the provide piece names _aUTHORIZEDPERIOD.
+        // _aUTHORIZEDPERIOD: the name the provide piece gives field hss, the one registered for its slot.
         private System.Nullable<System.DateTime> _aUTHORIZEDPERIOD { get { return this.hss; } }
 
-        // The field of slot htm, which the provide piece names _cANCELREASON.
+        // _cANCELREASON: the name the provide piece gives field htm, the one registered for its slot.
         private string _cANCELREASON { get { return this.htm; } }
 
-        // The field of slot hrk, which the provide piece names _cHANGER.
+        // _cHANGER: the name the provide piece gives field hrk, the one registered for its slot.
         private string _cHANGER { get { return this.hrk; } }
 
-        // The field of slot hsq, which the provide piece names _cHANGERDATE.
+        // _cHANGERDATE: the name the provide piece gives field hsq, the one registered for its slot.
         private string _cHANGERDATE { get { return this.hsq; } }
 
-        // The field of slot hsr, which the provide piece names _cOMMITHANG.
+        // _cOMMITHANG: the name the provide piece gives field hsr, the one registered for its slot.
         private string _cOMMITHANG { get { return this.hsr; } }
 
-        // The field of slot hsw, which the provide piece names _cONTRACTNO.
+        // _cONTRACTNO: the name the provide piece gives field hsw, the one registered for its slot.
         private string _cONTRACTNO { get { return this.hsw; } }
 
-        // The field of slot hrl, which the provide piece names _cOSTPERSON.
+        // _cOSTPERSON: the name the provide piece gives field hrl, the one registered for its slot.
         private string _cOSTPERSON { get { return this.hrl; } }
 
-        // The field of slot hsx, which the provide piece names _cURRENTAMOUNT.
+        // _cURRENTAMOUNT: the name the provide piece gives field hsx, the one registered for its slot.
         private System.Nullable<double> _cURRENTAMOUNT { get { return this.hsx; } }
 
-        // The field of slot htg, which the provide piece names _cURRENTPERIOD.
+        // _cURRENTPERIOD: the name the provide piece gives field htg, the one registered for its slot.
         private System.Nullable<System.DateTime> _cURRENTPERIOD { get { return this.htg; } }
 
-        // The field of slot htb, which the provide piece names _cURRENTSTATUS.
+        // _cURRENTSTATUS: the name the provide piece gives field htb, the one registered for its slot.
         private string _cURRENTSTATUS { get { return this.htb; } }
 
-        // The field of slot hub, which the provide piece names _cURRENTUSER.
+        // _cURRENTUSER: the name the provide piece gives field hub, the one registered for its slot.
         private string _cURRENTUSER { get { return this.hub; } }
 
-        // The field of slot hsu, which the provide piece names _dEADDATE.
+        // _dEADDATE: the name the provide piece gives field hsu, the one registered for its slot.
         private System.Nullable<System.DateTime> _dEADDATE { get { return this.hsu; } }
 
-        // The field of slot huf, which the provide piece names _dEPARTMENT.
+        // _dEPARTMENT: the name the provide piece gives field huf, the one registered for its slot.
         private string _dEPARTMENT { get { return this.huf; } }
 
-        // The field of slot hud, which the provide piece names _dESCRIPTION.
+        // _dESCRIPTION: the name the provide piece gives field hud, the one registered for its slot.
         private string _dESCRIPTION { get { return this.hud; } }
 
-        // The field of slot huj, which the provide piece names _dETECTRESULT.
+        // _dETECTRESULT: the name the provide piece gives field huj, the one registered for its slot.
         private string _dETECTRESULT { get { return this.huj; } }
 
-        // The field of slot hsn, which the provide piece names _dIMENSION.
+        // _dIMENSION: the name the provide piece gives field hsn, the one registered for its slot.
         private string _dIMENSION { get { return this.hsn; } }
 
-        // The field of slot hth, which the provide piece names _dONE.
+        // _dONE: the name the provide piece gives field hth, the one registered for its slot.
         private System.Nullable<int> _dONE { get { return this.hth; } }
 
-        // The field of slot hra, which the provide piece names _eXCRATEPOLICY.
+        // _eXCRATEPOLICY: the name the provide piece gives field hra, the one registered for its slot.
         private string _eXCRATEPOLICY { get { return this.hra; } }
 
-        // The field of slot hto, which the provide piece names _hEADER.
+        // _hEADER: the name the provide piece gives field hto, the one registered for its slot.
         private string _hEADER { get { return this.hto; } }
 
-        // The field of slot hug, which the provide piece names _iD.
+        // _iD: the name the provide piece gives field hug, the one registered for its slot.
         private string _iD { get { return this.hug; } }
 
-        // The field of slot htn, which the provide piece names _iNPUTPERSONID.
+        // _iNPUTPERSONID: the name the provide piece gives field htn, the one registered for its slot.
         private string _iNPUTPERSONID { get { return this.htn; } }
 
-        // The field of slot hul, which the provide piece names _iSFREEZE.
+        // _iSFREEZE: the name the provide piece gives field hul, the one registered for its slot.
         private System.Nullable<int> _iSFREEZE { get { return this.hul; } }
 
-        // The field of slot hui, which the provide piece names _iSIMPORT.
+        // _iSIMPORT: the name the provide piece gives field hui, the one registered for its slot.
         private string _iSIMPORT { get { return this.hui; } }
 
-        // The field of slot hun, which the provide piece names _iSSUFFICIENT.
+        // _iSSUFFICIENT: the name the provide piece gives field hun, the one registered for its slot.
         private string _iSSUFFICIENT { get { return this.hun; } }
 
-        // The field of slot htc, which the provide piece names _iTEMCODE.
+        // _iTEMCODE: the name the provide piece gives field htc, the one registered for its slot.
         private string _iTEMCODE { get { return this.htc; } }
 
-        // The field of slot hsj, which the provide piece names _iTEMCOST.
+        // _iTEMCOST: the name the provide piece gives field hsj, the one registered for its slot.
         private System.Nullable<double> _iTEMCOST { get { return this.hsj; } }
 
-        // The field of slot hrf, which the provide piece names _lOCALAMOUNT.
+        // _lOCALAMOUNT: the name the provide piece gives field hrf, the one registered for its slot.
         private System.Nullable<double> _lOCALAMOUNT { get { return this.hrf; } }
 
-        // The field of slot hrs, which the provide piece names _lOCALPERIOD.
+        // _lOCALPERIOD: the name the provide piece gives field hrs, the one registered for its slot.
         private System.Nullable<System.DateTime> _lOCALPERIOD { get { return this.hrs; } }
 
-        // The field of slot hsi, which the provide piece names _lOGICALKEY.
+        // _lOGICALKEY: the name the provide piece gives field hsi, the one registered for its slot.
         private string _lOGICALKEY { get { return this.hsi; } }
 
-        // The field of slot hrh, which the provide piece names _mARKS.
+        // _mARKS: the name the provide piece gives field hrh, the one registered for its slot.
         private string _mARKS { get { return this.hrh; } }
 
-        // The field of slot hre, which the provide piece names _mEMO.
+        // _mEMO: the name the provide piece gives field hre, the one registered for its slot.
         private string _mEMO { get { return this.hre; } }
 
-        // The field of slot hro, which the provide piece names _mODIFIER.
+        // _mODIFIER: the name the provide piece gives field hro, the one registered for its slot.
         private string _mODIFIER { get { return this.hro; } }
 
-        // The field of slot hrx, which the provide piece names _mODIFYDATE.
+        // _mODIFYDATE: the name the provide piece gives field hrx, the one registered for its slot.
         private string _mODIFYDATE { get { return this.hrx; } }
 
-        // The field of slot hry, which the provide piece names _oBJECTID.
+        // _oBJECTID: the name the provide piece gives field hry, the one registered for its slot.
         private string _oBJECTID { get { return this.hry; } }
 
-        // The field of slot hrz, which the provide piece names _oBJECTNAME.
+        // _oBJECTNAME: the name the provide piece gives field hrz, the one registered for its slot.
         private string _oBJECTNAME { get { return this.hrz; } }
 
-        // The field of slot hsa, which the provide piece names _oRGNAME.
+        // _oRGNAME: the name the provide piece gives field hsa, the one registered for its slot.
         private string _oRGNAME { get { return this.hsa; } }
 
-        // The field of slot hsb, which the provide piece names _oRGUNIT.
+        // _oRGUNIT: the name the provide piece gives field hsb, the one registered for its slot.
         private string _oRGUNIT { get { return this.hsb; } }
 
-        // The field of slot hsc, which the provide piece names _oRIGINALPURCHASEID.
+        // _oRIGINALPURCHASEID: the name the provide piece gives field hsc, the one registered for its slot.
         private string _oRIGINALPURCHASEID { get { return this.hsc; } }
 
-        // The field of slot hsf, which the provide piece names _pAYWAY.
+        // _pAYWAY: the name the provide piece gives field hsf, the one registered for its slot.
         private string _pAYWAY { get { return this.hsf; } }
 
-        // The field of slot hsd, which the provide piece names _pLANNER.
+        // _pLANNER: the name the provide piece gives field hsd, the one registered for its slot.
         private string _pLANNER { get { return this.hsd; } }
 
-        // The field of slot hse, which the provide piece names _pLANORIGIN.
+        // _pLANORIGIN: the name the provide piece gives field hse, the one registered for its slot.
         private string _pLANORIGIN { get { return this.hse; } }
 
-        // The field of slot hrv, which the provide piece names _pRICEUNIT.
+        // _pRICEUNIT: the name the provide piece gives field hrv, the one registered for its slot.
         private string _pRICEUNIT { get { return this.hrv; } }
 
-        // The field of slot hrw, which the provide piece names _pROCESSSTATUS.
+        // _pROCESSSTATUS: the name the provide piece gives field hrw, the one registered for its slot.
         private string _pROCESSSTATUS { get { return this.hrw; } }
 
-        // The field of slot hsl, which the provide piece names _pROJECTID.
+        // _pROJECTID: the name the provide piece gives field hsl, the one registered for its slot.
         private string _pROJECTID { get { return this.hsl; } }
 
-        // The field of slot hrt, which the provide piece names _pURCHASEDATE.
+        // _pURCHASEDATE: the name the provide piece gives field hrt, the one registered for its slot.
         private System.Nullable<System.DateTime> _pURCHASEDATE { get { return this.hrt; } }
 
-        // The field of slot hsk, which the provide piece names _pURCHASEEXRATE.
+        // _pURCHASEEXRATE: the name the provide piece gives field hsk, the one registered for its slot.
         private System.Nullable<double> _pURCHASEEXRATE { get { return this.hsk; } }
 
-        // The field of slot huo, which the provide piece names _pURCHASENO.
+        // _pURCHASENO: the name the provide piece gives field huo, the one registered for its slot.
         private System.Nullable<int> _pURCHASENO { get { return this.huo; } }
 
-        // The field of slot htu, which the provide piece names _pURCHASEPAYER.
+        // _pURCHASEPAYER: the name the provide piece gives field htu, the one registered for its slot.
         private string _pURCHASEPAYER { get { return this.htu; } }
 
-        // The field of slot hrb, which the provide piece names _pURCHASER.
+        // _pURCHASER: the name the provide piece gives field hrb, the one registered for its slot.
         private string _pURCHASER { get { return this.hrb; } }
 
-        // The field of slot hrd, which the provide piece names _pURCHASEREGPERSON.
+        // _pURCHASEREGPERSON: the name the provide piece gives field hrd, the one registered for its slot.
         private string _pURCHASEREGPERSON { get { return this.hrd; } }
 
-        // The field of slot hrc, which the provide piece names _pURCHASESTATE.
+        // _pURCHASESTATE: the name the provide piece gives field hrc, the one registered for its slot.
         private string _pURCHASESTATE { get { return this.hrc; } }
 
-        // The field of slot htx, which the provide piece names _pURCHASETYPE.
+        // _pURCHASETYPE: the name the provide piece gives field htx, the one registered for its slot.
         private System.Nullable<int> _pURCHASETYPE { get { return this.htx; } }
 
-        // The field of slot hrq, which the provide piece names _pURRECEIVENO.
+        // _pURRECEIVENO: the name the provide piece gives field hrq, the one registered for its slot.
         private string _pURRECEIVENO { get { return this.hrq; } }
 
-        // The field of slot hsm, which the provide piece names _rECEIVEDAMOUNT.
+        // _rECEIVEDAMOUNT: the name the provide piece gives field hsm, the one registered for its slot.
         private System.Nullable<double> _rECEIVEDAMOUNT { get { return this.hsm; } }
 
-        // The field of slot hsg, which the provide piece names _rESOURCETYPE.
+        // _rESOURCETYPE: the name the provide piece gives field hsg, the one registered for its slot.
         private System.Nullable<int> _rESOURCETYPE { get { return this.hsg; } }
 
-        // The field of slot hrn, which the provide piece names _rESPONSER.
+        // _rESPONSER: the name the provide piece gives field hrn, the one registered for its slot.
         private string _rESPONSER { get { return this.hrn; } }
 
-        // The field of slot hrr, which the provide piece names _sIGNDATE.
+        // _sIGNDATE: the name the provide piece gives field hrr, the one registered for its slot.
         private System.Nullable<System.DateTime> _sIGNDATE { get { return this.hrr; } }
 
-        // The field of slot hrm, which the provide piece names _sIGNEXRATE.
+        // _sIGNEXRATE: the name the provide piece gives field hrm, the one registered for its slot.
         private System.Nullable<double> _sIGNEXRATE { get { return this.hrm; } }
 
-        // The field of slot hrj, which the provide piece names _sIGNPERSON.
+        // _sIGNPERSON: the name the provide piece gives field hrj, the one registered for its slot.
         private string _sIGNPERSON { get { return this.hrj; } }
 
-        // The field of slot hrp, which the provide piece names _sIGNREGPERSON.
+        // _sIGNREGPERSON: the name the provide piece gives field hrp, the one registered for its slot.
         private string _sIGNREGPERSON { get { return this.hrp; } }
 
-        // The field of slot htj, which the provide piece names _sOURCEORDERID.
+        // _sOURCEORDERID: the name the provide piece gives field htj, the one registered for its slot.
         private string _sOURCEORDERID { get { return this.htj; } }
 
-        // The field of slot hru, which the provide piece names _sOURCEORDERSUB.
+        // _sOURCEORDERSUB: the name the provide piece gives field hru, the one registered for its slot.
         private string _sOURCEORDERSUB { get { return this.hru; } }
 
-        // The field of slot hsh, which the provide piece names _sRCDOCUMENTID.
+        // _sRCDOCUMENTID: the name the provide piece gives field hsh, the one registered for its slot.
         private string _sRCDOCUMENTID { get { return this.hsh; } }
 
-        // The field of slot hri, which the provide piece names _sRCORDERTYPE.
+        // _sRCORDERTYPE: the name the provide piece gives field hri, the one registered for its slot.
         private string _sRCORDERTYPE { get { return this.hri; } }
 
-        // The field of slot hty, which the provide piece names _sRCPROCESS.
+        // _sRCPROCESS: the name the provide piece gives field hty, the one registered for its slot.
         private string _sRCPROCESS { get { return this.hty; } }
 
-        // The field of slot hti, which the provide piece names _sRCPROCESSTIME.
+        // _sRCPROCESSTIME: the name the provide piece gives field hti, the one registered for its slot.
         private System.Nullable<System.DateTime> _sRCPROCESSTIME { get { return this.hti; } }
 
-        // The field of slot hrg, which the provide piece names _sRCPROCESSURL.
+        // _sRCPROCESSURL: the name the provide piece gives field hrg, the one registered for its slot.
         private string _sRCPROCESSURL { get { return this.hrg; } }
 
-        // The field of slot htq, which the provide piece names _sRCPROCESSUSER.
+        // _sRCPROCESSUSER: the name the provide piece gives field htq, the one registered for its slot.
         private string _sRCPROCESSUSER { get { return this.htq; } }
 
-        // The field of slot hts, which the provide piece names _sTOPDATE.
+        // _sTOPDATE: the name the provide piece gives field hts, the one registered for its slot.
         private System.Nullable<System.DateTime> _sTOPDATE { get { return this.hts; } }
 
-        // The field of slot htr, which the provide piece names _sTOPREASON.
+        // _sTOPREASON: the name the provide piece gives field htr, the one registered for its slot.
         private string _sTOPREASON { get { return this.htr; } }
 
-        // The field of slot htt, which the provide piece names _sTOPSTARTDATE.
+        // _sTOPSTARTDATE: the name the provide piece gives field htt, the one registered for its slot.
         private System.Nullable<System.DateTime> _sTOPSTARTDATE { get { return this.htt; } }
 
-        // The field of slot huh, which the provide piece names _sUMMARY.
+        // _sUMMARY: the name the provide piece gives field huh, the one registered for its slot.
         private string _sUMMARY { get { return this.huh; } }
 
-        // The field of slot hue, which the provide piece names _sUMMARYID.
+        // _sUMMARYID: the name the provide piece gives field hue, the one registered for its slot.
         private string _sUMMARYID { get { return this.hue; } }
 
-        // The field of slot htp, which the provide piece names _sUPPLIER.
+        // _sUPPLIER: the name the provide piece gives field htp, the one registered for its slot.
         private string _sUPPLIER { get { return this.htp; } }
 
-        // The field of slot htk, which the provide piece names _sUPPLIERCODE.
+        // _sUPPLIERCODE: the name the provide piece gives field htk, the one registered for its slot.
         private string _sUPPLIERCODE { get { return this.htk; } }
 
-        // The field of slot hso, which the provide piece names _sUPPLIERCOUNTRY.
+        // _sUPPLIERCOUNTRY: the name the provide piece gives field hso, the one registered for its slot.
         private string _sUPPLIERCOUNTRY { get { return this.hso; } }
 
-        // The field of slot htl, which the provide piece names _sUPPLIERDESC.
+        // _sUPPLIERDESC: the name the provide piece gives field htl, the one registered for its slot.
         private string _sUPPLIERDESC { get { return this.htl; } }
 
-        // The field of slot hsp, which the provide piece names _sUPPLIERORDER.
+        // _sUPPLIERORDER: the name the provide piece gives field hsp, the one registered for its slot.
         private string _sUPPLIERORDER { get { return this.hsp; } }
 
-        // The field of slot huk, which the provide piece names _tAKEDELIVERYCODE.
+        // _tAKEDELIVERYCODE: the name the provide piece gives field huk, the one registered for its slot.
         private string _tAKEDELIVERYCODE { get { return this.huk; } }
 
-        // The field of slot hut, which the provide piece names _tAKEDELIVERYDATE.
+        // _tAKEDELIVERYDATE: the name the provide piece gives field hut, the one registered for its slot.
         private System.Nullable<System.DateTime> _tAKEDELIVERYDATE { get { return this.hut; } }
 
-        // The field of slot hus, which the provide piece names _tAKEDELIVERYNAME.
+        // _tAKEDELIVERYNAME: the name the provide piece gives field hus, the one registered for its slot.
         private string _tAKEDELIVERYNAME { get { return this.hus; } }
 
-        // The field of slot hur, which the provide piece names _tERMINATIONDATE.
+        // _tERMINATIONDATE: the name the provide piece gives field hur, the one registered for its slot.
         private System.Nullable<System.DateTime> _tERMINATIONDATE { get { return this.hur; } }
 
-        // The field of slot huq, which the provide piece names _tRACKSTATUS.
+        // _tRACKSTATUS: the name the provide piece gives field huq, the one registered for its slot.
         private string _tRACKSTATUS { get { return this.huq; } }
 
-        // The field of slot hua, which the provide piece names _uNITCOST.
+        // _uNITCOST: the name the provide piece gives field hua, the one registered for its slot.
         private System.Nullable<double> _uNITCOST { get { return this.hua; } }
 
-        // The field of slot hte, which the provide piece names _uNPUALIFIEDVERIFICATION.
+        // _uNPUALIFIEDVERIFICATION: the name the provide piece gives field hte, the one registered for its slot.
         private System.Nullable<int> _uNPUALIFIEDVERIFICATION { get { return this.hte; } }
 
-        // The field of slot hsv, which the provide piece names _uSEDYTZL.
+        // _uSEDYTZL: the name the provide piece gives field hsv, the one registered for its slot.
         private string _uSEDYTZL { get { return this.hsv; } }
 
-        // The field of slot htw, which the provide piece names _vENDORLINKMAN.
+        // _vENDORLINKMAN: the name the provide piece gives field htw, the one registered for its slot.
         private string _vENDORLINKMAN { get { return this.htw; } }
 
-        // The field of slot htv, which the provide piece names _wAREHOUSE.
+        // _wAREHOUSE: the name the provide piece gives field htv, the one registered for its slot.
         private string _wAREHOUSE { get { return this.htv; } }
 
-        // The field of slot htf, which the provide piece names _wAREHOUSEUNIT.
+        // _wAREHOUSEUNIT: the name the provide piece gives field htf, the one registered for its slot.
         private string _wAREHOUSEUNIT { get { return this.htf; } }
 
-        // The field of slot huc, which the provide piece names _wORKCODE.
+        // _wORKCODE: the name the provide piece gives field huc, the one registered for its slot.
         private string _wORKCODE { get { return this.huc; } }
 
-        // The field of slot hta, which the provide piece names _wORKCOSTCODE.
+        // _wORKCOSTCODE: the name the provide piece gives field hta, the one registered for its slot.
         private string _wORKCOSTCODE { get { return this.hta; } }
 
-        // The field of slot hsz, which the provide piece names _wORKCOSTORDER.
+        // _wORKCOSTORDER: the name the provide piece gives field hsz, the one registered for its slot.
         private System.Nullable<int> _wORKCOSTORDER { get { return this.hsz; } }
 
-        // The field of slot hup, which the provide piece names _wORKORDERNUMBER.
+        // _wORKORDERNUMBER: the name the provide piece gives field hup, the one registered for its slot.
         private string _wORKORDERNUMBER { get { return this.hup; } }
 
-        // The field of slot hum, which the provide piece names _wORKSORDER.
+        // _wORKSORDER: the name the provide piece gives field hum, the one registered for its slot.
         private System.Nullable<int> _wORKSORDER { get { return this.hum; } }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -318,298 +318,298 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRIROVO
             switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
             {
                 case 0:
-                    this._iD = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hug = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 1:
-                    this._aPPROVE = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.htd = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 2:
-                    this._aPPROVEDATE = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    this.htz = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 3:
-                    this._aUTHORIZEDAMOUNT = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    this.hsy = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
                     return;
                 case 4:
-                    this._aUTHORIZEDEXRATE = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    this.hst = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
                     return;
                 case 5:
-                    this._aUTHORIZEDPERIOD = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    this.hss = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 6:
-                    this._cANCELREASON = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.htm = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 7:
-                    this._cHANGER = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hrk = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 8:
-                    this._cHANGERDATE = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hsq = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 9:
-                    this._cOMMITHANG = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hsr = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 10:
-                    this._cONTRACTNO = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hsw = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 11:
-                    this._cOSTPERSON = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hrl = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 12:
-                    this._cURRENTAMOUNT = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    this.hsx = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
                     return;
                 case 13:
-                    this._cURRENTPERIOD = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    this.htg = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 14:
-                    this._cURRENTSTATUS = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.htb = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 15:
-                    this._cURRENTUSER = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hub = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 16:
-                    this._dEADDATE = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    this.hsu = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 17:
-                    this._dEPARTMENT = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.huf = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 18:
-                    this._dESCRIPTION = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hud = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 19:
-                    this._dETECTRESULT = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.huj = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 20:
-                    this._dIMENSION = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hsn = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 21:
-                    this._dONE = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    this.hth = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 case 22:
-                    this._eXCRATEPOLICY = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hra = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 23:
-                    this._hEADER = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hto = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 24:
-                    this._iNPUTPERSONID = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.htn = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 25:
-                    this._iSFREEZE = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    this.hul = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 case 26:
-                    this._iSIMPORT = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hui = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 27:
-                    this._iSSUFFICIENT = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hun = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 28:
-                    this._iTEMCODE = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.htc = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 29:
-                    this._iTEMCOST = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    this.hsj = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
                     return;
                 case 30:
-                    this._lOCALAMOUNT = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    this.hrf = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
                     return;
                 case 31:
-                    this._lOCALPERIOD = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    this.hrs = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 32:
-                    this._lOGICALKEY = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hsi = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 33:
-                    this._mARKS = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hrh = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 34:
-                    this._mEMO = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hre = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 35:
-                    this._mODIFIER = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hro = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 36:
-                    this._mODIFYDATE = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hrx = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 37:
-                    this._oBJECTID = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hry = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 38:
-                    this._oBJECTNAME = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hrz = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 39:
-                    this._oRGNAME = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hsa = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 40:
-                    this._oRGUNIT = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hsb = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 41:
-                    this._oRIGINALPURCHASEID = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hsc = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 42:
-                    this._pAYWAY = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hsf = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 43:
-                    this._pLANNER = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hsd = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 44:
-                    this._pLANORIGIN = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hse = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 45:
-                    this._pRICEUNIT = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hrv = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 46:
-                    this._pROCESSSTATUS = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hrw = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 47:
-                    this._pROJECTID = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hsl = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 48:
-                    this._pURCHASEDATE = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    this.hrt = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 49:
-                    this._pURCHASEEXRATE = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    this.hsk = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
                     return;
                 case 50:
-                    this._pURCHASENO = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    this.huo = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 case 51:
-                    this._pURCHASEPAYER = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.htu = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 52:
-                    this._pURCHASEREGPERSON = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hrd = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 53:
-                    this._pURCHASER = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hrb = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 54:
-                    this._pURCHASESTATE = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hrc = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 55:
-                    this._pURCHASETYPE = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    this.htx = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 case 56:
-                    this._pURRECEIVENO = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hrq = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 57:
-                    this._rECEIVEDAMOUNT = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    this.hsm = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
                     return;
                 case 58:
-                    this._rESOURCETYPE = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    this.hsg = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 case 59:
-                    this._rESPONSER = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hrn = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 60:
-                    this._sIGNDATE = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    this.hrr = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 61:
-                    this._sIGNEXRATE = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    this.hrm = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
                     return;
                 case 62:
-                    this._sIGNPERSON = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hrj = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 63:
-                    this._sIGNREGPERSON = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hrp = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 64:
-                    this._sOURCEORDERID = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.htj = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 65:
-                    this._sOURCEORDERSUB = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hru = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 66:
-                    this._sRCDOCUMENTID = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hsh = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 67:
-                    this._sRCORDERTYPE = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hri = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 68:
-                    this._sRCPROCESS = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hty = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 69:
-                    this._sRCPROCESSTIME = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    this.hti = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 70:
-                    this._sRCPROCESSURL = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hrg = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 71:
-                    this._sRCPROCESSUSER = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.htq = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 72:
-                    this._sTOPDATE = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    this.hts = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 73:
-                    this._sTOPREASON = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.htr = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 74:
-                    this._sTOPSTARTDATE = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    this.htt = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 75:
-                    this._sUMMARY = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.huh = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 76:
-                    this._sUMMARYID = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hue = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 77:
-                    this._sUPPLIER = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.htp = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 78:
-                    this._sUPPLIERCODE = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.htk = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 79:
-                    this._sUPPLIERCOUNTRY = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hso = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 80:
-                    this._sUPPLIERDESC = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.htl = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 81:
-                    this._sUPPLIERORDER = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hsp = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 82:
-                    this._tAKEDELIVERYCODE = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.huk = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 83:
-                    this._tAKEDELIVERYDATE = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    this.hut = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 84:
-                    this._tAKEDELIVERYNAME = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hus = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 85:
-                    this._tERMINATIONDATE = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    this.hur = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 86:
-                    this._tRACKSTATUS = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.huq = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 87:
-                    this._uNITCOST = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    this.hua = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
                     return;
                 case 88:
-                    this._uNPUALIFIEDVERIFICATION = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    this.hte = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 case 89:
-                    this._uSEDYTZL = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hsv = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 90:
-                    this._vENDORLINKMAN = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.htw = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 91:
-                    this._wAREHOUSE = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.htv = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 92:
-                    this._wAREHOUSEUNIT = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.htf = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 93:
-                    this._wORKCODE = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.huc = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 94:
-                    this._wORKCOSTCODE = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hta = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 95:
-                    this._wORKCOSTORDER = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    this.hsz = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 case 96:
-                    this._wORKORDERNUMBER = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.hup = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 97:
-                    this._wORKSORDER = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    this.hum = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 default:
                     throw new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=" + fieldNumber + ")");

@@ -14,307 +14,307 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZALNOVIA
     /// </summary>
     public partial class QPMCREATE
     {
-        // The field of slot wiw, which the provide piece names actuallycost.
+        // actuallycost: the name the provide piece gives field wiw, the one registered for its slot.
         private System.Nullable<decimal> actuallycost { get { return this.wiw; } }
 
-        // The field of slot wif, which the provide piece names advancefeepayday.
+        // advancefeepayday: the name the provide piece gives field wif, the one registered for its slot.
         private string advancefeepayday { get { return this.wif; } }
 
-        // The field of slot wgr, which the provide piece names applyreason.
+        // applyreason: the name the provide piece gives field wgr, the one registered for its slot.
         private string applyreason { get { return this.wgr; } }
 
-        // The field of slot whf, which the provide piece names approvaldateconduct.
+        // approvaldateconduct: the name the provide piece gives field whf, the one registered for its slot.
         private System.Nullable<global::System.DateTime> approvaldateconduct { get { return this.whf; } }
 
-        // The field of slot wha, which the provide piece names approvaldateinside.
+        // approvaldateinside: the name the provide piece gives field wha, the one registered for its slot.
         private System.Nullable<global::System.DateTime> approvaldateinside { get { return this.wha; } }
 
-        // The field of slot wik, which the provide piece names approvaltypecontrac.
+        // approvaltypecontrac: the name the provide piece gives field wik, the one registered for its slot.
         private int approvaltypecontrac { get { return this.wik; } }
 
-        // The field of slot wib, which the provide piece names approvaltypeorde.
+        // approvaltypeorde: the name the provide piece gives field wib, the one registered for its slot.
         private string approvaltypeorde { get { return this.wib; } }
 
-        // The field of slot whd, which the provide piece names begindateconduct.
+        // begindateconduct: the name the provide piece gives field whd, the one registered for its slot.
         private System.Nullable<global::System.DateTime> begindateconduct { get { return this.whd; } }
 
-        // The field of slot whb, which the provide piece names begindateinside.
+        // begindateinside: the name the provide piece gives field whb, the one registered for its slot.
         private System.Nullable<global::System.DateTime> begindateinside { get { return this.whb; } }
 
-        // The field of slot whi, which the provide piece names begindatesit.
+        // begindatesit: the name the provide piece gives field whi, the one registered for its slot.
         private System.Nullable<global::System.DateTime> begindatesit { get { return this.whi; } }
 
-        // The field of slot whz, which the provide piece names billingmechanism.
+        // billingmechanism: the name the provide piece gives field whz, the one registered for its slot.
         private string billingmechanism { get { return this.whz; } }
 
-        // The field of slot wjp, which the provide piece names bonusdescribe.
+        // bonusdescribe: the name the provide piece gives field wjp, the one registered for its slot.
         private string bonusdescribe { get { return this.wjp; } }
 
-        // The field of slot wgh, which the provide piece names businesstype.
+        // businesstype: the name the provide piece gives field wgh, the one registered for its slot.
         private string businesstype { get { return this.wgh; } }
 
-        // The field of slot wjm, which the provide piece names cancelreasonexplain.
+        // cancelreasonexplain: the name the provide piece gives field wjm, the one registered for its slot.
         private string cancelreasonexplain { get { return this.wjm; } }
 
-        // The field of slot wjj, which the provide piece names changemanagersreaso.
+        // changemanagersreaso: the name the provide piece gives field wjj, the one registered for its slot.
         private string changemanagersreaso { get { return this.wjj; } }
 
-        // The field of slot wjl, which the provide piece names closereasonexplai.
+        // closereasonexplai: the name the provide piece gives field wjl, the one registered for its slot.
         private string closereasonexplai { get { return this.wjl; } }
 
-        // The field of slot wgb, which the provide piece names compacttype.
+        // compacttype: the name the provide piece gives field wgb, the one registered for its slot.
         private System.Nullable<decimal> compacttype { get { return this.wgb; } }
 
-        // The field of slot wgc, which the provide piece names compacttypecode.
+        // compacttypecode: the name the provide piece gives field wgc, the one registered for its slot.
         private string compacttypecode { get { return this.wgc; } }
 
-        // The field of slot wfy, which the provide piece names contractchangedes.
+        // contractchangedes: the name the provide piece gives field wfy, the one registered for its slot.
         private string contractchangedes { get { return this.wfy; } }
 
-        // The field of slot wid, which the provide piece names contractsigningday.
+        // contractsigningday: the name the provide piece gives field wid, the one registered for its slot.
         private System.Nullable<int> contractsigningday { get { return this.wid; } }
 
-        // The field of slot wic, which the provide piece names contracttype.
+        // contracttype: the name the provide piece gives field wic, the one registered for its slot.
         private string contracttype { get { return this.wic; } }
 
-        // The field of slot wiz, which the provide piece names costconfirmationdate.
+        // costconfirmationdate: the name the provide piece gives field wiz, the one registered for its slot.
         private System.Nullable<global::System.DateTime> costconfirmationdate { get { return this.wiz; } }
 
-        // The field of slot wgz, which the provide piece names createdate.
+        // createdate: the name the provide piece gives field wgz, the one registered for its slot.
         private string createdate { get { return this.wgz; } }
 
-        // The field of slot why, which the provide piece names currency.
+        // currency: the name the provide piece gives field why, the one registered for its slot.
         private string currency { get { return this.why; } }
 
-        // The field of slot wgq, which the provide piece names customerid.
+        // customerid: the name the provide piece gives field wgq, the one registered for its slot.
         private string customerid { get { return this.wgq; } }
 
-        // The field of slot wgj, which the provide piece names customerkind.
+        // customerkind: the name the provide piece gives field wgj, the one registered for its slot.
         private string customerkind { get { return this.wgj; } }
 
-        // The field of slot wgm, which the provide piece names customerpm.
+        // customerpm: the name the provide piece gives field wgm, the one registered for its slot.
         private string customerpm { get { return this.wgm; } }
 
-        // The field of slot wjk, which the provide piece names customerpmreason.
+        // customerpmreason: the name the provide piece gives field wjk, the one registered for its slot.
         private string customerpmreason { get { return this.wjk; } }
 
-        // The field of slot wfw, which the provide piece names deliverable.
+        // deliverable: the name the provide piece gives field wfw, the one registered for its slot.
         private string deliverable { get { return this.wfw; } }
 
-        // The field of slot wgw, which the provide piece names effectivedept.
+        // effectivedept: the name the provide piece gives field wgw, the one registered for its slot.
         private string effectivedept { get { return this.wgw; } }
 
-        // The field of slot wgv, which the provide piece names effectiveman.
+        // effectiveman: the name the provide piece gives field wgv, the one registered for its slot.
         private string effectiveman { get { return this.wgv; } }
 
-        // The field of slot whe, which the provide piece names enddateconduct.
+        // enddateconduct: the name the provide piece gives field whe, the one registered for its slot.
         private System.Nullable<global::System.DateTime> enddateconduct { get { return this.whe; } }
 
-        // The field of slot whc, which the provide piece names enddateinside.
+        // enddateinside: the name the provide piece gives field whc, the one registered for its slot.
         private System.Nullable<global::System.DateTime> enddateinside { get { return this.whc; } }
 
-        // The field of slot whj, which the provide piece names enddatesit.
+        // enddatesit: the name the provide piece gives field whj, the one registered for its slot.
         private System.Nullable<global::System.DateTime> enddatesit { get { return this.whj; } }
 
-        // The field of slot wit, which the provide piece names estimatedsales.
+        // estimatedsales: the name the provide piece gives field wit, the one registered for its slot.
         private string estimatedsales { get { return this.wit; } }
 
-        // The field of slot wja, which the provide piece names financialcodes.
+        // financialcodes: the name the provide piece gives field wja, the one registered for its slot.
         private string financialcodes { get { return this.wja; } }
 
-        // The field of slot wfz, which the provide piece names financingcost.
+        // financingcost: the name the provide piece gives field wfz, the one registered for its slot.
         private int financingcost { get { return this.wfz; } }
 
-        // The field of slot wih, which the provide piece names financingcostrate.
+        // financingcostrate: the name the provide piece gives field wih, the one registered for its slot.
         private int financingcostrate { get { return this.wih; } }
 
-        // The field of slot wiu, which the provide piece names firsttimerequiretimes.
+        // firsttimerequiretimes: the name the provide piece gives field wiu, the one registered for its slot.
         private System.Nullable<decimal> firsttimerequiretimes { get { return this.wiu; } }
 
-        // The field of slot wix, which the provide piece names fourdifoptreason.
+        // fourdifoptreason: the name the provide piece gives field wix, the one registered for its slot.
         private string fourdifoptreason { get { return this.wix; } }
 
-        // The field of slot wie, which the provide piece names ifadvanceinpaydayfirst.
+        // ifadvanceinpaydayfirst: the name the provide piece gives field wie, the one registered for its slot.
         private System.Nullable<int> ifadvanceinpaydayfirst { get { return this.wie; } }
 
-        // The field of slot wip, which the provide piece names implementcustomerpm.
+        // implementcustomerpm: the name the provide piece gives field wip, the one registered for its slot.
         private string implementcustomerpm { get { return this.wip; } }
 
-        // The field of slot wio, which the provide piece names implementprojectmana.
+        // implementprojectmana: the name the provide piece gives field wio, the one registered for its slot.
         private string implementprojectmana { get { return this.wio; } }
 
-        // The field of slot win, which the provide piece names implementstartdate.
+        // implementstartdate: the name the provide piece gives field win, the one registered for its slot.
         private System.Nullable<global::System.DateTime> implementstartdate { get { return this.win; } }
 
-        // The field of slot wgo, which the provide piece names industry.
+        // industry: the name the provide piece gives field wgo, the one registered for its slot.
         private string industry { get { return this.wgo; } }
 
-        // The field of slot wig, which the provide piece names iscombinewith.
+        // iscombinewith: the name the provide piece gives field wig, the one registered for its slot.
         private string iscombinewith { get { return this.wig; } }
 
-        // The field of slot wgn, which the provide piece names itspm.
+        // itspm: the name the provide piece gives field wgn, the one registered for its slot.
         private string itspm { get { return this.wgn; } }
 
-        // The field of slot wil, which the provide piece names loanmoney.
+        // loanmoney: the name the provide piece gives field wil, the one registered for its slot.
         private string loanmoney { get { return this.wil; } }
 
-        // The field of slot wgk, which the provide piece names managetype.
+        // managetype: the name the provide piece gives field wgk, the one registered for its slot.
         private string managetype { get { return this.wgk; } }
 
-        // The field of slot wje, which the provide piece names opbillingrule.
+        // opbillingrule: the name the provide piece gives field wje, the one registered for its slot.
         private string opbillingrule { get { return this.wje; } }
 
-        // The field of slot wjq, which the provide piece names org.
+        // org: the name the provide piece gives field wjq, the one registered for its slot.
         private string org { get { return this.wjq; } }
 
-        // The field of slot wjb, which the provide piece names part2approvaluser.
+        // part2approvaluser: the name the provide piece gives field wjb, the one registered for its slot.
         private string part2approvaluser { get { return this.wjb; } }
 
-        // The field of slot wjc, which the provide piece names part3approvalroles.
+        // part3approvalroles: the name the provide piece gives field wjc, the one registered for its slot.
         private string part3approvalroles { get { return this.wjc; } }
 
-        // The field of slot wjd, which the provide piece names part3approvaluser.
+        // part3approvaluser: the name the provide piece gives field wjd, the one registered for its slot.
         private string part3approvaluser { get { return this.wjd; } }
 
-        // The field of slot wjn, which the provide piece names payfeeratedescribe.
+        // payfeeratedescribe: the name the provide piece gives field wjn, the one registered for its slot.
         private string payfeeratedescribe { get { return this.wjn; } }
 
-        // The field of slot wia, which the provide piece names paymentrate.
+        // paymentrate: the name the provide piece gives field wia, the one registered for its slot.
         private string paymentrate { get { return this.wia; } }
 
-        // The field of slot wgu, which the provide piece names plancompletedate.
+        // plancompletedate: the name the provide piece gives field wgu, the one registered for its slot.
         private string plancompletedate { get { return this.wgu; } }
 
-        // The field of slot whg, which the provide piece names plancompletedatedesign.
+        // plancompletedatedesign: the name the provide piece gives field whg, the one registered for its slot.
         private System.Nullable<global::System.DateTime> plancompletedatedesign { get { return this.whg; } }
 
-        // The field of slot whh, which the provide piece names plancompletedatedevelop.
+        // plancompletedatedevelop: the name the provide piece gives field whh, the one registered for its slot.
         private System.Nullable<global::System.DateTime> plancompletedatedevelop { get { return this.whh; } }
 
-        // The field of slot wiy, which the provide piece names plancostconfirmdate.
+        // plancostconfirmdate: the name the provide piece gives field wiy, the one registered for its slot.
         private string plancostconfirmdate { get { return this.wiy; } }
 
-        // The field of slot wgt, which the provide piece names planstartdate.
+        // planstartdate: the name the provide piece gives field wgt, the one registered for its slot.
         private string planstartdate { get { return this.wgt; } }
 
-        // The field of slot whu, which the provide piece names progressalias.
+        // progressalias: the name the provide piece gives field whu, the one registered for its slot.
         private string progressalias { get { return this.whu; } }
 
-        // The field of slot wga, which the provide piece names proid.
+        // proid: the name the provide piece gives field wga, the one registered for its slot.
         private string proid { get { return this.wga; } }
 
-        // The field of slot wfv, which the provide piece names projectisend.
+        // projectisend: the name the provide piece gives field wfv, the one registered for its slot.
         private int projectisend { get { return this.wfv; } }
 
-        // The field of slot wgg, which the provide piece names projectkind.
+        // projectkind: the name the provide piece gives field wgg, the one registered for its slot.
         private string projectkind { get { return this.wgg; } }
 
-        // The field of slot wgl, which the provide piece names projectmanager.
+        // projectmanager: the name the provide piece gives field wgl, the one registered for its slot.
         private string projectmanager { get { return this.wgl; } }
 
-        // The field of slot wgd, which the provide piece names projectnumber.
+        // projectnumber: the name the provide piece gives field wgd, the one registered for its slot.
         private string projectnumber { get { return this.wgd; } }
 
-        // The field of slot wge, which the provide piece names projoldcode.
+        // projoldcode: the name the provide piece gives field wge, the one registered for its slot.
         private string projoldcode { get { return this.wge; } }
 
-        // The field of slot wgf, which the provide piece names projoldname.
+        // projoldname: the name the provide piece gives field wgf, the one registered for its slot.
         private string projoldname { get { return this.wgf; } }
 
-        // The field of slot wgp, which the provide piece names purpose.
+        // purpose: the name the provide piece gives field wgp, the one registered for its slot.
         private string purpose { get { return this.wgp; } }
 
-        // The field of slot whk, which the provide piece names realenddateiso.
+        // realenddateiso: the name the provide piece gives field whk, the one registered for its slot.
         private System.Nullable<global::System.DateTime> realenddateiso { get { return this.whk; } }
 
-        // The field of slot wis, which the provide piece names realisecustomerpm.
+        // realisecustomerpm: the name the provide piece gives field wis, the one registered for its slot.
         private string realisecustomerpm { get { return this.wis; } }
 
-        // The field of slot wir, which the provide piece names realiseprojectman.
+        // realiseprojectman: the name the provide piece gives field wir, the one registered for its slot.
         private string realiseprojectman { get { return this.wir; } }
 
-        // The field of slot wim, which the provide piece names realityenddate.
+        // realityenddate: the name the provide piece gives field wim, the one registered for its slot.
         private string realityenddate { get { return this.wim; } }
 
-        // The field of slot wiq, which the provide piece names realproenddate.
+        // realproenddate: the name the provide piece gives field wiq, the one registered for its slot.
         private System.Nullable<global::System.DateTime> realproenddate { get { return this.wiq; } }
 
-        // The field of slot wfx, which the provide piece names relieveclaimreashead.
+        // relieveclaimreashead: the name the provide piece gives field wfx, the one registered for its slot.
         private string relieveclaimreashead { get { return this.wfx; } }
 
-        // The field of slot wji, which the provide piece names repymanagefee.
+        // repymanagefee: the name the provide piece gives field wji, the one registered for its slot.
         private System.Nullable<decimal> repymanagefee { get { return this.wji; } }
 
-        // The field of slot wjo, which the provide piece names repymanagefeemax.
+        // repymanagefeemax: the name the provide piece gives field wjo, the one registered for its slot.
         private System.Nullable<decimal> repymanagefeemax { get { return this.wjo; } }
 
-        // The field of slot wjh, which the provide piece names repymanagefeerate.
+        // repymanagefeerate: the name the provide piece gives field wjh, the one registered for its slot.
         private string repymanagefeerate { get { return this.wjh; } }
 
-        // The field of slot wiv, which the provide piece names requireenddate.
+        // requireenddate: the name the provide piece gives field wiv, the one registered for its slot.
         private System.Nullable<global::System.DateTime> requireenddate { get { return this.wiv; } }
 
-        // The field of slot wgy, which the provide piece names serialname.
+        // serialname: the name the provide piece gives field wgy, the one registered for its slot.
         private string serialname { get { return this.wgy; } }
 
-        // The field of slot wgx, which the provide piece names serialnumber.
+        // serialnumber: the name the provide piece gives field wgx, the one registered for its slot.
         private string serialnumber { get { return this.wgx; } }
 
-        // The field of slot wgi, which the provide piece names serviceline.
+        // serviceline: the name the provide piece gives field wgi, the one registered for its slot.
         private string serviceline { get { return this.wgi; } }
 
-        // The field of slot wii, which the provide piece names serviceprovisionsta.
+        // serviceprovisionsta: the name the provide piece gives field wii, the one registered for its slot.
         private string serviceprovisionsta { get { return this.wii; } }
 
-        // The field of slot wij, which the provide piece names serviceprovisionstru.
+        // serviceprovisionstru: the name the provide piece gives field wij, the one registered for its slot.
         private int serviceprovisionstru { get { return this.wij; } }
 
-        // The field of slot wgs, which the provide piece names startdate.
+        // startdate: the name the provide piece gives field wgs, the one registered for its slot.
         private string startdate { get { return this.wgs; } }
 
-        // The field of slot whv, which the provide piece names submitdateactua.
+        // submitdateactua: the name the provide piece gives field whv, the one registered for its slot.
         private System.Nullable<global::System.DateTime> submitdateactua { get { return this.whv; } }
 
-        // The field of slot wjg, which the provide piece names taskpackagecode.
+        // taskpackagecode: the name the provide piece gives field wjg, the one registered for its slot.
         private string taskpackagecode { get { return this.wjg; } }
 
-        // The field of slot wjr, which the provide piece names taskpackageresult.
+        // taskpackageresult: the name the provide piece gives field wjr, the one registered for its slot.
         private string taskpackageresult { get { return this.wjr; } }
 
-        // The field of slot whx, which the provide piece names validationmanage.
+        // validationmanage: the name the provide piece gives field whx, the one registered for its slot.
         private string validationmanage { get { return this.whx; } }
 
-        // The field of slot whw, which the provide piece names validationoffer.
+        // validationoffer: the name the provide piece gives field whw, the one registered for its slot.
         private string validationoffer { get { return this.whw; } }
 
-        // The field of slot whl, which the provide piece names wbs1.
+        // wbs1: the name the provide piece gives field whl, the one registered for its slot.
         private string wbs1 { get { return this.whl; } }
 
-        // The field of slot whn, which the provide piece names wbs11.
+        // wbs11: the name the provide piece gives field whn, the one registered for its slot.
         private string wbs11 { get { return this.whn; } }
 
-        // The field of slot whr, which the provide piece names wbs111.
+        // wbs111: the name the provide piece gives field whr, the one registered for its slot.
         private string wbs111 { get { return this.whr; } }
 
-        // The field of slot whs, which the provide piece names wbs112.
+        // wbs112: the name the provide piece gives field whs, the one registered for its slot.
         private string wbs112 { get { return this.whs; } }
 
-        // The field of slot wht, which the provide piece names wbs113.
+        // wbs113: the name the provide piece gives field wht, the one registered for its slot.
         private string wbs113 { get { return this.wht; } }
 
-        // The field of slot who, which the provide piece names wbs12.
+        // wbs12: the name the provide piece gives field who, the one registered for its slot.
         private string wbs12 { get { return this.who; } }
 
-        // The field of slot whp, which the provide piece names wbs13.
+        // wbs13: the name the provide piece gives field whp, the one registered for its slot.
         private string wbs13 { get { return this.whp; } }
 
-        // The field of slot whq, which the provide piece names wbs19.
+        // wbs19: the name the provide piece gives field whq, the one registered for its slot.
         private System.Nullable<global::System.DateTime> wbs19 { get { return this.whq; } }
 
-        // The field of slot whm, which the provide piece names wbs2.
+        // wbs2: the name the provide piece gives field whm, the one registered for its slot.
         private string wbs2 { get { return this.whm; } }
 
-        // The field of slot wjf, which the provide piece names wbstimerange1.
+        // wbstimerange1: the name the provide piece gives field wjf, the one registered for its slot.
         private string wbstimerange1 { get { return this.wjf; } }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
