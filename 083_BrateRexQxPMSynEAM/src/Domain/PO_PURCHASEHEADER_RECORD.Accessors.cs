@@ -858,5 +858,330 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
             }
             owner.chr = value;
         }
+
+        // openAccess_FieldValue_FormId: the name the provide piece gives field cgn, the one registered for its slot.
+        private int openAccess_FieldValue_FormId { get { return this.cgn; } }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void OpenAccessEnhancedReplaceField(int fieldNumber)
+        {
+            switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
+            {
+                case 0:
+                    this.cgu = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 1:
+                    this.cjl = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 2:
+                    this.ckh = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    return;
+                case 3:
+                    this.cjg = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    return;
+                case 4:
+                    this.cjb = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    return;
+                case 5:
+                    this.cja = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    return;
+                case 6:
+                    this.cju = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 7:
+                    this.chs = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 8:
+                    this.ciy = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 9:
+                    this.ciz = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 10:
+                    this.cje = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 11:
+                    this.cht = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 12:
+                    this.cjf = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    return;
+                case 13:
+                    this.cjo = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    return;
+                case 14:
+                    this.cjj = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 15:
+                    this.cgp = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 16:
+                    this.cjc = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    return;
+                case 17:
+                    this.cgt = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 18:
+                    this.cgr = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 19:
+                    this.cgx = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 20:
+                    this.civ = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 21:
+                    this.cjp = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    return;
+                case 22:
+                    this.che = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 23:
+                    this.cjw = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 24:
+                    this.cjv = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 25:
+                    this.cgz = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    return;
+                case 26:
+                    this.cgw = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 27:
+                    this.chb = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 28:
+                    this.cjk = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 29:
+                    this.cir = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    return;
+                case 30:
+                    this.chn = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    return;
+                case 31:
+                    this.cia = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    return;
+                case 32:
+                    this.ciq = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 33:
+                    this.chp = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 34:
+                    this.chm = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 35:
+                    this.chw = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 36:
+                    this.cif = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 37:
+                    this.cig = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 38:
+                    this.cih = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 39:
+                    this.cii = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 40:
+                    this.cij = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 41:
+                    this.cik = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 42:
+                    this.cin = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 43:
+                    this.cil = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 44:
+                    this.cim = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 45:
+                    this.cid = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 46:
+                    this.cie = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 47:
+                    this.cit = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 48:
+                    this.cib = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    return;
+                case 49:
+                    this.cis = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    return;
+                case 50:
+                    this.chc = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    return;
+                case 51:
+                    this.ckc = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 52:
+                    this.chl = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 53:
+                    this.cgo = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 54:
+                    this.chk = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 55:
+                    this.ckf = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    return;
+                case 56:
+                    this.chy = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 57:
+                    this.ciu = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    return;
+                case 58:
+                    this.cio = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    return;
+                case 59:
+                    this.chv = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 60:
+                    this.chz = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    return;
+                case 61:
+                    this.chu = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    return;
+                case 62:
+                    this.chr = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 63:
+                    this.chx = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 64:
+                    this.cjr = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 65:
+                    this.cic = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 66:
+                    this.cip = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 67:
+                    this.chq = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 68:
+                    this.ckg = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 69:
+                    this.cjq = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    return;
+                case 70:
+                    this.cho = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 71:
+                    this.cjy = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 72:
+                    this.cka = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    return;
+                case 73:
+                    this.cjz = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 74:
+                    this.ckb = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    return;
+                case 75:
+                    this.cgv = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 76:
+                    this.cgs = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 77:
+                    this.chj = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    return;
+                case 78:
+                    this.cgn = OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
+                    return;
+                case 79:
+                    this.cjx = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 80:
+                    this.cjs = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 81:
+                    this.ciw = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 82:
+                    this.cjt = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 83:
+                    this.cix = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 84:
+                    this.cgy = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 85:
+                    this.chi = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    return;
+                case 86:
+                    this.chh = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 87:
+                    this.chg = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                    return;
+                case 88:
+                    this.chf = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 89:
+                    this.cki = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    return;
+                case 90:
+                    this.cjm = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    return;
+                case 91:
+                    this.cjd = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 92:
+                    this.cke = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 93:
+                    this.ckd = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 94:
+                    this.cjn = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 95:
+                    this.cgq = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 96:
+                    this.cji = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 97:
+                    this.cjh = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    return;
+                case 98:
+                    this.chd = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    return;
+                case 99:
+                    this.cha = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
+                    return;
+                default:
+                    throw new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=" + fieldNumber + ")");
+            }
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string com(PO_PURCHASEHEADER_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 53 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 53 + OpenAccessEnhancedInheritedFieldCount, owner.cgo);
+            }
+            return owner.cgo;
+        }
     }
 }

@@ -281,7 +281,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
 		{
             get
             {
-                return com(this);
+                return PO_PURCHASEHEADER_RECORD.com(this);
             }
             set
             {

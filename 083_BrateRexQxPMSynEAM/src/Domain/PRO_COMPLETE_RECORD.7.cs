@@ -20,400 +20,400 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
             // and hands over dgt. The slot-to-field mapping must stay in step with the numbering
             // the state manager uses. Swapping two cases would send each value to the other
             // field's column without any error.
-            switch ((fieldNumber - base.OpenAccessEnhancedInheritedFieldCount))
+            switch ((fieldNumber - OpenAccessEnhancedInheritedFieldCount))
             {
                 // Local slots run from 0x0 to 0x5f, 96 in all. The mix of hex and decimal labels
                 // has no meaning; 10 and 0xa are the same slot.
                 case 0x0:
                     // Nullable doubles go through ProvidedNullableField, so a value that was never
                     // set is handed over as null rather than 0.
-                    base.OpenAccessEnhancedStateManager.ProvidedNullableField<double>(this, fieldNumber, this.dfa);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<double>(this, fieldNumber, this.dfa);
                     return;
 
                 case 0x1:
-                    base.OpenAccessEnhancedStateManager.ProvidedNullableField<double>(this, fieldNumber, this.dew);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<double>(this, fieldNumber, this.dew);
                     return;
 
                 case 0x2:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dge);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dge);
                     return;
 
                 case 0x3:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfz);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfz);
                     return;
 
                 case 0x4:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgd);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgd);
                     return;
 
                 case 0x5:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgb);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgb);
                     return;
 
                 case 0x6:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dga);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dga);
                     return;
 
                 case 0x7:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfw);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfw);
                     return;
 
                 case 0x8:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgg);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgg);
                     return;
 
                 case 0x9:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgf);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgf);
                     return;
 
                 case 10:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfy);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfy);
                     return;
 
                 case 11:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgi);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgi);
                     return;
 
                 case 12:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgh);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgh);
                     return;
 
                 case 13:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgc);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgc);
                     return;
 
                 case 14:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfx);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfx);
                     return;
 
                 case 15:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfv);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfv);
                     return;
 
                 case 0x10:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dem);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dem);
                     return;
 
                 case 0x11:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.del);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.del);
                     return;
 
                 case 0x12:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dft);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dft);
                     return;
 
                 case 0x13:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dee);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dee);
                     return;
 
                 case 20:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddi);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddi);
                     return;
 
                 case 0x15:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.deh);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.deh);
                     return;
 
                 case 0x16:
-                    base.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.dfu);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.dfu);
                     return;
 
                 case 0x17:
-                    base.OpenAccessEnhancedStateManager.ProvidedNullableField<double>(this, fieldNumber, this.dez);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<double>(this, fieldNumber, this.dez);
                     return;
 
                 case 0x18:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.den);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.den);
                     return;
 
                 case 0x19:
-                    base.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.dev);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.dev);
                     return;
 
                 case 0x1a:
                     // Unlike the other dates here, dey is a plain DateTime. It can never be null,
                     // so if it was never assigned it is handed over as default(DateTime).
-                    base.OpenAccessEnhancedStateManager.ProvidedField<DateTime>(this, fieldNumber, this.dey);
+                    this.OpenAccessEnhancedStateManager.ProvidedField<DateTime>(this, fieldNumber, this.dey);
                     return;
 
                 case 0x1b:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.det);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.det);
                     return;
 
                 case 0x1c:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgk);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgk);
                     return;
 
                 case 0x1d:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgl);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgl);
                     return;
 
                 case 30:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgo);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgo);
                     return;
 
                 case 0x1f:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgp);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgp);
                     return;
 
                 case 0x20:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgr);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgr);
                     return;
 
                 case 0x21:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgq);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgq);
                     return;
 
                 case 0x22:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgs);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgs);
                     return;
 
                 case 0x23:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgm);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgm);
                     return;
 
                 case 0x24:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgj);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgj);
                     return;
 
                 case 0x25:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgn);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgn);
                     return;
 
                 case 0x26:
-                    base.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.deg);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.deg);
                     return;
 
                 case 0x27:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfg);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfg);
                     return;
 
                 case 40:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfd);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfd);
                     return;
 
                 case 0x29:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfc);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfc);
                     return;
 
                 case 0x2a:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddo);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddo);
                     return;
 
                 case 0x2b:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddp);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddp);
                     return;
 
                 case 0x2c:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddn);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddn);
                     return;
 
                 case 0x2d:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddr);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddr);
                     return;
 
                 case 0x2e:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddm);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddm);
                     return;
 
                 case 0x2f:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddl);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddl);
                     return;
 
                 case 0x30:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddq);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddq);
                     return;
 
                 case 0x31:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dds);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dds);
                     return;
 
                 case 50:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfe);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfe);
                     return;
 
                 case 0x33:
                     // dgz is the only field handed over as a general object, not as a string,
                     // number or date.
-                    base.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this.dgz);
+                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this.dgz);
                     return;
 
                 case 0x34:
-                    base.OpenAccessEnhancedStateManager.ProvidedNullableField<double>(this, fieldNumber, this.deu);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<double>(this, fieldNumber, this.deu);
                     return;
 
                 case 0x35:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.deq);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.deq);
                     return;
 
                 case 0x36:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddz);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddz);
                     return;
 
                 case 0x37:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfn);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfn);
                     return;
 
                 case 0x38:
-                    base.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.dfo);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.dfo);
                     return;
 
                 case 0x39:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfp);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfp);
                     return;
 
                 case 0x3a:
-                    base.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.dfq);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.dfq);
                     return;
 
                 case 0x3b:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfh);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfh);
                     return;
 
                 case 60:
-                    base.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.dfi);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.dfi);
                     return;
 
                 case 0x3d:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfr);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfr);
                     return;
 
                 case 0x3e:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfs);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfs);
                     return;
 
                 case 0x3f:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfl);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfl);
                     return;
 
                 case 0x40:
-                    base.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.dfm);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.dfm);
                     return;
 
                 case 0x41:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfj);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfj);
                     return;
 
                 case 0x42:
-                    base.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.dfk);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.dfk);
                     return;
 
                 case 0x43:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ded);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ded);
                     return;
 
                 case 0x44:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dec);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dec);
                     return;
 
                 case 0x45:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddy);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddy);
                     return;
 
                 case 70:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.deo);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.deo);
                     return;
 
                 case 0x47:
-                    base.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.ddx);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.ddx);
                     return;
 
                 case 0x48:
                     // ddh is a plain int, not a nullable one. A value that was never assigned is
                     // handed over as 0, not null.
-                    base.OpenAccessEnhancedStateManager.ProvidedField<int>(this, fieldNumber, this.ddh);
+                    this.OpenAccessEnhancedStateManager.ProvidedField<int>(this, fieldNumber, this.ddh);
                     return;
 
                 case 0x49:
-                    base.OpenAccessEnhancedStateManager.ProvidedNullableField<double>(this, fieldNumber, this.dei);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<double>(this, fieldNumber, this.dei);
                     return;
 
                 case 0x4a:
-                    base.OpenAccessEnhancedStateManager.ProvidedNullableField<double>(this, fieldNumber, this.dej);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<double>(this, fieldNumber, this.dej);
                     return;
 
                 case 0x4b:
-                    base.OpenAccessEnhancedStateManager.ProvidedNullableField<double>(this, fieldNumber, this.dek);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<double>(this, fieldNumber, this.dek);
                     return;
 
                 case 0x4c:
-                    base.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.def);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.def);
                     return;
 
                 case 0x4d:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dea);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dea);
                     return;
 
                 case 0x4e:
-                    base.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.ddw);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.ddw);
                     return;
 
                 case 0x4f:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddv);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddv);
                     return;
 
                 case 80:
-                    base.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.ddu);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.ddu);
                     return;
 
                 case 0x51:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddt);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddt);
                     return;
 
                 case 0x52:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfb);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dfb);
                     return;
 
                 case 0x53:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dex);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dex);
                     return;
 
                 case 0x54:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.deb);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.deb);
                     return;
 
                 case 0x55:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.des);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.des);
                     return;
 
                 case 0x56:
-                    base.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.der);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, this.der);
                     return;
 
                 case 0x57:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddj);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddj);
                     return;
 
                 case 0x58:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgx);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgx);
                     return;
 
                 case 0x59:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgv);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgv);
                     return;
 
                 case 90:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgw);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgw);
                     return;
 
                 case 0x5b:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dff);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dff);
                     return;
 
                 case 0x5c:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgy);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgy);
                     return;
 
                 case 0x5d:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddk);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ddk);
                     return;
 
                 case 0x5e:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgu);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgu);
                     return;
 
                 case 0x5f:
-                    base.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgt);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.dgt);
                     return;
             }
             // This is reached for any slot outside 0 to 95. That includes a fieldNumber below the
@@ -431,9 +431,9 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         {
             // The null check is the only guard. Without it, an instance that has no state manager
             // would throw a NullReferenceException here.
-            if (base.OpenAccessEnhancedStateManager != null)
+            if (this.OpenAccessEnhancedStateManager != null)
             {
-                base.OpenAccessEnhancedStateManager.PreSerialize(this);
+                this.OpenAccessEnhancedStateManager.PreSerialize(this);
             }
         }
 
@@ -444,9 +444,9 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void OpenAccessEnhancedReplaceFlags()
         {
-            if (base.OpenAccessEnhancedStateManager != null)
+            if (this.OpenAccessEnhancedStateManager != null)
             {
-                this.OpenAccessEnhancedFlags = base.OpenAccessEnhancedStateManager.ReplacingFlags(this);
+                this.OpenAccessEnhancedFlags = this.OpenAccessEnhancedStateManager.ReplacingFlags(this);
             }
         }
 

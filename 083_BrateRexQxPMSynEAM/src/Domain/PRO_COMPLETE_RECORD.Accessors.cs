@@ -1642,5 +1642,880 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
             }
             owner.dgt = value;
         }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void OpenAccessEnhancedReplaceStateManager(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
+        {
+            if (this.OpenAccessEnhancedStateManager != null)
+            {
+                this.OpenAccessEnhancedStateManager = this.OpenAccessEnhancedStateManager.ReplacingStateManager(this, stateManager);
+                return;
+            }
+            this.OpenAccessEnhancedStateManager = stateManager;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private string get_COMPANY_ID(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 16 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 16 + OpenAccessEnhancedInheritedFieldCount, owner.dem);
+            }
+            return owner.dem;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private string get_COMPLETEDATA_SCORE(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 17 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 17 + OpenAccessEnhancedInheritedFieldCount, owner.del);
+            }
+            return owner.del;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private string get_COMPLETE_DATA(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 19 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 19 + OpenAccessEnhancedInheritedFieldCount, owner.dee);
+            }
+            return owner.dee;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private string get_COMPLETE_ID(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 20 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 20 + OpenAccessEnhancedInheritedFieldCount, owner.ddi);
+            }
+            return owner.ddi;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private string get_COMPLETE_NOTION(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 21 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 21 + OpenAccessEnhancedInheritedFieldCount, owner.deh);
+            }
+            return owner.deh;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private global::System.Nullable<global::System.DateTime> get_END_DATE(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 38 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetNullableField<System.DateTime>(owner, 38 + OpenAccessEnhancedInheritedFieldCount, owner.deg);
+            }
+            return owner.deg;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private string get_JDAJHFBYJ(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 42 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 42 + OpenAccessEnhancedInheritedFieldCount, owner.ddo);
+            }
+            return owner.ddo;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private string get_JDCBDWFK_AJH(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 43 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 43 + OpenAccessEnhancedInheritedFieldCount, owner.ddp);
+            }
+            return owner.ddp;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private string get_JDCBDWFK_SB(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 44 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 44 + OpenAccessEnhancedInheritedFieldCount, owner.ddn);
+            }
+            return owner.ddn;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private string get_JDCBDWFK_SJZG(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 45 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 45 + OpenAccessEnhancedInheritedFieldCount, owner.ddr);
+            }
+            return owner.ddr;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private string get_JDSBZGYJ(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 46 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 46 + OpenAccessEnhancedInheritedFieldCount, owner.ddm);
+            }
+            return owner.ddm;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private string get_JDSJWCJD(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 47 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 47 + OpenAccessEnhancedInheritedFieldCount, owner.ddl);
+            }
+            return owner.ddl;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private string get_JDSJZGYJ(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 48 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 48 + OpenAccessEnhancedInheritedFieldCount, owner.ddq);
+            }
+            return owner.ddq;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private string get_JDSJZRPZ(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 49 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 49 + OpenAccessEnhancedInheritedFieldCount, owner.dds);
+            }
+            return owner.dds;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private string get_PO_NO(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 54 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 54 + OpenAccessEnhancedInheritedFieldCount, owner.ddz);
+            }
+            return owner.ddz;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private string get_PROJECT_CHANGE(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 67 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 67 + OpenAccessEnhancedInheritedFieldCount, owner.ded);
+            }
+            return owner.ded;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private string get_PROJECT_CONTENT(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 68 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 68 + OpenAccessEnhancedInheritedFieldCount, owner.dec);
+            }
+            return owner.dec;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private string get_PROJECT_ID(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 69 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 69 + OpenAccessEnhancedInheritedFieldCount, owner.ddy);
+            }
+            return owner.ddy;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private global::System.Nullable<global::System.DateTime> get_RECORD_DATE(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 71 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetNullableField<System.DateTime>(owner, 71 + OpenAccessEnhancedInheritedFieldCount, owner.ddx);
+            }
+            return owner.ddx;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private int get_RECORD_ID(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 72 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetField<int>(owner, 72 + OpenAccessEnhancedInheritedFieldCount, owner.ddh);
+            }
+            return owner.ddh;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private global::System.Nullable<double> get_SAFETY_NOTION(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 73 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetNullableField<double>(owner, 73 + OpenAccessEnhancedInheritedFieldCount, owner.dei);
+            }
+            return owner.dei;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private global::System.Nullable<double> get_SAFETY_SCORE(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 74 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetNullableField<double>(owner, 74 + OpenAccessEnhancedInheritedFieldCount, owner.dej);
+            }
+            return owner.dej;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private global::System.Nullable<double> get_SAFETY_TOTALSCORE(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 75 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetNullableField<double>(owner, 75 + OpenAccessEnhancedInheritedFieldCount, owner.dek);
+            }
+            return owner.dek;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private global::System.Nullable<global::System.DateTime> get_START_DATE(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 76 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetNullableField<System.DateTime>(owner, 76 + OpenAccessEnhancedInheritedFieldCount, owner.def);
+            }
+            return owner.def;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private string get_SUPPLIER_ID(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 77 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 77 + OpenAccessEnhancedInheritedFieldCount, owner.dea);
+            }
+            return owner.dea;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private global::System.Nullable<global::System.DateTime> get_SYNEAM_DATE(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 78 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetNullableField<System.DateTime>(owner, 78 + OpenAccessEnhancedInheritedFieldCount, owner.ddw);
+            }
+            return owner.ddw;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private string get_SYNEAM_STATUS(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 79 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 79 + OpenAccessEnhancedInheritedFieldCount, owner.ddv);
+            }
+            return owner.ddv;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private global::System.Nullable<global::System.DateTime> get_SYNPM_DATE(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 80 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetNullableField<System.DateTime>(owner, 80 + OpenAccessEnhancedInheritedFieldCount, owner.ddu);
+            }
+            return owner.ddu;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private string get_SYNPM_STATUS(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 81 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 81 + OpenAccessEnhancedInheritedFieldCount, owner.ddt);
+            }
+            return owner.ddt;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private string get_WORK_ID(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 84 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 84 + OpenAccessEnhancedInheritedFieldCount, owner.deb);
+            }
+            return owner.deb;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private string get_ZBAJHFBYJ(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 87 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 87 + OpenAccessEnhancedInheritedFieldCount, owner.ddj);
+            }
+            return owner.ddj;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private string get_ZBSJFBYJ(PRO_COMPLETE_RECORD owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 93 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 93 + OpenAccessEnhancedInheritedFieldCount, owner.ddk);
+            }
+            return owner.ddk;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_COMPANY_ID(PRO_COMPLETE_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 16 + OpenAccessEnhancedInheritedFieldCount, owner.dem, value);
+                    return;
+                }
+            }
+            owner.dem = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_COMPLETEDATA_SCORE(PRO_COMPLETE_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 17 + OpenAccessEnhancedInheritedFieldCount, owner.del, value);
+                    return;
+                }
+            }
+            owner.del = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_COMPLETE_DATA(PRO_COMPLETE_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 19 + OpenAccessEnhancedInheritedFieldCount, owner.dee, value);
+                    return;
+                }
+            }
+            owner.dee = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_COMPLETE_ID(PRO_COMPLETE_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 20 + OpenAccessEnhancedInheritedFieldCount, owner.ddi, value);
+                    return;
+                }
+            }
+            owner.ddi = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_COMPLETE_NOTION(PRO_COMPLETE_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 21 + OpenAccessEnhancedInheritedFieldCount, owner.deh, value);
+                    return;
+                }
+            }
+            owner.deh = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_END_DATE(PRO_COMPLETE_RECORD owner, global::System.Nullable<global::System.DateTime> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<System.DateTime>(owner, 38 + OpenAccessEnhancedInheritedFieldCount, owner.deg, value);
+                    return;
+                }
+            }
+            owner.deg = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_JDAJHFBYJ(PRO_COMPLETE_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 42 + OpenAccessEnhancedInheritedFieldCount, owner.ddo, value);
+                    return;
+                }
+            }
+            owner.ddo = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_JDCBDWFK_AJH(PRO_COMPLETE_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 43 + OpenAccessEnhancedInheritedFieldCount, owner.ddp, value);
+                    return;
+                }
+            }
+            owner.ddp = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_JDCBDWFK_SB(PRO_COMPLETE_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 44 + OpenAccessEnhancedInheritedFieldCount, owner.ddn, value);
+                    return;
+                }
+            }
+            owner.ddn = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_JDCBDWFK_SJZG(PRO_COMPLETE_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 45 + OpenAccessEnhancedInheritedFieldCount, owner.ddr, value);
+                    return;
+                }
+            }
+            owner.ddr = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_JDSBZGYJ(PRO_COMPLETE_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 46 + OpenAccessEnhancedInheritedFieldCount, owner.ddm, value);
+                    return;
+                }
+            }
+            owner.ddm = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_JDSJWCJD(PRO_COMPLETE_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 47 + OpenAccessEnhancedInheritedFieldCount, owner.ddl, value);
+                    return;
+                }
+            }
+            owner.ddl = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_JDSJZGYJ(PRO_COMPLETE_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 48 + OpenAccessEnhancedInheritedFieldCount, owner.ddq, value);
+                    return;
+                }
+            }
+            owner.ddq = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_JDSJZRPZ(PRO_COMPLETE_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 49 + OpenAccessEnhancedInheritedFieldCount, owner.dds, value);
+                    return;
+                }
+            }
+            owner.dds = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_PO_NO(PRO_COMPLETE_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 54 + OpenAccessEnhancedInheritedFieldCount, owner.ddz, value);
+                    return;
+                }
+            }
+            owner.ddz = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_PROJECT_CHANGE(PRO_COMPLETE_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 67 + OpenAccessEnhancedInheritedFieldCount, owner.ded, value);
+                    return;
+                }
+            }
+            owner.ded = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_PROJECT_CONTENT(PRO_COMPLETE_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 68 + OpenAccessEnhancedInheritedFieldCount, owner.dec, value);
+                    return;
+                }
+            }
+            owner.dec = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_PROJECT_ID(PRO_COMPLETE_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 69 + OpenAccessEnhancedInheritedFieldCount, owner.ddy, value);
+                    return;
+                }
+            }
+            owner.ddy = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_RECORD_DATE(PRO_COMPLETE_RECORD owner, global::System.Nullable<global::System.DateTime> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<System.DateTime>(owner, 71 + OpenAccessEnhancedInheritedFieldCount, owner.ddx, value);
+                    return;
+                }
+            }
+            owner.ddx = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_RECORD_ID(PRO_COMPLETE_RECORD owner, int value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetField<int>(owner, 72 + OpenAccessEnhancedInheritedFieldCount, owner.ddh, value);
+                    return;
+                }
+            }
+            owner.ddh = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_SAFETY_NOTION(PRO_COMPLETE_RECORD owner, global::System.Nullable<double> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<double>(owner, 73 + OpenAccessEnhancedInheritedFieldCount, owner.dei, value);
+                    return;
+                }
+            }
+            owner.dei = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_SAFETY_SCORE(PRO_COMPLETE_RECORD owner, global::System.Nullable<double> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<double>(owner, 74 + OpenAccessEnhancedInheritedFieldCount, owner.dej, value);
+                    return;
+                }
+            }
+            owner.dej = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_SAFETY_TOTALSCORE(PRO_COMPLETE_RECORD owner, global::System.Nullable<double> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<double>(owner, 75 + OpenAccessEnhancedInheritedFieldCount, owner.dek, value);
+                    return;
+                }
+            }
+            owner.dek = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_START_DATE(PRO_COMPLETE_RECORD owner, global::System.Nullable<global::System.DateTime> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<System.DateTime>(owner, 76 + OpenAccessEnhancedInheritedFieldCount, owner.def, value);
+                    return;
+                }
+            }
+            owner.def = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_SUPPLIER_ID(PRO_COMPLETE_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 77 + OpenAccessEnhancedInheritedFieldCount, owner.dea, value);
+                    return;
+                }
+            }
+            owner.dea = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_SYNEAM_DATE(PRO_COMPLETE_RECORD owner, global::System.Nullable<global::System.DateTime> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<System.DateTime>(owner, 78 + OpenAccessEnhancedInheritedFieldCount, owner.ddw, value);
+                    return;
+                }
+            }
+            owner.ddw = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_SYNEAM_STATUS(PRO_COMPLETE_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 79 + OpenAccessEnhancedInheritedFieldCount, owner.ddv, value);
+                    return;
+                }
+            }
+            owner.ddv = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_SYNPM_DATE(PRO_COMPLETE_RECORD owner, global::System.Nullable<global::System.DateTime> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<System.DateTime>(owner, 80 + OpenAccessEnhancedInheritedFieldCount, owner.ddu, value);
+                    return;
+                }
+            }
+            owner.ddu = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_SYNPM_STATUS(PRO_COMPLETE_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 81 + OpenAccessEnhancedInheritedFieldCount, owner.ddt, value);
+                    return;
+                }
+            }
+            owner.ddt = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_WORK_ID(PRO_COMPLETE_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 84 + OpenAccessEnhancedInheritedFieldCount, owner.deb, value);
+                    return;
+                }
+            }
+            owner.deb = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_ZBAJHFBYJ(PRO_COMPLETE_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 87 + OpenAccessEnhancedInheritedFieldCount, owner.ddj, value);
+                    return;
+                }
+            }
+            owner.ddj = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private void set_ZBSJFBYJ(PRO_COMPLETE_RECORD owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 93 + OpenAccessEnhancedInheritedFieldCount, owner.ddk, value);
+                    return;
+                }
+            }
+            owner.ddk = value;
+        }
     }
 }

@@ -387,5 +387,464 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRAVEBEX
 
         // _wtvcspyq: the name the provide piece gives field obz, the one registered for its slot.
         private string _wtvcspyq { get { return this.obz; } }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string ohd(BRAVEBEX_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 18 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 18 + OpenAccessEnhancedInheritedFieldCount, owner.obg);
+            }
+            return owner.obg;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void ohe(BRAVEBEX_PM_PRO_LIST owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 18 + OpenAccessEnhancedInheritedFieldCount, owner.obg, value);
+                    return;
+                }
+            }
+            owner.obg = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string ohn(BRAVEBEX_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 23 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 23 + OpenAccessEnhancedInheritedFieldCount, owner.ofo);
+            }
+            return owner.ofo;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void oho(BRAVEBEX_PM_PRO_LIST owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 23 + OpenAccessEnhancedInheritedFieldCount, owner.ofo, value);
+                    return;
+                }
+            }
+            owner.ofo = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string ohr(BRAVEBEX_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 25 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 25 + OpenAccessEnhancedInheritedFieldCount, owner.ofl);
+            }
+            return owner.ofl;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void ohs(BRAVEBEX_PM_PRO_LIST owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 25 + OpenAccessEnhancedInheritedFieldCount, owner.ofl, value);
+                    return;
+                }
+            }
+            owner.ofl = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string oht(BRAVEBEX_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 26 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 26 + OpenAccessEnhancedInheritedFieldCount, owner.ofm);
+            }
+            return owner.ofm;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void ohu(BRAVEBEX_PM_PRO_LIST owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 26 + OpenAccessEnhancedInheritedFieldCount, owner.ofm, value);
+                    return;
+                }
+            }
+            owner.ofm = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string ohv(BRAVEBEX_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 27 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 27 + OpenAccessEnhancedInheritedFieldCount, owner.ofn);
+            }
+            return owner.ofn;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void ohw(BRAVEBEX_PM_PRO_LIST owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 27 + OpenAccessEnhancedInheritedFieldCount, owner.ofn, value);
+                    return;
+                }
+            }
+            owner.ofn = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string oid(BRAVEBEX_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 31 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 31 + OpenAccessEnhancedInheritedFieldCount, owner.obh);
+            }
+            return owner.obh;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void oie(BRAVEBEX_PM_PRO_LIST owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 31 + OpenAccessEnhancedInheritedFieldCount, owner.obh, value);
+                    return;
+                }
+            }
+            owner.obh = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string okd(BRAVEBEX_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 57 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 57 + OpenAccessEnhancedInheritedFieldCount, owner.obe);
+            }
+            return owner.obe;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void oke(BRAVEBEX_PM_PRO_LIST owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 57 + OpenAccessEnhancedInheritedFieldCount, owner.obe, value);
+                    return;
+                }
+            }
+            owner.obe = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string okf(BRAVEBEX_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 58 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 58 + OpenAccessEnhancedInheritedFieldCount, owner.obk);
+            }
+            return owner.obk;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void okg(BRAVEBEX_PM_PRO_LIST owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 58 + OpenAccessEnhancedInheritedFieldCount, owner.obk, value);
+                    return;
+                }
+            }
+            owner.obk = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<int> okl(BRAVEBEX_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 61 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetNullableField<int>(owner, 61 + OpenAccessEnhancedInheritedFieldCount, owner.obn);
+            }
+            return owner.obn;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void okm(BRAVEBEX_PM_PRO_LIST owner, System.Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 61 + OpenAccessEnhancedInheritedFieldCount, owner.obn, value);
+                    return;
+                }
+            }
+            owner.obn = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string okv(BRAVEBEX_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 66 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 66 + OpenAccessEnhancedInheritedFieldCount, owner.obq);
+            }
+            return owner.obq;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void okw(BRAVEBEX_PM_PRO_LIST owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 66 + OpenAccessEnhancedInheritedFieldCount, owner.obq, value);
+                    return;
+                }
+            }
+            owner.obq = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string okx(BRAVEBEX_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 67 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 67 + OpenAccessEnhancedInheritedFieldCount, owner.obp);
+            }
+            return owner.obp;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void oky(BRAVEBEX_PM_PRO_LIST owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 67 + OpenAccessEnhancedInheritedFieldCount, owner.obp, value);
+                    return;
+                }
+            }
+            owner.obp = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string olh(BRAVEBEX_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 72 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 72 + OpenAccessEnhancedInheritedFieldCount, owner.obr);
+            }
+            return owner.obr;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void oli(BRAVEBEX_PM_PRO_LIST owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 72 + OpenAccessEnhancedInheritedFieldCount, owner.obr, value);
+                    return;
+                }
+            }
+            owner.obr = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<DateTime> ony(BRAVEBEX_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 106 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetNullableField<DateTime>(owner, 106 + OpenAccessEnhancedInheritedFieldCount, owner.ofs);
+            }
+            return owner.ofs;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void onz(BRAVEBEX_PM_PRO_LIST owner, Nullable<DateTime> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<DateTime>(owner, 106 + OpenAccessEnhancedInheritedFieldCount, owner.ofs, value);
+                    return;
+                }
+            }
+            owner.ofs = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string ooa(BRAVEBEX_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 107 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 107 + OpenAccessEnhancedInheritedFieldCount, owner.ofr);
+            }
+            return owner.ofr;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void oob(BRAVEBEX_PM_PRO_LIST owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 107 + OpenAccessEnhancedInheritedFieldCount, owner.ofr, value);
+                    return;
+                }
+            }
+            owner.ofr = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Nullable<DateTime> ooc(BRAVEBEX_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 108 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetNullableField<DateTime>(owner, 108 + OpenAccessEnhancedInheritedFieldCount, owner.ofq);
+            }
+            return owner.ofq;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void ood(BRAVEBEX_PM_PRO_LIST owner, Nullable<DateTime> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<DateTime>(owner, 108 + OpenAccessEnhancedInheritedFieldCount, owner.ofq, value);
+                    return;
+                }
+            }
+            owner.ofq = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string ooe(BRAVEBEX_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 109 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 109 + OpenAccessEnhancedInheritedFieldCount, owner.ofp);
+            }
+            return owner.ofp;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void oof(BRAVEBEX_PM_PRO_LIST owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 109 + OpenAccessEnhancedInheritedFieldCount, owner.ofp, value);
+                    return;
+                }
+            }
+            owner.ofp = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string oow(BRAVEBEX_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 118 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 118 + OpenAccessEnhancedInheritedFieldCount, owner.ofj);
+            }
+            return owner.ofj;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void oox(BRAVEBEX_PM_PRO_LIST owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 118 + OpenAccessEnhancedInheritedFieldCount, owner.ofj, value);
+                    return;
+                }
+            }
+            owner.ofj = value;
+        }
     }
 }

@@ -619,5 +619,362 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.BRAVEBEX
             }
             owner.pae = value;
         }
+
+        // __oa__ACID_SAU: the name the provide piece gives field ozt, the one registered for its slot.
+        private string __oa__ACID_SAU { get { return this.ozt; } }
+
+        // __oa__AIR_INVENTORY: the name the provide piece gives field owa, the one registered for its slot.
+        private string __oa__AIR_INVENTORY { get { return this.owa; } }
+
+        // __oa__BASEWIDTH: the name the provide piece gives field oyx, the one registered for its slot.
+        private string __oa__BASEWIDTH { get { return this.oyx; } }
+
+        // __oa__BLADE_TYPE: the name the provide piece gives field oxf, the one registered for its slot.
+        private string __oa__BLADE_TYPE { get { return this.oxf; } }
+
+        // __oa__BRAND: the name the provide piece gives field oxz, the one registered for its slot.
+        private string __oa__BRAND { get { return this.oxz; } }
+
+        // __oa__CALIBER: the name the provide piece gives field ozk, the one registered for its slot.
+        private System.Nullable<int> __oa__CALIBER { get { return this.ozk; } }
+
+        // __oa__CATALYST_ACTIVE_COMPONENT: the name the provide piece gives field oxu, the one registered for its slot.
+        private string __oa__CATALYST_ACTIVE_COMPONENT { get { return this.oxu; } }
+
+        // __oa__CATALYST_ADDITION_WAY: the name the provide piece gives field oxo, the one registered for its slot.
+        private string __oa__CATALYST_ADDITION_WAY { get { return this.oxo; } }
+
+        // __oa__CATALYST_FORM: the name the provide piece gives field oxq, the one registered for its slot.
+        private string __oa__CATALYST_FORM { get { return this.oxq; } }
+
+        // __oa__CATALYST_SHAPING_METHOD: the name the provide piece gives field oxt, the one registered for its slot.
+        private string __oa__CATALYST_SHAPING_METHOD { get { return this.oxt; } }
+
+        // __oa__CATALYST_TYPE: the name the provide piece gives field oxp, the one registered for its slot.
+        private string __oa__CATALYST_TYPE { get { return this.oxp; } }
+
+        // __oa__CERTIFICATE_NO: the name the provide piece gives field oyk, the one registered for its slot.
+        private string __oa__CERTIFICATE_NO { get { return this.oyk; } }
+
+        // __oa__CHECK_DATE: the name the provide piece gives field pai, the one registered for its slot.
+        private System.Nullable<System.DateTime> __oa__CHECK_DATE { get { return this.pai; } }
+
+        // __oa__CHECK_PEOPLE: the name the provide piece gives field pah, the one registered for its slot.
+        private string __oa__CHECK_PEOPLE { get { return this.pah; } }
+
+        // __oa__CHECK_STATE: the name the provide piece gives field owi, the one registered for its slot.
+        private string __oa__CHECK_STATE { get { return this.owi; } }
+
+        // __oa__CHG_MAT_REASON: the name the provide piece gives field oyj, the one registered for its slot.
+        private string __oa__CHG_MAT_REASON { get { return this.oyj; } }
+
+        // __oa__COM_AREA_ID: the name the provide piece gives field oyg, the one registered for its slot.
+        private string __oa__COM_AREA_ID { get { return this.oyg; } }
+
+        // __oa__COM_COMPANY_ID: the name the provide piece gives field oyf, the one registered for its slot.
+        private string __oa__COM_COMPANY_ID { get { return this.oyf; } }
+
+        // __oa__COM_COMPANY_NAME: the name the provide piece gives field oyh, the one registered for its slot.
+        private string __oa__COM_COMPANY_NAME { get { return this.oyh; } }
+
+        // __oa__CONTRACT_DATE: the name the provide piece gives field oxh, the one registered for its slot.
+        private System.Nullable<System.DateTime> __oa__CONTRACT_DATE { get { return this.oxh; } }
+
+        // __oa__CONTRACT_NAME: the name the provide piece gives field ozz, the one registered for its slot.
+        private string __oa__CONTRACT_NAME { get { return this.ozz; } }
+
+        // __oa__CONTRACT_NO: the name the provide piece gives field ovw, the one registered for its slot.
+        private string __oa__CONTRACT_NO { get { return this.ovw; } }
+
+        // __oa__CONTRACT_STATE: the name the provide piece gives field oxs, the one registered for its slot.
+        private string __oa__CONTRACT_STATE { get { return this.oxs; } }
+
+        // __oa__COOL_PIPE_FRE: the name the provide piece gives field own, the one registered for its slot.
+        private System.Nullable<double> __oa__COOL_PIPE_FRE { get { return this.own; } }
+
+        // __oa__CYCLE: the name the provide piece gives field owg, the one registered for its slot.
+        private string __oa__CYCLE { get { return this.owg; } }
+
+        // __oa__DESIGN_CO_CH: the name the provide piece gives field ozf, the one registered for its slot.
+        private string __oa__DESIGN_CO_CH { get { return this.ozf; } }
+
+        // __oa__DESIGN_DATE: the name the provide piece gives field oze, the one registered for its slot.
+        private System.Nullable<System.DateTime> __oa__DESIGN_DATE { get { return this.oze; } }
+
+        // __oa__DESIGN_VERI: the name the provide piece gives field ozd, the one registered for its slot.
+        private string __oa__DESIGN_VERI { get { return this.ozd; } }
+
+        // __oa__ENTRY_STATE: the name the provide piece gives field oyz, the one registered for its slot.
+        private System.Nullable<int> __oa__ENTRY_STATE { get { return this.oyz; } }
+
+        // __oa__EQUIPMENT_LEVEL: the name the provide piece gives field oys, the one registered for its slot.
+        private System.Nullable<int> __oa__EQUIPMENT_LEVEL { get { return this.oys; } }
+
+        // __oa__EQUIPMENT_NOTE: the name the provide piece gives field oyy, the one registered for its slot.
+        private string __oa__EQUIPMENT_NOTE { get { return this.oyy; } }
+
+        // __oa__EQU_CATEG_ID: the name the provide piece gives field oxy, the one registered for its slot.
+        private string __oa__EQU_CATEG_ID { get { return this.oxy; } }
+
+        // __oa__EQU_DESIGN_UNIT: the name the provide piece gives field pac, the one registered for its slot.
+        private string __oa__EQU_DESIGN_UNIT { get { return this.pac; } }
+
+        // __oa__EQU_LEVEL: the name the provide piece gives field oxk, the one registered for its slot.
+        private string __oa__EQU_LEVEL { get { return this.oxk; } }
+
+        // __oa__EQU_MODEL: the name the provide piece gives field oxg, the one registered for its slot.
+        private string __oa__EQU_MODEL { get { return this.oxg; } }
+
+        // __oa__EQU_NAME: the name the provide piece gives field owt, the one registered for its slot.
+        private string __oa__EQU_NAME { get { return this.owt; } }
+
+        // __oa__EQU_PATTERN_ID: the name the provide piece gives field oxx, the one registered for its slot.
+        private string __oa__EQU_PATTERN_ID { get { return this.oxx; } }
+
+        // __oa__EQU_SPEC: the name the provide piece gives field ows, the one registered for its slot.
+        private string __oa__EQU_SPEC { get { return this.ows; } }
+
+        // __oa__EST_ACC_CLASS: the name the provide piece gives field ozu, the one registered for its slot.
+        private string __oa__EST_ACC_CLASS { get { return this.ozu; } }
+
+        // __oa__EST_AGING_ACHIEVE: the name the provide piece gives field ozg, the one registered for its slot.
+        private string __oa__EST_AGING_ACHIEVE { get { return this.ozg; } }
+
+        // __oa__EST_AREA_CLASS: the name the provide piece gives field ozj, the one registered for its slot.
+        private System.Nullable<int> __oa__EST_AREA_CLASS { get { return this.ozj; } }
+
+        // __oa__EST_BRAND_MODEL: the name the provide piece gives field oww, the one registered for its slot.
+        private string __oa__EST_BRAND_MODEL { get { return this.oww; } }
+
+        // __oa__EST_DEAD_LOAD: the name the provide piece gives field owz, the one registered for its slot.
+        private string __oa__EST_DEAD_LOAD { get { return this.owz; } }
+
+        // __oa__EST_DIAMETER: the name the provide piece gives field ozs, the one registered for its slot.
+        private System.Nullable<int> __oa__EST_DIAMETER { get { return this.ozs; } }
+
+        // __oa__EST_FIELD_RETE: the name the provide piece gives field oza, the one registered for its slot.
+        private System.Nullable<int> __oa__EST_FIELD_RETE { get { return this.oza; } }
+
+        // __oa__EST_HIGH_TEMP: the name the provide piece gives field ozr, the one registered for its slot.
+        private System.Nullable<double> __oa__EST_HIGH_TEMP { get { return this.ozr; } }
+
+        // __oa__EST_LOW_TEMP: the name the provide piece gives field ozx, the one registered for its slot.
+        private System.Nullable<double> __oa__EST_LOW_TEMP { get { return this.ozx; } }
+
+        // __oa__EST_MAX_UNLOAD: the name the provide piece gives field owd, the one registered for its slot.
+        private System.Nullable<double> __oa__EST_MAX_UNLOAD { get { return this.owd; } }
+
+        // __oa__EST_PIPE_GLASS: the name the provide piece gives field owy, the one registered for its slot.
+        private string __oa__EST_PIPE_GLASS { get { return this.owy; } }
+
+        // __oa__EST_SEAL_FORM: the name the provide piece gives field oxv, the one registered for its slot.
+        private string __oa__EST_SEAL_FORM { get { return this.oxv; } }
+
+        // __oa__EST_SECURITY_CLASS: the name the provide piece gives field oyt, the one registered for its slot.
+        private string __oa__EST_SECURITY_CLASS { get { return this.oyt; } }
+
+        // __oa__EST_SECURITY_REF: the name the provide piece gives field oyv, the one registered for its slot.
+        private string __oa__EST_SECURITY_REF { get { return this.oyv; } }
+
+        // __oa__EST_STRESS: the name the provide piece gives field owx, the one registered for its slot.
+        private string __oa__EST_STRESS { get { return this.owx; } }
+
+        // __oa__EST_TEST_PRE: the name the provide piece gives field ovz, the one registered for its slot.
+        private System.Nullable<double> __oa__EST_TEST_PRE { get { return this.ovz; } }
+
+        // __oa__EST_USELOW_TEMP: the name the provide piece gives field owq, the one registered for its slot.
+        private System.Nullable<double> __oa__EST_USELOW_TEMP { get { return this.owq; } }
+
+        // __oa__EST_USE_TEMP: the name the provide piece gives field owr, the one registered for its slot.
+        private System.Nullable<double> __oa__EST_USE_TEMP { get { return this.owr; } }
+
+        // __oa__FIELD_ORI: the name the provide piece gives field oye, the one registered for its slot.
+        private string __oa__FIELD_ORI { get { return this.oye; } }
+
+        // __oa__FIRE_ACC: the name the provide piece gives field oyq, the one registered for its slot.
+        private string __oa__FIRE_ACC { get { return this.oyq; } }
+
+        // __oa__FRAME_STRUCTURE: the name the provide piece gives field oxe, the one registered for its slot.
+        private string __oa__FRAME_STRUCTURE { get { return this.oxe; } }
+
+        // __oa__HARVEST_TIME: the name the provide piece gives field oyc, the one registered for its slot.
+        private string __oa__HARVEST_TIME { get { return this.oyc; } }
+
+        // __oa__HIGH_READER_THICK: the name the provide piece gives field owp, the one registered for its slot.
+        private System.Nullable<double> __oa__HIGH_READER_THICK { get { return this.owp; } }
+
+        // __oa__INFLOW_SUBSTANCE: the name the provide piece gives field ozb, the one registered for its slot.
+        private string __oa__INFLOW_SUBSTANCE { get { return this.ozb; } }
+
+        // __oa__INPLACE_REASON: the name the provide piece gives field oxn, the one registered for its slot.
+        private string __oa__INPLACE_REASON { get { return this.oxn; } }
+
+        // __oa__LADDER_TYPE: the name the provide piece gives field oxi, the one registered for its slot.
+        private string __oa__LADDER_TYPE { get { return this.oxi; } }
+
+        // __oa__LOW_READER_HEIGHT: the name the provide piece gives field owf, the one registered for its slot.
+        private string __oa__LOW_READER_HEIGHT { get { return this.owf; } }
+
+        // __oa__LOW_READER_THICK: the name the provide piece gives field owh, the one registered for its slot.
+        private string __oa__LOW_READER_THICK { get { return this.owh; } }
+
+        // __oa__MATERIALS: the name the provide piece gives field owk, the one registered for its slot.
+        private string __oa__MATERIALS { get { return this.owk; } }
+
+        // __oa__MATERIAL_THICK: the name the provide piece gives field owm, the one registered for its slot.
+        private System.Nullable<double> __oa__MATERIAL_THICK { get { return this.owm; } }
+
+        // __oa__MIN_THICK_CABIN: the name the provide piece gives field owc, the one registered for its slot.
+        private System.Nullable<double> __oa__MIN_THICK_CABIN { get { return this.owc; } }
+
+        // __oa__MIN_THICK_FIT: the name the provide piece gives field ozq, the one registered for its slot.
+        private System.Nullable<double> __oa__MIN_THICK_FIT { get { return this.ozq; } }
+
+        // __oa__MIN_THICK_SEC: the name the provide piece gives field ozw, the one registered for its slot.
+        private System.Nullable<double> __oa__MIN_THICK_SEC { get { return this.ozw; } }
+
+        // __oa__MIN_THICK_UNIT: the name the provide piece gives field ovy, the one registered for its slot.
+        private System.Nullable<double> __oa__MIN_THICK_UNIT { get { return this.ovy; } }
+
+        // __oa__NOZZLE_NUMBER: the name the provide piece gives field pae, the one registered for its slot.
+        private System.Nullable<int> __oa__NOZZLE_NUMBER { get { return this.pae; } }
+
+        // __oa__OPE_ANALYSIS: the name the provide piece gives field owj, the one registered for its slot.
+        private string __oa__OPE_ANALYSIS { get { return this.owj; } }
+
+        // __oa__ORDINARY_META_STRUCTURE: the name the provide piece gives field oxr, the one registered for its slot.
+        private string __oa__ORDINARY_META_STRUCTURE { get { return this.oxr; } }
+
+        // __oa__PARK_MAINTENANCE: the name the provide piece gives field oxj, the one registered for its slot.
+        private System.Nullable<System.DateTime> __oa__PARK_MAINTENANCE { get { return this.oxj; } }
+
+        // __oa__PARK_SYS: the name the provide piece gives field oxb, the one registered for its slot.
+        private string __oa__PARK_SYS { get { return this.oxb; } }
+
+        // __oa__PLACE_MANU: the name the provide piece gives field ovv, the one registered for its slot.
+        private string __oa__PLACE_MANU { get { return this.ovv; } }
+
+        // __oa__PRESSURE_SEAL: the name the provide piece gives field owe, the one registered for its slot.
+        private string __oa__PRESSURE_SEAL { get { return this.owe; } }
+
+        // __oa__PRESSURE_TEST: the name the provide piece gives field oxm, the one registered for its slot.
+        private string __oa__PRESSURE_TEST { get { return this.oxm; } }
+
+        // __oa__PRE_DESIGN_LOW_TEMP: the name the provide piece gives field owo, the one registered for its slot.
+        private System.Nullable<double> __oa__PRE_DESIGN_LOW_TEMP { get { return this.owo; } }
+
+        // __oa__PRE_DESIGN_PRE: the name the provide piece gives field ozh, the one registered for its slot.
+        private System.Nullable<double> __oa__PRE_DESIGN_PRE { get { return this.ozh; } }
+
+        // __oa__PRE_DESIGN_TEMP: the name the provide piece gives field owv, the one registered for its slot.
+        private System.Nullable<double> __oa__PRE_DESIGN_TEMP { get { return this.owv; } }
+
+        // __oa__PRE_EQU_START_DATE: the name the provide piece gives field oxa, the one registered for its slot.
+        private System.Nullable<System.DateTime> __oa__PRE_EQU_START_DATE { get { return this.oxa; } }
+
+        // __oa__PRE_HIGH_TEMP: the name the provide piece gives field oyb, the one registered for its slot.
+        private System.Nullable<double> __oa__PRE_HIGH_TEMP { get { return this.oyb; } }
+
+        // __oa__PRE_LOW_TEMP: the name the provide piece gives field pab, the one registered for its slot.
+        private System.Nullable<double> __oa__PRE_LOW_TEMP { get { return this.pab; } }
+
+        // __oa__PRE_MAX_ALLOW: the name the provide piece gives field oyp, the one registered for its slot.
+        private System.Nullable<double> __oa__PRE_MAX_ALLOW { get { return this.oyp; } }
+
+        // __oa__PRE_MAX_OPE_PRE: the name the provide piece gives field ovu, the one registered for its slot.
+        private System.Nullable<double> __oa__PRE_MAX_OPE_PRE { get { return this.ovu; } }
+
+        // __oa__PRE_MAX_OPT_PRE: the name the provide piece gives field ovx, the one registered for its slot.
+        private System.Nullable<double> __oa__PRE_MAX_OPT_PRE { get { return this.ovx; } }
+
+        // __oa__PRE_MAX_UNLOAD: the name the provide piece gives field owb, the one registered for its slot.
+        private System.Nullable<double> __oa__PRE_MAX_UNLOAD { get { return this.owb; } }
+
+        // __oa__PRE_TESTED_MEDIUM: the name the provide piece gives field ozv, the one registered for its slot.
+        private string __oa__PRE_TESTED_MEDIUM { get { return this.ozv; } }
+
+        // __oa__PRE_TEST_OPE_PRE: the name the provide piece gives field pad, the one registered for its slot.
+        private System.Nullable<double> __oa__PRE_TEST_OPE_PRE { get { return this.pad; } }
+
+        // __oa__PRODUCER: the name the provide piece gives field paa, the one registered for its slot.
+        private string __oa__PRODUCER { get { return this.paa; } }
+
+        // __oa__PRODUCT_DEGREE: the name the provide piece gives field oyu, the one registered for its slot.
+        private System.Nullable<int> __oa__PRODUCT_DEGREE { get { return this.oyu; } }
+
+        // __oa__PRODUCT_TEST_TYPE: the name the provide piece gives field ozo, the one registered for its slot.
+        private string __oa__PRODUCT_TEST_TYPE { get { return this.ozo; } }
+
+        // __oa__PRODUCT_TYPE: the name the provide piece gives field ozy, the one registered for its slot.
+        private string __oa__PRODUCT_TYPE { get { return this.ozy; } }
+
+        // __oa__PUB_PLAN_STATE: the name the provide piece gives field oyi, the one registered for its slot.
+        private string __oa__PUB_PLAN_STATE { get { return this.oyi; } }
+
+        // __oa__PUB_STATE: the name the provide piece gives field oyl, the one registered for its slot.
+        private string __oa__PUB_STATE { get { return this.oyl; } }
+
+        // __oa__SAFE_EDIT_DATE: the name the provide piece gives field pag, the one registered for its slot.
+        private System.Nullable<System.DateTime> __oa__SAFE_EDIT_DATE { get { return this.pag; } }
+
+        // __oa__SAFE_EDIT_PEOPLE: the name the provide piece gives field paf, the one registered for its slot.
+        private string __oa__SAFE_EDIT_PEOPLE { get { return this.paf; } }
+
+        // __oa__SECURITY_FLAG: the name the provide piece gives field owu, the one registered for its slot.
+        private string __oa__SECURITY_FLAG { get { return this.owu; } }
+
+        // __oa__SELF_INV: the name the provide piece gives field oyr, the one registered for its slot.
+        private string __oa__SELF_INV { get { return this.oyr; } }
+
+        // __oa__SERIAL_NUM: the name the provide piece gives field oym, the one registered for its slot.
+        private string __oa__SERIAL_NUM { get { return this.oym; } }
+
+        // __oa__SPEC_EQUIP_BLEST: the name the provide piece gives field owl, the one registered for its slot.
+        private System.Nullable<double> __oa__SPEC_EQUIP_BLEST { get { return this.owl; } }
+
+        // __oa__SU_PROD_DATE: the name the provide piece gives field ozn, the one registered for its slot.
+        private System.Nullable<System.DateTime> __oa__SU_PROD_DATE { get { return this.ozn; } }
+
+        // __oa__SU_SI_DATE: the name the provide piece gives field ozi, the one registered for its slot.
+        private System.Nullable<System.DateTime> __oa__SU_SI_DATE { get { return this.ozi; } }
+
+        // __oa__SU_USTART_DATE: the name the provide piece gives field ozm, the one registered for its slot.
+        private System.Nullable<System.DateTime> __oa__SU_USTART_DATE { get { return this.ozm; } }
+
+        // __oa__TEST_CLASSIFICATION: the name the provide piece gives field ozl, the one registered for its slot.
+        private string __oa__TEST_CLASSIFICATION { get { return this.ozl; } }
+
+        // __oa__TEST_MEDIUM: the name the provide piece gives field oyw, the one registered for its slot.
+        private string __oa__TEST_MEDIUM { get { return this.oyw; } }
+
+        // __oa__THIRD_INSPECT_TYPE: the name the provide piece gives field ozp, the one registered for its slot.
+        private string __oa__THIRD_INSPECT_TYPE { get { return this.ozp; } }
+
+        // __oa__THIRD_TEST_TYPE: the name the provide piece gives field oxl, the one registered for its slot.
+        private string __oa__THIRD_TEST_TYPE { get { return this.oxl; } }
+
+        // __oa__TICKET_ONE: the name the provide piece gives field oyn, the one registered for its slot.
+        private string __oa__TICKET_ONE { get { return this.oyn; } }
+
+        // __oa__TICKET_THREE: the name the provide piece gives field oya, the one registered for its slot.
+        private string __oa__TICKET_THREE { get { return this.oya; } }
+
+        // __oa__TICKET_TWO: the name the provide piece gives field oyo, the one registered for its slot.
+        private string __oa__TICKET_TWO { get { return this.oyo; } }
+
+        // __oa__TOP_MIXER_TYPE: the name the provide piece gives field oxd, the one registered for its slot.
+        private string __oa__TOP_MIXER_TYPE { get { return this.oxd; } }
+
+        // __oa__TOWER_NAME: the name the provide piece gives field oxw, the one registered for its slot.
+        private string __oa__TOWER_NAME { get { return this.oxw; } }
+
+        // __oa__TRAY_STRUCTURE: the name the provide piece gives field oxc, the one registered for its slot.
+        private string __oa__TRAY_STRUCTURE { get { return this.oxc; } }
+
+        // __oa__TYPE_MATE_STRUCTURE: the name the provide piece gives field ozc, the one registered for its slot.
+        private string __oa__TYPE_MATE_STRUCTURE { get { return this.ozc; } }
+
+        // __oa__WORK_MEDIUM: the name the provide piece gives field oyd, the one registered for its slot.
+        private string __oa__WORK_MEDIUM { get { return this.oyd; } }
     }
 }

@@ -37,10 +37,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
                     this.yaw = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 1:
-                    this.ycn = OpenAccessEnhancedStateManager.ReplacingNullableField<None>(this, fieldNumber);
+                    this.ycn = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 2:
-                    this.xzi = OpenAccessEnhancedStateManager.ReplacingNullableField<None>(this, fieldNumber);
+                    this.xzi = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 3:
                     this.ybw = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
@@ -52,7 +52,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
                     this.ycf = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 6:
-                    this.xzl = OpenAccessEnhancedStateManager.ReplacingNullableField<None>(this, fieldNumber);
+                    this.xzl = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
                     return;
                 case 7:
                     this.xyy = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
@@ -85,7 +85,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
                     this.xzs = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 17:
-                    this.xzj = OpenAccessEnhancedStateManager.ReplacingNullableField<None>(this, fieldNumber);
+                    this.xzj = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 18:
                     this.xyt = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
@@ -124,7 +124,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
                     this.xzn = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 30:
-                    this.ybf = OpenAccessEnhancedStateManager.ReplacingNullableField<None>(this, fieldNumber);
+                    this.ybf = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
                     return;
                 case 31:
                     this.xyu = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
@@ -136,13 +136,13 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
                     this.ych = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 34:
-                    this.yca = OpenAccessEnhancedStateManager.ReplacingNullableField<None>(this, fieldNumber);
+                    this.yca = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
                     return;
                 case 35:
-                    this.ycb = OpenAccessEnhancedStateManager.ReplacingNullableField<None>(this, fieldNumber);
+                    this.ycb = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
                     return;
                 case 36:
-                    this.ycc = OpenAccessEnhancedStateManager.ReplacingNullableField<None>(this, fieldNumber);
+                    this.ycc = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
                     return;
                 case 37:
                     this.xzw = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
@@ -157,7 +157,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
                     this.xyv = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 41:
-                    this.yat = OpenAccessEnhancedStateManager.ReplacingNullableField<None>(this, fieldNumber);
+                    this.yat = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
                     return;
                 case 42:
                     this.yak = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
@@ -184,10 +184,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
                     this.yby = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 50:
-                    this.xzg = OpenAccessEnhancedStateManager.ReplacingNullableField<None>(this, fieldNumber);
+                    this.xzg = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 51:
-                    this.xzh = OpenAccessEnhancedStateManager.ReplacingNullableField<None>(this, fieldNumber);
+                    this.xzh = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 52:
                     this.xys = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
@@ -217,7 +217,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
                     this.yau = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 61:
-                    this.xza = OpenAccessEnhancedStateManager.ReplacingNullableField<None>(this, fieldNumber);
+                    this.xza = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 case 62:
                     this.ybz = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
@@ -241,7 +241,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
                     this.yaa = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 69:
-                    this.ycd = OpenAccessEnhancedStateManager.ReplacingNullableField<None>(this, fieldNumber);
+                    this.ycd = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 case 70:
                     this.ycs = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
@@ -280,7 +280,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
                     this.yce = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 82:
-                    this.ybh = OpenAccessEnhancedStateManager.ReplacingNullableField<None>(this, fieldNumber);
+                    this.ybh = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 83:
                     this.xyq = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
@@ -301,10 +301,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
                     this.ycj = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 89:
-                    this.ybm = OpenAccessEnhancedStateManager.ReplacingNullableField<None>(this, fieldNumber);
+                    this.ybm = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 90:
-                    this.yay = OpenAccessEnhancedStateManager.ReplacingNullableField<None>(this, fieldNumber);
+                    this.yay = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 91:
                     this.yal = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
@@ -322,7 +322,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
                     this.yae = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 96:
-                    this.yar = OpenAccessEnhancedStateManager.ReplacingNullableField<None>(this, fieldNumber);
+                    this.yar = OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 case 97:
                     this.xzf = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
@@ -352,19 +352,19 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
                     this.yaz = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 106:
-                    this.ydf = OpenAccessEnhancedStateManager.ReplacingNullableField<None>(this, fieldNumber);
+                    this.ydf = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 107:
                     this.yde = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 108:
-                    this.ydd = OpenAccessEnhancedStateManager.ReplacingNullableField<None>(this, fieldNumber);
+                    this.ydd = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                     return;
                 case 109:
                     this.ydc = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 110:
-                    this.ycq = OpenAccessEnhancedStateManager.ReplacingNullableField<None>(this, fieldNumber);
+                    this.ycq = OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
                     return;
                 case 111:
                     this.ybo = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
@@ -558,6 +558,249 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.JALRIVO
                 }
             }
             owner.ycw = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string yhq(JALRIVO_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 57 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 57 + OpenAccessEnhancedInheritedFieldCount, owner.xyr);
+            }
+            return owner.xyr;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void yhr(JALRIVO_PM_PRO_LIST owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 57 + OpenAccessEnhancedInheritedFieldCount, owner.xyr, value);
+                    return;
+                }
+            }
+            owner.xyr = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string yhs(JALRIVO_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 58 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 58 + OpenAccessEnhancedInheritedFieldCount, owner.xyx);
+            }
+            return owner.xyx;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void yht(JALRIVO_PM_PRO_LIST owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 58 + OpenAccessEnhancedInheritedFieldCount, owner.xyx, value);
+                    return;
+                }
+            }
+            owner.xyx = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<int> yhy(JALRIVO_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 61 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetNullableField<int>(owner, 61 + OpenAccessEnhancedInheritedFieldCount, owner.xza);
+            }
+            return owner.xza;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void yhz(JALRIVO_PM_PRO_LIST owner, System.Nullable<int> value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetNullableField<int>(owner, 61 + OpenAccessEnhancedInheritedFieldCount, owner.xza, value);
+                    return;
+                }
+            }
+            owner.xza = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string yii(JALRIVO_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 66 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 66 + OpenAccessEnhancedInheritedFieldCount, owner.xzd);
+            }
+            return owner.xzd;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void yij(JALRIVO_PM_PRO_LIST owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 66 + OpenAccessEnhancedInheritedFieldCount, owner.xzd, value);
+                    return;
+                }
+            }
+            owner.xzd = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string yik(JALRIVO_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 67 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 67 + OpenAccessEnhancedInheritedFieldCount, owner.xzc);
+            }
+            return owner.xzc;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void yil(JALRIVO_PM_PRO_LIST owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 67 + OpenAccessEnhancedInheritedFieldCount, owner.xzc, value);
+                    return;
+                }
+            }
+            owner.xzc = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string yiu(JALRIVO_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 72 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 72 + OpenAccessEnhancedInheritedFieldCount, owner.xze);
+            }
+            return owner.xze;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void yiv(JALRIVO_PM_PRO_LIST owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 72 + OpenAccessEnhancedInheritedFieldCount, owner.xze, value);
+                    return;
+                }
+            }
+            owner.xze = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string yjq(JALRIVO_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 83 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 83 + OpenAccessEnhancedInheritedFieldCount, owner.xyq);
+            }
+            return owner.xyq;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void yjr(JALRIVO_PM_PRO_LIST owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 83 + OpenAccessEnhancedInheritedFieldCount, owner.xyq, value);
+                    return;
+                }
+            }
+            owner.xyq = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string ykk(JALRIVO_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 93 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 93 + OpenAccessEnhancedInheritedFieldCount, owner.xzb);
+            }
+            return owner.xzb;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void ykl(JALRIVO_PM_PRO_LIST owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 93 + OpenAccessEnhancedInheritedFieldCount, owner.xzb, value);
+                    return;
+                }
+            }
+            owner.xzb = value;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string yks(JALRIVO_PM_PRO_LIST owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 97 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 97 + OpenAccessEnhancedInheritedFieldCount, owner.xzf);
+            }
+            return owner.xzf;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void ykt(JALRIVO_PM_PRO_LIST owner, string value)
+        {
+            if (owner.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    sm.SetStringField(owner, 97 + OpenAccessEnhancedInheritedFieldCount, owner.xzf, value);
+                    return;
+                }
+            }
+            owner.xzf = value;
         }
     }
 }

@@ -14,7 +14,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.MELMEREN {
             // turns the absolute number into this class's own slot, from 0 to 118. For example,
             // with an inherited count of 3, fieldNumber 8 gives slot 5 and provides rpn. With a
             // count of 0, the same fieldNumber 8 provides rqo.
-            switch ((fieldNumber - base.OpenAccessEnhancedInheritedFieldCount)) {
+            switch ((fieldNumber - OpenAccessEnhancedInheritedFieldCount)) {
                 case 0:
                     // String members go through ProvidedStringField, and a null string is passed
                     // on as it is. Changing a member's type to a non-string means changing the

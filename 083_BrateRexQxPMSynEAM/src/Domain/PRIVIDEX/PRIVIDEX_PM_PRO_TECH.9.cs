@@ -33,7 +33,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
                     // uot is passed along with the new one, so the manager receives both.
                     stateManager.SetStringField(
                         owner,
-                        118 + owner.OpenAccessEnhancedInheritedFieldCount,
+                        118 + OpenAccessEnhancedInheritedFieldCount,
                         owner.uot,
                         value);
 

@@ -520,5 +520,19 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX
             }
             owner.umv = value;
         }
+
+        /// <summary>
+        /// Clears the static references the class keeps before it registers its fields; PRIVIDEX_PM_PRO_TECH keeps none.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private static void OpenAccessEnhancedClearRefs()
+        {
+        }
+
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private string xxx_TECHTYPE;
+
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private string xxx_TECH_TYPE;
     }
 }

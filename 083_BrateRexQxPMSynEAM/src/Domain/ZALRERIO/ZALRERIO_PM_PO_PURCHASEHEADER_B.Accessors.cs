@@ -1024,5 +1024,317 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZALRERIO
             }
             owner.zxc = value;
         }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string aaab(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 14 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 14 + OpenAccessEnhancedInheritedFieldCount, owner.zxg);
+            }
+            return owner.zxg;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string aaad(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 15 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 15 + OpenAccessEnhancedInheritedFieldCount, owner.zyg);
+            }
+            return owner.zyg;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<System.DateTime> aaaf(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 16 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetNullableField<System.DateTime>(owner, 16 + OpenAccessEnhancedInheritedFieldCount, owner.zwz);
+            }
+            return owner.zwz;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string aaah(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 17 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 17 + OpenAccessEnhancedInheritedFieldCount, owner.zyk);
+            }
+            return owner.zyk;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string aaaj(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 18 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 18 + OpenAccessEnhancedInheritedFieldCount, owner.zyi);
+            }
+            return owner.zyi;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string aaal(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 19 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 19 + OpenAccessEnhancedInheritedFieldCount, owner.zyo);
+            }
+            return owner.zyo;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string aaan(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 20 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 20 + OpenAccessEnhancedInheritedFieldCount, owner.zws);
+            }
+            return owner.zws;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<int> aaap(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 21 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetNullableField<int>(owner, 21 + OpenAccessEnhancedInheritedFieldCount, owner.zxm);
+            }
+            return owner.zxm;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string aaat(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 23 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 23 + OpenAccessEnhancedInheritedFieldCount, owner.zxt);
+            }
+            return owner.zxt;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string aaav(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 24 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 24 + OpenAccessEnhancedInheritedFieldCount, owner.zxs);
+            }
+            return owner.zxs;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<int> aaax(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 25 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetNullableField<int>(owner, 25 + OpenAccessEnhancedInheritedFieldCount, owner.zyq);
+            }
+            return owner.zyq;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string aaaz(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 26 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 26 + OpenAccessEnhancedInheritedFieldCount, owner.zyn);
+            }
+            return owner.zyn;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string aabb(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 27 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 27 + OpenAccessEnhancedInheritedFieldCount, owner.zys);
+            }
+            return owner.zys;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string aabd(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 28 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 28 + OpenAccessEnhancedInheritedFieldCount, owner.zxh);
+            }
+            return owner.zxh;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<double> aabf(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 29 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetNullableField<double>(owner, 29 + OpenAccessEnhancedInheritedFieldCount, owner.zwo);
+            }
+            return owner.zwo;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string aabl(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 32 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 32 + OpenAccessEnhancedInheritedFieldCount, owner.zwn);
+            }
+            return owner.zwn;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string aacf(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 42 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 42 + OpenAccessEnhancedInheritedFieldCount, owner.zwk);
+            }
+            return owner.zwk;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<double> zzf(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 3 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetNullableField<double>(owner, 3 + OpenAccessEnhancedInheritedFieldCount, owner.zxd);
+            }
+            return owner.zxd;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<double> zzh(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 4 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetNullableField<double>(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner.zwy);
+            }
+            return owner.zwy;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<System.DateTime> zzj(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 5 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetNullableField<System.DateTime>(owner, 5 + OpenAccessEnhancedInheritedFieldCount, owner.zwx);
+            }
+            return owner.zwx;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string zzl(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 6 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 6 + OpenAccessEnhancedInheritedFieldCount, owner.zxr);
+            }
+            return owner.zxr;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string zzp(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 8 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 8 + OpenAccessEnhancedInheritedFieldCount, owner.zwv);
+            }
+            return owner.zwv;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string zzr(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 9 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 9 + OpenAccessEnhancedInheritedFieldCount, owner.zww);
+            }
+            return owner.zww;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string zzt(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 10 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetStringField(owner, 10 + OpenAccessEnhancedInheritedFieldCount, owner.zxb);
+            }
+            return owner.zxb;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<double> zzx(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 12 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetNullableField<double>(owner, 12 + OpenAccessEnhancedInheritedFieldCount, owner.zxc);
+            }
+            return owner.zxc;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<System.DateTime> zzz(ZALRERIO_PM_PO_PURCHASEHEADER_B owner)
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null && !sm.IsLoaded(owner, 13 + OpenAccessEnhancedInheritedFieldCount))
+                    return sm.GetNullableField<System.DateTime>(owner, 13 + OpenAccessEnhancedInheritedFieldCount, owner.zxl);
+            }
+            return owner.zxl;
+        }
     }
 }

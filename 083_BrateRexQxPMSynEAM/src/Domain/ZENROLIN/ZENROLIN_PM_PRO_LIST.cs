@@ -454,20 +454,20 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
 		[global::Telerik.OpenAccess.ColumnAttribute("PROJECT_HEALTHY", IsNullable = true, Length = 2048)]
 		public string PROJECT_HEALTHY {
 			get {
-				return this.ldo(this);
+				return ldo(this);
 			}
 			set {
-				this.ldp(this, value);
+				ldp(this, value);
 			}
 		}
 		
 		[global::Telerik.OpenAccess.ColumnAttribute("PROJECT_ENV", IsNullable = true, Length = 2048)]
 		public string PROJECT_ENV {
 			get {
-				return this.lde(this);
+				return lde(this);
 			}
 			set {
-				this.ldf(this, value);
+				ldf(this, value);
 			}
 		}
 		
@@ -478,10 +478,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
 		[global::Telerik.OpenAccess.ColumnAttribute("EVALUATEEXPERTS", IsNullable = true, Length = 1000)]
 		public string EVALUATEEXPERTS {
 			get {
-				return this.lao(this);
+				return lao(this);
 			}
 			set {
-				this.lap(this, value);
+				lap(this, value);
 			}
 		}
 		
@@ -492,10 +492,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
 		[global::Telerik.OpenAccess.ColumnAttribute("PMCHILDCOMPANY", IsNullable = true, Length = 100)]
 		public string PMCHILDCOMPANY {
 			get {
-				return this.lbo(this);
+				return lbo(this);
 			}
 			set {
-				this.lbp(this, value);
+				lbp(this, value);
 			}
 		}
 		
@@ -505,10 +505,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
 		[global::Telerik.OpenAccess.ColumnAttribute("PROJECT_BF", IsNullable = true, Length = 10)]
 		public string PROJECT_BF {
 			get {
-				return this.lcg(this);
+				return lcg(this);
 			}
 			set {
-				this.lch(this, value);
+				lch(this, value);
 			}
 		}
 		
@@ -518,10 +518,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
 		[global::Telerik.OpenAccess.ColumnAttribute("PROJECT_CBYJ", IsNullable = true, Length = 1024)]
 		public string PROJECT_CBYJ {
 			get {
-				return this.lco(this);
+				return lco(this);
 			}
 			set {
-				this.lcp(this, value);
+				lcp(this, value);
 			}
 		}
 		
@@ -533,10 +533,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
 		[global::Telerik.OpenAccess.ColumnAttribute("PROJECT_ID", IsNullable = false, Length = 50, IsPrimaryKey = true)]
 		public string PROJECT_ID {
 			get {
-				return this.ldq(this);
+				return ldq(this);
 			}
 			set {
-				this.ldr(this, value);
+				ldr(this, value);
 			}
 		}
 		
@@ -547,10 +547,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
 		[global::Telerik.OpenAccess.ColumnAttribute("BUDGET_ID", IsNullable = true, Length = 30)]
 		public string BUDGET_ID {
 			get {
-				return this.kzs(this);
+				return kzs(this);
 			}
 			set {
-				this.kzt(this, value);
+				kzt(this, value);
 			}
 		}
 		
@@ -562,10 +562,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
 		[global::Telerik.OpenAccess.ColumnAttribute("COMPANY_ID", IsNullable = false, Length = 20)]
 		public string COMPANY_ID {
 			get {
-				return this.lai(this);
+				return lai(this);
 			}
 			set {
-				this.laj(this, value);
+				laj(this, value);
 			}
 		}
 		
@@ -577,10 +577,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
 		[global::Telerik.OpenAccess.ColumnAttribute("PROJECT_ITEM_ID", IsNullable = true, Length = 38)]
 		public System.Nullable<int> PROJECT_ITEM_ID {
 			get {
-				return this.ldw(this);
+				return ldw(this);
 			}
 			set {
-				this.ldx(this, value);
+				ldx(this, value);
 			}
 		}
 		
@@ -605,10 +605,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
 		[global::Telerik.OpenAccess.ColumnAttribute("PROJECT_NO", IsNullable = true, Length = 50)]
 		public string PROJECT_NO {
 			get {
-				return this.lei(this);
+				return lei(this);
 			}
 			set {
-				this.lej(this, value);
+				lej(this, value);
 			}
 		}
 		
@@ -618,10 +618,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
 		[global::Telerik.OpenAccess.ColumnAttribute("PROJECT_NAME", IsNullable = true, Length = 100)]
 		public string PROJECT_NAME {
 			get {
-				return this.leg(this);
+				return leg(this);
 			}
 			set {
-				this.leh(this, value);
+				leh(this, value);
 			}
 		}
 		
@@ -633,10 +633,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
 		[global::Telerik.OpenAccess.ColumnAttribute("PROJECT_PARENT", IsNullable = true, Length = 50)]
 		public string PROJECT_PARENT {
 			get {
-				return this.les(this);
+				return les(this);
 			}
 			set {
-				this.leu(this, value);
+				leu(this, value);
 			}
 		}
 		
@@ -651,7 +651,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
 				return lgr(this);
 			}
 			set {
-				this.lgs(this, value);
+				lgs(this, value);
 			}
 		}
 		
@@ -662,10 +662,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
 		[global::Telerik.OpenAccess.ColumnAttribute("PROJECT_DO_TIME", IsNullable = true)]
 		public System.Nullable<System.DateTime> PROJECT_DO_TIME {
 			get {
-				return this.lda(this);
+				return lda(this);
 			}
 			set {
-				this.ldb(this, value);
+				ldb(this, value);
 			}
 		}
 		
@@ -675,10 +675,10 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
 		[global::Telerik.OpenAccess.ColumnAttribute("PROJECT_END_TIME", IsNullable = true)]
 		public System.Nullable<System.DateTime> PROJECT_END_TIME {
 			get {
-				return this.ldc(this);
+				return ldc(this);
 			}
 			set {
-				this.ldd(this, value);
+				ldd(this, value);
 			}
 		}
 		#endregion
