@@ -56,7 +56,7 @@ namespace BrateRex.Tests
         }
 
         // DORSARO's interface database is this MariaDB; the synchronisation log goes to a temporary folder.
-        static ISynEAMData Dorsaro()
+        static ISynEAMData DorsaroSync()
         {
             Config("connectionString", Dorsaro, ConfigurationManager.AppSettings["connectionString"], "MySql");
             Config("SynLogUrl", "SYS", Path.Combine(Path.GetTempPath(), "braterex-synlog") + "/", null);
@@ -111,7 +111,7 @@ namespace BrateRex.Tests
             var eam = new DORSARO_PM_PRO_TECH_MATERIALSINFO_SERVICE();
             eam.Add(new DORSARO_PM_PRO_TECH_MATERIALSINFO { EAM_ID = eamId, M_COMPANYID = Dorsaro, M_NAME = "断路器", M_NUM = 2, M_PRICE = 1500, M_UNIT = "台", SYNEAM_STATUS = "2", SYNPM_STATUS = "2" });
 
-            string log = Dorsaro().SynMaterials();
+            string log = DorsaroSync().SynMaterials();
 
             Assert.Contains("物资出入库同步结束", log);
             var pm = new PM_PRO_TECH_MATERIALSINFO_SERVICE().GetOne(m => m.EAM_ID == eamId);
@@ -135,7 +135,7 @@ namespace BrateRex.Tests
             eam.Add(new DORSARO_PM_PRO_TECH_MATERIALSINFO { EAM_ID = resent, M_COMPANYID = Dorsaro, M_NAME = "隔离开关", M_NUM = 4, SYNEAM_STATUS = "1", SYNPM_STATUS = "2" });
             eam.Add(new DORSARO_PM_PRO_TECH_MATERIALSINFO { EAM_ID = taken, M_COMPANYID = Dorsaro, M_NAME = "电缆", M_NUM = 9, SYNEAM_STATUS = "2", SYNPM_STATUS = "0" });
 
-            Dorsaro().SynMaterials();
+            DorsaroSync().SynMaterials();
 
             Assert.Equal(4, pm.GetOne(m => m.EAM_ID == resent).M_NUM);
             Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM pm_pro_tech_materialsinfo WHERE EAM_ID = @p0", resent)));
@@ -148,7 +148,7 @@ namespace BrateRex.Tests
             Assert.Equal("没找到对应的同步对象，请确认！", Assert.Throws<Exception>(() => SynEAMDataFactory.CreateClass(NewKey("X"))).Message);
             new PM_C_WEBCONFIG_SERVICE().Delete(c => c.SW_CODE == "connectionString" && c.SW_COMPANY == "MELMEREN");
             Assert.Equal("没找到对应的中间库连接地址！", Assert.Throws<Exception>(() => SynEAMDataFactory.CreateClass("MELMEREN")).Message);
-            var dorsaro = Dorsaro();
+            var dorsaro = DorsaroSync();
             Assert.Equal(Dorsaro, dorsaro.sCompany);
             Assert.Equal("MySql", dorsaro.sDBtype);
             Assert.Equal(4, dorsaro.iTag);
@@ -162,7 +162,7 @@ namespace BrateRex.Tests
             var techs = new SynService.PM_PRO_TECH_SERVICE();
             techs.Add(new SynDomain.PM_PRO_TECH { TECHID = tech, SYNPM_STATUS = "4", SYNEAM_STATUS = "4", SYNEAM_DATE = DateTime.Now });
 
-            Dorsaro().UpdateDeleteTag(tech, TypeEnum.Tech);
+            DorsaroSync().UpdateDeleteTag(tech, TypeEnum.Tech);
 
             Assert.Equal("3", Sql("SELECT SYNPM_STATUS FROM pm_pro_tech WHERE TECHID = @p0", tech));
             Assert.Equal("2", Sql("SELECT SYNEAM_STATUS FROM pm_pro_tech WHERE TECHID = @p0", tech));
