@@ -1388,7 +1388,7 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                     oCostBudLN.SYNPM_DATE = System.DateTime.Now;
                     oCostBudService.Update(oCostBudLN, true);
 
-                    sMsg +="\r\n"+ string.Format(">>成本账号[{0}]预算金额更新失败,错误信息:{1}", oCostBudCode.COACC_CODE, e.Message);
+                    sMsg +="\r\n"+ string.Format(">>成本账号[{0}]预算金额更新失败,错误信息:{1}", oCostBudCode.COACC_ID, e.Message);
                 }
             }
             sMsg += "\r\n"+string.Format(">>>>>>>>成本账号同步结束({0})<<<<<<<<", iNum);

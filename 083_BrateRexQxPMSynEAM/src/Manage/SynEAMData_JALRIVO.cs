@@ -18,6 +18,14 @@ using BrateRex.Qx.DBUtility;
 using BrateRex.Qx.Workflow;
 using BrateRex.Qx.Public.Workflow;
 using BrateRex.Qx.PM.OpenAccess;
+// 082 and 083 both hold these names; the PM system's (082) are meant, as in the other companies' sync classes.
+using PM_PO_PURCHASEHEADER_B = BrateRex.Qx.PM.OpenAccess.Domain.PM_PO_PURCHASEHEADER_B;
+using PM_PRO_LIST = BrateRex.Qx.PM.OpenAccess.Domain.PM_PRO_LIST;
+using PM_PRO_TECH = BrateRex.Qx.PM.OpenAccess.Domain.PM_PRO_TECH;
+using PM_PRO_TECH_MATERIALSINFO = BrateRex.Qx.PM.OpenAccess.Domain.PM_PRO_TECH_MATERIALSINFO;
+using PM_PRO_LIST_SERVICE = BrateRex.Qx.PM.OpenAccess.Service.PM_PRO_LIST_SERVICE;
+using PM_PRO_TECH_MATERIALSINFO_SERVICE = BrateRex.Qx.PM.OpenAccess.Service.PM_PRO_TECH_MATERIALSINFO_SERVICE;
+using PM_PRO_TECH_SERVICE = BrateRex.Qx.PM.OpenAccess.Service.PM_PRO_TECH_SERVICE;
 
 
 namespace BrateRex.Qx.PM.SynEAM.Manage

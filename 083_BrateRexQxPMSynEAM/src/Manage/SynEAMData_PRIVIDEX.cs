@@ -18,6 +18,18 @@ using BrateRex.Qx.PM.SynEAM.Service.G.Application.PM;
 using BrateRex.Qx.Public.Organization;
 using BrateRex.Qx.Public.Module;
 using BrateRex.Qx.Public.Workflow;
+// 082 and 083 both hold these names; the PM system's (082) are meant, as in the other companies' sync classes.
+using PM_PO_PURCHASEHEADER_B = BrateRex.Qx.PM.OpenAccess.Domain.PM_PO_PURCHASEHEADER_B;
+using PM_PRO_BID = BrateRex.Qx.PM.OpenAccess.Domain.PM_PRO_BID;
+using PM_PRO_COMPLETE = BrateRex.Qx.PM.OpenAccess.Domain.PM_PRO_COMPLETE;
+using PM_PRO_LIST = BrateRex.Qx.PM.OpenAccess.Domain.PM_PRO_LIST;
+using PM_PRO_TECH = BrateRex.Qx.PM.OpenAccess.Domain.PM_PRO_TECH;
+using PM_PRO_TECH_MATERIALSINFO = BrateRex.Qx.PM.OpenAccess.Domain.PM_PRO_TECH_MATERIALSINFO;
+using PM_TENDER_RESULT = BrateRex.Qx.PM.OpenAccess.Domain.PM_TENDER_RESULT;
+using PM_PRO_LIST_SERVICE = BrateRex.Qx.PM.OpenAccess.Service.PM_PRO_LIST_SERVICE;
+using PM_PRO_TECH_MATERIALSINFO_SERVICE = BrateRex.Qx.PM.OpenAccess.Service.PM_PRO_TECH_MATERIALSINFO_SERVICE;
+using PM_PRO_TECH_SERVICE = BrateRex.Qx.PM.OpenAccess.Service.PM_PRO_TECH_SERVICE;
+using PM_TENDER_RESULT_SERVICE = BrateRex.Qx.PM.OpenAccess.Service.PM_TENDER_RESULT_SERVICE;
 
 namespace BrateRex.Qx.PM.SynEAM.Manage
 {
