@@ -22,7 +22,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
             // selects that same case. The case order must match the field order the mapper uses
             // for this class. Inserting or reordering a case moves every later value onto the
             // wrong slot.
-            switch (fieldNumber - this.OpenAccessEnhancedInheritedFieldCount)
+            switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
             {
                 case 0:
                     // String fields go through ProvidedStringField, and a null string is passed on
@@ -49,7 +49,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
                     this.OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, this.bzrq);
                     return;
                 case 6:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, this.zt);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, this.wt);
                     return;
                 case 7:
                     this.OpenAccessEnhancedStateManager.ProvidedStringField((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, this.djlx);
@@ -220,7 +220,7 @@ namespace BrateRex.Qx.PM.SynEAM.Domain
                     this.OpenAccessEnhancedStateManager.ProvidedStringField((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, this.xsbz);
                     return;
                 case 63:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, this.zf);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, this.uw);
                     return;
                 case 64:
                     this.OpenAccessEnhancedStateManager.ProvidedStringField((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, this.zygw);
