@@ -14,6 +14,8 @@ using System.Web;
 using BrateRex.Qx.Security;
 using BrateRex.EHS.Service.Module;
 using BrateRex.Qx.Workflow.Domain;
+using OA_ADDWORKFLOW = BrateRex.Qx.Public.Workflow.OA_ADDWORKFLOW;
+using LU_GN_ST = BrateRex.Qx.Workflow.Domain.LU_GN_ST;
 
 namespace BrateRex.EHS.Together
 {

@@ -10,7 +10,7 @@ using BrateRex.Qx.Permit.Serivce;
 using BrateRex.Qx.Public.Config;
 using BrateRex.Qx.Public.Module;
 using BrateRex.Qx.Public.Organization;
-using BrateRex.Qx.Workflow.Workflow;
+// using BrateRex.Qx.Workflow.Workflow; (no class is taken from it; a namespace BrateRex.Qx.Workflow.Workflow would hide BrateRex.Qx.Workflow from 108's files in the one assembly)
 using Telerik.Web.UI;
 using System.Data;
 

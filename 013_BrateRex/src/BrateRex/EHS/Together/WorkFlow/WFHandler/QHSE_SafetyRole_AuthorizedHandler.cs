@@ -4,7 +4,7 @@ using System;
 using BrateRex.Qx.Extensions;
 using BrateRex.Qx.Utility;
 using BrateRex.Qx.WorkflowControl;
-using BrateRex.UserInfo.ServiceDefine;
+// using BrateRex.UserInfo.ServiceDefine; (no class is taken from it; a namespace BrateRex.UserInfo would hide 063's UserInfo type in the one assembly)
 using BrateRex.Qx.ORM.OpenAccess;
 using BrateRex.Qx.Security;
 using BrateRex.Qx.Workflow.BLL;
