@@ -8,5 +8,7 @@ namespace BrateRex.EHS.Service
 /// </summary>
 public class C_APPLICATION_Service:ServiceBase<BrateRex.EHS.Domain.C_APPLICATION>
 {
+        public static C_APPLICATION_Service I { get { return BrateRex.Qx.ERP.Helper.SC<C_APPLICATION_Service>.I; } }
+
 }
 }

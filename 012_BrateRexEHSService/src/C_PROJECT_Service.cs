@@ -10,5 +10,7 @@ namespace BrateRex.EHS.Service
     /// </summary>
     public class C_PROJECT_Service : ServiceBase<C_PROJECT>
     {
+        public static C_PROJECT_Service I { get { return BrateRex.Qx.ERP.Helper.SC<C_PROJECT_Service>.I; } }
+
     }
 }

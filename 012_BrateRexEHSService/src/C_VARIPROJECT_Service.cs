@@ -8,5 +8,7 @@ namespace BrateRex.EHS.Service
 /// </summary>
 public class C_VARIPROJECT_Service:ServiceBase<BrateRex.EHS.Domain.C_VARIPROJECT>
 {
+        public static C_VARIPROJECT_Service I { get { return BrateRex.Qx.ERP.Helper.SC<C_VARIPROJECT_Service>.I; } }
+
 }
 }

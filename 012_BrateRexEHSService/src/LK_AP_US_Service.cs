@@ -10,6 +10,8 @@ namespace BrateRex.EHS.Service
 {
     public class LK_AP_US_Service:ServiceBase<LK_AP_US>
     {
+        public static LK_AP_US_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LK_AP_US_Service>.I; } }
+
         /// <summary>
         /// Returns the first matching row, or null when none match; ordering is applied only when
         /// orderBy is given.

@@ -8,5 +8,7 @@ namespace BrateRex.EHS.Service
 /// </summary>
 public class LK_TI_US_Service:ServiceBase<BrateRex.EHS.Domain.LK_TI_US>
 {
+        public static LK_TI_US_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LK_TI_US_Service>.I; } }
+
 }
 }

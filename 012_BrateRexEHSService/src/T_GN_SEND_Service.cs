@@ -10,5 +10,7 @@ namespace BrateRex.EHS.Service
     /// </summary>
     public class T_GN_SEND_Service : ServiceBase<BrateRex.EHS.Domain.T_GN_SEND>
     {
+        public static T_GN_SEND_Service I { get { return BrateRex.Qx.ERP.Helper.SC<T_GN_SEND_Service>.I; } }
+
     }
 }

@@ -20,5 +20,16 @@ namespace BrateRex.Qx.Module.Common.Domain
 
         [Telerik.OpenAccess.Column("COMPANY_ID", IsNullable = true, Length = 50)]
         public string COMPANY_ID { get; set; }
+
+        [Telerik.OpenAccess.Column("SY_COUNTER", IsNullable = true)]
+        public int? SY_COUNTER { get; set; }
+        [Telerik.OpenAccess.Column("DELETEFLAG", IsNullable = true)]
+        public int? DELETEFLAG { get; set; }
+        [Telerik.OpenAccess.Column("SY_DEPARTMENT", IsNullable = true, Length = 50)]
+        public string SY_DEPARTMENT { get; set; }
+        [Telerik.OpenAccess.Column("RE_TM_LD", IsNullable = true, Length = 50)]
+        public string RE_TM_LD { get; set; }
+        [Telerik.OpenAccess.Column("RE_TM_ZG", IsNullable = true, Length = 50)]
+        public string RE_TM_ZG { get; set; }
     }
 }

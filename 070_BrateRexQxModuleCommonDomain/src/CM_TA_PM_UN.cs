@@ -9,5 +9,9 @@ namespace BrateRex.Qx.Module.Common.Domain
     [Telerik.OpenAccess.Table("CM_TA_PM_UN")]
     public class CM_TA_PM_UN
     {
+        [Telerik.OpenAccess.Column("TA_PM_UN", IsNullable = true, Length = 50)]
+        public string TA_PM_UN { get; set; }
+        [Telerik.OpenAccess.Column("DELETEFLAG", IsNullable = true)]
+        public int? DELETEFLAG { get; set; }
     }
 }

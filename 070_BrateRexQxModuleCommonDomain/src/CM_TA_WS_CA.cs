@@ -9,5 +9,9 @@ namespace BrateRex.Qx.Module.Common.Domain
     [Telerik.OpenAccess.Table("CM_TA_WS_CA")]
     public class CM_TA_WS_CA
     {
+        [Telerik.OpenAccess.Column("DELETEFLAG", IsNullable = true)]
+        public int? DELETEFLAG { get; set; }
+        [Telerik.OpenAccess.Column("COMPANYID", IsNullable = true, Length = 50)]
+        public string COMPANYID { get; set; }
     }
 }

@@ -9,5 +9,12 @@ namespace BrateRex.Qx.Module.Common.Domain
     [Telerik.OpenAccess.Table("FAULTPRIORITY")]
     public class FAULTPRIORITY
     {
+        [Telerik.OpenAccess.Column("COMPANY_ID", IsNullable = true, Length = 50)]
+        public string COMPANY_ID { get; set; }
+        [Telerik.OpenAccess.Column("DELETEFLAG", IsNullable = true)]
+        public int? DELETEFLAG { get; set; }
+
+        [Telerik.OpenAccess.Column("FAULTPRIORITY1", IsPrimaryKey = true, Length = 50)]
+        public string FAULTPRIORITY1 { get; set; }
     }
 }

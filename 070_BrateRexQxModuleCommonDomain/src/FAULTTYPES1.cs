@@ -9,5 +9,9 @@ namespace BrateRex.Qx.Module.Common.Domain
     [Telerik.OpenAccess.Table("FAULTTYPES1")]
     public class FAULTTYPES1
     {
+        [Telerik.OpenAccess.Column("DELETEFLAG", IsNullable = true)]
+        public int? DELETEFLAG { get; set; }
+        [Telerik.OpenAccess.Column("COMPANY_ID", IsNullable = true, Length = 50)]
+        public string COMPANY_ID { get; set; }
     }
 }

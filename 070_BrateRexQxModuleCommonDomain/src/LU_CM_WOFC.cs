@@ -9,5 +9,9 @@ namespace BrateRex.Qx.Module.Common.Domain
     [Telerik.OpenAccess.Table("LU_CM_WOFC")]
     public class LU_CM_WOFC
     {
+        [Telerik.OpenAccess.Column("DELETEFLAG", IsNullable = true)]
+        public int? DELETEFLAG { get; set; }
+        [Telerik.OpenAccess.Column("COMPANY_ID", IsNullable = true, Length = 50)]
+        public string COMPANY_ID { get; set; }
     }
 }

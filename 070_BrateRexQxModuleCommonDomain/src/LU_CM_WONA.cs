@@ -9,5 +9,12 @@ namespace BrateRex.Qx.Module.Common.Domain
     [Telerik.OpenAccess.Table("LU_CM_WONA")]
     public class LU_CM_WONA
     {
+        [Telerik.OpenAccess.Column("COMPANY_ID", IsNullable = true, Length = 50)]
+        public string COMPANY_ID { get; set; }
+        [Telerik.OpenAccess.Column("DELETEFLAG", IsNullable = true)]
+        public int? DELETEFLAG { get; set; }
+
+        [Telerik.OpenAccess.Column("LU_CODE", IsPrimaryKey = true, Length = 50)]
+        public string LU_CODE { get; set; }
     }
 }

@@ -9,5 +9,10 @@ namespace BrateRex.Qx.Module.Common.Domain
     [Telerik.OpenAccess.Table("LU_HD_LV")]
     public class LU_HD_LV
     {
+        [Telerik.OpenAccess.Column("COMPANYID", IsNullable = true, Length = 50)]
+        public string COMPANYID { get; set; }
+
+        [Telerik.OpenAccess.Column("HD_LV_OR", IsNullable = true)]
+        public int? HD_LV_OR { get; set; }
     }
 }

@@ -9,5 +9,9 @@ namespace BrateRex.Qx.Module.Common.Domain
     [Telerik.OpenAccess.Table("LU_NO_TY")]
     public class LU_NO_TY
     {
+        [Telerik.OpenAccess.Column("MU_PA_TY_ID", IsNullable = true, Length = 50)]
+        public string MU_PA_TY_ID { get; set; }
+        [Telerik.OpenAccess.Column("COMPANYID", IsNullable = true, Length = 50)]
+        public string COMPANYID { get; set; }
     }
 }

@@ -9,5 +9,10 @@ namespace BrateRex.Qx.Module.Common.Domain
     [Telerik.OpenAccess.Table("LU_WK_CO")]
     public class LU_WK_CO
     {
+        [Telerik.OpenAccess.Column("COMPANYID", IsNullable = true, Length = 50)]
+        public string COMPANYID { get; set; }
+
+        [Telerik.OpenAccess.Column("WK_CO_ID", IsPrimaryKey = true, Length = 50)]
+        public string WK_CO_ID { get; set; }
     }
 }

@@ -9,5 +9,7 @@ namespace BrateRex.Qx.Module.Common.Domain
     [Telerik.OpenAccess.Table("LU_WK_TY")]
     public class LU_WK_TY
     {
+        [Telerik.OpenAccess.Column("COMPANYID", IsNullable = true, Length = 50)]
+        public string COMPANYID { get; set; }
     }
 }

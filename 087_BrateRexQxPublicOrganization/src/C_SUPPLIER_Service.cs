@@ -22,5 +22,7 @@ namespace BrateRex.Qx.Public.Organization
     /// </summary>
     public class C_SUPPLIER_Service : ServiceBase<C_SUPPLIER>
     {
+        public static C_SUPPLIER_Service I { get { return BrateRex.Qx.ERP.Helper.SC<C_SUPPLIER_Service>.I; } }
+
     }
 }

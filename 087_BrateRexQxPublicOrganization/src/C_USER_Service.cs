@@ -9,6 +9,8 @@ namespace BrateRex.Qx.Public.Organization
 {
     public class C_USER_Service : ServiceBase<C_USER>
     {
+        public static C_USER_Service I { get { return BrateRex.Qx.ERP.Helper.SC<C_USER_Service>.I; } }
+
         /// <summary>
         /// Returns anonymous rows, so callers get a non-generic list. itemCount is the total before
         /// paging and pageIndex/pageSize only limit the rows returned.

@@ -7,5 +7,7 @@ namespace BrateRex.Qx.Public.Organization
     /// </summary>
     public class LU_US_DE_Service : ServiceBase<LU_US_DE>
     {
+        public static LU_US_DE_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LU_US_DE_Service>.I; } }
+
     }
 }

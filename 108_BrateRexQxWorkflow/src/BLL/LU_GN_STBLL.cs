@@ -19,6 +19,8 @@ namespace BrateRex.Qx.Workflow.BLL
 		/// threads, so the data layer must not keep per-call state.
 		/// </summary>
 		private static readonly iLU_GN_ST dal = DataAccess.LU_GN_STDAL();
+
+		public static LU_GN_STBLL I { get { return BrateRex.Qx.ERP.Helper.SC<LU_GN_STBLL>.I; } }
         
 		public LU_GN_ST GetWorkFlowNodeInfoByBusinessNoAndCompanyID(string EntityID, string strBusinessNO, string strCompanyID)
         {

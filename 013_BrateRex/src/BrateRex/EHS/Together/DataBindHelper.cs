@@ -14,6 +14,7 @@ using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.ORM.OpenAccess;
 using BrateRex.Qx.Outage.Service;
 using BrateRex.Qx.Public.Organization;
+using OrderBy = BrateRex.Qx.ORM.OpenAccess.OrderBy;
 
 namespace BrateRex.EHS.Together
 {

@@ -36,6 +36,7 @@ using BrateRex.Qx.Interface.EHS.EHSInterface;
 using BrateRex.Qx.Permit.Serivce;
 using OA_ADDWORKFLOW = BrateRex.Qx.Public.Workflow.OA_ADDWORKFLOW;
 using LU_GN_ST = BrateRex.Qx.Workflow.Domain.LU_GN_ST;
+using OA_ADDWORKFLOWLOG = BrateRex.Qx.Public.Workflow.OA_ADDWORKFLOWLOG;
 
 namespace BrateRex.EHS.Together
 {
@@ -136,7 +137,7 @@ namespace BrateRex.EHS.Together
             // list and skips the service call.
             if (ENTITYID != null && ENTITYID.FirstOrDefault() != null)
             {
-                WaitApproval = SC<OA_ADDWORKFLOW_Service>.I.GetAllWaitApprovalList(UserName, ENTITYID, CompanyID).ToList();
+                WaitApproval = BrateRex.Qx.ERP.Helper.SC<OA_ADDWORKFLOW_Service>.I.GetAllWaitApprovalList(UserName, ENTITYID, CompanyID).ToList();
 
                 #region 专业特殊化配置
                 //排除其它
@@ -147,21 +148,21 @@ namespace BrateRex.EHS.Together
                 //特殊取消  0121-110104-0000098  转包申请 节点类型包括 审批、  1（送审 然后会变成审批、）
                 var WaitApprovalCancel = WaitApproval.Where(o => (o.FORMID == "PE_Permit") && o.UPNODENUM != Convert.ToInt32(RESNO)).ToList();
                 //风险评议 计分评估  FormID RA_RA_RA  0121-130102-0000214
-                var WaitApprovalRiskScore = (from o in SC<BrateRex.Qx.JSA.Service.RA_RA_RA_Service>.I.GetList(o => o.MODULE_ID == "EHS", null, 10, null) select o.RA_RA_NO_P).ToList();
+                var WaitApprovalRiskScore = (from o in BrateRex.Qx.ERP.Helper.SC<BrateRex.Qx.JSA.Service.RA_RA_RA_Service>.I.GetList(o => o.MODULE_ID == "EHS", null, 10, null) select o.RA_RA_NO_P).ToList();
                 List<OA_ADDWORKFLOW> WaitApprovalRiskScore_list = new List<OA_ADDWORKFLOW>();
                 foreach (var item in WaitApprovalRiskScore)
                 {
                     // A bill number without a matching RiskAssess workflow row is skipped.
-                    OA_ADDWORKFLOW starobj = SC<OA_ADDWORKFLOW_Service>.I.GetOne(o => o.FORMID == "RiskAssess" && o.AD_BI_NO == item);
+                    OA_ADDWORKFLOW starobj = BrateRex.Qx.ERP.Helper.SC<OA_ADDWORKFLOW_Service>.I.GetOne(o => o.FORMID == "RiskAssess" && o.AD_BI_NO == item);
                     if (starobj != null) { WaitApprovalRiskScore_list.Add(starobj); }
                 }
 
                 //计分综合分析 FormID RA_TP_RA  单号待定 0121-140528-0000894
-                var WaitApprovalMutualScore = (from o in SC<BrateRex.Qx.Outage.Service.RA_TP_RA_Service>.I.GetList(o => o.MODULE_ID == "EHS", null, 10, null) select o.RA_TP_NO_P).ToList();
+                var WaitApprovalMutualScore = (from o in BrateRex.Qx.ERP.Helper.SC<BrateRex.Qx.Outage.Service.RA_TP_RA_Service>.I.GetList(o => o.MODULE_ID == "EHS", null, 10, null) select o.RA_TP_NO_P).ToList();
                 List<OA_ADDWORKFLOW> WaitApprovalMutualScore_list = new List<OA_ADDWORKFLOW>();
                 foreach (var item in WaitApprovalMutualScore)
                 {
-                    OA_ADDWORKFLOW starobj = SC<OA_ADDWORKFLOW_Service>.I.GetOne(o => o.FORMID == "PE_RiskEvaluation" && o.AD_BI_NO == item);
+                    OA_ADDWORKFLOW starobj = BrateRex.Qx.ERP.Helper.SC<OA_ADDWORKFLOW_Service>.I.GetOne(o => o.FORMID == "PE_RiskEvaluation" && o.AD_BI_NO == item);
                     if (starobj != null) { WaitApprovalRiskScore_list.Add(starobj); }
                 }
                 WaitApproval1.AddRange(WaitApprovalCancel);
@@ -197,10 +198,10 @@ namespace BrateRex.EHS.Together
             int allCount = 0;
             int pageCount = 0;
             //工作流
-            WorkFlowPublic workFlow = SC<WorkFlowPublic>.I;
+            WorkFlowPublic workFlow = BrateRex.Qx.ERP.Helper.SC<WorkFlowPublic>.I;
             //获得数据
             List<BrateRex.Qx.Workflow.Domain.OA_ADDWORKFLOW> sourceData = workFlow.GetUserAddWorkFlowList
-                (sUserId, sEntity, "", null, "", "承包商安全管理系统", null, null, "5", pageSize, pageIndex, out pageCount, out allCount).OrderBy(p => p.FLOWNAME).ToList();
+                (sUserId, sEntity, "", null, "", "承包商安全管理系统", null, null, "5", pageSize, pageIndex, ref allCount, ref pageCount).OrderBy(p => p.FLOWNAME).ToList();
             //对象赋值--该流程或这节点如何做限制
             var datas = from w in sourceData
                         let FORMID = w.FORMID//流程类型编号
@@ -328,7 +329,7 @@ namespace BrateRex.EHS.Together
             {
                 // The node is compared as text, so GN_TO_ST must hold the same string form that
                 // decimal.ToString produces for this node.
-                OA_ADDWORKFLOWLOG log = SC<OA_ADDWORKFLOWLOG_Service>.I.GetOne(o => o.WORKFLOWNAME == strBill && o.GN_TO_ST == node.ToString());
+                OA_ADDWORKFLOWLOG log = BrateRex.Qx.ERP.Helper.SC<OA_ADDWORKFLOWLOG_Service>.I.GetOne(o => o.WORKFLOWNAME == strBill && o.GN_TO_ST == node.ToString());
                 if (log != null)
                 {
                     s = log.USERNAME;
@@ -340,7 +341,7 @@ namespace BrateRex.EHS.Together
         //根据表单ID 表单号获取工作负责人
         private string GetUS_FZ_ID(string strBill, string strEntityID)
         {
-            SA_WO_SD_Service permitService = SC<SA_WO_SD_Service>.I;
+            SA_WO_SD_Service permitService = BrateRex.Qx.ERP.Helper.SC<SA_WO_SD_Service>.I;
             CM_PL_WK_Service workService = new CM_PL_WK_Service();
             if (!string.IsNullOrEmpty(strBill))
             {
@@ -414,7 +415,7 @@ namespace BrateRex.EHS.Together
             {
                 if (strEntityID == "PE_Permit" || strEntityID == "PE_FJPermit")
                 {
-                    var filter = SC<SA_WO_SD_Service>.I.GetOne(o => o.WO_SD_NO_P == strBill);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<SA_WO_SD_Service>.I.GetOne(o => o.WO_SD_NO_P == strBill);
                     if (filter != null)
                     {
                         return filter.WO_SD_DE;
@@ -424,80 +425,80 @@ namespace BrateRex.EHS.Together
                 {
                     // Measure plans and risk forms are also filtered by this object's CompanyID,
                     // while the other branches match on the bill number alone.
-                    var filter = SC<CM_PL_WK_Service>.I.GetOne(a => a.PL_WK_WN_P == strBill && a.COMPANY_ID == CompanyID);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<CM_PL_WK_Service>.I.GetOne(a => a.PL_WK_WN_P == strBill && a.COMPANY_ID == CompanyID);
                     return filter == null ? string.Empty : filter.PL_WK_DE;
                 }//PE_RiskEvaluation/PE_TPRiskAssess
                 else if (strEntityID == "PE_RiskEvaluation" || strEntityID == "PE_TPRiskAssess")
                 {
-                    var filter = SC<RA_TP_RA_Service>.I.GetOne(a => a.RA_TP_NO_P == strBill && a.COMPANY_ID == CompanyID);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<RA_TP_RA_Service>.I.GetOne(a => a.RA_TP_NO_P == strBill && a.COMPANY_ID == CompanyID);
                     return filter == null ? string.Empty : filter.RA_TP_DE;
                 }
                 else if (strEntityID == "PE_RiskAssess")
                 {
-                    var filter = SC<RA_RA_RA_Service>.I.GetOne(a => a.RA_RA_NO_P == strBill && a.COMPANY_ID == CompanyID);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<RA_RA_RA_Service>.I.GetOne(a => a.RA_RA_NO_P == strBill && a.COMPANY_ID == CompanyID);
                     return filter == null ? string.Empty : filter.RA_RA_DE;
                 }
                 else if (strEntityID == "HiddenDanger" || strEntityID == "QHSE_Rationalization" || strEntityID == "Security_Check")
                 {
-                    var filter = SC<CM_PL_PJO_Service>.I.GetOne(a => a.PL_WK_WN_P == strBill);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<CM_PL_PJO_Service>.I.GetOne(a => a.PL_WK_WN_P == strBill);
                     return filter == null ? string.Empty : filter.PL_WK_FD;
                 }
                 else if (strEntityID == "QHSE_Rationalization" || strEntityID == "MT_Rectification")
                 {
-                    var filter = SC<CM_PL_PJO_Service>.I.GetOne(a => a.PL_WK_WN_P == strBill);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<CM_PL_PJO_Service>.I.GetOne(a => a.PL_WK_WN_P == strBill);
                     return filter == null ? string.Empty : filter.PL_WK_DE;
                 }
                 else if (strEntityID == "PE_Workorder" || strEntityID == "QHSE_NOSAPlan" || strEntityID == "QHSE_ToolsPlan"
                     || strEntityID == "QHSE_SP_EQScrapped")
                 {
-                    var filter = SC<CM_PL_WK_Service>.I.GetOne(a => a.PL_WK_WN_P == strBill);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<CM_PL_WK_Service>.I.GetOne(a => a.PL_WK_WN_P == strBill);
                     return filter == null ? string.Empty : filter.PL_WK_DE;
                 }
                 else if (strEntityID == "QHSE_Notice" || strEntityID == "QHSE_Dynamic" || strEntityID == "QHSE_Bright"
                      || strEntityID == "QHSE_Notice_News")
                 {
-                    var filter = SC<OPS_NOTICE_Service>.I.GetOne(a => a.BUL_RECID == strBill);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<OPS_NOTICE_Service>.I.GetOne(a => a.BUL_RECID == strBill);
                     return filter == null ? string.Empty : filter.BUL_TITLE;
                 }
                 else if (strEntityID == "QHSE_FAULT")
                 {
-                    var filter = SC<C_FAULT_Service>.I.GetOne(a => a.Q_CODE == strBill);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<C_FAULT_Service>.I.GetOne(a => a.Q_CODE == strBill);
                     return filter == null ? string.Empty : filter.Q_CONTENT;
                 }
                 else if (strEntityID == "QHSE_SafetyCondition")
                 {
-                    var filter = SC<SAFETYCONDITION_Service>.I.GetOne(a => a.SP_CODE == strBill);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<SAFETYCONDITION_Service>.I.GetOne(a => a.SP_CODE == strBill);
                     return filter == null ? string.Empty : filter.SP_EVENTPOINTS;
                 }
                 else if (strEntityID == "QHSE_WorkMeeting" || strEntityID == "QHSE_WorkReport" || strEntityID == "QHSE_WorkSummarize")
                 {
-                    var filter = SC<S_SAFETYINFOR_Service>.I.GetOne(a => a.S_CODE == strBill);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<S_SAFETYINFOR_Service>.I.GetOne(a => a.S_CODE == strBill);
                     return filter == null ? string.Empty : filter.S_THEME;
                 }
                 else if (strEntityID == "QHSE_LawsRegulations")
                 {
-                    var filter = SC<C_FAULT_Service>.I.GetOne(a => a.Q_CODE == strBill);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<C_FAULT_Service>.I.GetOne(a => a.Q_CODE == strBill);
                     return filter == null ? string.Empty : filter.Q_ACCIDENT_NAME;
                 }
                 else if (strEntityID == "SafetyDoc")
                 {
-                    var filter = SC<OPS_DOC_Service>.I.GetOne(a => a.DOCID == strBill);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<OPS_DOC_Service>.I.GetOne(a => a.DOCID == strBill);
                     return filter == null ? string.Empty : filter.DOCNAME;
                 }
 
                 //供应商申请
                 else if (strEntityID == "VSM_Vender")
                 {
-                    var filter = SC<C_SUPPLIER_Service>.I.GetOne(a => a.SU_CODE == strBill);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<C_SUPPLIER_Service>.I.GetOne(a => a.SU_CODE == strBill);
                     return filter == null ? string.Empty : filter.SU_NAME;
                 }
                 //年度审查
                 else if (strEntityID == "VSM_VenderAPP")
                 {
-                    var star = SC<LK_CO_SU_Service>.I.GetOne(a => a.CO_CODE == strBill);
+                    var star = BrateRex.Qx.ERP.Helper.SC<LK_CO_SU_Service>.I.GetOne(a => a.CO_CODE == strBill);
                     if (star != null)
                     {
-                        var user = SC<C_SUPPLIER_Service>.I.GetOne(o => o.SU_CODE == star.CO_SU_CODE);
+                        var user = BrateRex.Qx.ERP.Helper.SC<C_SUPPLIER_Service>.I.GetOne(o => o.SU_CODE == star.CO_SU_CODE);
                         if (user != null)
                         {
                             return star == null ? string.Empty : user.SU_NAME;
@@ -507,7 +508,7 @@ namespace BrateRex.EHS.Together
                 //项目申请
                 else if (strEntityID == "VSM_Project")
                 {
-                    var filter = SC<C_PROJECT_Service>.I.GetOne(a => a.PROJECT_ID == strBill);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<C_PROJECT_Service>.I.GetOne(a => a.PROJECT_ID == strBill);
                     return filter == null ? string.Empty : filter.PROJECT_NAME;
                 }
                 //项目临时申请,作业人员变更申请,工人证办理,安全业绩申请,工人证补办理,安全许可证办理,工人超时作业申请
@@ -515,7 +516,7 @@ namespace BrateRex.EHS.Together
                     || strEntityID == "VSM_Performance" || strEntityID == "VSM_PassCardRecover" || strEntityID == "VSM_SecurityLicense"
                     || strEntityID == "VSM_PE_Authorized" || strEntityID == "VSM_ProUserResApp")
                 {
-                    var filter = SC<C_APPLICATION_Service>.I.GetOne(a => a.AP_NO == strBill);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<C_APPLICATION_Service>.I.GetOne(a => a.AP_NO == strBill);
                     if (filter != null)
                     {
                         return filter.AP_DESC;
@@ -524,16 +525,16 @@ namespace BrateRex.EHS.Together
                 //违规登记
                 else if (strEntityID == "MT_Violation")
                 {
-                    var filter = SC<C_VIOLATION_Service>.I.GetOne(a => a.VI_NO == strBill);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<C_VIOLATION_Service>.I.GetOne(a => a.VI_NO == strBill);
                     return filter == null ? string.Empty : filter.VI_DESC;
                 }
                 //绩效权限申请
                 else if (strEntityID == "VSM_UserGroup")
                 {
-                    var star = SC<US_SE_AP_Service>.I.GetOne(a => a.LU_CODE == strBill);
+                    var star = BrateRex.Qx.ERP.Helper.SC<US_SE_AP_Service>.I.GetOne(a => a.LU_CODE == strBill);
                     if (star != null)
                     {
-                        var user = SC<C_USER_Service>.I.GetOne(o => o.US_CODE == star.US_CODE);
+                        var user = BrateRex.Qx.ERP.Helper.SC<C_USER_Service>.I.GetOne(o => o.US_CODE == star.US_CODE);
                         if (user != null)
                         {
                             return star == null ? string.Empty : "人员：" + user.US_NAME;
@@ -543,42 +544,42 @@ namespace BrateRex.EHS.Together
                 //奖励通知单
                 else if (strEntityID == "MT_Punish")
                 {
-                    var filter = SC<C_PUNISH_Service>.I.GetOne(a => a.PU_NO == strBill);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<C_PUNISH_Service>.I.GetOne(a => a.PU_NO == strBill);
                     return filter == null ? string.Empty : filter.PU_DESC;
                 }
                 //年度评审
                 else if (strEntityID == "MT_Assess")
                 {
-                    var filter = SC<C_ASSESS_Service>.I.GetOne(a => a.AS_NO == strBill);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<C_ASSESS_Service>.I.GetOne(a => a.AS_NO == strBill);
                     return filter == null ? string.Empty : filter.AS_CONTENT;
                 }
                 //考核申请单
                 else if (strEntityID == "MT_Evaluate")
                 {
-                    var filter = SC<C_EVALUATE_Service>.I.GetOne(a => a.EV_NO == strBill);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<C_EVALUATE_Service>.I.GetOne(a => a.EV_NO == strBill);
                     return filter == null ? string.Empty : filter.EV_DESC;
                 }
                 //考试申请,考试维护
                 else if (strEntityID == "VSM_Train2" || strEntityID == "VSM_Train3")
                 {
-                    var filter = SC<TR_PA_TS_Service>.I.GetOne(a => a.PA_TS_ID == strBill);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<TR_PA_TS_Service>.I.GetOne(a => a.PA_TS_ID == strBill);
                     return filter == null ? string.Empty : filter.PA_TS_DE;
                 }
                 else if (strEntityID == "Security_Check")
                 {
-                    var filter = SC<TR_PA_TS_Service>.I.GetOne(a => a.PA_TS_ID == strBill);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<TR_PA_TS_Service>.I.GetOne(a => a.PA_TS_ID == strBill);
                     return filter == null ? string.Empty : filter.PA_TS_DE;
                 }
                 //内操人员
                 else if (strEntityID == "QX_Car")
                 {
-                    var filter = SC<LU_US_CAR_Service>.I.GetOne(p => p.US_CAR_NO_P == strBill);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<LU_US_CAR_Service>.I.GetOne(p => p.US_CAR_NO_P == strBill);
                     return filter == null ? string.Empty : filter.US_CAR_DE;
                 }
                 //工器具报废
                 else if (strEntityID == "QHSE_ToolScrapped")
                 {
-                    var filter = SC<LK_EQ_US_Service>.I.GetOne(p => p.EQ_US_ID == strBill);
+                    var filter = BrateRex.Qx.ERP.Helper.SC<LK_EQ_US_Service>.I.GetOne(p => p.EQ_US_ID == strBill);
                     return filter == null ? string.Empty : filter.EQ_US_DE;
                 }
             }

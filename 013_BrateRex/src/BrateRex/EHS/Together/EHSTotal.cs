@@ -24,6 +24,8 @@ using BrateRex.Qx.Sys.BLL;
 using BrateRex.Qx.Together;
 using BrateRex.Qx.Workflow;
 using BrateRex.Qx.Workflow.BLL;
+using T_ACCOUNT = BrateRex.Qx.Public.Organization.T_ACCOUNT;
+using T_ACCOUNT_GROUP = BrateRex.Qx.Security.Domain.T_ACCOUNT_GROUP;
 
 namespace BrateRex.EHS.Together
 {

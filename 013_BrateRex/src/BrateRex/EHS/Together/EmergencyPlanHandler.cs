@@ -9,6 +9,7 @@ using BrateRex.Qx.Extensions;
 using BrateRex.EHS.Domain;
 using BrateRex.Qx.Workflow.BLL;
 using BrateRex.EHS.Service;
+using LU_GN_ST = BrateRex.Qx.Workflow.Domain.LU_GN_ST;
 
 namespace BrateRex.EHS.Together
 {

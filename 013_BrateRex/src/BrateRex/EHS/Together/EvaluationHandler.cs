@@ -14,6 +14,7 @@ using BrateRex.EHS.Domain;
 using BrateRex.Qx.Outage.Domain;
 using BrateRex.Qx.Outage.Service;
 using BrateRex.EHS.Service;
+using LU_GN_ST = BrateRex.Qx.Workflow.Domain.LU_GN_ST;
 
 namespace BrateRex.EHS.Together
 {

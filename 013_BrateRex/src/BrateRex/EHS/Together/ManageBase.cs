@@ -190,9 +190,9 @@ namespace BrateRex.EHS.Together
             try
             {
                 var service = new OPS_LOOKUP_SETTING_Service("LU_MU_DE", type);
-                // Picks the first lookup row whose description is the MainUnit enum name; none
+                // Picks the first lookup row whose description is the 主送单位 (main unit) enum name; none
                 // found or any error returns null.
-                var model = service.GetList().Where(p => p.ITEM_DESC.Equals(LU_MU_DE_Service.UnitType.MainUnit.ToString())).FirstOrDefault();
+                var model = service.GetList().Where(p => p.ITEM_DESC.Equals(LU_MU_DE_Service.UnitType.主送单位.ToString())).FirstOrDefault();
 
                 return model == null ? null : model.ITEM_CODE;
             }
@@ -268,8 +268,8 @@ namespace BrateRex.EHS.Together
             try
             {
                 var service = new OPS_LOOKUP_SETTING_Service("LU_MU_DE", type);
-                // The same lookup as GetMainUnitType, but it matches the CCUnit enum name.
-                var model = service.GetList().Where(p => p.ITEM_DESC.Equals(LU_MU_DE_Service.UnitType.CCUnit.ToString())).FirstOrDefault();
+                // The same lookup as GetMainUnitType, but it matches the 抄送单位 (copied unit) enum name.
+                var model = service.GetList().Where(p => p.ITEM_DESC.Equals(LU_MU_DE_Service.UnitType.抄送单位.ToString())).FirstOrDefault();
 
                 return model == null ? null : model.ITEM_CODE;
             }

@@ -12,6 +12,7 @@ using BrateRex.Qx.Workflow.Domain;
 using BrateRex.Qx.Workflow.BLL;
 using BrateRex.EHS.Domain;
 using BrateRex.EHS.Service;
+using LU_GN_ST = BrateRex.Qx.Workflow.Domain.LU_GN_ST;
 
 namespace BrateRex.EHS.Together
 {

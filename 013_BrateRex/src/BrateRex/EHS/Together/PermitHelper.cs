@@ -6,6 +6,7 @@ using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.Public.Organization;
 using BrateRex.Qx.Security.BLL;
 using BrateRex.Qx.Security.Domain;
+using T_SECOBJS = BrateRex.Qx.Security.Domain.T_SECOBJS;
 
 namespace BrateRex.EHS.Together
 {

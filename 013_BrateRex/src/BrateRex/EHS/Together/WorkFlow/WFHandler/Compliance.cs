@@ -72,7 +72,7 @@ namespace BrateRex.EHS.Together.WorkFlow.WFHandler
 
                 // REMARK on the next node holds a comma-separated list of check names for this
                 // step. A null REMARK becomes an empty list.
-                LU_GN_ST luwn = SC<Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeInfo(entityID, billNo, nextNodeId);
+                LU_GN_ST luwn = BrateRex.Qx.ERP.Helper.SC<Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeInfo(entityID, billNo, nextNodeId);
                 var TypeList = luwn.REMARK == null ? "" : luwn.REMARK.Trim();
                 // Any non-empty result from the checks stops the submit and is shown to the user
                 // as the error.
@@ -160,7 +160,7 @@ namespace BrateRex.EHS.Together.WorkFlow.WFHandler
                 string EntityID = "QHSE_Compliance";
                 // The cancel status is the node named "作废" in this entity's workflow. It is looked
                 // up by name, not taken from configuration.
-                string NowNodeID = SC<Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeID("QHSE_Compliance", "作废");
+                string NowNodeID = BrateRex.Qx.ERP.Helper.SC<Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeID("QHSE_Compliance", "作废");
 
                 strValue = stch.ChangeStatue(EntityID, BillNo, NowNodeID, LoginInfo.CompanyCode, "");
                 if (strValue != "")

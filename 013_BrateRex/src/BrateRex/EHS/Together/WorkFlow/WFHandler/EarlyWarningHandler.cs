@@ -56,7 +56,7 @@ namespace BrateRex.EHS.Together.WorkFlow.WFHandler
 
                 // The checks for this step come from the REMARK field of the next node,
                 // comma-separated. Null is treated as no checks.
-                LU_GN_ST luwn = SC<Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeInfo(entityID, billNo, nextNodeId);
+                LU_GN_ST luwn = BrateRex.Qx.ERP.Helper.SC<Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeInfo(entityID, billNo, nextNodeId);
                 var TypeList = luwn.REMARK == null ? "" : luwn.REMARK.Trim();
 
                 // Only identity, node and person fields are passed. Approval type, content and

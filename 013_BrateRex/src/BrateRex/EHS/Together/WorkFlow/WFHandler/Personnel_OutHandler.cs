@@ -60,7 +60,7 @@ namespace BrateRex.EHS.Together.WorkFlow.WFHandler
                  strCompanyID = Entity.COMPANYID;
                  // The REMARK of the next node lists the checks to run. Null is treated as an
                  // empty list.
-                 LU_GN_ST luwn = SC<Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeInfo(entityID, billNo, nextNodeId);
+                 LU_GN_ST luwn = BrateRex.Qx.ERP.Helper.SC<Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeInfo(entityID, billNo, nextNodeId);
                  var TypeList = luwn.REMARK == null ? "" : luwn.REMARK.Trim();
                 strbreaker = CheckBeforeWorkflow(new CheckNeedInfo() {
                     EntityID = entityID,

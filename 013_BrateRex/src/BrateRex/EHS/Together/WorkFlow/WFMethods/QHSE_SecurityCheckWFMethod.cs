@@ -35,7 +35,7 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
                 // ID is reported even if several rows lack one.
                 foreach (LK_SC_LOG logs in HD_SCLOG) {
                     if (string.IsNullOrEmpty(logs.SC_LOG_PL)) {
-                        result = "请填写问题编号为{0}的整改责任人!".FormatWith(logs.SC_LOG_ID);
+                        result = BrateRex.Qx.Extensions.StringExtensions.FormatWith("请填写问题编号为{0}的整改责任人!", logs.SC_LOG_ID);
                         return result;
                     }
                 }
