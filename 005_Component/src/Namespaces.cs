@@ -42,6 +42,13 @@ namespace BrateRex.Qx.Resource.Domain.ORM { }
 namespace BrateRex.Qx.Resource.HelperInfo { }
 namespace BrateRex.Qx.Scantion.Helper { }
 namespace BrateRex.Qx.Scantion.HelperInfo { }
+namespace BrateRex.Qx.OA.IDAL { }
+namespace BrateRex.Qx.OA.IDAL.hq { }
+namespace BrateRex.Qx.OA.Organization { }
+namespace BrateRex.Qx.OA.Comment { }
+namespace BrateRex.Qx.OA.ServiceEntity { }
+namespace BrateRex.Qx.OA.Tools { }
+namespace BrateRex.Qx.Public.Interface { }
 
 // 032 (GalsaVel application layer)
 namespace BrateRex.EHS.Together.ViewModels { }
@@ -196,3 +203,40 @@ namespace BrateRex.Qx.Workflow.Definition.Common.Service { }
 namespace BrateRex.Qx.Workflow.Instance.Common.Service { }
 namespace BrateRex.Qx.Workflow.Service.Implement { }
 namespace BrateRex.Workflow.PackageLibraries { }
+// 036, 065 (stores and purchasing data layer) and the parts over it (021, 050, 064, 067: BrateRex.Qx.MM.DataLayer)
+namespace BrateRex.Qx.Utility { }
+namespace BrateRex.Qx.Utility.Logger { }
+namespace BrateRex.Qx.MM.DataLayer { }
+namespace BrateRex.Qx.MM.DataLayer.DBFactory.MM { }
+namespace BrateRex.Qx.MM.DataLayer.Helper { }
+namespace BrateRex.Qx.MM.DataLayer.LU { }
+namespace BrateRex.Qx.MM.DataLayer.MM.MM_WF_CompletePrj { }
+namespace BrateRex.Qx.MM.DataLayer.MM.MM_WF_RQ_GROUP { }
+namespace BrateRex.Qx.MM.DataLayer.MM.PurchActivitiesInfo { }
+namespace BrateRex.Qx.MM.DataLayer.MM_WF_CompletePrj { }
+namespace BrateRex.Qx.MM.DataLayer.Public.Interface { }
+namespace BrateRex.Qx.MM.Interface.OA.Helper { }
+namespace BrateRex.Qx.HZMMORM.Base { }
+namespace BrateRex.Qx.BRARATIA.Data { }
+namespace BrateRex.Qx.BRARATIA.Model { }
+namespace BrateRex.Qx.Core { }
+namespace BrateRex.Qx.ORM.Abstractions { }
+namespace BrateRex.Qx.ORM.Interfaces.Domain { }
+namespace BrateRex.Qx.ORM.OpenAccess.BP { }
+namespace BrateRex.Qx.ORM.OpenAccess.Conventions { }
+namespace BrateRex.Qx.ORM.OpenAccess.Enum { }
+namespace BrateRex.Qx.ORM.OpenAccess.Enums { }
+namespace BrateRex.Qx.ORM.OpenAccess.Interface { }
+namespace BrateRex.Qx.Public.Comm { }
+namespace BrateRex.Qx.Public.Dictionary { }
+namespace BrateRex.Qx.Public.Iface { }
+namespace BrateRex.Qx.Public.ObjectModel { }
+namespace BrateRex.Qx.Public.ServicePortal { }
+namespace BrateRex.Qx.Public.WF { }
+namespace BrateRex.Qx.Public.Widget { }
+namespace BrateRex.Qx.WFORM.Domain { }
+namespace BrateRex.Qx.MMORM.DbHelper { }
+namespace BrateRex.Qx.MMORM.Domain.Views { }
+namespace BrateRex.Qx.MMORM.Expressions { }
+namespace BrateRex.Qx.MMORM.Query { }
+namespace BrateRex.Qx.MMORM.Service.Views { }
