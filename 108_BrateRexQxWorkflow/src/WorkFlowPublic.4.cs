@@ -234,7 +234,7 @@ namespace BrateRex.Qx.Workflow
         /// <param name="SpContent">审批意见</param>
         /// <param name="ApproveType">审批类型：1为通过；2为驳回；3为提交；4为驳回上一节点；5为转办；6为会签;7为传阅，判断是否可进行下一步:0-当前节点未审批完成！1-可进去下一步！2-已到最后节点！9-发生异常</param>
         public void NewApproveAndRejectModle(string Account, string RealName, string JbUserID, string JbUserName, string EntityID,
-                                                                    string _NextNodeID, string BusinessID, string CompanyID, string SpContent, int ApproveType, string LsNodeids)
+                                                                    string _NextNodeID, string BusinessID, string CompanyID, string SpContent = "", int ApproveType = 1, string LsNodeids = "")
         {
             // Callers that do not name a source are treated as IsMobile = 0.
             NewApproveAndRejectModle(Account, RealName, JbUserID, JbUserName, EntityID, _NextNodeID, BusinessID, CompanyID, SpContent, ApproveType, LsNodeids,0);
