@@ -29,14 +29,6 @@ namespace BrateRex.EHS.Service
         }
 
         /// <summary>
-        /// The first <paramref name="top"/> rows that match (callers write GetList(where, top: 10)).
-        /// </summary>
-        public virtual IList<T> GetList(Expression<Func<T, bool>> predicate, int top)
-        {
-            return GetList(predicate, 0, top, null);
-        }
-
-        /// <summary>
         /// Maps the rows of raw SQL onto T0; pass values as parameters, not spliced into
         /// commandText.
         /// </summary>

@@ -224,7 +224,7 @@ namespace BrateRex.Qx.ORM.OpenAccess
             return result;
         }
 
-        public virtual IList<T> GetList(Expression<Func<T, bool>> predicate = null, int? pageIndex = null, int pageSize = 10, OrderBy orderBy = null)
+        public virtual IList<T> GetList(Expression<Func<T, bool>> predicate = null, int? pageIndex = null, int pageSize = 10, OrderBy orderBy = null, int? top = null)
         {
             var context = GetDBContext();
             var select = context.GetAll<T>();
@@ -233,6 +233,10 @@ namespace BrateRex.Qx.ORM.OpenAccess
                 select = select.Where(predicate);
             }
             select = select.PreparePagingAndOrdering(pageIndex, pageSize, orderBy);
+            if (top.HasValue)
+            {
+                select = select.Take(top.Value);
+            }
             var result = select.ToList();
             return result;
         }

@@ -16,6 +16,8 @@ namespace BrateRex.Qx.VSMS.Service
     /// </summary>
     public class C_VIOLATION_Service : ServiceBase<C_VIOLATION>
     {
+        public static C_VIOLATION_Service I { get { return BrateRex.Qx.ERP.Helper.SC<C_VIOLATION_Service>.I; } }
+
         /// <summary>
         /// 根据条件进行分页的列表数据集合。
         /// </summary>

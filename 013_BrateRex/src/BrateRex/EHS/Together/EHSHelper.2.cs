@@ -99,8 +99,8 @@ namespace BrateRex.EHS.Together
                         if (_C_APPLICATION != null)
                         {
                             // AP_US_NODE == null selects people no longer held at any review node.
-                            // count: 10 is passed with it, so at most ten names may show.
-                            var list = LK_AP_US_Service.I.GetList(p => p.AP_US_NO == _C_APPLICATION.AP_NO && p.AP_US_NODE == null, count: 10);
+                            // top: 10 is passed with it, so at most ten names may show.
+                            var list = LK_AP_US_Service.I.GetList(p => p.AP_US_NO == _C_APPLICATION.AP_NO && p.AP_US_NODE == null, top: 10);
                             if (list.Count == 0) throw new Exception("所有人员资料都未通过审核");
                             alUsers = list.Select(p => p.AP_US_NAME).ToArray();
                         }
@@ -113,7 +113,7 @@ namespace BrateRex.EHS.Together
                     if (_C_PE_add_Application.C_PROJECT != null) strProName = _C_PE_add_Application.C_PROJECT.PROJECT_NAME;
                     if (Content.Contains("{Users}"))//如果含有通知人员  则查询施工单位
                     {
-                        var list = LK_AP_US_Service.I.GetList(p => p.AP_US_NO == _C_PE_add_Application.AP_NO && p.AP_US_NODE == null, count: 10);
+                        var list = LK_AP_US_Service.I.GetList(p => p.AP_US_NO == _C_PE_add_Application.AP_NO && p.AP_US_NODE == null, top: 10);
                         if (list.Count == 0) throw new Exception("所有人员资料都未通过审核");
                         alUsers = list.Select(p => p.AP_US_NAME).ToArray();
                     }
@@ -125,7 +125,7 @@ namespace BrateRex.EHS.Together
                     if (_APPLY_Application.C_PROJECT != null) strProName = _APPLY_Application.C_PROJECT.PROJECT_NAME;
                     if (Content.Contains("{Users}"))//如果含有通知人员  则查询施工人员
                     {
-                        Expression<Func<LK_AP_US, bool>> exprWhere = LK_AP_US.TrueExpr;
+                        Expression<Func<LK_AP_US, bool>> exprWhere = Extend<LK_AP_US>.TrueExpr;
                         // Only people who were checked and marked as needed are listed.
                         exprWhere = exprWhere.And(p => p.AP_US_NO == _APPLY_Application.AP_US_NO && p.AP_US_IFCHECK == true && p.AP_US_IFNEED == true);
                         // Touch-screen applications need both the exam and the pass flag, whatever
@@ -142,7 +142,7 @@ namespace BrateRex.EHS.Together
                             if (EXAM_LEVEL == "1") exprWhere = exprWhere.And(p => p.AP_US_RESIT == true);
                             else exprWhere = exprWhere.And(p => p.AP_US_RESIT == true && p.AP_US_RESIT2 == true && p.AP_US_RESIT3 == true);
                         }
-                        var list = LK_AP_US_Service.I.GetList(exprWhere, count: 10);
+                        var list = LK_AP_US_Service.I.GetList(exprWhere, top: 10);
                         if (list.Count == 0) throw new Exception("所有办证人员都未通过");
                         alUsers = list.Select(p => p.AP_US_NAME).ToArray();
                     }
@@ -156,7 +156,7 @@ namespace BrateRex.EHS.Together
                     {
                         // This case never throws on an empty list, so {Users} then stays as it is
                         // in the text.
-                        var list = LK_TI_US_Service.I.GetList(p => p.TI_US_NO == _Ti_Application.AP_NO && p.TI_US_IFPASS == true, count: 10);
+                        var list = LK_TI_US_Service.I.GetList(p => p.TI_US_NO == _Ti_Application.AP_NO && p.TI_US_IFPASS == true, top: 10);
                         alUsers = list.Select(p => p.TI_US_NAME).ToArray();
                     }
                     break;
@@ -194,7 +194,7 @@ namespace BrateRex.EHS.Together
 
             string[] alUsers = strValue.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
             // strValue is split on commas, with empty entries dropped, so "a,,b" gives two codes.
-            return C_USER_Service.I.GetList(p => alUsers.Contains(p.US_CODE), count: 10);
+            return C_USER_Service.I.GetList(p => alUsers.Contains(p.US_CODE), top: 10);
         }
 
         /// <summary>
@@ -266,7 +266,7 @@ namespace BrateRex.EHS.Together
                     // Other suppliers are listed only for company users who hold the
                     // Power_AccessCompany read right, and SU_TRADE "0" filters which ones. The "├"
                     // prefix shows them as children of the user's own company.
-                    var alSu = C_SUPPLIER_Service.I.GetList(p => p.SU_TRADE == "0" && p.SU_CODE != LoginInfo.CompanyCode,count:10).OrderBy(p => p.SU_CODE);
+                    var alSu = C_SUPPLIER_Service.I.GetList(p => p.SU_TRADE == "0" && p.SU_CODE != LoginInfo.CompanyCode,top:10).OrderBy(p => p.SU_CODE);
                     foreach (var item in alSu)
                     {
                         cbxCompany.Items.Add(new RadComboBoxItem("├" + item.SU_SHORTNAME, item.SU_CODE));

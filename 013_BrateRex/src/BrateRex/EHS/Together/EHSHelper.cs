@@ -131,7 +131,7 @@ namespace BrateRex.EHS.Together
         {
             string user = ConfigHelper.GetAppSetting("SynUser");
             string pwd = ConfigHelper.GetAppSetting("SynPwd");
-            AxWebService oSAP = new AxWebService();
+            APIService.AxWebService oSAP = new APIService.AxWebService();
             QueryProject qryProj = new QueryProject();
             qryProj.PR_NO = sPrNo;
             qryProj.PR_NAME = sPrName;
@@ -224,7 +224,7 @@ namespace BrateRex.EHS.Together
 
             // The result is the users holding the VSM_TEAM_ZR permission whose department is in
             // the expanded set, joined as a comma-separated code list.
-            var us = BrateRex.Qx.ERP.Helper.PermitHelper.PermitUserList("VSM_TEAM_ZR", CompanyID, new Security(1), false).Where(p => alDepts.Contains(p.US_DEPARTID)).ToArray();
+            var us = PermitHelper.PermitUserList("VSM_TEAM_ZR", CompanyID, new Security(1), false).Where(p => alDepts.Contains(p.US_DEPARTID)).ToArray();
             if (us.Count() > 0)
                 return string.Join(",", us.Select(p => p.US_CODE).ToArray());
             else
@@ -269,7 +269,7 @@ namespace BrateRex.EHS.Together
                             {
                                 //  获取人员类型变更管理人员
                                 var lsPr = LK_PR_LE_Service.I.GetList(p => p.PR_LE_CODE == eApp.AP_PROJECT && p.PR_LE_COMPANY == CompanyID && p.DELETEFLAG == false);
-                                var alPrs = lsPr.Select(p => p.PR_LE_RESPID).ToArray();
+                                var alPrs = lsPr.Select(p => p.PR_LE_USER).ToArray();
                                 // Responsible persons from active LK_PR_LE rows are appended after
                                 // a comma. Duplicates of users already in the list are not
                                 // removed.
@@ -306,7 +306,7 @@ namespace BrateRex.EHS.Together
                             {
                                 //  获取人员类型变更管理人员
                                 var lsPr = LK_PR_LE_Service.I.GetList(p => p.PR_LE_CODE == eProUserApp.AP_PROJECT && p.PR_LE_COMPANY == CompanyID && p.DELETEFLAG == false);
-                                var alPrs = lsPr.Select(p => p.PR_LE_RESPID).ToArray();
+                                var alPrs = lsPr.Select(p => p.PR_LE_USER).ToArray();
                                 if (alPrs.Length > 0) sLeader += "," + string.Join(",", alPrs);
                                 //获取新的班组
                                 if (bAssign) sLeader = GetTeamUsers(eProUserApp.AP_TMCODE, CompanyID, sLeader);
@@ -327,7 +327,7 @@ namespace BrateRex.EHS.Together
                             {
                                 //  获取人员类型变更管理人员
                                 var lsPr = LK_PR_LE_Service.I.GetList(p => p.PR_LE_CODE == eVariProject.AP_PROJECT && p.PR_LE_COMPANY == CompanyID && p.DELETEFLAG == false);
-                                var alPrs = lsPr.Select(p => p.PR_LE_RESPID).ToArray();
+                                var alPrs = lsPr.Select(p => p.PR_LE_USER).ToArray();
                                 if (alPrs.Length > 0) sLeader += "," + string.Join(",", alPrs);
                             }
                         }
@@ -343,7 +343,7 @@ namespace BrateRex.EHS.Together
                         {
                             //  获取人员类型变更管理人员
                             var lsPr = LK_PR_LE_Service.I.GetList(p => p.PR_LE_CODE == eVioLation.VI_PROJECT && p.PR_LE_COMPANY == CompanyID && p.DELETEFLAG == false);
-                            var alPrs = lsPr.Select(p => p.PR_LE_RESPID).ToArray();
+                            var alPrs = lsPr.Select(p => p.PR_LE_USER).ToArray();
                             if (alPrs.Length > 0) sLeader += "," + string.Join(",", alPrs);
                         }
                         break;
@@ -443,7 +443,7 @@ namespace BrateRex.EHS.Together
                 }
                 if (sLeader.IsNullOrWhiteSpace())
                 {
-                    var lsAdmins = BrateRex.Qx.ERP.Helper.PermitHelper.PermitUserList("PUB_VENADMIN", "VENDER", new Security(0) { Access = true, Administrator = true }, true);
+                    var lsAdmins = PermitHelper.PermitUserList("PUB_VENADMIN", "VENDER", new Security(0) { Access = true, Administrator = true }, true);
                     // The fallback is every vendor administrator of the supplier who is in the
                     // YHDept section or who lists this company in the comma-separated US_TM_ID.
                     // The result may be empty.
@@ -459,7 +459,7 @@ namespace BrateRex.EHS.Together
                 }
                 if (sLeader.IsNullOrWhiteSpace())
                 {
-                    var lsAdmins = BrateRex.Qx.ERP.Helper.PermitHelper.PermitUserList("PUB_VENADMIN", "VENDER", new Security(0) { Access = true, Administrator = true }, true);
+                    var lsAdmins = PermitHelper.PermitUserList("PUB_VENADMIN", "VENDER", new Security(0) { Access = true, Administrator = true }, true);
                     // Here company membership is a substring test on US_COMPANY, so a company code
                     // that appears inside a longer code also matches.
                     sLeader = string.Join(",", lsAdmins.Where(p => p.RE_SU_ST == sSuCode && (p.US_SECTION == (int)VenderUserSection.YHDept || p.US_COMPANY.Contains(CompanyID))).Select(p => p.US_CODE).ToArray());
