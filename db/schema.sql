@@ -25745,3 +25745,4 @@ INSERT INTO oa_formtype (ID, NAME, COMPANYID, ENTITY_ID, MODULE_ID) VALUES
 INSERT INTO oa_diyform (ID, TYPEID, TYPE, FORMNAME, COMPANYID) VALUES
   ('PM_WF_ProjectList', '1601', '项目立项', '项目立项', 'C01'),
   ('PM_FiXEDVALUE_CG', '1602', '定值变更', '定值变更', 'C01');
+ALTER TABLE cm_re_tm ADD COLUMN SY_DEPARTMENT varchar(50), ADD COLUMN RE_TM_LD varchar(50), ADD COLUMN RE_TM_ZG varchar(50);
