@@ -104,3 +104,15 @@ namespace BrateRex.QX.Public.Organization { }
 namespace BrateRex.Qx.Public.Security { }
 namespace BrateRex.EHS.Exam.Domain.Enum { }
 namespace BrateRex.EHS.Exam.Domain.SearchDomain { }
+// 019, 020, 021 (EAM), 027, 028 (FI)
+namespace BrateRex.Qx.EAM.Domain.Attributes { }
+namespace BrateRex.Qx.EAM.Domain.Entity { }
+namespace BrateRex.Qx.EAM.Resources { }
+namespace BrateRex.Qx.EAM.Service.BasicSet { }
+namespace BrateRex.Qx.EAM.Service.Qx { }
+namespace BrateRex.Qx.Safety.Service { }
+namespace BrateRex.Qx.Security.DataAccess { }
+namespace BrateRex.Qx.Security.Service { }
+namespace BrateRex.Qx.Module.Common.Domain.BusinessObject { }
+namespace BrateRex.Qx.Public.Organization.Server.Modules.User { }
+namespace BrateRex.Qx.MM.DataLayer { }
