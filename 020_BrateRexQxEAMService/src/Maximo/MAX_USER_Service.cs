@@ -8,6 +8,8 @@ using BrateRex.Qx.Safety.Service;
 using BrateRex.Qx.Safety.Domain;
 using BrateRex.Qx.EAM.Cmn;
 using BrateRex.Qx.EAM.Service.Interface;
+using BrateRex.Qx.Public.Organization;
+using BrateRex.Qx.Public.Config;
 namespace BrateRex.Qx.EAM.Service.Maximo
 {
     public class MAX_USER_Service : ServiceBase<MAX_USER>, IUserService

@@ -8,7 +8,7 @@ namespace BrateRex.Qx.EAM.Cmn
         /// <summary>
         /// The object as JSON text (Newtonsoft.Json).
         /// </summary>
-        public static string ToJson(object obj)
+        public static string ToJson(this object obj)
         {
             return Newtonsoft.Json.JsonConvert.SerializeObject(obj);
         }
