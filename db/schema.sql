@@ -9983,6 +9983,20 @@ CREATE TABLE v_speuserstat (
   PRIMARY KEY (ROW_ID)
 );
 
+-- 114 (Permit helpers) and the workflow tables under BrateRex.Qx.Safety.WorkFlow.Domain
+CREATE TABLE wf_linkage_commit (
+  LINKAGE_ID int(11) NOT NULL,
+  SOURCEFLOWID int(11),
+  SOURCENODEID int(11),
+  SOURCENEXTID int(11),
+  ENTITYID varchar(100),
+  FLOWID int(11),
+  NODEID int(11),
+  NEXTNODEID int(11),
+  APPROVETYPE int(11),
+  PRIMARY KEY (LINKAGE_ID)
+);
+
 -- 019/020/021 EAM and 027/028 finance (h14).
 -- Work orders (070 CM_PL_WK) and maintenance plans (070 CM_TA_PM) that the EAM workflow handlers (021) read
 -- and set the status of, with every mapped column. cm_pl_wk, item and matusetrans hold more short text columns

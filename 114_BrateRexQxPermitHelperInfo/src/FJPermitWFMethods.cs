@@ -17,6 +17,13 @@ using Newtonsoft.Json;
 using BrateRex.Qx.Doc.Service;
 using BrateRex.Qx.Doc.Domain;
 using BrateRex.Qx.SafetyMaximo.InterfaceNew;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
+using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
+using LU_SA_ZY = BrateRex.Qx.Public.Config.LU_SA_ZY;
+using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
+using T_OPTIONSCENTRAL_Service = BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL_Service;
 
 namespace BrateRex.Qx.Permit.HelperInfo
 {
@@ -33,12 +40,12 @@ namespace BrateRex.Qx.Permit.HelperInfo
 
         private Serivce.LK_SD_YD_Service _LK_SD_YD_Service = new Serivce.LK_SD_YD_Service();
         private BrateRex.Qx.Module.Common.Service.LK_SA_BZ_Service _LK_SA_BZ_Service = new LK_SA_BZ_Service();
-        private BrateRex.Qx.Module.Common.Service.C_USER_Service _C_USER_Service = new C_USER_Service();
+        private BrateRex.Qx.Public.Organization.C_USER_Service _C_USER_Service = new C_USER_Service();
         private Serivce.LU_SD_TY_Service _LU_SD_TY_Service = new Serivce.LU_SD_TY_Service();
         private JSA.Service.RA_RA_RA_Service _RA_RA_RA_Service = new BrateRex.Qx.JSA.Service.RA_RA_RA_Service();
         private BrateRex.Qx.Module.Common.Service.LK_US_ZY_Service _LK_US_ZY_Service = new LK_US_ZY_Service();
         private BrateRex.Qx.Module.Common.Service.LK_US_ST_Service _LK_US_ST_Service = new LK_US_ST_Service();
-        private BrateRex.Qx.Doc.Service.LU_US_DE_Service _LU_US_DE_Service = new LU_US_DE_Service();
+        private BrateRex.Qx.Public.Organization.LU_US_DE_Service _LU_US_DE_Service = new LU_US_DE_Service();
         private int milliseconds = 20000;
 
         private string guid = "";
@@ -997,7 +1004,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 string BusinessName = string.Empty;
                 // The workflow helper returns node "10"'s timestamp through the EntityID ref
                 // parameter. That value is parsed as a date below.
-                string NextUserID = Together.Helper.GetWorkFlow_UserName("PE_FJPermit", strFJPE, null, "10", ref EntityID, ref BusinessName);
+                string NextUserID = Together.Helper.GetWorkFlow_UserName("PE_FJPermit", strFJPE, null, "10", out EntityID, out BusinessName);
 
                 DateTime? PermitWF_EDTime = null;
                 if (!string.IsNullOrEmpty(EntityID))
