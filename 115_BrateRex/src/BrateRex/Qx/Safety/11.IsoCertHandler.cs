@@ -24,6 +24,7 @@ using LU_GN_ST = BrateRex.Qx.Workflow.Domain.LU_GN_ST;
 
 namespace BrateRex.Qx.Safety
 {
+    using Helper = BrateRex.Qx.Together.Helper;
     /// <summary>
     /// Workflow handler for isolation certificates (entity "PE_IsoCert"). Every method returns an
     /// empty string on success and a message on failure, and the workflow engine reports that

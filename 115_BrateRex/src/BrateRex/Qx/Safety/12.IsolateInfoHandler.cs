@@ -17,6 +17,7 @@ using BrateRex.Qx.IsForceTicket.HelperInfo;
 
 namespace BrateRex.Qx.Safety
 {
+    using Helper = BrateRex.Qx.Together.Helper;
     /// <summary>
     /// Workflow handler for isolation measures (entity "PE_IsolateInfo"). An empty return means
     /// success.

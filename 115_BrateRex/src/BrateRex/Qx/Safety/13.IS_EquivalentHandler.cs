@@ -16,6 +16,7 @@ using BrateRex.Qx.Module.Common.Service;
 
 namespace BrateRex.Qx.Safety
 {
+    using Helper = BrateRex.Qx.Together.Helper;
     /// <summary>
     /// Workflow handler for equivalent-isolation records (entity "PE_IS_Equivalent"). No checks are
     /// defined.

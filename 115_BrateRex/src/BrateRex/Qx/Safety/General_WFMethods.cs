@@ -21,7 +21,7 @@ namespace BrateRex.Qx.Safety
      BrateRex.Qx.Module.Common.Service.LK_US_ZY_Service _LK_US_ZY_Service = new BrateRex.Qx.Module.Common.Service.LK_US_ZY_Service();
      BrateRex.Qx.Resource.Service.LK_SD_RO_Service lk_sd_ro_service = BrateRex.Qx.SC<BrateRex.Qx.Resource.Service.LK_SD_RO_Service>.I;
      BrateRex.Qx.Resource.Service.LK_US_SD_RO_Service lk_us_sd_ro_service = BrateRex.Qx.SC<BrateRex.Qx.Resource.Service.LK_US_SD_RO_Service>.I;
-     BrateRex.Qx.Doc.Service.LU_US_DE_Service _LU_US_DE_Service = new BrateRex.Qx.Doc.Service.LU_US_DE_Service();
+     BrateRex.Qx.Public.Organization.LU_US_DE_Service _LU_US_DE_Service = new BrateRex.Qx.Public.Organization.LU_US_DE_Service();
      BrateRex.Qx.IsoCert.Service.SA_SA_IC_Service _SA_SA_IC_Service = new BrateRex.Qx.IsoCert.Service.SA_SA_IC_Service();
      BrateRex.Qx.Extensions.DatePick dtPicker = new BrateRex.Qx.Extensions.DatePick();
      BrateRex.Qx.Permit.HelperInfo.lPermit peClass = new BrateRex.Qx.Permit.HelperInfo.lPermit();
@@ -381,7 +381,7 @@ namespace BrateRex.Qx.Safety
                  string strNextNode = string.Empty;
                  // The send-back runs only when this person is allowed to send it back. curNodeId
                  // is filled by that check and used by the send-back.
-                 if (Bll_OA_ADDWORKFLOW.CheckGetBackRespon(strRaId, strRaNo, strCompanyID, strPersonID, ref curNodeId, ref strNextFlow, ref strNextNode))
+                 if (Bll_OA_ADDWORKFLOW.CheckGetBackRespon(strRaId, strRaNo, strCompanyID, strPersonID, out curNodeId, out strNextFlow, out strNextNode))
                  {
                      Bll_OA_ADDWORKFLOW.GetBackWorkFlow(strRaId, strRaNo, strCompanyID, strPersonID, GN_FR_ST, curNodeId);
 
@@ -652,7 +652,7 @@ namespace BrateRex.Qx.Safety
              string NextPersonNames_Print = string.Empty;
              // Names of the next approvers come from their IDs. Any lookup message stops the
              // method before linked flows change.
-             strMsg = stch.GetUserNameByID(NextPersonIDs, ref NextPersonNames_Print);
+             strMsg = stch.GetUserNameByID(NextPersonIDs, out NextPersonNames_Print);
              if (!string.IsNullOrEmpty(strMsg))
              {
                  return strMsg = "查询接收人的名称时出错!" + strMsg;
@@ -767,7 +767,7 @@ namespace BrateRex.Qx.Safety
              int curNodeId = 0;
              string strNextFlow = string.Empty;
              string strNextNode = string.Empty;
-             if (Bll_OA_ADDWORKFLOW.CheckGetBackRespon(strTypeReplace, strFJPE, strCompanyID, strPersonID, ref curNodeId, ref strNextFlow, ref strNextNode))
+             if (Bll_OA_ADDWORKFLOW.CheckGetBackRespon(strTypeReplace, strFJPE, strCompanyID, strPersonID, out curNodeId, out strNextFlow, out strNextNode))
              {
                  // The send-back uses the node it came from and the node given by the permission
                  // check.
@@ -842,7 +842,7 @@ namespace BrateRex.Qx.Safety
              int curNodeId = 0;
              string strNextFlow = string.Empty;
              string strNextNode = string.Empty;
-             if (Bll_OA_ADDWORKFLOW.CheckGetBackRespon(strTypeIC, strIcCo, strCompanyID, strPersonID, ref curNodeId, ref strNextFlow, ref strNextNode))
+             if (Bll_OA_ADDWORKFLOW.CheckGetBackRespon(strTypeIC, strIcCo, strCompanyID, strPersonID, out curNodeId, out strNextFlow, out strNextNode))
              {
                  Bll_OA_ADDWORKFLOW.GetBackWorkFlow(strTypeIC, strIcCo, strCompanyID, strPersonID, GN_FR_ST, curNodeId);
 

@@ -8,6 +8,7 @@ using BrateRex.Qx.Workflow.Domain;
 
 namespace BrateRex.Qx.Safety
 {
+    using Helper = BrateRex.Qx.Together.Helper;
     /// <summary>
     ///接地线工作流委托类
     /// </summary>

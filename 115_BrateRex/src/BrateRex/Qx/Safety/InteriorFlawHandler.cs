@@ -16,6 +16,7 @@ using BrateRex.Qx.Outage.HelperInfo;
 
 namespace BrateRex.Qx.Safety
 {
+    using Helper = BrateRex.Qx.Together.Helper;
     /// <summary>
     /// InteriorFlaw类型处理程序
     /// </summary>

@@ -16,6 +16,7 @@ using BrateRex.Qx.OperTicket.HelperInfo;
 
 namespace BrateRex.Qx.Safety
 {
+    using Helper = BrateRex.Qx.Together.Helper;
     /// <summary>
     /// 安健环工作流业务处理
     /// </summary>

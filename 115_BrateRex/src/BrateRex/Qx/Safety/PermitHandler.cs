@@ -48,6 +48,7 @@ using BrateRex.Qx.Security;
 
 namespace BrateRex.Qx.Safety
 {
+    using Helper = BrateRex.Qx.Together.Helper;
     /// <summary>
     /// Workflow handler for the "PE_Permit" entity. Every method returns "" (or null) to let the
     /// workflow continue, and returns a message to stop it.

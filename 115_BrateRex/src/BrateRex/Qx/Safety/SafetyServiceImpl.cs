@@ -13,6 +13,7 @@ using BrateRex.Qx.WorkflowControl;
 
 namespace BrateRex.Qx.Safety
 {
+    using Helper = BrateRex.Qx.Together.Helper;
 	public class RiskAssessHandler : IWFHandler
 	{
 		/// <summary>
@@ -443,7 +444,7 @@ namespace BrateRex.Qx.Safety
 			OPS_DOC _One = _OPS_DOC_Service.GetOne((OPS_DOC a) => a.DOCID == info.BillNo);
 			if (_One != null && !string.IsNullOrEmpty(_One.DOCTYPE))
 			{
-				VPP.Service.LU_MA_TY_Service lU_MA_TY_Service = new VPP.Service.LU_MA_TY_Service();
+				BrateRex.Qx.VPP.Service.LU_MA_TY_Service lU_MA_TY_Service = new BrateRex.Qx.VPP.Service.LU_MA_TY_Service();
 				LU_MA_TY lU_MA_TY = lU_MA_TY_Service.GetOne((LU_MA_TY a) => a.MA_TY_ID == _One.DOCTYPE);
 				if (lU_MA_TY != null && lU_MA_TY.MA_TY_TY.HasValue)
 				{

@@ -10,6 +10,7 @@ using BrateRex.Qx.WorkflowControl;
 
 namespace BrateRex.Qx.Safety
 {
+    using Helper = BrateRex.Qx.Together.Helper;
     /// <summary>
     ///工作票许可工作流委托类
     /// </summary>

@@ -11,6 +11,7 @@ using BrateRex.Qx.Together;
 
 namespace BrateRex.Qx.Safety
 {
+    using Helper = BrateRex.Qx.Together.Helper;
     /// <summary>
     /// Map query provider for plant areas. Only the tooltip and the hazard work permit count are
     /// filled in; the other members return null, false or nothing.

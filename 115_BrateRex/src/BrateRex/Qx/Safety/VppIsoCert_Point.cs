@@ -18,6 +18,7 @@ using BrateRex.Qx.Safety;
 using BrateRex.Qx.Together;
 namespace BrateRex.Qx.Safety
 {
+    using Helper = BrateRex.Qx.Together.Helper;
     ///<summary>
     /// VPP业务脚本-VppIsoCert_Point
     ///</summary>

@@ -18,6 +18,7 @@ using BrateRex.Qx.Safety.WorkFlow.Domain;
 
 namespace BrateRex.Qx.Safety
 {
+    using Helper = BrateRex.Qx.Together.Helper;
     public class VppPermit : IVPPQuery
     {
 

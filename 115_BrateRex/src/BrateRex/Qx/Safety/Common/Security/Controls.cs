@@ -21,6 +21,7 @@ using T_CON_BU = BrateRex.Qx.Public.Config.T_CON_BU;
 
 namespace BrateRex.Qx.Safety.Common.Security
 {
+    using Helper = BrateRex.Qx.Together.Helper;
     /// <summary>
     /// Applies stored per-company, per-workflow-state control settings and the user's rights to the
     /// controls of a Web Forms page, and checks required fields before saving.

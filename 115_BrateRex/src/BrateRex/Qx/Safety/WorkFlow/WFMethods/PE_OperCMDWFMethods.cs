@@ -14,6 +14,7 @@ using BrateRex.Qx.Module.Common.Domain;
 
 namespace BrateRex.Qx.Safety.WorkFlow.WFMethods
 {
+    using Helper = BrateRex.Qx.Together.Helper;
     /// <summary>
     /// 运行方式指令相关方法
     /// </summary>
