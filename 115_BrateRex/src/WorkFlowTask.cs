@@ -181,7 +181,7 @@ public class WorkFlowTask
                                         {
                                             // This runs inside the loop, so the work-order lookup
                                             // is repeated for every approver.
-                                            string workorder = Fac.GetPro(wfInfo.PersonID).GetWorkOrder(wfInfo.BillNo, wfInfo.EntityID);
+                                            string workorder = BrateRex.Qx.Safety.WorkFlow.Fac.GetPro(wfInfo.PersonID).GetWorkOrder(wfInfo.BillNo, wfInfo.EntityID);
                                             // If entity is null, ENTITY_NAME throws, and the error
                                             // is logged through the outer catch.
                                             string sSubject = string.Format("{0} {1} 编辑的记录编号为 {2}的 {3} {4}", strDsp,
@@ -205,7 +205,7 @@ public class WorkFlowTask
                             else
                             {
                                 #region 同意
-                                string workorder = Fac.GetPro(wfInfo.PersonID).GetWorkOrder(wfInfo.BillNo, wfInfo.EntityID);
+                                string workorder = BrateRex.Qx.Safety.WorkFlow.Fac.GetPro(wfInfo.PersonID).GetWorkOrder(wfInfo.BillNo, wfInfo.EntityID);
                                 // Unlike the branch above, this places PersonID in the subject
                                 // where PersonName would be, and it opens an inactive task
                                 // addressed back to the acting person.
