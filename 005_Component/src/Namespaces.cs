@@ -523,7 +523,6 @@ namespace BrateRex.Qx.ORM.OpenAccess.IRepository { }
 namespace BrateRex.Qx.ORM.OpenAccess.Implementation { }
 namespace BrateRex.Qx.ORM.OpenAccess.Repository { }
 namespace BrateRex.Qx.ORM.Repository { }
-namespace BrateRex.Qx.OpenAccess { }
 namespace BrateRex.Qx.PM.Budget.Dao { }
 namespace BrateRex.Qx.PM.Interface.Service { }
 namespace BrateRex.Qx.PM.OpenAccess.BLL { }

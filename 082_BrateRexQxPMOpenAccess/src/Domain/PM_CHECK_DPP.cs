@@ -1,6 +1,5 @@
 using System; 
 using BrateRex.Qx.ModelCore;
-using BrateRex.Qx.OpenAccess;
 using BrateRex.Qx.BLL.Workflow;
 using BrateRex.Qx.BLL.Organization;
 using BrateRex.Qx.BLL.Module;

@@ -19,6 +19,7 @@ using Directory = System.IO.Directory;
 
 namespace BrateRex.Qx.ERP.DocSearch.DocSearcher
 {
+    using Document = Lucene.Net.Documents.Document;
     public class ERPLuceneHelper
     {
         public ERPLuceneHelper()
