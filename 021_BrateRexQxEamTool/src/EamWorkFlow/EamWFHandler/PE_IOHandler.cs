@@ -7,6 +7,7 @@ using BrateRex.Qx.Public.Organization;
 using BrateRex.Qx.EamTool.EamWorkFlow.EamWFMethods;
 using BrateRex.Qx.Together;
 using BrateRex.Qx.Workflow.BLL;
+using BrateRex.Qx.Workflow.Domain;
 
 namespace BrateRex.Qx.EamTool.EamWorkFlow.EamWFHandler
 {
@@ -136,7 +137,7 @@ namespace BrateRex.Qx.EamTool.EamWorkFlow.EamWFHandler
 
                 // The cancel status comes from the company setting WK_Config_Cancel. When that
                 // setting is null or empty, status "22" is used instead.
-                string cancelNodeID = Helper.PE_Config_Cancel(strCompanyID, "WK_Config_Cancel");
+                string cancelNodeID = Together.Helper.PE_Config_Cancel(strCompanyID, "WK_Config_Cancel");
                 if (!string.IsNullOrEmpty(cancelNodeID))
                 {
                     msg = stch.ChangeStatue(EntityID, BillNo, cancelNodeID, strCompanyID);

@@ -6,6 +6,7 @@ using BrateRex.Qx.Module.Common.Domain;
 using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.Together;
 using BrateRex.Qx.Workflow.BLL;
+using BrateRex.Qx.Workflow.Domain;
 
 
 namespace BrateRex.Qx.EamTool.EamWorkFlow.EamWFHandler
@@ -142,7 +143,7 @@ namespace BrateRex.Qx.EamTool.EamWorkFlow.EamWFHandler
 
                 // The cancel status comes from KKS_Config_Cancel, or "5" when that setting is null
                 // or empty.
-                string cancelNodeID = Helper.PE_Config_Cancel(LoginInfo.CompanyCode, "KKS_Config_Cancel");
+                string cancelNodeID = Together.Helper.PE_Config_Cancel(LoginInfo.CompanyCode, "KKS_Config_Cancel");
                 if (!string.IsNullOrEmpty(cancelNodeID))
                 {
                     msg = stch.ChangeStatue(EntityID, BillNo, cancelNodeID, LoginInfo.CompanyCode);

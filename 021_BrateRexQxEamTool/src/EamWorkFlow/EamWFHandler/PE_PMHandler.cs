@@ -7,6 +7,7 @@ using BrateRex.Qx.Public.Organization;
 using BrateRex.Qx.EamTool.EamWorkFlow.EamWFMethods;
 using BrateRex.Qx.Together;
 using BrateRex.Qx.Workflow.BLL;
+using BrateRex.Qx.Workflow.Domain;
 
 namespace BrateRex.Qx.EamTool.EamWorkFlow.EamWFHandler
 {
