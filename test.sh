@@ -1,5 +1,6 @@
 #!/usr/bin/env bash
-# Builds everything (BrateRex.sln) and runs the tests under Mono against a new MariaDB database.
+# Builds everything (BrateRex.sln) and runs the tests under Mono against a new MariaDB database,
+# one test class after another (the classes share the database and the record-number counters).
 set -eu
 ROOT=$(cd "$(dirname "$0")" && pwd)
 cd "$ROOT"
@@ -8,4 +9,4 @@ dotnet build BrateRex.sln -v:q -nologo -clp:ErrorsOnly
 PACKAGES=$(dotnet nuget locals global-packages --list | sed 's/^[^:]*: *//')
 trap 'db/db.sh stop' EXIT
 db/db.sh start
-mono "$PACKAGES/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" tests/bin/BrateRex.Tests.dll -noshadow "$@"
+mono "$PACKAGES/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" tests/bin/BrateRex.Tests.dll -noshadow -parallel none "$@"
