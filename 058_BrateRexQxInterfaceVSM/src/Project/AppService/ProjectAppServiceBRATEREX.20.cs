@@ -259,7 +259,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
         /// and actual deduction. It returns an empty string on success, otherwise the first error
         /// message, and then no worker row is updated.
         /// </summary>
-        private string SaveUserList(IList<EHS.Domain.V_LK_VI_ST> listLK_VI_ST, EHS.Domain.C_PROJECT _C_PROJECT ,string VI_NO, string VI_GIST, List<IUpdateViolationDto.UsInfo> UsInfos)
+        private string SaveUserList(IList<BrateRex.EHS.Domain.V_LK_VI_ST> listLK_VI_ST, BrateRex.EHS.Domain.C_PROJECT _C_PROJECT ,string VI_NO, string VI_GIST, List<IUpdateViolationDto.UsInfo> UsInfos)
         {
             VSMS.Service.LK_VI_US_Service service_LK_VI_US = new VSMS.Service.LK_VI_US_Service();
             try

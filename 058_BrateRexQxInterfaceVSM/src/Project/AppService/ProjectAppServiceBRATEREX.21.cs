@@ -38,7 +38,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
 {
     /* 项目安全作业违章管理
      */
-    public partial class ProjectAppServiceBRATEREX : WorkFlowSrvBase, IProjectAppService, IFormAppService
+    public partial class ProjectAppServiceBRATEREX : WorkFlowSrvBase, BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.IProjectAppService, IFormAppService
     {
         /// <summary>
         /// 获取人员列表

@@ -18,7 +18,7 @@ using BrateRex.Qx.GalsaVel.Application.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.VSM.Project;
 using BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.PhoneMode;
-using BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.PhoneMode.Phone_LK_VI_ST;
+using static BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.PhoneMode.Phone_LK_VI_ST;
 using BrateRex.Qx.GalsaVel.Application.Public.Form;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
@@ -286,7 +286,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
         /// <param name="CompanyID">公司id</param>
         /// <param name="NodeID"></param>
         /// <returns>流程节点结构</returns>
-        public LU_GN_ST GetNodeInfo(WorkFlowPublic wfPublic, string EntityID, string BusinessID,
+        public BrateRex.Qx.Workflow.Domain.LU_GN_ST GetNodeInfo(WorkFlowPublic wfPublic, string EntityID, string BusinessID,
                     string CompanyID, string NodeID = "")
         {
             NodeEntity nEnty = new NodeEntity();
@@ -336,7 +336,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
         #endregion
 
         #region 流程列表
-        public IList<OA_ADDWORKFLOW> GetUserAddWorkFlowList(string strAccount, string Entitys, string BusinessID, string DepartMentID, string Attn, string strModuleID, DateTime? StartTime, DateTime? EndTime, DateTime? NewTime, int SelectMode, int PageSize, int PageIndex, ref int RecordCount, ref int PageCount)
+        public IList<BrateRex.Qx.Workflow.Domain.OA_ADDWORKFLOW> GetUserAddWorkFlowList(string strAccount, string Entitys, string BusinessID, string DepartMentID, string Attn, string strModuleID, DateTime? StartTime, DateTime? EndTime, DateTime? NewTime, int SelectMode, int PageSize, int PageIndex, ref int RecordCount, ref int PageCount)
         {
             return null;
         }

@@ -11,7 +11,7 @@ using BrateRex.Qx.GalsaVel.Application.Module.Module.WF;
 using BrateRex.Qx.GalsaVel.Application.Module.VSM.Project;
 using BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.PhoneMode;
-using BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.PhoneMode.Phone_LK_VI_ST;
+using static BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.PhoneMode.Phone_LK_VI_ST;
 using BrateRex.Qx.GalsaVel.Application.Public.Form;
 using BrateRex.Qx.GalsaVel.Application.Public.Form.Dto;
 using BrateRex.Qx.GalsaVel.Application.Public.WF;
@@ -274,7 +274,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
             }
             return outDto;
         }
-        public LU_GN_ST GetNodeInfo(WorkFlowPublic wfPublic, string EntityID, string BusinessID, string CompanyID, string NodeID = "")
+        public BrateRex.Qx.Workflow.Domain.LU_GN_ST GetNodeInfo(WorkFlowPublic wfPublic, string EntityID, string BusinessID, string CompanyID, string NodeID = "")
         {
             NodeEntity nodeEntity = new NodeEntity();
             // With no node id the current node is looked up; a given id picks that node.
@@ -382,7 +382,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
             return lResult;
         }
 
-        public IList<OA_ADDWORKFLOW> GetUserAddWorkFlowList(string strAccount, string Entitys, String BusinessID,string DepartMentID, string Attn, string strModuleID, DateTime? StartTime, DateTime? EndTime, DateTime? NewTime, int SelectMode, int PageSize, int PageIndex, ref int RecordCount, ref int PageCount)
+        public IList<BrateRex.Qx.Workflow.Domain.OA_ADDWORKFLOW> GetUserAddWorkFlowList(string strAccount, string Entitys, String BusinessID,string DepartMentID, string Attn, string strModuleID, DateTime? StartTime, DateTime? EndTime, DateTime? NewTime, int SelectMode, int PageSize, int PageIndex, ref int RecordCount, ref int PageCount)
         {
             string fields = "select * from (select awf.ID,awf.ISREADER,awf.UPNODENUM, awf.AD_BI_NO,awf.COMPANYID,awf.FLOWID,awf.UPNODENAME,awf.FORMNAME,awf.FLOWNAME,awf.JBROBJECTID,awf.JBROBJECTNAME,";
             fields += " awf.NAME,awf.STATE,awf.NOWTIMES,awf.UPTIMESET,awf.FQREALNAME,awf.USERNAME,awf.REALNAME,awf.JKREALNAME,awf.UNIT,awf.BILLDATE,awf.FLOWNUMBER,awf.YJBOBJECNAME,awf.FORMTITLE,awf.EMERGENCYTYPE,";

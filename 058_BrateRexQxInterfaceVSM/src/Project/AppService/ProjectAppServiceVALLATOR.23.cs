@@ -148,7 +148,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
         }
 
 
-        public Qx.GalsaVel.Application.Module.VSM.Project.PhoneMode.Phone_LK_AP_US GetPhone_LK_AP_US(EHS.Domain.LK_AP_US _LK_AP_US, string ApType)
+        public Qx.GalsaVel.Application.Module.VSM.Project.PhoneMode.Phone_LK_AP_US GetPhone_LK_AP_US(BrateRex.EHS.Domain.LK_AP_US _LK_AP_US, string ApType)
         {
             string ModuleType = string.Empty;
 
