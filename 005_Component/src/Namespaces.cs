@@ -452,3 +452,5 @@ namespace PM.Common.Database { }
 namespace PM.DAO { }
 namespace PMProject { }
 namespace PMProject.Component { }
+namespace BrateRex.Qx.GalsaVel.Application.BP.Bussiness { }
+namespace BrateRex.Qx.GalsaVel.Application.BP.BussWorkFlowLog { }

@@ -17,7 +17,7 @@ namespace BrateRex.Qx.Interface.EOM.Record
     /// <summary>
     /// App办公记录单
     /// </summary>
-    public class RecordAppServiceHZ : WorkFlowSrvBase, IRecordAppService, IFormAppService
+    public partial class RecordAppServiceHZ : WorkFlowSrvBase, IRecordAppService, IFormAppService
     {
         #region EOM
         /// <summary>

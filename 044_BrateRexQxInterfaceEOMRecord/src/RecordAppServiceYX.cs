@@ -15,7 +15,7 @@ using System.Resources;
 
 namespace BrateRex.Qx.Interface.EOM.Record
 {
-    public class RecordAppServiceYX : WorkFlowSrvBase, IRecordAppService, IFormAppService
+    public partial class RecordAppServiceYX : WorkFlowSrvBase, IRecordAppService, IFormAppService
     {
         /// <summary>
         /// 转义SQL字符串中的单引号

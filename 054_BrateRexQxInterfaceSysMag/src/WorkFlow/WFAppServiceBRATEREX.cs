@@ -755,7 +755,7 @@ cast(awf.ID as decimal)ID ,awf.FORMID,awf.FORMNUMBER,awf.FORMNAME,awf.FLOWID,awf
                         case "C_Order":
                         case "C_ProOrder":
                             {
-                                BrateRex.Qx.MM.Local.Service.C_PURCHASEORDER_SERVICE _C_PURCHASEORDER_SERVICE = new MM.Local.Service.C_PURCHASEORDER_SERVICE();
+                                BrateRex.Qx.MM.Local.Service.C_PURCHASEORDER_SERVICE _C_PURCHASEORDER_SERVICE = new BrateRex.Qx.MM.Local.Service.C_PURCHASEORDER_SERVICE();
                                 BrateRex.Qx.MM.Local.Domain.C_PURCHASEORDER _C_PURCHASEORDER = _C_PURCHASEORDER_SERVICE.GetOne(a => a.PO_CODE == BillNo);
                                 if (_C_PURCHASEORDER != null)
                                 {
@@ -769,7 +769,7 @@ cast(awf.ID as decimal)ID ,awf.FORMID,awf.FORMNUMBER,awf.FORMNAME,awf.FLOWID,awf
                         case "C_DirRequisition":
                         case "C_SellRequisition":
                             {
-                                BrateRex.Qx.MM.Local.Service.C_REQUISITION_SERVICE _C_REQUISITION_SERVICE = new MM.Local.Service.C_REQUISITION_SERVICE();
+                                BrateRex.Qx.MM.Local.Service.C_REQUISITION_SERVICE _C_REQUISITION_SERVICE = new BrateRex.Qx.MM.Local.Service.C_REQUISITION_SERVICE();
                                 BrateRex.Qx.MM.Local.Domain.C_REQUISITION _C_REQUISITION = _C_REQUISITION_SERVICE.GetOne(a => a.RQ_CODE == BillNo);
                                     if (_C_REQUISITION != null)
                                     {
@@ -788,7 +788,7 @@ cast(awf.ID as decimal)ID ,awf.FORMID,awf.FORMNUMBER,awf.FORMNAME,awf.FLOWID,awf
                         case "C_ProPreInquiry":
                         case "C_ProTender":
                             {
-                                BrateRex.Qx.MM.Local.Service.C_TENDER_Service _C_TENDER_Service = new MM.Local.Service.C_TENDER_Service();
+                                BrateRex.Qx.MM.Local.Service.C_TENDER_Service _C_TENDER_Service = new BrateRex.Qx.MM.Local.Service.C_TENDER_Service();
                                 BrateRex.Qx.MM.Local.Domain.C_TENDER _C_TENDER = _C_TENDER_Service.GetOne(a => a.TE_CODE == BillNo);
                                 if (_C_TENDER != null)
                                 {

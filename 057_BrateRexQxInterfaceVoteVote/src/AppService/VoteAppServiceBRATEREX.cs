@@ -11,6 +11,8 @@ using System.Configuration;
 using BrateRex.Qx.Security.Domain;
 using BrateRex.Qx.Security.BLL;
 using System.Data;
+using IGetAttachListDto = BrateRex.Qx.GalsaVel.Application.Module.Vote.Vote.Dto.IGetAttachListDto;
+using OGetAttachListDto = BrateRex.Qx.GalsaVel.Application.Module.Vote.Vote.Dto.OGetAttachListDto;
 
 namespace BrateRex.Qx.Interface.Vote.Vote.AppService
 {

@@ -21,10 +21,12 @@ using BrateRex.Qx.OA.Model;
 using DBUtility;
 using System.Data.Common;
 using System.Data.OracleClient;
+using IGetAttachListDto = BrateRex.Qx.GalsaVel.Application.Module.Vote.Vote.Dto.IGetAttachListDto;
+using OGetAttachListDto = BrateRex.Qx.GalsaVel.Application.Module.Vote.Vote.Dto.OGetAttachListDto;
 
 namespace BrateRex.Qx.Interface.Vote.Vote.AppService
 {
-    public class VoteAppServiceYX : WorkFlowSrvBase, IVoteAppService, IFormAppService
+    public partial class VoteAppServiceYX : WorkFlowSrvBase, IVoteAppService, IFormAppService
     {
         /// <summary>
         /// 获取投票明细信息

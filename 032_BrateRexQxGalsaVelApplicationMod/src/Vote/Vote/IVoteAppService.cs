@@ -47,7 +47,7 @@ namespace BrateRex.Qx.GalsaVel.Application.Module.Vote.Vote
         /// </summary>
         /// <param name="_IGetAttachListDto"></param>
         /// <returns></returns>
-        OGetAttachListDto GetAttachList(Application.Dto.IGetAttachListDto _IGetAttachListDto);
+        OGetAttachListDto GetAttachList(IGetAttachListDto _IGetAttachListDto);
 
         /// <summary>
         /// 在前端问卷发起时获取项目参与单位
