@@ -598,3 +598,5 @@ namespace BrateRex.Qx.Workflow.SWMS.Domain { }
 namespace BrateRex.Qx.Workflow.Service.V110 { }
 namespace BrateRex.Qx.Workflow.WFC { }
 namespace BrateRex.QxSecurity.Domain { }
+namespace BrateRex.Qx.GalsaVel.Application.BP.Bussiness { }
+namespace BrateRex.Qx.GalsaVel.Application.BP.BussWorkFlowLog { }
