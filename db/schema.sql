@@ -26745,3 +26745,6 @@ CREATE TABLE lochierarchy (
   PRIMARY KEY (LOCHIERARCHYID)
 );
 SET SESSION innodb_strict_mode = 1;
+
+-- Maximo interface (090 BrateRex.Qx.SafetyMaximo): the work-order status text the factories show.
+ALTER TABLE lu_wo_st ADD COLUMN WO_ST_DE varchar(100);
