@@ -600,3 +600,9 @@ namespace BrateRex.Qx.Workflow.WFC { }
 namespace BrateRex.QxSecurity.Domain { }
 namespace BrateRex.Qx.GalsaVel.Application.BP.Bussiness { }
 namespace BrateRex.Qx.GalsaVel.Application.BP.BussWorkFlowLog { }
+namespace BrateRex.Qx.Extensions.Security { }
+namespace BrateRex.Qx.Together.BLL { }
+namespace BrateRex.Qx.Workflow.DAO { }
+namespace BrateRex.Qx.Extensions.ValidationHelper.Extension { }
+namespace BrateRex.Qx.Together.Interface { }
+namespace BrateRex.Qx.Together.Interface.WorkFlow.Service { }
