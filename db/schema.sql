@@ -26745,3 +26745,13 @@ CREATE TABLE lochierarchy (
   PRIMARY KEY (LOCHIERARCHYID)
 );
 SET SESSION innodb_strict_mode = 1;
+
+-- 042 EHS interface (h1): columns its General app service reads from 070's lookups
+ALTER TABLE lu_no_ty ADD COLUMN NO_TY_ID varchar(50), ADD COLUMN NO_TY_NM varchar(50), ADD COLUMN NO_TY_DE varchar(50), ADD COLUMN NO_TY_TY varchar(50);
+ALTER TABLE lu_hd_lv ADD COLUMN HD_LV_ID varchar(50), ADD COLUMN HD_LV_NM varchar(50);
+CREATE TABLE cm_ta_pm_un (
+  TA_PM_UN varchar(50),
+  DELETEFLAG int(11),
+  TA_PM_UT varchar(50),
+  TA_PM_TI int(11)
+);

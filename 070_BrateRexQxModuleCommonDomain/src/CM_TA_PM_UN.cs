@@ -13,5 +13,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         public string TA_PM_UN { get; set; }
         [Telerik.OpenAccess.Column("DELETEFLAG", IsNullable = true)]
         public int? DELETEFLAG { get; set; }
+
+        [Telerik.OpenAccess.Column("TA_PM_UT", IsNullable = true, Length = 50)]
+        public string TA_PM_UT { get; set; }
+
+        [Telerik.OpenAccess.Column("TA_PM_TI", IsNullable = true)]
+        public int? TA_PM_TI { get; set; }
     }
 }

@@ -14,5 +14,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 
         [Telerik.OpenAccess.Column("HD_LV_OR", IsNullable = true)]
         public int? HD_LV_OR { get; set; }
+
+        [Telerik.OpenAccess.Column("HD_LV_ID", IsNullable = true, Length = 50)]
+        public string HD_LV_ID { get; set; }
+
+        [Telerik.OpenAccess.Column("HD_LV_NM", IsNullable = true, Length = 50)]
+        public string HD_LV_NM { get; set; }
     }
 }

@@ -13,5 +13,17 @@ namespace BrateRex.Qx.Module.Common.Domain
         public string MU_PA_TY_ID { get; set; }
         [Telerik.OpenAccess.Column("COMPANYID", IsNullable = true, Length = 50)]
         public string COMPANYID { get; set; }
+
+        [Telerik.OpenAccess.Column("NO_TY_ID", IsNullable = true, Length = 50)]
+        public string NO_TY_ID { get; set; }
+
+        [Telerik.OpenAccess.Column("NO_TY_NM", IsNullable = true, Length = 50)]
+        public string NO_TY_NM { get; set; }
+
+        [Telerik.OpenAccess.Column("NO_TY_DE", IsNullable = true, Length = 50)]
+        public string NO_TY_DE { get; set; }
+
+        [Telerik.OpenAccess.Column("NO_TY_TY", IsNullable = true, Length = 50)]
+        public string NO_TY_TY { get; set; }
     }
 }

@@ -18,7 +18,7 @@ namespace BrateRex.Qx.Interface.EHS.Synthesize
     using BrateRex.Qx.Together;
     using BrateRex.EHS.Together;
     using System.Net.Security;
-    using BrateRex.Qx.GalsaVel.Application.Module.EHS.Synthesize.PhoneModel.PhoneWorkFlow;
+    using static BrateRex.Qx.GalsaVel.Application.Module.EHS.Synthesize.PhoneModel.PhoneWorkFlow;
     using BrateRex.Qx.GalsaVel.Application.Module.EHS.Synthesize;
     using BrateRex.Qx.GalsaVel.Application.Public.Form;
     using BrateRex.Qx.GalsaVel.Channel.Public.Org;

@@ -37,7 +37,7 @@ using BrateRex.Qx.Public.Organization;
 
 namespace BrateRex.Qx.Interface.EHS.Interface.AppService
 {
-    public class InterfaceAppServiceBRATEREX : IInterfaceAppService, IFormAppService
+    public partial class InterfaceAppServiceBRATEREX : IInterfaceAppService, IFormAppService
     {
         /// <summary>
         /// 主管部门 
@@ -102,11 +102,11 @@ namespace BrateRex.Qx.Interface.EHS.Interface.AppService
                                 // A link already tying this EHS user to this safety user under the
                                 // same contractor means nothing to do, which keeps repeated pushes
                                 // from adding duplicates.
-                                Domain.LK_SR_US LK_SR_US_SR_NO_M = _LK_SR_US_Service.GetOne(o => o.SR_US_SR_NO == _IGetUserFromSafetyDto.SR_US_SR_NO && o.SR_US_US_NO == item.US_CODE_EHS && o.SR_US_US_NO_SAF == itemus.US_CODE_SAF);
+                                BrateRex.EHS.Domain.LK_SR_US LK_SR_US_SR_NO_M = _LK_SR_US_Service.GetOne(o => o.SR_US_SR_NO == _IGetUserFromSafetyDto.SR_US_SR_NO && o.SR_US_US_NO == item.US_CODE_EHS && o.SR_US_US_NO_SAF == itemus.US_CODE_SAF);
                                 if (LK_SR_US_SR_NO_M == null)
                                 {
                                     //解决安监修改负责人无法同步问题 
-                                    Domain.LK_SR_US LK_SR_US_SR_NO_SAFEMPTY = _LK_SR_US_Service.GetOne(o => o.SR_US_SR_NO == _IGetUserFromSafetyDto.SR_US_SR_NO && o.SR_US_US_NO == item.US_CODE_EHS && string.IsNullOrEmpty(o.SR_US_US_NO_SAF));
+                                    BrateRex.EHS.Domain.LK_SR_US LK_SR_US_SR_NO_SAFEMPTY = _LK_SR_US_Service.GetOne(o => o.SR_US_SR_NO == _IGetUserFromSafetyDto.SR_US_SR_NO && o.SR_US_US_NO == item.US_CODE_EHS && string.IsNullOrEmpty(o.SR_US_US_NO_SAF));
                                     if (LK_SR_US_SR_NO_SAFEMPTY != null)
                                     {
                                         LK_SR_US_SR_NO_SAFEMPTY.SR_US_US_NO_SAF = itemus.US_CODE_SAF;
@@ -124,7 +124,7 @@ namespace BrateRex.Qx.Interface.EHS.Interface.AppService
                                     }
                                     else   //没有用户  手动添加
                                     {
-                                        Domain.LK_SR_US _LK_SR_US = new Domain.LK_SR_US();
+                                        BrateRex.EHS.Domain.LK_SR_US _LK_SR_US = new BrateRex.EHS.Domain.LK_SR_US();
                                         _LK_SR_US.SR_US_US_NO = item.US_CODE_EHS;
                                         _LK_SR_US.SR_US_US_NM = item.US_NAME_EHS;
                                         // A new record number is drawn per insert, scoped to the
@@ -154,10 +154,10 @@ namespace BrateRex.Qx.Interface.EHS.Interface.AppService
                             // Looked up by contractor and EHS code only, so one unapproved
                             // placeholder is kept per person however often they are pushed without
                             // a match.
-                            Domain.LK_SR_US LK_SR_US_SR_NO_EHS = _LK_SR_US_Service.GetOne(o => o.SR_US_SR_NO == _IGetUserFromSafetyDto.SR_US_SR_NO && o.SR_US_US_NO == item.US_CODE_EHS);
+                            BrateRex.EHS.Domain.LK_SR_US LK_SR_US_SR_NO_EHS = _LK_SR_US_Service.GetOne(o => o.SR_US_SR_NO == _IGetUserFromSafetyDto.SR_US_SR_NO && o.SR_US_US_NO == item.US_CODE_EHS);
                             if (LK_SR_US_SR_NO_EHS == null)
                             {
-                                Domain.LK_SR_US _LK_SR_US = new Domain.LK_SR_US();
+                                BrateRex.EHS.Domain.LK_SR_US _LK_SR_US = new BrateRex.EHS.Domain.LK_SR_US();
                                 _LK_SR_US.SR_US_US_NO = item.US_CODE_EHS;
                                 _LK_SR_US.SR_US_US_NM = item.US_NAME_EHS;
                                 _LK_SR_US.SR_US_NO = _S_AutoCode.GetRecNewID("Q_Root_LK_SR_US", _IGetUserFromSafetyDto.CompanyID);

@@ -19,7 +19,7 @@ using BrateRex.Qx.Permit.Domain;
 using System.Data;
 using BrateRex.Qx.ERP.Helper;
 using System.Web.Script.Serialization;
-using BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.PhoneMode.PhoneWorkFlow;
+using static BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.PhoneMode.PhoneWorkFlow;
 using BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.Public;
 using BrateRex.Qx.HKWS.EHS.Service;
 using BrateRex.Qx.GalsaVel.Application.Dto;

@@ -70,7 +70,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
     /// <summary>
     /// 烹饪UAT H5 应用服务
     /// </summary>
-    public partial class PJOAppServiceLL : WorkFlowSrvBase, IPJOAppService, IFormAppService
+    public partial class PJOAppServiceLL : BrateRex.Qx.Workflow.WorkFlowSrvBase, IPJOAppService, IFormAppService
     {
         /// <summary>
         /// 获得单据标题

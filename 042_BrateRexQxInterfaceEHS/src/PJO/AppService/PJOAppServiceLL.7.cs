@@ -27,7 +27,7 @@ using System.Linq.Expressions;
 using BrateRex.Qx.ORM.OpenAccess;
 using BrateRex.Qx;
 using System.Data;
-using BrateRex.Qx.GalsaVel.Application.Module.Public.Form.PhoneMode;
+using BrateRex.Qx.GalsaVel.Application.Public.Form.PhoneMode;
 using BrateRex.Qx.GalsaVel.Application.Public.Form;
 using BrateRex.Qx.Public.Form.Service;
 using BrateRex.Qx.Public.Form.Domain;
@@ -37,7 +37,7 @@ using BrateRex.Qx.Sms.Model;
 using System.Web;
 using BrateRex.Qx.Public.Form.BLL;
 using BrateRex.Qx.Public.Form.Model;
-using BrateRex.Qx.GalsaVel.Application.Module.Public.Form.Dto;
+using BrateRex.Qx.GalsaVel.Application.Public.Form.Dto;
 
 
 namespace BrateRex.Qx.Interface.EHS.PJO.AppService

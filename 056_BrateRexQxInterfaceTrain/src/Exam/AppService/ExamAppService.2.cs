@@ -7,7 +7,7 @@ using BrateRex.EHS.Exam.Domain;
 using BrateRex.EHS.Exam.Service;
 using BrateRex.EHS.Together;
 using BrateRex.Qx.ERP.Helper;
-using BrateRex.Qx.GalsaVel.Application.Application;
+using BrateRex.Qx.GalsaVel.Application;
 using BrateRex.Qx.GalsaVel.Application.Dto;
 using BrateRex.Qx.GalsaVel.Application.Interface;
 using BrateRex.Qx.GalsaVel.Application.Module.Train.Exam;
@@ -34,7 +34,7 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
             OGetExamListDto Result = new OGetExamListDto() { State = MsgState.Faild };
             try
             {
-                List<string> list = _LK_US_TS_Service.GetList(o => o.US_TS_US_ID == _IgetExamListDto.AccountID && o.IS_READ == 0 && (o.TS_TO_DT > DateTime.Now || o.TS_TO_DT == null), PageSize: 10).Select(o => o.US_TS_TS_ID).ToList();
+                List<string> list = _LK_US_TS_Service.GetList(o => o.US_TS_US_ID == _IgetExamListDto.AccountID && o.IS_READ == 0 && (o.TS_TO_DT > DateTime.Now || o.TS_TO_DT == null), pageSize: 10).Select(o => o.US_TS_TS_ID).ToList();
                 List<Phone_TR_PA_TS> mylist = new List<Phone_TR_PA_TS>();
                 Phone_TR_PA_TSCount mylistCount = new Phone_TR_PA_TSCount();
 
@@ -49,20 +49,20 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
                     // 考试类型 ：指定部门
                     if (!String.IsNullOrEmpty(_C_USER_ONE.US_DEPARTID))
                     {
-                        listPA_TS_ID_05 = _TR_PA_TS_Service.GetList(o => o.PA_TS_US_TY == "Dept" && o.PA_TS_DP == _C_USER_ONE.US_DEPARTID && o.COMPANY_ID == _IgetExamListDto.CompanyID && o.PA_TS_ST == 1, PageSize: 10).Select(o => o.PA_TS_ID).ToList();
+                        listPA_TS_ID_05 = _TR_PA_TS_Service.GetList(o => o.PA_TS_US_TY == "Dept" && o.PA_TS_DP == _C_USER_ONE.US_DEPARTID && o.COMPANY_ID == _IgetExamListDto.CompanyID && o.PA_TS_ST == 1, pageSize: 10).Select(o => o.PA_TS_ID).ToList();
                     }
 
                     //考试类型 ：全部用户
-                    List<string> listPA_TS_ID_01 = _TR_PA_TS_Service.GetList(o => o.PA_TS_US_TY == "Company" && o.COMPANY_ID == _IgetExamListDto.CompanyID && o.PA_TS_ST == 1, PageSize: 10).Select(o => o.PA_TS_ID).ToList();
+                    List<string> listPA_TS_ID_01 = _TR_PA_TS_Service.GetList(o => o.PA_TS_US_TY == "Company" && o.COMPANY_ID == _IgetExamListDto.CompanyID && o.PA_TS_ST == 1, pageSize: 10).Select(o => o.PA_TS_ID).ToList();
 
                     List<string> listPA_TS_ID_09 = new List<string>();
 
                     IEnumerable<string> group_name = _T_ACCOUNT_GROUPBLL.GetGroupListByUserID(_IgetExamListDto.AccountID, _IgetExamListDto.CompanyID).Select(o => o.GROUP_NAME);
-                    IList<T_GROUP> list_group = _T_GROUP_Service.GetList(o => group_name.Contains(o.GROUP_NAME) && o.GROUP_COMPANY == _IgetExamListDto.CompanyID, PageSize: 10);
+                    IList<BrateRex.Qx.Public.Organization.T_GROUP> list_group = _T_GROUP_Service.GetList(o => group_name.Contains(o.GROUP_NAME) && o.GROUP_COMPANY == _IgetExamListDto.CompanyID, pageSize: 10);
 
-                    foreach (T_GROUP item in list_group)
+                    foreach (BrateRex.Qx.Public.Organization.T_GROUP item in list_group)
                     {
-                        List<string> list9 = _TR_PA_TS_Service.GetList(o => o.PA_TS_RE.IndexOf(item.GROUP_ID.ToString()) >= 0 && o.COMPANY_ID == _IgetExamListDto.CompanyID && o.PA_TS_ST == 1, PageSize: 10).Select(o => o.PA_TS_ID).ToList();
+                        List<string> list9 = _TR_PA_TS_Service.GetList(o => o.PA_TS_RE.IndexOf(item.GROUP_ID.ToString()) >= 0 && o.COMPANY_ID == _IgetExamListDto.CompanyID && o.PA_TS_ST == 1, pageSize: 10).Select(o => o.PA_TS_ID).ToList();
                         listPA_TS_ID_09.AddRange(list9);
                     }
                     all_list.AddRange(list);
@@ -75,10 +75,10 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
 
                     all_list.Distinct();
 
-                    List<string> PA_TS_ID2 = _LK_US_TS_Service.GetList(o => o.US_TS_US_ID == _IgetExamListDto.AccountID && o.IS_READ != 0 && o.US_TS_SC == null, PageSize: 10).Select(o => o.US_TS_TS_ID).Distinct().ToList();
+                    List<string> PA_TS_ID2 = _LK_US_TS_Service.GetList(o => o.US_TS_US_ID == _IgetExamListDto.AccountID && o.IS_READ != 0 && o.US_TS_SC == null, pageSize: 10).Select(o => o.US_TS_TS_ID).Distinct().ToList();
                     all_list = all_list.Except(PA_TS_ID2).ToList();
 
-                    IEnumerable<TR_PA_TS> model_TR_PA_TS_Listt = _TR_PA_TS_Service.GetList(p => all_list.Contains(p.PA_TS_ID) && p.PA_TS_TO > DateTime.Now && p.PA_TS_TY != "2", PageSize: 10).OrderByDescending(p => p.PA_TS_ID).Skip(_IgetExamListDto.PageIndex * _IgetExamListDto.PageSize).Take(_IgetExamListDto.PageSize);
+                    IEnumerable<TR_PA_TS> model_TR_PA_TS_Listt = _TR_PA_TS_Service.GetList(p => all_list.Contains(p.PA_TS_ID) && p.PA_TS_TO > DateTime.Now && p.PA_TS_TY != "2", pageSize: 10).OrderByDescending(p => p.PA_TS_ID).Skip(_IgetExamListDto.PageIndex * _IgetExamListDto.PageSize).Take(_IgetExamListDto.PageSize);
                     foreach (TR_PA_TS model2 in model_TR_PA_TS_Listt)
                     {
                         mylist.Add(GetPhone_TR_PA_TS(model2, _IgetExamListDto.CompanyID));
@@ -87,7 +87,7 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
                     {
                         mylistCount.listPhone_TR_PA_TS = mylist;
 
-                        mylistCount.Total = _TR_PA_TS_Service.GetList(p => all_list.Contains(p.PA_TS_ID) && p.PA_TS_TO > DateTime.Now && p.PA_TS_TY != "2", PageSize: 10).Count();
+                        mylistCount.Total = _TR_PA_TS_Service.GetList(p => all_list.Contains(p.PA_TS_ID) && p.PA_TS_TO > DateTime.Now && p.PA_TS_TY != "2", pageSize: 10).Count();
                         Result._Phone_TR_PA_TSCount = mylistCount;
                         Result.State = MsgState.Success;
                     }

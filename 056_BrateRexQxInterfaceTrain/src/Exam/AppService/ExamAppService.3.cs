@@ -132,20 +132,20 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
         {
             OUpdateExamDataDto _OUpdateExamDataDto = new OUpdateExamDataDto()
             {
-                State = 404
+                State = (BrateRex.Qx.GalsaVel.Application.Dto.MsgState)404
             };
             try
             {
                 if (_IUpdateExamDataDto == null)
                 {
                     _OUpdateExamDataDto.Content = "false|考试数据为空";
-                    _OUpdateExamDataDto.State = 500;
+                    _OUpdateExamDataDto.State = (BrateRex.Qx.GalsaVel.Application.Dto.MsgState)500;
                     return _OUpdateExamDataDto;
                 }
                 if (string.IsNullOrEmpty(_IUpdateExamDataDto.CompanyID))
                 {
                     _OUpdateExamDataDto.Content = "false|公司ID为空";
-                    _OUpdateExamDataDto.State = 500;
+                    _OUpdateExamDataDto.State = (BrateRex.Qx.GalsaVel.Application.Dto.MsgState)500;
                     return _OUpdateExamDataDto;
                 }
 
@@ -159,7 +159,7 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
                         _returnExamJSon.US_TS_SC = "0";
                         listReturnExamJSon.Add(_returnExamJSon);
                         _OUpdateExamDataDto.Content = ToJson2(listReturnExamJSon);
-                        _OUpdateExamDataDto.State = 500;
+                        _OUpdateExamDataDto.State = (BrateRex.Qx.GalsaVel.Application.Dto.MsgState)500;
                         return _OUpdateExamDataDto;
                     }
                 }
@@ -203,7 +203,7 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
                     }
                     listReturnExamJSon.Add(_returnExamJSon);
                     _OUpdateExamDataDto.Result = ToJson2(listReturnExamJSon);
-                    _OUpdateExamDataDto.State = 200;
+                    _OUpdateExamDataDto.State = (BrateRex.Qx.GalsaVel.Application.Dto.MsgState)200;
                     return _OUpdateExamDataDto;
                 }
                 else
@@ -212,14 +212,14 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
                     _returnExamJSon.US_TS_SC = "0";
                     listReturnExamJSon.Add(_returnExamJSon);
                     _OUpdateExamDataDto.Content = ToJson2(listReturnExamJSon);
-                    _OUpdateExamDataDto.State = 500;
+                    _OUpdateExamDataDto.State = (BrateRex.Qx.GalsaVel.Application.Dto.MsgState)500;
                     return _OUpdateExamDataDto;
                 }
             }
             catch (Exception e)
             {
                 _OUpdateExamDataDto.Content = "false|" + e.ToString();
-                _OUpdateExamDataDto.State = 500;
+                _OUpdateExamDataDto.State = (BrateRex.Qx.GalsaVel.Application.Dto.MsgState)500;
             }
 
             return _OUpdateExamDataDto;
@@ -234,7 +234,7 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
         {
             OPracticeList _OPracticeList = new OPracticeList();
             List<Phone_TR_TR_PT> listPhone_TR_TR_PT = new List<Phone_TR_TR_PT>();
-            _OPracticeList.State = 404;
+            _OPracticeList.State = (BrateRex.Qx.GalsaVel.Application.Dto.MsgState)404;
             try
             {
                 IList<TR_TR_PT> TR_TR_PTList = SC<TR_TR_PT_Service>.I.GetList(o => o.COMPANY_ID == _IPracticeList.CompanyID && o.TR_TR_US_ID == _IPracticeList.AccountID && o.TR_PT_TY == 0, _IPracticeList.PageIndex, _IPracticeList.PageSize);
@@ -250,12 +250,12 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
                     }
                 }
                 _OPracticeList.listPhone_TR_TR_PT = listPhone_TR_TR_PT;
-                _OPracticeList.State = 200;
+                _OPracticeList.State = (BrateRex.Qx.GalsaVel.Application.Dto.MsgState)200;
                 return _OPracticeList;
             }
             catch (Exception e)
             {
-                _OPracticeList.State = 500;
+                _OPracticeList.State = (BrateRex.Qx.GalsaVel.Application.Dto.MsgState)500;
                 _OPracticeList.Content = e.ToString();
             }
             return _OPracticeList;
@@ -269,7 +269,7 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
         public OPracticeDetail PracticeDetail(IPracticeDetail _IPracticeDetail)
         {
             OPracticeDetail _OPracticeDetail = new OPracticeDetail();
-            _OPracticeDetail.State = 404;
+            _OPracticeDetail.State = (BrateRex.Qx.GalsaVel.Application.Dto.MsgState)404;
             Phone_TR_TR_PT _Phone_TR_TR_PT = new Phone_TR_TR_PT();
             try
             {
@@ -280,13 +280,13 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
 
                 }
                 _OPracticeDetail._Phone_TR_TR_PT = _Phone_TR_TR_PT;
-                _OPracticeDetail.State = 200;
+                _OPracticeDetail.State = (BrateRex.Qx.GalsaVel.Application.Dto.MsgState)200;
                 return _OPracticeDetail;
 
             }
             catch (Exception e)
             {
-                _OPracticeDetail.State = 500;
+                _OPracticeDetail.State = (BrateRex.Qx.GalsaVel.Application.Dto.MsgState)500;
                 _OPracticeDetail.Content = e.ToString();
             }
             return _OPracticeDetail;
@@ -301,7 +301,7 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
         {
 
             OCreatePractice _OCreatePractice = new OCreatePractice();
-            _OCreatePractice.State = 404;
+            _OCreatePractice.State = (BrateRex.Qx.GalsaVel.Application.Dto.MsgState)404;
             try
             {
                 string strRecID = _S_AutoCode.GetRecNewID("Q_Root_LK_PA_RD", _ICreatePractice.CompanyID);
@@ -371,25 +371,25 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
                         if (returnstr == "")
                         {
                             _OCreatePractice._Phone_TR_TR_PT = GetPhone_TR_TR_PT(_TR_TR_PT, true);
-                            _OCreatePractice.State = 200;
+                            _OCreatePractice.State = (BrateRex.Qx.GalsaVel.Application.Dto.MsgState)200;
                         }
                         else
                         {
-                            _OCreatePractice.State = 500;
+                            _OCreatePractice.State = (BrateRex.Qx.GalsaVel.Application.Dto.MsgState)500;
                             _OCreatePractice.Content = "{\"State\":\"false\",\"Msg\":\"" + returnstr + "\"}";
                         }
                     }
                 }
                 else
                 {
-                    _OCreatePractice.State = 500;
+                    _OCreatePractice.State = (BrateRex.Qx.GalsaVel.Application.Dto.MsgState)500;
                     _OCreatePractice.Content = "{\"State\":\"false\",\"Msg\":\"知识点数量必须在1-5之间\"}";
                 }
 
             }
             catch (Exception e)
             {
-                _OCreatePractice.State = 500;
+                _OCreatePractice.State = (BrateRex.Qx.GalsaVel.Application.Dto.MsgState)500;
                 _OCreatePractice.Content = e.ToString();
             }
             return _OCreatePractice;

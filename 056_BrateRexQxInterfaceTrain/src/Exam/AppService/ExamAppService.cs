@@ -119,7 +119,7 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
                 {
                     expr = expr.And(o => o.EX_TR_SK_TY == _IGetEXWithErroDto.LE_DE_ID);
                 }
-                list = _TR_EX_EX_Service.GetList(expr, _IGetEXWithErroDto.PageIndex, _IGetEXWithErroDto.PageSize, OrderBy.FromString("EX_EX_ID DESC")).ToList();
+                list = _TR_EX_EX_Service.GetList(expr, _IGetEXWithErroDto.PageIndex, _IGetEXWithErroDto.PageSize, BrateRex.Qx.ORM.OpenAccess.OrderBy.FromString("EX_EX_ID DESC")).ToList();
                 if (list != null && list.Count > 0)
                 {
                     foreach (var item in list)
@@ -173,7 +173,7 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
                 {
                     expr = expr.And(o => o.EX_TR_SK_TY == _IGetEXWithDto.LE_DE_ID);
                 }
-                list = _TR_EX_EX_Service.GetList(expr,_IGetEXWithDto.PageIndex, _IGetEXWithDto.PageSize, OrderBy.FromString("EX_EX_ID DESC")).ToList();
+                list = _TR_EX_EX_Service.GetList(expr,_IGetEXWithDto.PageIndex, _IGetEXWithDto.PageSize, BrateRex.Qx.ORM.OpenAccess.OrderBy.FromString("EX_EX_ID DESC")).ToList();
                 if (list != null && list.Count > 0)
                 {
                     foreach (var item in list)

@@ -67,7 +67,7 @@ namespace BrateRex.Qx.GalsaVel.Application
         /// </summary>
         /// <param name="connectName">传进来的配置信息</param>
         /// <param name="clientType">客户类别 0 : SQLClient 客户 1: Oracle  2:Mysql 客户</param>
-        public static void setDBHelper(string connectName, int clientType)
+        public static void setDBHelper(string connectName = null, int clientType = 0)
         {
             // With a name, the connection string is read from the appSettings key of that name; an
             // unknown name gives a null string.
