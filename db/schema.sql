@@ -26755,3 +26755,16 @@ CREATE TABLE cm_ta_pm_un (
   TA_PM_UT varchar(50),
   TA_PM_TI int(11)
 );
+-- 056 Train (h1): the users' favourites that its course replies read (070's LK_US_EN)
+CREATE TABLE lk_us_en (
+  US_EN_RE_ID varchar(20) NOT NULL,
+  US_EN_US_ID varchar(20),
+  US_EN_EN_TY varchar(20),
+  US_EN_SU_TY varchar(20),
+  US_EN_EN_NO varchar(50),
+  US_EN_DT datetime,
+  COMPANY_ID varchar(20),
+  US_EN_OR int(11),
+  US_EN_DE varchar(250),
+  PRIMARY KEY (US_EN_RE_ID)
+);

@@ -1,0 +1,105 @@
+using System;
+using System.Configuration;
+using System.Linq;
+using BrateRex.Qx.GalsaVel.Application.Dto;
+using BrateRex.Qx.GalsaVel.Application.Module.EHS.General.Dto;
+using BrateRex.Qx.GalsaVel.Application.Module.Train.Exam.Dto;
+using BrateRex.Qx.GalsaVel.Application.Module.Train.Train.Dto;
+using BrateRex.Qx.Interface.EHS.General;
+using BrateRex.Qx.Interface.Train.Exam;
+using BrateRex.Qx.Interface.Train.Train;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+namespace BrateRex.Tests
+{
+    /// <summary>
+    /// The Interface parts 042 (EHS) and 056 (Train) through their Base*AppService classes, called
+    /// as the GalsaVel layer's dispatcher (031's GRPSBHelper.OnMessage) calls them: the company set,
+    /// CreateAppService, then the method with its request DTO.
+    /// </summary>
+    public class InterfaceEhsTests
+    {
+        static string Key() { return Guid.NewGuid().ToString("N").Substring(0, 10); }
+
+        static void Exec(string sql, params object[] args)
+        {
+            using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
+            using (var cmd = new MySqlCommand(sql, cn))
+            {
+                cn.Open();
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        static T Open<T>(string company) where T : BrateRex.Qx.GalsaVel.Application.BaseAppService, new()
+        {
+            var service = new T { CompanyID = company };
+            service.CreateAppService();
+            return service;
+        }
+
+        // EHS General: the notice types of one company, narrowed to one kind, a page in ID order.
+        [Fact]
+        public void GeneralAppServiceListsACompanysNoticeTypesOfOneKind()
+        {
+            string company = "C" + Key(), kind = "K" + Key();
+            Exec("INSERT INTO lu_no_ty (NO_TY_ID, NO_TY_NM, NO_TY_TY, COMPANYID) VALUES (@p0,'b',@p1,@p2),(@p3,'a',@p1,@p2),(@p4,'c','other',@p2)",
+                company + "-2", kind, company, company + "-1", company + "-3");
+
+            var reply = Open<BaseGeneralAppService>(company).GetLuNoTyList(
+                new IGetLuNoTyListDto { CompanyID = company, EntityID = kind, PageIndex = 1, PageSize = 10 });
+
+            Assert.Equal(MsgState.Success, reply.State);
+            Assert.Equal(new[] { company + "-1", company + "-2" }, reply._Phone_LU_NO_TY_List.Select(o => o.NO_TY_ID).ToArray());
+            Assert.Equal("a", reply._Phone_LU_NO_TY_List[0].NO_TY_NM);
+        }
+
+        // The General app service serves lookups only: its workflow members refuse.
+        [Fact]
+        public void GeneralAppServiceRefusesWorkflowCalls()
+        {
+            var service = Open<BaseGeneralAppService>("C" + Key());
+
+            Assert.Throws<NotSupportedException>(() => service.GetWFList(new IGetWFListDto()));
+            Assert.Throws<NotSupportedException>(() => service.NewApproveAndRejectModle(new IApproveDto()));
+        }
+
+        // Train: a company's live courses, newest first; a deleted course is left out.
+        [Fact]
+        public void TrainAppServiceListsACompanysCoursesNewestFirst()
+        {
+            string company = "C" + Key(), id = "T" + Key();
+            Exec("INSERT INTO tr_ex_co (EX_CO_ID, EX_CO_NM, COMPANY_ID, DELETEFLAG, EX_CO_AS) VALUES (@p0,'old',@p3,0,1),(@p1,'new',@p3,0,2),(@p2,'gone',@p3,1,3)",
+                id + "1", id + "2", id + "3", company);
+
+            var reply = Open<BaseTrainAppService>(company).GetReCO(
+                new IGetReCODto { CompanyID = company, AccountID = "u" + Key(), PageIndex = 0, PageSize = 10 });
+
+            Assert.True(reply.State == MsgState.Success, reply.Content);
+            Assert.Equal(new[] { id + "2", id + "1" }, reply.listPhone_TR_EX_CO.Select(o => o.EX_CO_ID).ToArray());
+            Assert.Equal("new", reply.listPhone_TR_EX_CO[0].EX_CO_NM);
+        }
+
+        // Exam: the question bank counted per question type; a new case-analysis question counts.
+        [Fact]
+        public void ExamAppServiceCountsTheQuestionBankPerType()
+        {
+            var service = Open<BaseExamAppService>("C" + Key());
+            Func<int> cases = () =>
+            {
+                var r = service.GetEXTypeList(new IGetEXTypeListDto());
+                Assert.Equal(MsgState.Success, r.State);
+                Assert.Equal(new[] { "1", "2", "3", "6", "7", "8" }, r.listPhone_EX_EX_TY.Select(o => o.EX_TY_ID).ToArray());
+                return Convert.ToInt32(r.listPhone_EX_EX_TY.Single(o => o.EX_TY_ID == "8").EX_TY_COUNT);
+            };
+            int before = cases();
+
+            Exec("INSERT INTO tr_ex_ex (EX_EX_ID, EX_EX_TI, EX_EX_TY, DELETEFLAG) VALUES (@p0,'case','8',0)", "E" + Key());
+
+            Assert.Equal(before + 1, cases());
+        }
+    }
+}
