@@ -26748,3 +26748,26 @@ SET SESSION innodb_strict_mode = 1;
 
 -- Maximo interface (090 BrateRex.Qx.SafetyMaximo): the work-order status text the factories show.
 ALTER TABLE lu_wo_st ADD COLUMN WO_ST_DE varchar(100);
+
+-- 042 EHS interface (h1): columns its General app service reads from 070's lookups
+ALTER TABLE lu_no_ty ADD COLUMN NO_TY_ID varchar(50), ADD COLUMN NO_TY_NM varchar(50), ADD COLUMN NO_TY_DE varchar(50), ADD COLUMN NO_TY_TY varchar(50);
+ALTER TABLE lu_hd_lv ADD COLUMN HD_LV_ID varchar(50), ADD COLUMN HD_LV_NM varchar(50);
+CREATE TABLE cm_ta_pm_un (
+  TA_PM_UN varchar(50),
+  DELETEFLAG int(11),
+  TA_PM_UT varchar(50),
+  TA_PM_TI int(11)
+);
+-- 056 Train (h1): the users' favourites that its course replies read (070's LK_US_EN)
+CREATE TABLE lk_us_en (
+  US_EN_RE_ID varchar(20) NOT NULL,
+  US_EN_US_ID varchar(20),
+  US_EN_EN_TY varchar(20),
+  US_EN_SU_TY varchar(20),
+  US_EN_EN_NO varchar(50),
+  US_EN_DT datetime,
+  COMPANY_ID varchar(20),
+  US_EN_OR int(11),
+  US_EN_DE varchar(250),
+  PRIMARY KEY (US_EN_RE_ID)
+);
