@@ -112,21 +112,21 @@ namespace BrateRex.Qx.Interface.VSM.General.AppService
 
                 #region 保存内容
 
-                EHS.Domain.C_PRORESOURCE _C_PRORESOURCE_PRO = new EHS.Domain.C_PRORESOURCE();
+                BrateRex.EHS.Domain.C_PRORESOURCE _C_PRORESOURCE_PRO = new BrateRex.EHS.Domain.C_PRORESOURCE();
 
 
                 // 更新实体对象对应关系
                 if (_IUpdateFileDto.PS_NO.IsNullOrWhiteSpace())
                     _C_PRORESOURCE_PRO = null;
                 else
-                    _C_PRORESOURCE_PRO = EHS.Service.C_PRORESOURCE_Service.Instance.GetOne(p => p.PS_NO == _IUpdateFileDto.PS_NO);
+                    _C_PRORESOURCE_PRO = BrateRex.EHS.Service.C_PRORESOURCE_Service.Instance.GetOne(p => p.PS_NO == _IUpdateFileDto.PS_NO);
 
 
                 if (_C_PRORESOURCE_PRO == null)
                 {
                     S_AutoCode _S_AutoCode_BLL = new S_AutoCode();
 
-                    _C_PRORESOURCE_PRO = new EHS.Domain.C_PRORESOURCE();   //创建一个新的资源实体
+                    _C_PRORESOURCE_PRO = new BrateRex.EHS.Domain.C_PRORESOURCE();   //创建一个新的资源实体
 
                     _C_PRORESOURCE_PRO.PS_NO = _S_AutoCode_BLL.GetRecNewID("Q_Root_C_PRORESOURCE", "SYS");
 
@@ -157,7 +157,7 @@ namespace BrateRex.Qx.Interface.VSM.General.AppService
                     _C_PRORESOURCE_PRO.SY_UB = _IUpdateFileDto.AccountID;
                     _C_PRORESOURCE_PRO.SY_US = DateTime.Now;
 
-                    EHS.Service.C_PRORESOURCE_Service.Instance.Add(_C_PRORESOURCE_PRO);
+                    BrateRex.EHS.Service.C_PRORESOURCE_Service.Instance.Add(_C_PRORESOURCE_PRO);
                 }
                 else
                 {
@@ -178,7 +178,7 @@ namespace BrateRex.Qx.Interface.VSM.General.AppService
                     _C_PRORESOURCE_PRO.SY_UB = _IUpdateFileDto.AccountID;
                     _C_PRORESOURCE_PRO.SY_US = DateTime.Now;
 
-                    EHS.Service.C_PRORESOURCE_Service.Instance.Update(_C_PRORESOURCE_PRO);
+                    BrateRex.EHS.Service.C_PRORESOURCE_Service.Instance.Update(_C_PRORESOURCE_PRO);
                 }
 
                 // 更新供应商证照信息
@@ -401,7 +401,7 @@ namespace BrateRex.Qx.Interface.VSM.General.AppService
                             virDir = sVSMVirDir;
                             virDir += _IUpdateFileDto.PS_CATEGORY + "/";
 
-                            System.Linq.Expressions.Expression<Func<EHS.Domain.C_PRORESOURCE, bool>> expQuery = Extend<EHS.Domain.C_PRORESOURCE>.TrueExpr;
+                            System.Linq.Expressions.Expression<Func<BrateRex.EHS.Domain.C_PRORESOURCE, bool>> expQuery = Extend<BrateRex.EHS.Domain.C_PRORESOURCE>.TrueExpr;
 
                             expQuery = expQuery.And(p => p.PS_APNO == null || p.PS_APNO == "");
 
@@ -411,13 +411,13 @@ namespace BrateRex.Qx.Interface.VSM.General.AppService
                             if (_IUpdateFileDto.PS_TYPE == "99")
                                 expQuery = expQuery.And(p => p.PS_CLASS == _IUpdateFileDto.PS_CLASS);
 
-                            var _C_PRORESOURCE = EHS.Service.C_PRORESOURCE_Service.Instance.GetOne(expQuery);
+                            var _C_PRORESOURCE = BrateRex.EHS.Service.C_PRORESOURCE_Service.Instance.GetOne(expQuery);
 
                             if (_C_PRORESOURCE == null)     //如果不存在则添加资源表记录
                             {
                                 var _C_USER = C_USER_Service.Instance.GetOne(p => p.US_CODE == _IUpdateFileDto.AccountID);
 
-                                _C_PRORESOURCE = new EHS.Domain.C_PRORESOURCE();
+                                _C_PRORESOURCE = new BrateRex.EHS.Domain.C_PRORESOURCE();
 
                                 S_AutoCode _S_AutoCode_BLL = new S_AutoCode();
 
@@ -453,7 +453,7 @@ namespace BrateRex.Qx.Interface.VSM.General.AppService
 
                                 _C_PRORESOURCE.SY_US = DateTime.Now;
 
-                                EHS.Service.C_PRORESOURCE_Service.Instance.Add(_C_PRORESOURCE);
+                                BrateRex.EHS.Service.C_PRORESOURCE_Service.Instance.Add(_C_PRORESOURCE);
 
                                 foreach (C_DOCUMENT _C_DOCUMENT in ls_C_DOCUMENT)
                                 {

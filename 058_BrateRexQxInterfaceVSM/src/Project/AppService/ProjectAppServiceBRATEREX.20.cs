@@ -25,7 +25,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
             // normal path overwrites it.
             oResult.State = MsgState.NotFound;
             OUpdateViolationDto.UpResult upResult = new OUpdateViolationDto.UpResult();
-            EHS.Service.LK_VI_ST_Service service_LK_VI_ST = new EHS.Service.LK_VI_ST_Service();
+            BrateRex.EHS.Service.LK_VI_ST_Service service_LK_VI_ST = new BrateRex.EHS.Service.LK_VI_ST_Service();
             string strError = string.Empty;
             double? dSumScore = 0;
            VSMS.Service.C_VIOLATION_Service service_C_VIOLATION = VSMS.Service.C_VIOLATION_Service.I;
@@ -41,12 +41,12 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                         throw new Exception("整改内容不能为空！");
                 }
 
-                EHS.Domain.C_PROJECT _C_PROJECT = EHS.Service.C_PROJECT_Service.I.GetOne(p => p.PROJECT_ID == _IUpdateViolationDto.VI_PROJECT);
+                BrateRex.EHS.Domain.C_PROJECT _C_PROJECT = BrateRex.EHS.Service.C_PROJECT_Service.I.GetOne(p => p.PROJECT_ID == _IUpdateViolationDto.VI_PROJECT);
                 if (_C_PROJECT == null)
                     throw new Exception("该项目数据不存在或已删除！");
                 if (_C_PROJECT.SUPPLIER_NO != _IUpdateViolationDto.VI_SUCODE)
                     throw new Exception("该项目的承包商与选择的承包商不对应！");
-                IList<EHS.Domain.V_LK_VI_ST> listLK_VI_ST = EHS.Service.V_LK_VI_ST_Service.I.GetList(p => p.VI_ST_NO == _IUpdateViolationDto.VI_NO);
+                IList<BrateRex.EHS.Domain.V_LK_VI_ST> listLK_VI_ST = BrateRex.EHS.Service.V_LK_VI_ST_Service.I.GetList(p => p.VI_ST_NO == _IUpdateViolationDto.VI_NO);
                 if (listLK_VI_ST.Count == 0 && string.IsNullOrEmpty(_IUpdateViolationDto.VI_GIST))
                     throw new Exception("未选择或输入对应的违章考核条款！");
                 // Company JALRIVO is the only one allowed to save without a fine. For every other
@@ -206,7 +206,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                 if (_C_PROJECT.PR_EX_MARKS == null || _C_PROJECT.PR_EX_MARKS < Convert.ToDecimal(_IUpdateViolationDto.VI_BEFSCORE))
                     _C_PROJECT.PR_EX_MARKS = Convert.ToDecimal(_IUpdateViolationDto.VI_BEFSCORE);
                 //执行更新
-                EHS.Service.C_PROJECT_Service.I.Update(_C_PROJECT);
+                BrateRex.EHS.Service.C_PROJECT_Service.I.Update(_C_PROJECT);
 
                 double vi_plus = _C_PROJECT.PR_EX_PLUS ?? 0;
                 double vi_minus = _C_PROJECT.PR_EX_MINUS ?? 0;
@@ -235,7 +235,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                             p_Title = _IUpdateViolationDto.VI_DESC + "从业人员违章";
                             break;
                     }
-                    EHS.Together.EHSWFHelper.StartNew(type_Name, _IUpdateViolationDto.VI_NO, true, _IUpdateViolationDto.VI_COMPANY, _IUpdateViolationDto.UserId, _IUpdateViolationDto.UserName, _C_PROJECT.PROJECT_LU_CODE, p_Title);
+                    BrateRex.EHS.Together.EHSWFHelper.StartNew(type_Name, _IUpdateViolationDto.VI_NO, true, _IUpdateViolationDto.VI_COMPANY, _IUpdateViolationDto.UserId, _IUpdateViolationDto.UserName, _C_PROJECT.PROJECT_LU_CODE, p_Title);
                 }
 
 
@@ -282,7 +282,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
 
                 // Only workers registered on this project with AP_TYPE 0 or 1 count as members.
                 // Anyone else fails the check further down.
-                IList<EHS.Domain.V_LK_AP_US_MINI> listX = EHS.Service.V_LK_AP_US_MINI_Service.I.GetList(p => alUsers.Contains(p.AP_US_ID) && p.AP_PROJECT == _C_PROJECT.PROJECT_ID && (p.AP_TYPE == 0 || p.AP_TYPE == 1));
+                IList<BrateRex.EHS.Domain.V_LK_AP_US_MINI> listX = BrateRex.EHS.Service.V_LK_AP_US_MINI_Service.I.GetList(p => alUsers.Contains(p.AP_US_ID) && p.AP_PROJECT == _C_PROJECT.PROJECT_ID && (p.AP_TYPE == 0 || p.AP_TYPE == 1));
 
 
                 if (listUser != null && listUser.Count > 0)
