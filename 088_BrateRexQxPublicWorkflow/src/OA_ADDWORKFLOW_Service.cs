@@ -21,5 +21,18 @@ namespace BrateRex.Qx.Public.Workflow{
             string strOrder = "awf.ID";//排序            
             return PageNavigator_Service.GetPageList(strTable, strField, strOrder, strWhere, 1, PageSize, PageIndex, ref RecordCount, ref PageCount);
         }
+
+        /// <summary>
+        /// 用户的待办审核：公司 strCompanyID 中实体 EntityIDs 之一的流程，用户在经办人（JBROBJECTID）中且尚未审核（不在 FORMNUMBER 中）
+        /// (as the Safety.WorkFlow.Service copy of this service, over this namespace's OA_ADDWORKFLOW)
+        /// </summary>
+        public System.Collections.Generic.IList<OA_ADDWORKFLOW> GetAllWaitApprovalList(string strUserID, System.Collections.Generic.IEnumerable<string> EntityIDs, string strCompanyID)
+        {
+            var entityList = new System.Collections.Generic.List<string>(EntityIDs ?? new string[0]);
+            string user = "," + strUserID + ",";
+            return GetList(o => o.COMPANYID == strCompanyID && entityList.Contains(o.FORMID)
+                && o.JBROBJECTID != null && ("," + o.JBROBJECTID + ",").Contains(user)
+                && (o.FORMNUMBER == null || !("," + o.FORMNUMBER + ",").Contains(user)));
+        }
    }
 }

@@ -16,6 +16,7 @@ using BrateRex.Qx.Security.Domain;
 using BrateRex.Qx.Sys.BLL;
 using BrateRex.Qx.VSMS.Service;
 using ExeType = BrateRex.Qx.EOM.LogicLayer.ExeType;
+using T_WO_BM = BrateRex.Qx.Public.Config.T_WO_BM;
 
 namespace BrateRex.EHS.Together
 {
