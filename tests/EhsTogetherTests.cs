@@ -1,19 +1,34 @@
 using System;
 using System.Configuration;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using System.Web;
+using BrateRex.Qx.ERP.Helper;
+using BrateRex.Qx.Extensions;
+using BrateRex.Qx.Module.Common.Domain;
+using BrateRex.Qx.Module.Common.Service;
+using BrateRex.Qx.Workflow;
 using MySql.Data.MySqlClient;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace BrateRex.Tests
 {
     /// <summary>
-    /// 013's web services (web/LocService.asmx) called as the site calls them, against MariaDB; each
-    /// test writes rows under keys of its own.
+    /// 013's web services (web/LocService.asmx, AxWebService.asmx, ToolAutoTaskWebService.asmx)
+    /// called as the site calls them, and its workflow handlers, against MariaDB; each test writes
+    /// rows under keys of its own.
     /// </summary>
     public class EhsTogetherTests
     {
-        static void Sql(string sql, params object[] args)
+        public EhsTogetherTests()
+        {
+            // The site runs under web.config's zh-CN culture; the engine's SQL writes dates in it.
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CN");
+        }
+
+        static object Sql(string sql, params object[] args)
         {
             using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
             using (var cmd = new MySqlCommand(sql, cn))
@@ -21,8 +36,152 @@ namespace BrateRex.Tests
                 cn.Open();
                 for (int i = 0; i < args.Length; i++)
                     cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
-                cmd.ExecuteNonQuery();
+                return cmd.ExecuteScalar();
             }
+        }
+
+        static string NewKey(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 10);
+        }
+
+        // A flow of the form for the company: 开始 (1) -> 审核 (2, running the checks) -> 结束 (3).
+        static string NewFlow(string form, string company, string checks)
+        {
+            string flow = Sql("INSERT INTO oa_workflowname (FORMID, FORMNAME, FLOWNAME, FLOWTYPE, XGWENHAO, ALLOWACCESSCOMPANYID, WENHAO, BIANHAOJS, BIANHAOWS, COMPANYID)"
+                + " VALUES (@p0, @p0, @p0, '正常', '是', @p1, 'HD', 1, 4, @p1); SELECT LAST_INSERT_ID();", form, company).ToString();
+            const string step = "INSERT INTO lu_gn_st (GN_ST_EN, GN_ST_FL, GN_ST_ST_P, GN_NODE_ID, GN_ST_DE, GN_ST_NS, GN_ST_SO, GN_NX_ND, GN_ST_EAM, GN_AP_MD, VERSION, SYS_ID, REMARK)"
+                + " VALUES (@p0, @p1, @p2, @p2, @p3, @p4, @p2, @p5, '0,0', '', '1', @p6, @p7)";
+            Sql(step, form, flow, 1, "开始", "开始", "2,", company, null);
+            Sql(step, form, flow, 2, "审核", "审批", "3,", company, checks);
+            Sql(step, form, flow, 3, "结束", "结束", "", company, null);
+            return flow;
+        }
+
+        static string State(string form, string bill, string company)
+        {
+            var wf = new WorkFlowPublic();
+            Assert.True(wf.GetWorFlowID(form, bill, company));
+            return wf.FlowState + "@" + wf.NodeID;
+        }
+
+        // One step as the site takes it: the handler's checks, the engine's approval, then the
+        // handler's status change.
+        static void Step(IWFHandler handler, string form, string bill, string company, int from, int to, string user, string name, string nextUser, string nextName)
+        {
+            Assert.Equal("", handler.HandleBusiness(new BusinessInfo { BusinessId = bill, CurNodeId = from, NextNodes = to.ToString(), UserID = user, UserName = name }));
+            Assert.Equal("true", new WorkFlowSrv().ApproveAndRejectModle(user, name, nextUser, nextName, form, to.ToString(), bill, company, "同意", 1, ""));
+            Assert.Equal("", handler.CheckAfterWorkflow(new CheckNeedInfo { EntityID = form, BillNo = bill, NowNodeID = from.ToString(), NextNodeID = to.ToString(), CompanyID = company, PersonID = user, PersonName = name }));
+        }
+
+        static int? HazardStatus(string bill)
+        {
+            return new CM_PL_PJO_Service().GetOne(a => a.PL_WK_WN_P == bill).PL_WK_ST_NO;
+        }
+
+        // The job: a hidden-danger report is refused at review while its assessment is missing,
+        // then goes through its flow to the end, its status following each step.
+        [Fact]
+        public void HiddenDangerReportIsRefusedUntilAssessedThenApprovedToItsEnd()
+        {
+            string company = NewKey("H"), bill = NewKey("HD");
+            string flow = NewFlow("HiddenDanger", company, "HD_CheckForecastInfo");
+            new CM_PL_PJO_Service().Add(new CM_PL_PJO { PL_WK_WN_P = bill, COMPANY_ID = company, PL_WK_DE = "2号皮带机护罩缺失", PL_WK_ST_NO = 1 }, true);
+            Assert.True(new WorkFlowPublic().StartNewWorkFlow("HiddenDanger", flow, bill, company, "zhangsan", "张三", DateTime.Now, "", "zhangsan", "zhangsan"));
+            IWFHandler handler = new BrateRex.EHS.Together.HiddenDangerHandler();
+
+            Assert.Equal("请检查预评估等级、可能导致的后果、采取的措施或方案是否填写完整!",
+                handler.HandleBusiness(new BusinessInfo { BusinessId = bill, CurNodeId = 1, NextNodes = "2", UserID = "zhangsan", UserName = "张三" }));
+            Sql("UPDATE CM_PL_PJO SET PL_WK_EQ_RO = '一般', PL_WK_USERDEF1 = '人员卷入', PL_WK_USERDEF2 = '加装护罩' WHERE PL_WK_WN_P = @p0", bill);
+
+            Step(handler, "HiddenDanger", bill, company, 1, 2, "zhangsan", "张三", "lisi", "李四");
+            Assert.Equal(2, HazardStatus(bill));
+            Step(handler, "HiddenDanger", bill, company, 2, 3, "lisi", "李四", "", "");
+            Assert.Equal("正常结束@3", State("HiddenDanger", bill, company));
+            Assert.Equal(3, HazardStatus(bill));
+        }
+
+        // The hidden-danger handler's other paths: an unknown report is refused by number, a
+        // return moves the report back to the node returned to, and voiding takes the company's
+        // configured cancel node, else node 22.
+        [Fact]
+        public void HiddenDangerHandlerRefusesUnknownReportsReturnsAndVoids()
+        {
+            string company = NewKey("H"), bill = NewKey("HD"), other = NewKey("HD");
+            var handler = new BrateRex.EHS.Together.HiddenDangerHandler();
+            Assert.Equal("不存在编号为" + bill + "的隐患单!", handler.HandleBusiness(new BusinessInfo { BusinessId = bill, CurNodeId = 1, NextNodes = "2" }));
+
+            var reports = new CM_PL_PJO_Service();
+            reports.Add(new CM_PL_PJO { PL_WK_WN_P = bill, COMPANY_ID = company, PL_WK_ST_NO = 3 }, true);
+            reports.Add(new CM_PL_PJO { PL_WK_WN_P = other, COMPANY_ID = company, PL_WK_ST_NO = 3 }, true);
+            LoginInfo.CompanyCode = company;
+            Assert.Equal("", handler.HandleBack(new BackInfo { BusinessId = bill, CurNodeId = 1 }));
+            Assert.Equal(1, HazardStatus(bill));
+
+            Assert.Equal("", handler.HandleStop(new StopInfo { BusinessId = bill }));
+            Assert.Equal(22, HazardStatus(bill));
+            Sql("INSERT INTO t_optionscentral (STROPTION, COMPANYID, STRVALUE) VALUES ('HD_Config_Cancel', @p0, '9')", company);
+            Assert.Equal("", handler.HandleStop(new StopInfo { BusinessId = other }));
+            Assert.Equal(9, HazardStatus(other));
+        }
+
+        static T CallService<T, S>(string page, Func<S, T> call) where S : new()
+        {
+            HttpContext.Current = new HttpContext(new System.Web.Hosting.SimpleWorkerRequest(page, "", new StringWriter()));
+            try { return call(new S()); }
+            finally { HttpContext.Current = null; }
+        }
+
+        // The job: the scheduled task turns a tool whose check falls due within the company's lead
+        // time into a work order of the tools plan, once; a tool not yet due gets none.
+        [Fact]
+        public void ToolAutoTaskMakesOneWorkOrderForEachToolFallingDue()
+        {
+            string company = NewKey("T"), due = NewKey("EQ"), later = NewKey("EQ");
+            Sql("INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, NUMBERFORMAT, LASTCHANGED) VALUES ('Q_Root_CM_PL_WK', @p0, 1, 'GQ', '', '0000', NOW())", company);
+            Sql("INSERT INTO t_optionscentral (STROPTION, COMPANYID, STRVALUE) VALUES ('QHSE_ToolsPlan', @p0, '10')", company);
+            const string tool = "INSERT INTO cm_eq_ma (EQ_MA_NO_P, EQ_MA_FN, EQ_MA_SN, EQ_MA_USERDEF1, TA_PM_STARTFLOAT, DELETEFLAG, COMPANY_ID) VALUES (@p0, @p1, 'zhangsan', 'QHSE_ToolsPlan', @p2, 0, @p3)";
+            Sql(tool, due, "绝缘手套", DateTime.Now.AddDays(5), company);
+            Sql(tool, later, "验电器", DateTime.Now.AddDays(20), company);
+
+            CallService<string, ToolAutoTaskWebService>("ToolAutoTaskWebService.asmx", s => s.ToolAutoTaskCatchData(company));
+            CallService<string, ToolAutoTaskWebService>("ToolAutoTaskWebService.asmx", s => s.ToolAutoTaskCatchData(company));
+
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM cm_pl_wk WHERE COMPANY_ID = @p0", company)));
+            Assert.Equal("QHSE_ToolsPlan", Sql("SELECT PL_WK_FC FROM cm_pl_wk WHERE COMPANY_ID = @p0 AND PL_WK_EQ_MA_NO_P = @p1", company, due));
+            Assert.Equal("1", Sql("SELECT EQ_MA_AS FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0", due));
+            Assert.Equal(DBNull.Value, Sql("SELECT EQ_MA_OT FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0", later));
+        }
+
+        static JObject Push(string user, string password, object request)
+        {
+            var output = new StringWriter();
+            HttpContext.Current = new HttpContext(new System.Web.Hosting.SimpleWorkerRequest("AxWebService.asmx", "", output));
+            try { new AxWebService().PushBaseDataRequest(user, password, Newtonsoft.Json.JsonConvert.SerializeObject(request)); }
+            finally { HttpContext.Current = null; }
+            return JObject.Parse(output.ToString());
+        }
+
+        // The job: a project pushed from the tendering system is stored once under the company's
+        // next project number, a later push of it adds none; wrong credentials and a count that does
+        // not match the data are refused.
+        [Fact]
+        public void AxWebServiceStoresPushedProjectsAndRefusesBadPushes()
+        {
+            string company = NewKey("A"), tender = NewKey("TE");
+            Sql("INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, NUMBERFORMAT, LASTCHANGED) VALUES ('Q_Root_C_PROJECT', @p0, 7, 'XM', '', '0000', NOW())", company);
+            string user = ConfigurationManager.AppSettings["SynUser"], pwd = ConfigurationManager.AppSettings["SynPwd"];
+            Func<string, object> request = po => new { datatype = "C_PROJECT", company, count = 1, data = new[] { new { index = 1, PR_TEID = tender, PR_NAME = "输煤栈桥防腐", PR_POID = po, PR_AMOUNT = 120000 } } };
+
+            Assert.Equal("用户名或密码错误", (string)Push(user, pwd + "x", request("PO1"))["info"]);
+            Assert.Equal("解析后的数据条数与传入的数量不一致", (string)Push(user, pwd, new { datatype = "C_PROJECT", company, count = 2, data = new[] { new { index = 1 } } })["info"]);
+
+            var reply = Push(user, pwd, request("PO1"));
+            Assert.Equal("sucess", (string)reply["data"][0]["status"]);
+            Assert.StartsWith("XM", (string)Sql("SELECT PROJECT_ID FROM c_project WHERE BID_ID = @p0 AND COMPANY_ID = @p1", tender, company));
+            Assert.Equal("PO1", Sql("SELECT PROJECT_REF_ID FROM c_project WHERE BID_ID = @p0", tender));
+            Assert.Equal("sucess", (string)Push(user, pwd, request("PO2"))["data"][0]["status"]);
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM c_project WHERE BID_ID = @p0", tender)));
         }
 
         // A request of a site whose root folder is the test's temp folder.
