@@ -156,8 +156,12 @@ namespace BrateRex.Tests
         static JObject Push(string user, string password, object request)
         {
             var output = new StringWriter();
-            HttpContext.Current = new HttpContext(new System.Web.Hosting.SimpleWorkerRequest("AxWebService.asmx", "", output));
-            try { new AxWebService().PushBaseDataRequest(user, password, Newtonsoft.Json.JsonConvert.SerializeObject(request)); }
+            HttpContext.Current = new HttpContext(new HttpRequest("AxWebService.asmx", "http://127.0.0.1/AxWebService.asmx", ""), new HttpResponse(output));
+            try
+            {
+                new AxWebService().PushBaseDataRequest(user, password, Newtonsoft.Json.JsonConvert.SerializeObject(request));
+                HttpContext.Current.Response.Flush();
+            }
             finally { HttpContext.Current = null; }
             return JObject.Parse(output.ToString());
         }
@@ -168,8 +172,8 @@ namespace BrateRex.Tests
         [Fact]
         public void AxWebServiceStoresPushedProjectsAndRefusesBadPushes()
         {
-            string company = NewKey("A"), tender = NewKey("TE");
-            Sql("INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, NUMBERFORMAT, LASTCHANGED) VALUES ('Q_Root_C_PROJECT', @p0, 7, 'XM', '', '0000', NOW())", company);
+            string company = NewKey("A"), tender = NewKey("TE"), prefix = NewKey("XM");
+            Sql("INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, NUMBERFORMAT, LASTCHANGED) VALUES ('Q_Root_C_PROJECT', @p0, 7, @p1, '', '0000', NOW())", company, prefix);
             string user = ConfigurationManager.AppSettings["SynUser"], pwd = ConfigurationManager.AppSettings["SynPwd"];
             Func<string, object> request = po => new { datatype = "C_PROJECT", company, count = 1, data = new[] { new { index = 1, PR_TEID = tender, PR_NAME = "输煤栈桥防腐", PR_POID = po, PR_AMOUNT = 120000 } } };
 
@@ -178,7 +182,7 @@ namespace BrateRex.Tests
 
             var reply = Push(user, pwd, request("PO1"));
             Assert.Equal("sucess", (string)reply["data"][0]["status"]);
-            Assert.StartsWith("XM", (string)Sql("SELECT PROJECT_ID FROM c_project WHERE BID_ID = @p0 AND COMPANY_ID = @p1", tender, company));
+            Assert.StartsWith(prefix, (string)Sql("SELECT PROJECT_ID FROM c_project WHERE BID_ID = @p0 AND COMPANY_ID = @p1", tender, company));
             Assert.Equal("PO1", Sql("SELECT PROJECT_REF_ID FROM c_project WHERE BID_ID = @p0", tender));
             Assert.Equal("sucess", (string)Push(user, pwd, request("PO2"))["data"][0]["status"]);
             Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM c_project WHERE BID_ID = @p0", tender)));

@@ -125,6 +125,7 @@ public class AxWebService : System.Web.Services.WebService
                                     c_project = new C_PROJECT();
                                     c_project.PROJECT_ID = autobll.GetRecNewID("Q_Root_C_PROJECT", txt.company);//分配
                                     c_project.BID_ID = _Project.PR_TEID;
+                                    c_project.COMPANY_ID = txt.company;
                                     c_project.RESULT_BUSSINESS_NAME = _Project.PR_TECODE;
                                     c_project.PROJECTBID_EXPLAIN = _Project.PR_TENAME;
                                     c_project.PROJECT_STATUS = _Project.PR_TESTATUS;
