@@ -101,6 +101,31 @@ namespace BrateRex.Tests
             Assert.Equal(3, HazardStatus(bill));
         }
 
+        // The job: a punishment whose breakdown does not add up to its total is refused at review;
+        // once it does, the punishment goes through its flow to the end, its status following each
+        // step.
+        [Fact]
+        public void PunishmentIsRefusedUntilItsBreakdownAddsUpThenApprovedToItsEnd()
+        {
+            string company = "P" + Guid.NewGuid().ToString("N").Substring(0, 8), bill = NewKey("PU");
+            string flow = NewFlow("MT_Punish", company, "CheckMoneyByPunish");
+            Sql("INSERT INTO c_punish (PU_NO, PU_MONEY, PU_STATUS, PU_COMPANY) VALUES (@p0, 500, 1, @p1)", bill, company);
+            const string share = "INSERT INTO lk_pu_us (PU_US_NO, PU_US_ID, PU_US_MONEY) VALUES (@p0, @p1, @p2)";
+            Sql(share, bill, "wangwu", 300);
+            Assert.True(new WorkFlowPublic().StartNewWorkFlow("MT_Punish", flow, bill, company, "zhangsan", "张三", DateTime.Now, "", "zhangsan", "zhangsan"));
+            LoginInfo.CompanyCode = company;
+            IWFHandler handler = new BrateRex.EHS.Together.PunishHandler();
+
+            Assert.Equal("分解金额之和不等于总金额，请检查！", handler.HandleBusiness(new BusinessInfo { BusinessId = bill, CurNodeId = 1, NextNodes = "2", UserID = "zhangsan", UserName = "张三" }));
+            Sql(share, bill, "zhaoliu", 200);
+
+            Step(handler, "MT_Punish", bill, company, 1, 2, "zhangsan", "张三", "lisi", "李四");
+            Assert.Equal(2, Convert.ToInt32(Sql("SELECT PU_STATUS FROM c_punish WHERE PU_NO = @p0", bill)));
+            Step(handler, "MT_Punish", bill, company, 2, 3, "lisi", "李四", "", "");
+            Assert.Equal("正常结束@3", State("MT_Punish", bill, company));
+            Assert.Equal(3, Convert.ToInt32(Sql("SELECT PU_STATUS FROM c_punish WHERE PU_NO = @p0", bill)));
+        }
+
         // The hidden-danger handler's other paths: an unknown report is refused by number, a
         // return moves the report back to the node returned to, and voiding takes the company's
         // configured cancel node, else node 22.
