@@ -68,6 +68,11 @@ namespace BrateRex.Qx.Interface.BUDGET.BUDGET_AJDUST
             return _IBUDGET_ADJUSTAppService.StopWorkFlow(_IStopWFDto);
         }
 
+        public global::BrateRex.Qx.GalsaVel.Application.BUDGET.ORetrieveWorkFlowDto RetrieveWorkFlow(global::BrateRex.Qx.GalsaVel.Application.BUDGET.IRetrieveWorkFlowDto _IRetrieveWorkFlowDto)
+        {
+            return _IBUDGET_ADJUSTAppService.RetrieveWorkFlow(_IRetrieveWorkFlowDto);
+        }
+
         
     }
 }

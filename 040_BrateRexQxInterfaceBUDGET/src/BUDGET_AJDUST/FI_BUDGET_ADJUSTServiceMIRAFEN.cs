@@ -658,6 +658,23 @@ namespace BrateRex.Qx.Interface.BUDGET.BUDGET_AJDUST
         }
 
         /// <summary>
+        /// 预算调整单详情：按流程号取调整单，与 GetDetailInfo 同一查询
+        /// </summary>
+        public OGetFI_BUDGET_ADJUSTDetailDto GetFI_BUDGET_ADJUSTInfo(IGetFI_BUDGET_ADJUST _IGetFI_BUDGET_ADJUST)
+        {
+            OGetDetailInfoDto detail = GetDetailInfo(new IGetDetailInfoDto { CodeId = _IGetFI_BUDGET_ADJUST.FLOW_ID });
+            return new OGetFI_BUDGET_ADJUSTDetailDto { State = detail.State, Content = detail.Content, GetResult = detail.GetResult };
+        }
+
+        /// <summary>
+        /// 收回：本单位不提供，答 notFound（同 B2B 各单位服务）
+        /// </summary>
+        public global::BrateRex.Qx.GalsaVel.Application.BUDGET.ORetrieveWorkFlowDto RetrieveWorkFlow(global::BrateRex.Qx.GalsaVel.Application.BUDGET.IRetrieveWorkFlowDto _IRetrieveWorkFlowDto)
+        {
+            return new global::BrateRex.Qx.GalsaVel.Application.BUDGET.ORetrieveWorkFlowDto { State = MsgState.notFound };
+        }
+
+        /// <summary>
         /// 转义SQL字符串中的单引号
         /// </summary>
         /// <param name="value"></param>

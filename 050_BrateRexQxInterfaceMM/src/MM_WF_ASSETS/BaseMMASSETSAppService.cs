@@ -122,5 +122,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ASSETS
             // in the implementation.
             return _IMMASSETSAppService.RetrieveWorkFlow(_IRetrieveWorkFlowDto);
         }
+        /// <summary>
+        /// 台账列表
+        /// </summary>
+        public OGetMMASSETSDto GetC_AssetsList(IGetMMGetSASSETSDto _dto)
+        {
+            return _IMMASSETSAppService.GetC_AssetsList(_dto);
+        }
     }
 }

@@ -616,5 +616,20 @@ namespace BrateRex.Qx.Interface.B2B.Order.AppService
         /// </summary>
         String PSPath = ConfigurationManager.AppSettings["PathFiles"];
         #endregion
+        /// <summary>
+        /// 本单位不提供此查询，答 notFound（同 OrderAppServiceBRATEREX 的收回、短信）
+        /// </summary>
+        public OGetOrderListDto GetOrderList(IGetOrderListDto _dto)
+        {
+            return new OGetOrderListDto { State = MsgState.notFound };
+        }
+
+        /// <summary>
+        /// 本单位不提供此查询，答 notFound（同 OrderAppServiceBRATEREX 的收回、短信）
+        /// </summary>
+        public OGetOrderDetailDto GetOrderDetail(IGetOrderDetailDto _dto)
+        {
+            return new OGetOrderDetailDto { State = MsgState.notFound };
+        }
     }
 }

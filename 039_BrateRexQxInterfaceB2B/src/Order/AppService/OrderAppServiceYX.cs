@@ -657,5 +657,28 @@ namespace BrateRex.Qx.Interface.B2B.Order.AppService
 
         private string strB2BContent = ConfigurationManager.AppSettings["B2BContent"];
         private string VirOPSPath = ConfigurationManager.AppSettings["ShareFiles"];
+        /// <summary>
+        /// 本单位不提供此查询，答 notFound（同 OrderAppServiceBRATEREX 的收回、短信）
+        /// </summary>
+        public OGetOrderListDto GetOrderList(IGetOrderListDto _dto)
+        {
+            return new OGetOrderListDto { State = MsgState.notFound };
+        }
+
+        /// <summary>
+        /// 本单位不提供此查询，答 notFound（同 OrderAppServiceBRATEREX 的收回、短信）
+        /// </summary>
+        public ORetrieveWorkFlowDto RetrieveWorkFlow(IRetrieveWorkFlowDto _dto)
+        {
+            return new ORetrieveWorkFlowDto { State = MsgState.notFound };
+        }
+
+        /// <summary>
+        /// 本单位不提供此查询，答 notFound（同 OrderAppServiceBRATEREX 的收回、短信）
+        /// </summary>
+        public OSendSmsDto SendSms(ISendSmsDto _dto)
+        {
+            return new OSendSmsDto { State = MsgState.notFound };
+        }
     }
 }

@@ -520,5 +520,12 @@ namespace BrateRex.Qx.Interface.MM.C_SellRQ.AppService
             return value == null ? "" : value.Replace("'", "''");
         }
         private string MM_Url = System.Configuration.ConfigurationManager.AppSettings["MM_Url"];
+        /// <summary>
+        /// 本单位不提供此查询，答 notFound（同本层其他单位服务的做法）
+        /// </summary>
+        public OGetMMSellRQUpdaetDto UpdateMMSellRq(IUpdateC_SellRQDto _dto)
+        {
+            return new OGetMMSellRQUpdaetDto { State = MsgState.notFound };
+        }
     }
 }

@@ -448,5 +448,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ASSETS.AppService
         }
 
         #endregion
+        /// <summary>
+        /// 台账列表：即 GETST_ASSETS
+        /// </summary>
+        public OGetMMASSETSDto GetC_AssetsList(IGetMMGetSASSETSDto _dto)
+        {
+            return GETST_ASSETS(_dto);
+        }
     }
 }

@@ -746,5 +746,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_OrderChange.AppService
         }
 
 
+        /// <summary>
+        /// 本单位不提供此查询，答 notFound（同本层其他单位服务的做法）
+        /// </summary>
+        public OGetDetailInfoDto SELECTPO_PURCHASEHEADER(GalsaVel.Application.Module.MM.MM_WF_OrderChange.Dto.IGetMMOrderChangeDetailDto _dto)
+        {
+            return new OGetDetailInfoDto { State = MsgState.notFound };
+        }
     }
 }

@@ -870,5 +870,20 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Retn.AppService
         }
         #endregion
 
+        /// <summary>
+        /// 本单位不提供此查询，答 notFound（同本层其他单位服务的做法）
+        /// </summary>
+        public OGetDetailInfoDto AddRetn(IGetMMRetnEXTAddDto _dto)
+        {
+            return new OGetDetailInfoDto { State = MsgState.notFound };
+        }
+
+        /// <summary>
+        /// 本单位不提供此查询，答 notFound（同本层其他单位服务的做法）
+        /// </summary>
+        public OGetDetailInfoDto GETRETN(IGetMMRetnGetDto _dto)
+        {
+            return new OGetDetailInfoDto { State = MsgState.notFound };
+        }
     }
 }
