@@ -26745,3 +26745,36 @@ CREATE TABLE lochierarchy (
   PRIMARY KEY (LOCHIERARCHYID)
 );
 SET SESSION innodb_strict_mode = 1;
+
+-- 047 Interface GBGB (h16): the weighbridge tickets, goods flows, step log and weighing slips
+-- (BrateRex.Qx.GB, written for 047's GBAppService).
+CREATE TABLE OPS_KD (
+  OPS_KD_ID varchar(50) NOT NULL PRIMARY KEY,
+  OPS_KD_CARNUM varchar(50),
+  OPS_KD_GYS varchar(200),
+  OPS_KD_TYPE varchar(50),
+  OPS_KD_TIME datetime,
+  OPS_KD_START varchar(20)
+);
+CREATE TABLE OPS_HWLC (
+  OPS_HWLC_TYPE varchar(50) NOT NULL PRIMARY KEY,
+  OPS_HWLC_STATE varchar(200)
+);
+CREATE TABLE OPS_JL (
+  OPS_JL_ID varchar(50) NOT NULL PRIMARY KEY,
+  OPS_JL_KDID varchar(50),
+  OPS_JL_START varchar(20),
+  OPS_JL_TIME datetime
+);
+CREATE TABLE OPS_BD (
+  B_ID varchar(50) NOT NULL PRIMARY KEY,
+  B_CH varchar(50),
+  B_SJ decimal(18,3),
+  B_SJ2 decimal(18,3)
+);
+
+-- 054 (h16): the seeded flow's nodes (form 1001) get the defaults the workflow app service reads:
+-- no extra action buttons (GN_AP_NS 0, which its to-do count asks for) and a single handler to
+-- choose (GN_AP_SU 0, AppSelectType.single, which loading the next nodes parses).
+UPDATE lu_gn_st SET GN_AP_NS = 0 WHERE GN_ST_EN = '1001' AND GN_AP_NS IS NULL;
+UPDATE lu_gn_st SET GN_AP_SU = 0 WHERE GN_ST_EN = '1001' AND GN_AP_SU IS NULL;

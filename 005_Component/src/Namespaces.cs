@@ -454,3 +454,6 @@ namespace PMProject { }
 namespace PMProject.Component { }
 namespace BrateRex.Qx.GalsaVel.Application.BP.Bussiness { }
 namespace BrateRex.Qx.GalsaVel.Application.BP.BussWorkFlowLog { }
+namespace BrateRex.Qx.Public.Organization.Condition { }
+namespace BrateRex.Qx.Workflow.Services { }
+namespace BrateRex.Qx.GalsaVel.Application.Module.PersonalCenter.Search.PhoneModel { }

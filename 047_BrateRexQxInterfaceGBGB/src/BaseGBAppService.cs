@@ -5,7 +5,7 @@ using BrateRex.Qx.GalsaVel.Application.Module.GB.GB;
 
 namespace BrateRex.Qx.Interface.GB.GB
 {
-    public class BaseGBAppService : BaseAppService, IGBAppService
+    public partial class BaseGBAppService : BaseAppService, IGBAppService
     {
         private IGBAppService _IGBAppService;
 

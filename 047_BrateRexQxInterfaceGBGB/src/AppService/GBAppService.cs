@@ -12,7 +12,7 @@ using System.Linq;
 
 namespace BrateRex.Qx.Interface.GB.GB.AppService
 {
-    public class GBAppService : IGBAppService
+    public partial class GBAppService : IGBAppService
     {
         public OChangeStateDto ChangeState(IChangeStateDto _IChangeStateDto)
         {

@@ -22,6 +22,7 @@ using BrateRex.Qx.GalsaVel.Application.Module.SysMag.Doc.PhoneModel;
 using BrateRex.Qx.ORM.OpenAccess;
 using Aspose.Slides;
 using Aspose.Slides.Export;
+using OrderBy = BrateRex.Qx.ORM.OpenAccess.OrderBy;
 
 
 namespace BrateRex.Qx.Interface.SysMag.Doc

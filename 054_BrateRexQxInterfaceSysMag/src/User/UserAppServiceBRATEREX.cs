@@ -38,7 +38,7 @@ namespace BrateRex.Qx.Interface.SysMag.User
     /// <summary>
     /// 用户管理
     /// </summary>
-    public class UserAppServiceBRATEREX : IUserAppService
+    public partial class UserAppServiceBRATEREX : IUserAppService
     {
         #region 用户登陆
         /// <summary>

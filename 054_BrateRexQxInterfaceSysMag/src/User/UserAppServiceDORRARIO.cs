@@ -28,7 +28,7 @@ namespace BrateRex.Qx.Interface.SysMag.User
     /// <summary>
     /// DTP2.0便捷登录
     /// </summary>
-    public class UserAppServiceDORRARIO : IUserAppService
+    public partial class UserAppServiceDORRARIO : IUserAppService
     {
         #region Login
 

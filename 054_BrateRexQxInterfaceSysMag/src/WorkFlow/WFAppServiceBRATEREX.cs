@@ -829,7 +829,7 @@ cast(awf.ID as decimal)ID ,awf.FORMID,awf.FORMNUMBER,awf.FORMNAME,awf.FLOWID,awf
                         case "QHSE_LawsRegulations":
 
                             {
-                                BrateRex.Qx.Doc.Service.OPS_DOC_Service _OPS_DOC_Service = new Doc.Service.OPS_DOC_Service();
+                                BrateRex.Qx.Doc.Service.OPS_DOC_Service _OPS_DOC_Service = new BrateRex.Qx.Doc.Service.OPS_DOC_Service();
                                 BrateRex.Qx.Doc.Domain.OPS_DOC _OPS_DOC = _OPS_DOC_Service.GetOne(a => a.DOCID == BillNo);
                                     if (_OPS_DOC != null)
                                     {

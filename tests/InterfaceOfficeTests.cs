@@ -1,0 +1,209 @@
+using System;
+using System.Configuration;
+using System.Globalization;
+using System.Threading;
+using BrateRex.Qx.EOMORM.Domain;
+using BrateRex.Qx.EOMORM.Service;
+using BrateRex.Qx.GalsaVel.Application;
+using BrateRex.Qx.GalsaVel.Application.Dto;
+using BrateRex.Qx.GalsaVel.Application.Module.GB.GB.Dto;
+using BrateRex.Qx.GalsaVel.Application.Module.SysMag.WorkFlow.Dto;
+using BrateRex.Qx.GalsaVel.Application.Module.Vote.Vote.Dto;
+using BrateRex.Qx.GalsaVel.Application.Record;
+using BrateRex.Qx.Interface.EOM.Record;
+using BrateRex.Qx.Interface.GB.GB;
+using BrateRex.Qx.Interface.SysMag.WorkFlow;
+using BrateRex.Qx.Interface.Vote.Vote;
+using BrateRex.Qx.Workflow;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+namespace BrateRex.Tests
+{
+    /// <summary>
+    /// The office side's Interface parts through their Base*AppService classes (a library: the
+    /// company id picks the implementation in CreateAppService): 054's workflow app service on the
+    /// flow db/schema.sql seeds (form 1001 of company C01: 开始 (1) -> 部门审批 (2) -> 结束 (3)),
+    /// 044's EOM record, 057's votes.
+    /// </summary>
+    public class InterfaceOfficeTests
+    {
+        const string Form = "1001", Company = "C01";
+
+        public InterfaceOfficeTests()
+        {
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CN");
+        }
+
+        static string Key(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 10 - prefix.Length); }
+
+        static object Sql(string sql, params object[] args)
+        {
+            using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
+            using (var cmd = new MySqlCommand(sql, cn))
+            {
+                cn.Open();
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static BaseWFAppService WorkflowService()
+        {
+            var service = new BaseWFAppService { CompanyID = Company };
+            service.CreateAppService();
+            return service;
+        }
+
+        static IApproveDto Step(string account, string handler, string node, string bill, string remark)
+        {
+            return new IApproveDto { Account = account, RealName = account, JbUserID = handler, JbUserName = handler, EntityID = Form, NextNodeID = node, BusinessID = bill, CompanyID = Company, SpContent = remark, ApproveType = 1, LsNodeids = "" };
+        }
+
+        static string State(string bill)
+        {
+            var wf = new WorkFlowPublic();
+            Assert.True(wf.GetWorFlowID(Form, bill, Company));
+            return wf.FlowState + "@" + wf.NodeID;
+        }
+
+        // 054: a flow started by its form is submitted, loaded by the next handler (who then has it to
+        // do) and approved to its end through WFAppServiceBRATEREX.
+        [Fact]
+        public void WorkflowAppServiceSubmitsLoadsAndApprovesAFlow()
+        {
+            string bill = "IF" + Key("W"), clerk = Key("U"), handler = Key("U");
+            Assert.True(new WorkFlowPublic().StartNewWorkFlow(Form, "1", bill, Company, clerk, clerk, DateTime.Now, "", clerk, clerk));
+            var service = WorkflowService();
+
+            OApproveDto submitted = service.NewApproveAndRejectModle(Step(clerk, handler, "2", bill, "请审批"));
+            Assert.True(MsgState.Success == submitted.State, submitted.Content);
+            Assert.Equal("true", submitted.ApproveResult);
+            Assert.Equal("等待办理@2", State(bill));
+
+            OLoadWFDataDto load = service.LoadWorkFlowData(new ILoadWFDataDto { EntityID = Form, BusinessID = bill, CompanyID = Company, UserID = handler, NodeID = 2, ApproveType = 1 });
+            Assert.True(MsgState.Success == load.State, load.Content);
+            Assert.Contains("部门审批", load.LoadResult);
+
+            OGetTasksCountDto tasks = service.GetTasksCount(new IGetTasksCountDto { AccountID = handler, EntityID = Form });
+            Assert.True(MsgState.Success == tasks.State, tasks.Content);
+            Assert.Contains(tasks._Phone_TasksCount.listPhone_Task, t => t.EntityID == Form && t.Count == 1);
+
+            Assert.Equal(MsgState.Success, service.NewApproveAndRejectModle(Step(handler, "", "3", bill, "同意")).State);
+            Assert.Equal("正常结束@3", State(bill));
+        }
+
+        // 054's approval keeps the remark as sent in the flow's log where the company sets no
+        // approval text (t_optionscentral ApproveType) to put in front of it.
+        [Fact]
+        public void ApprovalRemarkIsKeptAsSentWithoutACompanyApprovalText()
+        {
+            string bill = "IF" + Key("R"), clerk = Key("U");
+            Assert.True(new WorkFlowPublic().StartNewWorkFlow(Form, "1", bill, Company, clerk, clerk, DateTime.Now, "", clerk, clerk));
+            Assert.Equal(MsgState.Success, WorkflowService().NewApproveAndRejectModle(Step(clerk, Key("U"), "2", bill, "请审批" + bill)).State);
+            Assert.Equal("请审批" + bill, Sql("SELECT SP_REMARK FROM oa_addworkflowlog WHERE SP_REMARK LIKE @p0", "%" + bill));
+        }
+
+        // 044: a shift-log entry is read through the record app service (BRATEREX, the default
+        // company) with its shift log's people and its kind named; an unknown id gives no record.
+        [Fact]
+        public void RecordAppServiceReadsAnEomRecordWithItsShiftLog()
+        {
+            string log = Key("I");
+            Sql("INSERT INTO c_shiftinfo (SI_CODE, SI_RETYPE, SI_SHIFT, SI_BEGINTIME, SI_ENDTIME, SI_PEOPLE, SI_USERNAME, SI_RESUSNM, SI_ISSHIFT, SI_AUTO, DELETEFLAG) " +
+                "VALUES (@p0, 1, '', @p1, @p2, '张三,李四', '张三', '值长甲', 0, 0, 0)", log, new DateTime(2015, 3, 7, 8, 0, 0), new DateTime(2015, 3, 7, 16, 0, 0));
+            int id = Math.Abs(Guid.NewGuid().GetHashCode() % 1000000000) + 1;
+            new C_RECORD_Service().Add(new C_RECORD { RE_RE_ID = Key("R"), RE_ID = id, RE_RE_CT = "1号机组并网", RE_SICODE = log, RE_TYPE = 0, RE_TIME = new DateTime(2015, 3, 7, 9, 30, 0), RE_RAISETIME = new DateTime(2015, 3, 7, 9, 31, 0) });
+
+            var service = new BaseRecordAppService { CompanyID = "BRATEREX" };
+            service.CreateAppService();
+            OGetRecordDetailDto read = service.GetRecordDetail(new IGetRecordDetailDto { IReId = id.ToString() });
+            Assert.Equal(MsgState.Success, read.State);
+            Assert.Equal(log, read.Phone_C_RECORDDetail.RE_SICODE);
+            Assert.Equal("值班记录", read.Phone_C_RECORDDetail.RE_TYPE);
+            Assert.Equal("2015-03-07 09:30:00", read.Phone_C_RECORDDetail.RE_TIME);
+            Assert.Equal("张三", read.Phone_C_RECORDDetail.C_SHIFTINFO.SI_USERNAME);
+            Assert.Equal("值长甲", read.Phone_C_RECORDDetail.C_SHIFTINFO.SI_RESUSNM);
+
+            OGetRecordDetailDto none = service.GetRecordDetail(new IGetRecordDetailDto { IReId = "-1" });
+            Assert.Equal(MsgState.Success, none.State);
+            Assert.Null(none.Phone_C_RECORDDetail);
+            // the records app service runs no flow
+            Assert.Throws<NotSupportedException>(() => service.NewApproveAndRejectModle(new IApproveDto()));
+        }
+
+        // 057: the vote list shows votes only to a user holding the vote right (VOTE_LOGIN); without
+        // it the list is empty and the company's OA database (Oracle, connectionStringOA) is not
+        // read. A company with no vote service of its own gets none.
+        [Fact]
+        public void VoteListNeedsTheVoteRightAndACompanyWithVotes()
+        {
+            var service = new BaseVoteAppService { CompanyID = "BRATEREX" };
+            service.CreateAppService();
+            OGetVoteListDto list;
+            try
+            {
+                list = service.GetVoteList(new IGetVoteListDto { AccountID = Key("U"), CompanyID = "BRATEREX", PageIndex = 1, PageSize = 10 });
+            }
+            finally
+            {
+                GRPDBHelper.setDBHelper("", 2); // the vote service leaves the shared helper on its Oracle database
+            }
+            Assert.True(MsgState.Success == list.State, list.Content);
+            Assert.Empty(list.List_Vote);
+
+            var other = new BaseVoteAppService { CompanyID = "C01" };
+            other.CreateAppService();
+            Assert.Throws<NullReferenceException>(() => other.GetVoteList(new IGetVoteListDto()));
+        }
+
+        static OChangeStateDto Weighbridge(string plate, string state, string slip = null)
+        {
+            var service = new BaseGBAppService { CompanyID = "BRATEREX" };
+            service.CreateAppService();
+            return service.ChangeState(new IChangeStateDto { Carnum = plate, State = state, BD_ID = slip });
+        }
+
+        static string Ticket(string goods, string flow, string state)
+        {
+            string plate = Key("P");
+            Sql("INSERT INTO OPS_HWLC (OPS_HWLC_TYPE, OPS_HWLC_STATE) VALUES (@p0, @p1)", goods, flow);
+            Sql("INSERT INTO OPS_KD (OPS_KD_ID, OPS_KD_CARNUM, OPS_KD_GYS, OPS_KD_TYPE, OPS_KD_TIME, OPS_KD_START) VALUES (@p0, @p1, '供应商甲', @p2, NOW(), @p3)", Key("K"), plate, goods, state);
+            return plate;
+        }
+
+        // 047: a weighbridge ticket moves to the next step of its goods' flow and the step is logged.
+        [Fact]
+        public void WeighbridgeTicketMovesToTheNextStepOfItsGoodsFlow()
+        {
+            string plate = Ticket(Key("G"), "1,3,5", "3");
+            OChangeStateDto moved = Weighbridge(plate, "3");
+            Assert.Equal(MsgState.Success, moved.State);
+            Assert.Equal("5", Sql("SELECT OPS_KD_START FROM OPS_KD WHERE OPS_KD_CARNUM = @p0", plate));
+            Assert.Equal("5", Sql("SELECT j.OPS_JL_START FROM OPS_JL j JOIN OPS_KD k ON k.OPS_KD_ID = j.OPS_JL_KDID WHERE k.OPS_KD_CARNUM = @p0", plate));
+        }
+
+        // 047's rules: a ticket at the weighing step (7) moves only once its slip holds both weighings;
+        // no ticket at the given step, or missing arguments, are refused.
+        [Fact]
+        public void WeighbridgeRefusesAnUnweighedTruckAndAnUnknownTicket()
+        {
+            string plate = Ticket(Key("G"), "7,8", "7"), slip = Key("B");
+            Assert.Equal("磅单不存在!", Weighbridge(plate, "7", slip).Content);
+            Sql("INSERT INTO OPS_BD (B_ID, B_CH, B_SJ, B_SJ2) VALUES (@p0, @p1, 12.5, NULL)", slip, plate);
+            OChangeStateDto unweighed = Weighbridge(plate, "7", slip);
+            Assert.Equal(MsgState.Error, unweighed.State);
+            Assert.Equal("皮重或毛重未过磅!", unweighed.Content);
+            Assert.Equal("7", Sql("SELECT OPS_KD_START FROM OPS_KD WHERE OPS_KD_CARNUM = @p0", plate));
+
+            string weighed = Ticket(Key("G"), "7,8", "7"), weighedSlip = Key("B");
+            Sql("INSERT INTO OPS_BD (B_ID, B_CH, B_SJ, B_SJ2) VALUES (@p0, @p1, 12.5, 40.2)", weighedSlip, weighed);
+            Assert.Equal(MsgState.Success, Weighbridge(weighed, "7", weighedSlip).State);
+            Assert.Equal("8", Sql("SELECT OPS_KD_START FROM OPS_KD WHERE OPS_KD_CARNUM = @p0", weighed));
+
+            Assert.Equal("单据不存在或者未选择货物类型!", Weighbridge(weighed, "7").Content);
+            Assert.Equal("参数不足", Weighbridge("", "7").Content);
+        }
+    }
+}
