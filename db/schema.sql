@@ -26942,3 +26942,4 @@ CREATE TABLE OPS_BD (
 -- choose (GN_AP_SU 0, AppSelectType.single, which loading the next nodes parses).
 UPDATE lu_gn_st SET GN_AP_NS = 0 WHERE GN_ST_EN = '1001' AND GN_AP_NS IS NULL;
 UPDATE lu_gn_st SET GN_AP_SU = 0 WHERE GN_ST_EN = '1001' AND GN_AP_SU IS NULL;
+

@@ -820,3 +820,6 @@ namespace BrateRex.Qx.Workflow.WFDTO { }
 namespace BrateRex.Qx.Zero.Application.Common.FormAdapter { }
 namespace BrateRex.Qx.Zero.Application.Common.SerializeTool { }
 namespace System.Web.Http { }
+namespace BrateRex.Qx.Public.Organization.Condition { }
+namespace BrateRex.Qx.Workflow.Services { }
+namespace BrateRex.Qx.GalsaVel.Application.Module.PersonalCenter.Search.PhoneModel { }
