@@ -675,9 +675,7 @@ namespace BrateRex.Qx.GalsaVel.Application.Module.Train.Train.Dto.Teacher { }
 namespace BrateRex.Qx.GalsaVel.Application.Public.Common { }
 namespace BrateRex.Qx.GalsaVel.Application.Public.DataDictionary { }
 namespace BrateRex.Qx.GalsaVel.Application.Public.Diy.Doc { }
-namespace BrateRex.Qx.GalsaVel.Application.Public.Dto { }
 namespace BrateRex.Qx.GalsaVel.Application.Public.Exam { }
-namespace BrateRex.Qx.GalsaVel.Application.Public.Form.Dto { }
 namespace BrateRex.Qx.GalsaVel.Application.Public.Form.Mode { }
 namespace BrateRex.Qx.GalsaVel.Application.Public.Form.PhoneMode { }
 namespace BrateRex.Qx.GalsaVel.Application.Public.MobileInfo { }
@@ -689,10 +687,8 @@ namespace BrateRex.Qx.GalsaVel.Application.Public.QhseOutWorkLog { }
 namespace BrateRex.Qx.GalsaVel.Application.Public.Query.Dto { }
 namespace BrateRex.Qx.GalsaVel.Application.Public.Together { }
 namespace BrateRex.Qx.GalsaVel.Application.Public.WorkFlow { }
-namespace BrateRex.Qx.GalsaVel.Application.Public.Workflow { }
 namespace BrateRex.Qx.GalsaVel.Application.Public.Workflow.WorkflowModel { }
 namespace BrateRex.Qx.GalsaVel.Application.Public.Workflow_Approve.Dto { }
-namespace BrateRex.Qx.GalsaVel.Application.Service { }
 namespace BrateRex.Qx.GalsaVel.Application.Sms.MessageRecord { }
 namespace BrateRex.Qx.GalsaVel.Application.Sms.MessageRecord.MessageRecordModel { }
 namespace BrateRex.Qx.GalsaVel.Application.Train.Train.PhoneModel { }
@@ -718,7 +714,6 @@ namespace BrateRex.Qx.Outage.Domain.UnScheduledOutage.BasicData { }
 namespace BrateRex.Qx.Outage.Service.ScheduledOutage.PlanManager { }
 namespace BrateRex.Qx.Outage.Service.UnScheduledOutage.BasicData { }
 namespace BrateRex.Qx.Public.Attachement.BLL { }
-namespace BrateRex.Qx.Public.Config.Domain { }
 namespace BrateRex.Qx.Public.Form.BLL { }
 namespace BrateRex.Qx.Public.Form.BridgeDto { }
 namespace BrateRex.Qx.Public.Form.Domain { }
@@ -730,7 +725,6 @@ namespace BrateRex.Qx.Public.Module.Doc.Common { }
 namespace BrateRex.Qx.Public.Organization.BLL { }
 namespace BrateRex.Qx.Public.Organization.Mapping { }
 namespace BrateRex.Qx.Public.Organization.Repository { }
-namespace BrateRex.Qx.Public.Security.Service { }
 namespace BrateRex.Qx.Public.Service { }
 namespace BrateRex.Qx.Public.Together { }
 namespace BrateRex.Qx.Public.Together.DataHelp { }
@@ -759,7 +753,6 @@ namespace BrateRex.Qx.VSMS.Helper { }
 namespace BrateRex.Qx.VSMS.Service.Dismantle { }
 namespace BrateRex.Qx.VSMS.Service.MasterData { }
 namespace BrateRex.Qx.Workflow.Descriptor { }
-namespace BrateRex.Qx.Workflow.Dto { }
 namespace BrateRex.Qx.Workflow.Utilities { }
 namespace BrateRex.Qx.Workflow.WorkFlow { }
 namespace BrateRex.SpServices.ERP { }
@@ -792,7 +785,6 @@ namespace BrateRex.Qx.GalsaVel.Application.PDA { }
 namespace BrateRex.Qx.GalsaVel.Application.Page { }
 namespace BrateRex.Qx.GalsaVel.Application.Public.AppCode { }
 namespace BrateRex.Qx.GalsaVel.Application.Public.Config.Dto { }
-namespace BrateRex.Qx.GalsaVel.Application.Public.Dto { }
 namespace BrateRex.Qx.GalsaVel.Application.Public.Form.AppService { }
 namespace BrateRex.Qx.GalsaVel.Application.Public.Form.Entity { }
 namespace BrateRex.Qx.GalsaVel.Application.Public.Module.TransactionContext { }
@@ -810,7 +802,6 @@ namespace BrateRex.Qx.MM.LLogicLayer.LMM.QueryLogic { }
 namespace BrateRex.Qx.MM.LLogicLayer.MMPoWZFeePlan { }
 namespace BrateRex.Qx.MM.LLogicLayer.MMSysRestore { }
 namespace BrateRex.Qx.MM.Local.Domain.Enums { }
-namespace BrateRex.Qx.Public.Organization.BLL { }
 namespace BrateRex.Qx.Public.Organization.IService { }
 namespace BrateRex.Qx.Public.PublicForm.AppService { }
 namespace BrateRex.Qx.Workflow.DataLayer { }
