@@ -63,6 +63,16 @@ namespace BrateRex.Qx.GalsaVel.Application
         }
 
         /// <summary>
+        /// The client types of setDBHelper by name (051's callers pass databaseType.Oracle).
+        /// </summary>
+        public enum databaseType { SqlServer = 0, Oracle = 1, MySql = 2 }
+
+        public static void setDBHelper(string connectName, databaseType clientType)
+        {
+            setDBHelper(connectName, (int)clientType);
+        }
+
+        /// <summary>
         /// 设置数据库连接配置信息
         /// </summary>
         /// <param name="connectName">传进来的配置信息</param>
