@@ -26745,3 +26745,48 @@ CREATE TABLE lochierarchy (
   PRIMARY KEY (LOCHIERARCHYID)
 );
 SET SESSION innodb_strict_mode = 1;
+
+-- Safety application (115, h4): the equipment-to-isolation-point links that the plant map's equipment
+-- (115 VppEquipment through VPP.Helper.Equipment) reads (070 LK_EQ_IS), and the two settings lists of
+-- 114's FJPE_DeptSupervision: the specialty classes with their abbreviation (SA_WO_ZY_CLASS) and the
+-- job teams handled by the branch company's leadership group (SA_WO_JOB_SET).
+CREATE TABLE lk_eq_is (
+  SY_US datetime,
+  SY_UB varchar(20),
+  SY_IS datetime,
+  SY_IB varchar(20),
+  SY_FI_DA datetime,
+  SY_AS varchar(20),
+  SITEID varchar(50),
+  ROWSTAMP varchar(40),
+  ORGID varchar(20),
+  LK_EQ_ISID bigint NOT NULL,
+  HASLD bigint NOT NULL DEFAULT 0,
+  EQ_IS_TY_DE varchar(100),
+  EQ_IS_TY varchar(20),
+  EQ_IS_SC_DE varchar(100),
+  EQ_IS_SC varchar(20),
+  EQ_IS_PO_NO varchar(20),
+  EQ_IS_ID bigint,
+  EQ_IS_EQ_NO varchar(50),
+  DESCRIPTION varchar(50),
+  DELETEID varchar(20),
+  DELETEFLAG bigint NOT NULL DEFAULT 0,
+  DELETEDATE datetime,
+  COMPANYID varchar(20) NOT NULL,
+  CM_TIMESTAMP bigint,
+  PRIMARY KEY (LK_EQ_ISID, COMPANYID)
+);
+CREATE TABLE sa_wo_zy_class (
+  ZY_CODE varchar(20) NOT NULL,
+  ABV varchar(20),
+  COMPANYID varchar(20) NOT NULL,
+  DELETEFLAG int(11),
+  PRIMARY KEY (ZY_CODE, COMPANYID)
+);
+CREATE TABLE sa_wo_job_set (
+  STATUS_BZ varchar(50) NOT NULL,
+  COMPANYID varchar(20) NOT NULL,
+  DELETEFLAG int(11),
+  PRIMARY KEY (STATUS_BZ, COMPANYID)
+);

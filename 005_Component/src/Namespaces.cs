@@ -452,3 +452,9 @@ namespace PM.Common.Database { }
 namespace PM.DAO { }
 namespace PMProject { }
 namespace PMProject.Component { }
+namespace BrateRex.Qx.Extensions.Security { }
+namespace BrateRex.Qx.Together.BLL { }
+namespace BrateRex.Qx.Workflow.DAO { }
+namespace BrateRex.Qx.Extensions.ValidationHelper.Extension { }
+namespace BrateRex.Qx.Together.Interface { }
+namespace BrateRex.Qx.Together.Interface.WorkFlow.Service { }

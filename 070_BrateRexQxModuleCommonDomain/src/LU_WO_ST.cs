@@ -17,5 +17,8 @@ namespace BrateRex.Qx.Module.Common.Domain
 
         [Telerik.OpenAccess.Column("WO_ST_SO", IsNullable = true)]
         public int? WO_ST_SO { get; set; }
+
+        [Telerik.OpenAccess.Column("WO_ST_DE", IsNullable = true)]
+        public string WO_ST_DE { get; set; }
     }
 }

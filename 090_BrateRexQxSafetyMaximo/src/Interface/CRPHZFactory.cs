@@ -22,6 +22,10 @@ using BrateRex.Qx.Safety.WorkFlow.Service;
 using BrateRex.Qx.Doc.Service;
 using BrateRex.Qx.Doc.Domain;
 
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using T_ACCOUNT = BrateRex.Qx.Public.Organization.T_ACCOUNT;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 namespace BrateRex.Qx.SafetyMaximo.Interface
 {   
     ///<summary>

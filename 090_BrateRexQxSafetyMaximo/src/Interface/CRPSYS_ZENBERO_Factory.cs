@@ -11,6 +11,10 @@ using BrateRex.Qx.Module.Common.Domain;
 using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.ORM.OpenAccess;
 
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using T_ACCOUNT = BrateRex.Qx.Public.Organization.T_ACCOUNT;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 namespace BrateRex.Qx.SafetyMaximo.Interface
 {
     /// <summary>

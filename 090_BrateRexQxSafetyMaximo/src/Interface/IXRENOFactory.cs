@@ -20,6 +20,8 @@ using System.Configuration;
 using BrateRex.Qx.JSA.Domain;
 using BrateRex.Qx.JSA.Service;
 
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 namespace BrateRex.Qx.SafetyMaximo.Interface
 {
     /// <summary>

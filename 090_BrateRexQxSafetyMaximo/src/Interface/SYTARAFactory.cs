@@ -9,6 +9,10 @@ using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.ORM.OpenAccess;
 using System.Configuration;
 
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using T_ACCOUNT = BrateRex.Qx.Public.Organization.T_ACCOUNT;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 namespace BrateRex.Qx.SafetyMaximo.Interface
 {
     /// <summary>
@@ -40,7 +44,7 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
             string ZYZT = string.IsNullOrEmpty(CM_PL_WK_Model.PL_WK_TE) ? "" : CM_PL_WK_Model.PL_WK_TE; //作业类型  
 
             //查询账户信息
-            Module.Common.Domain.C_USER _C_User = new Module.Common.Service.C_USER_Service().GetOne(o => o.US_CODE == UserId && o.US_COMPANY == CompanyCode);
+            C_USER _C_User = new C_USER_Service().GetOne(o => o.US_CODE == UserId && o.US_COMPANY == CompanyCode);
             string userpwd = "";
             string userid = "";
             // Unknown users keep empty credentials; the query still goes ahead.
@@ -48,7 +52,7 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
             {
                 // Matches on the linked account name or on an alias equal to UserId; if more than
                 // one account matches, GetOne decides which one is used.
-                Module.Common.Domain.T_ACCOUNT _T_ACCOUNT = new Module.Common.Service.T_ACCOUNT_Service().GetOne(o => o.ACCOUNT_NAME == _C_User.US_ACCOUNT || o.ACCOUNT_ALIAS == UserId);
+                T_ACCOUNT _T_ACCOUNT = new T_ACCOUNT_Service().GetOne(o => o.ACCOUNT_NAME == _C_User.US_ACCOUNT || o.ACCOUNT_ALIAS == UserId);
                 if (_T_ACCOUNT != null)
                 {
                     // userpwd and userid are set here but are not passed in the service call

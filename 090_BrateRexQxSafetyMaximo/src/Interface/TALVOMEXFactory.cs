@@ -14,6 +14,8 @@ using BrateRex.Qx.ORM.OpenAccess;
 using BrateRex.Qx.Safety.WorkFlow.Service;
 using BrateRex.Qx.Workflow.BLL;
 
+using T_ACCOUNT = BrateRex.Qx.Public.Organization.T_ACCOUNT;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 namespace BrateRex.Qx.SafetyMaximo.Interface
 {
     public class TALVOMEXFactory : WorkOrderPattern

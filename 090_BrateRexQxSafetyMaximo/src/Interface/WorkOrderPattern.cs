@@ -16,6 +16,7 @@ using BrateRex.Qx.VPP.Domain;
 using System.Data;
 using BrateRex.Qx.Resource.Domain;
 using RestSharp;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 namespace BrateRex.Qx.SafetyMaximo.Interface
 {
     #region 工单抽象工厂

@@ -25,7 +25,7 @@ namespace BrateRex.Qx.Workflow.BLL
         /// <param name="type">操作类型</param>
         /// <param name="remark">操作信息</param>
         /// <param name="IP">IP</param>
-        public void addLog(string userId, int type, string remark, string IP)
+        public void addLog(string userId, int type, string remark, string IP = "")
         {
             // The condition evaluator calls this with type 500 and the exception message, leaving
             // user and IP empty.

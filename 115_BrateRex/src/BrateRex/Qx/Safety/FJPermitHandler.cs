@@ -14,6 +14,8 @@ using BrateRex.Qx.Permit.Serivce;
 using BrateRex.Qx.Permit.Domain;
 using BrateRex.Qx.Workflow.Domain;
 using BrateRex.Qx.SafetyMaximo.Interface;
+using T_OPTIONSCENTRAL_Service = BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL_Service;
+using T_OPTIONSCENTRAL = BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL;
 
 namespace BrateRex.Qx.Safety
 {
@@ -1066,8 +1068,9 @@ namespace BrateRex.Qx.Safety
                     if (strCheckUser.IndexOf(p.Name) >= 0 && !string.IsNullOrEmpty(strCheckUser))
                     {
                         // The account string is converted to each chosen property's own type, so
-                        // the same account can fill fields of different types.
-                        sa_wo_sd_One.SetValue(p.Name, WorkOrderPattern.ChangeType(Account, p.PropertyType));
+                        // the same account can fill fields of different types. (026's SetValue named
+                        // in full: 090's ObjectExtensions, also imported here, has one alike.)
+                        BrateRex.Qx.Extensions.ObjectExtensions.SetValue(sa_wo_sd_One, p.Name, WorkOrderPattern.ChangeType(Account, p.PropertyType));
                     }
                 }
             }
