@@ -26745,3 +26745,7 @@ CREATE TABLE lochierarchy (
   PRIMARY KEY (LOCHIERARCHYID)
 );
 SET SESSION innodb_strict_mode = 1;
+
+-- 046 (Mobile.Interface.FI): a bank's text message is kept as a bank_message row whose key the code
+-- never sets (the database gave it); a new row without one takes a fresh key.
+CREATE TRIGGER bank_message_flow_id BEFORE INSERT ON bank_message FOR EACH ROW SET NEW.BANK_FLOW_ID = IFNULL(NEW.BANK_FLOW_ID, REPLACE(UUID(), '-', ''));

@@ -452,3 +452,9 @@ namespace PM.Common.Database { }
 namespace PM.DAO { }
 namespace PMProject { }
 namespace PMProject.Component { }
+namespace BrateRex.Qx.GalsaVel.Application.Dto.Working { }
+namespace BrateRex.Qx.GalsaVel.Application.Exceptions { }
+namespace BrateRex.Qx.GalsaVel.Application.Public.LU_GN_CL { }
+namespace BrateRex.Qx.GalsaVel.Mvc { }
+namespace BrateRex.Qx.GalsaVel.Application.Public.CM_WFSHAP { }
+namespace BrateRex.Qx.Workflow.Dto { }

@@ -5,6 +5,8 @@ using BrateRex.Qx.GalsaVel.Application.Module.EQ.GetWind_Data.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.EQ.GetWind_Data;
 using BrateRex.Qx.GalsaVel.Application.Public.Form;
 using BrateRex.Qx.GalsaVel.Application.Dto;
+using IUploadFileDto = BrateRex.Qx.GalsaVel.Application.Module.EQ.GetWind_Data.Dto.IUploadFileDto;
+using OUploadFileDto = BrateRex.Qx.GalsaVel.Application.Module.EQ.GetWind_Data.Dto.OUploadFileDto;
 
 namespace BrateRex.Qx.Interface.EQ.GetWind_Data
 {

@@ -17,7 +17,7 @@ using BrateRex.Qx.Workflow.Unity;
 
 namespace Mobile.Interface.FI.FI_WF_Backup
 {
-    public class FI_WF_BackupAppServiceBRATEREX : WorkFlowSrvBase, IFI_WF_BackupAppService, IFormAppService
+    public partial class FI_WF_BackupAppServiceBRATEREX : WorkFlowSrvBase, IFI_WF_BackupAppService, IFormAppService
     {
         public OGetSHORT_MESSAGERDetailDto InertSHORT_MESSAGER(IGetSHORT_MESSAGER _IGetSHORT_MESSAGER)
         {

@@ -7,7 +7,7 @@ using BrateRex.Qx.Interface.PM.PM_WF_Project.AppService;
 
 namespace BrateRex.Qx.Interface.PM.PM_WF_Project
 {
-   public class BasePM_WF_ProjectAppService : BaseAppService, IPM_WF_ProjectAppService, IFormAppService
+   public partial class BasePM_WF_ProjectAppService : BaseAppService, IPM_WF_ProjectAppService, IFormAppService
    {
 
        private IPM_WF_ProjectAppService _IPM_WF_ProjectAppService;

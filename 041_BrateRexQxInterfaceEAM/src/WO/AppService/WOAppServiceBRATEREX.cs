@@ -32,7 +32,7 @@ using BrateRex.Qx.Sys.Domain;
 using BrateRex.Qx.PM.OpenAccess.Domain;
 namespace BrateRex.Qx.Interface.EAM.WO.AppService
 {
-    public class WOAppServiceBRATEREX : WorkFlowSrvBase, IWOAppService, IFormAppService
+    public partial class WOAppServiceBRATEREX : WorkFlowSrvBase, IWOAppService, IFormAppService
     {
          string strEAMContent = ConfigurationManager.AppSettings["EAMContent"];
          string Entityids = ConfigurationManager.AppSettings["Entityids"];

@@ -37,7 +37,7 @@ using BrateRex.Qx.ORM.OpenAccess;
 
 namespace BrateRex.Qx.Interface.EAM.WO.AppService
 {
-    public class WOAppServiceBRATEREX_EAM : WorkFlowSrvBase, IWOAppService, IFormAppService
+    public partial class WOAppServiceBRATEREX_EAM : WorkFlowSrvBase, IWOAppService, IFormAppService
     {
         /// <summary>
         ///获取服务工单列表官网服务专用

@@ -11,7 +11,7 @@ namespace BrateRex.Qx.Interface.EAM.WO.AppService
     /// Each method makes one GET to the remote REST service and returns the raw response text
     /// unparsed in the result DTO.
     /// </summary>
-    public class WOAppServiceYX : IWOAppService, IFormAppService
+    public partial class WOAppServiceYX : IWOAppService, IFormAppService
     {
         /// <summary>
         /// Read once per instance from appSettings. It is the base address that every request is

@@ -29,13 +29,16 @@ using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.EamTool;
 using Newtonsoft.Json;
 using CM_EQ_WI_IT = BrateRex.Qx.Module.Common.Domain.CM_EQ_WI_IT;
+using LU_GN_ST = BrateRex.Qx.Public.Workflow.LU_GN_ST;
+using IUploadFileDto = BrateRex.Qx.GalsaVel.Application.Module.EQ.GetWind_Data.Dto.IUploadFileDto;
+using OUploadFileDto = BrateRex.Qx.GalsaVel.Application.Module.EQ.GetWind_Data.Dto.OUploadFileDto;
 
 namespace BrateRex.Qx.Interface.EQ.GetWind_Data.AppService
 {
     /// <summary>
     /// 获取风电数据
     /// </summary>
-    public class GWD_AppServiceBRATEREX : IGetWindAppService, IFormAppService
+    public partial class GWD_AppServiceBRATEREX : IGetWindAppService, IFormAppService
     {
         #region  服务对象
         /// <summary>

@@ -14,7 +14,7 @@ using BrateRex.Qx.GalsaVel.Application.Module.PM.PM_WF_Project.PhoneModel;
 
 namespace BrateRex.Qx.Interface.PM.PM_WF_Project.AppService
 {
-    public class PM_WF_ProjectAppServiceBRATEREX : WorkFlowSrvBase, IPM_WF_ProjectAppService, IFormAppService
+    public partial class PM_WF_ProjectAppServiceBRATEREX : WorkFlowSrvBase, IPM_WF_ProjectAppService, IFormAppService
     {
         public OGetDetailInfoDto GetDetailInfo(IGetDetailInfoDto _IGetDetailInfoDto)
         {

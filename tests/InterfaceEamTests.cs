@@ -1,0 +1,229 @@
+// The Interface parts of maintenance, finance and projects through their Base*AppService classes
+// (045 EQ wind data, 041 EAM, 046 FI, 052 PM) on MariaDB.
+using System;
+using System.Configuration;
+using System.Globalization;
+using System.Threading;
+using BrateRex.Qx.ERP.Helper;
+using BrateRex.Qx.GalsaVel.Application.Dto;
+using BrateRex.Qx.GalsaVel.Application.Module.FI.FI_WF_Backup.Dto;
+using BrateRex.Qx.Interface.EQ.GetWind_Data;
+using BrateRex.Qx.Interface.PM.PM_WF_ProjectList;
+using BrateRex.Qx.Module.Common.Domain;
+using BrateRex.Qx.Module.Common.Service;
+using BrateRex.Qx.Workflow;
+using Mobile.Interface.FI.FI_WF_Backup;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+namespace BrateRex.Tests
+{
+    public class InterfaceEamTests
+    {
+        const string Site = "C01"; // the site's CompanyId setting: the company whose flow nodes the wind-data service reads
+
+        public InterfaceEamTests()
+        {
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CN");
+        }
+
+        static string NewKey(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 10);
+        }
+
+        static object Sql(string sql, params object[] args)
+        {
+            using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
+            using (var cmd = new MySqlCommand(sql, cn))
+            {
+                cn.Open();
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        // A work-order flow of the site 开始 (1) -> 审核 (2, recording the reviewer) -> 结束 (3).
+        static string NewWorkOrderFlow()
+        {
+            string flow = Sql("INSERT INTO oa_workflowname (FORMID, FORMNAME, FLOWNAME, FLOWTYPE, XGWENHAO, ALLOWACCESSCOMPANYID, WENHAO, BIANHAOJS, BIANHAOWS, COMPANYID)"
+                + " VALUES ('PE_Workorder', 'PE_Workorder', '风机工单', '正常', '是', @p0, 'WK', 1, 4, @p0); SELECT LAST_INSERT_ID();", Site).ToString();
+            const string step = "INSERT INTO lu_gn_st (GN_ST_EN, GN_ST_FL, GN_ST_ST_P, GN_NODE_ID, GN_ST_DE, GN_ST_NS, GN_ST_SO, GN_NX_ND, GN_ST_EAM, GN_AP_MD, VERSION, SYS_ID, REMARK)"
+                + " VALUES ('PE_Workorder', @p0, @p1, @p1, @p2, @p2, @p1, @p3, '0,0', '', '1', @p4, @p5)";
+            Sql(step, flow, 1, "开始", "2,", Site, null);
+            Sql(step, flow, 2, "审核", "3,", Site, "WK_UpdateSHUserTime");
+            Sql(step, flow, 3, "结束", "", Site, null);
+            return flow;
+        }
+
+        static string State(string form, string bill, string company)
+        {
+            var wf = new WorkFlowPublic();
+            Assert.True(wf.GetWorFlowID(form, bill, company));
+            return wf.FlowState + "@" + wf.NodeID;
+        }
+
+        static BaseGWD_AppService WindData()
+        {
+            var service = new BaseGWD_AppService { CompanyID = "BRATEREX" };
+            service.CreateAppService();
+            return service;
+        }
+
+        static IApproveDto Approval(string bill, string tag, int type)
+        {
+            return new IApproveDto { Account = "zhangsan", RealName = "张三", EntityID = "PE_Workorder", BusinessID = bill, CompanyID = Site, ApproveType = type, pl_wk_userdef4 = tag };
+        }
+
+        // 045: the wind farm's work order approved from the phone: the service finds the next node
+        // of the order's flow, hands the order to WFCreateHandlerEam's work-order handler (which
+        // records the reviewer the 审核 node asks for) and moves the flow on.
+        [Fact]
+        public void WindDataApprovalHandsTheWorkOrderToTheEamHandlerAndMovesItsFlow()
+        {
+            string bill = NewKey("WK"), tag = NewKey("F");
+            string flow = NewWorkOrderFlow();
+            var orders = new CM_PL_WK_Service();
+            orders.Add(new CM_PL_WK { PL_WK_WN_P = bill, COMPANY_ID = Site, PL_WK_CO = 4, PL_WK_USERDEF4 = tag, SN_WF_VE = flow, PL_WK_ST_NO = 1, PL_WK_DE = "3号风机齿轮箱检修" });
+            Assert.True(new WorkFlowPublic().StartNewWorkFlow("PE_Workorder", flow, bill, Site, "zhangsan", "张三", DateTime.Now, "", "zhangsan", "zhangsan"));
+            LoginInfo.UserId = "zhangsan";
+
+            var reply = WindData().NewApproveAndRejectModle(Approval(bill, tag, 1));
+
+            Assert.Equal("true", reply.ApproveResult);
+            Assert.Equal(MsgState.Success, reply.State);
+            Assert.Equal("等待办理@2", State("PE_Workorder", bill, Site));
+            var order = orders.GetOne(o => o.PL_WK_WN_P == bill);
+            Assert.Equal("zhangsan", order.PL_WK_RB);
+            Assert.True(order.PL_WK_SH_DA > DateTime.Now.AddMinutes(-5));
+        }
+
+        // An order its phone marks approved (PL_WK_USERDEF1 "1") is answered true and left as it
+        // is; an order the service can't find is answered with an error.
+        [Fact]
+        public void WindDataApprovalLeavesAnApprovedOrderAndRefusesAMissingOne()
+        {
+            string bill = NewKey("WK"), tag = NewKey("F");
+            new CM_PL_WK_Service().Add(new CM_PL_WK { PL_WK_WN_P = bill, COMPANY_ID = Site, PL_WK_CO = 4, PL_WK_USERDEF4 = tag, PL_WK_USERDEF1 = "1", PL_WK_ST_NO = 1 });
+
+            var reply = WindData().NewApproveAndRejectModle(Approval(bill, tag, 1));
+            Assert.Equal("true", reply.ApproveResult);
+            Assert.Equal(MsgState.Success, reply.State);
+            Assert.False(new WorkFlowPublic().GetWorFlowID("PE_Workorder", bill, Site));
+            Assert.Null(new CM_PL_WK_Service().GetOne(o => o.PL_WK_WN_P == bill).PL_WK_RB);
+
+            reply = WindData().NewApproveAndRejectModle(Approval(NewKey("WK"), tag, 1));
+            Assert.Equal(MsgState.Error, reply.State);
+            Assert.NotEqual("true", reply.ApproveResult);
+        }
+
+        // The bank's text-message rules: where each field starts and ends in the message.
+        static void BankRules(string type, params string[] rules)
+        {
+            for (int i = 0; i < rules.Length; i += 3)
+                Sql("INSERT IGNORE INTO analysis_mes (ANALYSIS_ID, ANALYSIS_BANK, ANALYSIS_NAME, ANALYSIS_START, ANALYSIS_END, ANALYSIS_STYPE) VALUES (@p0, '1', @p1, @p2, @p3, @p4)",
+                    "H14-" + type + "-" + i, rules[i], rules[i + 1], rules[i + 2], type);
+        }
+
+        static BaseFI_WF_BackupAppService Finance(string company)
+        {
+            var service = new BaseFI_WF_BackupAppService { CompanyID = company };
+            service.CreateAppService();
+            return service;
+        }
+
+        static void BankMessageRules()
+        {
+            BankRules("1", "银行名称", "【", "】", "账户信息", "尾号", "的账户", "付款时间", "的账户", "转入", "收入金额", "人民币", "元，余额", "余额", "余额", "元。", "付款公司名称", "付款方：", "【");
+            BankRules("2", "银行名称", "【", "】", "账户信息", "尾号", "的账户", "付款时间", "的账户", "转出", "支出金额", "人民币", "元，余额", "余额", "余额", "元。");
+        }
+
+        // 046: the bank's text message about money coming in is read by the bank's rules and kept as
+        // a bank message (027's BANK_MESSAGE) with the payer, amount, balance and time.
+        [Fact]
+        public void FinanceKeepsTheBanksIncomingMessageAsABankMessage()
+        {
+            BankMessageRules();
+            string payer = NewKey("华电"), phone = NewKey("95588");
+            string text = "您尾号6688的账户12月13日10:20转入人民币5000.50元，余额8000.00元。付款方：" + payer + "【工商银行】";
+
+            var reply = Finance("BRATEREX").InertSHORT_MESSAGER(new IGetSHORT_MESSAGER { MES_CONTENT = text, MES_PHONE = phone });
+
+            Assert.Equal(MsgState.Success, reply.State);
+            Assert.Null(reply.Content);
+            Assert.Equal("true", reply.GetResult);
+            using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
+            using (var cmd = new MySqlCommand("SELECT BANK_NAME, BANK_ACCOUNT, BANK_INCOME_SUP, BANK_INCOME_MONEY, BANK_AMOUNT_BALANCE, BANK_STYPE, BANK_COLLECTION_TIME, BANK_FLOW_ID FROM bank_message WHERE BANK_MES_PHONE = @p", cn))
+            {
+                cn.Open();
+                cmd.Parameters.AddWithValue("@p", phone);
+                using (var r = cmd.ExecuteReader())
+                {
+                    Assert.True(r.Read());
+                    Assert.Equal("工商银行", r.GetString(0));
+                    Assert.Equal("6688", r.GetString(1));
+                    Assert.Equal(payer, r.GetString(2));
+                    Assert.Equal(5000.50m, r.GetDecimal(3));
+                    Assert.Equal(8000.00m, r.GetDecimal(4));
+                    Assert.Equal("1", r.GetString(5));
+                    Assert.Equal(new DateTime(DateTime.Now.Year, 12, 13, 10, 20, 0), r.GetDateTime(6));
+                    Assert.False(r.IsDBNull(7));
+                    Assert.False(r.Read());
+                }
+            }
+        }
+
+        // Money going out is kept as a payment (type 2) without the sender's phone; the MIRAFEN
+        // company's facade reads messages the same way; a message that is neither is not kept.
+        [Fact]
+        public void FinanceKeepsAnOutgoingPaymentAndIgnoresOtherMessages()
+        {
+            BankMessageRules();
+            string account = NewKey("").Substring(0, 8);
+            string text = "您尾号" + account + "的账户12月01日08:05转出人民币120.00元，余额7880.50元。【建设银行】";
+
+            Assert.Equal("true", Finance("MIRAFEN").InertSHORT_MESSAGER(new IGetSHORT_MESSAGER { MES_CONTENT = text, MES_PHONE = "95533" }).GetResult);
+            Assert.Equal("true", Finance("BRATEREX").InertSHORT_MESSAGER(new IGetSHORT_MESSAGER { MES_CONTENT = "您尾号" + account + "的账户余额变动", MES_PHONE = "95533" }).GetResult);
+
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM bank_message WHERE BANK_ACCOUNT = @p0", account)));
+            Assert.Equal(120.00m, Convert.ToDecimal(Sql("SELECT BANK_PAY_MONEY FROM bank_message WHERE BANK_ACCOUNT = @p0", account)));
+            Assert.Equal("2", Sql("SELECT BANK_STYPE FROM bank_message WHERE BANK_ACCOUNT = @p0", account));
+            Assert.Equal("", Sql("SELECT BANK_MES_PHONE FROM bank_message WHERE BANK_ACCOUNT = @p0", account));
+        }
+
+        static BasePM_WF_ProjectListAppService Projects()
+        {
+            var service = new BasePM_WF_ProjectListAppService { CompanyID = "BRATEREX" };
+            service.CreateAppService();
+            return service;
+        }
+
+        // 052: a project sent on from the phone goes through the seeded project flow
+        // (PM_WF_ProjectList 1601) to the approver's step and then to its end.
+        [Fact]
+        public void ProjectApprovedFromThePhoneGoesThroughTheProjectFlow()
+        {
+            string project = NewKey("PJ");
+            Assert.True(new WorkFlowPublic().StartNewWorkFlow("PM_WF_ProjectList", "1601", project, Site, "zhangsan", "zhangsan", DateTime.Now, "", "zhangsan", "zhangsan"));
+
+            var reply = Projects().NewApproveAndRejectModle(new IApproveDto { Account = "zhangsan", RealName = "张三", JbUserID = "lisi", JbUserName = "李四", EntityID = "PM_WF_ProjectList", NextNodeID = "2", BusinessID = project, CompanyID = Site, SpContent = "请审批", ApproveType = 1 });
+            Assert.Equal("true", reply.ApproveResult);
+            Assert.Equal("等待办理@2", State("PM_WF_ProjectList", project, Site));
+
+            reply = Projects().NewApproveAndRejectModle(new IApproveDto { Account = "lisi", RealName = "李四", JbUserID = "", JbUserName = "", EntityID = "PM_WF_ProjectList", NextNodeID = "3", BusinessID = project, CompanyID = Site, SpContent = "同意", ApproveType = 1 });
+            Assert.Equal("true", reply.ApproveResult);
+            Assert.Equal("正常结束@3", State("PM_WF_ProjectList", project, Site));
+            Assert.Contains("同意", new WorkFlowSrv().GetAddWorkFlowLogListByReturnString("PM_WF_ProjectList", project));
+        }
+
+        // A project's details are refused without its number, before any query runs.
+        [Fact]
+        public void ProjectDetailsNeedTheProjectNumber()
+        {
+            var reply = Projects().GetDetailInfo(new IGetDetailInfoDto { Entityid = "PM_WF_ProjectList", CodeId = " ", CompanyID = Site });
+            Assert.Equal(MsgState.Error, reply.State);
+            Assert.Equal("未传入数据单号！", reply.Content);
+        }
+    }
+}
