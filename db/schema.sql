@@ -26749,3 +26749,7 @@ SET SESSION innodb_strict_mode = 1;
 -- 046 (Mobile.Interface.FI): a bank's text message is kept as a bank_message row whose key the code
 -- never sets (the database gave it); a new row without one takes a fresh key.
 CREATE TRIGGER bank_message_flow_id BEFORE INSERT ON bank_message FOR EACH ROW SET NEW.BANK_FLOW_ID = IFNULL(NEW.BANK_FLOW_ID, REPLACE(UUID(), '-', ''));
+-- 041 (Interface EAM work orders): the fault priority is the number a work order's PL_WK_PI holds,
+-- with its class and days; a work-order type has its description.
+ALTER TABLE faultpriority MODIFY FAULTPRIORITY1 int(11) NOT NULL, ADD COLUMN PRIORITYCLASS varchar(50), ADD COLUMN PRIORITYDAYS int(11);
+ALTER TABLE lu_cm_wona ADD COLUMN LU_DESC varchar(200);

@@ -6,7 +6,9 @@ using System.Globalization;
 using System.Threading;
 using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.GalsaVel.Application.Dto;
+using BrateRex.Qx.GalsaVel.Application.Module.EAM.WO.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.FI.FI_WF_Backup.Dto;
+using BrateRex.Qx.Interface.EAM.WO;
 using BrateRex.Qx.Interface.EQ.GetWind_Data;
 using BrateRex.Qx.Interface.PM.PM_WF_ProjectList;
 using BrateRex.Qx.Module.Common.Domain;
@@ -116,6 +118,78 @@ namespace BrateRex.Tests
             reply = WindData().NewApproveAndRejectModle(Approval(NewKey("WK"), tag, 1));
             Assert.Equal(MsgState.Error, reply.State);
             Assert.NotEqual("true", reply.ApproveResult);
+        }
+
+        static BaseWOAppService WorkOrders()
+        {
+            var service = new BaseWOAppService { CompanyID = "BRATEREX" };
+            service.CreateAppService();
+            return service;
+        }
+
+        // A flow of the PE_Workorder form for the company (开始 -> 审核 -> 结束).
+        static void NewCompanyWorkOrderFlow(string company)
+        {
+            string flow = Sql("INSERT INTO oa_workflowname (FORMID, FORMNAME, FLOWNAME, FLOWTYPE, XGWENHAO, ALLOWACCESSCOMPANYID, WENHAO, BIANHAOJS, BIANHAOWS, COMPANYID)"
+                + " VALUES ('PE_Workorder', 'PE_Workorder', '工单', '正常', '是', @p0, 'WK', 1, 4, @p0); SELECT LAST_INSERT_ID();", company).ToString();
+            const string step = "INSERT INTO lu_gn_st (GN_ST_EN, GN_ST_FL, GN_ST_ST_P, GN_NODE_ID, GN_ST_DE, GN_ST_NS, GN_ST_SO, GN_NX_ND, GN_ST_EAM, GN_AP_MD, VERSION, SYS_ID)"
+                + " VALUES ('PE_Workorder', @p0, @p1, @p1, @p2, @p2, @p1, @p3, '0,0', '', '1', @p4)";
+            Sql(step, flow, 1, "开始", "2,", company);
+            Sql(step, flow, 2, "审核", "3,", company);
+            Sql(step, flow, 3, "结束", "", company);
+        }
+
+        // 041: a work order written on the phone (type 3) is saved as a new order at status 1 and
+        // its flow started for the company; its details read back as the phone's work order.
+        [Fact]
+        public void EamWorkOrderFromThePhoneIsSavedItsFlowStartedAndReadBack()
+        {
+            string company = NewKey("E"), bill = NewKey("WK");
+            NewCompanyWorkOrderFlow(company);
+
+            var saved = WorkOrders().AddCM_PL_WK(new IAddCM_PL_WKDto { PL_WK_WN_P = bill, CompanyID = company, AccountID = "zhangsan", PL_WK_DE = "2号磨煤机振动大", PL_WK_FD = "", PL_WK_CO = "3" });
+
+            Assert.True(saved.result);
+            Assert.Equal(MsgState.Success, saved.State);
+            var order = new CM_PL_WK_Service().GetOne(o => o.PL_WK_WN_P == bill);
+            Assert.Equal(1, order.PL_WK_ST_NO);
+            Assert.Equal(company, order.COMPANY_ID);
+            Assert.Equal("zhangsan", order.PL_WK_ST_CR_ID);
+            Assert.Equal("等待送审@1", State("PE_Workorder", bill, company));
+
+            var detail = WorkOrders().GetDetailInfo(new IGetDetailInfoDto { SysName = "SELLENOR", Entityid = "PE_Workorder", CodeId = bill, CompanyID = company });
+            Assert.Equal(MsgState.Success, detail.State);
+            Assert.Contains("2号磨煤机振动大", detail.GetResult);
+            Assert.Contains(bill, detail.GetResult);
+        }
+
+        // Saving an order that is there changes what is sent and keeps the rest; a new order
+        // without the user is refused, and one of a type that starts no flow is kept but answered
+        // as failed; an order that is not there has no details.
+        [Fact]
+        public void EamWorkOrderSaveEditsAKnownOrderAndRefusesIncompleteOnes()
+        {
+            string company = NewKey("E"), bill = NewKey("WK"), other = NewKey("WK");
+            new CM_PL_WK_Service().Add(new CM_PL_WK { PL_WK_WN_P = bill, COMPANY_ID = company, PL_WK_DE = "旧描述", PL_WK_ST_NO = 2 });
+
+            Assert.True(WorkOrders().AddCM_PL_WK(new IAddCM_PL_WKDto { PL_WK_WN_P = bill, PL_WK_DE = "3号炉引风机检修" }).result);
+            var order = new CM_PL_WK_Service().GetOne(o => o.PL_WK_WN_P == bill);
+            Assert.Equal("3号炉引风机检修", order.PL_WK_DE);
+            Assert.Equal(2, order.PL_WK_ST_NO);
+
+            var refused = WorkOrders().AddCM_PL_WK(new IAddCM_PL_WKDto { PL_WK_WN_P = other, CompanyID = company, PL_WK_CO = "3" });
+            Assert.False(refused.result);
+            Assert.Equal(MsgState.Error, refused.State);
+            Assert.Null(new CM_PL_WK_Service().GetOne(o => o.PL_WK_WN_P == other));
+
+            refused = WorkOrders().AddCM_PL_WK(new IAddCM_PL_WKDto { PL_WK_WN_P = other, CompanyID = company, AccountID = "zhangsan", PL_WK_CO = "1" });
+            Assert.False(refused.result);
+            Assert.NotNull(new CM_PL_WK_Service().GetOne(o => o.PL_WK_WN_P == other));
+            Assert.False(new WorkFlowPublic().GetWorFlowID("PE_Workorder", other, company));
+
+            var missing = WorkOrders().GetDetailInfo(new IGetDetailInfoDto { SysName = "SELLENOR", Entityid = "PE_Workorder", CodeId = NewKey("WK") });
+            Assert.Equal(MsgState.Error, missing.State);
+            Assert.Equal("数据不存在", missing.Content);
         }
 
         // The bank's text-message rules: where each field starts and ends in the message.

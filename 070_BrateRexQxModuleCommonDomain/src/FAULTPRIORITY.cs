@@ -14,7 +14,11 @@ namespace BrateRex.Qx.Module.Common.Domain
         [Telerik.OpenAccess.Column("DELETEFLAG", IsNullable = true)]
         public int? DELETEFLAG { get; set; }
 
-        [Telerik.OpenAccess.Column("FAULTPRIORITY1", IsPrimaryKey = true, Length = 50)]
-        public string FAULTPRIORITY1 { get; set; }
+        [Telerik.OpenAccess.Column("FAULTPRIORITY1", IsPrimaryKey = true)]
+        public int FAULTPRIORITY1 { get; set; }
+        [Telerik.OpenAccess.Column("PRIORITYCLASS", IsNullable = true, Length = 50)]
+        public string PRIORITYCLASS { get; set; }
+        [Telerik.OpenAccess.Column("PRIORITYDAYS", IsNullable = true)]
+        public int? PRIORITYDAYS { get; set; }
     }
 }

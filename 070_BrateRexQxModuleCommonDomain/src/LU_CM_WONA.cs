@@ -16,5 +16,7 @@ namespace BrateRex.Qx.Module.Common.Domain
 
         [Telerik.OpenAccess.Column("LU_CODE", IsPrimaryKey = true, Length = 50)]
         public string LU_CODE { get; set; }
+        [Telerik.OpenAccess.Column("LU_DESC", IsNullable = true, Length = 200)]
+        public string LU_DESC { get; set; }
     }
 }

@@ -907,7 +907,7 @@ namespace BrateRex.Qx.Interface.EAM.WO.AppService
                     expr = expr.And(o => ProJectId.Contains(o.PM_PR_PRO_NO));
                 }
                 
-                PM.OpenAccess.OrderBy _OrderBy = PM.OpenAccess.OrderBy.FromString("PM_PR_PRO_NO,PRO_TYPE");
+                BrateRex.Qx.PM.OpenAccess.OrderBy _OrderBy = BrateRex.Qx.PM.OpenAccess.OrderBy.FromString("PM_PR_PRO_NO,PRO_TYPE");
 
                 var list = _LK_PM_PR_SERVICE.GetList(expr, 0, 1000, _OrderBy).ToList();
                 foreach (var LK_PM_PR in list)
