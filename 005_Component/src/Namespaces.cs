@@ -814,3 +814,9 @@ namespace System.Web.Http { }
 namespace BrateRex.Qx.Public.Organization.Condition { }
 namespace BrateRex.Qx.Workflow.Services { }
 namespace BrateRex.Qx.GalsaVel.Application.Module.PersonalCenter.Search.PhoneModel { }
+namespace BrateRex.Qx.GalsaVel.Application.Dto.Working { }
+namespace BrateRex.Qx.GalsaVel.Application.Exceptions { }
+namespace BrateRex.Qx.GalsaVel.Application.Public.LU_GN_CL { }
+namespace BrateRex.Qx.GalsaVel.Mvc { }
+namespace BrateRex.Qx.GalsaVel.Application.Public.CM_WFSHAP { }
+namespace BrateRex.Qx.Workflow.Dto { }
