@@ -41,7 +41,7 @@ namespace BrateRex.Qx.Interface.B2B.Order.AppService
                 }
                 int totalCountp = 0;
                 int pageCountp = 0;
-                IList<OA_ADDWORKFLOW> userAddWorkFlowList = _wfPubClass.GetUserAddWorkFlowList(_IGetOrderListDto.AccountID, _IGetOrderListDto.EntityID, "", null, "", _IGetOrderListDto.ModuleID, null, null, _IGetOrderListDto.SelectMode, _IGetOrderListDto.PageSize, _IGetOrderListDto.PageIndex, out totalCountp, out pageCountp);
+                IList<BrateRex.Qx.Workflow.Domain.OA_ADDWORKFLOW> userAddWorkFlowList = _wfPubClass.GetUserAddWorkFlowList(_IGetOrderListDto.AccountID, _IGetOrderListDto.EntityID, "", null, "", _IGetOrderListDto.ModuleID, null, null, _IGetOrderListDto.SelectMode, _IGetOrderListDto.PageSize, _IGetOrderListDto.PageIndex, ref totalCountp, ref pageCountp);
 
                 if (userAddWorkFlowList != null && userAddWorkFlowList.Count > 0)
                 {
@@ -530,7 +530,7 @@ namespace BrateRex.Qx.Interface.B2B.Order.AppService
             {
                 return "已作废";
             }
-            LU_GN_ST lu = SC<LU_GN_ST_Service>.I.GetOne(o => o.GN_ST_ST_P.ToString() == Status && o.VERSION == sVersion);
+            var lu = SC<LU_GN_ST_Service>.I.GetOne(o => o.GN_ST_ST_P.ToString() == Status && o.VERSION == sVersion);
             if (lu == null) { return ""; }
             else
                 return lu.GN_ST_DE;

@@ -285,9 +285,9 @@ namespace BrateRex.Qx.Interface.MM.C_SellRQ.AppService
         {
             WorkFlowPublic workFlowPublic = new WorkFlowPublic();
             JavaScriptSerializer json = new JavaScriptSerializer();
-            Domain.WorkFlowDataContract workFlowDataContract = new Domain.WorkFlowDataContract();
-            workFlowDataContract.AppNodeList = new List<Domain.NodeList>();
-            workFlowDataContract.RejNodeList = new List<Domain.NodeList>();
+            Workflow.Domain.WorkFlowDataContract workFlowDataContract = new Workflow.Domain.WorkFlowDataContract();
+            workFlowDataContract.AppNodeList = new List<Workflow.Domain.NodeList>();
+            workFlowDataContract.RejNodeList = new List<Workflow.Domain.NodeList>();
             PubClass.StrConnectionString = ConfigurationManager.AppSettings["connectionStringHZLOA"];
             if (workFlowPublic.GetWorkFlowRespon(EntityID, BusinessID, CompanyID, UserID, NodeID))
             {
@@ -331,7 +331,7 @@ namespace BrateRex.Qx.Interface.MM.C_SellRQ.AppService
                         }
                         foreach (DDListEntity item in ddlist)
                         {
-                            workFlowDataContract.AppNodeList.Add(new Domain.NodeList
+                            workFlowDataContract.AppNodeList.Add(new Workflow.Domain.NodeList
                             {
                                 NodeID = int.Parse(item.Value),
                                 NodeName = item.Text,
@@ -346,7 +346,7 @@ namespace BrateRex.Qx.Interface.MM.C_SellRQ.AppService
                         ddlist = workFlowPublic.GetBhNodeList(EntityID, BusinessID, CompanyID).ToList();
                         foreach (DDListEntity item in ddlist)
                         {
-                            workFlowDataContract.RejNodeList.Add(new Domain.NodeList
+                            workFlowDataContract.RejNodeList.Add(new Workflow.Domain.NodeList
                             {
                                 NodeID = int.Parse(item.Value),
                                 NodeName = item.Text,
@@ -420,7 +420,7 @@ namespace BrateRex.Qx.Interface.MM.C_SellRQ.AppService
                 arlist.Add(sql);
                 string msg = string.Empty;
                 GRPDBHelper.setDBHelper("connectionStringMM", 1);
-                GRPDBHelper.ExeSqlGroup(arlist, out msg);
+                GRPDBHelper.ExeSqlGroup(arlist, ref msg);
             }
             catch (Exception e)
             {
@@ -446,7 +446,7 @@ namespace BrateRex.Qx.Interface.MM.C_SellRQ.AppService
                         arlist.Add(sql);
                         string msg = string.Empty;
                         GRPDBHelper.setDBHelper("connectionStringMM", 1);
-                        GRPDBHelper.ExeSqlGroup(arlist, out msg);
+                        GRPDBHelper.ExeSqlGroup(arlist, ref msg);
                     }
                     catch (Exception e)
                     {
