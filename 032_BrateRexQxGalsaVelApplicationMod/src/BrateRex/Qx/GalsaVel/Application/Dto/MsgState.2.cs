@@ -65,5 +65,6 @@ namespace BrateRex.Qx.GalsaVel.Application.Dto
         系统异常 = Error, 编码错误 = Error, 缺失终结点 = Error, 获取异常 = Error, 获取明细项剩余数量失败 = Error, 获取配件剩余数量失败 = Error,
         获取错误 = Error, 解析错误 = Error, 请求未收到完整响应 = Error, 请求未收到完整请求 = Error, 输出错误信息 = Error, 错误 = Error,
         错误状态 = Error, 错误解析 = Error,
+        未找到API = None, 丢失参数 = Error, 异常错误 = Error,
     }
 }
