@@ -6,10 +6,12 @@ using BrateRex.Qx.EOMORM.Domain;
 using BrateRex.Qx.EOMORM.Service;
 using BrateRex.Qx.GalsaVel.Application;
 using BrateRex.Qx.GalsaVel.Application.Dto;
+using BrateRex.Qx.GalsaVel.Application.Module.EIP.News.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.GB.GB.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.SysMag.WorkFlow.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.Vote.Vote.Dto;
 using BrateRex.Qx.GalsaVel.Application.Record;
+using BrateRex.Qx.Interface.EIP.News;
 using BrateRex.Qx.Interface.EOM.Record;
 using BrateRex.Qx.Interface.GB.GB;
 using BrateRex.Qx.Interface.SysMag.WorkFlow;
@@ -26,13 +28,21 @@ namespace BrateRex.Tests
     /// flow db/schema.sql seeds (form 1001 of company C01: 开始 (1) -> 部门审批 (2) -> 结束 (3)),
     /// 044's EOM record, 057's votes.
     /// </summary>
-    public class InterfaceOfficeTests
+    public class InterfaceOfficeTests : IDisposable
     {
         const string Form = "1001", Company = "C01";
 
         public InterfaceOfficeTests()
         {
             Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CN");
+        }
+
+        // The app services point the shared GRPDBHelper (and with it the workflow library's
+        // connection) at their companies' Oracle databases and leave it there when those fail:
+        // each test hands it back to this database.
+        public void Dispose()
+        {
+            GRPDBHelper.setDBHelper("", 2);
         }
 
         static string Key(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 10 - prefix.Length); }
@@ -90,19 +100,10 @@ namespace BrateRex.Tests
             Assert.True(MsgState.Success == tasks.State, tasks.Content);
             Assert.Contains(tasks._Phone_TasksCount.listPhone_Task, t => t.EntityID == Form && t.Count == 1);
 
-            Assert.Equal(MsgState.Success, service.NewApproveAndRejectModle(Step(handler, "", "3", bill, "同意")).State);
+            Assert.Equal(MsgState.Success, service.NewApproveAndRejectModle(Step(handler, "", "3", bill, "同意" + bill)).State);
             Assert.Equal("正常结束@3", State(bill));
-        }
-
-        // 054's approval keeps the remark as sent in the flow's log where the company sets no
-        // approval text (t_optionscentral ApproveType) to put in front of it.
-        [Fact]
-        public void ApprovalRemarkIsKeptAsSentWithoutACompanyApprovalText()
-        {
-            string bill = "IF" + Key("R"), clerk = Key("U");
-            Assert.True(new WorkFlowPublic().StartNewWorkFlow(Form, "1", bill, Company, clerk, clerk, DateTime.Now, "", clerk, clerk));
-            Assert.Equal(MsgState.Success, WorkflowService().NewApproveAndRejectModle(Step(clerk, Key("U"), "2", bill, "请审批" + bill)).State);
-            Assert.Equal("请审批" + bill, Sql("SELECT SP_REMARK FROM oa_addworkflowlog WHERE SP_REMARK LIKE @p0", "%" + bill));
+            // no company approval text (t_optionscentral ApproveType) for C01: the remark is kept as sent
+            Assert.Equal("同意" + bill, Sql("SELECT SP_REMARK FROM oa_addworkflowlog WHERE SP_REMARK = @p0", "同意" + bill));
         }
 
         // 044: a shift-log entry is read through the record app service (BRATEREX, the default
@@ -141,21 +142,26 @@ namespace BrateRex.Tests
         {
             var service = new BaseVoteAppService { CompanyID = "BRATEREX" };
             service.CreateAppService();
-            OGetVoteListDto list;
-            try
-            {
-                list = service.GetVoteList(new IGetVoteListDto { AccountID = Key("U"), CompanyID = "BRATEREX", PageIndex = 1, PageSize = 10 });
-            }
-            finally
-            {
-                GRPDBHelper.setDBHelper("", 2); // the vote service leaves the shared helper on its Oracle database
-            }
+            OGetVoteListDto list = service.GetVoteList(new IGetVoteListDto { AccountID = Key("U"), CompanyID = "BRATEREX", PageIndex = 1, PageSize = 10 });
             Assert.True(MsgState.Success == list.State, list.Content);
             Assert.Empty(list.List_Vote);
 
             var other = new BaseVoteAppService { CompanyID = "C01" };
             other.CreateAppService();
             Assert.Throws<NullReferenceException>(() => other.GetVoteList(new IGetVoteListDto()));
+        }
+
+        // 043: the news list reads the portal's database (Oracle, connectionStringEIP_YX); with none
+        // here it answers its failure state with the error and no list.
+        [Fact]
+        public void NewsListAnswersItsFailureWithoutThePortalDatabase()
+        {
+            var service = new BaseNewsAppService { CompanyID = "BRATEREX" };
+            service.CreateAppService();
+            OGetNewsListDto news = service.GetNewsList(new IGetNewsListDto { PageIndex = 1, PageSize = 10 });
+            Assert.Equal(MsgState.Error, news.State);
+            Assert.False(string.IsNullOrEmpty(news.Content));
+            Assert.Null(news.list_DT_ARTICLE);
         }
 
         static OChangeStateDto Weighbridge(string plate, string state, string slip = null)

@@ -457,3 +457,6 @@ namespace BrateRex.Qx.GalsaVel.Application.BP.BussWorkFlowLog { }
 namespace BrateRex.Qx.Public.Organization.Condition { }
 namespace BrateRex.Qx.Workflow.Services { }
 namespace BrateRex.Qx.GalsaVel.Application.Module.PersonalCenter.Search.PhoneModel { }
+namespace BrateRex.Qx.GalsaVel.Application.Public.WorkFlow.Dto { }
+namespace BrateRex.Qx.GalsaVel.Application.SellenorTip { }
+namespace BrateRex.Qx.GalsaVel.Application.Module.Common { }

@@ -18,7 +18,7 @@ using BrateRex.Qx.GalsaVel.Application.Module.HQ.Book.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.HQ.Book.PhoneModel;
 namespace BrateRex.Qx.Interface.HQ.Book.AppService
 {
-    public class BookAppServiceYX
+    public partial class BookAppServiceYX
         : WorkFlowSrvBase, IBookAppService, IFormAppService
     {
         #region IHQ_BookAppService 成员
