@@ -820,3 +820,6 @@ namespace BrateRex.Qx.GalsaVel.Application.Public.LU_GN_CL { }
 namespace BrateRex.Qx.GalsaVel.Mvc { }
 namespace BrateRex.Qx.GalsaVel.Application.Public.CM_WFSHAP { }
 namespace BrateRex.Qx.Workflow.Dto { }
+namespace BrateRex.Qx.GalsaVel.Application.Public.WorkFlow.Dto { }
+namespace BrateRex.Qx.GalsaVel.Application.SellenorTip { }
+namespace BrateRex.Qx.GalsaVel.Application.Module.Common { }
