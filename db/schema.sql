@@ -26748,3 +26748,28 @@ SET SESSION innodb_strict_mode = 1;
 
 -- Maximo interface (090 BrateRex.Qx.SafetyMaximo): the work-order status text the factories show.
 ALTER TABLE lu_wo_st ADD COLUMN WO_ST_DE varchar(100);
+-- The Maximo tables that 090's EAM_WebService reads (preventive maintenance and its job plans; the
+-- plant's locations by organisation).
+ALTER TABLE locations ADD COLUMN ORGID varchar(20);
+CREATE TABLE pm (
+  PMNUM varchar(30) NOT NULL,
+  DESCRIPTION varchar(200),
+  LOCATION varchar(50),
+  WORKTYPE varchar(10),
+  CREWID varchar(20),
+  LEAD varchar(30),
+  LASTCOMPDATE datetime,
+  FREQUENCY varchar(20),
+  FREQUNIT varchar(10),
+  NEXTDATE datetime,
+  STATUS varchar(20),
+  ORGID varchar(20),
+  SITEID varchar(20),
+  JPNUM varchar(30),
+  PRIMARY KEY (PMNUM)
+);
+CREATE TABLE jobplan (
+  JPNUM varchar(30) NOT NULL,
+  DESCRIPTION varchar(200),
+  PRIMARY KEY (JPNUM)
+);

@@ -8,7 +8,7 @@ namespace BrateRex.Qx.Extensions
     /// </summary>
     public static class WebExtensions
     {
-        public static T Get<T>(this Cache cache, string key, Func<T> func)
+        public static T Get<T>(this System.Web.Caching.Cache cache, string key, Func<T> func)
         {
             var val = cache.Get(key);
             if (val != null)

@@ -8,6 +8,8 @@ using Newtonsoft.Json;
 
 namespace BrateRex.Qx.SafetyMaximo.Interface
 {
+    using PM = BrateRex.Qx.VPP.EAM.Domain.PM;
+
     /// <summary>
     ///EAM接口类
     /// </summary>

@@ -125,6 +125,21 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
         /// <param name="type">对象类型</param>
         /// <param name="parameters">方法参数</param>
         /// <returns>执行结果</returns>
+        /// <summary>
+        /// The value converted to the given type (a Nullable type: its underlying type, with null or
+        /// "" giving null), as the fuller copy of this class (024's) does.
+        /// </summary>
+        public static object ChangeType(this object target, Type type)
+        {
+            if (type.IsGenericType && type.GetGenericTypeDefinition().Equals(typeof(Nullable<>)))
+            {
+                if (target == null || target.ToString().Length == 0)
+                    return null;
+                type = new System.ComponentModel.NullableConverter(type).UnderlyingType;
+            }
+            return Convert.ChangeType(target, type);
+        }
+
         public static object CallMethod(this object target, string name, object[] parameters, Type type = null)
         {
             if (type == null) type = target.GetType();

@@ -16,6 +16,10 @@ using BrateRex.Qx.Module.Common.Repository.DomainModel;
 using BrateRex.Qx.Permit.Domain;
 using BrateRex.Qx.Permit.Serivce;
 
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using T_ACCOUNT = BrateRex.Qx.Public.Organization.T_ACCOUNT;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 namespace BrateRex.Qx.SafetyMaximo.Interface
 {
     public  class Safety_SynchronizationDF

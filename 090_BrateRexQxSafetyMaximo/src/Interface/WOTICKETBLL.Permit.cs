@@ -48,5 +48,14 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
                 return client.UploadString(ConfigurationManager.AppSettings["MaximoWebService"] + "WoTicket", doc.OuterXml);
             }
         }
+
+        /// <summary>
+        /// A permit of the day sent to the EAM by the permit synchronisation (ZALTAZO_SA_WO_SD, with
+        /// its granting person): the permit message of GetXMLBySA_WO_SD.
+        /// </summary>
+        public string Commmon_Pe_Permit(string strBillNo, string strUserID, string strCompanyID, bool blSend)
+        {
+            return GetXMLBySA_WO_SD(strBillNo, strUserID, strCompanyID, blSend);
+        }
     }
 }

@@ -45,6 +45,8 @@ using System.Data;
 using Newtonsoft.Json.Linq;
 using System.Data.SqlClient;
 using BrateRex.Qx.Permit.HelperInfo;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 namespace BrateRex.Qx.SafetyMaximo.Interface
 {
     public partial class WOTICKETBLL

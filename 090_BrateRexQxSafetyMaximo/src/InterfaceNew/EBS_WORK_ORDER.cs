@@ -18,6 +18,10 @@ using BrateRex.Qx.Resource.Domain;
 using BrateRex.EHS.Domain;
 using BrateRex.Qx.OperTicket.Domain;
 
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using T_ACCOUNT = BrateRex.Qx.Public.Organization.T_ACCOUNT;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {
     public class EBS_WORK_ORDER : ZALTAZO_EAM_Service

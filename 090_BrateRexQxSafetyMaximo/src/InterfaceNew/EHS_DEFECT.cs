@@ -11,6 +11,7 @@ using BrateRex.Qx.Safety.WorkFlow.Domain;
 using BrateRex.EHS.Service;
 using BrateRex.EHS.Domain;
 
+using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {
     public class EHS_DEFECT : ZALTAZO_EAM_Service

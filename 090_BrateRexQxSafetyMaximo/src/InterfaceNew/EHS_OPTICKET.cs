@@ -19,6 +19,8 @@ using BrateRex.Qx.Safety.WorkFlow.Domain;
 using BrateRex.Qx.Safety.WorkFlow.Service;
 
 
+using LU_SA_ZY = BrateRex.Qx.Public.Config.LU_SA_ZY;
+using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {
     public class EHS_OPTICKET : ZALTAZO_EAM_Service

@@ -15,6 +15,8 @@ using BrateRex.Qx.Extensions;
 using BrateRex.Qx.ORM.OpenAccess;
 using System.Threading;
 
+using LU_SA_ZY = BrateRex.Qx.Public.Config.LU_SA_ZY;
+using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {
     public class EHS_PM : ZALTAZO_EAM_Service

@@ -10,6 +10,12 @@ using BrateRex.Qx.Doc.Service;
 using BrateRex.Qx.Extensions;
 using BrateRex.Qx.Module.Common.Domain;
 using BrateRex.Qx.Module.Common.Service;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using T_ACCOUNT = BrateRex.Qx.Public.Organization.T_ACCOUNT;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
+using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
+using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {
     [WebService(Namespace = "http://tempuri.org/")]
@@ -311,7 +317,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                     user1.US_ACCOUNT = userInfo.getUid();
                   user1.US_RAISEDATE = string.IsNullOrEmpty(userInfo.getStartDate()) ? DateTime.Now : Convert.ToDateTime(userInfo.getStartDate());
 
-                    BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.Update(user1, true);
+                    BrateRex.Qx.Extensions.SC<C_USER_Service>.I.Update(user1, true);
 
                     result += "C_USER" + ReturnCode(0);
 
@@ -365,7 +371,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 
 
 
-                    BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.Add(user, true);
+                    BrateRex.Qx.Extensions.SC<C_USER_Service>.I.Add(user, true);
 
                     result += "C_USER" + ReturnCode(0);
 
@@ -395,7 +401,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         t_Account_login.ACCOUNT_COMPANY = "CRPPJ";
                     }
                     
-                    BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.T_ACCOUNT_Service>.I.Update(t_Account_login, true);
+                    BrateRex.Qx.Extensions.SC<T_ACCOUNT_Service>.I.Update(t_Account_login, true);
 
                     result += "T_ACCOUNT" + ReturnCode(0);
 
@@ -427,7 +433,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                     t_Account_login1.ACCOUNT_LOCALEID = "809";
                     t_Account_login1.ACCOUNT_DEADLOCK = 0;
 
-                    BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.T_ACCOUNT_Service>.I.Add(t_Account_login1, true);
+                    BrateRex.Qx.Extensions.SC<T_ACCOUNT_Service>.I.Add(t_Account_login1, true);
 
 
                     result += "T_ACCOUNT" + ReturnCode(0);
@@ -498,7 +504,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                             }
                         }
 
-                        BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.Update(user, true);
+                        BrateRex.Qx.Extensions.SC<C_USER_Service>.I.Update(user, true);
 
                         result = "C_USER" + ReturnCode(0);
 
@@ -534,7 +540,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         }
                         t_Account_login.ACCOUNT_MAXPWD = userInfo.getPassword();
 
-                        BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.T_ACCOUNT_Service>.I.Update(t_Account_login, true);
+                        BrateRex.Qx.Extensions.SC<T_ACCOUNT_Service>.I.Update(t_Account_login, true);
 
 
                         result += "T_ACCOUNT" + ReturnCode(0);
@@ -630,7 +636,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 
 
 
-                        BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.Update(user, true);
+                        BrateRex.Qx.Extensions.SC<C_USER_Service>.I.Update(user, true);
                       result = ReturnCode(0);
                     }
                     else
@@ -678,7 +684,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 
 
 
-                        BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.Update(user, true);
+                        BrateRex.Qx.Extensions.SC<C_USER_Service>.I.Update(user, true);
                         result = ReturnCode(0);
                     }
                     else
@@ -833,7 +839,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         user.US_ACCOUNT = userInfo.getUid();
                         user.US_RAISEDATE = string.IsNullOrEmpty(userInfo.getStartDate()) ? DateTime.Now : Convert.ToDateTime(userInfo.getStartDate());
 
-                        BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.Update(user, true);
+                        BrateRex.Qx.Extensions.SC<C_USER_Service>.I.Update(user, true);
 
                         result += "C_USER" + ReturnCode(0);
 
@@ -887,7 +893,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 
 
                                       
-                        BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.Add(user1, true);
+                        BrateRex.Qx.Extensions.SC<C_USER_Service>.I.Add(user1, true);
 
                         result += "C_USER" + ReturnCode(0);
 
@@ -914,7 +920,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         }
 
 
-                        BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.T_ACCOUNT_Service>.I.Update(t_account_login, true);
+                        BrateRex.Qx.Extensions.SC<T_ACCOUNT_Service>.I.Update(t_account_login, true);
 
                         result += "T_ACCOUNT" + ReturnCode(0);
 
@@ -946,7 +952,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         t_account_login1.ACCOUNT_LOCALEID = "809";
                         t_account_login1.ACCOUNT_DEADLOCK = 0;
 
-                        BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.T_ACCOUNT_Service>.I.Add(t_account_login1, true);
+                        BrateRex.Qx.Extensions.SC<T_ACCOUNT_Service>.I.Add(t_account_login1, true);
 
 
                         result += "T_ACCOUNT" + ReturnCode(0);
@@ -1017,7 +1023,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                             }
                         }
 
-                        BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.Update(user, true);
+                        BrateRex.Qx.Extensions.SC<C_USER_Service>.I.Update(user, true);
 
                         result = "C_USER" + ReturnCode(0);
 
@@ -1053,7 +1059,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         }
                         t_Account_login.ACCOUNT_MAXPWD = userInfo.getPassword();
 
-                        BrateRex.Qx.Extensions.SC<BrateRex.Qx.Module.Common.Service.T_ACCOUNT_Service>.I.Update(t_Account_login, true);
+                        BrateRex.Qx.Extensions.SC<T_ACCOUNT_Service>.I.Update(t_Account_login, true);
 
                         result += "T_ACCOUNT" + ReturnCode(0);
                     }

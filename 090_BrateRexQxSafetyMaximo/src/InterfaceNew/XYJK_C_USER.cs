@@ -21,6 +21,9 @@ using BrateRex.EHS.Domain;
 using System.Configuration;
 using System.IO;
 
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {
     /// <summary>
@@ -192,7 +195,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                     string US_CODE = xe.Element("personid").Value;
 
                     // Finds a user whose code is the all-lower or all-upper form of personid.
-                    var cm = BrateRex.Qx.Module.Common.Service.C_USER_Service.I.GetOne(o => o.US_CODE == US_CODE.ToLower() || o.US_CODE == US_CODE.ToUpper());
+                    var cm = C_USER_Service.I.GetOne(o => o.US_CODE == US_CODE.ToLower() || o.US_CODE == US_CODE.ToUpper());
                     // A match that differs only in case is deleted so a row with the exact
                     // personid can replace it.
                     if (cm != null && cm.US_CODE != US_CODE)
@@ -246,7 +249,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                             cm.DISABLED = 0;
                         }
                         cm.US_COMPANY = companyid;
-                        BrateRex.Qx.Module.Common.Service.C_USER_Service.I.Add(cm);
+                        C_USER_Service.I.Add(cm);
                     }
                     else
                     {

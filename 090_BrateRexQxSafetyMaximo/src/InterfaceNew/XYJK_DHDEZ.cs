@@ -18,6 +18,8 @@ using Newtonsoft.Json;
 using BrateRex.Qx.Together;
 
 
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {
     /// <summary>

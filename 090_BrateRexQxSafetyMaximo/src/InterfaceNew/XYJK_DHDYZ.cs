@@ -26,6 +26,10 @@ using System.Linq.Expressions;
 using RestSharp;
 using BrateRex.Qx.Permit.HelperInfo;
 
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using T_ACCOUNT = BrateRex.Qx.Public.Organization.T_ACCOUNT;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {
     public class XYJK_DHDYZ : ZALTAZO_EAM_Service

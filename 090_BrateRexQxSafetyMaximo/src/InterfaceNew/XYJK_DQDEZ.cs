@@ -35,6 +35,10 @@ using System.Configuration;
 using BrateRex.Qx.Safety.WorkFlow.XYJK;
 using BrateRex.Qx.VPP.EAM.Domain;
 
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using T_ACCOUNT = BrateRex.Qx.Public.Organization.T_ACCOUNT;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {
     public class XYJK_DQDEZ : ZALTAZO_EAM_Service

@@ -21,6 +21,8 @@ using
 System.Xml.Resolvers;
 using Telerik.OpenAccess.Exceptions;
 
+using LU_SA_ZY = BrateRex.Qx.Public.Config.LU_SA_ZY;
+using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {
     //专业        

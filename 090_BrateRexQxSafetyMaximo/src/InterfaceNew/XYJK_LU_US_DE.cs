@@ -7,6 +7,8 @@ using BrateRex.Qx.SafetyMaximo.Interface;
 using BrateRex.Qx.Extensions;
 using BrateRex.Qx.Module.Common.Service;
 
+using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
+using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {
     public class XYJK_LU_US_DE : ZALTAZO_EAM_Service
@@ -44,7 +46,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
         /// <param name="UpdateCount">更新数量</param>
         public static string GetXML_Info(out int AddCount, out int UpdateCount, string companyid)
         {
-            var ES = new BrateRex.Qx.Doc.Service.LU_US_DE_Service();
+            var ES = new LU_US_DE_Service();
             string result = string.Empty;
             AddCount = 0;
             UpdateCount = 0;
@@ -60,7 +62,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                     string Name = dr["DEPT_NAME"].ToString();
                     string Status = dr["STATUS"].ToString();
                     string UnitId = dr["ORG_ID"].ToString();
-                    BrateRex.Qx.Doc.Domain.LU_US_DE ent = ES.GetOne(o => o.DE_CODE == DeptId);
+                    LU_US_DE ent = ES.GetOne(o => o.DE_CODE == DeptId);
                     if (ent != null)
                     {
                         ent.DE_NAME = Name;
@@ -69,7 +71,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                     }
                     else
                     {
-                        var newent = new BrateRex.Qx.Doc.Domain.LU_US_DE();
+                        var newent = new LU_US_DE();
                         newent.DE_CODE = DeptId;
                         newent.DE_NAME = Name;
                         newent.DE_COMPANY = companyid;

@@ -10,6 +10,8 @@ using BrateRex.Qx.SafetyMaximo.Interface;
 using BrateRex.Qx.Extensions;
 using BrateRex.Qx.Module.Common.Service;
 
+using LU_US_TITLE = BrateRex.Qx.Public.Module.LU_US_TITLE;
+using LU_US_TITLE_Service = BrateRex.Qx.Public.Module.LU_US_TITLE_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {
     public class XYJK_LU_US_TITLE : ZALTAZO_EAM_Service
@@ -79,7 +81,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         var entity = SC<LU_US_TITLE_Service>.I.GetOne(o => o.US_TI_COMPANY == companyid && o.US_TI_CODE == DE_ID);
                         if (entity == null)
                         {
-                            entity = new BrateRex.Qx.Module.Common.Domain.LU_US_TITLE();
+                            entity = new LU_US_TITLE();
                             entity.US_TI_CODE = DE_ID;
                             entity.US_TI_DESCRIPTION = e.Element("postname").Value;
                             entity.US_TI_COMPANY = companyid;

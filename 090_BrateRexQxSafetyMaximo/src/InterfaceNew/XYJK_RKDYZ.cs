@@ -17,6 +17,8 @@ using System.Configuration;
 using BrateRex.Qx.Permit.HelperInfo;
 using BrateRex.Qx.Together;
 
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {
     public class XYJK_RKDYZ : ZALTAZO_EAM_Service

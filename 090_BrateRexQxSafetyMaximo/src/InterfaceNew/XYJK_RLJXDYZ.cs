@@ -36,6 +36,10 @@ using BrateRex.Qx.VPP.EAM.Domain;
 using Telerik.OpenAccess;
 using BrateRex.Qx.Outage.Domain;
 
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using T_ACCOUNT = BrateRex.Qx.Public.Organization.T_ACCOUNT;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {
     /// <summary>

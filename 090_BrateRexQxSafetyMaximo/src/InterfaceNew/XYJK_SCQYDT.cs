@@ -29,6 +29,10 @@ using BrateRex.Qx.Extensions;
 using BrateRex.Qx.IsoCert.Domain;
 using BrateRex.Qx.IsoCert.Service;
 
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using T_ACCOUNT = BrateRex.Qx.Public.Organization.T_ACCOUNT;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {
     // 动土工作票

@@ -17,6 +17,8 @@ using BrateRex.Qx.IsoCert.Domain;
 using Newtonsoft.Json;
 
 
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {
     public class XYJK_YJDH : ZALTAZO_EAM_Service

@@ -26,6 +26,10 @@ using BrateRex.Qx.Together;
 using BrateRex.Qx.SafetyMaximo.InterfaceNew.YDCZ_Service;
 
 
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using T_ACCOUNT = BrateRex.Qx.Public.Organization.T_ACCOUNT;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {
     public class ZALTAZO_C_USER : ZALTAZO_EAM_Service

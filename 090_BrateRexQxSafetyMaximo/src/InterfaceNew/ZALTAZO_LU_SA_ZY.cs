@@ -35,6 +35,8 @@ using BrateRex.Qx.EAM.Domain;
 using System.Data;
 using System.Text;
 
+using LU_SA_ZY = BrateRex.Qx.Public.Config.LU_SA_ZY;
+using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {
     /// <summary>

@@ -8,6 +8,8 @@ using BrateRex.Qx.Permit.Serivce;
 using BrateRex.Qx.Extensions;
 using BrateRex.Qx.SafetyMaximo.Interface;
 
+using T_OPTIONSCENTRAL = BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL;
+using T_OPTIONSCENTRAL_Service = BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {
     /// <summary>

@@ -12,6 +12,8 @@ using BrateRex.Qx.Permit.Domain;
 using BrateRex.Qx.Extensions;
 using System.Configuration;
 
+using T_ACCOUNT = BrateRex.Qx.Public.Organization.T_ACCOUNT;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {
     /// <summary>

@@ -31,6 +31,12 @@ using System.Security.Cryptography;
 using System.Threading;
 using BrateRex.Qx.SafetyMaximo.Interface;
 
+using T_ACCOUNT = BrateRex.Qx.Public.Organization.T_ACCOUNT;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
+using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
+using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
+using LU_US_TITLE = BrateRex.Qx.Public.Module.LU_US_TITLE;
+using LU_US_TITLE_Service = BrateRex.Qx.Public.Module.LU_US_TITLE_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {
     /// <summary>

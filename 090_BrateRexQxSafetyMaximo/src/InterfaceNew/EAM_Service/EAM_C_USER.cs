@@ -12,6 +12,8 @@ using System.IO;
 using System.Configuration;
 using BrateRex.Qx.SafetyMaximo.InterfaceNew.EAM_Service;
 
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.EAM_Service
 {
     public class EAM_C_USER : ZALTAZO_EAM_Service

@@ -12,6 +12,8 @@ using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.Module.Common.Domain;
 using BrateRex.Qx.SafetyMaximo.InterfaceNew.EAM_Service;
 
+using LU_SA_ZY = BrateRex.Qx.Public.Config.LU_SA_ZY;
+using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.EAM_Service
 {
     public class EAM_LU_SA_ZY : ZALTAZO_EAM_Service

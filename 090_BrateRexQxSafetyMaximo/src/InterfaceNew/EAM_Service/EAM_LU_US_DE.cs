@@ -37,6 +37,8 @@ using BrateRex.Qx.VPP.EAM.Domain;
 using BrateRex.Qx.Outage.Domain;
 using BrateRex.Qx.Doc.Service;
 
+using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
+using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.EAM_Service
 {
     /// <summary>

@@ -11,6 +11,8 @@ using System.Net;
 using System.IO;
 using System.Configuration;
 
+using T_ACCOUNT = BrateRex.Qx.Public.Organization.T_ACCOUNT;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.EAM_Service
 {
     public class EAM_T_ACCOUNT : ZALTAZO_EAM_Service

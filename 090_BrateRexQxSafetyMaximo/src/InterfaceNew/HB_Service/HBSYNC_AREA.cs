@@ -44,7 +44,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.HB_Service
             // one model that GENERATE_XJList casts back.
             Thread thr = new Thread(new ParameterizedThreadStart(ALL_GENERATE_XJList));
             thr.IsBackground = true;
-            thr.Start(new BrateRex.Qx.ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model()
+            thr.Start(new ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model()
             {
                 companyid = companyid,
                 StrDate = StrDate
@@ -66,7 +66,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.HB_Service
         {
             Thread thr = new Thread(new ParameterizedThreadStart(GENERATE_XJList));
             thr.IsBackground = true;
-            thr.Start(new BrateRex.Qx.ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model()
+            thr.Start(new ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model()
             {
                 companyid = companyid,
                 StrDate = StrDate
@@ -82,7 +82,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.HB_Service
         {
             try
             {
-                BrateRex.Qx.ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model model = (BrateRex.Qx.ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model)sender;
+                ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model model = (ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model)sender;
                 int m;
                 string Json = string.Empty;
                 string strmessage = HBSYNC_AREA.GetXML_Info(out m, out Json, model.companyid, model.StrDate);

@@ -39,6 +39,8 @@ using BrateRex.Qx.Outage.Domain;
 using BrateRex.Qx.Doc.Service;
 // 部门同步接口
 // 创建时间 2020-10-13
+using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
+using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.HB_Service
 {
     /// <summary>

@@ -38,6 +38,8 @@ using BrateRex.Qx.VPP.EAM.Domain;
 using BrateRex.Qx.Outage.Domain;
 // 岗位同步接口
 // 创建时间 2020-10-13
+using LU_US_TITLE = BrateRex.Qx.Public.Module.LU_US_TITLE;
+using LU_US_TITLE_Service = BrateRex.Qx.Public.Module.LU_US_TITLE_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.HB_Service
 {
     /// <summary>

@@ -34,7 +34,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.HB_Service
         {
             Thread thr = new Thread(new ParameterizedThreadStart(ALL_GENERATE_XJList));
             thr.IsBackground = true;
-            thr.Start(new BrateRex.Qx.ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model()
+            thr.Start(new ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model()
             {
                 companyid = companyid,
                 StrDate = StrDate
@@ -55,7 +55,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.HB_Service
         {
             Thread thr = new Thread(new ParameterizedThreadStart(GENERATE_XJList));
             thr.IsBackground = true;
-            thr.Start(new BrateRex.Qx.ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model()
+            thr.Start(new ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model()
             {
                 companyid = companyid,
                 StrDate = StrDate
@@ -69,7 +69,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.HB_Service
         {
             try
             {
-                BrateRex.Qx.ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model model = (BrateRex.Qx.ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model)sender;
+                ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model model = (ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model)sender;
                 int m;
                 string Json = string.Empty;
                 string strmessage = HB_STATUS.GetXML_Info(out m, out Json, model.companyid, model.StrDate);

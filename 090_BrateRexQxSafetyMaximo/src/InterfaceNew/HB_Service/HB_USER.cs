@@ -14,6 +14,12 @@ using BrateRex.Qx.Doc.Service;
 using BrateRex.Qx.Resource.Service;
 using System.Threading;
 
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
+using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
+using LU_US_TITLE = BrateRex.Qx.Public.Module.LU_US_TITLE;
+using LU_US_TITLE_Service = BrateRex.Qx.Public.Module.LU_US_TITLE_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.HB_Service
 {
     /// <summary>
@@ -32,7 +38,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.HB_Service
         {
             Thread thr = new Thread(new ParameterizedThreadStart(ALL_GENERATE_XJList));
             thr.IsBackground = true;
-            thr.Start(new BrateRex.Qx.ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model()
+            thr.Start(new ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model()
             {
                 companyid = companyid,
                 StrDate = StrDate
@@ -61,7 +67,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.HB_Service
         {
             Thread thr = new Thread(new ParameterizedThreadStart(GENERATE_XJList));
             thr.IsBackground = true;
-            thr.Start(new BrateRex.Qx.ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model()
+            thr.Start(new ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model()
             {
                 companyid = companyid,
                 StrDate = StrDate
@@ -75,7 +81,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.HB_Service
         {
             try
             {
-                BrateRex.Qx.ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model model = (BrateRex.Qx.ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model)sender;
+                ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model model = (ZALTAZO_EAM_Service.ZALTAZO_EAM_Temp_Model)sender;
                 int m;
                 string Json = string.Empty;
                 string strmessage = HB_USER.GetXML_Info(out m, out Json, model.companyid, model.StrDate);
@@ -193,7 +199,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.HB_Service
                     // departName stays null and the code is still sent.
                     if (!string.IsNullOrEmpty(s.departNum))
                     {
-                        BrateRex.Qx.Doc.Domain.LU_US_DE lu_us_de = lu_us_de_service.GetOne(o => o.DE_CODE == s.departNum);
+                        LU_US_DE lu_us_de = lu_us_de_service.GetOne(o => o.DE_CODE == s.departNum);
                         if (lu_us_de != null)
                         {
                             s.departName = lu_us_de.DE_NAME;
@@ -213,7 +219,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.HB_Service
                     s.postNum = _c_user.US_TITLE;
                     if (!string.IsNullOrEmpty(s.postNum))
                     {
-                        BrateRex.Qx.Module.Common.Domain.LU_US_TITLE lu_us_title = lu_us_title_service.GetOne(o => o.US_TI_CODE == s.postNum);
+                        LU_US_TITLE lu_us_title = lu_us_title_service.GetOne(o => o.US_TI_CODE == s.postNum);
                         if (lu_us_title != null)
                         {
                             s.postName = lu_us_title.US_TI_DESCRIPTION;
