@@ -1,0 +1,201 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Threading;
+using BrateRex.Qx.SafetyMaximo.Interface;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+namespace BrateRex.Tests
+{
+    /// <summary>
+    /// 090's Maximo interface as the program joins it, against MariaDB: the permit log that 114's
+    /// PermitWFMethods sends through IXRENOFactory, and the synchronisation web services. The Maximo
+    /// side is an outside server; web.config points its settings at 127.0.0.1:8190, where each test
+    /// runs a listener that records the request and answers as Maximo does.
+    /// </summary>
+    public class MaximoTests
+    {
+        static void Sql(string sql, params object[] args)
+        {
+            using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
+            using (var cmd = new MySqlCommand(sql, cn))
+            {
+                cn.Open();
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        static object Scalar(string sql, params object[] args)
+        {
+            using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
+            using (var cmd = new MySqlCommand(sql, cn))
+            {
+                cn.Open();
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        // The Maximo side at the configured address: each request's path and query (and body) is
+        // recorded; the reply is what `answer` gives for it.
+        sealed class MaximoStandIn : IDisposable
+        {
+            readonly HttpListener listener = new HttpListener();
+            public readonly System.Collections.Concurrent.ConcurrentQueue<string> Requests = new System.Collections.Concurrent.ConcurrentQueue<string>();
+
+            public MaximoStandIn(Func<string, string> answer, string contentType)
+            {
+                listener.Prefixes.Add("http://127.0.0.1:8190/maximo/");
+                listener.Start();
+                new Thread(() =>
+                {
+                    while (listener.IsListening)
+                    {
+                        HttpListenerContext c;
+                        try { c = listener.GetContext(); } catch { return; }
+                        string body = new StreamReader(c.Request.InputStream, Encoding.UTF8).ReadToEnd();
+                        string got = Uri.UnescapeDataString(c.Request.Url.PathAndQuery) + "\n" + body;
+                        Requests.Enqueue(got);
+                        byte[] reply = Encoding.UTF8.GetBytes(answer(got));
+                        c.Response.ContentType = contentType;
+                        c.Response.OutputStream.Write(reply, 0, reply.Length);
+                        c.Response.Close();
+                    }
+                }) { IsBackground = true }.Start();
+            }
+
+            public void Dispose() { listener.Close(); }
+        }
+
+        // The job of 114's permit steps (PermitWFMethods): a granted permit is logged to Maximo with
+        // its number, description and the names of its issuer and signers read from MariaDB; a
+        // permit without its risk analysis is not sent.
+        [Fact]
+        public void GrantedPermitIsLoggedToMaximoWithItsPeopleNames()
+        {
+            string key = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string pe = "MXPE" + key, ra = "MXRA" + key, issuer = "mxi" + key;
+            Sql("INSERT INTO c_user (US_CODE, US_NAME, US_COMPANY, DELETEFLAG) VALUES (@p0, @p1, 'C01', 0)", issuer, "Issuer" + key);
+            Sql("INSERT INTO ra_ra_ra (RA_RA_NO_P, COMPANY_ID) VALUES (@p0, 'C01')", ra);
+            Sql("INSERT INTO sa_wo_sd (WO_SD_NO_P, WO_SD_RA_NO, WO_SD_IS_ID, WO_SD_DE, COMPANY_ID) VALUES (@p0, @p1, @p2, @p3, 'C01')", pe, ra, issuer, "pump" + key);
+            Sql("INSERT INTO sa_wo_sd (WO_SD_NO_P, WO_SD_RA_NO, COMPANY_ID) VALUES (@p0, @p1, 'C01')", pe + "X", "none" + key);
+            try
+            {
+                using (var maximo = new MaximoStandIn(r => "{\"result\":\"ok\"}", "application/json"))
+                {
+                    Assert.Equal("true", IXRENOFactory.PermitMaximoLog(pe, "admin"));
+                    string got;
+                    Assert.True(maximo.Requests.TryDequeue(out got));
+                    Assert.StartsWith("/maximo/yxlog?currentperson=admin&content=1.已许可&WO_SD_NO_P=" + pe + "&WO_SD_DE=pump" + key + "&WO_SD_IS_ID=Issuer" + key, got);
+
+                    Assert.Equal("false", IXRENOFactory.PermitMaximoLog(pe + "X", "admin"));
+                    Assert.True(maximo.Requests.IsEmpty);
+                }
+            }
+            finally
+            {
+                Sql("DELETE FROM sa_wo_sd WHERE WO_SD_NO_P IN (@p0, @p1)", pe, pe + "X");
+                Sql("DELETE FROM ra_ra_ra WHERE RA_RA_NO_P = @p0", ra);
+                Sql("DELETE FROM c_user WHERE US_CODE = @p0", issuer);
+            }
+        }
+
+        // The job of the EAM web service (web/Interface/EAM_WebService.asmx): the preventive
+        // maintenance of a location, read from the Maximo tables, answered as "count*json" with its
+        // lead's name and its job plan; a location with none answers "0*".
+        [Fact]
+        public void EamServiceAnswersTheLocationsPreventiveMaintenance()
+        {
+            string key = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string loc = "L" + key, pm = "PM" + key, lead = "P" + key, jp = "JP" + key;
+            int locId = new Random().Next(100000000, 999999999);
+            Sql("INSERT INTO locations (LOCATIONSID, LOCATION, DESCRIPTION, ORGID) VALUES (@p0, @p1, 'feed pump', 'ORG1')", locId, loc);
+            Sql("INSERT INTO person (PERSONID, DISPLAYNAME) VALUES (@p0, 'Lead Name')", lead);
+            Sql("INSERT INTO jobplan (JPNUM, DESCRIPTION) VALUES (@p0, 'oil change')", jp);
+            Sql("INSERT INTO pm (PMNUM, DESCRIPTION, LOCATION, WORKTYPE, LEAD, FREQUENCY, FREQUNIT, STATUS, ORGID, SITEID, JPNUM) VALUES (@p0, 'monthly check', @p1, 'PM', @p2, '1', 'MONTHS', 'ACTIVE', 'ORG1', 'S1', @p3)", pm, loc, lead, jp);
+            try
+            {
+                string answer = new EAM_WebService().SelectPM(loc, "ORG1", 0, 0);
+                Assert.StartsWith("1*[", answer);
+                Assert.Contains("\"PMNO\":\"" + pm + "\"", answer);
+                Assert.Contains("Lead Name", answer);
+                Assert.Contains("oil change", answer);
+                Assert.Equal("0*", new EAM_WebService().SelectPM(loc, "ORG2", 0, 0));
+            }
+            finally
+            {
+                Sql("DELETE FROM pm WHERE PMNUM = @p0", pm);
+                Sql("DELETE FROM jobplan WHERE JPNUM = @p0", jp);
+                Sql("DELETE FROM person WHERE PERSONID = @p0", lead);
+                Sql("DELETE FROM locations WHERE LOCATIONSID = @p0", locId);
+            }
+        }
+
+        // The job of web/InterfaceNew/SynUserWorkFlowDF.asmx: the users still in service, each with
+        // its login alias and password, handed out as XML for the workflow system.
+        [Fact]
+        public void UserSyncHandsOutTheUsersWithTheirAccounts()
+        {
+            string key = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string code = "MXU" + key, gone = "MXG" + key, account = "mxa" + key;
+            Sql("INSERT INTO c_user (US_CODE, US_NAME, US_ACCOUNT, US_COMPANY, DELETEFLAG) VALUES (@p0, 'In Service', @p1, 'C01', 0)", code, account);
+            Sql("INSERT INTO c_user (US_CODE, US_NAME, US_COMPANY, DELETEFLAG) VALUES (@p0, 'Gone', 'C01', 1)", gone);
+            Sql("INSERT INTO t_account (ACCOUNT_NAME, ACCOUNT_ALIAS, ACCOUNT_PWD, ACCOUNT_COMPANY) VALUES (@p0, @p1, 'pw' , 'C01')", account, "alias" + key);
+            try
+            {
+                string xml = new BrateRex.Qx.SafetyMaximo.InterfaceNew.SynUserWorkFlowDF().US_AC_Synchronization();
+                Assert.Contains("<US_AC><ACCOUNT_NAME>alias" + key + "</ACCOUNT_NAME><US_CODE>" + code + "</US_CODE><US_NAME>In Service</US_NAME><ACCOUNT_PWD>pw</ACCOUNT_PWD>", xml);
+                Assert.DoesNotContain(gone, xml);
+            }
+            finally
+            {
+                Sql("DELETE FROM c_user WHERE US_CODE IN (@p0, @p1)", code, gone);
+                Sql("DELETE FROM t_account WHERE ACCOUNT_NAME = @p0", account);
+            }
+        }
+
+        // The job of the synchronisation web service (web/Interface/Synchronization.asmx): the
+        // people of a plant are read from the EAM (its QUERYPERSON query through Maximo's common
+        // service) and written into C_USER.
+        [Fact]
+        public void PersonSyncWritesTheEamPeopleIntoCUser()
+        {
+            string key = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string code = "MXP" + key;
+            string persons = "<result><resultdata><totalcount>1</totalcount><data><persons><person>"
+                + "<personid>" + code + "</personid><displayname>Name" + key + "</displayname><postname>op</postname>"
+                + "<departnum>D1</departnum><departname>Ops</departname><phone>123</phone><status>活动</status>"
+                + "</person></persons></data></resultdata></result>";
+            string envelope = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
+                + "<queryResponse xmlns=\"http://mam-vendor.example/mam/webservice/common/service/commonservice\"><out>"
+                + System.Security.SecurityElement.Escape(persons) + "</out></queryResponse></soap:Body></soap:Envelope>";
+            try
+            {
+                using (var maximo = new MaximoStandIn(r => envelope, "text/xml; charset=utf-8"))
+                {
+                    new Synchronization().ZALTAZO_CUSER_Synchronization(1, 10, "CRPHZ", "2026-01-05");
+                    object name = null;
+                    for (int i = 0; i < 100 && name == null; i++)
+                    {
+                        Thread.Sleep(200);
+                        name = Scalar("SELECT US_NAME FROM c_user WHERE US_CODE = @p0 AND US_COMPANY = 'CRPHZ' AND DELETEFLAG = 0", code);
+                    }
+                    Assert.Equal("Name" + key, name);
+                    string got;
+                    Assert.True(maximo.Requests.TryDequeue(out got));
+                    Assert.Contains("QUERYPERSON", got);
+                }
+            }
+            finally
+            {
+                Sql("DELETE FROM c_user WHERE US_CODE = @p0", code);
+            }
+        }
+    }
+}
