@@ -26996,3 +26996,28 @@ CREATE TRIGGER bank_message_flow_id BEFORE INSERT ON bank_message FOR EACH ROW S
 -- with its class and days; a work-order type has its description.
 ALTER TABLE faultpriority MODIFY FAULTPRIORITY1 int(11) NOT NULL, ADD COLUMN PRIORITYCLASS varchar(50), ADD COLUMN PRIORITYDAYS int(11);
 ALTER TABLE lu_cm_wona ADD COLUMN LU_DESC varchar(200);
+-- The Maximo tables that 090's EAM_WebService reads (preventive maintenance and its job plans; the
+-- plant's locations by organisation).
+ALTER TABLE locations ADD COLUMN ORGID varchar(20);
+CREATE TABLE pm (
+  PMNUM varchar(30) NOT NULL,
+  DESCRIPTION varchar(200),
+  LOCATION varchar(50),
+  WORKTYPE varchar(10),
+  CREWID varchar(20),
+  LEAD varchar(30),
+  LASTCOMPDATE datetime,
+  FREQUENCY varchar(20),
+  FREQUNIT varchar(10),
+  NEXTDATE datetime,
+  STATUS varchar(20),
+  ORGID varchar(20),
+  SITEID varchar(20),
+  JPNUM varchar(30),
+  PRIMARY KEY (PMNUM)
+);
+CREATE TABLE jobplan (
+  JPNUM varchar(30) NOT NULL,
+  DESCRIPTION varchar(200),
+  PRIMARY KEY (JPNUM)
+);
