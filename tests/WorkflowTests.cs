@@ -55,9 +55,12 @@ namespace BrateRex.Tests
             return output.ToString();
         }
 
-        static string Tasks(string account)
+        // the account's open tasks, from the JSONP answer cb("N"); other tests' flows may leave some,
+        // so the test compares with the count it starts from
+        static int Tasks(string account)
         {
-            return Answer(s => s.GetTasksCount(account));
+            string answer = Answer(s => s.GetTasksCount(account));
+            return int.Parse(answer.Substring(4, answer.Length - 6));
         }
 
         static string State(string bill)
@@ -71,6 +74,7 @@ namespace BrateRex.Tests
         public void FlowIsStartedApprovedSentBackAndFinished()
         {
             string bill = NewBill();
+            int lisi = Tasks("lisi"), zhangsan = Tasks("zhangsan");
             Start(bill, "zhangsan");
             Assert.Equal("等待送审@1", State(bill));
             var srv = new WorkFlowSrv();
@@ -78,21 +82,21 @@ namespace BrateRex.Tests
             // submit to 部门审批, handled by lisi
             Assert.Equal("true", srv.ApproveAndRejectModle("zhangsan", "张三", "lisi", "李四", Form, "2", bill, Company, "请审批", 1, ""));
             Assert.Equal("等待办理@2", State(bill));
-            Assert.Equal("cb(\"1\")", Tasks("lisi"));
+            Assert.Equal(lisi + 1, Tasks("lisi"));
             Assert.Contains("请假单", Answer(s => s.GetToDoCountForFormtypeGroup("lisi", 1)));
 
             // lisi sends it back to the start step
             Assert.Equal("true", srv.ApproveAndRejectModle("lisi", "李四", "zhangsan", "张三", Form, "1", bill, Company, "退回修改", 2, ""));
             Assert.Equal("等待办理@1", State(bill));
-            Assert.Equal("cb(\"0\")", Tasks("lisi"));
-            Assert.Equal("cb(\"1\")", Tasks("zhangsan"));
+            Assert.Equal(lisi, Tasks("lisi"));
+            Assert.Equal(zhangsan + 1, Tasks("zhangsan"));
 
             // submitted again and approved to the end step: the flow ends and no task is left
             Assert.Equal("true", srv.ApproveAndRejectModle("zhangsan", "张三", "lisi", "李四", Form, "2", bill, Company, "已修改", 1, ""));
             Assert.Equal("true", srv.ApproveAndRejectModle("lisi", "李四", "", "", Form, "3", bill, Company, "同意", 1, ""));
             Assert.Equal("正常结束@3", State(bill));
-            Assert.Equal("cb(\"0\")", Tasks("lisi"));
-            Assert.Equal("cb(\"0\")", Tasks("zhangsan"));
+            Assert.Equal(lisi, Tasks("lisi"));
+            Assert.Equal(zhangsan, Tasks("zhangsan"));
 
             string log = srv.GetAddWorkFlowLogListByReturnString(Form, bill);
             Assert.Contains("退回修改", log);

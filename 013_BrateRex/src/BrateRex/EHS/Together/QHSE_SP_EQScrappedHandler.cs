@@ -17,7 +17,7 @@ namespace BrateRex.EHS.Together
     public class QHSE_SP_EQScrappedHandler : IWFHandler
     {
         SafetyInforWFMethods _WFMethods = new SafetyInforWFMethods();
-        BrateRex.EHS.Service.LK_EQ_US_Service _LK_EQ_US_Service = new Service.LK_EQ_US_Service();
+        BrateRex.EHS.Service.LK_EQ_US_Service _LK_EQ_US_Service = new BrateRex.EHS.Service.LK_EQ_US_Service();
         EHSSwitch stch = new EHSSwitch();
         public string HandleBusiness(BusinessInfo info, bool isFromLinkage = false)
         {
