@@ -14,7 +14,7 @@ namespace BrateRex.Qx.Interface.PM.PM_WF_PROWEEKLY.AppService
     /// <summary>
     /// 项目经理周报的工作流类
     /// </summary>
-    public partial class PM_WF_PROWEEKLYAppServiceBRATEREX:WorkFlowSrvBase, IPM_WF_PROWEEKLYAppService, IFormAppService
+    public class PM_WF_PROWEEKLYAppServiceBRATEREX:WorkFlowSrvBase, IPM_WF_PROWEEKLYAppService, IFormAppService
     {
         #region 工作流应用接口（应用层）
 
