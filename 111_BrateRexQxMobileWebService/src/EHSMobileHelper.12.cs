@@ -34,6 +34,7 @@ using BrateRex.EHS.Exam.Domain;
 using BrateRex.EHS.Exam.Service;
 using BrateRex.Qx.Permit.Service;
 using BrateRex.Qx.Scantion.Helper;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 
 namespace BrateRex.Qx.Mobile.WebService
 {

@@ -15,6 +15,7 @@ using BrateRex.Qx.Permit.Domain;
 using BrateRex.Qx.Permit.Serivce;
 using BrateRex.Qx.Resource.Domain;
 using BrateRex.Qx.Resource.Service;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 
 namespace BrateRex.Qx.Mobile.WebService {
     public partial class EHSMobileHelper {

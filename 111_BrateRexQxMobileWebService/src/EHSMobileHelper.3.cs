@@ -34,6 +34,7 @@ using BrateRex.Qx.VPP.Service;
 using BrateRex.Qx.VPP.Domain;
 using BrateRex.Qx.Safety;
 using System.DirectoryServices;
+using LU_SA_ZY = BrateRex.Qx.Public.Config.LU_SA_ZY;
 
 namespace BrateRex.Qx.Mobile.WebService
 {

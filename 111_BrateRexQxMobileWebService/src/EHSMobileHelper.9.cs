@@ -13,9 +13,9 @@ using BrateRex.Qx.VSMS.Domain;
 using BrateRex.Qx.JSA.Domain;
 using BrateRex.Qx.Extensions;
 using BrateRex.Qx.Mobile.WebService.PhoneModel;
-using C_USER = BrateRex.Qx.Module.Common.Domain.C_USER;
-using LU_US_DE = BrateRex.Qx.Doc.Domain.LU_US_DE;
-using LU_US_DE_Service = BrateRex.Qx.Doc.Service.LU_US_DE_Service;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
+using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
 
 namespace BrateRex.Qx.Mobile.WebService
 {

@@ -15,6 +15,7 @@ using BrateRex.Qx.Module.Common.Domain;
 using Newtonsoft.Json;
 using BrateRex.EHS.Together;
 using BrateRex.Qx.Security.BLL;
+using T_GROUP_Service = BrateRex.Qx.Public.Organization.T_GROUP_Service;
 
 namespace BrateRex.Qx.Mobile.WebService
 {

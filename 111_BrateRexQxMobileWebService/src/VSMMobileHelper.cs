@@ -530,7 +530,7 @@ namespace BrateRex.Qx.Mobile.WebService
 
         #region  供应商
 
-        public BrateRex.Qx.Mobile.WebService.PhoneModel.Phone_LK_CO_SU GetPhone_LK_CO_SU(BrateRex.EHS.Domain.LK_CO_SU _LK_CO_SU)
+        public BrateRex.Qx.Mobile.WebService.PhoneModel.Phone_LK_CO_SU GetPhone_LK_CO_SU(BrateRex.Qx.Public.Organization.LK_CO_SU _LK_CO_SU)
         {
             BrateRex.Qx.Mobile.WebService.PhoneModel.Phone_LK_CO_SU m = new PhoneModel.Phone_LK_CO_SU();
 
@@ -559,7 +559,7 @@ namespace BrateRex.Qx.Mobile.WebService
             }
             return m;
         }
-        public BrateRex.Qx.Mobile.WebService.PhoneModel.Phone_C_SUPPLIER GetPhone_C_SUPPLIER(BrateRex.Qx.Module.Common.Domain.C_SUPPLIER _C_SUPPLIER)
+        public BrateRex.Qx.Mobile.WebService.PhoneModel.Phone_C_SUPPLIER GetPhone_C_SUPPLIER(BrateRex.Qx.Public.Organization.C_SUPPLIER _C_SUPPLIER)
         {
             BrateRex.Qx.Mobile.WebService.PhoneModel.Phone_C_SUPPLIER m = new BrateRex.Qx.Mobile.WebService.PhoneModel.Phone_C_SUPPLIER();
             m.SU_CODE = _C_SUPPLIER.SU_CODE;

@@ -18,7 +18,7 @@ namespace BrateRex.Qx.Mobile.WebService.Monitor
         /// <summary>
         /// 系统日志服务
         /// </summary>
-        private BrateRex.Qx.Module.Common.Service.SYS_LOG_Service _SYS_LOG_Service = new Module.Common.Service.SYS_LOG_Service();
+        private BrateRex.Qx.Public.Module.SYS_LOG_Service _SYS_LOG_Service = new BrateRex.Qx.Public.Module.SYS_LOG_Service();
         #region 配置参数
         /// <summary>
         /// 邮件配置

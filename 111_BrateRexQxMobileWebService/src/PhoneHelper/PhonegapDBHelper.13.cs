@@ -329,7 +329,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
         /// </summary>
         /// <param name="_LU_SA_ZY_Temp">中英文标识对应数据表</param>
         /// <returns></returns>
-        public Mobile.WebService.PhoneModel.Phone_LU_SA_ZY GetPhone_LU_SA_ZY(Module.Common.Domain.LU_SA_ZY _LU_SA_ZY_Temp)
+        public Mobile.WebService.PhoneModel.Phone_LU_SA_ZY GetPhone_LU_SA_ZY(BrateRex.Qx.Public.Config.LU_SA_ZY _LU_SA_ZY_Temp)
         {
             Mobile.WebService.PhoneModel.Phone_LU_SA_ZY _Phone_LU_SA_ZY_Temp = new Mobile.WebService.PhoneModel.Phone_LU_SA_ZY();
             if (_LU_SA_ZY_Temp != null)

@@ -17,6 +17,7 @@ using BrateRex.Qx.IsoCert.Domain;
 using BrateRex.Qx.IsoCert.Service;
 using BrateRex.Qx.Workflow.BLL;
 using BrateRex.Qx.Extensions;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {

@@ -20,6 +20,8 @@ using BrateRex.Qx.Mobile.WebService.PhoneModel;
 using BrateRex.Qx.OPSORM.Service;
 using BrateRex.Qx.Security.BLL;
 using BrateRex.Qx.Organization.BLL;
+using C_SUPPLIER = BrateRex.Qx.Public.Organization.C_SUPPLIER;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {
