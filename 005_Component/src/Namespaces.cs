@@ -458,7 +458,6 @@ namespace BrateRex.EHS.Together.Global { }
 namespace BrateRex.Permit.BLL { }
 namespace BrateRex.QX.Permit.Service.MSSql { }
 namespace BrateRex.Qx.Doc.Domain.HelperInfo { }
-namespace BrateRex.Qx.Doc.Domain.OPS_DOC { }
 namespace BrateRex.Qx.Exam.Domian { }
 namespace BrateRex.Qx.Exam.HelperInfo { }
 namespace BrateRex.Qx.Exam.Service { }

@@ -32,7 +32,7 @@ using BrateRex.Qx.Outage.Service;
 using BrateRex.Qx.Outage.Domain.HelperInfo;
 using BrateRex.Qx.Safety.WorkFlow.Service;
 using BrateRex.Qx.Permit.Serivce;
-using BrateRex.Qx.Doc.Domain.OPS_DOC;
+using static BrateRex.Qx.Doc.Domain.OPS_DOC;
 using BrateRex.Qx.Permit.Domain;
 using BrateRex.Qx.Permit.Domain.OPS_WP;
 using BrateRex.Qx.Outage.Domain;
