@@ -59,7 +59,7 @@ namespace BrateRex.EHS.Together.WorkFlow.WFHandler
                 strCompanyID = Entity.COMPANYID;
                 // The next node's REMARK sets which checks run and in what order. The list is
                 // comma-separated, and null is treated as empty.
-                LU_GN_ST luwn = SC<Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeInfo(entityID, billNo, nextNodeId);
+                LU_GN_ST luwn = BrateRex.Qx.SC<Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeInfo(entityID, billNo, nextNodeId);
                 var TypeList = luwn.REMARK == null ? "" : luwn.REMARK.Trim();
                 strbreaker = CheckBeforeWorkflow(new CheckNeedInfo()
                 {
