@@ -27166,3 +27166,26 @@ CREATE TABLE C_SARSRPTS_APP (
   PRIMARY KEY (APP_ID)
 );
 SET SESSION innodb_strict_mode = 1;
+
+-- 040 BUDGET interface (h15): the budget adjustment tables that FI_BUDGET_ADJUSTServiceMIRAFEN reads and
+-- updates with plain SQL (no mapped class): the adjustment, its flow record, its lines and its
+-- special-item lines.
+CREATE TABLE fi_budget_adjust (
+  ADJUST_ID varchar(50) NOT NULL PRIMARY KEY, BUDGET_ID varchar(50), ADJUST_DATE datetime, ADJUST_DESC varchar(500),
+  BUDGET_AMT decimal(18,2), ISSUE_AMT decimal(18,2), DEPARTMENT_ID varchar(50), USER_ID varchar(50), ADJUST_TYPE varchar(10),
+  ORG_ID varchar(50), ADJUST_STATE varchar(10), LOG_DEP_ID varchar(50), SHARECOMPANY varchar(50), BUDGETDATE varchar(20),
+  YEARBUDGET decimal(18,2), YEAREXCVALUE decimal(18,2)
+);
+CREATE TABLE fi_budget_flow (
+  FLOW_ID varchar(50) NOT NULL PRIMARY KEY, BI_NO varchar(50), PROGRESS_STATUS varchar(10)
+);
+CREATE TABLE fi_budget_adjust_line (
+  LINE_ID varchar(50) NOT NULL PRIMARY KEY, ADJUST_ID varchar(50), PROJECT_ID varchar(50), BUDGET_AMT decimal(18,2),
+  ISSUE_AMT decimal(18,2), ADJUST_AMT decimal(18,2), IS_CANCEL varchar(10), PROJECT_NAME varchar(200),
+  PROJECT_PLAN decimal(18,2), PROJECT_PLAN_YEAR varchar(10), PROJECT_PLAN_OLD decimal(18,2)
+);
+CREATE TABLE fi_budget_adjust_lk (
+  ADJUST_LK_ID varchar(50) NOT NULL PRIMARY KEY, ADJUST_ID varchar(50), ITEM_ID varchar(50), DEP_ID varchar(50),
+  SHARE_COMPANY varchar(50), CHILD_AMT decimal(18,2), ORG_ID varchar(50), DATA_TIME datetime, BUDGET_AMT decimal(18,2),
+  ISSUE_AMT decimal(18,2), YEARBUDGET decimal(18,2), YEAREXCVALUE decimal(18,2)
+);
