@@ -23,6 +23,8 @@ using BrateRex.Qx.VSMS.Service;
 using BrateRex.Qx.Together;
 using BrateRex.EHS.Domain;
 using BrateRex.EHS.Service;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 namespace BrateRex.Qx.Mobile.WebService
 {
     public partial class EHSMobileHelper : System.Web.Services.WebService

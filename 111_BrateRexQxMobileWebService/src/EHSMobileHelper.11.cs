@@ -19,6 +19,8 @@ using BrateRex.Qx.Doc.Domain;
 using BrateRex.Qx.Doc.Service;
 using BrateRex.Qx.Extensions;
 using BrateRex.Qx.Module.Common.Service;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 namespace BrateRex.Qx.Mobile.WebService
 {
     public partial class EHSMobileHelper

@@ -34,6 +34,9 @@ using BrateRex.EHS.Exam.Domain;
 using BrateRex.EHS.Exam.Service;
 using BrateRex.Qx.Permit.Service;
 using BrateRex.Qx.Scantion.Helper;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
+using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
 using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 
 namespace BrateRex.Qx.Mobile.WebService

@@ -15,6 +15,12 @@ using BrateRex.Qx.Permit.Domain;
 using BrateRex.Qx.Permit.Serivce;
 using BrateRex.Qx.Resource.Domain;
 using BrateRex.Qx.Resource.Service;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
+using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
+using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
+using LU_SA_ZY = BrateRex.Qx.Public.Config.LU_SA_ZY;
+using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
 using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 
 namespace BrateRex.Qx.Mobile.WebService {

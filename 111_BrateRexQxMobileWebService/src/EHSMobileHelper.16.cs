@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 
 namespace BrateRex.Qx.Mobile.WebService
 {

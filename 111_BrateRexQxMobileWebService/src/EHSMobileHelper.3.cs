@@ -34,6 +34,8 @@ using BrateRex.Qx.VPP.Service;
 using BrateRex.Qx.VPP.Domain;
 using BrateRex.Qx.Safety;
 using System.DirectoryServices;
+using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
+using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
 using LU_SA_ZY = BrateRex.Qx.Public.Config.LU_SA_ZY;
 
 namespace BrateRex.Qx.Mobile.WebService

@@ -20,6 +20,7 @@ using BrateRex.Qx.Safety;
 using BrateRex.Qx.Safety.WorkFlow.Domain;
 using BrateRex.Qx.Safety.WorkFlow.Service;
 using BrateRex.Qx.Doc.Service;
+using T_GROUP_Service = BrateRex.Qx.Public.Organization.T_GROUP_Service;
 namespace BrateRex.Qx.Mobile.WebService
 {
     public partial class EHSMobileHelper

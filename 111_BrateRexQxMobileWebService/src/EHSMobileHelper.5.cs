@@ -65,6 +65,10 @@ using log4net.Config;
 using BrateRex.Qx.Outage.HelperInfo;
 using BrateRex.Qx.ORM;
 using System.Web.Script.Serialization;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
+using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
 
 namespace BrateRex.Qx.Mobile.WebService
 {

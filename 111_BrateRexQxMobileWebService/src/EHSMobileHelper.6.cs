@@ -39,6 +39,8 @@ using BrateRex.Qx.Mobile.WebService.PhoneModel;
 using BrateRex.Qx.OperTicket.Service;
 using BrateRex.Qx.OPS.LogicLayer;
 using BrateRex.Qx.OPS.DataLayer;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 
 namespace BrateRex.Qx.Mobile.WebService
 {

@@ -34,6 +34,8 @@ using BrateRex.Qx.Outage.Domain;
 using BrateRex.Qx.OperTicket.Domain;
 using BrateRex.Qx.Safety.WorkFlow.Domain;
 using BrateRex.Qx.Permit.Domain;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 
 namespace BrateRex.Qx.Mobile.WebService
 {

@@ -12,6 +12,10 @@ using BrateRex.EHS.Together;
 using BrateRex.Qx.Doc.Domain;
 using BrateRex.Qx.Doc.Service;
 using Newtonsoft.Json;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
+using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
 namespace BrateRex.Qx.Mobile.WebService
 {
     /// <summary>

@@ -26,6 +26,7 @@ using BrateRex.Qx.Safety.WorkFlow.Domain;
 using BrateRex.Qx.VPP.Service;
 using Newtonsoft.Json;
 using System.Configuration;
+using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
 
 namespace BrateRex.Qx.Mobile.WebService
 {

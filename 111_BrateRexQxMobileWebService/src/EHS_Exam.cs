@@ -15,6 +15,8 @@ using BrateRex.Qx.Module.Common.Domain;
 using Newtonsoft.Json;
 using BrateRex.EHS.Together;
 using BrateRex.Qx.Security.BLL;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 using T_GROUP_Service = BrateRex.Qx.Public.Organization.T_GROUP_Service;
 
 namespace BrateRex.Qx.Mobile.WebService

@@ -27,6 +27,10 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using BrateRex.Qx.Workflow.BLL;
 using System.Text.RegularExpressions;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using T_OPTIONSCENTRAL = BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL;
+using T_OPTIONSCENTRAL_Service = BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL_Service;
+using LU_SA_ZY = BrateRex.Qx.Public.Config.LU_SA_ZY;
 
 
 namespace BrateRex.Qx.Mobile.WebService

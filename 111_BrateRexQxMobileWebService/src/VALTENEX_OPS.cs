@@ -45,6 +45,12 @@ using BrateRex.EHS.Together;
 using BrateRex.Qx.GroundWire.Domain;
 using BrateRex.Qx.OPSORM.Common;
 using BrateRex.EHS.Exam.Service;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
+using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
+using LU_SA_ZY = BrateRex.Qx.Public.Config.LU_SA_ZY;
+using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
 
 namespace BrateRex.Qx.Mobile.WebService
 {

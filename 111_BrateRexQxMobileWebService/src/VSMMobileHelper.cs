@@ -91,11 +91,11 @@ namespace BrateRex.Qx.Mobile.WebService
             // it sorted and sliced. A page index of 1 gives the first page, while 0 or less gives
             // a negative Skip, which LINQ treats as 0. Count is the size of this page, not the
             // total. For example, a page size of 10 at index 3 skips 20 rows.
-            System.Collections.Generic.List<BrateRex.EHS.Domain.LK_CO_SU> LL = SC<BrateRex.EHS.Service.LK_CO_SU_Service>.I.GetList(p => p.CO_CO_CODE == _CompanyID).OrderByDescending(p => p.CO_CODE).Skip((_PageIndex - 1) * _PageSize).Take(_PageSize).ToList();
+            System.Collections.Generic.List<BrateRex.Qx.Public.Organization.LK_CO_SU> LL = SC<BrateRex.EHS.Service.LK_CO_SU_Service>.I.GetList(p => p.CO_CO_CODE == _CompanyID).OrderByDescending(p => p.CO_CODE).Skip((_PageIndex - 1) * _PageSize).Take(_PageSize).ToList();
             pl.Count = LL.Count;
 
             System.Collections.Generic.List<BrateRex.Qx.Mobile.WebService.PhoneModel.Phone_LK_CO_SU> PhoneLL = new System.Collections.Generic.List<BrateRex.Qx.Mobile.WebService.PhoneModel.Phone_LK_CO_SU>();
-            foreach (BrateRex.EHS.Domain.LK_CO_SU _LK_CO_SU in LL)
+            foreach (BrateRex.Qx.Public.Organization.LK_CO_SU _LK_CO_SU in LL)
             {
                 PhoneLL.Add(GetPhone_LK_CO_SU(_LK_CO_SU));
             }
@@ -583,7 +583,7 @@ namespace BrateRex.Qx.Mobile.WebService
 
             // At most one link row is used. If a supplier has several LK_CO_SU rows, GetOne
             // decides which one is taken.
-            BrateRex.EHS.Domain.LK_CO_SU _LK_CO_SU = SC<BrateRex.EHS.Service.LK_CO_SU_Service>.I.GetOne(p => p.CO_SU_CODE == _C_SUPPLIER.SU_CODE);
+            BrateRex.Qx.Public.Organization.LK_CO_SU _LK_CO_SU = SC<BrateRex.EHS.Service.LK_CO_SU_Service>.I.GetOne(p => p.CO_SU_CODE == _C_SUPPLIER.SU_CODE);
             if (_LK_CO_SU != null)
             {
                 m.CO_SU_EAMCODE = _LK_CO_SU.CO_SU_EAMCODE;
@@ -658,7 +658,7 @@ namespace BrateRex.Qx.Mobile.WebService
             {
 
 
-                BrateRex.Qx.Module.Common.Domain.C_USER uee = cus.GetOne(o => o.US_CODE == _C_PROJECT.PROJECT_CREATER_ID);
+                BrateRex.Qx.Public.Organization.C_USER uee = cus.GetOne(o => o.US_CODE == _C_PROJECT.PROJECT_CREATER_ID);
                 if (uee != null)
                 {
                     _Model.US_DE_NM = uee.US_DE_NM;
@@ -679,7 +679,7 @@ namespace BrateRex.Qx.Mobile.WebService
             if (!string.IsNullOrEmpty(_C_PROJECT.PR_EX_LEADER))
             {
 
-                BrateRex.Qx.Module.Common.Domain.C_USER ee = cus.GetOne(o => o.US_CODE == _C_PROJECT.PR_EX_LEADER);
+                BrateRex.Qx.Public.Organization.C_USER ee = cus.GetOne(o => o.US_CODE == _C_PROJECT.PR_EX_LEADER);
                 if (ee != null)
                 {
                     _Model.PR_EX_LEADER_NAME = ee.US_NAME;
@@ -1062,7 +1062,7 @@ namespace BrateRex.Qx.Mobile.WebService
                     _Model.PROJECT_CREATER_ID = project_one.PROJECT_CREATER_ID;
                     if (project_one.PROJECT_CREATER_ID != null)
                     {
-                        BrateRex.Qx.Module.Common.Domain.C_USER _C_USER = SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.GetOne(c => c.US_CODE == project_one.PROJECT_CREATER_ID);
+                        BrateRex.Qx.Public.Organization.C_USER _C_USER = SC<BrateRex.Qx.Public.Organization.C_USER_Service>.I.GetOne(c => c.US_CODE == project_one.PROJECT_CREATER_ID);
                         if (_C_USER != null)
                         {
                             _Model.PROJECT_CREATER_NM = _C_USER.US_NAME;
@@ -1251,7 +1251,7 @@ namespace BrateRex.Qx.Mobile.WebService
             if (!US_CODE.IsNullOrEmpty() && !strCompanyID.IsNullOrEmpty())
             {
                 // Users with DELETEFLAG 1 never match, so they show as an empty name.
-                BrateRex.Qx.Module.Common.Domain.C_USER f_C_USER_user = SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.GetOne(c => c.US_CODE == US_CODE && c.US_COMPANY == strCompanyID && c.DELETEFLAG != 1);
+                BrateRex.Qx.Public.Organization.C_USER f_C_USER_user = SC<BrateRex.Qx.Public.Organization.C_USER_Service>.I.GetOne(c => c.US_CODE == US_CODE && c.US_COMPANY == strCompanyID && c.DELETEFLAG != 1);
                 if (f_C_USER_user != null) strRes = f_C_USER_user.US_NAME;
             }
             return strRes;
@@ -1262,7 +1262,7 @@ namespace BrateRex.Qx.Mobile.WebService
             string strRes = string.Empty;
             if (!US_CODE.IsNullOrEmpty())
             {
-                BrateRex.Qx.Module.Common.Domain.C_USER f_C_USER_user = SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.GetOne(c => c.US_CODE == US_CODE && c.DELETEFLAG != 1);
+                BrateRex.Qx.Public.Organization.C_USER f_C_USER_user = SC<BrateRex.Qx.Public.Organization.C_USER_Service>.I.GetOne(c => c.US_CODE == US_CODE && c.DELETEFLAG != 1);
                 if (f_C_USER_user != null) strRes = f_C_USER_user.US_NAME;
             }
             return strRes;

@@ -13,6 +13,8 @@ using BrateRex.Qx.Permit.Serivce;
 using BrateRex.Qx.Sys.BLL;
 using BrateRex.Qx.Sys.IBLL;
 using BrateRex.Qx.Together;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 
 namespace BrateRex.Qx.Mobile.WebService
 {

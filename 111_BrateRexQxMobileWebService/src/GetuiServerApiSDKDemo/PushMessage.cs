@@ -18,6 +18,9 @@ using BrateRex.Qx.Permit.Serivce;
 using BrateRex.Qx.Safety.WorkFlow.Service;
 using BrateRex.Qx.Safety.WorkFlow.Domain;
 using BrateRex.Qx.Permit.Domain;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using T_GROUP_Service = BrateRex.Qx.Public.Organization.T_GROUP_Service;
 
 namespace GetuiServerApiSDKDemo
 {

@@ -30,6 +30,10 @@ using System.Drawing.Drawing2D;
 using BrateRex.Qx.Scantion.Service;
 using BrateRex.Qx.Scantion.Domain;
 using BrateRex.Qx.Permit.Serivce;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using LU_SA_ZY = BrateRex.Qx.Public.Config.LU_SA_ZY;
+using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
 namespace BrateRex.Qx.Mobile.WebService.PermitModule
 {
     public class GZ_Permit : Permit

@@ -25,6 +25,10 @@ using BrateRex.Qx.Extensions;
 
 using System.Configuration;
 using BrateRex.Qx.ORM.OpenAccess;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using LU_SA_ZY = BrateRex.Qx.Public.Config.LU_SA_ZY;
+using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
 namespace BrateRex.Qx.Mobile.WebService.PermitModule
 {
      public class HB_Permit : Permit

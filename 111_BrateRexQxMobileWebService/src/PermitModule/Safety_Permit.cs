@@ -16,6 +16,7 @@ using BrateRex.Qx.Safety.WorkFlow.Service;
 using BrateRex.Qx.IsoCert.Domain;
 using BrateRex.Qx.JSA.Domain;
 using BrateRex.Qx.JSA.Service;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 
 namespace BrateRex.Qx.Mobile.WebService.PermitModule
 {
@@ -31,7 +32,7 @@ namespace BrateRex.Qx.Mobile.WebService.PermitModule
         {
             Phone_SA_WO_SD Temp = new Phone_SA_WO_SD();
             var _RA_TP_RA_Service = new BrateRex.Qx.Outage.Service.RA_TP_RA_Service();
-            var CUserService = new BrateRex.Qx.Module.Common.Service.C_USER_Service();
+            var CUserService = new BrateRex.Qx.Public.Organization.C_USER_Service();
             var C_TYPE_Service = new BrateRex.EHS.Service.C_TYPE_Service();
             var LU_EW_LV_Service = new BrateRex.EHS.Service.LU_EW_LV_Service();
 
@@ -192,7 +193,7 @@ namespace BrateRex.Qx.Mobile.WebService.PermitModule
         /// </summary>
         public string GetUS_NAME(string US_CODE)
         {
-            var CUserService = new BrateRex.Qx.Module.Common.Service.C_USER_Service();
+            var CUserService = new BrateRex.Qx.Public.Organization.C_USER_Service();
 
             string Temp = US_CODE;
 

@@ -1,3 +1,5 @@
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {
     using System;

@@ -21,6 +21,8 @@ using BrateRex.Qx.Workflow;
 using BrateRex.Qx.Workflow.Domain;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {
     public class HiddenTroubleHelper

@@ -13,6 +13,10 @@ using BrateRex.Qx.Permit.Serivce;
 using BrateRex.Qx.OperTicket.Domain;
 using BrateRex.Qx.Scantion.Domain;
 using BrateRex.Qx.Scantion.Service;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using LU_SA_ZY = BrateRex.Qx.Public.Config.LU_SA_ZY;
+using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {

@@ -35,6 +35,8 @@ using BrateRex.Qx.OperTicket.Service;
 using BrateRex.Qx.OperTicket.Domain;
 
 using BrateRex.Qx.ORM.OpenAccess;
+using LU_SA_ZY = BrateRex.Qx.Public.Config.LU_SA_ZY;
+using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {

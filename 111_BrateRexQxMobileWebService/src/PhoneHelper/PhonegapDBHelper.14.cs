@@ -35,6 +35,8 @@ using BrateRex.Qx.Permit.HelperInfo.QrCode;
 using BrateRex.Qx.JSA.Domain;
 using BrateRex.Qx.JSA.Service;
 using BrateRex.Qx.Extensions;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper

@@ -14,6 +14,8 @@ using BrateRex.Qx.Safety.WorkFlow.Service;
 using BrateRex.Qx.Safety.WorkFlow.Domain;
 using BrateRex.Qx.ORM.OpenAccess;
 using BrateRex.Qx.Mobile.WebService.PhoneModel;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {

@@ -15,6 +15,7 @@ using BrateRex.Qx.Extensions;
 using BrateRex.Qx.GroundWire.Domain;
 using BrateRex.Qx.Module.Common.Domain;
 using BrateRex.Qx.Module.Common.Service;
+using T_OPTIONSCENTRAL_Service = BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL_Service;
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {

@@ -26,6 +26,7 @@ using BrateRex.Qx.OperTicket.Domain;
 using BrateRex.Qx.VPP.Helper;
 using BrateRex.Qx.Workflow.Domain;
 using BrateRex.Qx.Workflow;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {
     public partial class PhonegapDBHelper

@@ -12,6 +12,7 @@ using System.Web.Script.Serialization;
 using System.Security.Cryptography;
 using BrateRex.Qx.Sys;
 using BrateRex.Qx.IsoCert.Service;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {
@@ -60,7 +61,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                                     List<string> AppSendGroupList =  AppSendGroup.Split(',').ToList();
                                     if (AppSendGroupList != null && AppSendGroupList.Count > 0)
                                     {
-                                        List<BrateRex.Qx.Module.Common.Domain.C_USER> cUserList = new List<Module.Common.Domain.C_USER>();                                      
+                                        List<BrateRex.Qx.Public.Organization.C_USER> cUserList = new List<Module.Common.Domain.C_USER>();                                      
                                         foreach (var AppSendGroupone in AppSendGroupList)
                                         {
                                             // Convert.ToDecimal throws on a non-numeric entry,
@@ -120,7 +121,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
         {
             Phone_SA_WO_SD _Phone_SA_WO_SD_Temp = new Phone_SA_WO_SD();
             BrateRex.Qx.Outage.Service.RA_TP_RA_Service RA_TP_RA_Service = new Outage.Service.RA_TP_RA_Service();
-            BrateRex.Qx.Module.Common.Service.C_USER_Service C_USER_Service = new C_USER_Service();
+            BrateRex.Qx.Public.Organization.C_USER_Service C_USER_Service = new C_USER_Service();
             BrateRex.EHS.Service.C_TYPE_Service C_TYPE_Service = new C_TYPE_Service();
             BrateRex.EHS.Service.LU_EW_LV_Service LU_EW_LV_Service = new LU_EW_LV_Service();
             BrateRex.Qx.Permit.Serivce.LU_SD_TY_Service LU_SD_TY_Service = new LU_SD_TY_Service();
@@ -249,7 +250,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                     string[] ss = _temp.JBROBJECTID.Split(',');
                     if (ss != null && ss.Count() > 0)
                     {
-                        System.Linq.Expressions.Expression<Func<BrateRex.Qx.Module.Common.Domain.C_USER, bool>> spec = Extend<BrateRex.Qx.Module.Common.Domain.C_USER>.TrueExpr;
+                        System.Linq.Expressions.Expression<Func<BrateRex.Qx.Public.Organization.C_USER, bool>> spec = Extend<BrateRex.Qx.Public.Organization.C_USER>.TrueExpr;
                         // Handlers are restricted to the permit's company.
                         spec = spec.And(o => o.US_COMPANY == _SA_WO_SD_Temp.COMPANY_ID);                        
                        foreach (var item in ss)
@@ -259,7 +260,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                                spec = spec.And(o => o.US_CODE == item);                              
                            }                        
                        }
-                       List<BrateRex.Qx.Module.Common.Domain.C_USER> C_USER_list = C_USER_Service.GetList(spec).ToList();
+                       List<BrateRex.Qx.Public.Organization.C_USER> C_USER_list = C_USER_Service.GetList(spec).ToList();
                        foreach (var item in C_USER_list)
                        {
                            Phone_C_USER bb = new Phone_C_USER();                      

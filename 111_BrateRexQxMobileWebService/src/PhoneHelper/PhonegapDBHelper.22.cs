@@ -21,6 +21,8 @@ using BrateRex.Qx.Outage.Domain;
 using BrateRex.Qx.Outage.Service;
 using BrateRex.Qx.Safety.WorkFlow.Domain;
 using BrateRex.Qx.Safety.WorkFlow.Service;
+using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {

@@ -32,6 +32,7 @@ using BrateRex.Qx.Sys.BLL;
 using BrateRex.Qx.Together;
 using BrateRex.Qx.OperTicket.Service;
 using BrateRex.Qx.OperTicket.Domain;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {
     public partial class PhonegapDBHelper

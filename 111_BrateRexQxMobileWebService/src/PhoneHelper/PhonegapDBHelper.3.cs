@@ -71,6 +71,7 @@ using BrateRex.Qx.Doc.Domain;
 using BrateRex.Qx.IsForceTicket.Domain;
 using BrateRex.Qx.Safety;
 using BrateRex.Qx.Sys.DataLayer;
+using T_ACCOUNT = BrateRex.Qx.Public.Organization.T_ACCOUNT;
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {
@@ -143,7 +144,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             string resultArr;
             try
             {
-                var user = SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.GetOne(a => a.US_CODE == userCode || a.US_CODE == userCode.ToUpper());
+                var user = SC<BrateRex.Qx.Public.Organization.C_USER_Service>.I.GetOne(a => a.US_CODE == userCode || a.US_CODE == userCode.ToUpper());
                 if (user != null)
                 {
                     int ss_n = SC<BrateRex.Qx.Security.BLL.T_ACCOUNTBLL>.I.Login(userCode, passWord, 1);
@@ -282,12 +283,12 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                             phsawosd.WO_SD_IS_ID = item.WO_SD_IS_ID;
                             if (item.WO_SD_IS_ID != null)
                             {
-                                phsawosd.WO_SD_IS_ID_Name = SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.GetOne(b => b.US_CODE == item.WO_SD_IS_ID).US_NAME;
+                                phsawosd.WO_SD_IS_ID_Name = SC<BrateRex.Qx.Public.Organization.C_USER_Service>.I.GetOne(b => b.US_CODE == item.WO_SD_IS_ID).US_NAME;
                             }
                             phsawosd.WO_SD_CS_ID = item.WO_SD_CS_ID;
                             if (item.WO_SD_CS_ID != null)
                             {
-                                phsawosd.WO_SD_CS_ID_Name = SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.GetOne(b => b.US_CODE == item.WO_SD_CS_ID).US_NAME;
+                                phsawosd.WO_SD_CS_ID_Name = SC<BrateRex.Qx.Public.Organization.C_USER_Service>.I.GetOne(b => b.US_CODE == item.WO_SD_CS_ID).US_NAME;
                             }
                             phsawosd.WO_SD_CS_DT = item.WO_SD_CS_DT.ToString();
                             phsawosd.WO_SD_CR_DT = item.WO_SD_CR_DT.ToString();
@@ -367,12 +368,12 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                         phsawosd.WO_SD_IS_ID = item.WO_SD_IS_ID;
                         if (item.WO_SD_IS_ID != null)
                         {
-                            phsawosd.WO_SD_IS_ID_Name = SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.GetOne(b => b.US_CODE == item.WO_SD_IS_ID).US_NAME;
+                            phsawosd.WO_SD_IS_ID_Name = SC<BrateRex.Qx.Public.Organization.C_USER_Service>.I.GetOne(b => b.US_CODE == item.WO_SD_IS_ID).US_NAME;
                         }
                         phsawosd.WO_SD_CS_ID = item.WO_SD_CS_ID;
                         if (item.WO_SD_CS_ID != null)
                         {
-                            phsawosd.WO_SD_CS_ID_Name = SC<BrateRex.Qx.Module.Common.Service.C_USER_Service>.I.GetOne(b => b.US_CODE == item.WO_SD_CS_ID).US_NAME;
+                            phsawosd.WO_SD_CS_ID_Name = SC<BrateRex.Qx.Public.Organization.C_USER_Service>.I.GetOne(b => b.US_CODE == item.WO_SD_CS_ID).US_NAME;
                         }
                         phsawosd.WO_SD_CS_DT = item.WO_SD_CS_DT.ToString();
                         phsawosd.WO_SD_CR_DT = item.WO_SD_CR_DT.ToString();

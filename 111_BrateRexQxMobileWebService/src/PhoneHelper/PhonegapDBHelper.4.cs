@@ -26,6 +26,7 @@ using BrateRex.Qx.Mobile.WebService.PhoneModel;
 using BrateRex.Qx.Mobile.WebService.PhoneHelper;
 using System.Data.OleDb;
 using System.Web.Script.Serialization;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {

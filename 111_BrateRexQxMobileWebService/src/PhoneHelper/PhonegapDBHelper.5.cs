@@ -32,6 +32,8 @@ using BrateRex.Qx.IsoCert.Domain;
 using BrateRex.Qx.IsoCert.Service;
 using BrateRex.Qx.Scantion.Domain;
 using BrateRex.Qx.Scantion.Service;
+using T_OPTIONSCENTRAL = BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL;
+using T_OPTIONSCENTRAL_Service = BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL_Service;
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {

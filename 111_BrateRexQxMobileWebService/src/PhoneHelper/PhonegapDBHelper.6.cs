@@ -17,6 +17,9 @@ using BrateRex.Qx.IsoCert.Domain;
 using BrateRex.Qx.IsoCert.Service;
 using BrateRex.Qx.Workflow.BLL;
 using BrateRex.Qx.Extensions;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using T_OPTIONSCENTRAL = BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL;
+using T_OPTIONSCENTRAL_Service = BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL_Service;
 using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper

@@ -18,6 +18,8 @@ using BrateRex.Qx.IsoCert.Domain;
 using BrateRex.Qx.IsoCert.Service;
 using System.Collections;
 using System.Security.Cryptography;
+using T_ACCOUNT = BrateRex.Qx.Public.Organization.T_ACCOUNT;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {

@@ -31,6 +31,8 @@ using BrateRex.Qx.Doc.Service;
 using BrateRex.Qx.Doc.Domain;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {

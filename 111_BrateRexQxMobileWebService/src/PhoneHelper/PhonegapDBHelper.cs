@@ -20,6 +20,9 @@ using BrateRex.Qx.OperTicket.Service;
 using BrateRex.Qx.Security.Domain;
 using BrateRex.Qx.Extensions;
 using BrateRex.Qx.Together;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using T_ACCOUNT = BrateRex.Qx.Public.Organization.T_ACCOUNT;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper

@@ -20,6 +20,10 @@ using BrateRex.Qx.Mobile.WebService.PhoneModel;
 using BrateRex.Qx.OPSORM.Service;
 using BrateRex.Qx.Security.BLL;
 using BrateRex.Qx.Organization.BLL;
+using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
+using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
+using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
 using C_SUPPLIER = BrateRex.Qx.Public.Organization.C_SUPPLIER;
 using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 
