@@ -106,6 +106,27 @@ namespace BrateRex.Tests
             Assert.Equal("正常结束@3", State("PE_Permit", no, company));
         }
 
+        // A risk assessment's and a scan ticket's flows through their handlers (the factory's
+        // PE_RiskAssess and PE_Scantion): each step's status is stored on the bill.
+        [Theory]
+        [InlineData("PE_RiskAssess", "INSERT INTO ra_ra_ra (RA_RA_NO_P, COMPANY_ID, RA_RA_ST_NO, DELETEFLAG) VALUES (@p0, @p1, 1, 0)", "SELECT RA_RA_ST_NO FROM ra_ra_ra WHERE RA_RA_NO_P = @p0")]
+        [InlineData("PE_Scantion", "INSERT INTO sa_sn_tt (SN_TT_NO_P, COMPANY_ID, SN_TT_ST, DELETEFLAG) VALUES (@p0, @p1, 1, 0)", "SELECT SN_TT_ST FROM sa_sn_tt WHERE SN_TT_NO_P = @p0")]
+        public void RiskAssessmentAndScanTicketFlowsStoreEachStepsStatus(string entity, string insert, string status)
+        {
+            string company = Key("C"), no = Key("RA");
+            LoginInfo.CompanyCode = company;
+            LoginInfo.UserId = "u1";
+            string flow = Flow(company, entity, "", "");
+            Sql(insert, no, company);
+            Assert.Equal(flow, WFHelper.StartNew(entity, no, true, company, "u1", "张三", "检修"));
+
+            Assert.Equal("", Approve(entity, no, company, flow, 1, 2, "u1", "u2"));
+            Assert.Equal(2, Convert.ToInt32(Sql(status, no)));
+            Assert.Equal("", Approve(entity, no, company, flow, 2, 3, "u2", ""));
+            Assert.Equal(3, Convert.ToInt32(Sql(status, no)));
+            Assert.Equal("正常结束@3", State(entity, no, company));
+        }
+
         // An operation ticket's flow through OperTicketHandler: finishing is refused while a step
         // is not carried out (the ticket stays where it is), and passes once every step is.
         [Fact]
