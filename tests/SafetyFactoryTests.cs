@@ -64,16 +64,16 @@ namespace BrateRex.Tests
         /// One approval step as the approval page takes it: the handler's checks, the workflow
         /// service's approval, the handler's status change; the first message met, or "".
         /// </summary>
-        static string Approve(string entity, string bill, string company, string flow, int from, int to, string user, string next)
+        static string Approve(string entity, string bill, string company, string flow, int from, int to, string user, string next, int type = 1)
         {
             IWFHandler handler = WFCreateHandler.CreateHandler(entity);
             string message = handler.HandleBusiness(new BusinessInfo { BusinessId = bill, CurNodeId = from, NextNodes = to.ToString(), UserID = user, UserName = user, NextPersons = next });
             if (message != "")
                 return message;
-            string approved = new WorkFlowSrv().ApproveAndRejectModle(user, user, next, next, entity, to.ToString(), bill, company, "同意", 1, "");
+            string approved = new WorkFlowSrv().ApproveAndRejectModle(user, user, next, next, entity, to.ToString(), bill, company, "同意", type, "");
             if (approved != "true")
                 return approved;
-            return handler.CheckAfterWorkflow(new CheckNeedInfo { EntityID = entity, FlowID = flow, BillNo = bill, CompanyID = company, NowNodeID = from.ToString(), NextNodeID = to.ToString(), PersonID = user, PersonName = user, NextPersonIDs = next, ApproveType = 1 });
+            return handler.CheckAfterWorkflow(new CheckNeedInfo { EntityID = entity, FlowID = flow, BillNo = bill, CompanyID = company, NowNodeID = from.ToString(), NextNodeID = to.ToString(), PersonID = user, PersonName = user, NextPersonIDs = next, ApproveType = type });
         }
 
         static string State(string entity, string bill, string company)
@@ -107,7 +107,7 @@ namespace BrateRex.Tests
         }
 
         // A risk assessment's and a scan ticket's flows through their handlers (the factory's
-        // PE_RiskAssess and PE_Scantion): each step's status is stored on the bill.
+        // PE_RiskAssess and PE_Scantion): each step's status is stored on the bill, a send-back's too.
         [Theory]
         [InlineData("PE_RiskAssess", "INSERT INTO ra_ra_ra (RA_RA_NO_P, COMPANY_ID, RA_RA_ST_NO, DELETEFLAG) VALUES (@p0, @p1, 1, 0)", "SELECT RA_RA_ST_NO FROM ra_ra_ra WHERE RA_RA_NO_P = @p0")]
         [InlineData("PE_Scantion", "INSERT INTO sa_sn_tt (SN_TT_NO_P, COMPANY_ID, SN_TT_ST, DELETEFLAG) VALUES (@p0, @p1, 1, 0)", "SELECT SN_TT_ST FROM sa_sn_tt WHERE SN_TT_NO_P = @p0")]
@@ -122,6 +122,10 @@ namespace BrateRex.Tests
 
             Assert.Equal("", Approve(entity, no, company, flow, 1, 2, "u1", "u2"));
             Assert.Equal(2, Convert.ToInt32(Sql(status, no)));
+            // sent back to the first step, then on again
+            Assert.Equal("", Approve(entity, no, company, flow, 2, 1, "u2", "u1", 2));
+            Assert.Equal(1, Convert.ToInt32(Sql(status, no)));
+            Assert.Equal("", Approve(entity, no, company, flow, 1, 2, "u1", "u2"));
             Assert.Equal("", Approve(entity, no, company, flow, 2, 3, "u2", ""));
             Assert.Equal(3, Convert.ToInt32(Sql(status, no)));
             Assert.Equal("正常结束@3", State(entity, no, company));
