@@ -80,7 +80,7 @@ namespace BrateRex.Tests
         }
 
         // The job: a hidden-danger report is refused at review while its assessment is missing,
-        // then goes through its flow to the end, its status following each step.
+        // then goes through its flow to the end (its handler from 013's factory, EHSWFCreateHandler), its status following each step.
         [Fact]
         public void HiddenDangerReportIsRefusedUntilAssessedThenApprovedToItsEnd()
         {
@@ -88,7 +88,7 @@ namespace BrateRex.Tests
             string flow = NewFlow("HiddenDanger", company, "HD_CheckForecastInfo");
             new CM_PL_PJO_Service().Add(new CM_PL_PJO { PL_WK_WN_P = bill, COMPANY_ID = company, PL_WK_DE = "2号皮带机护罩缺失", PL_WK_ST_NO = 1 }, true);
             Assert.True(new WorkFlowPublic().StartNewWorkFlow("HiddenDanger", flow, bill, company, "zhangsan", "张三", DateTime.Now, "", "zhangsan", "zhangsan"));
-            IWFHandler handler = new BrateRex.EHS.Together.HiddenDangerHandler();
+            IWFHandler handler = BrateRex.EHS.Together.EHSWFCreateHandler.CreateHandler("HiddenDanger");
 
             Assert.Equal("请检查预评估等级、可能导致的后果、采取的措施或方案是否填写完整!",
                 handler.HandleBusiness(new BusinessInfo { BusinessId = bill, CurNodeId = 1, NextNodes = "2", UserID = "zhangsan", UserName = "张三" }));
@@ -114,7 +114,7 @@ namespace BrateRex.Tests
             Sql(share, bill, "wangwu", 300);
             Assert.True(new WorkFlowPublic().StartNewWorkFlow("MT_Punish", flow, bill, company, "zhangsan", "张三", DateTime.Now, "", "zhangsan", "zhangsan"));
             LoginInfo.CompanyCode = company;
-            IWFHandler handler = new BrateRex.EHS.Together.PunishHandler();
+            IWFHandler handler = BrateRex.EHS.Together.EHSWFCreateHandler.CreateHandler("MT_Punish");
 
             Assert.Equal("分解金额之和不等于总金额，请检查！", handler.HandleBusiness(new BusinessInfo { BusinessId = bill, CurNodeId = 1, NextNodes = "2", UserID = "zhangsan", UserName = "张三" }));
             Sql(share, bill, "zhaoliu", 200);
