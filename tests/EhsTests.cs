@@ -163,5 +163,25 @@ namespace BrateRex.Tests
             TrainHelper.Integral(bill, user + "X", other, "Train_Exam");
             Assert.Empty(new LK_US_AP_Service().GetList(o => o.US_CODE == user + "X"));
         }
+
+        // The exam job's first half: a paper drawn from the question bank by its rule (two
+        // single-choice questions at 5 points each), the paper's total stored.
+        [Fact]
+        public void ExamPaperIsDrawnFromTheBankByItsRule()
+        {
+            string co = NewKey("C"), paper = NewKey("P");
+            foreach (var q in new[] { "1", "2", "3" })
+                Sql("INSERT INTO tr_ex_ex (EX_EX_ID, EX_EX_TY, COMPANY_ID, IS_VISABLE) VALUES (@p0, '1', @p1, 0)", paper + "Q" + q, co);
+            Sql("INSERT INTO tr_ex_pa (EX_PA_ID, COMPANY_ID) VALUES (@p0, @p1)", paper, co);
+            Sql("INSERT INTO lk_pa_rd (PA_RD_ID, EX_PA_ID, COMPANY_ID, EX_PA_NUM1, EX_PA_SCR1) VALUES (@p0, @p1, @p2, 2, 5)", paper + "R", paper, co);
+            Sql("INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, PRE_LOC, NUMBERFORMAT, LASTCHANGED) VALUES ('Q_Root_LK_PA_EX', @p0, 1, @p1, 1, '0000', NOW())", co, NewKey("E"));
+            var exam = new ExamHelper();
+
+            Assert.Equal("", exam.GetExamRandom(paper, co));
+            var drawn = new LK_PA_EX_Service().GetList(o => o.PA_EX_PA_ID == paper).ToList();
+            Assert.Equal(2, drawn.Count);
+            Assert.All(drawn, d => Assert.StartsWith(paper + "Q", d.PA_EX_EX_ID));
+            Assert.Equal(10, new TR_EX_PA_Service().GetOne(o => o.EX_PA_ID == paper).EX_PA_SC);
+        }
     }
 }
