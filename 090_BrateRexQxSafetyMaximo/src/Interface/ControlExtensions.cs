@@ -5,6 +5,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Telerik.Web.UI;
+using ContentIcon = BrateRex.Qx.Extensions.ContentIcon;
 
 namespace BrateRex.Qx.SafetyMaximo.Interface
 {
