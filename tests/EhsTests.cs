@@ -164,10 +164,11 @@ namespace BrateRex.Tests
             Assert.Empty(new LK_US_AP_Service().GetList(o => o.US_CODE == user + "X"));
         }
 
-        // The exam job's first half: a paper drawn from the question bank by its rule (two
-        // single-choice questions at 5 points each), the paper's total stored.
+        // The exam job: a paper drawn from the question bank by its rule (two single-choice
+        // questions at 5 points each), the paper's total stored; then the sitting's answers saved
+        // (one right, one wrong) and ExamEnd storing their sum on the sitting, marked finished.
         [Fact]
-        public void ExamPaperIsDrawnFromTheBankByItsRule()
+        public void ExamPaperIsDrawnFromTheBankByItsRuleAndTheSittingScored()
         {
             string co = NewKey("C"), paper = NewKey("P");
             foreach (var q in new[] { "1", "2", "3" })
@@ -182,6 +183,16 @@ namespace BrateRex.Tests
             Assert.Equal(2, drawn.Count);
             Assert.All(drawn, d => Assert.StartsWith(paper + "Q", d.PA_EX_EX_ID));
             Assert.Equal(10, new TR_EX_PA_Service().GetOne(o => o.EX_PA_ID == paper).EX_PA_SC);
+
+            string user = NewKey("U"), sitting = NewKey("S");
+            Sql("INSERT INTO lk_us_ts (US_TS_ID, US_TS_US_ID, US_TS_PA_ID, US_TS_TS_TY, IS_READ, COMPANY_ID) VALUES (@p0, @p1, @p2, '1', 0, @p3)", sitting, user, paper, co);
+            for (int i = 0; i < drawn.Count; i++)
+                new LK_US_EX_Service().Add(new LK_US_EX { US_EX_ID = sitting + i, US_EX_ID_INT = i, US_TS_ID = sitting, US_EX_US_ID = user, US_EX_EX_ID = drawn[i].PA_EX_EX_ID, US_EX_SC = i == 0 ? 5 : 0, US_EX_WR = i, US_EX_DT = DateTime.Now });
+
+            Assert.Equal("", exam.ExamEnd(sitting, user, co));
+            var scored = new LK_US_TS_Service().GetOne(o => o.US_TS_ID == sitting);
+            Assert.Equal(5d, scored.US_TS_SC);
+            Assert.Equal(2, scored.IS_READ);
         }
     }
 }

@@ -87,10 +87,8 @@ namespace BrateRex.Qx.ORM.OpenAccess
             }
             else
             {
-                // This replaces the per-type key with the thread id alone, so off a web request
-                // every T and every args set shares one slot. A context of another type in that
-                // slot fails the cast, and a new one overwrites it.
-                key = string.Format("{0}", Thread.CurrentThread.ManagedThreadId.ToString().PadLeft(10, '0'));
+                // Off a web request the context is kept in the call context under the same
+                // per-type key, so each T and args set keeps its own context as in a request.
                 _dbContex = CallContext.GetData(key) as T;
                 if (_dbContex == null)
                 {

@@ -581,7 +581,7 @@ namespace Telerik.OpenAccess
                 if (key != null && _byKey.TryGetValue(key, out entity) && entity.GetType() == map.Type)
                 {
                     if (_deletes.Contains(entity, ReferenceComparer.Instance)) continue;
-                    if (!IsChanged(map, entity)) Fill(map, entity, values, ordinals);
+                    if (!IsChanged(map, entity)) { Fill(map, entity, values, ordinals); Track(map, entity); }
                 }
                 else
                 {
