@@ -27189,3 +27189,34 @@ CREATE TABLE fi_budget_adjust_lk (
   SHARE_COMPANY varchar(50), CHILD_AMT decimal(18,2), ORG_ID varchar(50), DATA_TIME datetime, BUDGET_AMT decimal(18,2),
   ISSUE_AMT decimal(18,2), YEARBUDGET decimal(18,2), YEAREXCVALUE decimal(18,2)
 );
+
+-- 055 TM phone interface (h12): an equipment item's fault log, maintenance log and maintenance
+-- pictures, and the repair-log book (day page, entries, review) that CRUD_AppServiceBRATEREX writes.
+CREATE TABLE lk_eq_al (
+  EQ_AL_NO_P varchar(20) NOT NULL PRIMARY KEY, EQ_MA_NO_P varchar(20), EQ_AL_US varchar(20), EQ_AL_DT datetime,
+  EQ_AL_DE varchar(500), SY_IB varchar(20), SY_IS datetime, SY_UB varchar(20), SY_US datetime,
+  DELETEID varchar(20), DELETEFLAG decimal(1,0), DELETEDATE datetime
+);
+CREATE TABLE lk_eq_sv (
+  EQ_SV_NO_P varchar(20) NOT NULL PRIMARY KEY, EQ_MA_NO_P varchar(20), EQ_SV_US varchar(20), EQ_SV_DT datetime,
+  EQ_SV_DE varchar(500), SY_IB varchar(20), SY_IS datetime, SY_UB varchar(20), SY_US datetime,
+  DELETEID varchar(20), DELETEFLAG decimal(1,0), DELETEDATE datetime
+);
+CREATE TABLE lk_sv_img (
+  CODE_ID varchar(40) NOT NULL PRIMARY KEY, SV_NO_P varchar(20), IMG_URL varchar(500), IMG_LENTH double, IMG_OR int,
+  COMPANYID varchar(20), SY_IB varchar(20), SY_IS datetime, SY_UB varchar(20), SY_US datetime,
+  DELETEID varchar(20), DELETEFLAG int, DELETEDATE datetime
+);
+CREATE TABLE t_wxrz_master (
+  RZ_DATE datetime NOT NULL, CLASS_NO varchar(20) NOT NULL, WEATHER varchar(50), BEF_MEETING varchar(2000),
+  AFT_MEETING varchar(2000), CREATE_ID varchar(20), CREATE_DATE datetime, MODIFY_ID varchar(20), MODIFY_TIME datetime,
+  D_DEL varchar(1), PRIMARY KEY (RZ_DATE, CLASS_NO)
+);
+CREATE TABLE t_wxrz_detail (
+  NO int NOT NULL PRIMARY KEY, RZ_DATE datetime, CLASS_NO varchar(20), OPERATE_TIME datetime, RUN_NOTE varchar(2000),
+  CREATE_ID varchar(20), CREATE_DATE datetime, MODIFY_ID varchar(20), MODIFY_TIME datetime, Person_incharge varchar(50)
+);
+CREATE TABLE t_wxrz_review (
+  NO int NOT NULL PRIMARY KEY, RZ_DATE datetime, CLASS_NO varchar(20), REVIEW_OPINION varchar(2000),
+  REVIEW_ID varchar(20), REVIEW_DATE datetime
+);

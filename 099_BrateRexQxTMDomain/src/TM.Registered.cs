@@ -2,7 +2,7 @@ namespace BrateRex.Qx.TM.Domain
 {
     // Classes that COURSE registers with the persistent types of TM, each served by its generic
     // TM service, and of which no file reads or writes a member: each stands here with its table
-    // name only.
+    // name only (LK_EQ_AL, LK_EQ_SV and LK_SV_IMG take the columns 055 writes in TM.Phone.cs).
 
     [Telerik.OpenAccess.TableAttribute("COURSE_TYPE")]
     public class COURSE_TYPE : IEntity { }
@@ -26,16 +26,16 @@ namespace BrateRex.Qx.TM.Domain
     public class LK_AL_HI : IEntity { }
 
     [Telerik.OpenAccess.TableAttribute("LK_EQ_AL")]
-    public class LK_EQ_AL : IEntity { }
+    public partial class LK_EQ_AL : IEntity { }
 
     [Telerik.OpenAccess.TableAttribute("LK_EQ_MM")]
     public class LK_EQ_MM : IEntity { }
 
     [Telerik.OpenAccess.TableAttribute("LK_SV_IMG")]
-    public class LK_SV_IMG : IEntity { }
+    public partial class LK_SV_IMG : IEntity { }
 
     [Telerik.OpenAccess.TableAttribute("LK_EQ_SV")]
-    public class LK_EQ_SV : IEntity { }
+    public partial class LK_EQ_SV : IEntity { }
 
     [Telerik.OpenAccess.TableAttribute("LU_EQ_TY")]
     public class LU_EQ_TY : IEntity { }
