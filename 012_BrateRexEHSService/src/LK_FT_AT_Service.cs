@@ -9,5 +9,6 @@ namespace BrateRex.EHS.Service
     /// </summary>
     public class LK_FT_AT_Service:ServiceBase<LK_FT_AT>
     {
+        public static LK_FT_AT_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LK_FT_AT_Service>.I; } }
     }
 }

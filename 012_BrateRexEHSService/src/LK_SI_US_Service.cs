@@ -12,5 +12,6 @@ namespace BrateRex.EHS.Service
     /// </summary>
     public class LK_SI_US_Service : ServiceBase<LK_SI_US>
     {
+        public static LK_SI_US_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LK_SI_US_Service>.I; } }
     }
 }

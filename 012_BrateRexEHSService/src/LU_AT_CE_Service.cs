@@ -9,5 +9,6 @@ namespace BrateRex.EHS.Service
     /// </summary>
     public class LU_AT_CE_Service : ServiceBase<LU_AT_CE>
     {
+        public static LU_AT_CE_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LU_AT_CE_Service>.I; } }
     }
 }

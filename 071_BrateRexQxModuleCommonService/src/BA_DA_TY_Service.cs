@@ -675,6 +675,7 @@ namespace BrateRex.Qx.Module.Common.Service
     public class CM_EQ_LO_Service :
         ServiceBase<CM_EQ_LO>
     {
+        public static CM_EQ_LO_Service I { get { return BrateRex.Qx.ERP.Helper.SC<CM_EQ_LO_Service>.I; } }
         /// <summary>
         /// Same paging contract as the fault list, but it returns whole CM_EQ_LO entities instead
         /// of a projection, so orderBy may name any entity member.

@@ -6,6 +6,7 @@ namespace BrateRex.Qx.Module.Common.Service
 {
     public class CM_PL_PJO_Service : ServiceBase<CM_PL_PJO>
     {
+        public static CM_PL_PJO_Service I { get { return BrateRex.Qx.ERP.Helper.SC<CM_PL_PJO_Service>.I; } }
         private BrateRex.Qx.Public.Config.T_COUNTERTABLE_Service _T_COUNTERTABLE_Service = new Public.Config.T_COUNTERTABLE_Service();
 
         private CM_TA_PM_Service _CM_TA_PM_Service = new CM_TA_PM_Service();

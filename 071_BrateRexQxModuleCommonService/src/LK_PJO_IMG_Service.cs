@@ -9,6 +9,7 @@ namespace BrateRex.Qx.Module.Common.Service
     /// </summary>
     public class LK_PJO_IMG_Service : ServiceBase<LK_PJO_IMG>
     {
+        public static LK_PJO_IMG_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LK_PJO_IMG_Service>.I; } }
 
     }
 }

@@ -11,5 +11,6 @@ namespace BrateRex.Qx.Module.Common.Service
     /// </summary>
     public class LU_NO_AR_Service : ServiceBase<K.LU_NO_AR>
     {
+        public static LU_NO_AR_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LU_NO_AR_Service>.I; } }
     }
 }

@@ -244,7 +244,7 @@ namespace BrateRex.Qx.Mobile.WebService
         public string GetUser(string CodeID)
         {
             string Resault = "";
-            C_USER _C_USER = BrateRex.Qx.Extensions.SC<C_USER_Service>.I.GetOne(o => o.US_CODE == CodeID);
+            C_USER _C_USER = SC<C_USER_Service>.I.GetOne(o => o.US_CODE == CodeID);
             if (_C_USER != null)
             {
                 Resault = _C_USER.US_NAME;
@@ -361,7 +361,7 @@ namespace BrateRex.Qx.Mobile.WebService
             { 
             PhoneHelper.HiddenTroubleHelper.CM_PL_PJOPageList _CM_PL_PJOPageList = new PhoneHelper.HiddenTroubleHelper.CM_PL_PJOPageList();
             
-            List<CM_PL_PJO> _CM_PL_PJO = BrateRex.Qx.Extensions.SC<CM_PL_PJO_Service>.I.GetList(A => A.COMPANY_ID == _CompanyID && A.PL_WK_FC == _EntityID && A.DELETEFLAG == 0, null).OrderByDescending(u => u.PL_WK_WN_P).Skip((_PageIndex - 1) * _PageSize).Take(_PageSize).ToList();
+            List<CM_PL_PJO> _CM_PL_PJO = SC<CM_PL_PJO_Service>.I.GetList(A => A.COMPANY_ID == _CompanyID && A.PL_WK_FC == _EntityID && A.DELETEFLAG == 0, null).OrderByDescending(u => u.PL_WK_WN_P).Skip((_PageIndex - 1) * _PageSize).Take(_PageSize).ToList();
             _CM_PL_PJOPageList.Total = _CM_PL_PJO.Count;
 
             List<Phone_CM_PL_PJO> _Phone_CM_PL_PJO_Lst = new List<Phone_CM_PL_PJO>();
@@ -405,7 +405,7 @@ namespace BrateRex.Qx.Mobile.WebService
             try
             {  
 
-            CM_PL_PJO _CM_PL_PJO = BrateRex.Qx.Extensions.SC<CM_PL_PJO_Service>.I.GetOne(o => o.PL_WK_WN_P == _BusinessID && o.COMPANY_ID == _CompanyID && o.PL_WK_FC == _EntityID && o.DELETEFLAG == 0);
+            CM_PL_PJO _CM_PL_PJO = SC<CM_PL_PJO_Service>.I.GetOne(o => o.PL_WK_WN_P == _BusinessID && o.COMPANY_ID == _CompanyID && o.PL_WK_FC == _EntityID && o.DELETEFLAG == 0);
             if (_CM_PL_PJO != null)
             {
                 Resault = ToJson2(GetPhone_CM_PL_PJO(_CM_PL_PJO));
@@ -445,7 +445,7 @@ namespace BrateRex.Qx.Mobile.WebService
             {
                 PhoneHelper.HiddenTroubleHelper.CM_PL_PJOPageList _CM_PL_PJOPageList = new PhoneHelper.HiddenTroubleHelper.CM_PL_PJOPageList();
 
-                List<CM_PL_PJO> _CM_PL_PJO = BrateRex.Qx.Extensions.SC<CM_PL_PJO_Service>.I.GetList(A => A.COMPANY_ID == _CompanyID && A.PL_WK_FC == _EntityID && A.DELETEFLAG == 0, null).OrderByDescending(u => u.PL_WK_WN_P).Skip((_PageIndex - 1) * _PageSize).Take(_PageSize).ToList();
+                List<CM_PL_PJO> _CM_PL_PJO = SC<CM_PL_PJO_Service>.I.GetList(A => A.COMPANY_ID == _CompanyID && A.PL_WK_FC == _EntityID && A.DELETEFLAG == 0, null).OrderByDescending(u => u.PL_WK_WN_P).Skip((_PageIndex - 1) * _PageSize).Take(_PageSize).ToList();
                 _CM_PL_PJOPageList.Total = _CM_PL_PJO.Count;
 
                 List<Phone_CM_PL_PJO> _Phone_CM_PL_PJO_Lst = new List<Phone_CM_PL_PJO>();
@@ -489,7 +489,7 @@ namespace BrateRex.Qx.Mobile.WebService
             try
             {
 
-                CM_PL_PJO _CM_PL_PJO = BrateRex.Qx.Extensions.SC<CM_PL_PJO_Service>.I.GetOne(o => o.PL_WK_WN_P == _BusinessID && o.COMPANY_ID == _CompanyID && o.PL_WK_FC == _EntityID && o.DELETEFLAG == 0);
+                CM_PL_PJO _CM_PL_PJO = SC<CM_PL_PJO_Service>.I.GetOne(o => o.PL_WK_WN_P == _BusinessID && o.COMPANY_ID == _CompanyID && o.PL_WK_FC == _EntityID && o.DELETEFLAG == 0);
                 if (_CM_PL_PJO != null)
                 {
                     Resault = ToJson2(GetPhone_Rationalization(_CM_PL_PJO));
@@ -531,7 +531,7 @@ namespace BrateRex.Qx.Mobile.WebService
             {
                 PhoneHelper.HiddenTroubleHelper.CM_PL_PJOPageList _CM_PL_PJOPageList = new PhoneHelper.HiddenTroubleHelper.CM_PL_PJOPageList();
 
-                List<CM_PL_PJO> _CM_PL_PJO = BrateRex.Qx.Extensions.SC<CM_PL_PJO_Service>.I.GetList(A => A.COMPANY_ID == _CompanyID && A.PL_WK_FC == _EntityID && A.DELETEFLAG == 0, null).OrderByDescending(u => u.PL_WK_WN_P).Skip((_PageIndex - 1) * _PageSize).Take(_PageSize).ToList();
+                List<CM_PL_PJO> _CM_PL_PJO = SC<CM_PL_PJO_Service>.I.GetList(A => A.COMPANY_ID == _CompanyID && A.PL_WK_FC == _EntityID && A.DELETEFLAG == 0, null).OrderByDescending(u => u.PL_WK_WN_P).Skip((_PageIndex - 1) * _PageSize).Take(_PageSize).ToList();
                 _CM_PL_PJOPageList.Total = _CM_PL_PJO.Count;
 
                 List<Phone_CM_PL_PJO> _Phone_CM_PL_PJO_Lst = new List<Phone_CM_PL_PJO>();
@@ -573,7 +573,7 @@ public string GetPhone_SecuirityCheckDetail(string _EntityID, string _BusinessID
     try
     {
 
-       CM_PL_PJO _CM_PL_PJO=BrateRex.Qx.Extensions.SC<CM_PL_PJO_Service>.I.GetOne(o => o.PL_WK_WN_P == _BusinessID && o.COMPANY_ID == _CompanyID && o.PL_WK_FC == _EntityID && o.DELETEFLAG == 0);
+       CM_PL_PJO _CM_PL_PJO=SC<CM_PL_PJO_Service>.I.GetOne(o => o.PL_WK_WN_P == _BusinessID && o.COMPANY_ID == _CompanyID && o.PL_WK_FC == _EntityID && o.DELETEFLAG == 0);
        if (_CM_PL_PJO != null)
        {
        Resault = ToJson2(GetPhone_SecuirityCheck(_CM_PL_PJO)); ;
@@ -610,7 +610,7 @@ public string GetPhone_SecuirityCheckDetail(string _EntityID, string _BusinessID
             {
 
 
-                IList<LU_US_DE> _LU_US_DE_List = BrateRex.Qx.Extensions.SC<LU_US_DE_Service>.I.GetList(o => o.DE_COMPANY == _companyid);
+                IList<LU_US_DE> _LU_US_DE_List = SC<LU_US_DE_Service>.I.GetList(o => o.DE_COMPANY == _companyid);
                 Resault = ToJson2(_LU_US_DE_List);
             }
             catch (Exception ex)

@@ -8,6 +8,7 @@ namespace BrateRex.Qx.OPSORM.Service
 {
     public class C_EXAM_Service : ServiceBase_OPS<C_EXAM>
     {
+        public static C_EXAM_Service I { get { return BrateRex.Qx.ERP.Helper.SC<C_EXAM_Service>.I; } }
         #region 添加方法
         public virtual IList<C_EXAM> GetList(Expression<Func<C_EXAM, bool>> predicate, Expression<Func<LK_EX_USER, bool>> whereUser, int? pageIndex = null, int pageSize = 10, OrderBy orderBy = null)
         {

@@ -7,5 +7,6 @@ namespace BrateRex.Qx.OPSORM.Service
     /// </summary>
     public class LK_EX_USER_Service : ServiceBase_OPS<LK_EX_USER>
     {
+        public static LK_EX_USER_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LK_EX_USER_Service>.I; } }
     }
 }

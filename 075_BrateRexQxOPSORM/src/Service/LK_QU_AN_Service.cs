@@ -7,5 +7,6 @@ namespace BrateRex.Qx.OPSORM.Service
     /// </summary>
     public class LK_QU_AN_Service : ServiceBase_OPS<LK_QU_AN>
     {
+        public static LK_QU_AN_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LK_QU_AN_Service>.I; } }
     }
 }

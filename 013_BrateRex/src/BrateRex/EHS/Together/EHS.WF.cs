@@ -65,7 +65,7 @@ namespace BrateRex.EHS.Together
         /// <param name="workFlowType"></param>
         /// <param name="codeId"></param>
         /// <returns></returns>
-        public static string StartNew(string workFlowType, string codeId, bool blSaveFlowID, string strCompanyID, string strUserID, string strUserName, string sTitle = "")
+        public static string StartNew(string workFlowType, string codeId, bool blSaveFlowID, string strCompanyID, string strUserID, string strUserName = null, string sTitle = "")
         {
             return StartNew(workFlowType, codeId, blSaveFlowID, strCompanyID, strUserID, strUserName, "", sTitle, null);
         }
