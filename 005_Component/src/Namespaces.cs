@@ -904,3 +904,7 @@ namespace System.Data.OpenAccess { }
 namespace BrateRex.Qx.Safety.Permission { }
 namespace BrateRex.Qx.VSMS.HelperInfo { }
 namespace BrateRex.Qx.VSMS.WCFService { }
+namespace SnappyInterface { }
+namespace SnappyNET { }
+namespace com.garlenia.skdb.api { }
+namespace cn.com.lanbelio.api.time { }

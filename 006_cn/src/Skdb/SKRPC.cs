@@ -5,8 +5,6 @@ using Thrift.Collections;
 using Thrift.Protocol;
 using Thrift.Transport;
 
-namespace Skdb
-{
   public partial class SKRPC {
     public partial class Processor : Thrift.TProcessor {
       /// <summary>
@@ -616,4 +614,3 @@ namespace Skdb
     }
 
   }
-}

@@ -4,7 +4,6 @@ namespace cn.com.lanbelio.api
     using System.Collections.Generic;
     using System.Linq;
     using System.Text;
-    using SKRPC;
     using System.IO;
     using Thrift.Transport;
     using Thrift.Protocol;

@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" Class="BrateRex.Qx.SELLENOR.Interface.WebService.Handler_SF" %>
