@@ -27189,3 +27189,16 @@ CREATE TABLE fi_budget_adjust_lk (
   SHARE_COMPANY varchar(50), CHILD_AMT decimal(18,2), ORG_ID varchar(50), DATA_TIME datetime, BUDGET_AMT decimal(18,2),
   ISSUE_AMT decimal(18,2), YEARBUDGET decimal(18,2), YEAREXCVALUE decimal(18,2)
 );
+
+-- 054 SysMag users (h16): the app modules each user picked for the phone's menu (070 LK_US_MODEL),
+-- read and rewritten by 054's user services (GetMenu/UpdateMenu).
+CREATE TABLE lk_us_model (
+  US_CODE varchar(50) NOT NULL, COMPANY_ID varchar(50) NOT NULL, MODEL_ID varchar(50) NOT NULL,
+  MODEL_DESC varchar(200), IFCOM tinyint(1),
+  PRIMARY KEY (US_CODE, COMPANY_ID, MODEL_ID)
+);
+-- and the company's app modules (070 LU_APP_MODEL): a user who picked none gets its default ones.
+CREATE TABLE lu_app_model (
+  MODEL_ID varchar(100) NOT NULL PRIMARY KEY, MODEL_DESC varchar(100), MODEL_DEFAULT tinyint(1),
+  COMPANY_ID varchar(20), DELETEFLAG tinyint(1)
+);

@@ -8,6 +8,7 @@ using BrateRex.Qx.EOMORM.Domain;
 using BrateRex.Qx.EOMORM.Service;
 using MySql.Data.MySqlClient;
 using Xunit;
+using LoginInfo = BrateRex.Qx.ERP.Helper.LoginInfo;
 
 namespace BrateRex.Tests
 {
@@ -101,6 +102,49 @@ namespace BrateRex.Tests
             Assert.Null(day.C_SHIFTINFO);
             Assert.Equal("2015-03-08", day.RE_FIELDNAME);
             Assert.StartsWith("白班：", day.RE_GPTITLE);
+        }
+
+        // 023's WorkFlowHelper: the signed-in user's record starts its flow (form 1001 of company C01 that
+        // db/schema.sql seeds: 开始 (1) -> 部门审批 (2) -> 结束 (3)) and is sent on to the next node's handler.
+        [Fact]
+        public void WorkFlowHelperStartsARecordsFlowAndSendsItToTheNextHandler()
+        {
+            string bill = Key("EW"), clerk = Key("U"), handler = Key("U");
+            LoginInfo.CompanyCode = "C01";
+            LoginInfo.UserId = LoginInfo.UserName = clerk;
+            LoginInfo.DepartCode = "D01";
+
+            Assert.True(WorkFlowHelper.StartWorkFlow("1001", bill, false));
+            Assert.Equal("开始", WorkFlowHelper.GetNodeName("1001", "C01", bill));
+            Assert.True(WorkFlowHelper.ApproveWorkFlow("1001", bill, "C01", "2", handler, handler));
+
+            var wf = new BrateRex.Qx.Workflow.WorkFlowPublic();
+            Assert.True(wf.GetWorFlowID("1001", bill, "C01"));
+            Assert.Equal("等待办理@2", wf.FlowState + "@" + wf.NodeID);
+            Assert.Equal("部门审批", WorkFlowHelper.GetNodeName("1001", "C01", bill));
+        }
+
+        // RptsHelper.GetRptPower: a report may be filled in by a user who keeps one of its record types
+        // (LK_CI_RPTS -> LK_RT_USER of VALTENEX) and is on shift or, signed in, a day-shift (白班) user.
+        [Fact]
+        public void ReportEntryNeedsTheReportsRecordTypeAndAShiftOrTheDayShift()
+        {
+            string report = Key("RP"), dayUser = Key("U"), shiftUser = Key("U"), outsider = Key("U");
+            int type = Number();
+            Sql("INSERT INTO c_calendar (CA_CODE, CA_TYPE, CA_ISVALID, CA_BEFORE, CA_AFTER, DELETEFLAG) VALUES (@p0, 'YX', 1, 30, 30, 0)", Key("C"));
+            Sql("INSERT INTO lk_ci_rpts (CI_RP_ID, CI_RP_TYNO, CI_RP_RPCODE, CI_RP_COMPANY) VALUES (@p0, @p1, @p2, 'VALTENEX')", Number(), type, report);
+            Sql("INSERT INTO c_user (US_CODE, US_NAME, US_TYPE, DELETEFLAG) VALUES (@p0, '白班员', '白班', 0)", dayUser);
+            Sql("INSERT INTO c_user (US_CODE, US_NAME, US_TYPE, DELETEFLAG) VALUES (@p0, '值班员', @p1, 0)", shiftUser, Key("N"));
+            Sql("INSERT INTO c_user (US_CODE, US_NAME, US_TYPE, DELETEFLAG) VALUES (@p0, '白班员', '白班', 0)", outsider);
+            foreach (string user in new[] { dayUser, shiftUser })
+                Sql("INSERT INTO lk_rt_user (RT_US_ID, RT_US_TYNO, RT_US_CODE, RT_US_COMPANY) VALUES (@p0, @p1, @p2, 'VALTENEX')", Number(), type, user);
+
+            LoginInfo.UserId = dayUser;
+            Assert.True(RptsHelper.GetRptPower(dayUser, report));
+            LoginInfo.UserId = shiftUser;
+            Assert.False(RptsHelper.GetRptPower(shiftUser, report));
+            LoginInfo.UserId = outsider;
+            Assert.False(RptsHelper.GetRptPower(outsider, report));
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Globalization;
+using System.Linq;
 using System.Threading;
 using BrateRex.Qx.EOMORM.Domain;
 using BrateRex.Qx.EOMORM.Service;
@@ -14,6 +15,10 @@ using BrateRex.Qx.GalsaVel.Application.Record;
 using BrateRex.Qx.Interface.EIP.News;
 using BrateRex.Qx.Interface.EOM.Record;
 using BrateRex.Qx.Interface.GB.GB;
+using BrateRex.Qx.Interface.HQ.Archive;
+using BrateRex.Qx.Interface.HQ.CopyFiles;
+using BrateRex.Qx.Interface.HQ.HandingOut;
+using BrateRex.Qx.Interface.SysMag.User;
 using BrateRex.Qx.Interface.SysMag.WorkFlow;
 using BrateRex.Qx.Interface.Vote.Vote;
 using BrateRex.Qx.Workflow;
@@ -210,6 +215,59 @@ namespace BrateRex.Tests
 
             Assert.Equal("单据不存在或者未选择货物类型!", Weighbridge(weighed, "7").Content);
             Assert.Equal("参数不足", Weighbridge("", "7").Content);
+        }
+
+        // 054: a user's phone menu through the user app service (BRATEREX, the default company): the
+        // modules the user picks replace those picked before and are read back; a user who picked
+        // none gets the company's default modules, not its others.
+        [Fact]
+        public void UserMenuKeepsThePickedModulesElseTheCompanyDefaults()
+        {
+            string user = Key("U"), other = Key("U"), company = Key("C"), standard = Key("M");
+            Sql("INSERT INTO lu_app_model (MODEL_ID, MODEL_DESC, MODEL_DEFAULT, COMPANY_ID, DELETEFLAG) VALUES (@p0, '巡检', 1, @p1, 0)", standard, company);
+            Sql("INSERT INTO lu_app_model (MODEL_ID, MODEL_DESC, MODEL_DEFAULT, COMPANY_ID, DELETEFLAG) VALUES (@p0, '考试', 0, @p1, 0)", Key("M"), company);
+            var service = new BaseUserAppService { CompanyID = "BRATEREX" };
+            service.CreateAppService();
+            Func<string, string[]> menu = code =>
+            {
+                OGetMenuDto read = service.GetMenu(new IGetMenuDto { US_CODE = code, COMPANY = company });
+                Assert.True(MsgState.Success == read.State, read.Content);
+                return read.Phone_LU_APP_MODEL_List.Select(m => m.MODEL_ID + ":" + m.MODEL_DESC + ":" + m.IFCOM).OrderBy(m => m).ToArray();
+            };
+            Action<IUpdateMenuDto.Model[]> pick = models =>
+            {
+                OUpdateMenuDto saved = service.UpdateMenu(new IUpdateMenuDto { US_CODE = user, COMPANY = company, MODELList = models.ToList() });
+                Assert.True(MsgState.Success == saved.State, saved.Content);
+            };
+
+            pick(new[] { new IUpdateMenuDto.Model { MODEL_ID = "M1", MODEL_DESC = "工作票", IFCOM = "1" }, new IUpdateMenuDto.Model { MODEL_ID = "M2", MODEL_DESC = "操作票", IFCOM = "0" } });
+            Assert.Equal(new[] { "M1:工作票:True", "M2:操作票:False" }, menu(user));
+            pick(new[] { new IUpdateMenuDto.Model { MODEL_ID = "M3", MODEL_DESC = "隐患", IFCOM = "0" } });
+            Assert.Equal(new[] { "M3:隐患:False" }, menu(user));
+            Assert.Equal(new[] { standard + ":巡检:False" }, menu(other));
+        }
+
+        // 049: the archive services of the company whose OA keeps the archive (JALRINOR) answer the
+        // copy and hand-out requests (no run data is read here); BRATEREX keeps no archive, so its
+        // copy service refuses.
+        [Fact]
+        public void ArchiveServicesAnswerForTheOaCompanyAndAreRefusedWithoutAnArchive()
+        {
+            var archive = new BaseArchiveAppService { CompanyID = "JALRINOR" };
+            archive.CreateAppService();
+            var copies = archive.GetArchiveCopyInfo(new BrateRex.Qx.GalsaVel.Application.Module.HQ.Archive.Dto.IGetFLOW_RUN_DATADto { RunCode = Key("R") });
+            Assert.True(MsgState.Success == copies.State, copies.Content);
+            Assert.Empty(copies.listFLOW_RUN_DATA);
+
+            var handingOut = new BaseHandingOutAppService { CompanyID = "JALRINOR" };
+            handingOut.CreateAppService();
+            var issued = handingOut.GetArchiveIssueInfo(new BrateRex.Qx.GalsaVel.Application.Module.HQ.HandingOut.Dto.IGetDOSSENDDETAILSDto { RunCode = Key("R") });
+            Assert.True(MsgState.Success == issued.State, issued.Content);
+            Assert.Empty(issued.listDosChangeDetails);
+
+            var copyFiles = new BaseCopyFilesAppService { CompanyID = "BRATEREX" };
+            copyFiles.CreateAppService();
+            Assert.Throws<NotSupportedException>(() => copyFiles.GetArchiveOutInfo(new BrateRex.Qx.GalsaVel.Application.Module.HQ.CopyFiles.Dto.IGetFLOW_RUN_DATADto()));
         }
     }
 }

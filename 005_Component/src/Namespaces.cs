@@ -904,3 +904,7 @@ namespace System.Data.OpenAccess { }
 namespace BrateRex.Qx.Safety.Permission { }
 namespace BrateRex.Qx.VSMS.HelperInfo { }
 namespace BrateRex.Qx.VSMS.WCFService { }
+namespace BrateRex.Qx.Application { }
+namespace BrateRex.Qx.Data { }
+namespace BrateRex.Qx.Workflow.Entity { }
+namespace BrateRex.Qx.GalsaVel.Application.Entity { }

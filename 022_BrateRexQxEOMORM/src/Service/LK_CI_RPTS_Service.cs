@@ -10,5 +10,6 @@ namespace BrateRex.Qx.EOMORM.Service
     /// </summary>
     public class LK_CI_RPTS_Service : ServiceBase_OPS<LK_CI_RPTS>
     {
+        public static LK_CI_RPTS_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LK_CI_RPTS_Service>.I; } }
     }
 }

@@ -10,5 +10,6 @@ namespace BrateRex.Qx.EOMORM.Service
     /// </summary>
     public class LK_RT_USER_Service : ServiceBase_OPS<LK_RT_USER>
     {
+        public static LK_RT_USER_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LK_RT_USER_Service>.I; } }
     }
 }

@@ -580,7 +580,7 @@ namespace BrateRex.Qx.EOM.LogicLayer
                 result = wf.GetUserAddWorkFlowList(sUserID, "", "",
                     "", "", "",
                     DateTime.Now.AddYears(-1), DateTime.Now, "5",
-                    1000, 1, out iRecordCount, out iPageCount);
+                    1000, 1, ref iRecordCount, ref iPageCount);
 
                 return result;
             }
@@ -603,7 +603,7 @@ namespace BrateRex.Qx.EOM.LogicLayer
                 result = wf.GetUserAddWorkFlowList(sUserID, Entity, "",
                     "", "", "",
                     DateTime.Now.AddYears(-1), DateTime.Now, "5",
-                    1000, 1, out iRecordCount, out iPageCount);
+                    1000, 1, ref iRecordCount, ref iPageCount);
 
                 return result;
             }
@@ -624,7 +624,7 @@ namespace BrateRex.Qx.EOM.LogicLayer
                 int count = wf.GetUserAddWorkFlowList(sUserID, Entity, "",
                     "", "", "",
                     DateTime.Now.AddYears(-1), DateTime.Now, "5",
-                    1000, 1, out iRecordCount, out iPageCount).Count;
+                    1000, 1, ref iRecordCount, ref iPageCount).Count;
 
                 return count.ToString();
             }

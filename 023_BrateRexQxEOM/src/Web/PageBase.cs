@@ -7,6 +7,7 @@ using BrateRex.Qx.Public.Config.BLL;
 using System.Web.UI.HtmlControls;
 using System.Configuration;
 using Telerik.Web.UI;
+using ERPHelper = BrateRex.Qx.ERP.Helper.ERPHelper;
 
 namespace BrateRex.Qx.EOM.Web
 {

@@ -32,6 +32,9 @@ using BrateRex.Qx.Module.Common.Domain;
 using BrateRex.Qx.Public.Module;
 using BrateRex.Qx.Module.Common.Service;
 using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using ADHelpr = BrateRex.Qx.Mobile.WebService.PhoneHelper.ADHelpr;
+using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
+using LU_US_TITLE = BrateRex.Qx.Public.Module.LU_US_TITLE;
 
 namespace BrateRex.Qx.Interface.SysMag.User
 {

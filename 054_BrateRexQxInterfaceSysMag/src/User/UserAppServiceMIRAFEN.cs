@@ -8,6 +8,7 @@ using BrateRex.Qx.GalsaVel.Application;
 using BrateRex.Qx.GalsaVel.Application.Module.SysMag.User.PhoneModel;
 namespace BrateRex.Qx.Interface.SysMag.User
 {
+    using Public = BrateRex.Qx.Public; // BrateRex.Qx.Interface.Public would hide it here
     public partial class UserAppServiceMIRAFEN : IUserAppService
     {
         #region 登录

@@ -11,7 +11,6 @@ namespace BrateRex.Qx.Interface.SysMag.User
     using BrateRex.Qx.GalsaVel.Application.Module.SysMag.User.PhoneModel;
     using BrateRex.Qx.GalsaVel.Application.PhoneModel;
     using BrateRex.Qx.GalsaVel.Application.User;
-    using BrateRex.Qx.MM.LLogicLayer;
     using BrateRex.Qx.Module.Common.Domain;
     using BrateRex.Qx.Module.Common.Service;
     using BrateRex.Qx.OPSORM.Domain;
@@ -21,6 +20,8 @@ namespace BrateRex.Qx.Interface.SysMag.User
     using BrateRex.Qx.Public.Module;
     using BrateRex.Qx.Public.Organization;
     using BrateRex.Qx.Security.BLL;
+    using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+    using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 
     public class UserAppServiceTALVOMEX : IUserAppService
     {

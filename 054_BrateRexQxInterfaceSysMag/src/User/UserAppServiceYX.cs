@@ -351,7 +351,7 @@ namespace BrateRex.Qx.Interface.SysMag.User
            _OGetMenuDto.State = MsgState.NotFound;
            try
            {
-               var _LK_US_MODEL_List = _LK_US_MODEL_Service.GetList(o => o.US_CODE == _IGetMenuDto.US_CODE && o.COMPANY_ID==_IGetMenuDto.COMPANY, length: 10);
+               var _LK_US_MODEL_List = _LK_US_MODEL_Service.GetList(o => o.US_CODE == _IGetMenuDto.US_CODE && o.COMPANY_ID==_IGetMenuDto.COMPANY, pageSize: 10);
                if (_LK_US_MODEL_List != null && _LK_US_MODEL_List.Count > 0)
                {
                    foreach (var _LK in _LK_US_MODEL_List)
@@ -368,7 +368,7 @@ namespace BrateRex.Qx.Interface.SysMag.User
                }
                else
                {
-                   var _LU_APP_MODEL_List = _LU_APP_MODEL_Service.GetList(o => o.COMPANY_ID == _IGetMenuDto.COMPANY && o.DELETEFLAG == false && o.MODEL_DEFAULT == true,length:10);
+                   var _LU_APP_MODEL_List = _LU_APP_MODEL_Service.GetList(o => o.COMPANY_ID == _IGetMenuDto.COMPANY && o.DELETEFLAG == false && o.MODEL_DEFAULT == true,pageSize: 10);
                    if (_LU_APP_MODEL_List != null && _LU_APP_MODEL_List.Count > 0)
                    {
                        foreach (var _m in _LU_APP_MODEL_List)
@@ -406,7 +406,7 @@ namespace BrateRex.Qx.Interface.SysMag.User
            {
                if (!string.IsNullOrEmpty(_IUpdateMenuDto.US_CODE))
                {
-                   var _LK_US_MODEL_List = _LK_US_MODEL_Service.GetList(o => o.COMPANY_ID == _IUpdateMenuDto.COMPANY && o.US_CODE == _IUpdateMenuDto.US_CODE, length: 10);
+                   var _LK_US_MODEL_List = _LK_US_MODEL_Service.GetList(o => o.COMPANY_ID == _IUpdateMenuDto.COMPANY && o.US_CODE == _IUpdateMenuDto.US_CODE, pageSize: 10);
                    if (_LK_US_MODEL_List != null && _LK_US_MODEL_List.Count > 0)
                    {
                        _LK_US_MODEL_Service.Delete(_LK_US_MODEL_List, true);

@@ -49,7 +49,7 @@ namespace BrateRex.Qx.EOM.LogicLayer.Web
                     // LoginInfo, the session details are loaded again from the identity name.
                     if (Page.User == null)//既不是登录页，也不是免登录页，如果没有登录，那么不允许访问。
                     {
-                        Page.CheckLogin();
+                        BrateRex.Qx.ERP.Helper.PageExtensions.CheckLogin(Page);
                     }
                     else if (LoginInfo.UserId==null)
                     {

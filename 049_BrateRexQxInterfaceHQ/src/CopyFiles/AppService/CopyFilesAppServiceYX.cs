@@ -274,7 +274,7 @@ namespace BrateRex.Qx.Interface.HQ.CopyFiles.AppService
                 {
                     string itemname = ofc.RemarkItem;
                     int itemid = 99;
-                    var remarkerList = new OA_FORMCONTROLBLL().GetFormControlList(dsF.Tables[0].Rows[0]["ENTITYID"].ToString() ?? "", dsF.Tables[0].Rows[0]["FLOWID"].ToString() ?? "", dsF.Tables[0].Rows[0]["NODEID"].ToString() ?? "", itemname);
+                    var remarkerList = new OA_FORMCONTROLBLL().GetFormControlList(dsF.Tables[0].Rows[0]["ENTITYID"].ToString() ?? "", dsF.Tables[0].Rows[0]["FLOWID"].ToString() ?? "", itemname);
                     var logList = new OA_ADDWORKFLOWLOGBLL().GetNewSpLogList(dsF.Tables[0].Rows[0]["ENTITYID"].ToString() ?? "", dsF.Tables[0].Rows[0]["RUNCODE"].ToString() ?? "", dsF.Tables[0].Rows[0]["NODEID"].ToString() ?? "");
                     foreach (var RemarkItem in remarkerList)
                     {
