@@ -27220,3 +27220,16 @@ CREATE TABLE t_wxrz_review (
   NO int NOT NULL PRIMARY KEY, RZ_DATE datetime, CLASS_NO varchar(20), REVIEW_OPINION varchar(2000),
   REVIEW_ID varchar(20), REVIEW_DATE datetime
 );
+
+-- 054 SysMag users (h16): the app modules each user picked for the phone's menu (070 LK_US_MODEL),
+-- read and rewritten by 054's user services (GetMenu/UpdateMenu).
+CREATE TABLE lk_us_model (
+  US_CODE varchar(50) NOT NULL, COMPANY_ID varchar(50) NOT NULL, MODEL_ID varchar(50) NOT NULL,
+  MODEL_DESC varchar(200), IFCOM tinyint(1),
+  PRIMARY KEY (US_CODE, COMPANY_ID, MODEL_ID)
+);
+-- and the company's app modules (070 LU_APP_MODEL): a user who picked none gets its default ones.
+CREATE TABLE lu_app_model (
+  MODEL_ID varchar(100) NOT NULL PRIMARY KEY, MODEL_DESC varchar(100), MODEL_DEFAULT tinyint(1),
+  COMPANY_ID varchar(20), DELETEFLAG tinyint(1)
+);

@@ -908,3 +908,7 @@ namespace SnappyInterface { }
 namespace SnappyNET { }
 namespace com.garlenia.skdb.api { }
 namespace cn.com.lanbelio.api.time { }
+namespace BrateRex.Qx.Application { }
+namespace BrateRex.Qx.Data { }
+namespace BrateRex.Qx.Workflow.Entity { }
+namespace BrateRex.Qx.GalsaVel.Application.Entity { }
