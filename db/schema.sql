@@ -27189,3 +27189,9 @@ CREATE TABLE fi_budget_adjust_lk (
   SHARE_COMPANY varchar(50), CHILD_AMT decimal(18,2), ORG_ID varchar(50), DATA_TIME datetime, BUDGET_AMT decimal(18,2),
   ISSUE_AMT decimal(18,2), YEARBUDGET decimal(18,2), YEAREXCVALUE decimal(18,2)
 );
+
+-- 090/101 (h18): the shift-crew type of a permit's crew member (XYJK_DHDYZ), 101's operation categories
+ALTER TABLE lk_sa_bz ADD COLUMN US_BH_TY varchar(50);
+CREATE TABLE lu_op_cg (
+  LU_CODE varchar(50) NOT NULL PRIMARY KEY, LU_DESC varchar(50), COMPANYID varchar(50), DELETEFLAG int(11)
+);

@@ -17,5 +17,7 @@ namespace BrateRex.Qx.Module.Common.Domain
         public int? US_IS_DH { get; set; }
         [Telerik.OpenAccess.Column("COMPANY_ID", IsNullable = true, Length = 50)]
         public string COMPANY_ID { get; set; }
+        [Telerik.OpenAccess.Column("US_BH_TY", IsNullable = true, Length = 50)]
+        public string US_BH_TY { get; set; }
     }
 }

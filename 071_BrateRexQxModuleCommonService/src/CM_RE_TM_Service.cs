@@ -10,6 +10,7 @@ namespace BrateRex.Qx.Module.Common.Service
 
 	public class CM_RE_TM_Service : ServiceBase<CM_RE_TM>
 	{
+        public static CM_RE_TM_Service I { get { return BrateRex.Qx.ERP.Helper.SC<CM_RE_TM_Service>.I; } }
 		public System.Collections.IEnumerable GetListWithPage(out int itemCount, Expression<Func<CM_RE_TM, bool>> predicate = null, int? pageIndex = default(int?), int pageSize = 10, OrderBy orderBy = null)
 		{
 			itemCount=0;

@@ -7,5 +7,6 @@ namespace BrateRex.Qx.Public.Organization
     /// </summary>
     public class T_ACCOUNT_Service : ServiceBase<T_ACCOUNT>
     {
+        public static T_ACCOUNT_Service I { get { return BrateRex.Qx.ERP.Helper.SC<T_ACCOUNT_Service>.I; } }
     }
 }

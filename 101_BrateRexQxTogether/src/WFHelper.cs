@@ -63,7 +63,7 @@ namespace BrateRex.Qx.Together
         /// <param name="strUserName">发起人名称</param>
         /// <param name="strFormTitle">表单标题</param>
         /// <returns>流程ID或流程版本ID</returns>
-        public static string StartNew(string workFlowType, string codeId, bool blSaveFlowID, string strCompanyID, string strUserID, string strUserName, string strFormTitle)
+        public static string StartNew(string workFlowType, string codeId, bool blSaveFlowID, string strCompanyID, string strUserID, string strUserName = "", string strFormTitle = "")
         {
             string strResult = string.Empty;
             WorkFlowPublic wf = SC<WorkFlowPublic>.I;

@@ -160,7 +160,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
         public string CreateNewIC(ref string sIC_NO, string sIC_TY,
             string sKS_NO, string sEQ_NO,
             string sIC_DE, string sUser_ID
-            , string strCompanyID, bool blNeedAddIso, string strMAP_ID = null)
+            , string strCompanyID, bool blNeedAddIso = true, string strMAP_ID = null)
         {
             string strResultMessage = string.Empty;
             string tmpRecNewId = "Q_Root_SA_SA_IC";

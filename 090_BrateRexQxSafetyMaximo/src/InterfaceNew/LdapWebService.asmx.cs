@@ -290,8 +290,8 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
             {
                 if (!string.IsNullOrEmpty(userInfo.getUid()))
                 {
-                C_USER user1 = BrateRex.Qx.Extensions.SC<C_USER_Service>.I.GetOne(a => a.US_CODE.ToUpper() == userInfo.getUid().ToUpper());//C_USER
-                T_ACCOUNT t_Account_login = BrateRex.Qx.Extensions.SC<T_ACCOUNT_Service>.I.GetOne(a => a.ACCOUNT_NAME.ToUpper() == userInfo.getUid().ToUpper());//T_ACCOUNT
+                C_USER user1 = SC<C_USER_Service>.I.GetOne(a => a.US_CODE.ToUpper() == userInfo.getUid().ToUpper());//C_USER
+                T_ACCOUNT t_Account_login = SC<T_ACCOUNT_Service>.I.GetOne(a => a.ACCOUNT_NAME.ToUpper() == userInfo.getUid().ToUpper());//T_ACCOUNT
 
                 if (user1 != null)
                 {
@@ -317,7 +317,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                     user1.US_ACCOUNT = userInfo.getUid();
                   user1.US_RAISEDATE = string.IsNullOrEmpty(userInfo.getStartDate()) ? DateTime.Now : Convert.ToDateTime(userInfo.getStartDate());
 
-                    BrateRex.Qx.Extensions.SC<C_USER_Service>.I.Update(user1, true);
+                    SC<C_USER_Service>.I.Update(user1, true);
 
                     result += "C_USER" + ReturnCode(0);
 
@@ -358,7 +358,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                     //根据distinct_id 查询 de_code
                     if (!string.IsNullOrEmpty(GetUsDepartId(userInfo.getDeptId())))
                     {
-                        LU_US_DE det = BrateRex.Qx.Extensions.SC<LU_US_DE_Service>.I.GetOne(b => b.DE_CODE == GetUsDepartId(userInfo.getDeptId()));//当前用户一条记录
+                        LU_US_DE det = SC<LU_US_DE_Service>.I.GetOne(b => b.DE_CODE == GetUsDepartId(userInfo.getDeptId()));//当前用户一条记录
                         if (det != null)
 
                         {
@@ -371,7 +371,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 
 
 
-                    BrateRex.Qx.Extensions.SC<C_USER_Service>.I.Add(user, true);
+                    SC<C_USER_Service>.I.Add(user, true);
 
                     result += "C_USER" + ReturnCode(0);
 
@@ -401,7 +401,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         t_Account_login.ACCOUNT_COMPANY = "CRPPJ";
                     }
                     
-                    BrateRex.Qx.Extensions.SC<T_ACCOUNT_Service>.I.Update(t_Account_login, true);
+                    SC<T_ACCOUNT_Service>.I.Update(t_Account_login, true);
 
                     result += "T_ACCOUNT" + ReturnCode(0);
 
@@ -433,7 +433,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                     t_Account_login1.ACCOUNT_LOCALEID = "809";
                     t_Account_login1.ACCOUNT_DEADLOCK = 0;
 
-                    BrateRex.Qx.Extensions.SC<T_ACCOUNT_Service>.I.Add(t_Account_login1, true);
+                    SC<T_ACCOUNT_Service>.I.Add(t_Account_login1, true);
 
 
                     result += "T_ACCOUNT" + ReturnCode(0);
@@ -464,7 +464,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 {
                     C_USER user1 = new C_USER();
                     T_ACCOUNT t_Account_login123 = new T_ACCOUNT();
-                    C_USER user = BrateRex.Qx.Extensions.SC<C_USER_Service>.I.GetOne(a => a.US_CODE.ToUpper() == userInfo.getUid().ToUpper());//C_USER
+                    C_USER user = SC<C_USER_Service>.I.GetOne(a => a.US_CODE.ToUpper() == userInfo.getUid().ToUpper());//C_USER
 
                     if (user != null)
                     {
@@ -494,7 +494,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         //根据distinct_id 查询 de_code
                         if (!string.IsNullOrEmpty(GetUsDepartId(userInfo.getDeptId())))
                         {
-                            LU_US_DE det = BrateRex.Qx.Extensions.SC<LU_US_DE_Service>.I.GetOne(b => b.DE_CODE == GetUsDepartId(userInfo.getDeptId()));//当前用户一条记录
+                            LU_US_DE det = SC<LU_US_DE_Service>.I.GetOne(b => b.DE_CODE == GetUsDepartId(userInfo.getDeptId()));//当前用户一条记录
                             if (det != null)
 
                             {
@@ -504,7 +504,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                             }
                         }
 
-                        BrateRex.Qx.Extensions.SC<C_USER_Service>.I.Update(user, true);
+                        SC<C_USER_Service>.I.Update(user, true);
 
                         result = "C_USER" + ReturnCode(0);
 
@@ -514,7 +514,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         result = "C_USER" + ReturnCode(3);
                     }
 
-                    T_ACCOUNT t_Account_login = BrateRex.Qx.Extensions.SC<T_ACCOUNT_Service>.I.GetOne(a => a.ACCOUNT_NAME.ToUpper() == userInfo.getUid().ToUpper());//T_ACCOUNT
+                    T_ACCOUNT t_Account_login = SC<T_ACCOUNT_Service>.I.GetOne(a => a.ACCOUNT_NAME.ToUpper() == userInfo.getUid().ToUpper());//T_ACCOUNT
                     if (t_Account_login != null)
                     {
                 
@@ -540,7 +540,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         }
                         t_Account_login.ACCOUNT_MAXPWD = userInfo.getPassword();
 
-                        BrateRex.Qx.Extensions.SC<T_ACCOUNT_Service>.I.Update(t_Account_login, true);
+                        SC<T_ACCOUNT_Service>.I.Update(t_Account_login, true);
 
 
                         result += "T_ACCOUNT" + ReturnCode(0);
@@ -580,7 +580,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 
                     C_USER_Service pService = new C_USER_Service();
 
-                    C_USER user = BrateRex.Qx.Extensions.SC<C_USER_Service>.I.GetOne(a => a.US_CODE.ToUpper() == userInfo.getUid().ToUpper());//C_USER               
+                    C_USER user = SC<C_USER_Service>.I.GetOne(a => a.US_CODE.ToUpper() == userInfo.getUid().ToUpper());//C_USER               
 
                     if (user != null)
                     {
@@ -627,7 +627,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 
                 if (!string.IsNullOrEmpty(userInfo.getUid()))
                 {
-                    C_USER user = BrateRex.Qx.Extensions.SC<C_USER_Service>.I.GetOne(a => a.US_CODE.ToUpper() == userInfo.getUid().ToUpper());//C_USER               
+                    C_USER user = SC<C_USER_Service>.I.GetOne(a => a.US_CODE.ToUpper() == userInfo.getUid().ToUpper());//C_USER               
 
                     if (user != null)
                     {
@@ -636,7 +636,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 
 
 
-                        BrateRex.Qx.Extensions.SC<C_USER_Service>.I.Update(user, true);
+                        SC<C_USER_Service>.I.Update(user, true);
                       result = ReturnCode(0);
                     }
                     else
@@ -674,7 +674,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 
                 if (!string.IsNullOrEmpty(userInfo.getUid()))
                 {
-                    C_USER user = BrateRex.Qx.Extensions.SC<C_USER_Service>.I.GetOne(a => a.US_CODE.ToUpper() == userInfo.getUid().ToUpper());//C_USER               
+                    C_USER user = SC<C_USER_Service>.I.GetOne(a => a.US_CODE.ToUpper() == userInfo.getUid().ToUpper());//C_USER               
 
                     if (user != null)
                     {
@@ -684,7 +684,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 
 
 
-                        BrateRex.Qx.Extensions.SC<C_USER_Service>.I.Update(user, true);
+                        SC<C_USER_Service>.I.Update(user, true);
                         result = ReturnCode(0);
                     }
                     else
@@ -813,8 +813,8 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 if (!string.IsNullOrEmpty(userInfo.getUid()))
                 {
 
-                    C_USER user = BrateRex.Qx.Extensions.SC<C_USER_Service>.I.GetOne(a => a.US_CODE.ToUpper() == userInfo.getUid().ToUpper());//C_USER
-                    T_ACCOUNT t_account_login = BrateRex.Qx.Extensions.SC<T_ACCOUNT_Service>.I.GetOne(a => a.ACCOUNT_NAME.ToUpper() == userInfo.getUid().ToUpper());//T_ACCOUNT
+                    C_USER user = SC<C_USER_Service>.I.GetOne(a => a.US_CODE.ToUpper() == userInfo.getUid().ToUpper());//C_USER
+                    T_ACCOUNT t_account_login = SC<T_ACCOUNT_Service>.I.GetOne(a => a.ACCOUNT_NAME.ToUpper() == userInfo.getUid().ToUpper());//T_ACCOUNT
                     if (user != null)
                     {
                         user.US_CODE = userInfo.getUid();
@@ -839,7 +839,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         user.US_ACCOUNT = userInfo.getUid();
                         user.US_RAISEDATE = string.IsNullOrEmpty(userInfo.getStartDate()) ? DateTime.Now : Convert.ToDateTime(userInfo.getStartDate());
 
-                        BrateRex.Qx.Extensions.SC<C_USER_Service>.I.Update(user, true);
+                        SC<C_USER_Service>.I.Update(user, true);
 
                         result += "C_USER" + ReturnCode(0);
 
@@ -880,7 +880,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         //根据distinct_id 查询 de_code
                         if (!string.IsNullOrEmpty(GetUsDepartId(userInfo.getDeptId())))
                         {
-                            LU_US_DE det = BrateRex.Qx.Extensions.SC<LU_US_DE_Service>.I.GetOne(b => b.DE_CODE == GetUsDepartId(userInfo.getDeptId()));//当前用户一条记录
+                            LU_US_DE det = SC<LU_US_DE_Service>.I.GetOne(b => b.DE_CODE == GetUsDepartId(userInfo.getDeptId()));//当前用户一条记录
                             if (det != null)
 
                             {
@@ -893,7 +893,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 
 
                                       
-                        BrateRex.Qx.Extensions.SC<C_USER_Service>.I.Add(user1, true);
+                        SC<C_USER_Service>.I.Add(user1, true);
 
                         result += "C_USER" + ReturnCode(0);
 
@@ -920,7 +920,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         }
 
 
-                        BrateRex.Qx.Extensions.SC<T_ACCOUNT_Service>.I.Update(t_account_login, true);
+                        SC<T_ACCOUNT_Service>.I.Update(t_account_login, true);
 
                         result += "T_ACCOUNT" + ReturnCode(0);
 
@@ -952,7 +952,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         t_account_login1.ACCOUNT_LOCALEID = "809";
                         t_account_login1.ACCOUNT_DEADLOCK = 0;
 
-                        BrateRex.Qx.Extensions.SC<T_ACCOUNT_Service>.I.Add(t_account_login1, true);
+                        SC<T_ACCOUNT_Service>.I.Add(t_account_login1, true);
 
 
                         result += "T_ACCOUNT" + ReturnCode(0);
@@ -983,7 +983,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 {
                     C_USER user1 = new C_USER();
                     T_ACCOUNT t_Account_login123 = new T_ACCOUNT();
-                    C_USER user = BrateRex.Qx.Extensions.SC<C_USER_Service>.I.GetOne(a => a.US_CODE.ToUpper() == userInfo.getUid().ToUpper());//C_USER
+                    C_USER user = SC<C_USER_Service>.I.GetOne(a => a.US_CODE.ToUpper() == userInfo.getUid().ToUpper());//C_USER
 
                     if (user != null)
                     {
@@ -1013,7 +1013,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         //根据distinct_id 查询 de_code
                         if (!string.IsNullOrEmpty(GetUsDepartId(userInfo.getDeptId())))
                         {
-                            LU_US_DE det = BrateRex.Qx.Extensions.SC<LU_US_DE_Service>.I.GetOne(b => b.DE_CODE == GetUsDepartId(userInfo.getDeptId()));//当前用户一条记录
+                            LU_US_DE det = SC<LU_US_DE_Service>.I.GetOne(b => b.DE_CODE == GetUsDepartId(userInfo.getDeptId()));//当前用户一条记录
                             if (det != null)
 
                             {
@@ -1023,7 +1023,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                             }
                         }
 
-                        BrateRex.Qx.Extensions.SC<C_USER_Service>.I.Update(user, true);
+                        SC<C_USER_Service>.I.Update(user, true);
 
                         result = "C_USER" + ReturnCode(0);
 
@@ -1033,7 +1033,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         result = "C_USER" + ReturnCode(3);
                     }
 
-                    T_ACCOUNT t_Account_login = BrateRex.Qx.Extensions.SC<T_ACCOUNT_Service>.I.GetOne(a => a.ACCOUNT_NAME.ToUpper() == userInfo.getUid().ToUpper());//T_ACCOUNT
+                    T_ACCOUNT t_Account_login = SC<T_ACCOUNT_Service>.I.GetOne(a => a.ACCOUNT_NAME.ToUpper() == userInfo.getUid().ToUpper());//T_ACCOUNT
                     if (t_Account_login != null)
                     {
 
@@ -1059,7 +1059,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         }
                         t_Account_login.ACCOUNT_MAXPWD = userInfo.getPassword();
 
-                        BrateRex.Qx.Extensions.SC<T_ACCOUNT_Service>.I.Update(t_Account_login, true);
+                        SC<T_ACCOUNT_Service>.I.Update(t_Account_login, true);
 
                         result += "T_ACCOUNT" + ReturnCode(0);
                     }
