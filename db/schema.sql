@@ -27233,3 +27233,9 @@ CREATE TABLE lu_app_model (
   MODEL_ID varchar(100) NOT NULL PRIMARY KEY, MODEL_DESC varchar(100), MODEL_DEFAULT tinyint(1),
   COMPANY_ID varchar(20), DELETEFLAG tinyint(1)
 );
+
+-- 090/101 (h18): the shift-crew type of a permit's crew member (XYJK_DHDYZ), 101's operation categories
+ALTER TABLE lk_sa_bz ADD COLUMN US_BH_TY varchar(50);
+CREATE TABLE lu_op_cg (
+  LU_CODE varchar(50) NOT NULL PRIMARY KEY, LU_DESC varchar(50), COMPANYID varchar(50), DELETEFLAG int(11)
+);
