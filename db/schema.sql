@@ -27189,3 +27189,6 @@ CREATE TABLE fi_budget_adjust_lk (
   SHARE_COMPANY varchar(50), CHILD_AMT decimal(18,2), ORG_ID varchar(50), DATA_TIME datetime, BUDGET_AMT decimal(18,2),
   ISSUE_AMT decimal(18,2), YEARBUDGET decimal(18,2), YEAREXCVALUE decimal(18,2)
 );
+
+-- h8 (issue 14 leftovers): 013 EHSProWELRIDOR counts the EHS mutual-check tickets by RA_TP_RA.MODULE_ID (078)
+ALTER TABLE ra_tp_ra ADD COLUMN MODULE_ID varchar(20);

@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Web;
 using BrateRex.Qx.ERP.Helper;
@@ -256,6 +257,28 @@ namespace BrateRex.Tests
             {
                 Directory.Delete(Root, true);
             }
+        }
+
+        // 013's EHSFac: a company's desktop provider lists the user's waiting flows of the entities
+        // its EHS_DesktopEntity option names, newest first, each with its bill's text (a mutual
+        // check's RA_TP_DE); a flow the user has already approved and another entity's are left out.
+        [Fact]
+        public void DesktopListsTheUsersWaitingEhsFlowsNewestFirst()
+        {
+            string co = NewKey("C"), user = NewKey("U"), bill = NewKey("B");
+            Sql("INSERT INTO t_optionscentral (STROPTION, STRVALUE, COMPANYID) VALUES ('EHS_DesktopEntity', 'PE_RiskEvaluation,HiddenDanger', @p0)", co);
+            Sql("INSERT INTO ra_tp_ra (RA_TP_NO_P, RA_TP_DE, COMPANY_ID, MODULE_ID) VALUES (@p0, '互查计分', @p1, 'EHS')", bill, co);
+            const string flow = "INSERT INTO oa_addworkflow (FORMID, AD_BI_NO, COMPANYID, JBROBJECTID, FORMNUMBER, BILLDATE) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)";
+            Sql(flow, "PE_RiskEvaluation", bill, co, "x," + user, null, new DateTime(2024, 5, 2));
+            Sql(flow, "HiddenDanger", bill + "H", co, user, null, new DateTime(2024, 5, 1));
+            Sql(flow, "HiddenDanger", bill + "D", co, user, user, new DateTime(2024, 5, 3));
+            Sql(flow, "PE_Workorder", bill + "W", co, user, null, new DateTime(2024, 5, 4));
+
+            var desk = BrateRex.EHS.Together.EHSFac.GetPro(user, co).GetDeskTopSource(0, 10);
+
+            Assert.Equal(2, desk.VirtualItemCount);
+            Assert.Equal(new[] { bill, bill + "H" }, desk.ListBean.Select(o => o.编号));
+            Assert.Equal("互查计分", desk.ListBean[0].工作内容全);
         }
     }
 }

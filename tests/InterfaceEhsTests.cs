@@ -6,6 +6,7 @@ using BrateRex.Qx.GalsaVel.Application.Module.EHS.General.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.Train.Exam.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.Train.Train.Dto;
 using BrateRex.Qx.Interface.EHS.General;
+using BrateRex.Qx.Interface.EHS.Synthesize;
 using BrateRex.Qx.Interface.Train.Exam;
 using BrateRex.Qx.Interface.Train.Train;
 using MySql.Data.MySqlClient;
@@ -100,6 +101,26 @@ namespace BrateRex.Tests
             Exec("INSERT INTO tr_ex_ex (EX_EX_ID, EX_EX_TI, EX_EX_TY, DELETEFLAG) VALUES (@p0,'case','8',0)", "E" + Key());
 
             Assert.Equal(before + 1, cases());
+        }
+
+        // EHS Synthesize: a reward/penalty bill with its type, raiser and internal/external mark put
+        // into words; an unknown bill gives an empty answer.
+        [Fact]
+        public void SynthesizeAppServiceShowsAPenaltyBillInWords()
+        {
+            string company = "C" + Key(), bill = "P" + Key(), user = "U" + Key();
+            Exec("INSERT INTO c_user (US_CODE, US_NAME, US_COMPANY) VALUES (@p0, '张三', @p1)", user, company);
+            Exec("INSERT INTO c_punish (PU_NO, PU_TYPE, PU_RAISE, PU_SIGN, PU_REASON) VALUES (@p0, '1', @p1, 1, '未戴安全帽')", bill, user);
+            var service = Open<BaseSynthesizeAppService>(company);
+
+            var reply = service.GetReward(new BrateRex.Qx.GalsaVel.Application.Module.EHS.Synthesize.Dto.IGetRewardDto { CompanyID = company, BusinessID = bill });
+
+            Assert.Equal(MsgState.Success, reply.State);
+            Assert.Equal("惩罚", reply._Phone_C_PUNISH.PU_TUPE_DE);
+            Assert.Equal("张三", reply._Phone_C_PUNISH.PU_RAISE_NM);
+            Assert.Equal("外部", reply._Phone_C_PUNISH.PU_SIGN);
+            Assert.Equal("未戴安全帽", reply._Phone_C_PUNISH.PU_REASON);
+            Assert.Null(service.GetReward(new BrateRex.Qx.GalsaVel.Application.Module.EHS.Synthesize.Dto.IGetRewardDto { CompanyID = company, BusinessID = bill + "X" })._Phone_C_PUNISH.PU_NO);
         }
     }
 }

@@ -620,6 +620,7 @@ namespace BrateRex.EHS.Together.Form.ConfigForm { }
 namespace BrateRex.EHS.Together.Public { }
 namespace BrateRex.EHS.Together.Report { }
 namespace BrateRex.EHS.Together.Service { }
+namespace BrateRex.EHS.Together.Page { }
 namespace BrateRex.Qx.Approval.BLL { }
 namespace BrateRex.Qx.Approval.Domain { }
 namespace BrateRex.Qx.BaiDu { }

@@ -12,7 +12,7 @@ namespace BrateRex.Qx.Outage.Domain
 	/// </summary>
 	[Serializable]
 	[Telerik.OpenAccess.TableAttribute(@"RA_TP_RA")]
-	public class RA_TP_RA
+	public partial class RA_TP_RA
 	{
 		
 		/// <summary>

@@ -18,6 +18,7 @@ using BrateRex.EHS.Exam.Domain;
 using BrateRex.EHS.Exam.Service;
 using BrateRex.EHS.Domain;
 using BrateRex.EHS.Service;
+using Unity = BrateRex.Qx.Workflow.Unity;
 
 namespace BrateRex.Qx.Interface.EHS.Synthesize {
 

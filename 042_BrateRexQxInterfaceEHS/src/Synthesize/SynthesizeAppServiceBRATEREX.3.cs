@@ -15,6 +15,7 @@ using BrateRex.EHS.Together;
 
 using BrateRex.Qx.GalsaVel.Application.Module.EHS.Synthesize;
 using BrateRex.Qx.GalsaVel.Application.Module.EHS.Synthesize.Dto;
+using PhoneMode = BrateRex.Qx.GalsaVel.Application.Module.EHS.Synthesize.PhoneMode;
 
 namespace BrateRex.Qx.Interface.EHS.Synthesize
 {

@@ -25,6 +25,8 @@ namespace BrateRex.Qx.Interface.EHS.Synthesize
     using BrateRex.Qx.GalsaVel.Application;
     using BrateRex.Qx.Public.Form.BridgeDto;
     using BrateRex.Qx.GalsaVel.Application.Public.Form;
+using MsgState = BrateRex.Qx.GalsaVel.Application.Dto.MsgState;
+using OrderBy = BrateRex.Qx.ORM.OpenAccess.OrderBy;
 
 
     /// <summary>

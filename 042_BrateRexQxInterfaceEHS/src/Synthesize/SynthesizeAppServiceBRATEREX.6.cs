@@ -26,6 +26,7 @@ using BrateRex.EHS.Together.Service;
 using System.Configuration;
 using BrateRex.Qx.Security.BLL;
 using BrateRex.Qx.Extensions;
+using T_SECOBJS = BrateRex.Qx.Security.Domain.T_SECOBJS;
 
 namespace BrateRex.Qx.Interface.EHS.Synthesize
 {

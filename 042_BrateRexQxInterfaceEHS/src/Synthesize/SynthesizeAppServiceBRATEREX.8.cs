@@ -47,6 +47,8 @@ using BrateRex.Qx.Permit.Domain;
 using BrateRex.Qx.Permit.Serivce;
 using BrateRex.Qx.Workflow.Descriptor;
 using BrateRex.Qx.Security.Filter;
+using LK_EQ_DO_Service = BrateRex.Qx.Doc.Service.LK_EQ_DO_Service;
+using OPS_DOC_Service = BrateRex.Qx.Doc.Service.OPS_DOC_Service;
 using BrateRex.Qx.HKWS._200420;
 
 namespace BrateRex.Qx.Interface.EHS.Synthesize

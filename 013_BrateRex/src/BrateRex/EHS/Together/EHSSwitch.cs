@@ -58,7 +58,7 @@ namespace BrateRex.EHS.Together
         /// <summary>
         /// 所有的方法调用一定要先给这个赋值
         /// </summary>
-        public Page nowPage
+        public System.Web.UI.Page nowPage
         {
             get
             {

@@ -10,7 +10,7 @@ namespace BrateRex.EHS.Together
     /// Base page for web forms that need the shared services; each property below builds a new
     /// service instance on every read, so callers that reuse one should hold it in a local.
     /// </summary>
-    public abstract class ServiceObj : Page
+    public abstract class ServiceObj : System.Web.UI.Page
     {        
         /// <summary>
         /// Returns a fresh instance per access; nothing is cached on the page.
