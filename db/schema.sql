@@ -27239,3 +27239,6 @@ ALTER TABLE lk_sa_bz ADD COLUMN US_BH_TY varchar(50);
 CREATE TABLE lu_op_cg (
   LU_CODE varchar(50) NOT NULL PRIMARY KEY, LU_DESC varchar(50), COMPANYID varchar(50), DELETEFLAG int(11)
 );
+
+-- h8 (issue 14 leftovers): 013 EHSProWELRIDOR counts the EHS mutual-check tickets by RA_TP_RA.MODULE_ID (078)
+ALTER TABLE ra_tp_ra ADD COLUMN MODULE_ID varchar(20);
