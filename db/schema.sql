@@ -27220,3 +27220,16 @@ CREATE TABLE t_wxrz_review (
   NO int NOT NULL PRIMARY KEY, RZ_DATE datetime, CLASS_NO varchar(20), REVIEW_OPINION varchar(2000),
   REVIEW_ID varchar(20), REVIEW_DATE datetime
 );
+
+-- 058 VSM interface (h12): the columns its project and general services read that the tables
+-- above lack.
+ALTER TABLE c_proresource ADD COLUMN PS_USNO varchar(20);
+ALTER TABLE lk_pr_dc ADD COLUMN PR_DC_TYPECODE varchar(20);
+ALTER TABLE v_c_application ADD COLUMN AP_APPTIME datetime;
+ALTER TABLE c_document ADD COLUMN DC_FILEID varchar(50), ADD COLUMN DC_ENTITYID varchar(50);
+ALTER TABLE cm_re_tm ADD COLUMN RE_TM_CC varchar(20);
+ALTER TABLE v_lk_ap_us_mini ADD COLUMN AP_US_COMAPNY varchar(20);
+ALTER TABLE c_proresource ADD COLUMN PS_ID varchar(20), ADD COLUMN PS_CONTR varchar(20);
+ALTER TABLE v_c_application ADD COLUMN AP_STATE int;
+ALTER TABLE c_document ADD COLUMN DC_EN_ID varchar(50);
+ALTER TABLE c_application ADD COLUMN SY_UB varchar(20), ADD COLUMN SY_US datetime;

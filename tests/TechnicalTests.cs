@@ -10,6 +10,9 @@ using BrateRex.Qx.VPP.Domain;
 using BrateRex.Qx.VPP.Service;
 using BrateRex.Qx.VSMS.Domain;
 using BrateRex.Qx.VSMS.Service;
+using BrateRex.Qx.GalsaVel.Application.Dto;
+using BrateRex.Qx.GalsaVel.Application.Module.TM.PhoneApp.Dto;
+using BrateRex.Qx.Interface.TM.PhoneInterface;
 using Xunit;
 using TM_C_TRAIN = BrateRex.Qx.TM.Domain.C_TRAIN;
 using TM_C_TRAIN_Service = BrateRex.Qx.TM.Service.C_TRAIN_Service;
@@ -332,6 +335,53 @@ namespace BrateRex.Tests
             Assert.NotNull(error);
             Assert.False(again);
             Assert.Null(new C_VIOLATION_Service().GetOne(v => v.VI_NO == second));
+        }
+
+        // ---- 055: the TM phone interface through its BaseCRUD_AppService ------------------------
+
+        static BaseCRUD_AppService Phone()
+        {
+            var service = new BaseCRUD_AppService { CompanyID = "BRATEREX" };
+            service.CreateAppService();
+            return service;
+        }
+
+        // An equipment item entered from the phone, a fault and a maintenance entry logged on it and
+        // the day's repair log kept, all read back through the same service.
+        [Fact]
+        public void PhoneKeepsAnEquipmentItemWithItsLogsAndTheRepairLog()
+        {
+            string eq = New("EQ"), team = New("BZ", 8);
+            var saved = Phone().addUpTM_EQ_MADto(new IAddUpTM_EQ_MADto { EQ_MA_NO_P = eq, EQ_MA_DE = "1号给水泵", EQ_MA_IN = "2024-03-05", EQ_MA_OC = 2, COMPANY_ID = "C01" });
+            Assert.True(saved.result, saved.Content);
+            var one = Phone().OneTM_EQ_MA(new IOneTM_EQ_MADto { EQ_MA_NO_P = eq });
+            Assert.Equal("1号给水泵", one.EQ_MA.EQ_MA_DE);
+            Assert.Equal(new DateTime(2024, 3, 5), one.EQ_MA.EQ_MA_IN);
+            Assert.Equal(1, Phone().ListTM_EQ_MA(new IListTM_EQ_MADto { EQ_MA_KEY = eq, CompanyID = "C01" })._TM_EQ_MA_COUNT.Total);
+
+            Assert.True(Phone().AddUpLK_EQ_AL(new IAddUpLK_EQ_ALDto { EQ_MA_NO_P = eq, EQ_AL_DE = "轴承过热", EQ_AL_DT = "2024-03-06 08:30", EQ_AL_US = "zhangsan" }).result);
+            var service = Phone().AddUpLK_EQ_SV(new IAddUpLK_EQ_SVDto { EQ_MA_NO_P = eq, EQ_SV_DE = "更换轴承", EQ_SV_DT = "2024-03-07" });
+            Assert.True(service._results.result, service.Content);
+            var faults = Phone().ListLK_EQ_AL(new IListLK_EQ_ALDto { EQ_MA_NO_P = eq }).lK_EQ_ALs;
+            Assert.Equal("轴承过热", Assert.Single(faults).EQ_AL_DE);
+            Assert.Equal(new DateTime(2024, 3, 6, 8, 30, 0), faults[0].EQ_AL_DT);
+            Assert.Equal(service._results.EQ_SV_NO_P, Assert.Single(Phone().ListLK_EQ_SV(new IListLK_EQ_SVDto { EQ_MA_NO_P = eq }).lK_EQ_SVs).EQ_SV_NO_P);
+
+            Assert.True(Phone().AddUp_T_WXRZ_MASTER(new IAddUp_T_WXRZ_MASTERDto { RZ_DATE = "2024-03-06", CLASS_NO = team, WEATHER = "晴" }).result);
+            Assert.True(Phone().AddT_WXRZ_DETAIL(new IAddT_WXRZ_DETAILDto { RZ_DATE = "2024-03-06", CLASS_NO = team, OPERATE_TIME = "2024-03-06 09:00", RUN_NOTE = "检修给水泵" }).result);
+            string log = Phone().GETLogDataList(new IGETLogDataListDto { CLASS_NO = team, StrDate = "2024-03-06" }).jsondata;
+            Assert.Contains("晴", log);
+            Assert.Contains("检修给水泵", log);
+        }
+
+        // The phone's calls that name no equipment item or date are refused before anything is written.
+        [Fact]
+        public void PhoneRefusesEntriesWithoutTheirEquipmentOrDate()
+        {
+            Assert.Equal(MsgState.ParameterError, Phone().addUpTM_EQ_MADto(new IAddUpTM_EQ_MADto { EQ_MA_DE = "无编号" }).State);
+            Assert.Equal(MsgState.ParameterError, Phone().AddUpLK_EQ_AL(new IAddUpLK_EQ_ALDto { EQ_AL_DE = "无设备" }).State);
+            Assert.Equal(MsgState.ParameterError, Phone().GETLogDataList(new IGETLogDataListDto { CLASS_NO = "BZ", StrDate = "昨天" }).State);
+            Assert.Equal(MsgState.NotFound, Phone().OneTM_EQ_MA(new IOneTM_EQ_MADto { EQ_MA_NO_P = New("EQ") }).State);
         }
     }
 }

@@ -904,3 +904,13 @@ namespace System.Data.OpenAccess { }
 namespace BrateRex.Qx.Safety.Permission { }
 namespace BrateRex.Qx.VSMS.HelperInfo { }
 namespace BrateRex.Qx.VSMS.WCFService { }
+// 058 (ProjectAppServiceVALLATOR.4): alias targets the files take no name from.
+namespace BrateRex.Qx.GalsaVel.Application.Module.VSM.General.GetRoleUsers { }
+namespace BrateRex.Qx.GalsaVel.Application.Module.VSM.General.GetRoleUsers_Result { }
+namespace BrateRex.Qx.GalsaVel.Application.Module.VSM.General.ApplicationProcedure { }
+namespace BrateRex.Qx.GalsaVel.Application.Public.Form.OperateResult { }
+namespace BrateRex.Qx.GalsaVel.Application.Public.Form.OperationType { }
+namespace BrateRex.Qx.GalsaVel.Application.Public.Form.SelectSrv { }
+namespace BrateRex.Qx.GalsaVel.Application.Public.Form.SelectSrvExtProperty { }
+namespace BrateRex.Qx.GalsaVel.Application.Public.Form.SelectSrvRelated { }
+namespace BrateRex.Qx.GalsaVel.Application.Public.Form.SelectSrv1Related { }

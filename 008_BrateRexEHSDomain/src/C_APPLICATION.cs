@@ -14,7 +14,7 @@ namespace BrateRex.EHS.Domain
     /// </summary>
     [Serializable]
     [Telerik.OpenAccess.Table("C_APPLICATION")]
-    public class C_APPLICATION
+    public partial class C_APPLICATION
     {
         private  string _aP_NO;
         private  string _aP_INNO;

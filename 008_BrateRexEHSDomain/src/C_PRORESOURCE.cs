@@ -5,7 +5,7 @@ namespace BrateRex.EHS.Domain
     #region C_PRORESOURCE
     [System.Serializable]
     [Telerik.OpenAccess.TableAttribute("C_PRORESOURCE")]
-    public class C_PRORESOURCE
+    public partial class C_PRORESOURCE
     {
         /// <summary>
         /// The field is never mapped to a column, so its value is lost on load and save; each new

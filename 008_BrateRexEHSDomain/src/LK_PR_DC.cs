@@ -16,7 +16,7 @@ namespace BrateRex.EHS.Domain
 	[Serializable]
 	[Telerik.OpenAccess.TableAttribute(@"LK_PR_DC")]
 	[Telerik.OpenAccess.KeyGeneratorAttribute(Telerik.OpenAccess.Metadata.KeyGenerator.HighLow)]
-	public class LK_PR_DC : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+	public partial class LK_PR_DC : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

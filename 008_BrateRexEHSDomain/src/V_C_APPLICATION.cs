@@ -7,7 +7,7 @@ namespace BrateRex.EHS.Domain
 	// This entity holds data about columns and the primary key for the database table 'V_C_APPLICATION'.
     [TableAttribute(@"V_C_APPLICATION")]
 	[Serializable]
-	public class V_C_APPLICATION
+	public partial class V_C_APPLICATION
 	{
 	    #region Persistent Fields and Properties
 	    

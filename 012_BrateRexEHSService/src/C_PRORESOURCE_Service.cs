@@ -8,5 +8,9 @@ namespace BrateRex.EHS.Service
 /// </summary>
 public class C_PRORESOURCE_Service:ServiceBase<BrateRex.EHS.Domain.C_PRORESOURCE>
 {
+        public static C_PRORESOURCE_Service I { get { return BrateRex.Qx.ERP.Helper.SC<C_PRORESOURCE_Service>.I; } }
+
+        public static C_PRORESOURCE_Service Instance { get { return BrateRex.Qx.ERP.Helper.SC<C_PRORESOURCE_Service>.I; } }
+
 }
 }

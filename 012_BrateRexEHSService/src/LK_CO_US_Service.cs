@@ -8,5 +8,7 @@ namespace BrateRex.EHS.Service
 /// </summary>
 public class LK_CO_US_Service:ServiceBase<BrateRex.EHS.Domain.LK_CO_US>
 {
+        public static LK_CO_US_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LK_CO_US_Service>.I; } }
+
 }
 }

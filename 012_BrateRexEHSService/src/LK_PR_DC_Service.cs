@@ -8,5 +8,7 @@ namespace BrateRex.EHS.Service
 /// </summary>
 public class LK_PR_DC_Service:ServiceBase<BrateRex.EHS.Domain.LK_PR_DC>
 {
+        public static LK_PR_DC_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LK_PR_DC_Service>.I; } }
+
 }
 }

@@ -8,5 +8,7 @@ namespace BrateRex.EHS.Service
 /// </summary>
 public class LK_TI_EA_Service:ServiceBase<BrateRex.EHS.Domain.LK_TI_EA>
 {
+        public static LK_TI_EA_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LK_TI_EA_Service>.I; } }
+
 }
 }

@@ -8,5 +8,7 @@ namespace BrateRex.EHS.Service
 /// </summary>
 public class LK_US_TI_Service:ServiceBase<BrateRex.EHS.Domain.LK_US_TI>
 {
+        public static LK_US_TI_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LK_US_TI_Service>.I; } }
+
 }
 }

@@ -8,5 +8,7 @@ namespace BrateRex.EHS.Service
 /// </summary>
 public class LU_CECLASS_Service:ServiceBase<BrateRex.EHS.Domain.LU_CECLASS>
 {
+        public static LU_CECLASS_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LU_CECLASS_Service>.I; } }
+
 }
 }

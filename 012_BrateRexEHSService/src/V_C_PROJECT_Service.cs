@@ -10,5 +10,7 @@ namespace BrateRex.EHS.Service
     /// </summary>
     public class V_C_PROJECT_Service : ServiceBase<BrateRex.EHS.Domain.V_C_PROJECT>
     {
+        public static V_C_PROJECT_Service I { get { return BrateRex.Qx.ERP.Helper.SC<V_C_PROJECT_Service>.I; } }
+
     }
 }

@@ -10,5 +10,7 @@ namespace BrateRex.EHS.Service
     /// </summary>
     public class V_LK_AP_US_MINI_Service : ServiceBase<BrateRex.EHS.Domain.V_LK_AP_US_MINI>
     {
+        public static V_LK_AP_US_MINI_Service I { get { return BrateRex.Qx.ERP.Helper.SC<V_LK_AP_US_MINI_Service>.I; } }
+
     }
 }

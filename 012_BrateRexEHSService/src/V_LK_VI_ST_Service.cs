@@ -10,5 +10,7 @@ namespace BrateRex.EHS.Service
     /// </summary>
     public class V_LK_VI_ST_Service : ServiceBase<BrateRex.EHS.Domain.V_LK_VI_ST>
     {
+        public static V_LK_VI_ST_Service I { get { return BrateRex.Qx.ERP.Helper.SC<V_LK_VI_ST_Service>.I; } }
+
     }
 }

@@ -6,7 +6,7 @@ namespace BrateRex.Qx.Public.Module {
     /// </summary>
     [global::System.Serializable]
     [global::Telerik.OpenAccess.TableAttribute(@"C_DOCUMENT")]
-    public class C_DOCUMENT : IEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
+    public partial class C_DOCUMENT : IEntity, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
 
         private int _DC_ID;
         private string _DC_EN_CATEGORY;

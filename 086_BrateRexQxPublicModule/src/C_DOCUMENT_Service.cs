@@ -11,6 +11,10 @@ namespace BrateRex.Qx.Public.Module
     /// </summary>
     public class C_DOCUMENT_Service : ServiceBase<C_DOCUMENT>
     {
+        public static C_DOCUMENT_Service I { get { return BrateRex.Qx.ERP.Helper.SC<C_DOCUMENT_Service>.I; } }
+
+        public static C_DOCUMENT_Service Instance { get { return BrateRex.Qx.ERP.Helper.SC<C_DOCUMENT_Service>.I; } }
+
         /// <summary>
         /// 构造函数
         /// </summary>

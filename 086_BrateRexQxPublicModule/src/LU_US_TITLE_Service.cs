@@ -11,6 +11,8 @@ namespace BrateRex.Qx.Public.Module
     /// </summary>
     public class LU_US_TITLE_Service : ServiceBase<LU_US_TITLE>
     {
+        public static LU_US_TITLE_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LU_US_TITLE_Service>.I; } }
+
         /// <summary>
         /// 构造函数
         /// </summary>

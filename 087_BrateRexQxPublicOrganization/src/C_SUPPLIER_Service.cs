@@ -22,6 +22,8 @@ namespace BrateRex.Qx.Public.Organization
     /// </summary>
     public class C_SUPPLIER_Service : ServiceBase<C_SUPPLIER>
     {
+        public static C_SUPPLIER_Service Instance { get { return BrateRex.Qx.ERP.Helper.SC<C_SUPPLIER_Service>.I; } }
+
         public static C_SUPPLIER_Service I { get { return BrateRex.Qx.ERP.Helper.SC<C_SUPPLIER_Service>.I; } }
 
     }

@@ -9,6 +9,8 @@ namespace BrateRex.Qx.Public.Organization
 {
     public class C_USER_Service : ServiceBase<C_USER>
     {
+        public static C_USER_Service Instance { get { return BrateRex.Qx.ERP.Helper.SC<C_USER_Service>.I; } }
+
         public static C_USER_Service I { get { return BrateRex.Qx.ERP.Helper.SC<C_USER_Service>.I; } }
 
         /// <summary>

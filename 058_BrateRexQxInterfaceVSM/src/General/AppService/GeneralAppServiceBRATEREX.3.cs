@@ -13,7 +13,6 @@ using BrateRex.Qx.Public.Config;
 using BrateRex.Qx.Sys.BLL;
 using BrateRex.EHS.Together;
 using BrateRex.Qx.Public.Module;
-using Config = BrateRex.Qx.Public.Config;
 using BrateRex.Qx.Public.Organization;
 using Organization = BrateRex.Qx.Public.Organization;
 using Spire.Pdf;
@@ -21,6 +20,7 @@ using Spire.Pdf.Graphics;
 
 namespace BrateRex.Qx.Interface.VSM.General.AppService
 {
+    using Config = BrateRex.Qx.Public.Config;
     /// <summary>
     /// 通用服务(BRATEREX)
     /// </summary>

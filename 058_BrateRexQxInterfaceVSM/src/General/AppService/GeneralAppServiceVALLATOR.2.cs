@@ -10,6 +10,7 @@ using Spire.Pdf;
 using Spire.Pdf.Exporting;
 using Spire.Pdf.Graphics;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using BrateRex.Qx.GalsaVel.Application.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.VSM.General.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.VSM.General;

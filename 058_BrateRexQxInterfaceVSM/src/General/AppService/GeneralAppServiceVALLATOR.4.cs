@@ -1,4 +1,5 @@
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using BrateRex.Qx.GalsaVel.Application.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.VSM.General;
 using BrateRex.Qx.GalsaVel.Application.Module.VSM.General.Dto;

@@ -10,6 +10,7 @@ using BrateRex.Qx.Extensions.Utils;
 using BrateRex.EHS.Service;
 using BrateRex.EHS.Domain;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using BrateRex.Qx.Public.Module;
 using BrateRex.Qx.Public.Config;
 using BrateRex.Qx.Public.Workflow;

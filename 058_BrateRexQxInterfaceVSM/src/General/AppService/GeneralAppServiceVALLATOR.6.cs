@@ -8,6 +8,7 @@ using BrateRex.Qx.GalsaVel.Application.Module.VSM.General.Dto;
 using BrateRex.EHS.Service;
 using BrateRex.EHS.Domain;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using BrateRex.Qx.GalsaVel.Application.Module.VSM.General.PhoneMode;
 using BrateRex.Qx.GalsaVel.Application.Module.VSM.VenUser.PhoneMode;
 using BrateRex.Qx.Public.Organization;

@@ -4,6 +4,7 @@ using System.Linq;
 using BrateRex.EHS.Domain;
 using BrateRex.EHS.Service;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using BrateRex.Qx.GalsaVel.Application.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.VSM.General.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.VSM.General.PhoneMode;

@@ -14,6 +14,7 @@ using BrateRex.EHS.Together;
 using BrateRex.Qx.Public.Module;
 using BrateRex.Qx.Public.Config;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using BrateRex.Qx.ORM.OpenAccess;
 using BrateRex.Qx.Permit.Serivce;
 using BrateRex.Qx.Permit.Domain;

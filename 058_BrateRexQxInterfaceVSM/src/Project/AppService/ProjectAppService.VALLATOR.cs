@@ -37,7 +37,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
 
             // At most one authorisation application (AP_TYPE 4) is expected per source
             // application, linked through AP_US_NO, and it is reused on later saves.
-            C_APPLICATION _C_APPLICATION_TIK = SC<C_APPLICATION_Service>.I.GetOne(p => p.AP_US_NO == _C_APPLICATION.AP_NO && p.AP_TYPE == 4 && p.DELETEFLAG == false);
+            C_APPLICATION _C_APPLICATION_TIK = SC<C_APPLICATION_Service>.I.GetOne(p => p.AP_US_NO == _C_APPLICATION.AP_NO && p.AP_TYPE == 4 && p.DELETEFLAG == 0);
             if (_C_APPLICATION_TIK == null)
             {
                 S_AutoCode _S_AutoCode = new S_AutoCode();
@@ -248,9 +248,9 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
 
             //排序
             IList<V_C_APPLICATION> _V_C_APPLICATIONList
-                = _V_C_APPLICATION_Service.GetList(expr: expr, skip: _IGetTrainListDto.PageIndex - 1,
-                    take: _IGetTrainListDto.PageSize,
-                    orders: BrateRex.Qx.ORM.OpenAccess.OrderBy.FromString("AP_NO DESC"));
+                = _V_C_APPLICATION_Service.GetList(predicate: expr, pageIndex: _IGetTrainListDto.PageIndex - 1,
+                    pageSize: _IGetTrainListDto.PageSize,
+                    orderBy: BrateRex.Qx.ORM.OpenAccess.OrderBy.FromString("AP_NO DESC"));
 
 
             // An empty page reports Fail and leaves the list unset, so the caller cannot tell no

@@ -1,5 +1,6 @@
 using Spire.Pdf;
 using System;
+using OrderBy = BrateRex.Qx.ORM.OpenAccess.OrderBy;
 using System.Collections.Generic;
 using System.Linq .Expressions;
 using System.Linq;

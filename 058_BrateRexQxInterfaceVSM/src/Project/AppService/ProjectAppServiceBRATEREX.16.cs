@@ -295,7 +295,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                     {
                         lsPhone_C_Application.Add(GetPhone_C_Application(ap, ap.AP_TYPE.ToString()));
                     }
-                    _Phone_RecycleCard_List = lsPhone_C_Application.Select(o => new BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.PhoneMode.Phone_RecycleCard.Phone_RecycleCard() { AP_NO = o.AP_NO, AP_STATUS_NAME = o.ST_NAME, AP_DESC = o.AP_DESC, AP_RAISEDATE = o.AP_RAISEDATE, PROJECT_NO = o.AP_PROJECT, AP_SU_NAME = o.AP_SUCODE_NAME, AP_US_NAME = o.AP_RAISE_NAME, SU_SHORTNAME = o.SU_SHORTNAME }).ToList();
+                    _Phone_RecycleCard_List = lsPhone_C_Application.Select(o => new BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.PhoneMode.Phone_RecycleCard() { AP_NO = o.AP_NO, AP_STATUS_NAME = o.ST_NAME, AP_DESC = o.AP_DESC, AP_RAISEDATE = o.AP_RAISEDATE, PROJECT_NO = o.AP_PROJECT, AP_SU_NAME = o.AP_SUCODE_NAME, AP_US_NAME = o.AP_RAISE_NAME, SU_SHORTNAME = o.SU_SHORTNAME }).ToList();
                     _OGetRecycleCardListDto._Phone_RecycleCard_List = _Phone_RecycleCard_List;
                     _OGetRecycleCardListDto.State = MsgState.Success;
                 }

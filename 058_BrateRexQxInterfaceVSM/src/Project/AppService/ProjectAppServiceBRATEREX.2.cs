@@ -55,7 +55,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
             _Phone_C_Project.PROJECT_CREATER_NAME = _C_PROJECT.PROJECT_CREATER_NAME;
             if (string.IsNullOrEmpty(_Phone_C_Project.PROJECT_CREATER_ID) == false)
             {
-                var _C_USER = SC<Public.Organization.C_USER_Service>.I.GetOne(o => o.US_CODE == _Phone_C_Project.PROJECT_CREATER_ID);
+                var _C_USER = SC<Qx.Public.Organization.C_USER_Service>.I.GetOne(o => o.US_CODE == _Phone_C_Project.PROJECT_CREATER_ID);
                 if (_C_USER != null)
                 {
                     _Phone_C_Project.PROJECT_CREATER_TEL = _C_USER.US_MOBILE;
@@ -101,7 +101,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                     /*取工程责任部门名称第二层级起部门组织（子公司[非默认的DETAIL SU_CODE])人员集合*/
                     var arrDeCodes = _LU_US_DE_LIST.Select(p => p.DE_CODE).ToArray();
                     var _Phone_C_USER_List = new List<BrateRex.Qx.GalsaVel.Application.PhoneModel.Phone_C_USER>();
-                    var _C_USER_LIST = SC<Public.Organization.C_USER_Service>.I.GetList(p => arrDeCodes.Contains(p.US_DEPARTID) && p.US_COMPANY == _C_PROJECT.COMPANY_ID, null, 10);
+                    var _C_USER_LIST = SC<Qx.Public.Organization.C_USER_Service>.I.GetList(p => arrDeCodes.Contains(p.US_DEPARTID) && p.US_COMPANY == _C_PROJECT.COMPANY_ID, null, 10);
                     foreach (var _C_USER in _C_USER_LIST)
                     {
                         _Phone_C_USER_List.Add(new BrateRex.Qx.GalsaVel.Application.PhoneModel.Phone_C_USER()
@@ -131,7 +131,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                 {
                     _Phone_C_Project.AP_IFRES = true;
                     string[] alUsIds = _V_C_APPLICATION_List[0].AP_TMUSERS.Split(new string[] { "," }, StringSplitOptions.None);
-                    var _V_C_USER_List = SC<Public.Organization.C_USER_Service>.I.GetList(p => alUsIds.Contains(p.US_CODE), null, 10);
+                    var _V_C_USER_List = SC<Qx.Public.Organization.C_USER_Service>.I.GetList(p => alUsIds.Contains(p.US_CODE), null, 10);
                 }
                 else
                 {

@@ -67,9 +67,9 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                     // Only registrations that are submitted, reviewed, passed and not exited count
                     // for the project. A violation may only be issued after review has passed.
                     var alApUsList = SC<LK_AP_US_Service>.I.GetList(
-                    p => p.AP_US_RESIT &&
-                         p.AP_US_IFCHECK && // 只有审查通过才能发布安全违章
-                         p.AP_US_IFPASS &&
+                    p => p.AP_US_RESIT == true &&
+                         p.AP_US_IFCHECK == true && // 只有审查通过才能发布安全违章
+                         p.AP_US_IFPASS == true &&
                          !(bool)p.AP_US_EXIT &&
                          p.C_APPLICATION.AP_PROJECT == _IGetViUserDto.PrCode);
 
@@ -170,7 +170,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                 var x = Extend<V_LK_AP_US>.TrueExpr;
                 x = x.And(p => alUsers.Contains(p.AP_US_ID) &&
                     p.AP_COMPANY == _IAddViUserDto.ViCompany &&
-                    !p.AP_US_EXIT &&
+                    p.AP_US_EXIT == false &&
                     p.AP_US_NODE == null && //规划变更关闭的 信息不用部分
                     (p.AP_TYPE == 0 || p.AP_TYPE == 1) //判断是否加入施工人员队列  2是转入 3人工加入 -1撤出
                 );

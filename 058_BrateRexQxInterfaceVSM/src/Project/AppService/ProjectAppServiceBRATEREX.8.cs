@@ -13,6 +13,7 @@ using BrateRex.Qx.Sys.BLL;
 using BrateRex.Qx.Workflow;
 using BrateRex.Qx.Extensions;
 using System;
+using OrderBy = BrateRex.Qx.ORM.OpenAccess.OrderBy;
 using System.Collections.Generic;
 using System.Linq;
 

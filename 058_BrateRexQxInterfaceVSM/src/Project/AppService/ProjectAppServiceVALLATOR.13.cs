@@ -1,5 +1,6 @@
 namespace BrateRex.Qx.Interface.VSM.Project.AppService
 {
+    using OrderBy = BrateRex.Qx.ORM.OpenAccess.OrderBy;
     using BrateRex.EHS.Domain;
     using BrateRex.EHS.Service;
     using BrateRex.EHS.Together;

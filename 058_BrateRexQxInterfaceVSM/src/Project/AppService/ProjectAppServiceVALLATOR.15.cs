@@ -129,7 +129,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
 
                 // Paging and the descending application-number order are applied by the query.
                 // PageIndex and PageSize are passed through unchecked.
-                var _modelList = SC<C_APPLICATION_Service>.I.GetList(exp: exp, pageIndex: _IGetUserResAppListDto.PageIndex, pageSize: _IGetUserResAppListDto.PageSize, orderby: OrderBy.FromString("AP_NO DESC"));
+                var _modelList = SC<C_APPLICATION_Service>.I.GetList(predicate: exp, pageIndex: _IGetUserResAppListDto.PageIndex, pageSize: _IGetUserResAppListDto.PageSize, orderBy: OrderBy.FromString("AP_NO DESC"));
 
                 // An empty page leaves State as Faild rather than returning Success with an empty
                 // list.
@@ -254,7 +254,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                     exp = exp.And(p => p.C_PROJECT.PROJECT_NAME.Contains(_IGetPerformanceListDto.PO_NAME) || p.AP_PROJECT.Contains(_IGetPerformanceListDto.PO_NAME));
                 }
 
-                var _modelList = SC<C_APPLICATION_Service>.I.GetList(exp: exp, pageIndex: _IGetPerformanceListDto.PageIndex, pageSize: _IGetPerformanceListDto.PageSize, orderby: OrderBy.FromString("AP_NO DESC"));
+                var _modelList = SC<C_APPLICATION_Service>.I.GetList(predicate: exp, pageIndex: _IGetPerformanceListDto.PageIndex, pageSize: _IGetPerformanceListDto.PageSize, orderBy: OrderBy.FromString("AP_NO DESC"));
 
                 // An empty page leaves State as Faild rather than returning Success with an empty
                 // list.

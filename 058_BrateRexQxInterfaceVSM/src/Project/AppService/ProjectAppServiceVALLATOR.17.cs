@@ -24,14 +24,14 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
         public Phone_C_VIOLATION GetPhone_C_VIOLATION(V_C_VIOLATION _C_VIOLATION, string AccountID)
         {
             Phone_BindPro Bindpro = new Phone_BindPro();
-            EHS.Service.V_C_PROJECT_Service ProService = new EHS.Service.V_C_PROJECT_Service();
+            BrateRex.EHS.Service.V_C_PROJECT_Service ProService = new BrateRex.EHS.Service.V_C_PROJECT_Service();
             Qx.VSMS.Service.C_VIOLATION_Service VIservice = new Qx.VSMS.Service.C_VIOLATION_Service();
             string modelCode = string.Empty;
             List<Phone_LK_VI_US> _Phone_LK_VI_US_List = new List<Phone_LK_VI_US>();
             List<Phone_LK_VI_ST> _Phone_LK_VI_ST_List = new List<Phone_LK_VI_ST>();
 
             Qx.Public.Organization.LU_US_DE_Service depServer = new Qx.Public.Organization.LU_US_DE_Service();
-            Public.Workflow.OA_ADDWORKFLOW_Service oaSrv = new Public.Workflow.OA_ADDWORKFLOW_Service();
+            Qx.Public.Workflow.OA_ADDWORKFLOW_Service oaSrv = new Qx.Public.Workflow.OA_ADDWORKFLOW_Service();
 
             Phone_C_VIOLATION PC_VIOLATION = new Phone_C_VIOLATION();
             PC_VIOLATION.VI_NO = _C_VIOLATION.VI_NO;
@@ -177,7 +177,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
             #region 检查流程
 
             var bPlanParti = false;//计划参与者
-            var taskList = EHS.Together.EHSHelper.GetTaskList(modelCode, AccountID, PC_VIOLATION.VI_NO);
+            var taskList = BrateRex.EHS.Together.EHSHelper.GetTaskList(modelCode, AccountID, PC_VIOLATION.VI_NO);
             // The first task only counts if its workflow type matches this violation's model;
             // otherwise the status stays unset and the user is treated as a non-participant when
             // controls are resolved.
@@ -196,7 +196,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
             // The enabled-control set depends on participation, so bPlanParti must be settled
             // before this call. VI_STATUS goes through Convert.ToInt32, which yields 0 when it is
             // null.
-            var cons = EHS.Together.FormHelper.GetEnabledControl(modelCode, _C_VIOLATION.VI_COMPANY, AccountID, Convert.ToInt32(_C_VIOLATION.VI_STATUS), bPlanParti);
+            var cons = BrateRex.EHS.Together.FormHelper.GetEnabledControl(modelCode, _C_VIOLATION.VI_COMPANY, AccountID, Convert.ToInt32(_C_VIOLATION.VI_STATUS), bPlanParti);
             foreach (var con in cons)
             {
                 var _Ctl = new Qx.GalsaVel.Application.Module.VSM.General.PhoneMode.Phone_Ctl_Result();

@@ -7,7 +7,6 @@ using System.Web.Script.Serialization;
 using BrateRex.Qx.GalsaVel.Application;
 using BrateRex.Qx.GalsaVel.Application.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.Extensions.WF;
-using BrateRex.Qx.GalsaVel.Application.Module.Module.WF;
 using BrateRex.Qx.GalsaVel.Application.Module.VSM.Project;
 using BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.PhoneMode;

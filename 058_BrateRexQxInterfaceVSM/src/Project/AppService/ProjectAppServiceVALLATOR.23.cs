@@ -155,7 +155,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
             // The module types whose attached files are returned for the worker below.
             ModuleType = "01,03,04,05,06,11,12,13,99";
 
-            EHS.Service.LK_AP_US_Service _LK_AP_US_Service = new EHS.Service.LK_AP_US_Service();
+            BrateRex.EHS.Service.LK_AP_US_Service _LK_AP_US_Service = new BrateRex.EHS.Service.LK_AP_US_Service();
             VSM.General.AppService.GeneralAppServiceBRATEREX _GeneralAppServiceBRATEREX = new General.AppService.GeneralAppServiceBRATEREX();
 
             BrateRex.Qx.Permit.Serivce.LU_SD_TY_Service _LU_SD_TY_Service = new BrateRex.Qx.Permit.Serivce.LU_SD_TY_Service();

@@ -91,7 +91,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                 {
                     exprApp = exprApp.And(p => p.AP_TYPE == 0);//如果是内部作业就按外委类型查
                 }
-                V_C_APPLICATIONList = V_C_APPLICATION_Service.I.GetList(exprApp, takeCount: 10);
+                V_C_APPLICATIONList = V_C_APPLICATION_Service.I.GetList(exprApp, top: 10);
                 // The first application with state 300 or above supplies the application number
                 // used below. The list itself still keeps all fetched rows, including lower
                 // states.

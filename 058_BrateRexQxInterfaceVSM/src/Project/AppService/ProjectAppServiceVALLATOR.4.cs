@@ -158,7 +158,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
             // Staff links are matched on either the parent number or this application's own
             // number. At most 10 rows are read, so longer lists are cut off.
             var s = SC<LK_AP_US_Service>.I.GetList(o => o.AP_US_NO == _C_APPLICATION.AP_US_NO || o.AP_US_NO == _C_APPLICATION.AP_NO,
-                rowCount: 10);
+                top: 10);
             if (s != null)
                 if (s.Count > 0)
                 {
@@ -178,7 +178,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
 
             var Phone_LK_AP_TL_List = new List<Phone_LK_AP_TL>();
             var LK_AP_TL_s = SC<LK_AP_TL_Service>.I.GetList(o => o.AP_TL_NO == _C_APPLICATION.AP_US_NO || o.AP_TL_NO == _C_APPLICATION.AP_NO,
-                rowCount: 10);
+                top: 10);
 
             if (LK_AP_TL_s != null)
             {
@@ -339,7 +339,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                 if (!string.IsNullOrEmpty(EntityID))
                     expr = expr.And(o => o.FORMID == EntityID);
                 // Only the first 10 approval rows are considered.
-                var appuserlist = SC<WF_APPROVE_Service>.I.GetList(p => p.AD_BI_NO == BusinessID, rowCount: 10);
+                var appuserlist = SC<WF_APPROVE_Service>.I.GetList(p => p.AD_BI_NO == BusinessID, top: 10);
                 if (appuserlist.Count > 0)
                 {
                     foreach (var item in appuserlist)
@@ -347,7 +347,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                         // An approver counts as finished once a log row exists for this business
                         // number, that user and that node with any APPROVETYPE other than 1.
                         // Finished approvers are skipped.
-                        var isfiniship = SC<OA_ADDWORKFLOWLOG_Service>.I.GetList(p => p.WORKFLOWNAME == BusinessID && p.USERNAME == item.APPUSERID && p.GN_FR_ST == item.NODEID+"" && p.APPROVETYPE != 1, rowCount: 10);
+                        var isfiniship = SC<OA_ADDWORKFLOWLOG_Service>.I.GetList(p => p.WORKFLOWNAME == BusinessID && p.USERNAME == item.APPUSERID && p.GN_FR_ST == item.NODEID+"" && p.APPROVETYPE != 1, top: 10);
 
                         if (isfiniship.Count > 0)
                         {

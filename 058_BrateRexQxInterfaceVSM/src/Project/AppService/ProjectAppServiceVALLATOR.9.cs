@@ -24,6 +24,7 @@ using BrateRex.Qx.GalsaVel.Application.Public.Form;
 using BrateRex.Qx.GalsaVel.Application.Public.Form.WorkFlow;
 using BrateRex.Qx.GalsaVel.Application.Dto;
 using BrateRex.Qx.Workflow.Domain;
+using OA_ADDWORKFLOW = BrateRex.Qx.Workflow.Domain.OA_ADDWORKFLOW;
 using Newtonsoft.Json;
 
 

@@ -1,5 +1,6 @@
 using BrateRex.EHS.Domain;
 using System;
+using OrderBy = BrateRex.Qx.ORM.OpenAccess.OrderBy;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
@@ -245,7 +246,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                 if (_Phone_C_Project.APP_IFASSIGN == true)
                 {
                     List<Phone_Lu_Us_De> dto_List = new List<Phone_Lu_Us_De>();
-                    var deptTeams = EHS.Together.EHSHelper.GetDeptTeams(_C_PROJECT.PROJECT_LU_CODE, _C_PROJECT.COMPANY_ID).ToList();
+                    var deptTeams = BrateRex.EHS.Together.EHSHelper.GetDeptTeams(_C_PROJECT.PROJECT_LU_CODE, _C_PROJECT.COMPANY_ID).ToList();
                     foreach (var item in deptTeams.Where(p => p.DE_PARENT == null).ToList())
                     {
                         Phone_Lu_Us_De tm = new Phone_Lu_Us_De();
@@ -274,7 +275,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                 else
                     _Phone_C_Project.Admin = true;
 
-                var Enabledcontrol = EHS.Together.FormHelper.GetEnabledControl("VSM_Project_PUB", _C_PROJECT.COMPANY_ID, AccountID, Convert.ToInt32(_C_PROJECT.PROJECT_STATUS), _Phone_C_Project.Admin.Value);
+                var Enabledcontrol = BrateRex.EHS.Together.FormHelper.GetEnabledControl("VSM_Project_PUB", _C_PROJECT.COMPANY_ID, AccountID, Convert.ToInt32(_C_PROJECT.PROJECT_STATUS), _Phone_C_Project.Admin.Value);
                 if (Enabledcontrol.Count(p => p.Control == "btnAdd" && p.Value == 1) > 0)
                     _Phone_C_Project.ShowAdd = true;
                 else
@@ -300,7 +301,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
             {
                 var showDeal = false;
                 //获取流程步骤
-                var TaskList = EHS.Together.EHSHelper.GetTaskList("VSM_Project", AccountID, _C_PROJECT.PROJECT_ID);
+                var TaskList = BrateRex.EHS.Together.EHSHelper.GetTaskList("VSM_Project", AccountID, _C_PROJECT.PROJECT_ID);
                 if (TaskList.Count > 0 && TaskList[0].流程类型编号 == "VSM_Project")
                 {
                     _Phone_C_Project.流程类型编号 = "VSM_Project";

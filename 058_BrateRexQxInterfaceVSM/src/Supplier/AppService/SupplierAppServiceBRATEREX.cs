@@ -1,4 +1,5 @@
 using System;
+using OrderBy = BrateRex.Qx.Public.Organization.OrderBy;
 using System.Collections.Generic;
 using System.Linq;
 using BrateRex.Qx.Public;
@@ -12,14 +13,14 @@ using BrateRex.Qx.Common;
 using BrateRex.Qx.Extensions;
 using BrateRex.Qx.GalsaVel.Application.Module.VSM.Supplier.PhoneMode;
 using BrateRex.Qx.Public.Config;
-using VenUser = BrateRex.Qx.Interface.VSM.VenUser.AppService;
-using General = BrateRex.Qx.Interface.VSM.General.AppService;
 using BrateRex.Qx.GalsaVel.Application.Module.VSM.VenUser.PhoneMode;
 using BrateRex.EHS.Domain;
 using BrateRex.EHS.Service;
 
 namespace BrateRex.Qx.Interface.VSM.Supplier.AppService
 {
+    using VenUser = BrateRex.Qx.Interface.VSM.VenUser.AppService;
+    using General = BrateRex.Qx.Interface.VSM.General.AppService;
     /// <summary>
     /// 承包商应用层服务
     /// </summary>

@@ -8,7 +8,7 @@ namespace BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.PhoneMode
     /// Project entry application for a person or supplier. It carries the flow state and the child
     /// lists for the phone.
     /// </summary>
-    public class Phone_C_Application
+    public partial class Phone_C_Application
     {
         public Phone_C_Application()
         {
