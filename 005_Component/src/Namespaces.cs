@@ -913,3 +913,13 @@ namespace BrateRex.Qx.Application { }
 namespace BrateRex.Qx.Data { }
 namespace BrateRex.Qx.Workflow.Entity { }
 namespace BrateRex.Qx.GalsaVel.Application.Entity { }
+// 058 (ProjectAppServiceVALLATOR.4): alias targets the files take no name from.
+namespace BrateRex.Qx.GalsaVel.Application.Module.VSM.General.GetRoleUsers { }
+namespace BrateRex.Qx.GalsaVel.Application.Module.VSM.General.GetRoleUsers_Result { }
+namespace BrateRex.Qx.GalsaVel.Application.Module.VSM.General.ApplicationProcedure { }
+namespace BrateRex.Qx.GalsaVel.Application.Public.Form.OperateResult { }
+namespace BrateRex.Qx.GalsaVel.Application.Public.Form.OperationType { }
+namespace BrateRex.Qx.GalsaVel.Application.Public.Form.SelectSrv { }
+namespace BrateRex.Qx.GalsaVel.Application.Public.Form.SelectSrvExtProperty { }
+namespace BrateRex.Qx.GalsaVel.Application.Public.Form.SelectSrvRelated { }
+namespace BrateRex.Qx.GalsaVel.Application.Public.Form.SelectSrv1Related { }
