@@ -27189,3 +27189,16 @@ CREATE TABLE fi_budget_adjust_lk (
   SHARE_COMPANY varchar(50), CHILD_AMT decimal(18,2), ORG_ID varchar(50), DATA_TIME datetime, BUDGET_AMT decimal(18,2),
   ISSUE_AMT decimal(18,2), YEARBUDGET decimal(18,2), YEAREXCVALUE decimal(18,2)
 );
+
+-- 111 (mobile web services, EHS half): a work order's check-in points (LK_WK_PA), read and
+-- updated by EHSMobileHelper.
+CREATE TABLE lk_wk_pa (
+  PL_WK_NO_P varchar(50) NOT NULL,
+  NO_AR_ID varchar(50) NOT NULL,
+  PA_US_ID varchar(50),
+  PA_RA_DT datetime,
+  PA_ST_ID varchar(50),
+  PRIMARY KEY (PL_WK_NO_P, NO_AR_ID)
+);
+-- LK_CO_SU (087) columns its class maps that the table lacked; VSMWebService reads a vendor's link.
+ALTER TABLE lk_co_su ADD COLUMN CO_IFGROUP int, ADD COLUMN CO_RAISEDATE datetime, ADD COLUMN CO_RAISER varchar(40), ADD COLUMN CO_SU_HG int NOT NULL DEFAULT 0, ADD COLUMN CO_SU_MINUS double, ADD COLUMN CO_SU_PLUS double, ADD COLUMN CO_SU_SCORE int, ADD COLUMN IFSYNEAM varchar(20);

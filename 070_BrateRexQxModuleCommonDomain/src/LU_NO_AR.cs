@@ -22,6 +22,11 @@ namespace BrateRex.Qx.Module.Common.Domain
 
         [Telerik.OpenAccess.Column("NO_AR_DE", IsNullable=true, Length = 200)]
         public string NO_AR_DE { get; set; }
+        // The area's NFC tag and QR code, which the phone scans at a patrol check-in point.
+        [Telerik.OpenAccess.Column("NO_AR_NFC", IsNullable=true, Length = 100)]
+        public string NO_AR_NFC { get; set; }
+        [Telerik.OpenAccess.Column("NO_AR_QR", IsNullable=true, Length = 100)]
+        public string NO_AR_QR { get; set; }
 
         [Telerik.OpenAccess.Column("COMPANYID", IsNullable=true, Length = 20)]
         public string COMPANYID { get; set; }

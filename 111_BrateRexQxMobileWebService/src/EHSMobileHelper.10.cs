@@ -16,6 +16,7 @@ using BrateRex.Qx.Outage.Domain;
 using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
 using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
+using C_SUPPLIER_Service = BrateRex.Qx.Public.Organization.C_SUPPLIER_Service;
 
 namespace BrateRex.Qx.Mobile.WebService
 {

@@ -38,6 +38,7 @@ using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
 using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
 using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using LU_US_TITLE_Service = BrateRex.Qx.Public.Module.LU_US_TITLE_Service;
 
 namespace BrateRex.Qx.Mobile.WebService
 {

@@ -22,6 +22,8 @@ using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
 using LU_SA_ZY = BrateRex.Qx.Public.Config.LU_SA_ZY;
 using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
 using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using LK_US_QF_Service = BrateRex.EHS.Exam.Service.LK_US_QF_Service;
+using LK_US_QF = BrateRex.EHS.Exam.Domain.LK_US_QF;
 
 namespace BrateRex.Qx.Mobile.WebService {
     public partial class EHSMobileHelper {

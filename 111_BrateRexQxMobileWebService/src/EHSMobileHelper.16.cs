@@ -1,6 +1,9 @@
 using System.Collections.Generic;
 using System.Linq;
 using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using C_SUPPLIER_Service = BrateRex.Qx.Public.Organization.C_SUPPLIER_Service;
+using LK_CO_SU_Service = BrateRex.Qx.Public.Organization.LK_CO_SU_Service;
+using C_EVALUATE_Service = BrateRex.Qx.Public.Module.C_EVALUATE_Service;
 
 namespace BrateRex.Qx.Mobile.WebService
 {

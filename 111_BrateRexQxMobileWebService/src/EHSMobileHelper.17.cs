@@ -28,8 +28,12 @@ using BrateRex.Qx.VSMS.Service;
 using BrateRex.Qx.VSMS.Domain;
 using BrateRex.Qx.Doc.Service;
 using BrateRex.Qx.Doc.Domain;
+using C_SUPPLIER_Service = BrateRex.Qx.Public.Organization.C_SUPPLIER_Service;
+using LK_CO_SU_Service = BrateRex.Qx.Public.Organization.LK_CO_SU_Service;
+using C_EVALUATE_Service = BrateRex.Qx.Public.Module.C_EVALUATE_Service;
 namespace BrateRex.Qx.Mobile.WebService
 {
+    using Helper = BrateRex.Qx.Together.Helper;
     public partial class EHSMobileHelper
     {
         /// <summary>

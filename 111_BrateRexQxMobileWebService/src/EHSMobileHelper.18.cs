@@ -12,6 +12,7 @@ using BrateRex.Qx.Extensions;
 
 namespace BrateRex.Qx.Mobile.WebService
 {
+    using Helper = BrateRex.Qx.Together.Helper;
     public partial class EHSMobileHelper
     {
         /// <summary>

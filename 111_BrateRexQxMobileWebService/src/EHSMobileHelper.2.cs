@@ -254,8 +254,8 @@ namespace BrateRex.Qx.Mobile.WebService
             try
             {
                 var ls = SC<LU_RA_EW_Service>.I.GetList(o => o.COMPANYID == _company_id
-                     , OrderBy: OrderBy.FromExpression<LU_RA_EW>(p => p.EW_DT, true)
-                     , Take: 12, Skip: 0).ToList();
+                     , orderBy: OrderBy.FromExpression<LU_RA_EW>(p => p.EW_DT, true)
+                     , top: 12).ToList();
 
                 List<Phone_LU_RA_EW> lsInfo = new List<Phone_LU_RA_EW>();
                 foreach (LU_RA_EW item in ls)

@@ -181,11 +181,11 @@ namespace BrateRex.Qx.Mobile.WebService
                 CM_PL_PJO_Service _CM_PL_PJO_Service = new CM_PL_PJO_Service();
                 // Only undeleted departments at DE_LEVEL 0 for the company get a row. If there are
                 // none, strJson stays "" rather than becoming an empty array.
-                IList<BrateRex.Qx.Doc.Domain.LU_US_DE> list = _LU_US_DE_Service.GetList(o => o.DE_COMPANY == strCompanyId && o.DELETEFLAG == 0 && o.DE_LEVEL == 0);
+                IList<BrateRex.Qx.Public.Organization.LU_US_DE> list = _LU_US_DE_Service.GetList(o => o.DE_COMPANY == strCompanyId && o.DELETEFLAG == 0 && o.DE_LEVEL == 0);
                 if (list != null && list.Count > 0)
                 {
                     List<HiddenDangerCount> li = new List<HiddenDangerCount>();
-                    foreach (BrateRex.Qx.Doc.Domain.LU_US_DE itemde in list)
+                    foreach (BrateRex.Qx.Public.Organization.LU_US_DE itemde in list)
                     {
                         // The current-month counts compare only the month number of
                         // PL_WK_ST_CR_DA, not the year, so a record from the same month of any

@@ -21,6 +21,7 @@ using BrateRex.Qx.Safety.WorkFlow.Domain;
 using BrateRex.Qx.Safety.WorkFlow.Service;
 using BrateRex.Qx.Doc.Service;
 using T_GROUP_Service = BrateRex.Qx.Public.Organization.T_GROUP_Service;
+using T_ACCOUNT_GROUP_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_GROUP_Service;
 namespace BrateRex.Qx.Mobile.WebService
 {
     public partial class EHSMobileHelper

@@ -69,6 +69,7 @@ using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
 using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
+using OA_ADDWORKFLOW = BrateRex.Qx.Workflow.Domain.OA_ADDWORKFLOW;
 
 namespace BrateRex.Qx.Mobile.WebService
 {

@@ -36,6 +36,7 @@ using BrateRex.Qx.Safety.WorkFlow.Domain;
 using BrateRex.Qx.Permit.Domain;
 using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using T_ACCOUNT_GROUP_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_GROUP_Service;
 
 namespace BrateRex.Qx.Mobile.WebService
 {

@@ -384,7 +384,7 @@ namespace BrateRex.Qx.Mobile.WebService
                 {
                     mod.EW_LV_DE = _LU_EW_LV.LV_DE;
                 }
-                LK_LV_NM _LK_LV_NM = SC<LK_LV_NM_Service>.I.GetOne(b => b.ID == _EAM_RA_EW.EW_LV);
+                LK_LV_NM _LK_LV_NM = SC<LK_LV_NM_Service>.I.GetOne(b => b.ID.ToString("0.####") == _EAM_RA_EW.EW_LV);
                 if (_LK_LV_NM != null)
                 {
                     mod.EW_LV_SCORE = _LK_LV_NM.FRACTION.ToString();

@@ -157,7 +157,7 @@ namespace BrateRex.Qx.Mobile.WebService
                 {
                     _Phone_EAM_RA_EW.EW_LV_DE = _LU_EW_LV_Item.LV_DE;
                 }
-                var _LK_LV_NM_Item = SC<LK_LV_NM_Service>.I.GetOne(b => b.ID == _EAM_RA_EW.EW_LV);
+                var _LK_LV_NM_Item = SC<LK_LV_NM_Service>.I.GetOne(b => b.ID.ToString("0.####") == _EAM_RA_EW.EW_LV);
                 if (_LK_LV_NM_Item != null)
                 {
                     _Phone_EAM_RA_EW.EW_LV_SCORE = _LK_LV_NM_Item.FRACTION.ToString();

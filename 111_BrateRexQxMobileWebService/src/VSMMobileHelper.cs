@@ -91,7 +91,7 @@ namespace BrateRex.Qx.Mobile.WebService
             // it sorted and sliced. A page index of 1 gives the first page, while 0 or less gives
             // a negative Skip, which LINQ treats as 0. Count is the size of this page, not the
             // total. For example, a page size of 10 at index 3 skips 20 rows.
-            System.Collections.Generic.List<BrateRex.Qx.Public.Organization.LK_CO_SU> LL = SC<BrateRex.EHS.Service.LK_CO_SU_Service>.I.GetList(p => p.CO_CO_CODE == _CompanyID).OrderByDescending(p => p.CO_CODE).Skip((_PageIndex - 1) * _PageSize).Take(_PageSize).ToList();
+            System.Collections.Generic.List<BrateRex.Qx.Public.Organization.LK_CO_SU> LL = SC<BrateRex.Qx.Public.Organization.LK_CO_SU_Service>.I.GetList(p => p.CO_CO_CODE == _CompanyID).OrderByDescending(p => p.CO_CODE).Skip((_PageIndex - 1) * _PageSize).Take(_PageSize).ToList();
             pl.Count = LL.Count;
 
             System.Collections.Generic.List<BrateRex.Qx.Mobile.WebService.PhoneModel.Phone_LK_CO_SU> PhoneLL = new System.Collections.Generic.List<BrateRex.Qx.Mobile.WebService.PhoneModel.Phone_LK_CO_SU>();
@@ -117,7 +117,7 @@ namespace BrateRex.Qx.Mobile.WebService
             try
             {
 
-                System.Linq.Expressions.Expression<Func<BrateRex.Qx.Module.Common.Domain.C_SUPPLIER, bool>> SpecExpr = Extend<BrateRex.Qx.Module.Common.Domain.C_SUPPLIER>.TrueExpr;
+                System.Linq.Expressions.Expression<Func<BrateRex.Qx.Public.Organization.C_SUPPLIER, bool>> SpecExpr = Extend<BrateRex.Qx.Public.Organization.C_SUPPLIER>.TrueExpr;
 
                 // Suppliers with SU_STATUS 5 are always left out of the list.
                 SpecExpr = SpecExpr.And(o => o.SU_STATUS != 5);
@@ -128,10 +128,10 @@ namespace BrateRex.Qx.Mobile.WebService
                 // service. An empty index becomes 0 and an empty size becomes 10. A non-numeric
                 // string throws FormatException, which the catch below turns into the message
                 // text.
-                var list = SC<BrateRex.Qx.Module.Common.Service.C_SUPPLIER_Service>.I.GetList(SpecExpr, string.IsNullOrEmpty(_PageIndex) ? 0 : Convert.ToInt32(_PageIndex), string.IsNullOrEmpty(_PageSize) ? 10 : Convert.ToInt32(_PageSize));
+                var list = SC<BrateRex.Qx.Public.Organization.C_SUPPLIER_Service>.I.GetList(SpecExpr, string.IsNullOrEmpty(_PageIndex) ? 0 : Convert.ToInt32(_PageIndex), string.IsNullOrEmpty(_PageSize) ? 10 : Convert.ToInt32(_PageSize));
                 System.Collections.Generic.List<BrateRex.Qx.Mobile.WebService.PhoneModel.Phone_C_SUPPLIER> models = new System.Collections.Generic.List<BrateRex.Qx.Mobile.WebService.PhoneModel.Phone_C_SUPPLIER>();
 
-                foreach (BrateRex.Qx.Module.Common.Domain.C_SUPPLIER _C_SUPPLIER in list)
+                foreach (BrateRex.Qx.Public.Organization.C_SUPPLIER _C_SUPPLIER in list)
                 {
                     models.Add(GetPhone_C_SUPPLIER(_C_SUPPLIER));
                 }
@@ -157,7 +157,7 @@ namespace BrateRex.Qx.Mobile.WebService
             string Json = "";
             try
             {
-                BrateRex.Qx.Module.Common.Domain.C_SUPPLIER _C_SUPPLIER = SC<BrateRex.Qx.Module.Common.Service.C_SUPPLIER_Service>.I.GetOne(o => o.SU_CODE == BusinessID);
+                BrateRex.Qx.Public.Organization.C_SUPPLIER _C_SUPPLIER = SC<BrateRex.Qx.Public.Organization.C_SUPPLIER_Service>.I.GetOne(o => o.SU_CODE == BusinessID);
                 if (_C_SUPPLIER != null)
                 {
                     Json = ToJson2(GetPhone_C_SUPPLIER(_C_SUPPLIER));
@@ -216,7 +216,7 @@ namespace BrateRex.Qx.Mobile.WebService
             // The option row EHS_C_PROJECT_List holds a comma-separated list of extra
             // PROJECT_STATUS values to leave out. If it is missing or empty, only status "22" is
             // left out. Entries are not trimmed, so "a, b" leaves out " b" with its leading space.
-            BrateRex.Qx.Module.Common.Domain.T_OPTIONSCENTRAL endStatusIf = SC<BrateRex.Qx.Module.Common.Service.T_OPTIONSCENTRAL_Service>.I.GetOne(o => o.STROPTION == "EHS_C_PROJECT_List");
+            BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL endStatusIf = SC<BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL_Service>.I.GetOne(o => o.STROPTION == "EHS_C_PROJECT_List");
             if (endStatusIf != null)
             {
                 if (!string.IsNullOrEmpty(endStatusIf.STRVALUE))
@@ -537,7 +537,7 @@ namespace BrateRex.Qx.Mobile.WebService
             m.CO_SU_CODE = _LK_CO_SU.CO_SU_CODE;
             m.CO_SU_EAMCODE = _LK_CO_SU.CO_SU_EAMCODE;
             m.CO_SU_EAMNAME = _LK_CO_SU.CO_SU_EAMNAME;
-            BrateRex.Qx.Module.Common.Domain.C_SUPPLIER _C_SUPPLIER = SC<BrateRex.Qx.Module.Common.Service.C_SUPPLIER_Service>.I.GetOne(p => p.SU_CODE == _LK_CO_SU.CO_SU_CODE);
+            BrateRex.Qx.Public.Organization.C_SUPPLIER _C_SUPPLIER = SC<BrateRex.Qx.Public.Organization.C_SUPPLIER_Service>.I.GetOne(p => p.SU_CODE == _LK_CO_SU.CO_SU_CODE);
             if (_C_SUPPLIER != null)
             {
                 m.SU_NAME = _C_SUPPLIER.SU_NAME;
@@ -551,7 +551,7 @@ namespace BrateRex.Qx.Mobile.WebService
                 m.SU_BUSSCOPE = _C_SUPPLIER.SU_BUSSCOPE;
                 m.SU_CORNAME = _C_SUPPLIER.SU_CORNAME;
                 m.SU_CORMOBILE = _C_SUPPLIER.SU_CORMOBILE;
-                m.SU_REGASSETS = _C_SUPPLIER.SU_REGASSETS;
+                m.SU_REGASSETS = (double?)_C_SUPPLIER.SU_REGASSETS;
                 m.SU_NATURE = _C_SUPPLIER.SU_NATURE;
                 m.SU_PROVINCE = _C_SUPPLIER.SU_PROVINCE;
                 m.SU_TYPE = _C_SUPPLIER.SU_TYPE;
@@ -574,7 +574,7 @@ namespace BrateRex.Qx.Mobile.WebService
             m.SU_BUSSCOPE = _C_SUPPLIER.SU_BUSSCOPE;
             m.SU_CORNAME = _C_SUPPLIER.SU_CORNAME;
             m.SU_CORMOBILE = _C_SUPPLIER.SU_CORMOBILE;
-            m.SU_REGASSETS = _C_SUPPLIER.SU_REGASSETS;
+            m.SU_REGASSETS = (double?)_C_SUPPLIER.SU_REGASSETS;
             m.SU_NATURE = _C_SUPPLIER.SU_NATURE;
             m.SU_PROVINCE = _C_SUPPLIER.SU_PROVINCE;
             m.SU_TYPE = _C_SUPPLIER.SU_TYPE;
@@ -583,7 +583,7 @@ namespace BrateRex.Qx.Mobile.WebService
 
             // At most one link row is used. If a supplier has several LK_CO_SU rows, GetOne
             // decides which one is taken.
-            BrateRex.Qx.Public.Organization.LK_CO_SU _LK_CO_SU = SC<BrateRex.EHS.Service.LK_CO_SU_Service>.I.GetOne(p => p.CO_SU_CODE == _C_SUPPLIER.SU_CODE);
+            BrateRex.Qx.Public.Organization.LK_CO_SU _LK_CO_SU = SC<BrateRex.Qx.Public.Organization.LK_CO_SU_Service>.I.GetOne(p => p.CO_SU_CODE == _C_SUPPLIER.SU_CODE);
             if (_LK_CO_SU != null)
             {
                 m.CO_SU_EAMCODE = _LK_CO_SU.CO_SU_EAMCODE;
@@ -619,8 +619,8 @@ namespace BrateRex.Qx.Mobile.WebService
         /// <returns></returns>
         public BrateRex.Qx.Mobile.WebService.PhoneModel.Phone_C_PROJECT GetPhone_C_PROJECT(BrateRex.EHS.Domain.C_PROJECT _C_PROJECT, bool IsLoadList)
         {
-            Module.Common.Service.C_USER_Service cus = new Module.Common.Service.C_USER_Service();
-            Module.Common.Service.C_SUPPLIER_Service csd = new BrateRex.Qx.Module.Common.Service.C_SUPPLIER_Service();
+            Public.Organization.C_USER_Service cus = new Public.Organization.C_USER_Service();
+            Public.Organization.C_SUPPLIER_Service csd = new BrateRex.Qx.Public.Organization.C_SUPPLIER_Service();
             BrateRex.Qx.Mobile.WebService.PhoneModel.Phone_C_PROJECT _Model = new BrateRex.Qx.Mobile.WebService.PhoneModel.Phone_C_PROJECT();
             _Model.PROJECT_ID = _C_PROJECT.PROJECT_ID;
 
@@ -629,7 +629,7 @@ namespace BrateRex.Qx.Mobile.WebService
             _Model.COMPANY_ID = _C_PROJECT.COMPANY_ID;
             if (!string.IsNullOrEmpty(_C_PROJECT.COMPANY_ID))
             {
-                BrateRex.Qx.Module.Common.Domain.C_SUPPLIER _SUPPLIER_text = csd.GetOne(o => o.SU_CODE == _C_PROJECT.COMPANY_ID);
+                BrateRex.Qx.Public.Organization.C_SUPPLIER _SUPPLIER_text = csd.GetOne(o => o.SU_CODE == _C_PROJECT.COMPANY_ID);
                 if (_SUPPLIER_text != null)
                 {
                     _Model.COMPANY_NAME = _SUPPLIER_text.SU_NAME;
@@ -669,7 +669,7 @@ namespace BrateRex.Qx.Mobile.WebService
             _Model.SUPPLIER_NO = _C_PROJECT.SUPPLIER_NO;
             if (!string.IsNullOrEmpty(_C_PROJECT.SUPPLIER_NO))
             {
-                BrateRex.Qx.Module.Common.Domain.C_SUPPLIER _SUPPLIER = csd.GetOne(o => o.SU_CODE == _C_PROJECT.SUPPLIER_NO);
+                BrateRex.Qx.Public.Organization.C_SUPPLIER _SUPPLIER = csd.GetOne(o => o.SU_CODE == _C_PROJECT.SUPPLIER_NO);
                 if (_SUPPLIER != null)
                 {
                     _Model.SUPPLIER_NAME = _SUPPLIER.SU_NAME;
@@ -743,8 +743,8 @@ namespace BrateRex.Qx.Mobile.WebService
                 .OrderBy(a => a.PR_DC_ID).ToArray();
             string[] alTypes = alDocTypes.Select(p => p.PR_DC_TYPE).ToArray();
 
-            System.Collections.Generic.IList<BrateRex.Qx.Doc.Domain.LU_DC_TYPE> _LU_DC_TYPEs
-                = SC<BrateRex.Qx.Doc.Service.LU_DC_TYPE_Service>.I.GetList(p => alTypes.Contains(p.DC_TY_CODE) && p.DC_TY_CATEGORY == doc.Entity);
+            System.Collections.Generic.IList<BrateRex.Qx.Public.Config.LU_DC_TYPE> _LU_DC_TYPEs
+                = SC<BrateRex.Qx.Public.Config.LU_DC_TYPE_Service>.I.GetList(p => alTypes.Contains(p.DC_TY_CODE) && p.DC_TY_CATEGORY == doc.Entity);
             // The resource rows are also filtered by doc.ApNo, which this method never sets.
             // PS_CODE is matched against the project id, because Code and PrCode were both given
             // ProID above.
@@ -753,19 +753,19 @@ namespace BrateRex.Qx.Mobile.WebService
             var alPsNos = _C_PRORESOURCE_List.Select(p => p.PS_NO).ToArray();
             // All documents for the matching resources are loaded in one query, then split per
             // type and per resource in memory below. This avoids one query per resource.
-            System.Collections.Generic.IList<BrateRex.Qx.Module.Common.Domain.C_DOCUMENT> allDocs = SC<BrateRex.Qx.Module.Common.Service.C_DOCUMENT_Service>.I.GetList(p => alPsNos.Contains(p.DC_EN_CODE) && alTypes.Contains(p.DC_TYPE) && p.DC_EN_CATEGORY == doc.Entity);
+            System.Collections.Generic.IList<BrateRex.Qx.Public.Module.C_DOCUMENT> allDocs = SC<BrateRex.Qx.Public.Module.C_DOCUMENT_Service>.I.GetList(p => alPsNos.Contains(p.DC_EN_CODE) && alTypes.Contains(p.DC_TYPE) && p.DC_EN_CATEGORY == doc.Entity);
 
             System.Collections.Generic.List<BrateRex.Qx.Mobile.WebService.PhoneModel.VSMModel.Phone_LU_DC_TYPE> _Phone_LU_DC_TYPE_List = new System.Collections.Generic.List<BrateRex.Qx.Mobile.WebService.PhoneModel.VSMModel.Phone_LU_DC_TYPE>();
             BrateRex.Qx.Mobile.WebService.PhoneModel.VSMModel.Phone_LU_DC_TYPE _Phone_LU_DC_TYPE;
 
             System.Collections.Generic.List<BrateRex.EHS.Domain.C_PRORESOURCE> rp;
             BrateRex.Qx.Mobile.WebService.PhoneModel.VSMModel.Phone_C_Proresouce ResouceModel;
-            System.Collections.Generic.List<BrateRex.Qx.Module.Common.Domain.C_DOCUMENT> cds;
+            System.Collections.Generic.List<BrateRex.Qx.Public.Module.C_DOCUMENT> cds;
             string fileExtension;
 
             if (_LU_DC_TYPEs != null && _LU_DC_TYPEs.Count > 0)
             {
-                foreach (BrateRex.Qx.Doc.Domain.LU_DC_TYPE _LU_DC_TYPE in _LU_DC_TYPEs)
+                foreach (BrateRex.Qx.Public.Config.LU_DC_TYPE _LU_DC_TYPE in _LU_DC_TYPEs)
                 {
                     _Phone_LU_DC_TYPE = new PhoneModel.VSMModel.Phone_LU_DC_TYPE();
                     _Phone_LU_DC_TYPE.DC_TY_CATEGORY = _LU_DC_TYPE.DC_TY_CATEGORY;
@@ -795,7 +795,7 @@ namespace BrateRex.Qx.Mobile.WebService
                             ResouceModel.PS_COMPANY = _C_PRORESOURCE.PS_COMPANY;
 
                             cds = allDocs.Where(p => p.DC_TYPE == _LU_DC_TYPE.DC_TY_CODE && p.DC_EN_CODE == _C_PRORESOURCE.PS_NO).ToList();
-                            foreach (BrateRex.Qx.Module.Common.Domain.C_DOCUMENT _C_DOCUMENT in cds)
+                            foreach (BrateRex.Qx.Public.Module.C_DOCUMENT _C_DOCUMENT in cds)
                             {
                                 // Path.GetExtension returns an empty string when DC_PATH has no
                                 // extension, so the icon lookup below then gets an empty extension
@@ -901,7 +901,7 @@ namespace BrateRex.Qx.Mobile.WebService
                     _Model.SUPPLIER_ID = _Project.SUPPLIER_NO;
                     if (!_Project.SUPPLIER_NO.IsNullOrEmpty())
                     {
-                        BrateRex.Qx.Module.Common.Domain.C_SUPPLIER _SUPPLIER = SC<BrateRex.Qx.Module.Common.Service.C_SUPPLIER_Service>.I.GetOne(p => p.SU_CODE == _Project.SUPPLIER_NO);
+                        BrateRex.Qx.Public.Organization.C_SUPPLIER _SUPPLIER = SC<BrateRex.Qx.Public.Organization.C_SUPPLIER_Service>.I.GetOne(p => p.SU_CODE == _Project.SUPPLIER_NO);
                         if (_SUPPLIER != null)
                         {
                             _Model.SUPPLIER_NAME = _SUPPLIER.SU_NAME;
@@ -1041,7 +1041,7 @@ namespace BrateRex.Qx.Mobile.WebService
             _Model.AP_SUCODE = _C_APPLICATION.AP_SUCODE;
             if (!_C_APPLICATION.AP_SUCODE.IsNullOrEmpty())
             {
-                BrateRex.Qx.Module.Common.Domain.C_SUPPLIER _C_SUPPLIER = SC<BrateRex.Qx.Module.Common.Service.C_SUPPLIER_Service>.I.GetOne(b => b.SU_CODE == _C_APPLICATION.AP_SUCODE);
+                BrateRex.Qx.Public.Organization.C_SUPPLIER _C_SUPPLIER = SC<BrateRex.Qx.Public.Organization.C_SUPPLIER_Service>.I.GetOne(b => b.SU_CODE == _C_APPLICATION.AP_SUCODE);
                 if (_C_SUPPLIER != null)
                 {
                     _Model.SU_NAME = _C_SUPPLIER.SU_NAME;
@@ -1226,7 +1226,7 @@ namespace BrateRex.Qx.Mobile.WebService
             // An empty id or company gives an empty name, without a query.
             if (!DepartmentID.IsNullOrEmpty() && !companyid.IsNullOrEmpty())
             {
-                BrateRex.Qx.Doc.Domain.LU_US_DE _LU_US_DE = SC<BrateRex.Qx.Doc.Service.LU_US_DE_Service>.I.GetOne(p => p.DE_CODE == DepartmentID && p.DE_COMPANY == companyid);
+                BrateRex.Qx.Public.Organization.LU_US_DE _LU_US_DE = SC<BrateRex.Qx.Public.Organization.LU_US_DE_Service>.I.GetOne(p => p.DE_CODE == DepartmentID && p.DE_COMPANY == companyid);
                 if (_LU_US_DE != null)
                 {
                     strres = _LU_US_DE.DE_NAME;
@@ -1239,7 +1239,7 @@ namespace BrateRex.Qx.Mobile.WebService
             string strRes = string.Empty;
             if (!ZY_ID.IsNullOrEmpty() && !strCompanyID.IsNullOrEmpty())
             {
-                BrateRex.Qx.Module.Common.Domain.LU_SA_ZY _LU_SA_ZY = SC<BrateRex.Qx.Module.Common.Service.LU_SA_ZY_Service>.I.GetOne(a => a.LU_CODE == ZY_ID && a.COMPANYID == strCompanyID);
+                BrateRex.Qx.Public.Config.LU_SA_ZY _LU_SA_ZY = SC<BrateRex.Qx.Public.Config.LU_SA_ZY_Service>.I.GetOne(a => a.LU_CODE == ZY_ID && a.COMPANYID == strCompanyID);
                 if (_LU_SA_ZY != null)
                     strRes = _LU_SA_ZY.LU_DESC;
             }
@@ -1286,8 +1286,8 @@ namespace BrateRex.Qx.Mobile.WebService
             // AP_US_JOB may hold several title codes separated by commas. Their descriptions come
             // back in query order, joined with "<br>".
             string[] alJobs = obj.ToString().Split(',');
-            System.Collections.Generic.IList<BrateRex.Qx.Module.Common.Domain.LU_US_TITLE> luTitles
-                = SC<BrateRex.Qx.Module.Common.Service.LU_US_TITLE_Service>.I.GetList(p => alJobs.Contains(p.US_TI_CODE));
+            System.Collections.Generic.IList<BrateRex.Qx.Public.Module.LU_US_TITLE> luTitles
+                = SC<BrateRex.Qx.Public.Module.LU_US_TITLE_Service>.I.GetList(p => alJobs.Contains(p.US_TI_CODE));
             return string.Join("<br>", luTitles.Select(p => p.US_TI_DESCRIPTION).ToArray());
         }
 

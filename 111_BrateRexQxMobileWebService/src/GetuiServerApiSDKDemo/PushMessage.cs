@@ -21,6 +21,8 @@ using BrateRex.Qx.Permit.Domain;
 using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 using T_GROUP_Service = BrateRex.Qx.Public.Organization.T_GROUP_Service;
+using BrateRex.Qx.ERP.Helper;
+using T_ACCOUNT_GROUP_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_GROUP_Service;
 
 namespace GetuiServerApiSDKDemo
 {
@@ -625,7 +627,7 @@ namespace GetuiServerApiSDKDemo
                     PENO = SA_WO_SD.WO_SD_NO_P;
                     WO_SD_NO_P = SA_WO_SD.WO_SD_DE;
                     //推送内容
-                    var LK_LV_NM = SC<LK_LV_NM_Service>.I.GetOne(o => o.ID == LEVEL);
+                    var LK_LV_NM = SC<LK_LV_NM_Service>.I.GetOne(o => o.ID.ToString("0.####") == LEVEL);
                     if (LK_LV_NM != null)
                     {
                         if (Convert.ToInt32(LK_LV_NM.FRACTION) >= Convert.ToInt32(AppSendValue))

@@ -7,6 +7,7 @@ using System.Text;
 using BrateRex.Qx.Extensions;
 using BrateRex.Qx.ORM.OpenAccess;
 using BrateRex.Qx.Sms;
+using SendWeiXin = BrateRex.Qx.Workflow.SendWeiXin;
 
 namespace BrateRex.Qx.Mobile.WebService.Monitor
 {
@@ -331,7 +332,7 @@ namespace BrateRex.Qx.Mobile.WebService.Monitor
             // monitoring.
             try
             {
-                BrateRex.Qx.Module.Common.Domain.SYS_LOG sysLog = new BrateRex.Qx.Module.Common.Domain.SYS_LOG()
+                BrateRex.Qx.Public.Module.SYS_LOG sysLog = new BrateRex.Qx.Public.Module.SYS_LOG()
                 {
                     TYPE = type,
                     USERID = "Server",
