@@ -27255,3 +27255,16 @@ ALTER TABLE c_proresource ADD COLUMN PS_ID varchar(20), ADD COLUMN PS_CONTR varc
 ALTER TABLE v_c_application ADD COLUMN AP_STATE int;
 ALTER TABLE c_document ADD COLUMN DC_EN_ID varchar(50);
 ALTER TABLE c_application ADD COLUMN SY_UB varchar(20), ADD COLUMN SY_US datetime;
+
+-- 111 (mobile web services, EHS half): a work order's check-in points (LK_WK_PA), read and
+-- updated by EHSMobileHelper.
+CREATE TABLE lk_wk_pa (
+  PL_WK_NO_P varchar(50) NOT NULL,
+  NO_AR_ID varchar(50) NOT NULL,
+  PA_US_ID varchar(50),
+  PA_RA_DT datetime,
+  PA_ST_ID varchar(50),
+  PRIMARY KEY (PL_WK_NO_P, NO_AR_ID)
+);
+-- LK_CO_SU (087) columns its class maps that the table lacked; VSMWebService reads a vendor's link.
+ALTER TABLE lk_co_su ADD COLUMN CO_IFGROUP int, ADD COLUMN CO_RAISEDATE datetime, ADD COLUMN CO_RAISER varchar(40), ADD COLUMN CO_SU_HG int NOT NULL DEFAULT 0, ADD COLUMN CO_SU_MINUS double, ADD COLUMN CO_SU_PLUS double, ADD COLUMN CO_SU_SCORE int, ADD COLUMN IFSYNEAM varchar(20);
