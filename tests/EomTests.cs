@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Globalization;
 using System.Linq;
 using System.Runtime.Remoting.Messaging;
 using System.Threading;
@@ -109,10 +110,12 @@ namespace BrateRex.Tests
         [Fact]
         public void WorkFlowHelperStartsARecordsFlowAndSendsItToTheNextHandler()
         {
-            string bill = Key("EW"), clerk = Key("U"), handler = Key("U");
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CN"); // the site's (web.config)
+            string bill = Key("EW"), clerk = Key("U"), handler = Key("U"), depart = Key("D");
+            Sql("INSERT INTO lu_us_de (DE_CODE, DE_NAME, DE_COMPANY, DE_LEVEL) VALUES (@p0, '运行部', 'C01', 1)", depart);
             LoginInfo.CompanyCode = "C01";
             LoginInfo.UserId = LoginInfo.UserName = clerk;
-            LoginInfo.DepartCode = "D01";
+            LoginInfo.DepartCode = depart;
 
             Assert.True(WorkFlowHelper.StartWorkFlow("1001", bill, false));
             Assert.Equal("开始", WorkFlowHelper.GetNodeName("1001", "C01", bill));
