@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" Class="BrateRex.Qx.SafetyMaximo.InterfaceNew.LdapHelper.LDAP_Test_Handler" %>
