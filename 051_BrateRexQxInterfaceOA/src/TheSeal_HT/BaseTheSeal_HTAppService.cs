@@ -6,6 +6,8 @@ using BrateRex.Qx.GalsaVel.Application.Public.Form;
 using BrateRex.Qx.GalsaVel.Application.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.OA.OAPublic;
 using BrateRex.Qx.GalsaVel.Application.Module.OA.OAPublic.Dto;
+using IGetFLOW_RUN_DATADto = BrateRex.Qx.GalsaVel.Application.Module.OA.OAPublic.Dto.IGetFLOW_RUN_DATADto;
+using OGetFLOW_RUN_DATADto = BrateRex.Qx.GalsaVel.Application.Module.OA.OAPublic.Dto.OGetFLOW_RUN_DATADto;
 
 namespace BrateRex.Qx.Interface.OA.TheSeal_HT
 {

@@ -11,7 +11,7 @@ namespace BrateRex.Qx.Interface.OA.Vehicle
     /// casts below require that implementation to also implement IFormAppService and
     /// IOAPublicService.
     /// </summary>
-    public class BaseVehicleAppService : BaseAppService, IVehicleAppService, IFormAppService, IOAPublicService
+    public partial class BaseVehicleAppService : BaseAppService, IVehicleAppService, IFormAppService, IOAPublicService
     {
         IVehicleAppService _IVehicleAppService;
         /// <summary>

@@ -26,7 +26,7 @@ namespace BrateRex.Qx.Interface.OA.BusinessTravel.AppService
     /// <summary>
     /// 出差流程服务
     /// </summary>
-    public class BusinessTravelAppServiceYX:WorkFlowSrvBase, IBusinessTravelAppService, IFormAppService, IOAPublicService
+    public partial class BusinessTravelAppServiceYX:WorkFlowSrvBase, IBusinessTravelAppService, IFormAppService, IOAPublicService
     {
         /// <summary>
         /// 创建审批记录（新建、审批、驳回等对应的审批模型对象）

@@ -19,7 +19,7 @@ using BrateRex.Qx.GalsaVel.Application.Module.OA.OAPublic;
 using System.Web.Script.Serialization;
 using System.IO;
 using System.Runtime.Serialization.Json;
-using BrateRex.Qx.GalsaVel.Application.Module.OA.JointlySign.PhoneModel.PhoneWorkFlow;
+using static BrateRex.Qx.GalsaVel.Application.Module.OA.JointlySign.PhoneModel.PhoneWorkFlow;
 
 
 namespace BrateRex.Qx.Interface.OA.JointlySign.AppService

@@ -310,7 +310,7 @@ namespace BrateRex.Qx.Interface.OA.Meeting.AppService
         /// </summary>
         /// <param name="_IGetFLOW_RUNDto">参数对象</param>
         /// <returns>返回结果</returns>
-        public OGetFLOW_RUNDto GetNetworkList(IGetFLOW_RUNDto _IGetFLOW_RUNDto)
+        public OGetFLOW_RUNDto GetMeetingList(IGetFLOW_RUNDto _IGetFLOW_RUNDto)
         {
 
             OGetFLOW_RUNDto _OGetFLOW_RUNDto = new OGetFLOW_RUNDto();

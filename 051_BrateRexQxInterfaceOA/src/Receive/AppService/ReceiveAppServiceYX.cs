@@ -30,7 +30,7 @@ namespace BrateRex.Qx.Interface.OA.Receive.AppService
     /// <summary>
     /// 收文模块
     /// </summary>
-    public class ReceiveAppServiceYX : WorkFlowSrvBase, IReceiveAppService, IFormAppService, IOAPublicService
+    public partial class ReceiveAppServiceYX : WorkFlowSrvBase, IReceiveAppService, IFormAppService, IOAPublicService
     {
         /// <summary>
         /// 获取收文数据

@@ -23,7 +23,7 @@ namespace BrateRex.Qx.Interface.OA.Send.AppService
     /// <summary>
     /// 阅知公文OA接口
     /// </summary>
-    public class SendAppServiceYX : WorkFlowSrvBase, ISendAppService, IFormAppService, IOAPublicService
+    public partial class SendAppServiceYX : WorkFlowSrvBase, ISendAppService, IFormAppService, IOAPublicService
     {
 
         #region 查看公文

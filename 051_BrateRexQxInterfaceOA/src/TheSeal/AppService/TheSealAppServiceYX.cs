@@ -25,7 +25,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal.AppService
     /// connection setting. Each entry point also catches exceptions and returns them in Content
     /// instead of throwing.
     /// </summary>
-    public class TheSealAppServiceYX : WorkFlowSrvBase, ITheSealAppService,
+    public partial class TheSealAppServiceYX : WorkFlowSrvBase, ITheSealAppService,
         BrateRex.Qx.GalsaVel.Application.Public.Form.IFormAppService,
         BrateRex.Qx.GalsaVel.Application.Module.OA.OAPublic.IOAPublicService
     {

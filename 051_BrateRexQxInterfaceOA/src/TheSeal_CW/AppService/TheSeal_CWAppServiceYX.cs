@@ -19,6 +19,8 @@ using BrateRex.Qx.GalsaVel.Application.Module.OA.TheSeal_CW.PhoneModel;
 using System.Runtime.Serialization.Json;
 using System.IO;
 using System.Web.Script.Serialization;
+using IGetFLOW_RUN_DATADto = BrateRex.Qx.GalsaVel.Application.Module.OA.OAPublic.Dto.IGetFLOW_RUN_DATADto;
+using OGetFLOW_RUN_DATADto = BrateRex.Qx.GalsaVel.Application.Module.OA.OAPublic.Dto.OGetFLOW_RUN_DATADto;
 
 namespace BrateRex.Qx.Interface.OA.TheSeal_CW.AppService
 {

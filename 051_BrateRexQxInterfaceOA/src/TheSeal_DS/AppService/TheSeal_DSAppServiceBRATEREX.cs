@@ -8,6 +8,8 @@ using BrateRex.Qx.GalsaVel.Application.Public.Form;
 using BrateRex.Qx.OA.BLL;
 using BrateRex.Qx.OA.DAL;
 using BrateRex.Qx.Workflow;
+using IGetFLOW_RUN_DATADto = BrateRex.Qx.GalsaVel.Application.Module.OA.OAPublic.Dto.IGetFLOW_RUN_DATADto;
+using OGetFLOW_RUN_DATADto = BrateRex.Qx.GalsaVel.Application.Module.OA.OAPublic.Dto.OGetFLOW_RUN_DATADto;
 
 namespace BrateRex.Qx.Interface.OA.TheSeal_DS.AppService
 {

@@ -23,6 +23,8 @@ using BrateRex.Qx.Sys.BLL;
 using System.Collections;
 using BrateRex.Qx.OA.BLL;
 using BrateRex.Qx.OA.Domain;
+using IGetFLOW_RUN_DATADto = BrateRex.Qx.GalsaVel.Application.Module.OA.OAPublic.Dto.IGetFLOW_RUN_DATADto;
+using OGetFLOW_RUN_DATADto = BrateRex.Qx.GalsaVel.Application.Module.OA.OAPublic.Dto.OGetFLOW_RUN_DATADto;
 
 
 

@@ -16,7 +16,7 @@ namespace BrateRex.Qx.Interface.OA.Vehicle.AppService
     /// <summary>
     /// 数据适配
     /// </summary>
-    public class VehicleAppServiceBRATEREX : WorkFlowSrvBase, IVehicleAppService, IFormAppService, IOAPublicService
+    public partial class VehicleAppServiceBRATEREX : WorkFlowSrvBase, IVehicleAppService, IFormAppService, IOAPublicService
     {
         /// <summary>
         /// 获取车辆信息

@@ -19,8 +19,9 @@ namespace BrateRex.Qx.Interface.OA.Vehicle.AppService
     using BrateRex.Qx.Workflow.BLL;
     using BrateRex.Qx.Workflow.Domain;
     using PublicDto = BrateRex.Qx.GalsaVel.Application.Module.OA.OAPublic.Dto;
+    using PhoneModel = BrateRex.Qx.GalsaVel.Application.Module.OA.Vehicle.PhoneModel;
 
-    internal class VehicleAppServiceYX : WorkFlowSrvBase, IVehicleAppService, IFormAppService, IOAPublicService
+    internal partial class VehicleAppServiceYX : WorkFlowSrvBase, IVehicleAppService, IFormAppService, IOAPublicService
     {
         public OGetFLOW_RUN_DATADto GetVehicleInfo(IGetFLOW_RUN_DATADto _IGetFLOW_RUN_DATADto)
         {
