@@ -15,6 +15,7 @@ using System.Web;
 using BrateRex.Qx.Security.Domain;
 using BrateRex.Qx.Security.BLL;
 using System.IO;
+using AttachmentBll = BrateRex.Qx.OA.BLL.AttachmentBll;
 
 namespace BrateRex.Qx.Interface.OA.Public
 {

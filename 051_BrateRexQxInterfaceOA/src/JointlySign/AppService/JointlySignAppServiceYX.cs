@@ -254,7 +254,7 @@ namespace BrateRex.Qx.Interface.OA.JointlySign.AppService
                 PubClass.StrConnectionString = ConfigurationManager.AppSettings["connectionStringOA_YX"];
 
                 //获取
-                string wfList = this.GetUserAddWorkFlowListByReturnString(_IGetWFListDto.AccountID, _IGetWFListDto.EntityID, _IGetWFListDto.ModuleID, FormTitle: EscapeSql(_IGetWFListDto.FormTitle) + "%' and awf.state like'等待办理", selectMode: _IGetWFListDto.SelectMode, beginDate: "", pageSize: _IGetWFListDto.PageSize, pageIndex: _IGetWFListDto.PageIndex);
+                string wfList = this.GetUserAddWorkFlowListByReturnString(_IGetWFListDto.AccountID, _IGetWFListDto.EntityID, _IGetWFListDto.ModuleID, FormTitle: EscapeSql(_IGetWFListDto.FormTitle) + "%' and awf.state like'等待办理", SelectMode: _IGetWFListDto.SelectMode, NewTime: "", PageSize: _IGetWFListDto.PageSize, PageIndex: _IGetWFListDto.PageIndex);
 
                 JavaScriptSerializer serializer = new JavaScriptSerializer();
 
