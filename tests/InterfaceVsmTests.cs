@@ -1,6 +1,7 @@
 // The VSM Interface part (058, vendor safety from the phone): a project approved through
-// ProjectAppServiceBRATEREX's WorkFlowSrvBase methods, vendors and their workers through
-// BaseSupplierAppService and BaseVenUserAppService, on MariaDB.
+// BaseProjectAppService (ProjectAppServiceBRATEREX's WorkFlowSrvBase methods), vendors and their
+// workers through BaseSupplierAppService and BaseVenUserAppService, users through
+// BaseGeneralAppService, on MariaDB.
 using System;
 using System.Configuration;
 using System.Globalization;
@@ -8,7 +9,9 @@ using System.Threading;
 using BrateRex.Qx.GalsaVel.Application.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.VSM.Supplier.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.VSM.VenUser.Dto;
-using BrateRex.Qx.Interface.VSM.Project.AppService;
+using BrateRex.Qx.GalsaVel.Application.Module.VSM.General.Dto;
+using BrateRex.Qx.Interface.VSM.General;
+using BrateRex.Qx.Interface.VSM.Project;
 using BrateRex.Qx.Interface.VSM.Supplier;
 using BrateRex.Qx.Interface.VSM.VenUser;
 using BrateRex.Qx.Workflow;
@@ -63,13 +66,21 @@ namespace BrateRex.Tests
             return wf.FlowState + "@" + wf.NodeID;
         }
 
+        static BaseProjectAppService Projects()
+        {
+            var service = new BaseProjectAppService { CompanyID = "BRATEREX" };
+            service.CreateAppService();
+            return service;
+        }
+
         // The approval of the user's step, naming who handles the next one.
         static IApproveDto Approval(string project, string account, string next, string nextUser = "")
         {
             return new IApproveDto { Account = account, RealName = account, JbUserID = nextUser, JbUserName = nextUser, EntityID = "VSM_Project", NextNodeID = next, BusinessID = project, CompanyID = Site, SpContent = "同意", ApproveType = 1 };
         }
 
-        // 058: a vendor's project sent on from the phone moves through its flow, and each step
+        // 058: a vendor's project sent on from the phone (BaseProjectAppService, whose BRATEREX service
+        // approves through its WorkFlowSrvBase methods) moves through its flow, and each step
         // writes the node reached as the project's and its start application's status; only the
         // handler named for a step may approve it.
         [Fact]
@@ -80,17 +91,17 @@ namespace BrateRex.Tests
             Sql("INSERT INTO c_application (AP_NO, AP_TYPE, AP_STATUS, AP_PROJECT, AP_COMPANY, DELETEFLAG) VALUES (@p0, 0, 1, @p1, @p2, 0)", application, project, Site);
             Assert.True(new WorkFlowPublic().StartNewWorkFlow("VSM_Project", flow, project, Site, "zhangsan", "zhangsan", DateTime.Now, "", "zhangsan", "zhangsan"));
 
-            var reply = new ProjectAppServiceBRATEREX().NewApproveAndRejectModle(Approval(project, "zhangsan", "2", "lisi"));
+            var reply = Projects().NewApproveAndRejectModle(Approval(project, "zhangsan", "2", "lisi"));
             Assert.Equal("true", reply.ApproveResult);
             Assert.Equal("等待办理@2", State("VSM_Project", project));
             Assert.Equal("2", Sql("SELECT PROJECT_STATUS FROM c_project WHERE PROJECT_ID = @p0", project));
             Assert.Equal(2, Convert.ToInt32(Sql("SELECT AP_STATUS FROM c_application WHERE AP_NO = @p0", application)));
 
-            reply = new ProjectAppServiceBRATEREX().NewApproveAndRejectModle(Approval(project, "wangwu", "3"));
+            reply = Projects().NewApproveAndRejectModle(Approval(project, "wangwu", "3"));
             Assert.Equal("当前用户没有此步骤的审批权限", reply.Content);
             Assert.Equal("等待办理@2", State("VSM_Project", project));
 
-            reply = new ProjectAppServiceBRATEREX().NewApproveAndRejectModle(Approval(project, "lisi", "3"));
+            reply = Projects().NewApproveAndRejectModle(Approval(project, "lisi", "3"));
             Assert.Equal("true", reply.ApproveResult);
             Assert.Equal("正常结束@3", State("VSM_Project", project));
             Assert.Equal("3", Sql("SELECT PROJECT_STATUS FROM c_project WHERE PROJECT_ID = @p0", project));
@@ -102,7 +113,7 @@ namespace BrateRex.Tests
         {
             string project = NewKey("PJ");
             Sql("INSERT INTO c_project (PROJECT_ID, COMPANY_ID, PROJECT_STATUS) VALUES (@p0, @p1, '1')", project, Site);
-            var reply = new ProjectAppServiceBRATEREX().NewApproveAndRejectModle(Approval(project, "zhangsan", "2"));
+            var reply = Projects().NewApproveAndRejectModle(Approval(project, "zhangsan", "2"));
             Assert.Equal(MsgState.GreatError, reply.State);
             Assert.Equal("流程未启动", reply.Content);
             Assert.Equal("1", Sql("SELECT PROJECT_STATUS FROM c_project WHERE PROJECT_ID = @p0", project));
@@ -152,6 +163,28 @@ namespace BrateRex.Tests
             var refused = Workers().UpdateUsInfo(new IUpdateUsInfoDto { US_NAME = "赵六", VU_IDCARDS = card });
             Assert.Equal(MsgState.Error, refused.State);
             Assert.Equal("该身份证用户在系统中已存在，请该用户登录系统后申请到本公司入职！", refused.Content);
+        }
+
+        static BaseGeneralAppService General()
+        {
+            var service = new BaseGeneralAppService { CompanyID = "BRATEREX" };
+            service.CreateAppService();
+            return service;
+        }
+
+        // The phone's user list of a department narrowed to a team named by its code (RE_TM_CC):
+        // only the department's members of that team come back.
+        [Fact]
+        public void UserListOfADepartmentIsNarrowedToTheTeamNamedByItsCode()
+        {
+            string dept = NewKey("DE"), team = NewKey("TM"), code = NewKey("CC"), member = NewKey("US"), other = NewKey("US");
+            Sql("INSERT INTO cm_re_tm (RE_TM_NO_P, RE_TM_DE, RE_TM_CC, DELETEFLAG) VALUES (@p0, '检修一班', @p1, 0)", team, code);
+            Sql("INSERT INTO c_user (US_CODE, US_ID, US_NAME, US_DEPARTID, US_TM_ID, DELETEFLAG) VALUES (@p0, @p0, '班员', @p1, @p2, 0)", member, dept, team);
+            Sql("INSERT INTO c_user (US_CODE, US_ID, US_NAME, US_DEPARTID, US_TM_ID, DELETEFLAG) VALUES (@p0, @p0, '他人', @p1, 'TMX', 0)", other, dept);
+
+            Assert.Equal(2, General().GetUserList(new IGetCuserDto { DE_CODE = dept })._Phone_C_User_List.Count);
+            var users = General().GetUserList(new IGetCuserDto { DE_CODE = dept, RE_TM_CC = code })._Phone_C_User_List;
+            Assert.Equal(member, Assert.Single(users).US_CODE);
         }
     }
 }
