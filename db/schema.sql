@@ -27202,3 +27202,13 @@ CREATE TABLE lk_wk_pa (
 );
 -- LK_CO_SU (087) columns its class maps that the table lacked; VSMWebService reads a vendor's link.
 ALTER TABLE lk_co_su ADD COLUMN CO_IFGROUP int, ADD COLUMN CO_RAISEDATE datetime, ADD COLUMN CO_RAISER varchar(40), ADD COLUMN CO_SU_HG int NOT NULL DEFAULT 0, ADD COLUMN CO_SU_MINUS double, ADD COLUMN CO_SU_PLUS double, ADD COLUMN CO_SU_SCORE int, ADD COLUMN IFSYNEAM varchar(20);
+
+-- 111 (EHS half): the work-order type's remark and the work-standard names EHSMobileHelper shows.
+ALTER TABLE lu_no_ty ADD COLUMN NO_TY_RE varchar(200);
+CREATE TABLE cm_ta_ws_ca (
+  TA_WS_CO varchar(50) NOT NULL,
+  TA_WS_CA varchar(200),
+  DELETEFLAG int,
+  COMPANYID varchar(50),
+  PRIMARY KEY (TA_WS_CO)
+);

@@ -25,5 +25,9 @@ namespace BrateRex.Qx.Module.Common.Domain
 
         [Telerik.OpenAccess.Column("NO_TY_TY", IsNullable = true, Length = 50)]
         public string NO_TY_TY { get; set; }
+
+        // The type's remark, which the phone shows with a work order of this type.
+        [Telerik.OpenAccess.Column("NO_TY_RE", IsNullable = true, Length = 200)]
+        public string NO_TY_RE { get; set; }
     }
 }

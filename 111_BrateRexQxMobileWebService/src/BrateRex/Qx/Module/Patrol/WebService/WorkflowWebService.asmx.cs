@@ -261,7 +261,7 @@ namespace BrateRex.Qx.Module.Patrol.WebService
                         foreach (OA_ADDWORKFLOW ADW in WaitApproveList)
                         {
                             string WF_WHICH_MOD = ADW.FORMID;
-                            string[] Order = _EHSMobileHelper.GetWorkOrder(Account, a.AD_BI_NO, a.FORMID, a.COMPANYID, SelectMode, out TopCount).Split('/');
+                            string[] Order = _EHSMobileHelper.GetWorkOrder(Account, a.AD_BI_NO, a.FORMID, a.COMPANYID, SelectMode, ref TopCount).Split('/');
                             if (Order.Count() > 1)
                             {
                                 a.FORMTITLE = Order[0];
@@ -275,7 +275,7 @@ namespace BrateRex.Qx.Module.Patrol.WebService
                     }
                     else
                     {
-                        a.FORMTITLE = _EHSMobileHelper.GetWorkOrder(Account, a.AD_BI_NO, a.FORMID, a.COMPANYID, SelectMode, out TopCount);
+                        a.FORMTITLE = _EHSMobileHelper.GetWorkOrder(Account, a.AD_BI_NO, a.FORMID, a.COMPANYID, SelectMode, ref TopCount);
 
                         if (TopCount == 1)
                         {
@@ -285,7 +285,7 @@ namespace BrateRex.Qx.Module.Patrol.WebService
                 }
                 else
                 {
-                    a.FORMTITLE = _EHSMobileHelper.GetWorkOrder(Account, a.AD_BI_NO, a.FORMID, a.COMPANYID, SelectMode, out TopCount);
+                    a.FORMTITLE = _EHSMobileHelper.GetWorkOrder(Account, a.AD_BI_NO, a.FORMID, a.COMPANYID, SelectMode, ref TopCount);
                     if (TopCount == 1)
                     {
                         a.SEQUENCE = "1";
