@@ -27195,3 +27195,24 @@ ALTER TABLE lk_sa_bz ADD COLUMN US_BH_TY varchar(50);
 CREATE TABLE lu_op_cg (
   LU_CODE varchar(50) NOT NULL PRIMARY KEY, LU_DESC varchar(50), COMPANYID varchar(50), DELETEFLAG int(11)
 );
+-- 101 (h18): the group's master-data views that SynUpdateHelper copies into the local tables
+-- (tables here), and the team columns it copies
+CREATE TABLE c_user_view LIKE c_user;
+CREATE TABLE cm_re_tm_view (
+  RE_TM_NO_P varchar(50) NOT NULL PRIMARY KEY, RE_TM_DE varchar(255), RE_TM_BU varchar(255), RE_TM_SR varchar(255),
+  RE_TM_O1 varchar(255), RE_TM_O2 varchar(255), RE_TM_CC varchar(255), RE_TM_MB varchar(255), SY_COUNTER int(11),
+  RE_TM_VE varchar(255), SY_IB varchar(255), SY_IS varchar(255), SY_UB varchar(255), SY_US varchar(255),
+  DELETEID varchar(255), DELETEFLAG int(11), DELETEDATE datetime, CM_TIMESTAMP datetime, SY_AS varchar(255),
+  SY_FI_DA datetime, COMPANY_ID varchar(50)
+);
+CREATE TABLE lk_us_st_view (
+  US_ST_US_ID varchar(50) NOT NULL, US_ST_ST_ID varchar(50) NOT NULL, COMPANYID varchar(50),
+  PRIMARY KEY (US_ST_US_ID, US_ST_ST_ID)
+);
+ALTER TABLE cm_re_tm ADD COLUMN IF NOT EXISTS RE_TM_SR varchar(255), ADD COLUMN IF NOT EXISTS RE_TM_O1 varchar(255),
+  ADD COLUMN IF NOT EXISTS RE_TM_O2 varchar(255), ADD COLUMN IF NOT EXISTS RE_TM_CC varchar(20),
+  ADD COLUMN IF NOT EXISTS RE_TM_MB varchar(255), ADD COLUMN IF NOT EXISTS SY_IB varchar(255),
+  ADD COLUMN IF NOT EXISTS SY_IS varchar(255), ADD COLUMN IF NOT EXISTS SY_UB varchar(255),
+  ADD COLUMN IF NOT EXISTS SY_US varchar(255), ADD COLUMN IF NOT EXISTS DELETEID varchar(255),
+  ADD COLUMN IF NOT EXISTS DELETEDATE datetime, ADD COLUMN IF NOT EXISTS CM_TIMESTAMP datetime,
+  ADD COLUMN IF NOT EXISTS SY_AS varchar(255), ADD COLUMN IF NOT EXISTS SY_FI_DA datetime;

@@ -197,5 +197,89 @@ namespace BrateRex.Tests
                 Sql("DELETE FROM c_user WHERE US_CODE = @p0", code);
             }
         }
+            // The job of web/Interface/SynchronizationXYJK.asmx (XYJK_C_USER): the plant's people read
+        // from the EAM are written into C_USER; a user whose code differs only in case is replaced
+        // by the EAM's spelling, and a person the EAM lists as inactive is stored deleted.
+        [Fact]
+        public void XyjkPersonSyncReplacesTheUserAndStoresInactivePeopleDeleted()
+        {
+            string key = Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+            string code = "XJ" + key, gone = "XG" + key;
+            Sql("INSERT INTO c_user (US_CODE, US_NAME, US_COMPANY, DELETEFLAG) VALUES (@p0, 'old', 'C01', 0)", code.ToLower());
+            string persons = "<result><resultdata><totalcount>2</totalcount><data><persons>"
+                + "<person><personid>" + code + "</personid><displayname>Name" + key + "</displayname><postname>op</postname>"
+                + "<departnum>D1</departnum><departname>Ops</departname><phone>123</phone><status>活动</status></person>"
+                + "<person><personid>" + gone + "</personid><displayname>Gone</displayname><postname>op</postname>"
+                + "<departnum>D1</departnum><departname>Ops</departname><phone>1</phone><status>不活动</status></person>"
+                + "</persons></data></resultdata></result>";
+            string envelope = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
+                + "<queryResponse xmlns=\"http://mam-vendor.example/mam/webservice/common/service/commonservice\"><out>"
+                + System.Security.SecurityElement.Escape(persons) + "</out></queryResponse></soap:Body></soap:Envelope>";
+            try
+            {
+                using (var maximo = new MaximoStandIn(r => envelope, "text/xml; charset=utf-8"))
+                {
+                    new SynchronizationXYJK().XYJK_CUSER_Synchronization(1, 10, "CRPXJ", "2026-01-05");
+                    object deleted = null;
+                    for (int i = 0; i < 100 && deleted == null; i++)
+                    {
+                        Thread.Sleep(200);
+                        deleted = Scalar("SELECT DELETEFLAG FROM c_user WHERE US_CODE = @p0 AND US_COMPANY = 'CRPXJ'", gone);
+                    }
+                    Assert.Equal(1, Convert.ToInt32(deleted));
+                    Assert.Equal("Name" + key, Scalar("SELECT US_NAME FROM c_user WHERE US_CODE = @p0 AND US_COMPANY = 'CRPXJ' AND DELETEFLAG = 0", code));
+                    Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM c_user WHERE US_CODE = @p0", code)));
+                    string got;
+                    Assert.True(maximo.Requests.TryDequeue(out got));
+                    Assert.Contains("QUERYPERSON", got);
+                }
+            }
+            finally
+            {
+                Sql("DELETE FROM c_user WHERE US_CODE IN (@p0, @p1)", code, gone);
+            }
+        }
+
+        static string Md5Hex(string text)
+        {
+            var sb = new StringBuilder();
+            foreach (byte b in System.Security.Cryptography.MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(text)))
+                sb.AppendFormat("{0:X2}", b);
+            return sb.ToString();
+        }
+
+        // The job of web/InterfaceNew/LdapWebService.asmx (synchronism): the identity system's
+        // CREATE message makes the employee's C_USER and T_ACCOUNT rows, DELETE marks the user
+        // deleted; a caller without the service's password is refused and nothing is written.
+        [Fact]
+        public void IdentityPushCreatesAndDeletesTheEmployee()
+        {
+            string key = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string uid = "LD" + key;
+            string user = "<uid>" + uid + "</uid><password>pw" + key + "</password><name>Name" + key + "</name>"
+                + "<email>" + uid + "@corp.example</email><mobile>139</mobile><deptid>1000547</deptid><memo>head office</memo>";
+            var ldap = new BrateRex.Qx.SafetyMaximo.InterfaceNew.LdapWebService();
+            try
+            {
+                string refused = ldap.synchronism("admin", "wrong", "<request><operation-type>CREATE</operation-type>" + user + "</request>");
+                Assert.Contains("E0003000", refused);
+                Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM c_user WHERE US_CODE = @p0", uid)));
+
+                string pwd = Md5Hex("YOUR_SERVICE_PASSWORD");
+                string created = ldap.synchronism("admin", pwd, "<request><operation-type>CREATE</operation-type>" + user + "</request>");
+                Assert.Contains("S000A000", created);
+                Assert.Equal("Name" + key, Scalar("SELECT US_NAME FROM c_user WHERE US_CODE = @p0 AND US_COMPANY = 'C01' AND DELETEFLAG = 0", uid));
+                Assert.Equal("pw" + key, Scalar("SELECT ACCOUNT_PWD FROM t_account WHERE ACCOUNT_NAME = @p0 AND ACCOUNT_COMPANY = 'C01'", uid));
+
+                Assert.Contains("S000A000", ldap.synchronism("admin", pwd, "<request><operation-type>DELETE</operation-type>" + user + "</request>"));
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT DELETEFLAG FROM c_user WHERE US_CODE = @p0", uid)));
+            }
+            finally
+            {
+                Sql("DELETE FROM c_user WHERE US_CODE = @p0", uid);
+                Sql("DELETE FROM t_account WHERE ACCOUNT_NAME = @p0", uid);
+            }
+        }
     }
+
 }

@@ -83,7 +83,7 @@ namespace ImApiDotNet
         private string getConnectStr()
         {
             string strConfigFilePath = Assembly.GetExecutingAssembly().GetName().CodeBase;
-            strConfigFilePath = strConfigFilePath.Remove(0, 8);
+            strConfigFilePath = new Uri(strConfigFilePath).LocalPath;
             strConfigFilePath = strConfigFilePath.Remove(strConfigFilePath.Length - 4, 4);
             strConfigFilePath += ".config";
             XmlDocument xDoc = new XmlDocument();

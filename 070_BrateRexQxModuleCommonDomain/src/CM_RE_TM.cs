@@ -7,7 +7,7 @@ namespace BrateRex.Qx.Module.Common.Domain
     /// </summary>
     [Serializable]
     [Telerik.OpenAccess.Table("CM_RE_TM")]
-    public class CM_RE_TM
+    public partial class CM_RE_TM
     {
         [Telerik.OpenAccess.Column("RE_TM_NO_P", IsPrimaryKey = true, Length = 50)]
         public string RE_TM_NO_P { get; set; }

@@ -1,0 +1,127 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Threading;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+namespace BrateRex.Tests
+{
+    /// <summary>
+    /// The outside gateways the program sends to: 004's SMS gateway client (APIClient, its address
+    /// in BrateRex.Qx.Safety.Web.config beside the assembly: 127.0.0.1:8191) as its senders use it. The test runs
+    /// the gateway's side there, recording each SOAP call and answering as the gateway does.
+    /// </summary>
+    public class SyncTests
+    {
+        static object Sql(string sql, params object[] args)
+        {
+            using (var cn = new MySqlConnection(System.Configuration.ConfigurationManager.AppSettings["connectionString"]))
+            using (var cmd = new MySqlCommand(sql, cn))
+            {
+                cn.Open();
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        // The job of web/InterfaceNew/SynUpdateWebService.asmx (101's SynUpdateHelper): the tables
+        // a company lists in its "SynUpdateTables" option are brought up to the group's views; a
+        // team the view adds is inserted, a team it changed is updated, a user's stations are added.
+        [Fact]
+        public void SynUpdateCopiesTheGroupViewsIntoTheLocalTables()
+        {
+            string key = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string company = "SU" + key, team = "TM" + key, user = "SU" + key;
+            Sql("INSERT INTO t_optionscentral (COMPANYID, STROPTION, STRVALUE) VALUES (@p0, 'SynUpdateTables', 'CM_RE_TM,LK_US_ST')", company);
+            Sql("INSERT INTO cm_re_tm_view (RE_TM_NO_P, RE_TM_DE, RE_TM_MB, COMPANY_ID) VALUES (@p0, 'new team', 'm1', @p1)", team, company);
+            Sql("INSERT INTO lk_us_st_view (US_ST_US_ID, US_ST_ST_ID, COMPANYID) VALUES (@p0, 'ST1', @p1)", user, company);
+            try
+            {
+                var service = new BrateRex.Qx.SafetyMaximo.InterfaceNew.SynUpdateWebService();
+                Assert.Equal("", service.SynUpdateTables(company));
+                Assert.Equal("new team", Sql("SELECT RE_TM_DE FROM cm_re_tm WHERE RE_TM_NO_P = @p0 AND COMPANY_ID = @p1", team, company));
+                Assert.Equal(company, Sql("SELECT COMPANYID FROM lk_us_st WHERE US_ST_US_ID = @p0 AND US_ST_ST_ID = 'ST1'", user));
+
+                Sql("UPDATE cm_re_tm_view SET RE_TM_DE = 'renamed', RE_TM_MB = 'm2' WHERE RE_TM_NO_P = @p0", team);
+                Assert.Equal("", service.SynUpdateTables(company));
+                Assert.Equal("renamed", Sql("SELECT RE_TM_DE FROM cm_re_tm WHERE RE_TM_NO_P = @p0", team));
+                Assert.Equal("m2", Sql("SELECT RE_TM_MB FROM cm_re_tm WHERE RE_TM_NO_P = @p0", team));
+                Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM lk_us_st WHERE US_ST_US_ID = @p0", user)));
+            }
+            finally
+            {
+                Sql("DELETE FROM t_optionscentral WHERE COMPANYID = @p0", company);
+                Sql("DELETE FROM cm_re_tm_view WHERE RE_TM_NO_P = @p0", team);
+                Sql("DELETE FROM cm_re_tm WHERE RE_TM_NO_P = @p0", team);
+                Sql("DELETE FROM lk_us_st_view WHERE US_ST_US_ID = @p0", user);
+                Sql("DELETE FROM lk_us_st WHERE US_ST_US_ID = @p0", user);
+            }
+        }
+        sealed class SmsGatewayStandIn : IDisposable
+        {
+            readonly HttpListener listener = new HttpListener();
+            public readonly System.Collections.Concurrent.ConcurrentQueue<string> Calls = new System.Collections.Concurrent.ConcurrentQueue<string>();
+
+            public SmsGatewayStandIn(int answer)
+            {
+                listener.Prefixes.Add("http://127.0.0.1:8191/smsInte/");
+                listener.Start();
+                new Thread(() =>
+                {
+                    while (listener.IsListening)
+                    {
+                        HttpListenerContext c;
+                        try { c = listener.GetContext(); } catch { return; }
+                        string body = new StreamReader(c.Request.InputStream, Encoding.UTF8).ReadToEnd();
+                        Calls.Enqueue(body);
+                        // The operation is the first element of the SOAP body; its answer is <out>.
+                        var m = System.Text.RegularExpressions.Regex.Match(body, "<(?:\\w+:)?Body[^>]*>\\s*<(?:\\w+:)?(\\w+)");
+                        string op = m.Success ? m.Groups[1].Value : "unknown";
+                        string reply = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
+                            + "<" + op + "Response xmlns=\"http://api.im.taldevo.com\">" + (op == "release" ? "" : "<out>" + answer + "</out>")
+                            + "</" + op + "Response></soap:Body></soap:Envelope>";
+                        byte[] bytes = Encoding.UTF8.GetBytes(reply);
+                        c.Response.ContentType = "text/xml; charset=utf-8";
+                        c.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                        c.Response.Close();
+                    }
+                }) { IsBackground = true }.Start();
+            }
+
+            public void Dispose() { listener.Close(); }
+        }
+
+        // The job of 004's APIClient through 084's SendMsg.SendSMS: a session is opened with the
+        // sender's account, the text goes to each number of the list, the session is released; a
+        // gateway that refuses the account gets nothing sent.
+        [Fact]
+        public void SmsIsSentThroughTheGatewaySession()
+        {
+            string key = Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var gateway = new SmsGatewayStandIn(0))
+            {
+                var sms = new BrateRex.Qx.PMWorkFlow.BLL.SendMsg();
+                Assert.Equal("发送成功", sms.SendSMS("13900000001,13900000002", "permit " + key));
+                string[] calls = gateway.Calls.ToArray();
+                Assert.Equal(3, calls.Length);
+                Assert.Contains("<init", calls[0]);
+                Assert.Contains("opm", calls[0]);
+                Assert.Contains("<sendSM5", calls[1]);
+                Assert.Contains("13900000001", calls[1]);
+                Assert.Contains("13900000002", calls[1]);
+                Assert.Contains("permit " + key, calls[1]);
+                Assert.Contains("<release", calls[2]);
+            }
+            using (var gateway = new SmsGatewayStandIn(-2))
+            {
+                Assert.Equal("用户名或密码错误", new BrateRex.Qx.PMWorkFlow.BLL.SendMsg().SendSMS("13900000001", "x" + key));
+                string[] calls = gateway.Calls.ToArray();
+                Assert.Single(calls);
+                Assert.Contains("<init", calls[0]);
+            }
+        }
+    }
+}
