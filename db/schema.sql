@@ -27189,3 +27189,59 @@ CREATE TABLE fi_budget_adjust_lk (
   SHARE_COMPANY varchar(50), CHILD_AMT decimal(18,2), ORG_ID varchar(50), DATA_TIME datetime, BUDGET_AMT decimal(18,2),
   ISSUE_AMT decimal(18,2), YEARBUDGET decimal(18,2), YEAREXCVALUE decimal(18,2)
 );
+
+-- 111 phone half (h1): the statistics FormPattern writes, the phone login log, the photos' bytes
+CREATE TABLE T_STATISTICS (
+  ST_NO varchar(50) NOT NULL,
+  V_MAP varchar(100),
+  ENTITY_ID varchar(50),
+  EN_GN_ST varchar(50),
+  EN_CO int,
+  SY_DT datetime,
+  UP_DT datetime,
+  PRIMARY KEY (ST_NO)
+);
+CREATE TABLE T_LOG (
+  LG_RE_ID int NOT NULL AUTO_INCREMENT,
+  LG_US_ID varchar(20),
+  LG_OL_VA varchar(250),
+  LG_NW_VA varchar(250),
+  LG_LG_TY varchar(50),
+  LG_FD_NM varchar(100),
+  LG_EN_NM varchar(100),
+  LG_EN_KEY varchar(100),
+  LG_EN_DE varchar(250),
+  LG_DT datetime,
+  LG_CU_NM varchar(100),
+  LG_CU_MA varchar(100),
+  LG_CU_IP varchar(100),
+  LG_AC_TY varchar(50),
+  PRIMARY KEY (LG_RE_ID)
+);
+CREATE TABLE LK_PJO_IMG (
+  PJO_IMG_ID varchar(50) NOT NULL,
+  PJO_IMG_URL varchar(500) NOT NULL,
+  PJO_IMG longblob,
+  PJO_IMG_OR int,
+  PL_WK_IP int,
+  IS_TYPE int,
+  IS_DELETE int,
+  COMPANYID varchar(50),
+  PRIMARY KEY (PJO_IMG_ID, PJO_IMG_URL)
+);
+CREATE TABLE LOG_US_LOCK (
+  LOGID int NOT NULL AUTO_INCREMENT,
+  LOCK_ID varchar(50),
+  US_CODE varchar(50),
+  USE_TIME datetime,
+  PRIMARY KEY (LOGID)
+);
+CREATE TABLE LU_CM_WOFC (
+  LU_CODE varchar(50) NOT NULL,
+  LU_DESC varchar(200),
+  DELETEFLAG int,
+  COMPANY_ID varchar(50),
+  PRIMARY KEY (LU_CODE)
+);
+ALTER TABLE LU_WK_CO ADD COLUMN WK_CO_DE varchar(200);
+ALTER TABLE LU_SD_IC ADD COLUMN SD_IC_KY int;

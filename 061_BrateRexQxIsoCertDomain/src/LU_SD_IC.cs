@@ -20,6 +20,9 @@ namespace BrateRex.Qx.IsoCert.Domain
 		[Column("LU_DESC", IsNullable = true, Length = 40)]
 		public string LU_DESC { get; set; }
 
+		[Column("SD_IC_KY", IsNullable = true)]
+		public int? SD_IC_KY { get; set; }
+
 		[Column("DELETEFLAG", Length = 22)]
 		public int DELETEFLAG { get; set; }
 	}

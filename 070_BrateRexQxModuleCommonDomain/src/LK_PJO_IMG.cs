@@ -13,8 +13,8 @@ namespace BrateRex.Qx.Module.Common.Domain
         public string PJO_IMG_ID { get; set; }
         [Telerik.OpenAccess.Column("PJO_IMG_URL", IsPrimaryKey = true, Length = 500)]
         public string PJO_IMG_URL { get; set; }
-        [Telerik.OpenAccess.Column("PJO_IMG", IsNullable = true, Length = 500)]
-        public string PJO_IMG { get; set; }
+        [Telerik.OpenAccess.Column("PJO_IMG", IsNullable = true)]
+        public byte[] PJO_IMG { get; set; }
         [Telerik.OpenAccess.Column("PJO_IMG_OR", IsNullable = true)]
         public int? PJO_IMG_OR { get; set; }
         [Telerik.OpenAccess.Column("PL_WK_IP", IsNullable = true)]

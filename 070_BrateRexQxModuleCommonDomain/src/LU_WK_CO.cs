@@ -14,5 +14,8 @@ namespace BrateRex.Qx.Module.Common.Domain
 
         [Telerik.OpenAccess.Column("WK_CO_ID", IsPrimaryKey = true, Length = 50)]
         public string WK_CO_ID { get; set; }
+
+        [Telerik.OpenAccess.Column("WK_CO_DE", IsNullable = true, Length = 200)]
+        public string WK_CO_DE { get; set; }
     }
 }

@@ -127,7 +127,7 @@ namespace BrateRex.Qx.Mobile.WebService
             try
             {
                 LK_OP_CMD_Service lk_op_CMD_Service = SC<LK_OP_CMD_Service>.I;
-                IList<LK_OP_CMD> lk_op_CMD_List = lk_op_CMD_Service.GetList(o => o.OP_OP_ID == OP_OP_ID, sTop: 10);
+                IList<LK_OP_CMD> lk_op_CMD_List = lk_op_CMD_Service.GetList(o => o.OP_OP_ID == OP_OP_ID, pageSize: 10);
 
                 strResult = _PhonegapDBHelper.ListToJson<LK_OP_CMD>(lk_op_CMD_List);
             }
@@ -457,11 +457,11 @@ namespace BrateRex.Qx.Mobile.WebService
                                     {
                                         OpCmdItem.HA_EQ_ID = "";
                                     }
-                                    var g_ = BrateRex.Qx.Extensions.SC<SA_IS_PO_Service>.I.GetOne(o => o.IS_PO_EQ == OpCmdItem.EQ_MA_NO_P);
+                                    var g_ = SC<SA_IS_PO_Service>.I.GetOne(o => o.IS_PO_EQ == OpCmdItem.EQ_MA_NO_P);
                                     if (g_ != null)
                                     {
                                         g_.SA_US_ST = item.STRVALUE;
-                                        BrateRex.Qx.Extensions.SC<SA_IS_PO_Service>.I.Update(g_);
+                                        SC<SA_IS_PO_Service>.I.Update(g_);
                                     }
                                 }
                             }
@@ -1082,7 +1082,7 @@ namespace BrateRex.Qx.Mobile.WebService
                 string descStr = string.Empty;
                 IList<LK_OP_CMD> cmdlist = new List<LK_OP_CMD>();
                 LK_OP_CMD_Service service = SC<LK_OP_CMD_Service>.I;
-                cmdlist = service.GetList(o => o.OP_OP_ID == Op_Op_ID && (o.CMD_ORDER == OrderID || o.CMD_ORDER == OrderID - 1 || o.CMD_ORDER == OrderID + 1), sTop: 10);
+                cmdlist = service.GetList(o => o.OP_OP_ID == Op_Op_ID && (o.CMD_ORDER == OrderID || o.CMD_ORDER == OrderID - 1 || o.CMD_ORDER == OrderID + 1), pageSize: 10);
 
                 var _T_OPTIONSCENTRAL = SC<T_OPTIONSCENTRAL_Service>.I.GetOne(o => o.STRGROUP == "OperTicket" && o.STROPTION == "Demolition");
                 var sdgllist = service.GetList(o => o.OP_OP_ID == Op_Op_ID && o.EQ_TO_ST == _T_OPTIONSCENTRAL.STRVALUE && o.OP_CMD_IS == 1).OrderBy(o => o.CMD_ORDER).FirstOrDefault();

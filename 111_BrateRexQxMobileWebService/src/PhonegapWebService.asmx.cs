@@ -603,7 +603,7 @@ namespace BrateRex.Qx.Mobile.WebService
         {
             int TotalRows = 0;
             int TotalPages = 0;
-            IList<BrateRex.Qx.Workflow.Domain.OA_ADDWORKFLOW> list = _wfPubClass.GetUserAddWorkFlowList(Account, EntityID, BusinessID, DepartMentID, Attn, strModuleID, null, null, SelectMode, PageSize, PageIndex, out TotalRows, out TotalPages);
+            IList<BrateRex.Qx.Workflow.Domain.OA_ADDWORKFLOW> list = _wfPubClass.GetUserAddWorkFlowList(Account, EntityID, BusinessID, DepartMentID, Attn, strModuleID, null, null, SelectMode, PageSize, PageIndex, ref TotalRows, ref TotalPages);
 
             responseEnd(_PhonegapDBHelper.ListToJson<Workflow.Domain.OA_ADDWORKFLOW>(list));
         }
@@ -625,7 +625,7 @@ namespace BrateRex.Qx.Mobile.WebService
                 List<string> InlationStcodes = Together.Helper.OP_Phone_SelectIC(CompanyID);
                 List<string> OpStcodes = Together.Helper.OP_Phone_SelectOP(CompanyID);
                 List<string> SnStcodes = Together.Helper.OP_Phone_SelectSN(CompanyID);
-                IList<Workflow.Domain.WF_APPROVE> ls = Workflow.BLL.WF_APPROVEBLL.I.FindAll(o => o.APPUSERID == Account && (o.FORMID == "PE_IsoCert" || o.FORMID == "PE_OperTicket" || o.FORMID == "PE_Scantion"));
+                IList<Workflow.Domain.WF_APPROVE> ls = SC<Workflow.BLL.WF_APPROVEBLL>.I.FindAll(o => o.APPUSERID == Account && (o.FORMID == "PE_IsoCert" || o.FORMID == "PE_OperTicket" || o.FORMID == "PE_Scantion"));
                 foreach (var approveItem in ls)
                 {
                     switch (approveItem.FORMID)
@@ -634,7 +634,7 @@ namespace BrateRex.Qx.Mobile.WebService
                             if (InlationStcodes.Contains(approveItem.NODEID.ToString()))
                             {
                                 //验证是否有该隔离证
-                                if (IsoCert.Service.SA_SA_IC_Service.I.GetCount(o => o.SA_IC_NO_P == approveItem.AD_BI_NO) > 0)
+                                if (SC<IsoCert.Service.SA_SA_IC_Service>.I.GetCount(o => o.SA_IC_NO_P == approveItem.AD_BI_NO) > 0)
                                     _count++;
                             }
                             break;
@@ -642,7 +642,7 @@ namespace BrateRex.Qx.Mobile.WebService
                             if (OpStcodes.Contains(approveItem.NODEID.ToString()))
                             {
                                 //验证是否有该操作票
-                                if (OperTicket.Service.OP_OP_TK_Service.I.GetCount(o => o.OP_OP_ID == approveItem.AD_BI_NO) > 0)
+                                if (SC<OperTicket.Service.OP_OP_TK_Service>.I.GetCount(o => o.OP_OP_ID == approveItem.AD_BI_NO) > 0)
                                     _count++;
                             }
                             break;

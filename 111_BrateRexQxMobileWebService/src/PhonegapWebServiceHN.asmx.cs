@@ -433,7 +433,7 @@ namespace BrateRex.Qx.Mobile.WebService
         {
             int RecordCount = 0;
             int PageCount = 0;
-            IList<BrateRex.Qx.Workflow.Domain.OA_ADDWORKFLOW> lstWorkFlow = _wfPubClass.GetUserAddWorkFlowList(Account, EntityID, BusinessID, DepartMentID, Attn, strModuleID, null, null, SelectMode, PageSize, PageIndex, out RecordCount, out PageCount);
+            IList<BrateRex.Qx.Workflow.Domain.OA_ADDWORKFLOW> lstWorkFlow = _wfPubClass.GetUserAddWorkFlowList(Account, EntityID, BusinessID, DepartMentID, Attn, strModuleID, null, null, SelectMode, PageSize, PageIndex, ref RecordCount, ref PageCount);
             responseEnd(_PhonegapDBHelper.ListToJson<BrateRex.Qx.Workflow.Domain.OA_ADDWORKFLOW>(lstWorkFlow));
         }
 
@@ -442,7 +442,7 @@ namespace BrateRex.Qx.Mobile.WebService
         {
             int RecordCount = 0;
             int PageCount = 0;
-            IList<BrateRex.Qx.Workflow.Domain.OA_ADDWORKFLOW> lstWorkFlow = _wfPubClass.GetUserAddWorkFlowList(Account, EntityID, BusinessID, DepartMentID, Attn, strModuleID, null, null, SelectMode, PageSize, PageIndex, out RecordCount, out PageCount);
+            IList<BrateRex.Qx.Workflow.Domain.OA_ADDWORKFLOW> lstWorkFlow = _wfPubClass.GetUserAddWorkFlowList(Account, EntityID, BusinessID, DepartMentID, Attn, strModuleID, null, null, SelectMode, PageSize, PageIndex, ref RecordCount, ref PageCount);
             responseEnd(_PhonegapDBHelper.ListToJson<BrateRex.Qx.Workflow.Domain.OA_ADDWORKFLOW>(lstWorkFlow));
         }
 
@@ -462,7 +462,7 @@ namespace BrateRex.Qx.Mobile.WebService
                 List<string> lstIC = BrateRex.Qx.Together.Helper.OP_Phone_SelectIC(CompanyID);//获取当前公司设置的隔离证审批节点
                 List<string> lstOP = BrateRex.Qx.Together.Helper.OP_Phone_SelectOP(CompanyID);//获取当前公司设置的操作票审批节点
                 List<string> lstSN = BrateRex.Qx.Together.Helper.OP_Phone_SelectSN(CompanyID);//获取当前公司设置的试运行审批节点
-                var resultList = BrateRex.Qx.Extensions.SC<BrateRex.Qx.Workflow.BLL.WF_APPROVEBLL>.I.FindAll(o => o.APPUSERID == Account && (o.FORMID == "PE_IsoCert" || o.FORMID == "PE_OperTicket" || o.FORMID == "PE_Scantion"));
+                var resultList = SC<BrateRex.Qx.Workflow.BLL.WF_APPROVEBLL>.I.FindAll(o => o.APPUSERID == Account && (o.FORMID == "PE_IsoCert" || o.FORMID == "PE_OperTicket" || o.FORMID == "PE_Scantion"));
                 foreach (var approveItem in resultList)
                 { 
                     switch (approveItem.FORMID)
@@ -470,21 +470,21 @@ namespace BrateRex.Qx.Mobile.WebService
                         case "PE_IsoCert"://隔离证
                             if (lstIC.Contains(approveItem.NODEID.ToString()))
                             {
-                                if (BrateRex.Qx.Extensions.SC<BrateRex.Qx.IsoCert.Service.SA_SA_IC_Service>.I.GetCount(o => o.SA_IC_NO_P == approveItem.AD_BI_NO) > 0)
+                                if (SC<BrateRex.Qx.IsoCert.Service.SA_SA_IC_Service>.I.GetCount(o => o.SA_IC_NO_P == approveItem.AD_BI_NO) > 0)
                                     tasksCount++;
                             }
                             break;
                         case "PE_OperTicket"://操作票
                             if (lstOP.Contains(approveItem.NODEID.ToString()))
                             {
-                                if (BrateRex.Qx.Extensions.SC<BrateRex.Qx.OperTicket.Service.OP_OP_TK_Service>.I.GetCount(o => o.OP_OP_ID == approveItem.AD_BI_NO) > 0)
+                                if (SC<BrateRex.Qx.OperTicket.Service.OP_OP_TK_Service>.I.GetCount(o => o.OP_OP_ID == approveItem.AD_BI_NO) > 0)
                                     tasksCount++;
                             }
                             break;
                         case "PE_Scantion"://试验票
                             if (lstSN.Contains(approveItem.NODEID.ToString()))
                             {
-                                if (BrateRex.Qx.Extensions.SC<BrateRex.Qx.Scantion.Service.SA_SN_TT_Service>.I.GetCount(o => o.SN_TT_NO_P == approveItem.AD_BI_NO) > 0)
+                                if (SC<BrateRex.Qx.Scantion.Service.SA_SN_TT_Service>.I.GetCount(o => o.SN_TT_NO_P == approveItem.AD_BI_NO) > 0)
                                     tasksCount++;
                             }
                             break;

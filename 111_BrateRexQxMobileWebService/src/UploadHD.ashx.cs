@@ -65,7 +65,7 @@ namespace BrateRex.Qx.Mobile.WebService
                         returnJSon _returnJson = new returnJSon();
                         _returnJson.CID = _CM_PL_PJO.CID;
                         CM_PL_PJO __CM_PL_PJO = new CM_PL_PJO();
-                        _returnJson.UploadData = _HiddenTroubleHelper.Upload_Phone_CM_PL_PJO(_CM_PL_PJO, strUserId, EntityId, out __CM_PL_PJO);
+                        _returnJson.UploadData = _HiddenTroubleHelper.Upload_Phone_CM_PL_PJO(_CM_PL_PJO, strUserId, EntityId, ref __CM_PL_PJO);
                         if (__CM_PL_PJO != null)
                         {
                             int count = 0;//上传文件的数量
@@ -112,7 +112,7 @@ namespace BrateRex.Qx.Mobile.WebService
                         returnJSon _returnJson = new returnJSon();
                         _returnJson.CID = _LK_PJO_LOG.CID;
                         LK_PJO_LOG __LK_PJO_LOG = new LK_PJO_LOG();
-                        _returnJson.UploadData = _HiddenTroubleHelper.Upload_Phone_LK_PJO_LOG(_LK_PJO_LOG, strUserId, out __LK_PJO_LOG);
+                        _returnJson.UploadData = _HiddenTroubleHelper.Upload_Phone_LK_PJO_LOG(_LK_PJO_LOG, strUserId, ref __LK_PJO_LOG);
                         if (__LK_PJO_LOG != null)
                         {
                             int count = 0;//上传文件的数量

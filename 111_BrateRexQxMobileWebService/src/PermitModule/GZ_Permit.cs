@@ -34,6 +34,7 @@ using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 using LU_SA_ZY = BrateRex.Qx.Public.Config.LU_SA_ZY;
 using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
+using RA_TP_RA = BrateRex.Qx.Outage.Domain.RA_TP_RA;
 namespace BrateRex.Qx.Mobile.WebService.PermitModule
 {
     public class GZ_Permit : Permit

@@ -310,7 +310,7 @@ namespace BrateRex.Qx.Mobile.WebService.PermitModule
 
         public string GetLU_SA_ZY_DE(string LU_CODE, string companyid)
         {
-            var serice = new BrateRex.Qx.Module.Common.Service.LU_SA_ZY_Service();
+            var serice = new BrateRex.Qx.Public.Config.LU_SA_ZY_Service();
 
             string Temp = LU_CODE;
 

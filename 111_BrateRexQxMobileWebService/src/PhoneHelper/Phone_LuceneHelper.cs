@@ -76,7 +76,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                 for (int i = start; i < end; i++)
                 {
                     int docId = sds[i].Doc;
-                    Document doc = searcher.Doc(docId);
+                    Lucene.Net.Documents.Document doc = searcher.Doc(docId);
                     Phone_Item item = new Phone_Item();
                     item.id = doc.Get("id");
                     item.title = doc.Get("title");

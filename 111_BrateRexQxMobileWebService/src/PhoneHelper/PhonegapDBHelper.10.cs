@@ -66,7 +66,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             {
                 // This lookup must run after the switch above, because it keys on the ENTITY_ID
                 // chosen there. Only the current version of the status row (CUR_VER == 1) is used.
-                LU_GN_ST _LU_GN_ST = LU_GN_ST_Service.I.GetOne(o => o.GN_ST_EN == _Phone_OP_OP_TK.ENTITY_ID && o.GN_ST_ST_P == _OP_OP_TK.OP_ST_ID && o.CUR_VER == 1);
+                LU_GN_ST _LU_GN_ST = SC<LU_GN_ST_Service>.I.GetOne(o => o.GN_ST_EN == _Phone_OP_OP_TK.ENTITY_ID && o.GN_ST_ST_P == _OP_OP_TK.OP_ST_ID && o.CUR_VER == 1);
                 if (_LU_GN_ST != null)
                 {
                     _Phone_OP_OP_TK.OP_ST_ID_NAME = _LU_GN_ST.GN_ST_DE;
@@ -77,7 +77,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             {
                 // Type names are scoped per company, so the same OP_TY_ID can carry a different
                 // name in another company.
-                LU_OP_TY _LU_OP_TY = LU_OP_TY_Service.I.GetOne(o => o.OP_TY_ID == _OP_OP_TK.OP_TY_ID && o.COMPANY_ID == _OP_OP_TK.COMPANY_ID);
+                LU_OP_TY _LU_OP_TY = SC<LU_OP_TY_Service>.I.GetOne(o => o.OP_TY_ID == _OP_OP_TK.OP_TY_ID && o.COMPANY_ID == _OP_OP_TK.COMPANY_ID);
                 if (_LU_OP_TY != null)
                 {
                     _Phone_OP_OP_TK.OP_TY_ID_NAME = _LU_OP_TY.OP_TY_NM;
@@ -92,7 +92,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             _Phone_OP_OP_TK.OP_EQ_NO = _OP_OP_TK.OP_EQ_NO;
             if (!string.IsNullOrEmpty(_OP_OP_TK.OP_EQ_NO))
             {
-                CM_EQ_MA _CM_EQ_MA = CM_EQ_MA_Service.I.GetOne(o => o.EQ_MA_NO_P == _OP_OP_TK.OP_EQ_NO);
+                CM_EQ_MA _CM_EQ_MA = SC<CM_EQ_MA_Service>.I.GetOne(o => o.EQ_MA_NO_P == _OP_OP_TK.OP_EQ_NO);
                 if (_CM_EQ_MA != null)
                 {
                     _Phone_OP_OP_TK.OP_EQ_NO_NAME = _CM_EQ_MA.EQ_MA_DE;
@@ -103,7 +103,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             {
                 // Specialty codes are also company-scoped, through the COMPANYID column on the
                 // lookup.
-                LU_SA_ZY _LU_SA_ZY = LU_SA_ZY_Service.I.GetOne(o => o.LU_CODE == _OP_OP_TK.OP_OP_ZY && o.COMPANYID == _OP_OP_TK.COMPANY_ID);
+                LU_SA_ZY _LU_SA_ZY = SC<LU_SA_ZY_Service>.I.GetOne(o => o.LU_CODE == _OP_OP_TK.OP_OP_ZY && o.COMPANYID == _OP_OP_TK.COMPANY_ID);
                 if (_LU_SA_ZY != null)
                 {
                     _Phone_OP_OP_TK.OP_OP_ZY_NAME = _LU_SA_ZY.LU_DESC;
@@ -112,7 +112,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             _Phone_OP_OP_TK.OP_TP_ID = _OP_OP_TK.OP_TP_ID;
             if (!string.IsNullOrEmpty(_OP_OP_TK.OP_TP_ID))
             {
-                OP_TP_TK _OP_TP_TK = OP_TP_TK_Service.I.GetOne(o => o.TP_OP_ID == _OP_OP_TK.OP_TP_ID);
+                OP_TP_TK _OP_TP_TK = SC<OP_TP_TK_Service>.I.GetOne(o => o.TP_OP_ID == _OP_OP_TK.OP_TP_ID);
                 if (_OP_TP_TK != null)
                 {
                     _Phone_OP_OP_TK.OP_TP_ID_NAME = _OP_TP_TK.TP_OP_NM;

@@ -116,7 +116,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                 List<string> LuCodeLIst = TypeList.Select(o => o.LU_CODE).ToList();
                 #endregion
                 #region 专业
-                List<BrateRex.Qx.Module.Common.Domain.LU_SA_ZY> ZyList = SC<BrateRex.Qx.Module.Common.Service.LU_SA_ZY_Service>.I.GetList((o => o.DELETEFLAG == 0 && o.COMPANYID == strCompanyID), null, 10).ToList();
+                List<BrateRex.Qx.Public.Config.LU_SA_ZY> ZyList = SC<BrateRex.Qx.Public.Config.LU_SA_ZY_Service>.I.GetList((o => o.DELETEFLAG == 0 && o.COMPANYID == strCompanyID), null, 10).ToList();
                 #endregion
                 #region 通知
                 var expr = Extend<SA_WO_SD>.TrueExpr;

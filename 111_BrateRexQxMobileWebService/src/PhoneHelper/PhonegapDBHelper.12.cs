@@ -37,6 +37,7 @@ using BrateRex.Qx.OperTicket.Domain;
 using BrateRex.Qx.ORM.OpenAccess;
 using LU_SA_ZY = BrateRex.Qx.Public.Config.LU_SA_ZY;
 using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
+using LU_GN_ST = BrateRex.Qx.Safety.WorkFlow.Domain.LU_GN_ST;
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {
@@ -140,7 +141,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                 // If the linked certificate is missing, _SA_SA_IC becomes null and reading
                 // SA_IC_KS on the next line throws.
                 _SA_SA_IC = SC<SA_SA_IC_Service>.I.GetOne(o => o.SA_IC_NO_P == _SA_WO_SD_Domain_Temp.WO_SD_IC);//挂钩
-                _SA_WO_SD_List = SC<STT_MethodologyGroup>.I.JudgeCasadePermitBySA_KS_KY(_SA_SA_IC.SA_IC_KS, _SA_WO_SD_Domain_Temp.WO_SD_NO_P, null, false);
+                _SA_WO_SD_List = SC<lPermit>.I.JudgeCasadePermitBySA_KS_KY(_SA_SA_IC.SA_IC_KS, _SA_WO_SD_Domain_Temp.WO_SD_NO_P, null, false);
 
 
             }
@@ -193,7 +194,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
         public string SelectSA_SA_IC_ListByIC_IS_PO_NO(string IC_IS_PO_NO, string Index, string Number, string DLOrLook, string UserCode)
         {
 
-            LK_IC_IS_Service _LK_IC_IS_Service = new LK_IC_IS_Service(BrateRex.Qx.Extensions.LoginInfo.CompanyCode);
+            LK_IC_IS_Service _LK_IC_IS_Service = new LK_IC_IS_Service(BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode);
             IList<LK_IC_IS> LK_IC_IS_List = _LK_IC_IS_Service.GetList(o => o.IC_IS_PO_NO == IC_IS_PO_NO);
             IList<SA_SA_IC> _SA_SA_IC_List = new List<SA_SA_IC>();
             List<Phone_SA_SA_IC> Phone_SA_SA_IC_List = new List<Phone_SA_SA_IC>();

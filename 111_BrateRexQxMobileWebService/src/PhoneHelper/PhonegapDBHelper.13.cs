@@ -106,13 +106,13 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                 // The status codes that count as "in progress" and "finished" can be overridden
                 // from the options table. The defaults are 4 and 11. A non-numeric STRVALUE makes
                 // Convert.ToInt32 throw, and the whole mapping fails with it.
-                Module.Common.Domain.T_OPTIONSCENTRAL _Start = SC<Module.Common.Service.T_OPTIONSCENTRAL_Service>.I.GetOne(o => o.STROPTION == "OP_Phone_SelectSNStart");
+                BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL _Start = SC<BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL_Service>.I.GetOne(o => o.STROPTION == "OP_Phone_SelectSNStart");
                 if (_Start != null)
                 {
                     if (!string.IsNullOrEmpty(_Start.STRVALUE))
                         L_Start = Convert.ToInt32(_Start.STRVALUE);
                 }
-                Module.Common.Domain.T_OPTIONSCENTRAL _End = SC<Module.Common.Service.T_OPTIONSCENTRAL_Service>.I.GetOne(o => o.STROPTION == "OP_Phone_SelectSNEnd");
+                BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL _End = SC<BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL_Service>.I.GetOne(o => o.STROPTION == "OP_Phone_SelectSNEnd");
                 if (_End != null)
                 {
                     if (!string.IsNullOrEmpty(_End.STRVALUE))
@@ -258,7 +258,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                     // default is 5 and it can be overridden by OP_Phone_ICWC. A non-numeric option
                     // value throws.
                     int stvalue = 5;
-                    Module.Common.Domain.T_OPTIONSCENTRAL Opt = SC<Module.Common.Service.T_OPTIONSCENTRAL_Service>.I.GetOne(o => o.STROPTION == "OP_Phone_ICWC");
+                    BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL Opt = SC<BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL_Service>.I.GetOne(o => o.STROPTION == "OP_Phone_ICWC");
                     if (Opt != null)
                     {
                         if (!string.IsNullOrEmpty(Opt.STRVALUE))

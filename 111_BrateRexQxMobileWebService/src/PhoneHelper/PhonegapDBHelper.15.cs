@@ -14,7 +14,8 @@ using BrateRex.Qx.Safety.WorkFlow.Service;
 using BrateRex.Qx.Safety.WorkFlow.Domain;
 using BrateRex.Qx.ORM.OpenAccess;
 using BrateRex.Qx.Mobile.WebService.PhoneModel;
-using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_USER = BrateRex.Qx.Organization.Domain.C_USER;
+using T_ACCOUNT_GROUP_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_GROUP_Service;
 using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
@@ -102,8 +103,8 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                 // The stored status is mapped per company into the phone's status code; appending
                 // "" turns a null result into an empty string, so later comparisons never see
                 // null.
-                string old_IS_ST = Helper.OP_Phone_ICST(_SA_SA_IC_Domain.COMPANY_ID, _SA_SA_IC_Domain.SA_IC_ST + "") + "";
-                List<string> Ph_PE_ST_XK_List = Helper.Ph_PE_ST_XK(_SA_SA_IC_Domain.COMPANY_ID);
+                string old_IS_ST = Together.Helper.OP_Phone_ICST(_SA_SA_IC_Domain.COMPANY_ID, _SA_SA_IC_Domain.SA_IC_ST + "") + "";
+                List<string> Ph_PE_ST_XK_List = Together.Helper.Ph_PE_ST_XK(_SA_SA_IC_Domain.COMPANY_ID);
                 CM_EQ_MA _CM_EQ_MA_Domain = new CM_EQ_MA();
                 // The equipment description and number come from GetEQ_DE's result, and its fields
                 // are read without a null check.

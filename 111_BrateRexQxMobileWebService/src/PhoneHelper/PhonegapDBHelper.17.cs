@@ -43,11 +43,11 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             // blocking.
             if (IC_ST == "1")
             {
-                status = Helper.OP_Phone_ICST_GL(Company_Id);
+                status = Together.Helper.OP_Phone_ICST_GL(Company_Id);
             }
             else if (IC_ST == "2")
             {
-                status = Helper.OP_Phone_ICST_JC(Company_Id);
+                status = Together.Helper.OP_Phone_ICST_JC(Company_Id);
             }
             IList<Phone_LK_IC_IS> List_Phone_LK_IC_IS = new List<Phone_LK_IC_IS>();
             foreach (var item in _LK_IC_IS_List)

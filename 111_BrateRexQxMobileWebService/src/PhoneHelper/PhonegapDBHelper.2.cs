@@ -27,6 +27,8 @@ using BrateRex.Qx.VPP.Helper;
 using BrateRex.Qx.Workflow.Domain;
 using BrateRex.Qx.Workflow;
 using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
+using LU_GN_ST = BrateRex.Qx.Safety.WorkFlow.Domain.LU_GN_ST;
+using OA_ADDWORKFLOW = BrateRex.Qx.Workflow.Domain.OA_ADDWORKFLOW;
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {
     public partial class PhonegapDBHelper

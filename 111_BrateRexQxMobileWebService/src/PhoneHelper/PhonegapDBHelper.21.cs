@@ -61,7 +61,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                                     List<string> AppSendGroupList =  AppSendGroup.Split(',').ToList();
                                     if (AppSendGroupList != null && AppSendGroupList.Count > 0)
                                     {
-                                        List<BrateRex.Qx.Public.Organization.C_USER> cUserList = new List<Module.Common.Domain.C_USER>();                                      
+                                        List<BrateRex.Qx.Public.Organization.C_USER> cUserList = new List<BrateRex.Qx.Public.Organization.C_USER>();                                      
                                         foreach (var AppSendGroupone in AppSendGroupList)
                                         {
                                             // Convert.ToDecimal throws on a non-numeric entry,
@@ -69,14 +69,14 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                                             // The catch below then turns the whole call into a
                                             // failure, even though the warning update above is
                                             // already saved.
-                                            BrateRex.Qx.Module.Common.Domain.T_GROUP GROUP = SC<BrateRex.Qx.Module.Common.Service.T_GROUP_Service>.I.GetOne(o => o.GROUP_ID == Convert.ToDecimal(AppSendGroupone));
+                                            BrateRex.Qx.Public.Organization.T_GROUP GROUP = SC<BrateRex.Qx.Public.Organization.T_GROUP_Service>.I.GetOne(o => o.GROUP_ID == Convert.ToDecimal(AppSendGroupone));
                                             if (GROUP != null)
                                             {
                                                
                                                 // Groups are linked to accounts by GROUP_NAME, not
                                                 // by ID, so two groups with the same name share
                                                 // members.
-                                                List<string> innerNameList =  SC<BrateRex.Qx.Module.Common.Service.T_ACCOUNT_GROUP_Service>.I.GetList(p => p.GROUP_NAME == GROUP.GROUP_NAME, null, 10, null).Select(o => o.ACCOUNT_NAME).ToList();
+                                                List<string> innerNameList =  SC<BrateRex.Qx.Public.Organization.T_ACCOUNT_GROUP_Service>.I.GetList(p => p.GROUP_NAME == GROUP.GROUP_NAME, null, 10, null).Select(o => o.ACCOUNT_NAME).ToList();
                                                 if (innerNameList != null && innerNameList.Count > 0)
                                                 {
                                                     foreach (var inneritem in innerNameList)
@@ -182,7 +182,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                     // Steps are sorted by WK_ST_NO, so the phone shows them in step-number order.
                     // When a link exists but has no steps, the list is empty rather than null.
                     List<PhoneLK_RA_ST> ls = new List<PhoneLK_RA_ST>();
-                    var GetLK_RA_STList = BrateRex.Qx.Extensions.SC<BrateRex.Qx.JSA.Service.LK_RA_ST_Service>.I.GetList(o => o.RA_RA_NO == lk_ra_pe.RA_PE_RA_NO).OrderBy(o => o.WK_ST_NO);
+                    var GetLK_RA_STList = SC<BrateRex.Qx.JSA.Service.LK_RA_ST_Service>.I.GetList(o => o.RA_RA_NO == lk_ra_pe.RA_PE_RA_NO).OrderBy(o => o.WK_ST_NO);
                     if (GetLK_RA_STList != null && GetLK_RA_STList.Count() > 0)
                     {
                         foreach (var item in GetLK_RA_STList)

@@ -55,6 +55,7 @@ using BrateRex.Qx.Permit.HelperInfo.Phone;
 using BrateRex.Qx.Module.Common.Domain;
 using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.Mobile.WebService.PhoneModel;
+using OA_ADDWORKFLOW = BrateRex.Qx.Workflow.Domain.OA_ADDWORKFLOW;
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {

@@ -159,7 +159,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                     else
                     {
                         //员工编号改成帐号
-                        T_ACCOUNT accountModel = SC<BrateRex.Qx.Module.Common.Service.T_ACCOUNT_Service>.I.GetOne(o => o.ACCOUNT_NAME == userCode || o.ACCOUNT_NAME == userCode.ToUpper() || o.ACCOUNT_NAME == userCode.ToLower() || o.ACCOUNT_ALIAS == userCode || o.ACCOUNT_ALIAS == userCode.ToUpper() || o.ACCOUNT_ALIAS == userCode.ToLower());
+                        T_ACCOUNT accountModel = SC<BrateRex.Qx.Public.Organization.T_ACCOUNT_Service>.I.GetOne(o => o.ACCOUNT_NAME == userCode || o.ACCOUNT_NAME == userCode.ToUpper() || o.ACCOUNT_NAME == userCode.ToLower() || o.ACCOUNT_ALIAS == userCode || o.ACCOUNT_ALIAS == userCode.ToUpper() || o.ACCOUNT_ALIAS == userCode.ToLower());
                         if (accountModel != null)
                         {
                             ss_n = SC<BrateRex.Qx.Security.BLL.T_ACCOUNTBLL>.I.Login(accountModel.ACCOUNT_NAME, passWord, 1);
@@ -181,7 +181,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                 }
                 else
                 {
-                    T_ACCOUNT accountModel = SC<BrateRex.Qx.Module.Common.Service.T_ACCOUNT_Service>.I.GetOne(o => o.ACCOUNT_NAME == userCode || o.ACCOUNT_NAME == userCode.ToUpper() || o.ACCOUNT_NAME == userCode.ToLower() || o.ACCOUNT_ALIAS == userCode || o.ACCOUNT_ALIAS == userCode.ToUpper() || o.ACCOUNT_ALIAS == userCode.ToLower());
+                    T_ACCOUNT accountModel = SC<BrateRex.Qx.Public.Organization.T_ACCOUNT_Service>.I.GetOne(o => o.ACCOUNT_NAME == userCode || o.ACCOUNT_NAME == userCode.ToUpper() || o.ACCOUNT_NAME == userCode.ToLower() || o.ACCOUNT_ALIAS == userCode || o.ACCOUNT_ALIAS == userCode.ToUpper() || o.ACCOUNT_ALIAS == userCode.ToLower());
                     if (accountModel != null)
                     {
                         int ss_n = SC<BrateRex.Qx.Security.BLL.T_ACCOUNTBLL>.I.Login(accountModel.ACCOUNT_NAME, passWord, 1);

@@ -21,6 +21,7 @@ using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 using T_OPTIONSCENTRAL = BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL;
 using T_OPTIONSCENTRAL_Service = BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL_Service;
 using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using T_ACCOUNT_GROUP_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_GROUP_Service;
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {

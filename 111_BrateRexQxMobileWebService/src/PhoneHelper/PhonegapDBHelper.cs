@@ -23,6 +23,7 @@ using BrateRex.Qx.Together;
 using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 using T_ACCOUNT = BrateRex.Qx.Public.Organization.T_ACCOUNT;
 using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
+using T_LOG_Service = BrateRex.Qx.Public.Module.T_LOG_Service;
 
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
@@ -42,7 +43,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             T_ACCOUNT queryTUser;
             try
             {
-                queryTUser = T_ACCOUNT_Service.I.GetOne(a => (a.ACCOUNT_ALIAS.Equals(userID) || a.ACCOUNT_NAME.Equals(userID)));
+                queryTUser = SC<T_ACCOUNT_Service>.I.GetOne(a => (a.ACCOUNT_ALIAS.Equals(userID) || a.ACCOUNT_NAME.Equals(userID)));
 
                 if (queryTUser != null && !string.IsNullOrEmpty(queryTUser.ACCOUNT_MAXPWD))
                 {
@@ -361,14 +362,14 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                     {
                         case HandleToEnum.PE_IsoCert:
                             {
-                                var _IListIC = Helper.OP_Phone_SelectIC(Company_Id);
+                                var _IListIC = Together.Helper.OP_Phone_SelectIC(Company_Id);
                                 if (_IListIC != null && _IListIC.Count > 0)
                                     sql = sql + " and awf.UPNODENUM in (" + string.Join(", ", _IListIC) + ")";
                             }
                             break;
                         case HandleToEnum.PE_OperTicket:
                             {
-                                var _IListIC = Helper.OP_Phone_SelectOP(Company_Id);
+                                var _IListIC = Together.Helper.OP_Phone_SelectOP(Company_Id);
                                 if (_IListIC != null && _IListIC.Count > 0)
                                     sql = sql + " and awf.UPNODENUM in (" + string.Join(", ", _IListIC) + ")";
 
@@ -380,7 +381,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                             break;
                         case HandleToEnum.PE_Scantion:
                             {
-                                var _IListIC = Helper.OP_Phone_SelectSN(Company_Id);
+                                var _IListIC = Together.Helper.OP_Phone_SelectSN(Company_Id);
                                 if (_IListIC != null && _IListIC.Count > 0)
                                     sql = sql + " and awf.UPNODENUM in (" + string.Join(", ", _IListIC) + ")";
 
@@ -388,7 +389,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                             break;
                         case HandleToEnum.UnLock_Apply:
                             {
-                                var _IListOPKey = Helper.OP_Phone_SelectOPKey(Company_Id);
+                                var _IListOPKey = Together.Helper.OP_Phone_SelectOPKey(Company_Id);
                                 if (_IListOPKey != null && _IListOPKey.Count > 0)
                                     sql = sql + " and awf.UPNODENUM in (" + string.Join(", ", _IListOPKey) + ")";
 
@@ -445,18 +446,18 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             SA_WO_SD _SA_WO_SD_Temp = SA_WO_SD_Service.I.GetOne(o => o.WO_SD_IC == _Phone_OA_ADDWORKFLOW.AD_BI_NO && o.WO_SD_VOID == 0);
             if (_SA_WO_SD_Temp != null)
             {
-                SA_SA_IC _SA_SA_IC_Temp = SA_SA_IC_Service.I.GetOne(o => o.SA_IC_NO_P == _Phone_OA_ADDWORKFLOW.AD_BI_NO);
+                SA_SA_IC _SA_SA_IC_Temp = SC<SA_SA_IC_Service>.I.GetOne(o => o.SA_IC_NO_P == _Phone_OA_ADDWORKFLOW.AD_BI_NO);
                 if (_SA_SA_IC_Temp != null)
                 {
                     _Phone_APPROVE.US_CODE = US_CODE;
                     _Phone_APPROVE.COMPANYID = _Phone_OA_ADDWORKFLOW.COMPANYID;
-                    string Approvenum = Convert.ToString(Helper.OP_Phone_ICST(_SA_SA_IC_Temp.COMPANY_ID, Convert.ToString(_SA_SA_IC_Temp.SA_IC_ST)));
+                    string Approvenum = Convert.ToString(Together.Helper.OP_Phone_ICST(_SA_SA_IC_Temp.COMPANY_ID, Convert.ToString(_SA_SA_IC_Temp.SA_IC_ST)));
                     _Phone_APPROVE.Enable = Approvenum == "0" ? "1" : "0";
                     _Phone_APPROVE.FORMID = "PE_IsoCert";
                     _Phone_APPROVE.FORM_DE = _SA_SA_IC_Temp.SA_IC_SC;
                     _Phone_APPROVE.AD_BI_NO = _SA_SA_IC_Temp.SA_IC_NO_P;
 
-                    LU_GN_ST lu_gn_st = LU_GN_ST_Service.I.GetOne(o => o.DELETEFLAG == (int)删除标志.未删除 && o.CUR_VER == 1 && o.GN_ST_EN == HandleToEnum.PE_IsoCert && o.GN_ST_ST_P == _SA_SA_IC_Temp.SA_IC_ST);
+                    LU_GN_ST lu_gn_st = SC<LU_GN_ST_Service>.I.GetOne(o => o.DELETEFLAG == (int)删除标志.未删除 && o.CUR_VER == 1 && o.GN_ST_EN == HandleToEnum.PE_IsoCert && o.GN_ST_ST_P == _SA_SA_IC_Temp.SA_IC_ST);
                     if (lu_gn_st != null)
                     {
                         _Phone_APPROVE.ST_DE = lu_gn_st.GN_ST_DE;
@@ -470,7 +471,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
         public Phone_APPROVE GetPhone_APPROVEOP(Phone_OA_ADDWORKFLOW _Phone_OA_ADDWORKFLOW, string US_CODE)
         {
             Phone_APPROVE _Phone_APPROVE = new Phone_APPROVE();
-            var _OP_OP_TK = OP_OP_TK_Service.I.GetOne(o => o.OP_OP_ID == _Phone_OA_ADDWORKFLOW.AD_BI_NO);
+            var _OP_OP_TK = SC<OP_OP_TK_Service>.I.GetOne(o => o.OP_OP_ID == _Phone_OA_ADDWORKFLOW.AD_BI_NO);
             if (_OP_OP_TK != null)
             {
                 _Phone_APPROVE.US_CODE = US_CODE;

@@ -26,6 +26,12 @@ using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
 using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
 using C_SUPPLIER = BrateRex.Qx.Public.Organization.C_SUPPLIER;
 using C_USER = BrateRex.Qx.Public.Organization.C_USER;
+using C_SUPPLIER_Service = BrateRex.Qx.Public.Organization.C_SUPPLIER_Service;
+using T_ACCOUNT_GROUP_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_GROUP_Service;
+using C_WEBCONFIG = BrateRex.Qx.Public.Config.C_WEBCONFIG;
+using C_WEBCONFIG_Service = BrateRex.Qx.Public.Config.C_WEBCONFIG_Service;
+using LU_US_TITLE = BrateRex.Qx.Public.Module.LU_US_TITLE;
+using LU_US_TITLE_Service = BrateRex.Qx.Public.Module.LU_US_TITLE_Service;
 
 namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {
@@ -1527,7 +1533,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                         _SarSRPTS.SR_DATE = DateTime.Now.Date;
                         _SarSRPTS.SR_TYPE = "FDFGQK0102";
                         _SarSRPTS.SY_IS = DateTime.Now;
-                        _SarSRPTS.DELETEFLAG = false;
+                        _SarSRPTS.DELETEFLAG = 0;
                         C_SARSRPTS_FDFGQK_Service.Add(_SarSRPTS);
                     }
 
@@ -1566,7 +1572,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                                 _SarSRPTS.SR_DATE = DateTime.Now.Date;
                                 _SarSRPTS.SR_TYPE = "FDFGQK01";
                                 _SarSRPTS.SY_IS = DateTime.Now;
-                                _SarSRPTS.DELETEFLAG = false;
+                                _SarSRPTS.DELETEFLAG = 0;
                                 if (ID == 0)
                                 {
                                     C_SARSRPTS_FDFGQK _C_SARSRPTS_FDFGQK = C_SARSRPTS_FDFGQK_Service.GetOne(o => o.SR_UNITSTTE == One.SR_UNITSTTE && o.SR_COMPANY == One.COMPANY_ID && o.SR_DATE == DateTime.Now.Date);
@@ -2621,7 +2627,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             try
             {
                 var _T_SECOBJS = T_SECOBJS_Service.GetList(o => o.OBJECTNAME == "RPTS_EDIT").Select(o => o.ITEMNAME);
-                IList<BrateRex.Qx.Module.Common.Domain.T_ACCOUNT_GROUP> Item = T_ACCOUNT_GROUP_Service.GetList(o => o.ACCOUNT_NAME == US_CODE && _T_SECOBJS.Contains(o.GROUP_NAME));
+                IList<BrateRex.Qx.Public.Organization.T_ACCOUNT_GROUP> Item = T_ACCOUNT_GROUP_Service.GetList(o => o.ACCOUNT_NAME == US_CODE && _T_SECOBJS.Contains(o.GROUP_NAME));
                 if (Item != null && Item.Count > 0)
                 {
                     ReStr = "true";
