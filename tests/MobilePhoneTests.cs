@@ -50,7 +50,7 @@ namespace BrateRex.Tests
                 + "\"COUNT_CURE\":\"0\",\"COUNT_REPORT\":\"0\",\"COMPANY_ID\":\"C01\",\"REMARK\":\"\",\"OTHER_EXPLAIN\":\"\",\"CITY\":\"\",\"LA_USER\":\"admin\","
                 + "\"LA_REMARKS\":\"\",\"COUNT_PLANT\":\"0\",\"COUNT_NORMAL\":\"0\"}";
             string answer = Answer("Report.asmx", "callback=cb", c => new Report().UpdateReport(json));
-            Assert.StartsWith("cb(", answer);
+            Assert.Equal("cbtrue", answer); // the callback name, then the result
 
             var report = new BrateRex.EHS.Service.C_SARSRPTS_Service().GetOne(o => o.SR_TYPE == "WLRY-01" && o.SR_R == name);
             Assert.NotNull(report);
