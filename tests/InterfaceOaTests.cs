@@ -30,6 +30,8 @@ using BrateRex.Qx.Interface.OA.TheSeal_GC;
 using BrateRex.Qx.Interface.OA.TheSeal_HB;
 using BrateRex.Qx.Interface.OA.TheSeal_HH;
 using BrateRex.Qx.Interface.OA.TheSeal_HH_CW;
+using BrateRex.Qx.Interface.OA.TheSeal_HJ;
+using BrateRex.Qx.Interface.OA.TheSeal_HT;
 using BrateRex.Qx.Interface.OA.TheSeal_Other;
 using BrateRex.Qx.Interface.OA.Vacation;
 using BrateRex.Qx.Interface.OA.Vehicle;
@@ -98,6 +100,8 @@ namespace BrateRex.Tests
             yield return new object[] { "TheSeal_HB", new Func<BaseAppService>(() => new BaseTheSeal_HBAppService()) };
             yield return new object[] { "TheSeal_HH", new Func<BaseAppService>(() => new BaseTheSeal_HHAppService()) };
             yield return new object[] { "TheSeal_HH_CW", new Func<BaseAppService>(() => new BaseTheSeal_HH_CWAppService()) };
+            yield return new object[] { "TheSeal_HJ", new Func<BaseAppService>(() => new BaseTheSeal_HJAppService()) };
+            yield return new object[] { "TheSeal_HT", new Func<BaseAppService>(() => new BaseTheSeal_HTAppService()) };
             yield return new object[] { "TheSeal_Other", new Func<BaseAppService>(() => new BaseTheSeal_OtherAppService()) };
         }
 

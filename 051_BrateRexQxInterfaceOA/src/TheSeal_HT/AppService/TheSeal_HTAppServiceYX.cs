@@ -68,11 +68,11 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HT.AppService
                     FLOW_RUN_DATA.upnodenum=Convert.ToString(ds.Tables[0].Rows[0]["upnodenum"]) ?? "";
                 }
                 resultDto.GetResult = JsonTool.ToJson2(FLOW_RUN_DATA);
-                resultDto.State = Application.Dto.MsgState.Success;
+                resultDto.State = GalsaVel.Application.Dto.MsgState.Success;
             }
             catch (Exception ex)
             {
-                resultDto.State = Application.Dto.MsgState.Error;
+                resultDto.State = GalsaVel.Application.Dto.MsgState.Error;
                 resultDto.Content = ex.ToString();
             }
             return resultDto;
@@ -84,9 +84,9 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HT.AppService
         /// </summary>
         /// <param name="_IApproveDto"></param>
         /// <returns></returns>
-        public Application.Dto.OApproveDto NewApproveAndRejectModle(Application.Dto.IApproveDto _IApproveDto)
+        public GalsaVel.Application.Dto.OApproveDto NewApproveAndRejectModle(GalsaVel.Application.Dto.IApproveDto _IApproveDto)
         {
-            Application.Dto.OApproveDto resultDto = new Application.Dto.OApproveDto();
+            GalsaVel.Application.Dto.OApproveDto resultDto = new GalsaVel.Application.Dto.OApproveDto();
             resultDto.ApproveResult = "false";
             try
             {
@@ -103,11 +103,11 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HT.AppService
                 UpdateFlowRunState(_IApproveDto.BusinessID, s[0] ?? "", GetNodeStatus(_IApproveDto.BusinessID, s[0] ?? ""));
 
                 resultDto.ApproveResult = "true";
-                resultDto.State = Application.Dto.MsgState.Success;
+                resultDto.State = GalsaVel.Application.Dto.MsgState.Success;
             }
             catch (Exception ex)
             {
-                resultDto.State = Application.Dto.MsgState.Error;
+                resultDto.State = GalsaVel.Application.Dto.MsgState.Error;
                 resultDto.Content = ex.ToString();
             }
             return resultDto;
@@ -117,19 +117,19 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HT.AppService
         /// </summary>
         /// <param name="_ILoadWFDataDto"></param>
         /// <returns></returns>
-        public Application.Dto.OLoadWFDataDto LoadWorkFlowData(Application.Dto.ILoadWFDataDto _ILoadWFDataDto)
+        public GalsaVel.Application.Dto.OLoadWFDataDto LoadWorkFlowData(GalsaVel.Application.Dto.ILoadWFDataDto _ILoadWFDataDto)
         {
-            Application.Dto.OLoadWFDataDto resultDto = new Application.Dto.OLoadWFDataDto();
+            GalsaVel.Application.Dto.OLoadWFDataDto resultDto = new GalsaVel.Application.Dto.OLoadWFDataDto();
             try
             {
                 GRPDBHelper.setDBHelper(ConnectionStrings);
                 new Workflow.WorkFlowPublic().GetNextNodeList(_ILoadWFDataDto.EntityID, "", "", _ILoadWFDataDto.BusinessID, _ILoadWFDataDto.CompanyID, _ILoadWFDataDto.NodeID.ToString(), _ILoadWFDataDto.NodeID.ToString(), true);
                 resultDto.LoadResult = GetLoadWorkFlowData(_ILoadWFDataDto.EntityID, _ILoadWFDataDto.BusinessID, _ILoadWFDataDto.CompanyID, _ILoadWFDataDto.UserID, _ILoadWFDataDto.NodeID, _ILoadWFDataDto.ApproveType);
-                resultDto.State = Application.Dto.MsgState.Success;
+                resultDto.State = GalsaVel.Application.Dto.MsgState.Success;
             }
             catch (Exception ex)
             {
-                resultDto.State = Application.Dto.MsgState.Error;
+                resultDto.State = GalsaVel.Application.Dto.MsgState.Error;
                 resultDto.Content = ex.ToString();
             }
             return resultDto;
@@ -139,27 +139,27 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HT.AppService
         /// </summary>
         /// <param name="_IStopWFDto"></param>
         /// <returns></returns>
-        public Application.Dto.OStopWFDto StopWorkFlow(Application.Dto.IStopWFDto _IStopWFDto)
+        public GalsaVel.Application.Dto.OStopWFDto StopWorkFlow(GalsaVel.Application.Dto.IStopWFDto _IStopWFDto)
         {
-            Application.Dto.OStopWFDto resultDto = new Application.Dto.OStopWFDto();
+            GalsaVel.Application.Dto.OStopWFDto resultDto = new GalsaVel.Application.Dto.OStopWFDto();
             try
             {
                 GRPDBHelper.setDBHelper(ConnectionStrings);
                 if (StopWorkFlowByReturnString(_IStopWFDto.EntityID, _IStopWFDto.BusinessID, _IStopWFDto.CompanyID, _IStopWFDto.UserID, _IStopWFDto.RealName).ToUpper().Equals("TRUE"))
                 {
-                    resultDto.State = Application.Dto.MsgState.Success;
+                    resultDto.State = GalsaVel.Application.Dto.MsgState.Success;
                     resultDto.StopResult = "true";
                 }
                 else
                 {
-                    resultDto.State = Application.Dto.MsgState.Error;
+                    resultDto.State = GalsaVel.Application.Dto.MsgState.Error;
                     resultDto.Content = "作废失败";
                 }
 
             }
             catch (Exception ex)
             {
-                resultDto.State = Application.Dto.MsgState.Error;
+                resultDto.State = GalsaVel.Application.Dto.MsgState.Error;
                 resultDto.Content = ex.ToString();
             }
             return resultDto;
@@ -169,9 +169,9 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HT.AppService
         /// </summary>
         /// <param name="_IGetDetailInfoDto"></param>
         /// <returns></returns>
-        public Application.Dto.OGetDetailInfoDto GetDetailInfo(Application.Dto.IGetDetailInfoDto _IGetDetailInfoDto)
+        public GalsaVel.Application.Dto.OGetDetailInfoDto GetDetailInfo(GalsaVel.Application.Dto.IGetDetailInfoDto _IGetDetailInfoDto)
         {
-            Application.Dto.OGetDetailInfoDto resultDto = new Application.Dto.OGetDetailInfoDto();
+            GalsaVel.Application.Dto.OGetDetailInfoDto resultDto = new GalsaVel.Application.Dto.OGetDetailInfoDto();
             Phone_FLOW_RUN_DATA FLOW_RUN_DATA = null;
             try
             {
@@ -207,11 +207,11 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HT.AppService
                 UpdateIsreader(_IGetDetailInfoDto.CodeId, _IGetDetailInfoDto.Account, _IGetDetailInfoDto.Entityid);
                 resultDto.GetResult = JsonTool.ToJson2(FLOW_RUN_DATA);
                 
-                resultDto.State = Application.Dto.MsgState.Success;
+                resultDto.State = GalsaVel.Application.Dto.MsgState.Success;
             }
             catch (Exception ex)
             {
-                resultDto.State = Application.Dto.MsgState.Error;
+                resultDto.State = GalsaVel.Application.Dto.MsgState.Error;
                 resultDto.Content = ex.ToString();
             }
             return resultDto;
@@ -221,9 +221,9 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HT.AppService
         /// </summary>
         /// <param name="_IGetWFListDto"></param>
         /// <returns></returns>
-        public Application.Dto.OGetWFListDto GetWFList(Application.Dto.IGetWFListDto _IGetWFListDto)
+        public GalsaVel.Application.Dto.OGetWFListDto GetWFList(GalsaVel.Application.Dto.IGetWFListDto _IGetWFListDto)
         {
-            Application.Dto.OGetWFListDto resultDto = new Application.Dto.OGetWFListDto();
+            GalsaVel.Application.Dto.OGetWFListDto resultDto = new GalsaVel.Application.Dto.OGetWFListDto();
             try
             {
                 Workflow.PubClass.StrConnectionString = System.Configuration.ConfigurationManager.AppSettings["connectionStringOA_YX"];
@@ -250,11 +250,11 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HT.AppService
                 }
                 strResult = ToJson(_PhoneWorkFlow);
                 resultDto.Result = strResult;
-                resultDto.State = Application.Dto.MsgState.Success;
+                resultDto.State = GalsaVel.Application.Dto.MsgState.Success;
             }
             catch (Exception ex)
             {
-                resultDto.State = Application.Dto.MsgState.Error;
+                resultDto.State = GalsaVel.Application.Dto.MsgState.Error;
                 resultDto.Content = ex.ToString();
             }
             return resultDto;
@@ -264,20 +264,20 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HT.AppService
         /// </summary>
         /// <param name="_IGetWFLogDto"></param>
         /// <returns></returns>
-        public Application.Dto.OGetWorkFlowLogDto GetWorkFlowLog(Application.Dto.IGetWorkFlowLogDto _IGetWFLogDto)
+        public GalsaVel.Application.Dto.OGetWorkFlowLogDto GetWorkFlowLog(GalsaVel.Application.Dto.IGetWorkFlowLogDto _IGetWFLogDto)
         {
-            Application.Dto.OGetWorkFlowLogDto resultDto = new Application.Dto.OGetWorkFlowLogDto();
-            resultDto.State = Application.Dto.MsgState.NotFound;
+            GalsaVel.Application.Dto.OGetWorkFlowLogDto resultDto = new GalsaVel.Application.Dto.OGetWorkFlowLogDto();
+            resultDto.State = GalsaVel.Application.Dto.MsgState.NotFound;
             try
             {
                 Workflow.PubClass.StrConnectionString = System.Configuration.ConfigurationManager.AppSettings["connectionStringOA_YX"];
                 string strResult = GetAddWorkFlowLogListByReturnString(_IGetWFLogDto.EntityID, _IGetWFLogDto.BusinessID);
-                resultDto.State = Application.Dto.MsgState.Success;
+                resultDto.State = GalsaVel.Application.Dto.MsgState.Success;
                 resultDto.GetResult = strResult;
             }
             catch (Exception ex)
             {
-                resultDto.State = Application.Dto.MsgState.Success;
+                resultDto.State = GalsaVel.Application.Dto.MsgState.Success;
                 resultDto.Content = ex.Message;
             }
             return resultDto;
@@ -291,7 +291,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HT.AppService
         {
             OGetFLOW_RUNDto resultDto = new OGetFLOW_RUNDto();
             List<Phone_FLOW_RUN> list = new List<Phone_FLOW_RUN>();
-            resultDto.State = Application.Dto.MsgState.NotFound;
+            resultDto.State = GalsaVel.Application.Dto.MsgState.NotFound;
             try
             {
                 GRPDBHelper.setDBHelper(ConnectionStrings);
@@ -314,11 +314,11 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HT.AppService
                     list.Add(model);
                 }
                 resultDto.listFLOW_RUN = list;
-                resultDto.State = Application.Dto.MsgState.Success;
+                resultDto.State = GalsaVel.Application.Dto.MsgState.Success;
             }
             catch (Exception ex)
             {
-                resultDto.State = Application.Dto.MsgState.Success;
+                resultDto.State = GalsaVel.Application.Dto.MsgState.Success;
                 resultDto.Content = ex.Message;
             }
             return resultDto;
@@ -482,11 +482,11 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HT.AppService
         /// </summary>
         /// <param name="_Il"></param>
         /// <returns></returns>
-        public Application.Module.OA.OAPublic.Dto.OGetFLOW_RUN_DATADto RetrieveWorkFlow(Application.Module.OA.OAPublic.Dto.IGetFLOW_RUN_DATADto _Il)
+        public GalsaVel.Application.Module.OA.OAPublic.Dto.OGetFLOW_RUN_DATADto RetrieveWorkFlow(GalsaVel.Application.Module.OA.OAPublic.Dto.IGetFLOW_RUN_DATADto _Il)
         {
             GRPDBHelper.setDBHelper(ConnectionStrings);
-            Application.Module.OA.OAPublic.Dto.OGetFLOW_RUN_DATADto resultDto = new Application.Module.OA.OAPublic.Dto.OGetFLOW_RUN_DATADto();
-            resultDto.State = Application.Dto.MsgState.NotFound;
+            GalsaVel.Application.Module.OA.OAPublic.Dto.OGetFLOW_RUN_DATADto resultDto = new GalsaVel.Application.Module.OA.OAPublic.Dto.OGetFLOW_RUN_DATADto();
+            resultDto.State = GalsaVel.Application.Dto.MsgState.NotFound;
             try
             {
                 Workflow.WorkFlowPublic wp = new Workflow.WorkFlowPublic();
@@ -513,11 +513,11 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HT.AppService
                 {
                     resultDto.GetResult = "false";
                 }
-                resultDto.State = Application.Dto.MsgState.Success;
+                resultDto.State = GalsaVel.Application.Dto.MsgState.Success;
             }
             catch (Exception ex)
             {
-                resultDto.State = Application.Dto.MsgState.Error;
+                resultDto.State = GalsaVel.Application.Dto.MsgState.Error;
                 resultDto.Content = ex.ToString();
             }
             return resultDto;
