@@ -1,11 +1,18 @@
 // Stand-in for the Getui push server SDK (com.igetui.api.openservice; the push service of another
 // company, not served by any registry and not reachable from here). Messages, targets and templates
-// hold what the caller sets; every push is logged and answered with a result saying it was not
-// sent ({"result":"NotSent",...}); getContentId stores nothing on a server and returns null.
+// hold what the caller sets. Every push goes, as JSON, to the address of the setting GetuiPushUrl
+// in place of the service's host the caller names (the stand-in server stubs/GetuiPushServer, on
+// this machine, records it) and its answer is returned; without the setting the push is logged and
+// answered {"result":"NotSent",...}. getContentId keeps the list message here and returns its id.
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Diagnostics;
+using System.Linq;
+using System.Net;
+using System.Text;
 using com.igetui.api.openservice.igetui;
+using com.igetui.api.openservice.igetui.template;
 
 namespace com.igetui.api.openservice
 {
@@ -33,7 +40,7 @@ namespace com.igetui.api.openservice
 
         public string pushMessageToSingle(SingleMessage message, Target target, string requestId)
         {
-            return NotSent("pushMessageToSingle", target == null ? "" : target.clientId);
+            return Send("pushMessageToSingle", target == null ? "" : target.clientId, new[] { message });
         }
 
         /// <summary>The id under which the service would keep a list message: none here.</summary>
@@ -44,13 +51,16 @@ namespace com.igetui.api.openservice
 
         public string getContentId(ListMessage message, string taskGroupName)
         {
-            Trace.TraceWarning("Getui stand-in: getContentId for app " + appKey + " stores nothing (no push service).");
-            return null;
+            string id = "C" + (contents.Count + 1);
+            contents[id] = message;
+            return id;
         }
 
         public string pushMessageToList(string contentId, List<Target> targetList)
         {
-            return NotSent("pushMessageToList", (targetList == null ? 0 : targetList.Count) + " targets");
+            Message message;
+            contents.TryGetValue(contentId ?? "", out message);
+            return Send("pushMessageToList", targetList == null ? "" : string.Join(",", targetList.Select(t => t.clientId ?? t.alias)), new[] { message });
         }
 
         public string pushMessageToApp(AppMessage message)
@@ -60,12 +70,53 @@ namespace com.igetui.api.openservice
 
         public string pushMessageToApp(AppMessage message, string taskGroupName)
         {
-            return NotSent("pushMessageToApp", message == null || message.AppIdList == null ? "" : string.Join(",", message.AppIdList));
+            return Send("pushMessageToApp", message == null || message.AppIdList == null ? "" : string.Join(",", message.AppIdList), new Message[] { message });
         }
 
         public bool stop(string contentId)
         {
             return false;
+        }
+
+        private readonly Dictionary<string, Message> contents = new Dictionary<string, Message>();
+
+        /// <summary>Sends the push to the GetuiPushUrl address: {"action","appKey","to","texts"}.</summary>
+        internal string Send(string what, string to, IEnumerable<Message> messages)
+        {
+            string url = ConfigurationManager.AppSettings["GetuiPushUrl"];
+            if (string.IsNullOrEmpty(url)) return NotSent(what, to);
+            var texts = messages.Select(m => Text(m == null ? null : m.Data)).Select(t => "\"" + Escape(t) + "\"");
+            string json = "{\"action\":\"" + what + "\",\"appKey\":\"" + Escape(appKey) + "\",\"to\":\"" + Escape(to)
+                + "\",\"texts\":[" + string.Join(",", texts) + "]}";
+            try
+            {
+                using (var client = new WebClient { Encoding = Encoding.UTF8 })
+                {
+                    client.Headers[HttpRequestHeader.ContentType] = "application/json";
+                    return client.UploadString(url.TrimEnd('/') + "/" + what, json);
+                }
+            }
+            catch (WebException e)
+            {
+                Trace.TraceWarning("Getui stand-in: " + url + " did not take the push: " + e.Message);
+                return NotSent(what, to);
+            }
+        }
+
+        static string Text(ITemplate data)
+        {
+            var n = data as NotificationTemplate;
+            if (n != null) return (n.Title + " " + n.Text + " " + n.TransmissionContent).Trim();
+            var t = data as TransmissionTemplate;
+            if (t != null) return t.TransmissionContent;
+            var l = data as LinkTemplate;
+            if (l != null) return (l.Title + " " + l.Text).Trim();
+            return "";
+        }
+
+        static string Escape(string s)
+        {
+            return (s ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r", "\\r").Replace("\n", "\\n");
         }
 
         internal string NotSent(string what, string to)
@@ -100,7 +151,7 @@ namespace com.igetui.api.openservice
 
         public string submit()
         {
-            return push.NotSent("batch submit", items.Count + " messages");
+            return push.Send("batch", string.Join(",", items.Select(i => i.Value == null ? "" : i.Value.clientId)), items.Select(i => (Message)i.Key));
         }
 
         public string retry()
