@@ -9,9 +9,11 @@ using Xunit;
 namespace BrateRex.Tests
 {
     /// <summary>
-    /// The outside gateways the program sends to: 004's SMS gateway client (APIClient, its address
-    /// in BrateRex.Qx.Safety.Web.config beside the assembly: 127.0.0.1:8191) as its senders use it. The test runs
-    /// the gateway's side there, recording each SOAP call and answering as the gateway does.
+    /// 101's synchronisation from the group's views, and the outside systems the program sends to:
+    /// 004's SMS gateway client (APIClient, its address in BrateRex.Qx.Safety.Web.config beside the
+    /// assembly: 127.0.0.1:8191) and 035's Hikvision platform client (HKWS_ip/HKWS_port). Each
+    /// gateway test runs the other side at its address, recording what it got and answering as
+    /// that system does.
     /// </summary>
     public class SyncTests
     {
@@ -121,6 +123,84 @@ namespace BrateRex.Tests
                 string[] calls = gateway.Calls.ToArray();
                 Assert.Single(calls);
                 Assert.Contains("<init", calls[0]);
+            }
+        }
+            // The Hikvision platform's side at the configured address (HKWS_ip/HKWS_port: 127.0.0.1:8192,
+        // HTTPS as the client always speaks): one request per connection, recorded as its method,
+        // path, x-ca-key header and body, answered with the given JSON. Its certificate is
+        // tests/hkws-standin.pfx, which the test alone trusts.
+        sealed class HikvisionStandIn : IDisposable
+        {
+            readonly System.Net.Sockets.TcpListener listener = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 8192);
+            public readonly System.Collections.Concurrent.ConcurrentQueue<string> Requests = new System.Collections.Concurrent.ConcurrentQueue<string>();
+            public readonly System.Security.Cryptography.X509Certificates.X509Certificate2 Certificate;
+
+            public HikvisionStandIn(string answer)
+            {
+                Certificate = new System.Security.Cryptography.X509Certificates.X509Certificate2(
+                    Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "hkws-standin.pfx"), "standin");
+                listener.Start();
+                new Thread(() =>
+                {
+                    while (true)
+                    {
+                        System.Net.Sockets.TcpClient client;
+                        try { client = listener.AcceptTcpClient(); } catch { return; }
+                        try
+                        {
+                            using (client)
+                            using (var ssl = new System.Net.Security.SslStream(client.GetStream()))
+                            {
+                                ssl.AuthenticateAsServer(Certificate, false, System.Security.Authentication.SslProtocols.Tls12, false);
+                                var head = new StringBuilder();
+                                while (!head.ToString().EndsWith("\r\n\r\n"))
+                                {
+                                    int b = ssl.ReadByte();
+                                    if (b < 0) break;
+                                    head.Append((char)b);
+                                }
+                                var length = System.Text.RegularExpressions.Regex.Match(head.ToString(), "Content-Length: *(\\d+)", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                                byte[] body = new byte[length.Success ? int.Parse(length.Groups[1].Value) : 0];
+                                for (int read = 0; read < body.Length; )
+                                    read += ssl.Read(body, read, body.Length - read);
+                                var key = System.Text.RegularExpressions.Regex.Match(head.ToString(), "x-ca-key: *(\\S+)", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                                Requests.Enqueue(head.ToString().Split('\r')[0] + "\n" + key.Groups[1].Value + "\n" + Encoding.UTF8.GetString(body));
+                                byte[] reply = Encoding.UTF8.GetBytes(answer);
+                                byte[] top = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Type: application/json\r\nContent-Length: " + reply.Length + "\r\nConnection: close\r\n\r\n");
+                                ssl.Write(top, 0, top.Length);
+                                ssl.Write(reply, 0, reply.Length);
+                            }
+                        }
+                        catch { }
+                    }
+                }) { IsBackground = true }.Start();
+            }
+
+            public void Dispose() { listener.Stop(); }
+        }
+
+        // The job of web/HKWS_WebService.asmx (035's HKWS_Helper): the visitor groups are asked of
+        // the platform with the page number and size in their own places and the application key,
+        // and the platform's answer is handed back as it came.
+        [Fact]
+        public void HikvisionVisitorGroupsAreAskedOfThePlatform()
+        {
+            string answer = "{\"code\":\"0\",\"msg\":\"success\",\"data\":{\"total\":0,\"list\":[]}}";
+            using (var platform = new HikvisionStandIn(answer))
+            {
+                ServicePointManager.ServerCertificateValidationCallback = (sender, cert, chain, errors) =>
+                    cert != null && cert.GetCertHashString() == platform.Certificate.GetCertHashString();
+                try
+                {
+                    Assert.Equal(answer, new BrateRex.Qx.HKWS.HKWS_WebService().FK_Group("20", "3"));
+                }
+                finally
+                {
+                    ServicePointManager.ServerCertificateValidationCallback = null;
+                }
+                string got;
+                Assert.True(platform.Requests.TryDequeue(out got));
+                Assert.Equal("POST /artemis/api/visitor/v1/privilege/group HTTP/1.1\nstandin-key\n{\"pageNo\": \"3\",\"pageSize\": \"20\"}", got);
             }
         }
     }

@@ -44,7 +44,7 @@ namespace BrateRex.Qx.HKWS
         [WebMethod(Description = "访客1__查看访客权限组")]
         public string FK_Group(string pageSize,string pageNo)
         {
-            return HKWS_Helper.FK_Group(pageSize, pageNo);
+            return HKWS_Helper.FK_Group(pageNo, pageSize);
         }
         //车辆1__查询车辆
         [WebMethod(Description = "车辆1__查询车辆")]
