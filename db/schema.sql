@@ -27189,3 +27189,18 @@ CREATE TABLE fi_budget_adjust_lk (
   SHARE_COMPANY varchar(50), CHILD_AMT decimal(18,2), ORG_ID varchar(50), DATA_TIME datetime, BUDGET_AMT decimal(18,2),
   ISSUE_AMT decimal(18,2), YEARBUDGET decimal(18,2), YEAREXCVALUE decimal(18,2)
 );
+
+-- 031 SELLENOR Interface: the GalsaVel dispatcher's interface list (GRPSBHelper.OnMessage reads
+-- which app service class serves a module, entity, company and method).
+CREATE TABLE t_intfc (
+  INTFC_ID VARCHAR(20) NOT NULL PRIMARY KEY,
+  INTFC_NAME VARCHAR(20) NULL,
+  INTFC_DESC VARCHAR(60) NULL,
+  INTFC_PR_NA VARCHAR(200) NULL,
+  INTFC_PR_CL VARCHAR(200) NULL,
+  INTFC_ME_NA VARCHAR(200) NULL,
+  MODULE_ID VARCHAR(20) NULL,
+  ENTITY_ID VARCHAR(20) NULL,
+  COMPANY_ID VARCHAR(20) NULL,
+  INTFC_VALUE VARCHAR(200) NULL
+);

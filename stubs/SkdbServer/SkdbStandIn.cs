@@ -25,7 +25,7 @@ namespace SkdbServer
         readonly Dictionary<string, Value> values = new Dictionary<string, Value>();
         static readonly Encoding Gbk = Encoding.GetEncoding("GBK");
 
-        /// <summary>Listens on 127.0.0.1:port and accepts the given login.</summary>
+        /// <summary>Listens on 127.0.0.1:port (0: a free port, see Port) and accepts the given login.</summary>
         public SkdbStandIn(int port, string user, string password)
         {
             this.user = user;
@@ -34,6 +34,8 @@ namespace SkdbServer
             listener.Start();
             new Thread(Accept) { IsBackground = true }.Start();
         }
+
+        public int Port { get { return ((IPEndPoint)listener.LocalEndpoint).Port; } }
 
         /// <summary>The calls received, by method name, in order.</summary>
         public List<string> Calls { get; } = new List<string>();

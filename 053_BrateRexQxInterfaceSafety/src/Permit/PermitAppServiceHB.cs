@@ -1165,6 +1165,15 @@ namespace BrateRex.Qx.Interface.Safety.Permit
         private String InterFaceUrl = System.Configuration.ConfigurationManager.AppSettings["InterFaceUrl"];
         private static WorkFlowPublic _wfPubClass = new WorkFlowPublic();
 
+        // SYTARA's system serves the merged (HB) permit list and detail only.
+        public BrateRex.Qx.GalsaVel.Application.Module.Safety.Permit.Dto.OGetPermitListDto GetPermitList(BrateRex.Qx.GalsaVel.Application.Module.Safety.Permit.Dto.IGetPermitListDto _IGetPermitListDto)
+        {
+            throw new NotSupportedException();
+        }
 
+        public BrateRex.Qx.GalsaVel.Application.Module.Safety.Permit.Dto.OGetPermitDetailDto GetPermitDetail(BrateRex.Qx.GalsaVel.Application.Module.Safety.Permit.Dto.IGetPermitDetailDto _IPermitDetailDto)
+        {
+            throw new NotSupportedException();
+        }
     }
 }

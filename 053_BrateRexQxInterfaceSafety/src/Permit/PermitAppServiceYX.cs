@@ -1721,5 +1721,16 @@ namespace BrateRex.Qx.Interface.Safety.Permit
             }
             return ms;
         }
+
+        // The merged (HB) permit list and detail are SYTARA's (PermitAppServiceHB); YX's system does not serve them.
+        public BrateRex.Qx.GalsaVel.Application.Module.Safety.Permit.Dto.OGetPermitListHBDto GetPermitListHB(BrateRex.Qx.GalsaVel.Application.Module.Safety.Permit.Dto.IGetPermitListDto _IGetPermitListDto)
+        {
+            throw new NotSupportedException();
+        }
+
+        public BrateRex.Qx.GalsaVel.Application.Module.Safety.Permit.Dto.OGetPermitDetailHBDto GetPermitDetailHB(BrateRex.Qx.GalsaVel.Application.Module.Safety.Permit.Dto.IGetPermitDetailDto _IPermitDetailDto)
+        {
+            throw new NotSupportedException();
+        }
     }
 }

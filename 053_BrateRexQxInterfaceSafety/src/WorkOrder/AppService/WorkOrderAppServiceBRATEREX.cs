@@ -54,7 +54,7 @@ using BrateRex.Qx.Sys.Service;
 using Newtonsoft.Json;
 
 namespace BrateRex.Qx.Interface.Safety.WorkOrder.AppService {
-	public class WorkOrderAppServiceBRATEREX : IWrokOrderAppService {
+	public partial class WorkOrderAppServiceBRATEREX : IWrokOrderAppService {
 		private static string strWorkOrderUrl = System.Configuration.ConfigurationManager.AppSettings["MaximoWebService"];
 
 		/// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using BrateRex.Qx.GalsaVel.Application.Module.Safety.WorkOrder;
 using BrateRex.Qx.GalsaVel.Application.Module.Safety.WorkOrder.Dto;
-using BrateRex.Qx.GalsaVel.Application.Log.EntLib.Log;
+using BrateRex.Qx.GalsaVel.Application;
 using BrateRex.Qx.GalsaVel.Application.Dto;
 using System.Net;
 using System.IO;
@@ -21,7 +21,7 @@ using System.Linq.Expressions;
 
 namespace BrateRex.Qx.Interface.Safety.WorkOrder.AppService
 {
-    public class WorkOrderAppServiceBRITELOR : IWrokOrderAppService
+    public partial class WorkOrderAppServiceBRITELOR : IWrokOrderAppService
     {
         static string strWorkOrderUrl = ConfigurationManager.AppSettings["MaximoWebService"];
 

@@ -32,7 +32,7 @@ namespace BrateRex.Qx.Interface.Safety.WorkOrder.AppService
     /// Sends safety work permits and operation tickets, looked up by ticket number, to the
     /// maintenance platform and logs every call to a text file.
     /// </summary>
-    public class WorkOrderAppServiceMINOLIO : IWrokOrderAppService
+    public partial class WorkOrderAppServiceMINOLIO : IWrokOrderAppService
     {
         public class PE_Model
         {

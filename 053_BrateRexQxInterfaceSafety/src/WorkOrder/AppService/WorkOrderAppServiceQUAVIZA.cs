@@ -37,7 +37,7 @@ using BrateRex.Qx.Module.Common.Service;
 
 namespace BrateRex.Qx.Interface.Safety.WorkOrder.AppService
 {
-    public class WorkOrderAppServiceQUAVIZA : IWrokOrderAppService
+    public partial class WorkOrderAppServiceQUAVIZA : IWrokOrderAppService
     {
 
         private static string strWorkOrderUrl = System.Configuration.ConfigurationManager.AppSettings["MaximoWebService"];
