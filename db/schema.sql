@@ -27204,3 +27204,6 @@ CREATE TABLE t_intfc (
   COMPANY_ID VARCHAR(20) NULL,
   INTFC_VALUE VARCHAR(200) NULL
 );
+-- Record numbers of 031's Handler_SF (camera alarms of company C01, the Company_ID setting).
+INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES
+  ('Q_Root_PRIVITIA_YJ', 'C01', 1, 'YJ', '', NOW(), 0);
