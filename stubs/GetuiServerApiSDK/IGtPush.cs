@@ -1,7 +1,7 @@
 // Stand-in for the Getui push server SDK (com.igetui.api.openservice; the push service of another
 // company, not served by any registry and not reachable from here). Messages, targets and templates
 // hold what the caller sets. Every push goes, as JSON, to the address of the setting GetuiPushUrl
-// in place of the service's host the caller names (the stand-in server stubs/GetuiPushServer, on
+// in place of the service's host the caller names (the stand-in server PushRecorder of this stub, on
 // this machine, records it) and its answer is returned; without the setting the push is logged and
 // answered {"result":"NotSent",...}. getContentId keeps the list message here and returns its id.
 using System;
