@@ -27374,3 +27374,6 @@ CREATE TABLE t_intfc (
 -- Record numbers of 031's Handler_SF (camera alarms of company C01, the Company_ID setting).
 INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES
   ('Q_Root_PRIVITIA_YJ', 'C01', 1, 'YJ', '', NOW(), 0);
+
+-- 111's phone lock check: the point's second lock holder.
+ALTER TABLE lk_ic_is ADD COLUMN IC_IS_ITEM_PE_NO2 varchar(20);

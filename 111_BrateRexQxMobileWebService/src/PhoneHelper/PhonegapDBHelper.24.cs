@@ -265,7 +265,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                         break;
                     case "PE_RiskAssess":
 
-                        RA_RA_RA RW = SC<RA_RA_RA_Service>.I.GetOne(a => a.RA_RA_NO_P == CodeId && a.COMPANY_ID == CompanyID);
+                        BrateRex.Qx.JSA.Domain.RA_RA_RA RW = SC<RA_RA_RA_Service>.I.GetOne(a => a.RA_RA_NO_P == CodeId && a.COMPANY_ID == CompanyID);
                         if (RW != null)
                         {
                             result = ToJson2(new EHSMobileHelper().GetPhone_RiskAssess(RW));
@@ -316,7 +316,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                         }
                         break;
                     case "MT_Violation"://违章记录
-                        C_VIOLATION VIOLATION = SC<C_VIOLATION_Service>.I.GetOne(o => o.VI_NO == CodeId && o.VI_COMPANY == CompanyID);
+                        BrateRex.Qx.VSMS.Domain.C_VIOLATION VIOLATION = SC<C_VIOLATION_Service>.I.GetOne(o => o.VI_NO == CodeId && o.VI_COMPANY == CompanyID);
                         if (VIOLATION != null)
                         {
                             result = ToJson2(new VSMMobileHelper().GetPhone_C_VIOLATION(VIOLATION));
@@ -338,14 +338,14 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                         }
                         break;
                     case "VSM_Train2":
-                        TR_PA_TS TPT = SC<TR_PA_TS_Service>.I.GetOne(o => o.PA_TS_ID == CodeId && o.COMPANY_ID == CompanyID);
+                        BrateRex.EHS.Exam.Domain.TR_PA_TS TPT = SC<BrateRex.EHS.Exam.Service.TR_PA_TS_Service>.I.GetOne(o => o.PA_TS_ID == CodeId && o.COMPANY_ID == CompanyID);
                         if (TPT != null)
                         {
                             result = ToJson2(new VSMMobileHelper().Get_Phone_TR_PA_TS(TPT, true));
                         }
                         break;
                     case "VSM_Vender"://供应商
-                        C_SUPPLIER SUPPILER = SC<C_SUPPLIER_Service>.I.GetOne(o => o.SU_CODE == CodeId);
+                        BrateRex.Qx.Public.Organization.C_SUPPLIER SUPPILER = SC<BrateRex.Qx.Public.Organization.C_SUPPLIER_Service>.I.GetOne(o => o.SU_CODE == CodeId);
                         if (SUPPILER != null)
                         {
                             result = ToJson2(new VSMMobileHelper().GetPhone_C_SUPPLIER(SUPPILER));
