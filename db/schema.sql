@@ -27374,3 +27374,50 @@ CREATE TABLE t_intfc (
 -- Record numbers of 031's Handler_SF (camera alarms of company C01, the Company_ID setting).
 INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES
   ('Q_Root_PRIVITIA_YJ', 'C01', 1, 'YJ', '', NOW(), 0);
+
+-- 111 NumberSys (h5): the scaffolds and holes (070's CM_EQ_SC) and the people registered on them
+-- (070's EQ_SC_US) that CallingSystemHelper's NumberSys members read and write.
+CREATE TABLE cm_eq_sc (
+  EQ_SC_NO_P varchar(50) NOT NULL,
+  EQ_SC_DESC varchar(100),
+  COMPANY_ID varchar(20),
+  EQ_SC_ST_NO int,
+  EQ_SC_SP_EC varchar(20),
+  EQ_SC_SD_TY varchar(20),
+  EQ_SC_PO varchar(50),
+  EQ_SC_MAX varchar(20),
+  EQ_SC_NOTE varchar(500),
+  EQ_SC_US varchar(20),
+  EQ_SC_NAME varchar(20),
+  EQ_SC_WF varchar(20),
+  EQ_SC_US_NM varchar(50),
+  EQ_SC_WO_ME varchar(50),
+  EQ_SC_DATE datetime,
+  DELETEID varchar(20),
+  DELETEFLAG int,
+  DELETEDATE datetime,
+  EQ_SC_PL_DT datetime,
+  EQ_SC_END_DATE datetime,
+  EQ_SC_PE_NO varchar(50),
+  EQ_SC_TY_HE varchar(20),
+  EQ_SC_IS_ID varchar(20),
+  PRIMARY KEY (EQ_SC_NO_P)
+);
+CREATE TABLE eq_sc_us (
+  SC_US_NO_P varchar(50) NOT NULL,
+  SC_US_US varchar(50),
+  COMPANY_ID varchar(20),
+  SC_US_SC_ID varchar(50),
+  SC_US_WE_CH varchar(50),
+  SC_US_SP_EC varchar(20),
+  SC_US_RE_DATE datetime,
+  SC_US_CA_DATE datetime,
+  DELETEID varchar(20),
+  DELETEFLAG int,
+  DELETEDATE datetime,
+  EQ_SC_RE_NA varchar(50),
+  EQ_SC_RE_NU varchar(50),
+  EQ_SC_IS_NA varchar(50),
+  EQ_SC_TAL varchar(20),
+  PRIMARY KEY (SC_US_NO_P)
+);

@@ -9,6 +9,7 @@ using BrateRex.Qx.Security;
 using BrateRex.Qx.ORM.OpenAccess;
 using BrateRex.Qx.OPS.LogicLayer.Others;
 using BrateRex.Qx.OPS.LogicLayer.Where;
+using FormHelper = BrateRex.Qx.EOM.LogicLayer.FormHelper;
 
 namespace BrateRex.Qx.Mobile.WebService
 {

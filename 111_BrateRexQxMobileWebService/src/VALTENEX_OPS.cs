@@ -49,8 +49,16 @@ using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 using LU_US_DE = BrateRex.Qx.Public.Organization.LU_US_DE;
 using LU_US_DE_Service = BrateRex.Qx.Public.Organization.LU_US_DE_Service;
-using LU_SA_ZY = BrateRex.Qx.Public.Config.LU_SA_ZY;
-using LU_SA_ZY_Service = BrateRex.Qx.Public.Config.LU_SA_ZY_Service;
+using LU_SA_ZY = BrateRex.Qx.OPSORM.Domain.LU_SA_ZY;
+using LU_SA_ZY_Service = BrateRex.Qx.OPSORM.Service.LU_SA_ZY_Service;
+using OrderBy = BrateRex.Qx.OPSORM.OrderBy;
+using LU_GN_ST = BrateRex.Qx.OPSORM.Domain.LU_GN_ST;
+using LU_GN_ST_Service = BrateRex.Qx.OPSORM.Service.LU_GN_ST_Service;
+using CM_EQ_MA_Service = BrateRex.Qx.OPSORM.Service.CM_EQ_MA_Service;
+using CM_PL_WK_Service = BrateRex.Qx.OPSORM.Service.CM_PL_WK_Service;
+using MEMOPOOL_Service = BrateRex.Qx.OPSORM.Service.MEMOPOOL_Service;
+using FAULTPRIORITY_Service = BrateRex.Qx.OPSORM.Service.FAULTPRIORITY_Service;
+using ShiftHelper = BrateRex.Qx.EOM.LogicLayer.ShiftHelper;
 
 namespace BrateRex.Qx.Mobile.WebService
 {
@@ -266,7 +274,7 @@ namespace BrateRex.Qx.Mobile.WebService
                         DC_DESCRIPTION = _C_DOCUMENT.DC_DESCRIPTION,
                         DC_DATE = _C_DOCUMENT.DC_DATE,
                         DC_PATH = filePath,
-                        DC_LENGTH = _C_DOCUMENT.DC_LENGTH
+                        DC_LENGTH = (decimal?)_C_DOCUMENT.DC_LENGTH
                     });
                 }
                 Phone_LK_BU_BK_List.Add(_Phone_LK_BU_BK);
@@ -466,7 +474,7 @@ namespace BrateRex.Qx.Mobile.WebService
 
                 //设备
                 IList<CM_EQ_MA> _CM_EQ_MAs_1 =
-                    SC<CM_EQ_MA_Service>.I.GetList(p => p.EQ_MA_LV == "1" && p.DELETEFLAG == false
+                    SC<CM_EQ_MA_Service>.I.GetList(p => p.EQ_MA_LV == "1" && p.DELETEFLAG == 0
                         && (p.EQ_MA_AT == "1" || p.EQ_MA_AT == "2") && p.EQ_MA_NP == null,
                         OrderBy.FromString("EQ_MA_NO_P"));
                 string[] alEqNos = _CM_EQ_MAs_1.Select(p => p.EQ_MA_NO_P).ToArray();
@@ -541,7 +549,7 @@ namespace BrateRex.Qx.Mobile.WebService
                 #region
 
                 IList<CM_EQ_MA> _CM_EQ_MAs_1
-                         = SC<CM_EQ_MA_Service>.I.GetList(p => p.DELETEFLAG == false && p.EQ_MA_NP == sEqNo, OrderBy.FromString("EQ_MA_NO_P"));
+                         = SC<CM_EQ_MA_Service>.I.GetList(p => p.DELETEFLAG == 0 && p.EQ_MA_NP == sEqNo, OrderBy.FromString("EQ_MA_NO_P"));
                 string[] alEqNos = _CM_EQ_MAs_1.Select(p => p.EQ_MA_NO_P).ToArray();
                 IList<CM_EQ_MA> _CM_EQ_MAs_2 = SC<CM_EQ_MA_Service>.I.GetList(p => alEqNos.Contains(p.EQ_MA_NP), null, 10);
                 foreach (var _CM_EQ_MA_1 in _CM_EQ_MAs_1)
@@ -1362,7 +1370,7 @@ namespace BrateRex.Qx.Mobile.WebService
             {
                 #region
 
-                IList<C_SHIFTINFO> _C_SHIFTINFOs = ShiftHelper.GetShiftInfoList(sUserId, 0, -1, "YX", true);
+                var _C_SHIFTINFOs = ShiftHelper.GetShiftInfoList(sUserId, 0, -1, "YX", true);
                 foreach (var _LU_RETYPE in _C_SHIFTINFOs)
                 {
                     Phone_LU_RETYPE.Add(new Phone_LU_RETYPE()
@@ -1819,7 +1827,7 @@ namespace BrateRex.Qx.Mobile.WebService
         /// <returns></returns>
         public override string GetNewKey()
         {
-            string sFoCode = BrateRex.Qx.OPS.LogicLayer.FormHelper.GetNewKey("C_FORUM","VALTENEX");
+            string sFoCode = BrateRex.Qx.EOM.LogicLayer.FormHelper.GetNewKey("C_FORUM","VALTENEX");
             return JsonConvert.SerializeObject(sFoCode);
         }
 
@@ -2018,7 +2026,7 @@ namespace BrateRex.Qx.Mobile.WebService
         /// <returns></returns>
         public override string Issue_QX(string sCompanyID, string sUserId)
         {
-            BrateRex.Qx.OPS.LogicLayer.Security security = BrateRex.Qx.OPS.LogicLayer.PermitHelper.Permit("OPS_C_BULLETIN", sUserId, sCompanyID, true);
+            BrateRex.Qx.EOM.LogicLayer.Security security = BrateRex.Qx.EOM.LogicLayer.PermitHelper.Permit("OPS_C_BULLETIN", sUserId, sCompanyID, true);
             bool Write = security.Admin;
             if (Write)
             {
@@ -2092,7 +2100,7 @@ namespace BrateRex.Qx.Mobile.WebService
                     DC_DESCRIPTION = _C_DOCUMENT.DC_DESCRIPTION,
                     DC_DATE = _C_DOCUMENT.DC_DATE,
                     DC_PATH = filePath,
-                    DC_LENGTH = _C_DOCUMENT.DC_LENGTH
+                    DC_LENGTH = (decimal?)_C_DOCUMENT.DC_LENGTH
                 });
             }
 
@@ -2144,7 +2152,7 @@ namespace BrateRex.Qx.Mobile.WebService
                         DC_DESCRIPTION = _C_DOCUMENT.DC_DESCRIPTION,
                         DC_DATE = _C_DOCUMENT.DC_DATE,
                         DC_PATH = filePath,
-                        DC_LENGTH = _C_DOCUMENT.DC_LENGTH
+                        DC_LENGTH = (decimal?)_C_DOCUMENT.DC_LENGTH
                     });
                 }
                 Phone_C_FORUMREPLY_List.Add(_Phone_C_FORUMREPLY);
@@ -2204,7 +2212,7 @@ namespace BrateRex.Qx.Mobile.WebService
                 _C_DOCUMENT.DC_DESCRIPTION = sFileName;
                 _C_DOCUMENT.DC_PATH = sFilePath;
                 _C_DOCUMENT.DC_TYPE = sDcType;
-                _C_DOCUMENT.DC_LENGTH = Convert.ToDecimal((Math.Round(fileLength / 1024, 1)));
+                _C_DOCUMENT.DC_LENGTH = Convert.ToDouble((Math.Round(fileLength / 1024, 1)));
                 _C_DOCUMENT.DC_COMPANY = sCompanyID;
                 _C_DOCUMENT.DC_USERCODE = sUserId;
                 _C_DOCUMENT.DC_DATE = DateTime.Now;

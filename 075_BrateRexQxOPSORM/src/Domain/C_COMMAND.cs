@@ -4,8 +4,8 @@ namespace BrateRex.Qx.OPSORM.Domain
 {
     /// <summary>
     /// Run command (instruction) (table C_COMMAND), mapped as 022's BrateRex.Qx.EOMORM.Domain class of the
-    /// same table, with its references typed in this namespace, as the OPS callers take them, and the unit
-    /// (CM_UNIT) they show.
+    /// same table, with its references typed in this namespace, as the OPS callers take them, the unit
+    /// (CM_UNIT) and the area (CM_AREA) they show.
     /// </summary>
     [Serializable, Telerik.OpenAccess.Table("C_COMMAND")]
     public class C_COMMAND : IEntity
@@ -140,5 +140,8 @@ namespace BrateRex.Qx.OPSORM.Domain
 
         [Telerik.OpenAccess.ForeignKeyAssociation(SharedFields = "CM_UNIT", TargetFields = "UN_CODE")]
         public virtual LU_UNIT LU_UNIT { get; set; }
+
+        [Telerik.OpenAccess.ForeignKeyAssociation(SharedFields = "CM_AREA", TargetFields = "AR_CODE")]
+        public virtual LU_AREA LU_AREA { get; set; }
     }
 }
