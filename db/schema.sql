@@ -27421,3 +27421,7 @@ CREATE TABLE eq_sc_us (
   EQ_SC_TAL varchar(20),
   PRIMARY KEY (SC_US_NO_P)
 );
+-- The record numbers of the OPS forum topics (EOM FormHelper.GetNewKey("C_FORUM", "VALTENEX"), which
+-- OpsWebService.GetNewKey and UploadOPS without a code take).
+INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES
+  ('C_FORUM', 'VALTENEX', 1, 'FO', '', '2026-01-01 00:00:00', 0);
