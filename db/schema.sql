@@ -27374,3 +27374,12 @@ CREATE TABLE t_intfc (
 -- Record numbers of 031's Handler_SF (camera alarms of company C01, the Company_ID setting).
 INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES
   ('Q_Root_PRIVITIA_YJ', 'C01', 1, 'YJ', '', NOW(), 0);
+
+-- 111 VisioVPPWebService / YXAdminPremit (114's VisioVPP): record numbers of the permits that the
+-- automation system sends (YX_Permit_TB numbers them under the system 'ZALRERIO'), their isolation
+-- certificates and the users it creates, and of the permits the diagram tool saves, company C01.
+INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES
+  ('Q_Root_SA_SA_PE', 'ZALRERIO', 1, 'YX', '', NOW(), 0),
+  ('Q_Root_SA_SA_PE', 'C01', 1, 'PE', '', NOW(), 0),
+  ('Q_Root_SA_SA_IC', 'C01', 1, 'IC', '', NOW(), 0),
+  ('Q_Root_LK_US_EN', 'C01', 1, 'YXU', '', NOW(), 0);
