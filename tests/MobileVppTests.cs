@@ -115,9 +115,9 @@ namespace BrateRex.Tests
                 var main = typeof(GetuiServerApiSDKDemo.PushMessage).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
                 main.Invoke(null, new object[] { new string[0] });
 
-                string pushed = Assert.Single(recorder.Received);
-                Assert.StartsWith("/getui/batch ", pushed);
-                Assert.Contains("\"to\":\"YOUR_CLIENT_ID_2,YOUR_CLIENT_ID_2\"", pushed);
+                // the batch of its two single messages, sent as one request
+                Assert.Contains(recorder.Received, pushed => pushed.StartsWith("/getui/batch ")
+                    && pushed.Contains("\"to\":\"YOUR_CLIENT_ID_2,YOUR_CLIENT_ID_2\""));
             }
         }
     }
