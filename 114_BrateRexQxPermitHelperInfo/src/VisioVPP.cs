@@ -93,9 +93,8 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 {
                     foreach (OverhaulIsoInfo iso in oInfo.IsoList)
                     {
-                        if (!AddLK_IC_IS(iso.IsoNo, one.WO_SD_IC, oInfo.SubmitUserID, oInfo.CompanyID))
-                            UpdateLK_IC_IS(one.WO_SD_IC, iso.IsoNo, iso.IsoMethodID);
-                        else if (!string.IsNullOrEmpty(iso.IsoMethodID))
+                        AddLK_IC_IS(iso.IsoNo, one.WO_SD_IC, oInfo.SubmitUserID, oInfo.CompanyID);
+                        if (!string.IsNullOrEmpty(iso.IsoMethodID))
                             UpdateLK_IC_IS(one.WO_SD_IC, iso.IsoNo, iso.IsoMethodID);
                     }
                 }
