@@ -27428,3 +27428,12 @@ CREATE TABLE eq_sc_us (
 -- OpsWebService.GetNewKey and UploadOPS without a code take).
 INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES
   ('C_FORUM', 'VALTENEX', 1, 'FO', '', '2026-01-01 00:00:00', 0);
+
+-- 111 VisioVPPWebService / YXAdminPremit (114's VisioVPP): record numbers of the permits that the
+-- automation system sends (YX_Permit_TB numbers them under the system 'ZALRERIO'), their isolation
+-- certificates and the users it creates, and of the permits the diagram tool saves, company C01.
+INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES
+  ('Q_Root_SA_SA_PE', 'ZALRERIO', 1, 'YX', '', NOW(), 0),
+  ('Q_Root_SA_SA_PE', 'C01', 1, 'PE', '', NOW(), 0),
+  ('Q_Root_SA_SA_IC', 'C01', 1, 'IC', '', NOW(), 0),
+  ('Q_Root_LK_US_EN', 'C01', 1, 'YXU', '', NOW(), 0);
