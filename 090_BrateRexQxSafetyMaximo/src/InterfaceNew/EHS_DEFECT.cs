@@ -166,7 +166,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                                     {
                                         // The score row is looked up by the same ID as the level
                                         // row, so the two tables must share their keys.
-                                        var LK_ONE = SC<LK_LV_NM_Service>.I.GetOne(a => a.ID == LU_EW_LV_ONE.ID);
+                                        var LK_ONE = SC<LK_LV_NM_Service>.I.GetOne(a => a.ID.ToString("0.####") == LU_EW_LV_ONE.ID);
                                         if (LK_ONE != null)
                                         {
                                             // The work item stores the score as text, while the
@@ -251,7 +251,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                                 {
                                     if (LU_EW_LV_ONE.ID.ToString() != null)
                                     {
-                                        var LK_ONE = SC<LK_LV_NM_Service>.I.GetOne(a => a.ID == LU_EW_LV_ONE.ID);
+                                        var LK_ONE = SC<LK_LV_NM_Service>.I.GetOne(a => a.ID.ToString("0.####") == LU_EW_LV_ONE.ID);
                                         if (LK_ONE != null)
                                         {
                                             PL_WK_EN.PL_WK_FC = LK_ONE.FRACTION.ToString();
@@ -340,7 +340,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                                         model.EW_LV = LU_EW_LV_ONE.ID.ToString();
                                         if (LU_EW_LV_ONE.ID.ToString() != null)
                                         {
-                                            var LK_ONE = SC<LK_LV_NM_Service>.I.GetOne(a => a.ID == LU_EW_LV_ONE.ID);
+                                            var LK_ONE = SC<LK_LV_NM_Service>.I.GetOne(a => a.ID.ToString("0.####") == LU_EW_LV_ONE.ID);
                                             if (LK_ONE != null)
                                             {
                                                 // FRACTION is nullable. A level row without a score
@@ -412,7 +412,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                                         model.EW_LV = LU_EW_LV_ONE.ID.ToString();
                                         if (LU_EW_LV_ONE.ID.ToString() != null)
                                         {
-                                            var LK_ONE = SC<LK_LV_NM_Service>.I.GetOne(a => a.ID == LU_EW_LV_ONE.ID);
+                                            var LK_ONE = SC<LK_LV_NM_Service>.I.GetOne(a => a.ID.ToString("0.####") == LU_EW_LV_ONE.ID);
                                             if (LK_ONE != null)
                                             {
                                                 model.EW_NUM = (double)LK_ONE.FRACTION.Value;

@@ -497,7 +497,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                                 if (maxEW_LV_NM != null)
                                 {
                                     modelEAM.EW_LV = maxEW_LV_NM.ID.ToString();
-                                    var LK_LV_NM = SC<LK_LV_NM_Service>.I.GetOne(p => p.ID == maxEW_LV_NM.ID);
+                                    var LK_LV_NM = SC<LK_LV_NM_Service>.I.GetOne(p => p.ID.ToString("0.####") == maxEW_LV_NM.ID);
                                     if (LK_LV_NM != null)
                                     {
                                         // EW_NUM stays unset when the level exists but has no
@@ -543,7 +543,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                                 if (maxEW_LV_NM != null)
                                 {
                                     modelEAM.EW_LV = maxEW_LV_NM.ID.ToString();
-                                    var LK_LV_NM = SC<LK_LV_NM_Service>.I.GetOne(p => p.ID == maxEW_LV_NM.ID);
+                                    var LK_LV_NM = SC<LK_LV_NM_Service>.I.GetOne(p => p.ID.ToString("0.####") == maxEW_LV_NM.ID);
                                     if (LK_LV_NM != null)
                                     {
                                         modelEAM.EW_NUM = Convert.ToDouble(LK_LV_NM.FRACTION);
