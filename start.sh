@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Starts the site: MariaDB with db/schema.sql, fastcgi-mono-server4 running web/ (ASP.NET under
-# Mono) and nginx in front of it on 127.0.0.1:$PORT. Runs until stopped (Ctrl-C), then stops all.
+# Mono) and nginx in front of it on 127.0.0.1:$PORT, and the outside systems' stand-ins
+# (stubs/OutsideSystems, recording into $BRATEREX_VAR/outside). Runs until stopped (Ctrl-C), then stops all.
 #   ./start.sh            (builds first; --no-build to skip)
 set -eu
 PORT=${PORT:-8080}
@@ -37,12 +38,14 @@ http {
   }
 }
 CONF
+mono "$ROOT/web/bin/OutsideSystems.exe" "$ROOT/web" "$VAR/outside" > "$VAR/outside.out" 2>&1 &
+OUTSIDE=$!
 fastcgi-mono-server4 --applications=/:"$ROOT/web" --socket=tcp:127.0.0.1:9001 \
   --logfile="$VAR/fastcgi.log" --loglevels=Standard > "$VAR/fastcgi.out" 2>&1 &
 FCGI=$!
 nginx -c "$VAR/nginx/nginx.conf" -e "$VAR/nginx/error.log" &
 NGINX=$!
-stop() { kill $NGINX $FCGI 2> /dev/null || true; "$ROOT/db/db.sh" stop; }
+stop() { kill $NGINX $FCGI $OUTSIDE 2> /dev/null || true; "$ROOT/db/db.sh" stop; }
 trap stop EXIT
 trap 'exit 0' INT TERM
 echo "Site: http://127.0.0.1:$PORT/"

@@ -14,7 +14,7 @@ namespace BrateRex.Tests
     /// 090's Maximo interface as the program joins it, against MariaDB: the permit log that 114's
     /// PermitWFMethods sends through IXRENOFactory, and the synchronisation web services. The Maximo
     /// side is an outside server; web.config points its settings at 127.0.0.1:8190, where each test
-    /// runs a listener that records the request and answers as Maximo does.
+    /// runs the Maximo stand-in (stubs/OutsideSystems), which records the request and answers.
     /// </summary>
     public class MaximoTests
     {
@@ -42,37 +42,6 @@ namespace BrateRex.Tests
             }
         }
 
-        // The Maximo side at the configured address: each request's path and query (and body) is
-        // recorded; the reply is what `answer` gives for it.
-        sealed class MaximoStandIn : IDisposable
-        {
-            readonly HttpListener listener = new HttpListener();
-            public readonly System.Collections.Concurrent.ConcurrentQueue<string> Requests = new System.Collections.Concurrent.ConcurrentQueue<string>();
-
-            public MaximoStandIn(Func<string, string> answer, string contentType)
-            {
-                listener.Prefixes.Add("http://127.0.0.1:8190/maximo/");
-                listener.Start();
-                new Thread(() =>
-                {
-                    while (listener.IsListening)
-                    {
-                        HttpListenerContext c;
-                        try { c = listener.GetContext(); } catch { return; }
-                        string body = new StreamReader(c.Request.InputStream, Encoding.UTF8).ReadToEnd();
-                        string got = Uri.UnescapeDataString(c.Request.Url.PathAndQuery) + "\n" + body;
-                        Requests.Enqueue(got);
-                        byte[] reply = Encoding.UTF8.GetBytes(answer(got));
-                        c.Response.ContentType = contentType;
-                        c.Response.OutputStream.Write(reply, 0, reply.Length);
-                        c.Response.Close();
-                    }
-                }) { IsBackground = true }.Start();
-            }
-
-            public void Dispose() { listener.Close(); }
-        }
-
         // The job of 114's permit steps (PermitWFMethods): a granted permit is logged to Maximo with
         // its number, description and the names of its issuer and signers read from MariaDB; a
         // permit without its risk analysis is not sent.
@@ -87,7 +56,7 @@ namespace BrateRex.Tests
             Sql("INSERT INTO sa_wo_sd (WO_SD_NO_P, WO_SD_RA_NO, COMPANY_ID) VALUES (@p0, @p1, 'C01')", pe + "X", "none" + key);
             try
             {
-                using (var maximo = new MaximoStandIn(r => "{\"result\":\"ok\"}", "application/json"))
+                using (var maximo = new OutsideSystems.MaximoStandIn("http://127.0.0.1:8190/maximo/"))
                 {
                     Assert.Equal("true", IXRENOFactory.PermitMaximoLog(pe, "admin"));
                     string got;
@@ -177,7 +146,7 @@ namespace BrateRex.Tests
                 + System.Security.SecurityElement.Escape(persons) + "</out></queryResponse></soap:Body></soap:Envelope>";
             try
             {
-                using (var maximo = new MaximoStandIn(r => envelope, "text/xml; charset=utf-8"))
+                using (var maximo = new OutsideSystems.HttpStandIn("http://127.0.0.1:8190/maximo/", r => envelope))
                 {
                     new Synchronization().ZALTAZO_CUSER_Synchronization(1, 10, "CRPHZ", "2026-01-05");
                     object name = null;
@@ -217,7 +186,7 @@ namespace BrateRex.Tests
                 + System.Security.SecurityElement.Escape(persons) + "</out></queryResponse></soap:Body></soap:Envelope>";
             try
             {
-                using (var maximo = new MaximoStandIn(r => envelope, "text/xml; charset=utf-8"))
+                using (var maximo = new OutsideSystems.HttpStandIn("http://127.0.0.1:8190/maximo/", r => envelope))
                 {
                     new SynchronizationXYJK().XYJK_CUSER_Synchronization(1, 10, "CRPXJ", "2026-01-05");
                     object deleted = null;

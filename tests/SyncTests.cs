@@ -12,8 +12,8 @@ namespace BrateRex.Tests
     /// 101's synchronisation from the group's views, and the outside systems the program sends to:
     /// 004's SMS gateway client (APIClient, its address in BrateRex.Qx.Safety.Web.config beside the
     /// assembly: 127.0.0.1:8191) and 035's Hikvision platform client (HKWS_ip/HKWS_port). Each
-    /// gateway test runs the other side at its address, recording what it got and answering as
-    /// that system does.
+    /// gateway test runs the other side's stand-in (stubs/OutsideSystems) at its address, which
+    /// records what it got and answers as that system does.
     /// </summary>
     public class SyncTests
     {
@@ -62,40 +62,6 @@ namespace BrateRex.Tests
                 Sql("DELETE FROM lk_us_st WHERE US_ST_US_ID = @p0", user);
             }
         }
-        sealed class SmsGatewayStandIn : IDisposable
-        {
-            readonly HttpListener listener = new HttpListener();
-            public readonly System.Collections.Concurrent.ConcurrentQueue<string> Calls = new System.Collections.Concurrent.ConcurrentQueue<string>();
-
-            public SmsGatewayStandIn(int answer)
-            {
-                listener.Prefixes.Add("http://127.0.0.1:8191/smsInte/");
-                listener.Start();
-                new Thread(() =>
-                {
-                    while (listener.IsListening)
-                    {
-                        HttpListenerContext c;
-                        try { c = listener.GetContext(); } catch { return; }
-                        string body = new StreamReader(c.Request.InputStream, Encoding.UTF8).ReadToEnd();
-                        Calls.Enqueue(body);
-                        // The operation is the first element of the SOAP body; its answer is <out>.
-                        var m = System.Text.RegularExpressions.Regex.Match(body, "<(?:\\w+:)?Body[^>]*>\\s*<(?:\\w+:)?(\\w+)");
-                        string op = m.Success ? m.Groups[1].Value : "unknown";
-                        string reply = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
-                            + "<" + op + "Response xmlns=\"http://api.im.taldevo.com\">" + (op == "release" ? "" : "<out>" + answer + "</out>")
-                            + "</" + op + "Response></soap:Body></soap:Envelope>";
-                        byte[] bytes = Encoding.UTF8.GetBytes(reply);
-                        c.Response.ContentType = "text/xml; charset=utf-8";
-                        c.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                        c.Response.Close();
-                    }
-                }) { IsBackground = true }.Start();
-            }
-
-            public void Dispose() { listener.Close(); }
-        }
-
         // The job of 004's APIClient through 084's SendMsg.SendSMS: a session is opened with the
         // sender's account, the text goes to each number of the list, the session is released; a
         // gateway that refuses the account gets nothing sent.
@@ -103,11 +69,11 @@ namespace BrateRex.Tests
         public void SmsIsSentThroughTheGatewaySession()
         {
             string key = Guid.NewGuid().ToString("N").Substring(0, 8);
-            using (var gateway = new SmsGatewayStandIn(0))
+            using (var gateway = new OutsideSystems.SmsGatewayStandIn("http://127.0.0.1:8191/smsInte/", 0))
             {
                 var sms = new BrateRex.Qx.PMWorkFlow.BLL.SendMsg();
                 Assert.Equal("发送成功", sms.SendSMS("13900000001,13900000002", "permit " + key));
-                string[] calls = gateway.Calls.ToArray();
+                string[] calls = gateway.Requests.ToArray();
                 Assert.Equal(3, calls.Length);
                 Assert.Contains("<init", calls[0]);
                 Assert.Contains("opm", calls[0]);
@@ -117,68 +83,14 @@ namespace BrateRex.Tests
                 Assert.Contains("permit " + key, calls[1]);
                 Assert.Contains("<release", calls[2]);
             }
-            using (var gateway = new SmsGatewayStandIn(-2))
+            using (var gateway = new OutsideSystems.SmsGatewayStandIn("http://127.0.0.1:8191/smsInte/", -2))
             {
                 Assert.Equal("用户名或密码错误", new BrateRex.Qx.PMWorkFlow.BLL.SendMsg().SendSMS("13900000001", "x" + key));
-                string[] calls = gateway.Calls.ToArray();
+                string[] calls = gateway.Requests.ToArray();
                 Assert.Single(calls);
                 Assert.Contains("<init", calls[0]);
             }
         }
-            // The Hikvision platform's side at the configured address (HKWS_ip/HKWS_port: 127.0.0.1:8192,
-        // HTTPS as the client always speaks): one request per connection, recorded as its method,
-        // path, x-ca-key header and body, answered with the given JSON. Its certificate is
-        // tests/hkws-standin.pfx, which the test alone trusts.
-        sealed class HikvisionStandIn : IDisposable
-        {
-            readonly System.Net.Sockets.TcpListener listener = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 8192);
-            public readonly System.Collections.Concurrent.ConcurrentQueue<string> Requests = new System.Collections.Concurrent.ConcurrentQueue<string>();
-            public readonly System.Security.Cryptography.X509Certificates.X509Certificate2 Certificate;
-
-            public HikvisionStandIn(string answer)
-            {
-                Certificate = new System.Security.Cryptography.X509Certificates.X509Certificate2(
-                    Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "hkws-standin.pfx"), "standin");
-                listener.Start();
-                new Thread(() =>
-                {
-                    while (true)
-                    {
-                        System.Net.Sockets.TcpClient client;
-                        try { client = listener.AcceptTcpClient(); } catch { return; }
-                        try
-                        {
-                            using (client)
-                            using (var ssl = new System.Net.Security.SslStream(client.GetStream()))
-                            {
-                                ssl.AuthenticateAsServer(Certificate, false, System.Security.Authentication.SslProtocols.Tls12, false);
-                                var head = new StringBuilder();
-                                while (!head.ToString().EndsWith("\r\n\r\n"))
-                                {
-                                    int b = ssl.ReadByte();
-                                    if (b < 0) break;
-                                    head.Append((char)b);
-                                }
-                                var length = System.Text.RegularExpressions.Regex.Match(head.ToString(), "Content-Length: *(\\d+)", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
-                                byte[] body = new byte[length.Success ? int.Parse(length.Groups[1].Value) : 0];
-                                for (int read = 0; read < body.Length; )
-                                    read += ssl.Read(body, read, body.Length - read);
-                                var key = System.Text.RegularExpressions.Regex.Match(head.ToString(), "x-ca-key: *(\\S+)", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
-                                Requests.Enqueue(head.ToString().Split('\r')[0] + "\n" + key.Groups[1].Value + "\n" + Encoding.UTF8.GetString(body));
-                                byte[] reply = Encoding.UTF8.GetBytes(answer);
-                                byte[] top = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Type: application/json\r\nContent-Length: " + reply.Length + "\r\nConnection: close\r\n\r\n");
-                                ssl.Write(top, 0, top.Length);
-                                ssl.Write(reply, 0, reply.Length);
-                            }
-                        }
-                        catch { }
-                    }
-                }) { IsBackground = true }.Start();
-            }
-
-            public void Dispose() { listener.Stop(); }
-        }
-
         // The job of web/HKWS_WebService.asmx (035's HKWS_Helper): the visitor groups are asked of
         // the platform with the page number and size in their own places and the application key,
         // and the platform's answer is handed back as it came.
@@ -186,7 +98,7 @@ namespace BrateRex.Tests
         public void HikvisionVisitorGroupsAreAskedOfThePlatform()
         {
             string answer = "{\"code\":\"0\",\"msg\":\"success\",\"data\":{\"total\":0,\"list\":[]}}";
-            using (var platform = new HikvisionStandIn(answer))
+            using (var platform = new OutsideSystems.HikvisionStandIn(IPAddress.Loopback, 8192, answer))
             {
                 ServicePointManager.ServerCertificateValidationCallback = (sender, cert, chain, errors) =>
                     cert != null && cert.GetCertHashString() == platform.Certificate.GetCertHashString();

@@ -40,6 +40,9 @@ namespace SkdbServer
         /// <summary>The calls received, by method name, in order.</summary>
         public List<string> Calls { get; } = new List<string>();
 
+        /// <summary>When set, each call's method name is also written to this file, one line each.</summary>
+        public string RecordFile { get; set; }
+
         public void Dispose() { listener.Stop(); }
 
         void Accept()
@@ -77,7 +80,12 @@ namespace SkdbServer
             TMessage msg = prot.ReadMessageBegin();
             Dictionary<short, object> args = ReadStruct(prot);
             prot.ReadMessageEnd();
-            lock (Calls) Calls.Add(msg.Name);
+            lock (Calls)
+            {
+                Calls.Add(msg.Name);
+                if (RecordFile != null)
+                    File.AppendAllText(RecordFile, DateTime.Now.ToString("s") + " " + msg.Name + Environment.NewLine);
+            }
             switch (msg.Name)
             {
                 case "CheckAuthority":

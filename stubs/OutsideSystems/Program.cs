@@ -1,0 +1,58 @@
+// The outside systems' stand-ins as one program for the running site (start.sh starts it): each
+// listens at the address the site's settings name and writes what it gets, one line a request, to
+// <record folder>/<system>.log.
+//   mono OutsideSystems.exe <site folder (web/)> <record folder>
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Threading;
+using System.Xml.Linq;
+
+namespace OutsideSystems
+{
+    public static class Program
+    {
+        public static void Main(string[] args)
+        {
+            string web = args.Length > 0 ? args[0] : "web";
+            string records = args.Length > 1 ? args[1] : Path.Combine(Path.GetTempPath(), "outside");
+            Directory.CreateDirectory(records);
+            Dictionary<string, string> settings = XDocument.Load(Path.Combine(web, "web.config")).Descendants("appSettings").Elements("add")
+                .GroupBy(a => (string)a.Attribute("key")).ToDictionary(g => g.Key, g => (string)g.Last().Attribute("value"));
+            // 004's APIClient reads the gateway's address from this file beside the site's assembly.
+            string sms = (string)XDocument.Load(Path.Combine(web, "bin", "BrateRex.Qx.Safety.Web.config")).Root.Attribute("value");
+            var started = new List<IDisposable>();
+            Start(started, "Maximo/EAM", () => new MaximoStandIn(Prefix(settings["MaximoWebService"]), Path.Combine(records, "maximo.log")));
+            Start(started, "SMS gateway", () => new SmsGatewayStandIn(Prefix(sms), 0, Path.Combine(records, "sms.log")));
+            Start(started, "Hikvision", () => new HikvisionStandIn(IPAddress.Parse(settings["HKWS_ip"]), int.Parse(settings["HKWS_port"]),
+                "{\"code\":\"0\",\"msg\":\"success\"}", Path.Combine(records, "hikvision.log")));
+            Start(started, "Getui push", () => new com.igetui.api.openservice.StandIn.PushRecorder(settings["GetuiPushUrl"], Path.Combine(records, "getui.log")));
+            // 090's HN_Connect opens the SKDB server at SkdbHost, port 9090, with this login.
+            Start(started, "SKDB", () => new SkdbServer.SkdbStandIn(9090, "<user>", "<password>") { RecordFile = Path.Combine(records, "skdb.log") });
+            Console.WriteLine("Recording into " + records);
+            Thread.Sleep(Timeout.Infinite);
+        }
+
+        static void Start(List<IDisposable> started, string name, Func<IDisposable> standIn)
+        {
+            try
+            {
+                started.Add(standIn());
+                Console.WriteLine(name + ": listening");
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(name + ": not started (" + ex.Message + ")");
+            }
+        }
+
+        /// <summary>The listening prefix of a service address: scheme, host, port and its first folder.</summary>
+        public static string Prefix(string url)
+        {
+            var uri = new Uri(url);
+            return uri.GetLeftPart(UriPartial.Authority) + "/" + uri.Segments[1].TrimEnd('/') + "/";
+        }
+    }
+}
