@@ -40,6 +40,10 @@ http {
 CONF
 mono "$ROOT/web/bin/OutsideSystems.exe" "$ROOT/web" "$VAR/outside" > "$VAR/outside.out" 2>&1 &
 OUTSIDE=$!
+# The Hikvision stand-in's self-signed certificate is trusted by the site alone (a Mono trust store
+# of its own under $VAR/config).
+export XDG_CONFIG_HOME=$VAR/config
+cert-sync --user "$ROOT/stubs/OutsideSystems/hkws-standin.crt" > /dev/null
 fastcgi-mono-server4 --applications=/:"$ROOT/web" --socket=tcp:127.0.0.1:9001 \
   --logfile="$VAR/fastcgi.log" --loglevels=Standard > "$VAR/fastcgi.out" 2>&1 &
 FCGI=$!
