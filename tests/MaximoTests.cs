@@ -249,6 +249,32 @@ namespace BrateRex.Tests
                 Sql("DELETE FROM t_account WHERE ACCOUNT_NAME = @p0", uid);
             }
         }
+
+
+        // The job of web/InterfaceNew/Permit_TY_Test.aspx (IsCheckUpdate): the tables a company lists
+        // in its "SynUpdateTables" option are copied from the group's views; a user group the view
+        // holds comes into T_GROUP with its name, company and rights.
+        [Fact]
+        public void SyncPageCopiesTheGroupViewIntoTGroup()
+        {
+            string key = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string company = "TY" + key, name = "grp" + key;
+            int id = new Random().Next(100000000, 999999999);
+            Sql("INSERT INTO t_optionscentral (COMPANYID, STROPTION, STRVALUE) VALUES (@p0, 'SynUpdateTables', 'T_GROUP')", company);
+            Sql("INSERT INTO t_group_view (GROUP_ID, GROUP_NAME, GROUP_COMPANY, DEFAULT_RIGHT, COMPANIESALLOWED, ISPUBLIC) VALUES (@p0, @p1, @p2, 3, '', 1)", id, name, company);
+            try
+            {
+                Assert.Equal("", new BrateRex.Qx.SafetyMaximo.InterfaceNew.Permit_TY_Test().IsCheckUpdate(company));
+                Assert.Equal(company, Scalar("SELECT GROUP_COMPANY FROM t_group WHERE GROUP_NAME = @p0", name));
+                Assert.Equal(3, Convert.ToInt32(Scalar("SELECT DEFAULT_RIGHT FROM t_group WHERE GROUP_NAME = @p0", name)));
+            }
+            finally
+            {
+                Sql("DELETE FROM t_optionscentral WHERE COMPANYID = @p0", company);
+                Sql("DELETE FROM t_group_view WHERE GROUP_ID = @p0", id);
+                Sql("DELETE FROM t_group WHERE GROUP_NAME = @p0", name);
+            }
+        }
     }
 
 }

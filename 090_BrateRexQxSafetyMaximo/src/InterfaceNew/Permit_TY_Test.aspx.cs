@@ -18,6 +18,10 @@ using C_USER = BrateRex.Qx.Public.Organization.C_USER;
 using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
 using T_ACCOUNT = BrateRex.Qx.Public.Organization.T_ACCOUNT;
 using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
+using T_GROUP = BrateRex.Qx.Public.Organization.T_GROUP;
+using T_GROUP_Service = BrateRex.Qx.Public.Organization.T_GROUP_Service;
+using T_ACCOUNT_GROUP = BrateRex.Qx.Public.Organization.T_ACCOUNT_GROUP;
+using T_ACCOUNT_GROUP_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_GROUP_Service;
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {
     public partial class Permit_TY_Test : System.Web.UI.Page
@@ -1433,13 +1437,13 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                                                      {
                                                          ACCOUNT_NAME = a.ACCOUNT_NAME,
                                                          ACCOUNT_PWD = a.ACCOUNT_PWD,
-                                                         ACCOUNT_VALIDPERIOD = a.ACCOUNT_VALIDPERIOD,
+                                                         ACCOUNT_VALIDPERIOD = (int?)a.ACCOUNT_VALIDPERIOD,
                                                          ACCOUNT_EXPIRYDATE = a.ACCOUNT_EXPIRYDATE,
-                                                         ACCOUNT_NOEXPIRY = a.ACCOUNT_NOEXPIRY,
-                                                         ACCOUNT_SCHEMAID = a.ACCOUNT_SCHEMAID,
+                                                         ACCOUNT_NOEXPIRY = (int?)a.ACCOUNT_NOEXPIRY,
+                                                         ACCOUNT_SCHEMAID = (int?)a.ACCOUNT_SCHEMAID,
                                                          ACCOUNT_FULLUSERNAME = a.ACCOUNT_FULLUSERNAME,
                                                          ACCOUNT_LOCALEID = a.ACCOUNT_LOCALEID,
-                                                         ACCOUNT_DEADLOCK = a.ACCOUNT_DEADLOCK,
+                                                         ACCOUNT_DEADLOCK = (int?)a.ACCOUNT_DEADLOCK,
                                                          ACCOUNT_COMPANY = a.ACCOUNT_COMPANY,
                                                          ACCOUNT_DEPARTMENT = a.ACCOUNT_DEPARTMENT,
                                                          ACCOUNT_KEY = a.ACCOUNT_KEY,
@@ -1466,13 +1470,13 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                                             if (model != null)
                                             {
                                                 model.ACCOUNT_PWD = a.ACCOUNT_PWD;
-                                                model.ACCOUNT_VALIDPERIOD = a.ACCOUNT_VALIDPERIOD;
+                                                model.ACCOUNT_VALIDPERIOD = (int?)a.ACCOUNT_VALIDPERIOD;
                                                 model.ACCOUNT_EXPIRYDATE = a.ACCOUNT_EXPIRYDATE;
-                                                model.ACCOUNT_NOEXPIRY = a.ACCOUNT_NOEXPIRY;
-                                                model.ACCOUNT_SCHEMAID = a.ACCOUNT_SCHEMAID;
+                                                model.ACCOUNT_NOEXPIRY = (int?)a.ACCOUNT_NOEXPIRY;
+                                                model.ACCOUNT_SCHEMAID = (int?)a.ACCOUNT_SCHEMAID;
                                                 model.ACCOUNT_FULLUSERNAME = a.ACCOUNT_FULLUSERNAME;
                                                 model.ACCOUNT_LOCALEID = a.ACCOUNT_LOCALEID;
-                                                model.ACCOUNT_DEADLOCK = a.ACCOUNT_DEADLOCK;
+                                                model.ACCOUNT_DEADLOCK = (int?)a.ACCOUNT_DEADLOCK;
                                                 model.ACCOUNT_COMPANY = a.ACCOUNT_COMPANY;
                                                 model.ACCOUNT_DEPARTMENT = a.ACCOUNT_DEPARTMENT;
                                                 model.ACCOUNT_KEY = a.ACCOUNT_KEY;
@@ -1552,7 +1556,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                                                                  GROUP_NAME = a.GROUP_NAME,
                                                                  GROUP_COMPANY = a.GROUP_COMPANY,
                                                                  GROUP_DEPARTMENT = a.GROUP_DEPARTMENT,
-                                                                 ISPUBLIC = a.ISPUBLIC
+                                                                 ISPUBLIC = (int?)a.ISPUBLIC
                                                              }).ToList();
 
                                                 IList<T_ACCOUNT_GROUP> _listUpdate = new List<T_ACCOUNT_GROUP>();
@@ -1567,7 +1571,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                                                     {
                                                         model.GROUP_COMPANY = a.GROUP_COMPANY;
                                                         model.GROUP_DEPARTMENT = a.GROUP_DEPARTMENT;
-                                                        model.ISPUBLIC = a.ISPUBLIC;
+                                                        model.ISPUBLIC = (int?)a.ISPUBLIC;
                                                         _listUpdate.Add(model);
                                                     }
                                                 });
@@ -1618,7 +1622,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                                     iPage = (iCount % 100 == 0) ? (iCount / 100) : (iCount / 100 + 1);
 
                                     // 编号处理
-                                    decimallistOldId = SC<T_GROUP_Service>.I.GetList(null, null, 10).Select(a => a.GROUP_ID).ToList();
+                                    decimallistOldId = SC<T_GROUP_Service>.I.GetList(null, null, 10).Select(a => (decimal)a.GROUP_ID).ToList();
 
                                     // The decimal key list is loaded once before paging, so rows
                                     // inserted on earlier pages are not in it for later pages.
