@@ -228,9 +228,9 @@ namespace BrateRex.Qx.Extensions
             // from start to end.
             var include = !scriptContent.StartsWith("<script") || !scriptContent.EndsWith("</script>");
 
-            // The reflection lookup returns null when the page has no such member, and casting
-            // that null to bool throws, so this branch relies on the page type having it.
-            if (page.GetValue<bool>("IsPartialRenderingSupported", null)) //在Page控件上有定义IsPartialRenderingSupported属性
+            // The reflection lookup returns null when the page has no such member (Mono's Page has
+            // none); the page's own script manager is used then.
+            if (page.GetValue("IsPartialRenderingSupported", null) as bool? == true) //在Page控件上有定义IsPartialRenderingSupported属性
             {
                 if (aferContent)
                     ScriptManager.RegisterStartupScript(page, page.GetType(), Guid.NewGuid().ToString(), scriptContent, include);
