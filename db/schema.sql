@@ -27377,3 +27377,110 @@ INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK
 
 -- 111's phone lock check: the point's second lock holder.
 ALTER TABLE lk_ic_is ADD COLUMN IC_IS_ITEM_PE_NO2 varchar(20);
+
+-- 111 (h8) the phone's hidden-trouble report and upload handlers: the report's log lines (lk_pjo_log), the
+-- car check's item groups and items (lk_ws_pjo_ty, lk_ws_pjo_it), the places and areas a report names
+-- (cm_eq_lo, lu_no_ar), and the record numbers the handlers draw (company C01; the car check files under SOLTANIX).
+CREATE TABLE lk_pjo_log (
+  PJO_LOG_ID varchar(20) NOT NULL,
+  PJO_LOG_DE varchar(200),
+  PL_WK_WN_P varchar(20),
+  PJO_DO_ID varchar(30),
+  COMPANYID varchar(20),
+  PJO_LOG_DT datetime,
+  IS_DELETE int(11),
+  PL_WK_IP int(11),
+  PRIMARY KEY (PJO_LOG_ID)
+);
+CREATE TABLE lk_ws_pjo_ty (
+  WS_WS_NO varchar(20),
+  WS_PJO_TY_RE_ID varchar(20) NOT NULL,
+  WS_PJO_TY_OR int(11),
+  WS_PJO_TY_NO varchar(20),
+  WS_PJO_TY_DE varchar(200),
+  PRIMARY KEY (WS_PJO_TY_RE_ID)
+);
+CREATE TABLE lk_ws_pjo_it (
+  WS_WS_PJO_TY_NO varchar(20),
+  WS_WS_NO varchar(20),
+  WS_PJO_TY_NO int(11),
+  WS_PJO_IT_RE_NO varchar(20) NOT NULL,
+  WS_PJO_IT_NO varchar(20),
+  WS_PJO_IT_DE varchar(200),
+  WS_PJO_TY_CHECK varchar(20),
+  WS_PJO_TY_NOTE varchar(20),
+  PRIMARY KEY (WS_PJO_IT_RE_NO)
+);
+CREATE TABLE cm_eq_lo (
+  EQ_LO_LO_P varchar(20) NOT NULL,
+  EQ_LO_LT varchar(20),
+  EQ_LO_LG varchar(20),
+  EQ_LO_LC varchar(60),
+  EQ_LO_LA varchar(20),
+  EQ_LO_GR varchar(20),
+  EQ_LO_DV varchar(20),
+  EQ_LO_CO varchar(20),
+  EQ_LO_CC varchar(20),
+  EQ_LO_AC varchar(30),
+  EQ_LO_TO varchar(30),
+  EQ_LO_TM varchar(30),
+  EQ_LO_TL varchar(30),
+  EQ_LO_SUMMARY varchar(255),
+  EQ_LO_ST varchar(20),
+  EQ_LO_SH varchar(20),
+  EQ_LO_RO varchar(30),
+  EQ_LO_PO varchar(10),
+  EQ_LO_USERDEF1 varchar(60),
+  EQ_LO_USERDEF2 varchar(60),
+  EQ_LO_USERDEF3 varchar(60),
+  NFC_ID varchar(20),
+  QR_CODE varchar(20),
+  SY_UB varchar(20),
+  SY_IS datetime,
+  SY_IB varchar(20),
+  SY_FI_DA datetime,
+  SY_AS varchar(20),
+  SY_US datetime,
+  CM_TIMESTAMP int(11),
+  COMPANY_ID varchar(20),
+  DELETEDATE datetime,
+  DELETEFLAG int(11),
+  DELETEID varchar(20),
+  EQ_LO_PA_NO varchar(20),
+  PRIMARY KEY (EQ_LO_LO_P)
+);
+CREATE TABLE lu_no_ar (
+  NO_AR_ID varchar(20) NOT NULL,
+  NO_AR_NM varchar(60),
+  NO_AR_DE varchar(200),
+  NO_AR_NFC varchar(100),
+  NO_AR_QR varchar(100),
+  COMPANYID varchar(20),
+  NO_AR_RE varchar(20),
+  AR_RA_LV varchar(20),
+  NO_AR_TY varchar(30),
+  DELETEFLAG int(11),
+  NO_AR_NO varchar(20),
+  PRIMARY KEY (NO_AR_ID)
+);
+INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES
+  ('Q_Root_CM_PL_PJO', 'C01', 1, 'HD', '', NOW(), 0),
+  ('Q_Root_LK_PJO_LOG', 'C01', 1, 'HL', '', NOW(), 0),
+  ('Q_Root_Security_Check', 'C01', 1, 'SC', '', NOW(), 0),
+  ('QHSE_TourCheck', 'C01', 1, 'TC', '', NOW(), 0),
+  ('Q_Root_CM_PL_WK', 'C01', 1, 'WK', '', NOW(), 0),
+  ('Q_Root_CM_CAR_MA', 'SOLTANIX', 1, 'CAR', '', NOW(), 0),
+  ('Q_Root_LK_WS_PJO_TY', 'SOLTANIX', 1, 'WT', '', NOW(), 0),
+  ('Q_Root_LK_WS_PJO_IT2', 'SOLTANIX', 1, 'WI', '', NOW(), 0);
+-- The car check's two item groups (UploadCarSafe reads their names).
+INSERT INTO lu_no_ty (COMPANYID, NO_TY_ID, NO_TY_NM, NO_TY_DE, NO_TY_TY) VALUES
+  ('SOLTANIX', 'CAR_1', '证照', '车辆证照', 'QHSE_CARSAFE'),
+  ('SOLTANIX', 'CAR_2', '车况', '车况检查', 'QHSE_CARSAFE');
+-- the state picture of a piece of equipment (OperticketWebService.UploadFile, joined by UploadFile.ashx)
+CREATE TABLE lk_eq_st_sp (
+  STATE_ID int(11) NOT NULL,
+  IMG_URL varchar(80),
+  EQ_MA_NO_P varchar(50) NOT NULL,
+  COMPANY_ID varchar(20) NOT NULL,
+  PRIMARY KEY (STATE_ID, EQ_MA_NO_P, COMPANY_ID)
+);
