@@ -1,10 +1,20 @@
 using System;
+using System.Configuration;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Web;
+using BrateRex.Qx.ERP.Helper;
+using BrateRex.Qx.Extensions;
 using BrateRex.Qx.Mobile.WebService;
+using BrateRex.Qx.OperTicket.Domain;
+using BrateRex.Qx.OperTicket.Service;
+using BrateRex.Qx.Permit.Domain;
+using BrateRex.Qx.Permit.Serivce;
+using BrateRex.Qx.Together;
+using BrateRex.Qx.Workflow;
+using MySql.Data.MySqlClient;
 using Xunit;
 
 namespace BrateRex.Tests
@@ -66,6 +76,113 @@ namespace BrateRex.Tests
             new BrateRex.Qx.VPP.Service.T_ENTITY_Service().Add(new BrateRex.Qx.VPP.Domain.T_ENTITY { ENTITY_ID = id, ENTITY_NAME = "工单" });
             var types = new FormStatisticsWebService().downloadT_ENTITY("C01");
             Assert.Equal("工单", types.Single(o => o.ENTITY_ID == id).ENTITY_NAME);
+        }
+
+        static string Key(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 10);
+        }
+
+        static object Sql(string sql, params object[] args)
+        {
+            using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
+            using (var cmd = new MySqlCommand(sql, cn))
+            {
+                cn.Open();
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        /// <summary>The company's flow of an entity: 申请 (1) -> 执行 (2) -> 结束 (3); its id.</summary>
+        static string Flow(string company, string entity)
+        {
+            string id = Sql("INSERT INTO oa_workflowname (FORMID, FORMNAME, FLOWNAME, FLOWTYPE, XGWENHAO, ALLOWACCESSCOMPANYID, WENHAO, BIANHAOJS, BIANHAOWS, COMPANYID) " +
+                "VALUES (@p0, '票', '票流程', '正常', '是', @p1, 'PE', 1, 4, @p1); SELECT LAST_INSERT_ID();", entity, company).ToString();
+            Sql("INSERT INTO lu_gn_st (GN_ST_EN, GN_ST_FL, GN_ST_ST_P, GN_NODE_ID, GN_ST_DE, GN_ST_NS, GN_ST_SO, GN_NX_ND, GN_ST_EAM, GN_AP_MD, VERSION, SYS_ID, CUR_VER, DELETEFLAG, REMARK) VALUES " +
+                "(@p0, @p1, 1, 1, '申请', '开始', 1, '2,', '0,0', '', '1', @p2, 1, 0, ''), (@p0, @p1, 2, 2, '执行', '审批', 2, '3,', '0,0', '', '1', @p2, 1, 0, ''), " +
+                "(@p0, @p1, 3, 3, '结束', '结束', 3, '', '0,0', '', '1', @p2, 1, 0, '')", entity, id, company);
+            return id;
+        }
+
+        static string State(string entity, string bill, string company)
+        {
+            var wf = new WorkFlowPublic();
+            Assert.True(wf.GetWorFlowID(entity, bill, company));
+            return wf.FlowState + "@" + wf.NodeID;
+        }
+
+        /// <summary>An operation ticket with one undone step, its flow started by u1 and sent on to u2 at 执行 (2).</summary>
+        static string TicketWaitingForU2(string company)
+        {
+            string op = Key("OP");
+            LoginInfo.CompanyCode = company;
+            LoginInfo.UserId = "u1";
+            string flow = Flow(company, "PE_OperTicket");
+            new OP_OP_TK_Service().Add(new OP_OP_TK { OP_OP_ID = op, OP_OP_NM = "1号主变停电", OP_ST_ID = 1, OP_OP_TY = 1, COMPANY_ID = company, OP_RA_ID = "u1", OP_RA_DT = DateTime.Now });
+            new LK_OP_CMD_Service().Add(new LK_OP_CMD { OP_CMD_ID = op + "-0", OP_OP_ID = op, COMPANY_ID = company, CMD_ORDER = 1, OP_CMD_DE = "拉开101开关", EQ_MA_NO_P = "101", OP_OP_FI = 0 });
+            Assert.Equal(flow, WFHelper.StartNew("PE_OperTicket", op, true, company, "u1", "张三", "1号主变停电"));
+            Assert.Equal("true", new WorkFlowSrv().ApproveAndRejectModle("u1", "张三", "u2", "李四", "PE_OperTicket", "2", op, company, "同意", 1, ""));
+            return op;
+        }
+
+        // Phone login (web/UserWebService.asmx enterFunction): the signed-in user's record, or the refusal.
+        [Fact]
+        public void UserWebService_enterFunction_signs_the_user_in_and_refuses_a_wrong_password()
+        {
+            string ok = Answer("UserWebService.asmx", "callback=cb", c => new UserWebService().enterFunction("admin", "123456"));
+            Assert.StartsWith("cb({", ok);
+            Assert.Contains("\"US_CODE\":\"admin\"", ok);
+            Assert.Equal("cb(\"用户名或密码错误\")", Answer("UserWebService.asmx", "callback=cb", c => new UserWebService().enterFunction("admin", "wrong")));
+        }
+
+        // The phone's to-do list (web/PhonegapWebService.asmx downloadUserAPPROVE): an operation ticket
+        // waiting for the user at a node the company opens to the phone (option OP_Phone_SelectOP).
+        [Fact]
+        public void PhonegapWebService_downloadUserAPPROVE_lists_the_ticket_waiting_for_the_user()
+        {
+            string company = Key("C");
+            foreach (string option in new[] { "OP_Phone_SelectIC", "OP_Phone_SelectSN", "OP_Phone_SelectOP", "OP_Phone_SelectOPKey" })
+                Sql("INSERT INTO t_optionscentral (STROPTION, STRGROUP, STRVALUE, COMPANYID) VALUES (@p0, 'Phone', '2', @p1)", option, company);
+            string op = TicketWaitingForU2(company);
+            string list = Answer("PhonegapWebService.asmx", "callback=cb", c => new PhonegapWebService().downloadUserAPPROVE("u2", company));
+            Assert.Contains("\"AD_BI_NO\":\"" + op + "\"", list);
+            Assert.Contains("1号主变停电", list);
+            Assert.DoesNotContain(op, Answer("PhonegapWebService.asmx", "callback=cb", c => new PhonegapWebService().downloadUserAPPROVE("u1", company)));
+        }
+
+        // A permit approved from the phone (web/Module/Patrol/WebService/WorkflowWebService.asmx
+        // NewApproveAndRejectModle): the engine moves the flow on and the permit takes the next step's status.
+        [Fact]
+        public void WorkflowWebService_NewApproveAndRejectModle_moves_the_permit_to_the_next_step()
+        {
+            string company = Key("C"), no = Key("PE");
+            LoginInfo.CompanyCode = company;
+            LoginInfo.UserId = "u1";
+            string flow = Flow(company, "PE_Permit");
+            new SA_WO_SD_Service().Add(new SA_WO_SD { WO_SD_NO_P = no, COMPANY_ID = company, WO_SD_ST_NO = 1, WO_SD_DE = "更换一号泵密封", DELETEFLAG = 0 });
+            Assert.Equal(flow, WFHelper.StartNew("PE_Permit", no, true, company, "u1", "张三", "更换一号泵密封"));
+
+            string answer = Answer("Module/Patrol/WebService/WorkflowWebService.asmx", "callback=cb", c => new BrateRex.Qx.Module.Patrol.WebService.WorkflowWebService()
+                .NewApproveAndRejectModle("u1", "张三", "u2", "李四", flow, "PE_Permit", 1, "2", no, company, "同意", 1, ""));
+            Assert.Equal("cb\"true\"", answer); // this service writes the callback name, then the JSON
+            Assert.Equal(2, new SA_WO_SD_Service().GetOne(p => p.WO_SD_NO_P == no).WO_SD_ST_NO);
+            Assert.Equal("等待办理@2", State("PE_Permit", no, company));
+        }
+
+        // The phone's executed steps of an operation ticket (web/OperticketWebService.asmx UpdateOPCMD):
+        // each posted step is stored as done, with who did it.
+        [Fact]
+        public void OperticketWebService_UpdateOPCMD_stores_the_steps_done_on_the_phone()
+        {
+            string company = Key("C");
+            string op = TicketWaitingForU2(company);
+            string steps = "[{\"OP_CMD_ID\":\"" + op + "-0\",\"OP_OP_FI\":\"1\",\"OP_OP_DT\":\"2026-12-14 03:00:00\",\"OP_OP_US\":\"u2\",\"OP_OP_KEY\":\"\",\"OP_CMD_DE\":\"\",\"OP_CMD_IA_ID\":\"2026-12-14 03:00:00\"}]";
+            string answer = Answer("OperticketWebService.asmx", "callback=cb", c => new OperticketWebService().UpdateOPCMD(steps, op, company, "u2", "李四"));
+            Assert.Equal("cb({result:'true'})", answer);
+            var step = new LK_OP_CMD_Service().GetOne(s => s.OP_CMD_ID == op + "-0");
+            Assert.Equal(new object[] { 1, "u2" }, new object[] { step.OP_OP_FI, step.OP_OP_US });
         }
     }
 }
