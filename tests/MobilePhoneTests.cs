@@ -171,6 +171,33 @@ namespace BrateRex.Tests
             Assert.Equal("等待办理@2", State("PE_Permit", no, company));
         }
 
+        // An isolation certificate approved on the phone (the same web method) moves the permits
+        // linked to it (WF_LINKAGE_COMMIT, the companies that use linkage) through 115's
+        // PermitHandler: its checks, the engine's approval and the status it stores.
+        [Fact]
+        public void WorkflowWebService_NewApproveAndRejectModle_moves_a_linked_permit_through_the_PermitHandler()
+        {
+            const string company = "SYTARA"; // linkage runs for ZENBERO, SYTARA and 6150
+            string ic = Key("IC"), no = Key("PE");
+            LoginInfo.CompanyCode = company;
+            LoginInfo.UserId = "u1";
+            Flow(company, "PE_IsoCert");
+            Flow(company, "PE_Permit");
+            Sql("INSERT INTO sa_sa_ic (SA_IC_NO_P, COMPANY_ID, SA_IC_ST, DELETEFLAG) VALUES (@p0, @p1, 1, 0)", ic, company);
+            new SA_WO_SD_Service().Add(new SA_WO_SD { WO_SD_NO_P = no, COMPANY_ID = company, WO_SD_ST_NO = 1, WO_SD_IC = ic, WO_SD_DE = "检修一号泵", DELETEFLAG = 0 });
+            string icFlow = WFHelper.StartNew("PE_IsoCert", ic, true, company, "u1", "张三", "隔离");
+            string peFlow = WFHelper.StartNew("PE_Permit", no, true, company, "u1", "张三", "检修一号泵");
+            Sql("INSERT INTO wf_linkage_commit (LINKAGE_ID, SOURCEFLOWID, SOURCENODEID, SOURCENEXTID, ENTITYID, FLOWID, NODEID, NEXTNODEID, APPROVETYPE) VALUES (@p0, @p1, 1, 2, 'PE_Permit', @p2, 1, 2, 1)",
+                new Random().Next(100000000, int.MaxValue), icFlow, peFlow);
+
+            string answer = Answer("Module/Patrol/WebService/WorkflowWebService.asmx", "callback=cb", c => new BrateRex.Qx.Module.Patrol.WebService.WorkflowWebService()
+                .NewApproveAndRejectModle("u1", "张三", "u2", "李四", icFlow, "PE_IsoCert", 1, "2", ic, company, "同意", 1, ""));
+            Assert.Equal("cb\"true\"", answer);
+            Assert.Equal("等待办理@2", State("PE_IsoCert", ic, company));
+            Assert.Equal(2, new SA_WO_SD_Service().GetOne(p => p.WO_SD_NO_P == no).WO_SD_ST_NO);
+            Assert.Equal("等待办理@2", State("PE_Permit", no, company));
+        }
+
         // The phone's executed steps of an operation ticket (web/OperticketWebService.asmx UpdateOPCMD):
         // each posted step is stored as done, with who did it.
         [Fact]
