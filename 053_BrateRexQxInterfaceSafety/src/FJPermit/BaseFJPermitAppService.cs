@@ -9,7 +9,7 @@ namespace BrateRex.Qx.Interface.Safety.FJPermit
     /// Facade that forwards every permit and workflow call to the implementation picked for the
     /// current company, so callers never choose it themselves.
     /// </summary>
-    public class BaseFJPermitAppService:BaseAppService, IFJPermitAppService, IFormAppService 
+    public class BaseFJPermitAppService:BrateRex.Qx.GalsaVel.Application.BaseAppService, IFJPermitAppService, IFormAppService 
     {
         /// <summary>
         /// Stays null until CreateAppService runs; any call made before that throws
