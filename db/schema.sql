@@ -27374,3 +27374,24 @@ CREATE TABLE t_intfc (
 -- Record numbers of 031's Handler_SF (camera alarms of company C01, the Company_ID setting).
 INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES
   ('Q_Root_PRIVITIA_YJ', 'C01', 1, 'YJ', '', NOW(), 0);
+
+-- 053 (Interface Safety) and 031 (h4, issue 19): the columns and lookups 053's services map
+ALTER TABLE sa_pe_li ADD COLUMN WO_SD_VT_DT datetime, ADD COLUMN SD_JD_DT datetime, ADD COLUMN WO_CX_XK_XKR varchar(50), ADD COLUMN WO_CX_XK_DT datetime;
+ALTER TABLE lu_sd_ic ADD COLUMN SY_IS datetime;
+-- sa_wo_sd is at InnoDB's row-size limit: the column is added with the strict check off for this one statement
+SET SESSION innodb_strict_mode=0;
+ALTER TABLE sa_wo_sd ADD COLUMN WO_SD_EC_FE text;
+SET SESSION innodb_strict_mode=1;
+ALTER TABLE cm_re_tm MODIFY SY_IS datetime, MODIFY SY_US datetime, MODIFY CM_TIMESTAMP decimal(22,0);
+ALTER TABLE cm_re_tm_view MODIFY SY_IS datetime, MODIFY SY_US datetime, MODIFY CM_TIMESTAMP decimal(22,0);
+CREATE TABLE lu_ec_fe (
+  EC_FE_ID varchar(50) NOT NULL PRIMARY KEY,
+  EC_FE_NM varchar(200)
+);
+CREATE TABLE lu_pe_dr (
+  PE_DR_NO_P varchar(50) NOT NULL PRIMARY KEY,
+  PE_DR_SA_ID varchar(50),
+  PE_DR_ID varchar(50),
+  PE_DR_NM varchar(200),
+  DELETEFLAG int
+);

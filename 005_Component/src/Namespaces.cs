@@ -997,3 +997,4 @@ namespace BrateRex.Qx.Safety.Model { }
 namespace BrateRex.Qx.Safety.Model.Paging { }
 namespace BrateRex.Qx.SafetyMaximo.Interface.Common { }
 namespace BrateRex.Qx.SafetyMaximo.Interface.New.WorkMajor { }
+namespace BrateRex.Qx.Together.IsoCert { }

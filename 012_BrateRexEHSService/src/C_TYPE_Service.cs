@@ -10,5 +10,6 @@ namespace BrateRex.EHS.Service
     /// </summary>
     public class C_TYPE_Service : ServiceBase<C_TYPE>
     {
+        public static C_TYPE_Service I { get { return BrateRex.Qx.ERP.Helper.SC<C_TYPE_Service>.I; } }
     }
 }

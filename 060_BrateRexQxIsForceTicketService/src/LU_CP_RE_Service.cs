@@ -10,5 +10,6 @@ namespace BrateRex.Qx.IsForceTicket.Service
   /// </summary>
   public class LU_CP_RE_Service : ServiceBase<LU_CP_RE>
   {
+      public static LU_CP_RE_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LU_CP_RE_Service>.I; } }
   }
 }

@@ -9,7 +9,7 @@ namespace BrateRex.Qx.IsoCert.Domain
 	/// </summary>
 	[Serializable]
 	[Table("LU_SD_IC")]
-	public class LU_SD_IC
+	public partial class LU_SD_IC
 	{
 		[Column("COMPANYID", IsPrimaryKey = true, Length = 20)]
 		public string COMPANYID { get; set; }

@@ -9,6 +9,7 @@ namespace BrateRex.Qx.IsoCert.Service
     /// </summary>
     public class LU_SD_IC_Service : ServiceBase<LU_SD_IC>
     {
+        public static LU_SD_IC_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LU_SD_IC_Service>.I; } }
 
         #region 根据LU_CODE和COMPANYID获取描述
         /// <summary>

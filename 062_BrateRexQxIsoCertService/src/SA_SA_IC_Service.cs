@@ -8,5 +8,6 @@ namespace BrateRex.Qx.IsoCert.Service
     /// </summary>
     public class SA_SA_IC_Service : ServiceBase<SA_SA_IC>
     {
+        public static SA_SA_IC_Service I { get { return BrateRex.Qx.ERP.Helper.SC<SA_SA_IC_Service>.I; } }
     }
 }

@@ -19,18 +19,18 @@ namespace BrateRex.Qx.Module.Common.Domain
         public string RE_TM_VE { get; set; }
         [Telerik.OpenAccess.Column("SY_IB", IsNullable = true, Length = 255)]
         public string SY_IB { get; set; }
-        [Telerik.OpenAccess.Column("SY_IS", IsNullable = true, Length = 255)]
-        public string SY_IS { get; set; }
+        [Telerik.OpenAccess.Column("SY_IS", IsNullable = true)]
+        public DateTime? SY_IS { get; set; }
         [Telerik.OpenAccess.Column("SY_UB", IsNullable = true, Length = 255)]
         public string SY_UB { get; set; }
-        [Telerik.OpenAccess.Column("SY_US", IsNullable = true, Length = 255)]
-        public string SY_US { get; set; }
+        [Telerik.OpenAccess.Column("SY_US", IsNullable = true)]
+        public DateTime? SY_US { get; set; }
         [Telerik.OpenAccess.Column("DELETEID", IsNullable = true, Length = 255)]
         public string DELETEID { get; set; }
         [Telerik.OpenAccess.Column("DELETEDATE", IsNullable = true)]
         public DateTime? DELETEDATE { get; set; }
         [Telerik.OpenAccess.Column("CM_TIMESTAMP", IsNullable = true)]
-        public DateTime? CM_TIMESTAMP { get; set; }
+        public decimal? CM_TIMESTAMP { get; set; }
         [Telerik.OpenAccess.Column("SY_AS", IsNullable = true, Length = 255)]
         public string SY_AS { get; set; }
         [Telerik.OpenAccess.Column("SY_FI_DA", IsNullable = true)]

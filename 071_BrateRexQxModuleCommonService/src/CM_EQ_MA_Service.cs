@@ -12,6 +12,7 @@ namespace BrateRex.Qx.Module.Common.Service
 {
     public class CM_EQ_MA_Service : ServiceBase<CM_EQ_MA>
     {
+        public static CM_EQ_MA_Service I { get { return BrateRex.Qx.ERP.Helper.SC<CM_EQ_MA_Service>.I; } }
 
         private static System.Collections.Concurrent.ConcurrentDictionary<string, IList<CM_EQ_MA>>
            _cache = new System.Collections.Concurrent.ConcurrentDictionary<string, IList<CM_EQ_MA>>();

@@ -10,6 +10,7 @@ namespace BrateRex.Qx.Module.Common.Service
     /// </summary>
     public class C_MEMO_Service : ServiceBase<C_MEMO>
     {
+        public static C_MEMO_Service I { get { return BrateRex.Qx.ERP.Helper.SC<C_MEMO_Service>.I; } }
         /// <summary>
         /// 从其他单据上复制补充措施
         /// strBill

@@ -11,5 +11,6 @@ namespace BrateRex.Qx.Module.Common.Service
     /// </summary>
     public class LU_IP_ST_Service : ServiceBase<K.LU_IP_ST>
     {
+        public static LU_IP_ST_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LU_IP_ST_Service>.I; } }
     }
 }

@@ -8,5 +8,6 @@ namespace BrateRex.Qx.OperTicket.Service
     /// </summary>
     public class LU_OP_TY_Service : ServiceBase<LU_OP_TY>
     {
+        public static LU_OP_TY_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LU_OP_TY_Service>.I; } }
     }
 }

@@ -10,6 +10,7 @@ namespace BrateRex.Qx.OperTicket.Service
 {
     public class OP_OP_TK_Service : ServiceBase<OP_OP_TK>
     {
+        public static OP_OP_TK_Service I { get { return BrateRex.Qx.ERP.Helper.SC<OP_OP_TK_Service>.I; } }
         /// <summary>
         /// A null predicate means all tickets.
         /// </summary>

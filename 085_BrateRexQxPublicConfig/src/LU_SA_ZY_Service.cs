@@ -9,6 +9,7 @@ namespace BrateRex.Qx.Public.Config
     /// </summary>
     public class LU_SA_ZY_Service : ServiceBase<LU_SA_ZY>
     {
+        public static LU_SA_ZY_Service I { get { return BrateRex.Qx.ERP.Helper.SC<LU_SA_ZY_Service>.I; } }
         public LU_SA_ZY_Service()
             : base()
         { }

@@ -23,6 +23,14 @@ namespace BrateRex.Qx.Public.Workflow{
         }
 
         /// <summary>
+        /// 用户的待办审核：公司 strCompanyID 中实体 strEntityID 的流程 (one entity, as 053's SELLENORPhonegapDBHelperClass asks)
+        /// </summary>
+        public System.Collections.Generic.IList<OA_ADDWORKFLOW> GetAllWaitApprovalList(string strUserID, string strEntityID, string strCompanyID)
+        {
+            return GetAllWaitApprovalList(strUserID, new[] { strEntityID }, strCompanyID);
+        }
+
+        /// <summary>
         /// 用户的待办审核：公司 strCompanyID 中实体 EntityIDs 之一的流程，用户在经办人（JBROBJECTID）中且尚未审核（不在 FORMNUMBER 中）
         /// (as the Safety.WorkFlow.Service copy of this service, over this namespace's OA_ADDWORKFLOW)
         /// </summary>

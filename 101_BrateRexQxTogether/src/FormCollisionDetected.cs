@@ -99,7 +99,7 @@ namespace BrateRex.Qx.Together
                 List<string> listEQ_NO = listIC.Select(ls => ls.IC_IS_EQ_NO).ToList();
                 IList<CM_EQ_MA> listEQ_MA = SC<Module.Common.Service.CM_EQ_MA_Service>.I.GetList(o => listEQ_NO.Contains(o.EQ_MA_NO_P));
                 List<string> listIS_NO = listIC.Select(ls => ls.IC_IS_PO_NO).ToList();
-                IList<SA_IS_PO_> listIS_PO = SC<IsoCert.Service.SA_IS_PO_Service>.I.GetList(o => listIS_NO.Contains(o.IS_PO_NO_P));// 查询所对应的隔离点是否为已存证 ,已存证可验证操作状态是否一致
+                IList<SA_IS_PO_> listIS_PO = SC<BrateRex.Qx.IsoCert.Service.SA_IS_PO_Service>.I.GetList(o => listIS_NO.Contains(o.IS_PO_NO_P));// 查询所对应的隔离点是否为已存证 ,已存证可验证操作状态是否一致
 
                 foreach (LK_IC_IS_Service.LS_IC_IS item in listIC)
                 {
@@ -142,7 +142,7 @@ namespace BrateRex.Qx.Together
                 List<string> listEQ_NO = listIC.Select(ls => ls.IC_IS_EQ_NO).ToList();
                 IList<CM_EQ_MA> listEQ_MA = SC<Module.Common.Service.CM_EQ_MA_Service>.I.GetList(o => listEQ_NO.Contains(o.EQ_MA_NO_P));
                 List<string> listIS_NO = listIC.Select(ls => ls.IC_IS_PO_NO).ToList();
-                IList<SA_IS_PO_> listIS_PO = SC<IsoCert.Service.SA_IS_PO_Service>.I.GetList(o => listIS_NO.Contains(o.IS_PO_NO_P));// 查询所对应的隔离点是否为已存证 ,已存证可验证操作状态是否一致
+                IList<SA_IS_PO_> listIS_PO = SC<BrateRex.Qx.IsoCert.Service.SA_IS_PO_Service>.I.GetList(o => listIS_NO.Contains(o.IS_PO_NO_P));// 查询所对应的隔离点是否为已存证 ,已存证可验证操作状态是否一致
 
                 foreach (LK_IC_IS_Service.LS_IC_IS item in listIC) {
                     int? poxz = listIS_PO.Where(l => item.IC_IS_PO_NO == l.IS_PO_NO_P).Select(l => l.PO_ST_CK).FirstOrDefault();

@@ -11,7 +11,7 @@ namespace BrateRex.Qx.Permit.Domain
 	/// </summary>
 	[Serializable]
 	[Telerik.OpenAccess.TableAttribute("SA_PE_LI")]
-	public class SA_PE_LI
+	public partial class SA_PE_LI
 	{
 		
 		private string sdId;

@@ -41,6 +41,8 @@ using BrateRex.Qx.Public.Workflow;
 
 namespace BrateRex.Qx.Interface.Safety.FJPermit
 {
+    using Helper = BrateRex.Qx.Together.Helper;
+
     /// <summary>
     ///非计划-建设工程
     /// </summary>

@@ -22,6 +22,8 @@ using BrateRex.Qx.Public.Config;
 
 namespace BrateRex.Qx.Interface.Safety.SELLENORPhonegapDBHelper
 {
+    using Helper = BrateRex.Qx.Together.Helper;
+
     /// <summary>
     /// 巡路助手数据传送
     /// </summary>

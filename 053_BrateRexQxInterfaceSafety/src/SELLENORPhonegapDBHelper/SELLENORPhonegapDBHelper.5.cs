@@ -164,7 +164,7 @@ namespace BrateRex.Qx.Interface.Safety.SELLENORPhonegapDBHelper
                     && o.SN_IS_SN_NO == _SA_SN_TT_Temp.SN_TT_NO_P
                     && o.SN_IS_RM == -1, null, 10);
                 var is_list = lk_is_ic.Select(l => l.SN_IS_PO_NO).ToList();
-                IsoCert.Service.SA_IS_PO_Service ic = new SA_IS_PO_Service();
+                BrateRex.Qx.IsoCert.Service.SA_IS_PO_Service ic = new SA_IS_PO_Service();
                 var list_ic = ic.GetList(o => is_list.Contains(o.IS_PO_NO_P) && o.COMPANY_ID == _SA_SN_TT_Temp.COMPANY_ID, null, 10);//委票集合
                 List<Phone_LK_SN_IS> list_lk = new List<Phone_LK_SN_IS>();
 

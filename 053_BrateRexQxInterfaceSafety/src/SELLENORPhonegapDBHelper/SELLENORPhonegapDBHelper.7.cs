@@ -46,7 +46,7 @@ namespace BrateRex.Qx.Interface.Safety.SELLENORPhonegapDBHelper
             // Lookups are keyed by code and company together, so the same code can carry a
             // different description per company; no match returns an empty string rather than
             // null.
-            Permit.Domain.LU_SD_TY entity = SC<LU_SD_TY_Service>.I.GetOne(o => o.LU_CODE == LU_CODE && o.COMPANYID == company_Id);
+            BrateRex.Qx.Permit.Domain.LU_SD_TY entity = SC<LU_SD_TY_Service>.I.GetOne(o => o.LU_CODE == LU_CODE && o.COMPANYID == company_Id);
             if (entity != null)
             {
                 rlt = entity.LU_DESC;

@@ -15,7 +15,7 @@ using RestSharp;
 
 namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 {
-    public class JALRIVO_Maximo : ZALTAZO_EAM_Service
+    public partial class JALRIVO_Maximo : ZALTAZO_EAM_Service
     {
         /// <summary>
         /// Maximo地址
