@@ -1,7 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Threading;
+using BrateRex.Qx.SELLENOR.Interface;
+using BrateRex.Qx.SELLENOR.Interface.WebService;
 using cn.com.lanbelio.api;
+using MySql.Data.MySqlClient;
 using SkdbServer;
 using Xunit;
 
@@ -9,7 +16,8 @@ namespace BrateRex.Tests
 {
     /// <summary>
     /// The real-time database client of 006 through the API its callers (090's HN_Connect) take from
-    /// SkFactory, against the server stand-in (stubs/SkdbServer) at the SkdbHost setting.
+    /// SkFactory, against the server stand-in (stubs/SkdbServer) at the SkdbHost setting; 053's
+    /// services through 031's web service and its GalsaVel dispatcher GRPSBHelper.
     /// </summary>
     public class InterfaceSafetyTests
     {
@@ -45,6 +53,94 @@ namespace BrateRex.Tests
                     api.Close();
                 }
             }
+        }
+
+        static object Scalar(string sql, params object[] args)
+        {
+            using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
+            using (var cmd = new MySqlCommand(sql, cn))
+            {
+                cn.Open();
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        // 053/031: JALRIVO_SA_WO_SD_Main_Synchronization asks JALRIVO's Maximo (the setting
+        // JALRIVOMaximoUrl; this test answers there) for the day's main work tickets, with its token,
+        // and files each as a work permit (SA_WO_SD) with a new isolation certificate (SA_SA_IC).
+        [Fact]
+        public void MaximoMainWorkTicketsComeInAsPermitsWithTheirCertificate()
+        {
+            string company = Key("J").Substring(0, 9), ticket = Key("MX"), prefix = Key("I").Substring(0, 6);
+            Scalar("INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, NUMBERFORMAT, LASTCHANGED) VALUES ('Q_Root_SA_SA_IC', @p0, 1, @p1, '', '0000', NOW())", company, prefix);
+            var asked = new List<string>();
+            var maximo = new HttpListener();
+            maximo.Prefixes.Add(ConfigurationManager.AppSettings["JALRIVOMaximoUrl"] + "/maximo/intmaximo/app/");
+            maximo.Start();
+            new Thread(() =>
+            {
+                while (maximo.IsListening)
+                {
+                    HttpListenerContext c;
+                    try { c = maximo.GetContext(); } catch { return; }
+                    string body = new StreamReader(c.Request.InputStream).ReadToEnd();
+                    lock (asked) asked.Add(c.Request.Url.AbsolutePath + " " + c.Request.Headers["token"] + " " + body);
+                    string reply = c.Request.Url.AbsolutePath.EndsWith("getmainworkticket")
+                        ? "{\"code\":\"1\",\"msg\":\"\",\"data\":[{\"WO_SD_NO_P\":\"" + ticket + "\",\"WO_SD_WO_NO\":\"WO-7\",\"WO_SD_DE\":\"pump overhaul\",\"WO_SD_IS_ID\":\"u1\",\"WO_SD_EQ_NO\":\"EQ-1\",\"WO_SD_VF_DT\":\"2026-12-14 08:00:00\"}]}"
+                        : "{\"code\":\"0\",\"msg\":\"none\"}";
+                    byte[] bytes = Encoding.UTF8.GetBytes(reply);
+                    c.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                    c.Response.Close();
+                }
+            }) { IsBackground = true }.Start();
+            try
+            {
+                new Synchronization_JALRIVO_Maximo().JALRIVO_SA_WO_SD_Main_Synchronization(company, "2026-12-14");
+
+                object eq = null;
+                for (int i = 0; i < 100 && eq == null; i++)
+                {
+                    Thread.Sleep(200);
+                    eq = Scalar("SELECT c.SA_IC_EQ FROM sa_wo_sd w JOIN sa_sa_ic c ON c.SA_IC_NO_P = w.WO_SD_IC AND c.COMPANY_ID = w.COMPANY_ID WHERE w.WO_SD_NO_P = @p0 AND w.COMPANY_ID = @p1", ticket, company);
+                }
+                Assert.Equal("EQ-1", eq);
+                Assert.StartsWith(prefix, (string)Scalar("SELECT WO_SD_IC FROM sa_wo_sd WHERE WO_SD_NO_P = @p0", ticket));
+                Assert.Equal("pump overhaul", Scalar("SELECT WO_SD_DE FROM sa_wo_sd WHERE WO_SD_NO_P = @p0", ticket));
+                lock (asked)
+                    Assert.Contains(asked, a => a.StartsWith("/maximo/intmaximo/app/getmainworkticket " + SynchroAppServiceToken(company))
+                        && a.Contains("\"START\":\"2026-12-14 00:00:00\",\"END\":\"2026-12-15 00:00:00\""));
+            }
+            finally
+            {
+                Thread.Sleep(500);
+                maximo.Close();
+            }
+        }
+
+        static string SynchroAppServiceToken(string company)
+        {
+            return BrateRex.Qx.Interface.Safety.Synchronization.SynchroAppServiceJALRIVO.GetToken("GetWorkTicket", company);
+        }
+
+        // 031's GRPSBHelper.OnMessage: the interface row (T_INTFC) of the module, entity, company and
+        // method names the class; the company's work-order service (053's BaseWorkOrderAppService,
+        // BRATEREX's by default) answers with the work order; an unknown method is refused.
+        [Fact]
+        public void GalsaVelDispatcherRunsTheWorkOrderServiceItsInterfaceRowNames()
+        {
+            string company = Key("C").Substring(0, 9), order = Key("W"), id = Key("F");
+            Scalar("INSERT INTO t_intfc (INTFC_ID, INTFC_PR_NA, INTFC_PR_CL, INTFC_ME_NA, MODULE_ID, ENTITY_ID, COMPANY_ID) VALUES (@p0, @p1, 'BrateRex.Qx.Interface.Safety.WorkOrder.BaseWorkOrderAppService', 'GetWorkOrderOne', 'SAFETY', 'WorkOrder', @p2)",
+                id, typeof(Synchronization_JALRIVO_Maximo).Assembly.GetName().Name, company);
+            Scalar("INSERT INTO cm_pl_wk (PL_WK_WN_P, PL_WK_DE, PL_WK_FC, COMPANY_ID, DELETEFLAG) VALUES (@p0, 'replace valve', 'F1', @p1, 0)", order, company);
+
+            string reply = new GRPSBHelper().OnMessage("SAFETY", "WorkOrder", company, "GetWorkOrderOne", "{\"udwonum\":\"" + order + "\",\"Company\":\"" + company + "\"}");
+            string refused = new GRPSBHelper().OnMessage("SAFETY", "WorkOrder", company, "NoSuchMethod", "{}");
+
+            Assert.Contains("\"PL_WK_WN_P\":\"" + order + "\"", reply);
+            Assert.Contains("\"PL_WK_DE\":\"replace valve\"", reply);
+            Assert.Contains("NoSuchMethod", refused);
         }
     }
 }
