@@ -27395,3 +27395,11 @@ CREATE TABLE lu_pe_dr (
   PE_DR_NM varchar(200),
   DELETEFLAG int
 );
+-- 070's C_MEMO (the free-text safety steps of a certificate, MO_EN_ID = its number), which 053's
+-- SynchroAppServiceJALRIVO.SelectWorkTicketInfo lists beside the isolation points
+CREATE TABLE IF NOT EXISTS c_memo (
+  MO_MO_ID int NOT NULL PRIMARY KEY,
+  MO_TY_ID varchar(20), MO_TY_DE varchar(40), MO_TY_EN varchar(20), MO_RA_ID varchar(20), MO_RA_DT datetime,
+  MO_MO_LOG varchar(1000), MO_MO_DE varchar(500), MO_EN_ID varchar(20), COMPANYID varchar(20),
+  MO_PO_QF varchar(20), MO_MO_OR int, MO_MO_SC varchar(30)
+);
