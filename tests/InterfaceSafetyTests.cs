@@ -5,6 +5,8 @@ using System.IO;
 using System.Net;
 using System.Text;
 using System.Threading;
+using BrateRex.Qx.OperTicket.Domain;
+using BrateRex.Qx.OperTicket.Service;
 using BrateRex.Qx.SELLENOR.Interface;
 using BrateRex.Qx.SELLENOR.Interface.WebService;
 using cn.com.lanbelio.api;
@@ -141,6 +143,34 @@ namespace BrateRex.Tests
             Assert.Contains("\"PL_WK_WN_P\":\"" + order + "\"", reply);
             Assert.Contains("\"PL_WK_DE\":\"replace valve\"", reply);
             Assert.Contains("NoSuchMethod", refused);
+        }
+
+        // 053's SELLENORPhonegapDBHelper.UpdateOPCMD: the phone's upload of an operation ticket's
+        // steps marks the steps it names done (by whom, when) and dates the ticket from the steps'
+        // times; a step it does not name stays undone; a bad time refuses the upload.
+        [Fact]
+        public void PhoneUploadOfOperationStepsMarksThemDoneAndDatesTheTicket()
+        {
+            string company = Key("C").Substring(0, 9), op = Key("OP");
+            var tickets = new OP_OP_TK_Service();
+            tickets.Add(new OP_OP_TK { OP_OP_ID = op, OP_OP_NM = "1号主变停电", OP_ST_ID = 2, OP_OP_TY = 0, COMPANY_ID = company, OP_RA_ID = "u1", OP_RA_DT = DateTime.Now });
+            var steps = new LK_OP_CMD_Service();
+            steps.Add(new LK_OP_CMD { OP_CMD_ID = op + "-1", OP_OP_ID = op, COMPANY_ID = company, CMD_ORDER = 1, OP_CMD_DE = "拉开101开关", EQ_MA_NO_P = "101", OP_OP_FI = 0 });
+            steps.Add(new LK_OP_CMD { OP_CMD_ID = op + "-2", OP_OP_ID = op, COMPANY_ID = company, CMD_ORDER = 2, OP_CMD_DE = "拉开102开关", EQ_MA_NO_P = "102", OP_OP_FI = 0 });
+            var phone = new BrateRex.Qx.Interface.Safety.SELLENORPhonegapDBHelper.SELLENORPhonegapDBHelper();
+            string Step(string id, string time)
+            {
+                return "[{\"OP_CMD_ID\":\"" + id + "\",\"OP_OP_FI\":\"1\",\"OP_OP_US\":\"u2\",\"OP_OP_DT\":\"" + time + "\",\"OP_CMD_IA_ID\":\"" + time + "\",\"OP_OP_KEY\":\"\",\"OP_CMD_DE\":\"\"}]";
+            }
+
+            Assert.StartsWith("{result:'", phone.UpdateOPCMD(Step(op + "-1", "not a time"), op, company, "u2", "李四"));
+            Assert.Equal(0, new LK_OP_CMD_Service().GetOne(c => c.OP_CMD_ID == op + "-1").OP_OP_FI);
+
+            Assert.Equal("{result:'true'}", phone.UpdateOPCMD(Step(op + "-1", "2026-12-14 09:30:00"), op, company, "u2", "李四"));
+            var done = new LK_OP_CMD_Service().GetOne(c => c.OP_CMD_ID == op + "-1");
+            Assert.Equal(new object[] { 1, "u2", new DateTime(2026, 12, 14, 9, 30, 0) }, new object[] { done.OP_OP_FI, done.OP_OP_US, done.OP_OP_DT });
+            Assert.Equal(0, new LK_OP_CMD_Service().GetOne(c => c.OP_CMD_ID == op + "-2").OP_OP_FI);
+            Assert.Equal(new DateTime(2026, 12, 14, 9, 30, 0), new OP_OP_TK_Service().GetOne(t => t.OP_OP_ID == op).OP_VF_DT);
         }
     }
 }
