@@ -27556,3 +27556,32 @@ CREATE TABLE lk_eq_st_sp (
   COMPANY_ID varchar(20) NOT NULL,
   PRIMARY KEY (STATE_ID, EQ_MA_NO_P, COMPANY_ID)
 );
+
+-- 053 (Interface Safety) and 031 (h4, issue 19): the columns and lookups 053's services map
+ALTER TABLE sa_pe_li ADD COLUMN WO_SD_VT_DT datetime, ADD COLUMN SD_JD_DT datetime, ADD COLUMN WO_CX_XK_XKR varchar(50), ADD COLUMN WO_CX_XK_DT datetime;
+ALTER TABLE lu_sd_ic ADD COLUMN SY_IS datetime;
+-- sa_wo_sd is at InnoDB's row-size limit: the column is added with the strict check off for this one statement
+SET SESSION innodb_strict_mode=0;
+ALTER TABLE sa_wo_sd ADD COLUMN WO_SD_EC_FE text;
+SET SESSION innodb_strict_mode=1;
+ALTER TABLE cm_re_tm MODIFY SY_IS datetime, MODIFY SY_US datetime, MODIFY CM_TIMESTAMP decimal(22,0);
+ALTER TABLE cm_re_tm_view MODIFY SY_IS datetime, MODIFY SY_US datetime, MODIFY CM_TIMESTAMP decimal(22,0);
+CREATE TABLE lu_ec_fe (
+  EC_FE_ID varchar(50) NOT NULL PRIMARY KEY,
+  EC_FE_NM varchar(200)
+);
+CREATE TABLE lu_pe_dr (
+  PE_DR_NO_P varchar(50) NOT NULL PRIMARY KEY,
+  PE_DR_SA_ID varchar(50),
+  PE_DR_ID varchar(50),
+  PE_DR_NM varchar(200),
+  DELETEFLAG int
+);
+-- 070's C_MEMO (the free-text safety steps of a certificate, MO_EN_ID = its number), which 053's
+-- SynchroAppServiceJALRIVO.SelectWorkTicketInfo lists beside the isolation points
+CREATE TABLE IF NOT EXISTS c_memo (
+  MO_MO_ID int NOT NULL PRIMARY KEY,
+  MO_TY_ID varchar(20), MO_TY_DE varchar(40), MO_TY_EN varchar(20), MO_RA_ID varchar(20), MO_RA_DT datetime,
+  MO_MO_LOG varchar(1000), MO_MO_DE varchar(500), MO_EN_ID varchar(20), COMPANYID varchar(20),
+  MO_PO_QF varchar(20), MO_MO_OR int, MO_MO_SC varchar(30)
+);
