@@ -65,7 +65,7 @@ namespace BrateRex.Qx.Mobile.WebService
 
                     CM_PL_PJO __CM_PL_PJO = new CM_PL_PJO();
 
-                    _returnJson.UploadData = _EHSMobileHelper.Upload_Phone_CM_PL_PJO(_CM_PL_PJO, strUserId, EntityId, out __CM_PL_PJO);
+                    _returnJson.UploadData = _EHSMobileHelper.Upload_Phone_CM_PL_PJO(_CM_PL_PJO, strUserId, EntityId, ref __CM_PL_PJO);
                     if (_returnJson.UploadData == "true")
                     {
                         PatrolString = "true";

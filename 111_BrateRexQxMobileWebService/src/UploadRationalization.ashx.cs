@@ -64,7 +64,7 @@ namespace BrateRex.Qx.Mobile.WebService
 
                     CM_PL_PJO __CM_PL_PJO = new CM_PL_PJO();
 
-                    _returnJson.UploadData = _EHSMobileHelper.Upload_Phone_Rationalization(_CM_PL_PJO, strUserId, EntityId, out __CM_PL_PJO);
+                    _returnJson.UploadData = _EHSMobileHelper.Upload_Phone_Rationalization(_CM_PL_PJO, strUserId, EntityId, ref __CM_PL_PJO);
                     if (__CM_PL_PJO != null)
                     {
                         int count = 0;//上传文件的数量
