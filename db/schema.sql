@@ -27377,3 +27377,19 @@ INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK
 
 -- 111's phone lock check: the point's second lock holder.
 ALTER TABLE lk_ic_is ADD COLUMN IC_IS_ITEM_PE_NO2 varchar(20);
+
+-- 111's EHS half (h13): the phone's material-publicity pictures (EHSMobileHelper.Upload_IC_IS_DOC).
+CREATE TABLE ic_is_doc (
+  DOC_NO varchar(50) NOT NULL PRIMARY KEY,
+  DOC_URL varchar(500),
+  DOC_LENGTH decimal(18,2),
+  IC_IS_TYPE int,
+  IC_IS_PO_NO varchar(50),
+  DOC_COMPANY varchar(50),
+  SY_IB varchar(50),
+  SA_IC_NO_P varchar(50),
+  DELETEFLAG tinyint(1),
+  DOC_NAME varchar(200),
+  SY_IS datetime,
+  DOC_TYPE varchar(20)
+);

@@ -264,7 +264,7 @@ namespace BrateRex.Qx.Mobile.WebService
             MemoryStream stream = new MemoryStream(UpLoadFileStream);
             try
             {
-                if (!strFileExtensions.Contains(Path.GetExtension(FileName + ".jpg")))//允许上传的格式
+                if (strFileExtensions.Contains(Path.GetExtension(FileName + ".jpg")))//允许上传的格式
                 {
                     string strNewFileName = DateTime.Now.ToString("_yyyy_MM_dd_hh_MM_ss_ffff");
                     FileName = Path.GetFileNameWithoutExtension(BusinessID) + strNewFileName + Path.GetExtension(FileName);
@@ -377,7 +377,7 @@ namespace BrateRex.Qx.Mobile.WebService
             MemoryStream stream = new MemoryStream(UpLoadFileStream);
             try
             {
-                if (!strFileExtensions.Contains(Path.GetExtension(FileName + ".jpg")))//允许上传的格式
+                if (strFileExtensions.Contains(Path.GetExtension(FileName + ".jpg")))//允许上传的格式
                 {
                     string strNewFileName = DateTime.Now.ToString("_yyyy_MM_dd_hh_MM_ss_ffff");
                     FileName = Path.GetFileNameWithoutExtension(BusinessID) + strNewFileName + Path.GetExtension(FileName);
