@@ -1,4 +1,6 @@
 using System;
+using System.Configuration;
+using System.Text;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -6,6 +8,7 @@ using System.Threading;
 using System.Web;
 using BrateRex.Qx.Mobile.WebService;
 using BrateRex.Qx.Public.Organization;
+using MySql.Data.MySqlClient;
 using Xunit;
 
 namespace BrateRex.Tests
@@ -19,6 +22,7 @@ namespace BrateRex.Tests
         public MobileEhsTests()
         {
             Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CN");
+            ClientConfig();
         }
 
         static string Answer(string page, Action call)
@@ -54,6 +58,158 @@ namespace BrateRex.Tests
 
             string none = Answer("VSMWebService.asmx", () => new VSMWebService().GetOne_Phone_Contractor(code + "X"));
             Assert.Equal("cb()", none);
+        }
+
+        static string NewKey(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 10);
+        }
+
+        // Runs SQL with the parameters @p0, @p1, ...; gives the first column of the first row.
+        static object Sql(string sql, params object[] args)
+        {
+            using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
+            using (var cmd = new MySqlCommand(sql, cn))
+            {
+                cn.Open();
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        // A phone's multipart POST (form fields and one file) as the site hands it to a handler.
+        class PostRequest : System.Web.Hosting.SimpleWorkerRequest
+        {
+            const string Boundary = "----phone";
+            readonly byte[] body;
+            public readonly StringBuilder Output = new StringBuilder();
+
+            public PostRequest(string page, string[] fields, string fileKey, string fileName, byte[] file)
+                : base("/", AppDomain.CurrentDomain.BaseDirectory, page, "", new StringWriter())
+            {
+                var b = new MemoryStream();
+                Action<string> w = t => { var x = Encoding.UTF8.GetBytes(t); b.Write(x, 0, x.Length); };
+                for (int i = 0; i < fields.Length; i += 2)
+                    w("--" + Boundary + "\r\nContent-Disposition: form-data; name=\"" + fields[i] + "\"\r\n\r\n" + fields[i + 1] + "\r\n");
+                w("--" + Boundary + "\r\nContent-Disposition: form-data; name=\"" + fileKey + "\"; filename=\"" + fileName + "\"\r\nContent-Type: image/jpeg\r\n\r\n");
+                b.Write(file, 0, file.Length);
+                w("\r\n--" + Boundary + "--\r\n");
+                body = b.ToArray();
+            }
+
+            public override string GetHttpVerbName() { return "POST"; }
+            public override string GetKnownRequestHeader(int index)
+            {
+                if (index == HeaderContentType) return "multipart/form-data; boundary=" + Boundary;
+                if (index == HeaderContentLength) return body.Length.ToString();
+                return base.GetKnownRequestHeader(index);
+            }
+            public override byte[] GetPreloadedEntityBody() { return body; }
+            public override bool IsEntireEntityBodyIsPreloaded() { return true; }
+            public override int GetTotalEntityBodyLength() { return body.Length; }
+            public override void SendResponseFromMemory(byte[] data, int length) { Output.Append(Encoding.UTF8.GetString(data, 0, length)); }
+        }
+
+        // System.Web puts its own configuration system in ConfigurationManager, for the whole
+        // process, the first time it starts (WebConfigurationManager.Init, once), which reads no
+        // web.config outside a hosted site: it is started here and the test's configuration
+        // (web/web.config, as the application's) put back.
+        static void ClientConfig()
+        {
+            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
+            typeof(System.Web.Configuration.WebConfigurationManager).GetMethod("Init", flags).Invoke(null, null);
+            var client = typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem");
+            typeof(ConfigurationManager).GetField("configSystem", flags).SetValue(null, Activator.CreateInstance(client, true));
+        }
+
+        static string Post(IHttpHandler handler, Func<PostRequest> make)
+        {
+            var request = make();
+            var context = new HttpContext(request);
+            ClientConfig();
+            HttpContext.Current = context;
+            try
+            {
+                handler.ProcessRequest(context);
+                context.Response.Flush();
+            }
+            finally
+            {
+                HttpContext.Current = null;
+            }
+            return request.Output.ToString();
+        }
+
+        [Fact]
+        public void DownloadWebService_Download_Phone_CM_EQ_LO_lists_the_company_s_locations()
+        {
+            string company = NewKey("C"), place = NewKey("L");
+            Sql("INSERT INTO cm_eq_lo (EQ_LO_LO_P, EQ_LO_LC, COMPANY_ID, DELETEFLAG) VALUES (@p0, @p1, @p2, 0)", place, "地点" + place, company);
+
+            string list = Answer("DownloadWebService.asmx", () => new DownloadWebService().Download_Phone_CM_EQ_LO(company, ""));
+            Assert.StartsWith("/**/cb(", list);
+            Assert.Contains("\"EQ_LO_LO_P\":\"" + place + "\"", list);
+            Assert.Contains("地点" + place, list);
+        }
+
+        [Fact]
+        public void UploadICIS_stores_the_posted_picture_and_its_IC_IS_DOC_row()
+        {
+            string company = NewKey("C"), name = NewKey("图");
+            Sql("INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES ('Q_Root_IC_IS_DOC', @p0, 1, @p1, '', NOW(), 0)", company, company);
+            string json = "{\"DOC_COMPANY\":\"" + company + "\",\"DOC_NAME\":\"" + name + "\",\"IC_IS_PO_NO\":\"PO1\",\"SA_IC_NO_P\":\"IC1\",\"SY_IB\":\"admin\",\"DOC_NO\":\"\"}";
+            Func<PostRequest> request = () => new PostRequest("UploadICIS.ashx", new[] { "Phone_CM_PL_PJO_Json", json, "UserID", "admin", "EntityID", "IC_IS" },
+                "pic~1", "pic.jpg", new byte[] { 0xFF, 0xD8, 1, 2, 3 });
+
+            string answer = Post(new UploadICIS(), request);
+            string url = (string)Sql("SELECT DOC_URL FROM ic_is_doc WHERE DOC_COMPANY = @p0 AND DOC_NAME = @p1", company, name);
+            Assert.StartsWith("VisualProjectAsset", url);
+            Assert.Equal("{result:'true'}", answer);
+            string dir = ConfigurationManager.AppSettings["ICISFileUrl"];
+            Assert.Equal(new byte[] { 0xFF, 0xD8, 1, 2, 3 }, File.ReadAllBytes(Path.Combine(dir, Path.GetFileName(url))));
+        }
+
+        [Fact]
+        public void UploadPJO_stores_the_five_step_bill_and_its_picture()
+        {
+            string company = NewKey("C"), team = NewKey("T"), area = NewKey("A"), desc = NewKey("作业");
+            Sql("INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES ('Q_Root_CM_PL_PJO', @p0, 1, @p1, '', NOW(), 0)", company, company);
+            Sql("INSERT INTO cm_re_tm (RE_TM_NO_P, RE_TM_DE, COMPANY_ID) VALUES (@p0, @p1, @p2)", team, "班组" + team, company);
+            Sql("INSERT INTO lu_no_ar (NO_AR_ID, NO_AR_NM, COMPANYID) VALUES (@p0, @p1, @p2)", area, "区域" + area, company);
+            string json = "[{\"CID\":\"1\",\"PL_WK_WN_P\":\"\",\"PL_WK_ST_CR_DA\":\"\",\"PL_WK_TE\":\"班组" + team + "\",\"PJO_NO_AR_ID\":\"区域" + area
+                + "\",\"PL_WK_ST_CR_ID\":\"\",\"PL_WK_DO\":\"\",\"PL_WK_DE\":\"" + desc + "\",\"PL_WK_CE\":\"\",\"COMPANYID\":\"" + company + "\",\"PL_WK_CL\":\"\",\"Phone_LK_SI_US\":\"\",\"Phone_LK_FT_AT\":\"\"}]";
+            Func<PostRequest> request = () => new PostRequest("UploadPJO.ashx", new[] { "Phone_CM_PL_PJO_Json", json, "UserID", "admin", "EntityID", "PE_WorkorderPJO" },
+                "pic~1", "pic.jpg", new byte[] { 0xFF, 0xD8, 4, 5 });
+
+            Assert.Equal("true", Post(new UploadPJO(), request));
+            string bill = (string)Sql("SELECT PL_WK_WN_P FROM cm_pl_pjo WHERE COMPANY_ID = @p0 AND PL_WK_DE = @p1 AND PL_WK_TE = @p2 AND PJO_NO_AR_ID = @p3", company, desc, team, area);
+            Assert.StartsWith(company, bill);
+            string file = (string)Sql("SELECT PJO_IMG_URL FROM lk_pjo_img WHERE PJO_IMG_ID = @p0 AND COMPANYID = @p1", bill, company);
+            Assert.StartsWith(bill, file);
+            Assert.True(File.Exists(Path.Combine(ConfigurationManager.AppSettings["HDFileUrl"], file)));
+        }
+
+        [Fact]
+        public void EHSMobile_ApproveAndRejectModle_moves_a_hidden_danger_report_and_its_status_on()
+        {
+            string company = NewKey("C"), bill = NewKey("HD");
+            string flow = Sql("INSERT INTO oa_workflowname (FORMID, FORMNAME, FLOWNAME, FLOWTYPE, XGWENHAO, ALLOWACCESSCOMPANYID, WENHAO, BIANHAOJS, BIANHAOWS, COMPANYID)"
+                + " VALUES ('HiddenDanger', 'HiddenDanger', 'HiddenDanger', '正常', '是', @p0, 'HD', 1, 4, @p0); SELECT LAST_INSERT_ID();", company).ToString();
+            const string step = "INSERT INTO lu_gn_st (GN_ST_EN, GN_ST_FL, GN_ST_ST_P, GN_NODE_ID, GN_ST_DE, GN_ST_NS, GN_ST_SO, GN_NX_ND, GN_ST_EAM, GN_AP_MD, VERSION, SYS_ID)"
+                + " VALUES ('HiddenDanger', @p0, @p1, @p1, @p2, @p3, @p1, @p4, '0,0', '', '1', @p5)";
+            Sql(step, flow, 1, "开始", "开始", "2,", company);
+            Sql(step, flow, 2, "审核", "审批", "3,", company);
+            Sql(step, flow, 3, "结束", "结束", "", company);
+            Sql("INSERT INTO cm_pl_pjo (PL_WK_WN_P, COMPANY_ID, PL_WK_ST_NO, PL_WK_FC, DELETEFLAG) VALUES (@p0, @p1, 1, 'HiddenDanger', 0)", bill, company);
+            Assert.True(new BrateRex.Qx.Workflow.WorkFlowPublic().StartNewWorkFlow("HiddenDanger", flow, bill, company, "zhangsan", "张三", DateTime.Now, "", "zhangsan", "zhangsan"));
+
+            string answer = new EHSMobileHelper().ApproveAndRejectModle("zhangsan", "张三", "lisi", "李四", flow, "HiddenDanger", 1, "2", bill, company, "同意", 1, "");
+            Assert.Equal("\"true\"", answer);
+            var wf = new BrateRex.Qx.Workflow.WorkFlowPublic();
+            Assert.True(wf.GetWorFlowID("HiddenDanger", bill, company));
+            Assert.Equal("2", wf.NodeID.ToString());
+            Assert.Equal(2, Convert.ToInt32(Sql("SELECT PL_WK_ST_NO FROM cm_pl_pjo WHERE PL_WK_WN_P = @p0", bill)));
         }
 
         [Fact]
