@@ -27393,3 +27393,7 @@ CREATE TABLE ic_is_doc (
   SY_IS datetime,
   DOC_TYPE varchar(20)
 );
+-- The record numbers of the phone's material pictures and rationalization proposals for the seeded company.
+INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES
+  ('Q_Root_IC_IS_DOC', 'C01', 1, 'DOC', '', NOW(), 0),
+  ('Q_Root_CM_PL_PJO_JY', 'C01', 1, 'JY', '', NOW(), 0);

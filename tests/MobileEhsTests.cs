@@ -191,6 +191,24 @@ namespace BrateRex.Tests
         }
 
         [Fact]
+        public void UploadRationalization_stores_the_proposal_and_its_picture()
+        {
+            string company = NewKey("C"), team = NewKey("T"), desc = NewKey("建议");
+            Sql("INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES ('Q_Root_CM_PL_PJO_JY', @p0, 1, @p1, '', NOW(), 0)", company, company);
+            Sql("INSERT INTO cm_re_tm (RE_TM_NO_P, RE_TM_DE, COMPANY_ID) VALUES (@p0, @p1, @p2)", team, "班组" + team, company);
+            string json = "[{\"CID\":\"1\",\"PL_WK_WN_P\":\"\",\"PL_WK_TE\":\"班组" + team + "\",\"PL_WK_CC\":\"措施\",\"PL_WK_FC\":\"QHSE_Rationalization\",\"PL_WK_DE\":\"" + desc
+                + "\",\"PL_WK_ST_CR_ID\":\"\",\"PL_WK_AW\":\"分析\",\"PL_WK_ST_CM_DE\":\"检查\",\"PL_WK_ST_CK_DE\":\"正面\",\"PL_WK_CE\":\"内容\",\"COMPANYID\":\"" + company + "\"}]";
+            Func<PostRequest> request = () => new PostRequest("UploadRationalization.ashx", new[] { "Phone_CM_PL_PJO_Json", json, "PL_WK_ST_CR_ID", "admin", "EntityID", "QHSE_Rationalization" },
+                "pic", "pic.jpg", new byte[] { 0xFF, 0xD8, 6 });
+
+            Assert.Equal("[{\"UploadData\":\"true\"}]", Post(new UploadRationalization(), request));
+            string bill = (string)Sql("SELECT PL_WK_WN_P FROM cm_pl_pjo WHERE COMPANY_ID = @p0 AND PL_WK_DE = @p1 AND PL_WK_TE = @p2 AND PL_WK_FC = 'QHSE_Rationalization'", company, desc, team);
+            Assert.StartsWith(company, bill);
+            string file = (string)Sql("SELECT PJO_IMG_URL FROM lk_pjo_img WHERE PJO_IMG_ID = @p0 AND COMPANYID = @p1", bill, company);
+            Assert.True(File.Exists(Path.Combine(ConfigurationManager.AppSettings["HDFileUrl"], file)));
+        }
+
+        [Fact]
         public void EHSMobile_ApproveAndRejectModle_moves_a_hidden_danger_report_and_its_status_on()
         {
             string company = NewKey("C"), bill = NewKey("HD");
