@@ -27585,3 +27585,23 @@ CREATE TABLE IF NOT EXISTS c_memo (
   MO_MO_LOG varchar(1000), MO_MO_DE varchar(500), MO_EN_ID varchar(20), COMPANYID varchar(20),
   MO_PO_QF varchar(20), MO_MO_OR int, MO_MO_SC varchar(30)
 );
+
+-- 111's EHS half (h13): the phone's material-publicity pictures (EHSMobileHelper.Upload_IC_IS_DOC).
+CREATE TABLE ic_is_doc (
+  DOC_NO varchar(50) NOT NULL PRIMARY KEY,
+  DOC_URL varchar(500),
+  DOC_LENGTH decimal(18,2),
+  IC_IS_TYPE int,
+  IC_IS_PO_NO varchar(50),
+  DOC_COMPANY varchar(50),
+  SY_IB varchar(50),
+  SA_IC_NO_P varchar(50),
+  DELETEFLAG tinyint(1),
+  DOC_NAME varchar(200),
+  SY_IS datetime,
+  DOC_TYPE varchar(20)
+);
+-- The record numbers of the phone's material pictures and rationalization proposals for the seeded company.
+INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES
+  ('Q_Root_IC_IS_DOC', 'C01', 1, 'DOC', '', NOW(), 0),
+  ('Q_Root_CM_PL_PJO_JY', 'C01', 1, 'JY', '', NOW(), 0);
