@@ -13,7 +13,7 @@ using BrateRex.Qx.Security;
 
 namespace BrateRex.Qx.Mobile.WebService
 {
-    public class VALTENEX_Exam:Exam
+    public class VALTENEX_Exam:EHS_Exam
     {
         private string InterFaceUrl = ConfigurationManager.AppSettings["InterFaceUrl"];
 

@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" Class="BrateRex.Qx.Mobile.WebService.UploadExam" %>
