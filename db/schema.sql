@@ -27377,3 +27377,7 @@ INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK
 
 -- 111's phone lock check: the point's second lock holder.
 ALTER TABLE lk_ic_is ADD COLUMN IC_IS_ITEM_PE_NO2 varchar(20);
+
+-- 111 exam on the phone (h16): an answer row's number part is given by the database (EHS_Exam.updateExamData
+-- leaves LK_US_EX.US_EX_ID_INT unset).
+ALTER TABLE lk_us_ex MODIFY US_EX_ID_INT int(11) NOT NULL AUTO_INCREMENT, ADD KEY (US_EX_ID_INT);

@@ -77,19 +77,19 @@ namespace BrateRex.EHS.Exam.HelperInfo
             try
             {
                 TR_EX_PA _TR_EX_PA_M = _TR_EX_PA_Service.GetOne(o => o.EX_PA_ID == strEX_PA_ID && o.COMPANY_ID == strCompanyID);
+                string strRD_PA_ID = strEX_PA_ID;
                 if (_TR_EX_PA_M != null && _TR_EX_PA_M.EX_PA_RD == 1)
                 {
-                    // A paper flagged EX_PA_RD == 1 is a generated copy, so the rules and the
-                    // question links are read from and written to the template paper named by
-                    // EX_PA_TP_NO. After this line every query, the delete and the total-score
-                    // update all target the template, not the paper id passed in.
-                    strEX_PA_ID = _TR_EX_PA_M.EX_PA_TP_NO;
+                    // A paper flagged EX_PA_RD == 1 is a generated copy: its rules are read from
+                    // the template paper named by EX_PA_TP_NO, while the questions drawn, the
+                    // delete and the total score stay on the copy, which its sitting reads.
+                    strRD_PA_ID = _TR_EX_PA_M.EX_PA_TP_NO;
                 }
 
                 // The rules are read before the old links are deleted. If no rule rows match, the
                 // delete still runs and the paper ends up with no questions and its stored total
                 // score is left unchanged.
-                IList<LK_PA_RD> _ListLK_PA_RD = _LK_PA_RD_Service.GetList(o => o.EX_PA_ID == strEX_PA_ID && o.COMPANY_ID == strCompanyID);
+                IList<LK_PA_RD> _ListLK_PA_RD = _LK_PA_RD_Service.GetList(o => o.EX_PA_ID == strRD_PA_ID && o.COMPANY_ID == strCompanyID);
 
                 //先删除原来试卷库
                 _LK_PA_EX_Service.Delete(o => o.PA_EX_PA_ID == strEX_PA_ID);
