@@ -108,6 +108,38 @@ namespace BrateRex.Tests
             Assert.Equal(1, new LK_US_EX_Service().GetList(o => o.US_TS_ID == sittingId && o.US_EX_WR == 1).Count);
         }
 
+        // Company VALTENEX takes its exams from the OPS exam tables (VALTENEX_Exam): opening the
+        // sitting starts its clock; a single choice and a true/false answer ("B" is false) are
+        // scored from the paper's points, the best sum kept on the examinee's row.
+        [Fact]
+        public void ExamWebService_scores_a_VALTENEX_exam_from_the_OPS_exam_tables()
+        {
+            string k = Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper(), user = "VU" + k;
+            int n = new Random().Next(1000000, 2000000000);
+            Sql("INSERT INTO c_papers (PA_CODE, PA_SCORE, PA_COMPANY, DELETEFLAG) VALUES (@p0, 10, 'VALTENEX', 0)", "VP" + k);
+            Sql("INSERT INTO c_question (QU_CODE, QU_NAME, QU_TYPE, QU_COMPANY, DELETEFLAG) VALUES (@p0, '单选', 1, 'VALTENEX', 0), (@p1, '判断', 3, 'VALTENEX', 0)", "Q1" + k, "Q2" + k);
+            Sql("INSERT INTO lk_qu_an (QU_AN_ID, QU_AN_CODE, QU_AN_NO, QU_AN_VALUE, QU_AN_ISAN) VALUES (@p0, @p1, 'A', '甲', 1), (@p0 + 1, @p1, 'B', '乙', 0), (@p0 + 2, @p2, 'A', '1', 1)", n, "Q1" + k, "Q2" + k);
+            Sql("INSERT INTO lk_pa_qu (PA_QU_ID, PA_QU_CODE, PA_QU_QUCODE, PA_QU_SCORE) VALUES (@p0, @p1, @p2, 6), (@p0 + 1, @p1, @p3, 4)", n, "VP" + k, "Q1" + k, "Q2" + k);
+            Sql("INSERT INTO c_exam (EX_CODE, EX_NAME, EX_STATUS, EX_TIME, EX_BEGINTIME, EX_ENDTIME, EX_PACODE, EX_MODE, EX_REPEAT, EX_COMPANY, DELETEFLAG) "
+                + "VALUES (@p0, '运行规程', 2, 30, DATE_SUB(NOW(), INTERVAL 1 HOUR), DATE_ADD(NOW(), INTERVAL 1 DAY), @p1, 1, 0, 'VALTENEX', 0)", "VE" + k, "VP" + k);
+            Sql("INSERT INTO lk_ex_user (EX_US_ID, EX_US_CODE, EX_US_USER) VALUES (@p0, @p1, @p2)", n, "VE" + k, user);
+
+            var sitting = JObject.Parse(Answer("ExamWebService.asmx", "", c => new ExamWebService().GetExamOne(user, n.ToString(), "VALTENEX")));
+            Assert.Equal(2, sitting["listPhone_TR_EX_EX"].Count());
+            Assert.NotEqual("", (string)sitting["TS_TO_DT"]); // the sitting's end set on opening
+
+            string json = "{\"US_TS_TS_ID\":\"VE" + k + "\",\"US_TS_US_ID\":\"" + user + "\",\"listPhone_TR_EX_EX\":[{\"EX_EX_ID\":\"Q1" + k + "\",\"US_EX_RE\":\"A\"},"
+                + "{\"EX_EX_ID\":\"Q2" + k + "\",\"US_EX_RE\":\"B\"}]}";
+            var result = JArray.Parse(Answer("ExamWebService.asmx", "", c => new ExamWebService().UpdateExamData(json, "VALTENEX")));
+            Assert.Equal("true", (string)result[0]["UploadResult"]);
+
+            var examinee = new BrateRex.Qx.OPSORM.Service.LK_EX_USER_Service().GetOne(o => o.EX_US_ID == n);
+            Assert.Equal(6m, examinee.EX_US_SCORE);
+            Assert.NotNull(examinee.EX_US_REAL);
+            var answers = new BrateRex.Qx.OPSORM.Service.LK_EX_USAN_Service().GetList(o => o.US_AN_ID == n).OrderBy(o => o.US_AN_CODE).ToList();
+            Assert.Equal(new[] { "A", "0" }, answers.Select(o => o.US_AN_VALUE));
+        }
+
         // The job: the phone uploads a finished sitting of a fixed paper to UploadExam.ashx; its
         // answers are stored and the sitting scored.
         [Fact]
