@@ -27605,3 +27605,7 @@ CREATE TABLE ic_is_doc (
 INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES
   ('Q_Root_IC_IS_DOC', 'C01', 1, 'DOC', '', NOW(), 0),
   ('Q_Root_CM_PL_PJO_JY', 'C01', 1, 'JY', '', NOW(), 0);
+
+-- 111 exam on the phone (h16): an answer row's number part is given by the database (EHS_Exam.updateExamData
+-- leaves LK_US_EX.US_EX_ID_INT unset).
+ALTER TABLE lk_us_ex MODIFY US_EX_ID_INT int(11) NOT NULL AUTO_INCREMENT, ADD KEY (US_EX_ID_INT);
