@@ -27609,3 +27609,7 @@ INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK
 -- 111 exam on the phone (h16): an answer row's number part is given by the database (EHS_Exam.updateExamData
 -- leaves LK_US_EX.US_EX_ID_INT unset).
 ALTER TABLE lk_us_ex MODIFY US_EX_ID_INT int(11) NOT NULL AUTO_INCREMENT, ADD KEY (US_EX_ID_INT);
+
+-- 090 SynchronizationEHS (h4, issue 19): the EHS syncs (EHS_WORKORDER, EHS_PM, EHS_DEFECT, ...) add
+-- risk-list entries (008 EAM_RA_EW, ID IsBackendCalculated): the database gives the number.
+ALTER TABLE eam_ra_ew MODIFY ID bigint NOT NULL AUTO_INCREMENT;

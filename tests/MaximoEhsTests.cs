@@ -1,0 +1,91 @@
+using System;
+using System.Configuration;
+using System.Threading;
+using BrateRex.Qx.SafetyMaximo.Interface;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+namespace BrateRex.Tests
+{
+    /// <summary>
+    /// 090's EHS synchronisation web service (web/Interface/SynchronizationEHS.asmx) against MariaDB:
+    /// the EAM is an outside server reached through Maximo's common service at the setting
+    /// MaximoWebService, where the test runs the stand-in (stubs/OutsideSystems) with its answer.
+    /// </summary>
+    public class MaximoEhsTests
+    {
+        static object Scalar(string sql, params object[] args)
+        {
+            using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
+            using (var cmd = new MySqlCommand(sql, cn))
+            {
+                cn.Open();
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static string Envelope(string result)
+        {
+            return "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
+                + "<queryResponse xmlns=\"http://mam-vendor.example/mam/webservice/common/service/commonservice\"><out>"
+                + System.Security.SecurityElement.Escape(result) + "</out></queryResponse></soap:Body></soap:Envelope>";
+        }
+
+        static object Wait(string sql, params object[] args)
+        {
+            object value = null;
+            for (int i = 0; i < 100 && value == null; i++)
+            {
+                Thread.Sleep(200);
+                value = Scalar(sql, args);
+            }
+            return value;
+        }
+
+        // The jobs of SynchronizationEHS's equipment and work-order syncs: the plant's locations
+        // (QUERYLOCATION) are written into CM_EQ_MA under the company, its work orders
+        // (QUERYWORKORDER) into CM_PL_WK and the risk list EAM_RA_EW as PE_Workorder entries; both
+        // queries name the company's EAM site.
+        [Fact]
+        public void EquipmentAndWorkOrderSyncsWriteTheEamRecords()
+        {
+            string key = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string loc = "EQ" + key, wo = "WO" + key;
+            string locations = "<result><resultdata><totalcount>1</totalcount><data><locations><location>"
+                + "<location>" + loc + "</location><description>Pump " + key + "</description><parent>P1</parent>"
+                + "<kkslocation>10LAC01</kkslocation><profession>ZY008</profession><jizu>1</jizu><statusdate>2026-01-05</statusdate>"
+                + "</location></locations></data></resultdata></result>";
+            string workorders = "<result><resultdata><totalcount>1</totalcount><data><workorders><workorder>"
+                + "<wonum>" + wo + "</wonum><description>Fix " + key + "</description><location>" + loc + "</location>"
+                + "<locationdesc>Pump</locationdesc><wostatus>WAPPR</wostatus><createid>u1</createid><createname>U1</createname>"
+                + "<professionname>汽机</professionname><schedstart>2026-01-06</schedstart><schedfinish>2026-01-07</schedfinish>"
+                + "<createdate>2026-01-05</createdate></workorder></workorders></data></resultdata></result>";
+            try
+            {
+                using (var eam = new OutsideSystems.HttpStandIn(ConfigurationManager.AppSettings["MaximoWebService"],
+                    r => Envelope(r.Contains("QUERYLOCATION") ? locations : r.Contains("QUERYWORKORDER") ? workorders : "<result/>")))
+                {
+                    var service = new SynchronizationEHS();
+                    service.EHS_CM_EQ_MA_Synchronization(1, 10, "CRPHZ", "2026-01-05");
+                    service.EHS_WORKORDER_Synchronization(1, 10, "CRPHZ", "2026-01-05");
+
+                    Assert.Equal("Pump " + key, Wait("SELECT EQ_MA_DE FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0 AND COMPANY_ID = 'CRPHZ' AND DELETEFLAG = 0", loc));
+                    Assert.Equal("10LAC01", Scalar("SELECT EQ_LO_DE FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0", loc));
+                    Assert.Equal("Fix " + key, Wait("SELECT PL_WK_DE FROM cm_pl_wk WHERE PL_WK_WN_P = @p0 AND COMPANY_ID = 'CRPHZ' AND PL_WK_EQ_MA_NO_P = @p1 AND DELETEFLAG = 0", wo, loc));
+                    Assert.Equal("CRPHZ", Wait("SELECT COMPANYID FROM eam_ra_ew WHERE EW_NO_P = @p0 AND ENTITY_ID = 'PE_Workorder'", wo));
+                    string got;
+                    Assert.True(eam.Requests.TryDequeue(out got));
+                    Assert.Contains("GXHZ000", got);
+                }
+            }
+            finally
+            {
+                Scalar("DELETE FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0", loc);
+                Scalar("DELETE FROM cm_pl_wk WHERE PL_WK_WN_P = @p0", wo);
+                Scalar("DELETE FROM eam_ra_ew WHERE EW_NO_P = @p0", wo);
+            }
+        }
+    }
+}
