@@ -1,7 +1,10 @@
 using System;
 using System.Configuration;
-using System.Linq;
+using System.IO;
+using System.Net;
+using System.Text;
 using System.Threading;
+using System.Web;
 using BrateRex.Qx.SafetyMaximo.Interface;
 using MySql.Data.MySqlClient;
 using Xunit;
@@ -52,6 +55,48 @@ namespace BrateRex.Tests
                     Assert.Contains("<WO_SD_NO_P>" + pe + "</WO_SD_NO_P>", got);
                     Thread.Sleep(500);
                     Assert.True(eam.Requests.IsEmpty);
+                }
+            }
+            finally
+            {
+                Sql("DELETE FROM sa_wo_sd WHERE COMPANY_ID = @p0", company);
+            }
+        }
+    
+        // The job of Synchronization_Sap: SAP is asked for the tickets changed in a time window and
+        // they are stored in SA_WO_SD under their plant; a ticket changed again is updated in place.
+        [Fact]
+        public void SapSyncStoresTheTicketsChangedInTheWindow()
+        {
+            string key = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string company = "SAP" + key, pe = "SAPPE" + key;
+            Func<string, string> ticket = de => "{\"WO_SD_NO_P\":\"" + pe + "\",\"WERKS\":\"" + company + "\",\"WO_SD_DE\":\"" + de
+                + "\",\"WO_SD_VF_DT\":\"2026-01-05 08:00:00\",\"WO_SD_ST_NO\":\"3\"}";
+            try
+            {
+                using (var sap = new OutsideSystems.SapStandIn("http://127.0.0.1:8195/sap/"))
+                using (var client = new WebClient { Encoding = Encoding.UTF8 })
+                {
+                    for (int round = 0; round < 2; round++)
+                    {
+                        client.UploadString("http://127.0.0.1:8195/sap/WorkTicket", ticket("pump" + round));
+                        DateTime now = DateTime.Now;
+                        var output = new StringWriter();
+                        HttpContext.Current = new HttpContext(new HttpRequest("Synchronization_Sap.asmx", "http://127.0.0.1/Interface/Synchronization_Sap.asmx", ""), new HttpResponse(output));
+                        try
+                        {
+                            new Synchronization_Sap().PostWorkTicketByDate(now.AddMinutes(-5).ToString("yyyy-MM-dd HH:mm:ss"), now.AddMinutes(1).ToString("yyyy-MM-dd HH:mm:ss"));
+                        }
+                        finally
+                        {
+                            HttpContext.Current = null;
+                        }
+                        Assert.Contains("1条，" + pe + ",", output.ToString());
+                        Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM sa_wo_sd WHERE COMPANY_ID = @p0 AND WO_SD_NO_P = @p1", company, pe)));
+                        Assert.Equal("pump" + round, Sql("SELECT WO_SD_DE FROM sa_wo_sd WHERE COMPANY_ID = @p0", company));
+                    }
+                    Assert.Equal(3, Convert.ToInt32(Sql("SELECT WO_SD_ST_NO FROM sa_wo_sd WHERE COMPANY_ID = @p0", company)));
+                    Assert.Equal(new DateTime(2026, 1, 5, 8, 0, 0), Sql("SELECT WO_SD_VF_DT FROM sa_wo_sd WHERE COMPANY_ID = @p0", company));
                 }
             }
             finally

@@ -31,6 +31,8 @@ namespace OutsideSystems
             Start(started, "Getui push", () => new com.igetui.api.openservice.StandIn.PushRecorder(settings["GetuiPushUrl"], Path.Combine(records, "getui.log")));
             // 090's HN_Connect opens the SKDB server at SkdbHost, port 9090, with this login.
             Start(started, "SKDB", () => new SkdbServer.SkdbStandIn(9090, "<user>", "<password>") { RecordFile = Path.Combine(records, "skdb.log") });
+            // 090's SL_SAP_Helper asks SAP for the work tickets changed in a time window.
+            Start(started, "SAP", () => new SapStandIn(Prefix(settings["SAPWebService"]), Path.Combine(records, "sap.log")));
             Console.WriteLine("Recording into " + records);
             Thread.Sleep(Timeout.Infinite);
         }

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Security;
 using System.Net.Sockets;
@@ -99,6 +100,56 @@ namespace OutsideSystems
             if (op == null)
                 return "{\"result\":\"ok\"}";
             return SoapReply(op, ns, "<out>" + System.Security.SecurityElement.Escape("<result><resultdata><totalcount>0</totalcount></resultdata></result>") + "</out>");
+        }
+    }
+
+    /// <summary>
+    /// SAP (setting SAPWebService, 127.0.0.1:8195/sap/): its work tickets, each kept with the time it
+    /// was last changed. A ticket posted as JSON to WorkTicket (an object with its WO_SD_NO_P) is kept,
+    /// replacing the one of that number, changed now; GetWorkTicket (form fields BeginDate, BeginTime,
+    /// EndDate, EndTime) answers the tickets changed within that window as a JSON array.
+    /// </summary>
+    public class SapStandIn : HttpStandIn
+    {
+        public SapStandIn(string prefix, string recordFile = null) : this(prefix, new ConcurrentDictionary<string, Tuple<DateTime, string>>(), recordFile) { }
+
+        SapStandIn(string prefix, ConcurrentDictionary<string, Tuple<DateTime, string>> tickets, string recordFile)
+            : base(prefix, got => Answer(tickets, got), recordFile) { }
+
+        static string Answer(ConcurrentDictionary<string, Tuple<DateTime, string>> tickets, string got)
+        {
+            int split = got.IndexOf('\n');
+            string path = got.Substring(0, split), body = got.Substring(split + 1).Trim();
+            if (path.Contains("/WorkTicket"))
+            {
+                var no = Regex.Match(body, "\"WO_SD_NO_P\"\\s*:\\s*\"([^\"]*)\"");
+                if (!body.StartsWith("{") || !no.Success)
+                    return "{\"result\":\"error\",\"msg\":\"WO_SD_NO_P\"}";
+                tickets[no.Groups[1].Value] = Tuple.Create(DateTime.Now, body);
+                return "{\"result\":\"ok\"}";
+            }
+            if (path.Contains("/GetWorkTicket"))
+            {
+                var form = new System.Collections.Generic.Dictionary<string, string>();
+                foreach (string pair in body.Split('&'))
+                {
+                    string[] kv = pair.Split(new[] { '=' }, 2);
+                    if (kv.Length == 2)
+                        form[Uri.UnescapeDataString(kv[0].Replace('+', ' '))] = Uri.UnescapeDataString(kv[1].Replace('+', ' '));
+                }
+                DateTime begin, end;
+                if (!DateTime.TryParse(Value(form, "BeginDate") + " " + Value(form, "BeginTime"), out begin)
+                    || !DateTime.TryParse(Value(form, "EndDate") + " " + Value(form, "EndTime"), out end))
+                    return "[]";
+                return "[" + string.Join(",", tickets.Values.Where(t => t.Item1 >= begin && t.Item1 <= end).OrderBy(t => t.Item1).Select(t => t.Item2)) + "]";
+            }
+            return "{\"result\":\"error\",\"msg\":\"unknown operation\"}";
+        }
+
+        static string Value(System.Collections.Generic.Dictionary<string, string> form, string name)
+        {
+            string value;
+            return form.TryGetValue(name, out value) ? value : "";
         }
     }
 
