@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Threading;
@@ -41,7 +42,7 @@ namespace BrateRex.Tests
             Sql("INSERT INTO sa_wo_sd (WO_SD_NO_P, WO_SD_DE, WO_SD_RA_DT, COMPANY_ID) VALUES (@p0, 'fan', '2026-01-06 09:30:00', @p1)", pe + "X", company);
             try
             {
-                using (var eam = new OutsideSystems.MaximoStandIn("http://127.0.0.1:8190/maximo/"))
+                using (var eam = new OutsideSystems.MaximoStandIn(ConfigurationManager.AppSettings["MaximoWebService"]))
                 {
                     new SynchronizationHZ().ZALTAZO_SA_WO_SD_Synchronization(1, 10, company, "2026-01-05");
                     string got = null;
@@ -51,7 +52,7 @@ namespace BrateRex.Tests
                         eam.Requests.TryDequeue(out got);
                     }
                     Assert.NotNull(got);
-                    Assert.StartsWith("/maximo/WoTicket", got);
+                    Assert.StartsWith(new Uri(ConfigurationManager.AppSettings["MaximoWebService"]).AbsolutePath + "WoTicket", got);
                     Assert.Contains("<WO_SD_NO_P>" + pe + "</WO_SD_NO_P>", got);
                     Thread.Sleep(500);
                     Assert.True(eam.Requests.IsEmpty);
@@ -74,12 +75,12 @@ namespace BrateRex.Tests
                 + "\",\"WO_SD_VF_DT\":\"2026-01-05 08:00:00\",\"WO_SD_ST_NO\":\"3\"}";
             try
             {
-                using (var sap = new OutsideSystems.SapStandIn("http://127.0.0.1:8195/sap/"))
+                using (var sap = new OutsideSystems.SapStandIn(ConfigurationManager.AppSettings["SAPWebService"]))
                 using (var client = new WebClient { Encoding = Encoding.UTF8 })
                 {
                     for (int round = 0; round < 2; round++)
                     {
-                        client.UploadString("http://127.0.0.1:8195/sap/WorkTicket", ticket("pump" + round));
+                        client.UploadString(ConfigurationManager.AppSettings["SAPWebService"] + "WorkTicket", ticket("pump" + round));
                         DateTime now = DateTime.Now;
                         var output = new StringWriter();
                         HttpContext.Current = new HttpContext(new HttpRequest("Synchronization_Sap.asmx", "http://127.0.0.1/Interface/Synchronization_Sap.asmx", ""), new HttpResponse(output));
@@ -101,6 +102,35 @@ namespace BrateRex.Tests
             }
             finally
             {
+                Sql("DELETE FROM sa_wo_sd WHERE COMPANY_ID = @p0", company);
+            }
+        }
+    
+        // The receiving end (GetWorkTicket, as SAP calls it over SOAP): ZSPM_OFFICE_INTG comes as the
+        // XML nodes of its items, each stored under its plant; an item without its number is skipped
+        // and the others are still stored.
+        [Fact]
+        public void SapPushedItemsAreStoredAndOneWithoutNumberIsSkipped()
+        {
+            string key = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string company = "SAQ" + key;
+            var doc = new System.Xml.XmlDocument();
+            doc.LoadXml("<ZSPM_OFFICE_INTG><item><WO_SD_NO_P>A" + key + "</WO_SD_NO_P><WERKS>" + company + "</WERKS><WO_SD_DE>valve</WO_SD_DE></item>"
+                + "<item><WERKS>" + company + "</WERKS><WO_SD_DE>none</WO_SD_DE></item>"
+                + "<item><WO_SD_NO_P>B" + key + "</WO_SD_NO_P><WERKS>" + company + "</WERKS><WO_SD_ST_NO>4</WO_SD_ST_NO></item></ZSPM_OFFICE_INTG>");
+            var output = new StringWriter();
+            HttpContext.Current = new HttpContext(new HttpRequest("Synchronization_Sap.asmx", "http://127.0.0.1/Interface/Synchronization_Sap.asmx", ""), new HttpResponse(output));
+            try
+            {
+                new Synchronization_Sap().GetWorkTicket(doc.DocumentElement.ChildNodes.Cast<System.Xml.XmlNode>().ToArray(), company);
+                Assert.Equal("SA_WO_SD同步接口运行成功：2条，A" + key + ",B" + key + ",", output.ToString());
+                Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM sa_wo_sd WHERE COMPANY_ID = @p0", company)));
+                Assert.Equal("valve", Sql("SELECT WO_SD_DE FROM sa_wo_sd WHERE WO_SD_NO_P = @p0", "A" + key));
+                Assert.Equal(4, Convert.ToInt32(Sql("SELECT WO_SD_ST_NO FROM sa_wo_sd WHERE WO_SD_NO_P = @p0", "B" + key)));
+            }
+            finally
+            {
+                HttpContext.Current = null;
                 Sql("DELETE FROM sa_wo_sd WHERE COMPANY_ID = @p0", company);
             }
         }
