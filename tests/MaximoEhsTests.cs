@@ -44,15 +44,9 @@ namespace BrateRex.Tests
             return value;
         }
 
-        // The jobs of SynchronizationEHS's equipment and work-order syncs: the plant's locations
-        // (QUERYLOCATION) are written into CM_EQ_MA under the company, its work orders
-        // (QUERYWORKORDER) into CM_PL_WK and the risk list EAM_RA_EW as PE_Workorder entries; both
-        // queries name the company's EAM site.
-        [Fact]
-        public void EquipmentAndWorkOrderSyncsWriteTheEamRecords()
+        // The EAM's answer: one location and one work order on it.
+        static Func<string, string> Eam(string loc, string wo, string key)
         {
-            string key = Guid.NewGuid().ToString("N").Substring(0, 8);
-            string loc = "EQ" + key, wo = "WO" + key;
             string locations = "<result><resultdata><totalcount>1</totalcount><data><locations><location>"
                 + "<location>" + loc + "</location><description>Pump " + key + "</description><parent>P1</parent>"
                 + "<kkslocation>10LAC01</kkslocation><profession>ZY008</profession><jizu>1</jizu><statusdate>2026-01-05</statusdate>"
@@ -62,10 +56,28 @@ namespace BrateRex.Tests
                 + "<locationdesc>Pump</locationdesc><wostatus>WAPPR</wostatus><createid>u1</createid><createname>U1</createname>"
                 + "<professionname>汽机</professionname><schedstart>2026-01-06</schedstart><schedfinish>2026-01-07</schedfinish>"
                 + "<createdate>2026-01-05</createdate></workorder></workorders></data></resultdata></result>";
+            return r => Envelope(r.Contains("QUERYLOCATION") ? locations : r.Contains("QUERYWORKORDER") ? workorders : "<result/>");
+        }
+
+        static void Clean(string loc, string wo)
+        {
+            Scalar("DELETE FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0", loc);
+            Scalar("DELETE FROM cm_pl_wk WHERE PL_WK_WN_P = @p0", wo);
+            Scalar("DELETE FROM eam_ra_ew WHERE EW_NO_P = @p0", wo);
+        }
+
+        // The jobs of SynchronizationEHS's equipment and work-order syncs: the plant's locations
+        // (QUERYLOCATION) are written into CM_EQ_MA under the company, its work orders
+        // (QUERYWORKORDER) into CM_PL_WK and the risk list EAM_RA_EW as PE_Workorder entries; both
+        // queries name the company's EAM site.
+        [Fact]
+        public void EquipmentAndWorkOrderSyncsWriteTheEamRecords()
+        {
+            string key = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string loc = "EQ" + key, wo = "WO" + key;
             try
             {
-                using (var eam = new OutsideSystems.HttpStandIn(ConfigurationManager.AppSettings["MaximoWebService"],
-                    r => Envelope(r.Contains("QUERYLOCATION") ? locations : r.Contains("QUERYWORKORDER") ? workorders : "<result/>")))
+                using (var eam = new OutsideSystems.HttpStandIn(ConfigurationManager.AppSettings["MaximoWebService"], Eam(loc, wo, key)))
                 {
                     var service = new SynchronizationEHS();
                     service.EHS_CM_EQ_MA_Synchronization(1, 10, "CRPHZ", "2026-01-05");
@@ -82,9 +94,37 @@ namespace BrateRex.Tests
             }
             finally
             {
-                Scalar("DELETE FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0", loc);
-                Scalar("DELETE FROM cm_pl_wk WHERE PL_WK_WN_P = @p0", wo);
-                Scalar("DELETE FROM eam_ra_ew WHERE EW_NO_P = @p0", wo);
+                Clean(loc, wo);
+            }
+        }
+
+        // The EAM sync (ZALTAZO_EAM_Synchronization: equipment, then work orders, in one run)
+        // updates what the plant already holds: its equipment row and the work order keep one row
+        // each; equipment is matched within the company, so another company's row of the same code
+        // stays as it was.
+        [Fact]
+        public void EamSyncUpdatesTheCompanysRowsInPlace()
+        {
+            string key = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string loc = "EQ" + key, wo = "WO" + key;
+            Scalar("INSERT INTO cm_eq_ma (EQ_MA_NO_P, COMPANY_ID, EQ_MA_DE, DELETEFLAG) VALUES (@p0, 'CRPHZ', 'old', 0), (@p0, 'C01', 'other', 0)", loc);
+            Scalar("INSERT INTO cm_pl_wk (PL_WK_WN_P, COMPANY_ID, PL_WK_DE, DELETEFLAG) VALUES (@p0, 'CRPHZ', 'old', 0)", wo);
+            try
+            {
+                using (new OutsideSystems.HttpStandIn(ConfigurationManager.AppSettings["MaximoWebService"], Eam(loc, wo, key)))
+                {
+                    new SynchronizationEHS().ZALTAZO_EAM_Synchronization(1, 10, "CRPHZ", "2026-01-05");
+                    Assert.NotNull(Wait("SELECT 1 FROM eam_ra_ew WHERE EW_NO_P = @p0 AND ENTITY_ID = 'PE_Workorder'", wo));
+                }
+                Assert.Equal("Pump " + key, Scalar("SELECT EQ_MA_DE FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0 AND COMPANY_ID = 'CRPHZ'", loc));
+                Assert.Equal("other", Scalar("SELECT EQ_MA_DE FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0 AND COMPANY_ID = 'C01'", loc));
+                Assert.Equal("Fix " + key, Scalar("SELECT PL_WK_DE FROM cm_pl_wk WHERE PL_WK_WN_P = @p0", wo));
+                Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM cm_pl_wk WHERE PL_WK_WN_P = @p0", wo)));
+                Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0", loc)));
+            }
+            finally
+            {
+                Clean(loc, wo);
             }
         }
     }
