@@ -10,7 +10,7 @@ public class HELLO : System.Web.Services.Protocols.SoapHttpClientProtocol {
     private System.Threading.SendOrPostCallback HelloOperationCompleted;
 
     public HELLO() {
-        this.Url = "http://eam-server.example/meaweb/services/HELLO";
+        this.Url = System.Configuration.ConfigurationManager.AppSettings["MaximoWebService"] + "HELLO";
     }
 
     public event HelloCompletedEventHandler HelloCompleted;

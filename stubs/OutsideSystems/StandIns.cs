@@ -87,7 +87,7 @@ namespace OutsideSystems
     /// <summary>
     /// Maximo/EAM and the plants' systems (setting MaximoWebService and those beside it): SOAP calls
     /// are answered in their own namespace with an empty query result in &lt;out&gt; (no records), other
-    /// calls (the permit log, REST posts) with {"result":"ok"}.
+    /// calls (the permit log, REST posts) with {"result":"ok"}; its HELLO connection test with Hello.
     /// </summary>
     public class MaximoStandIn : HttpStandIn
     {
@@ -98,6 +98,8 @@ namespace OutsideSystems
             string ns, op = Operation(got, out ns);
             if (op == null)
                 return "{\"result\":\"ok\"}";
+            if (op == "helloHellWorld") // the EAM's HELLO (connection test) answers in <return>
+                return SoapReply(op, ns, "<return>Hello</return>");
             return SoapReply(op, ns, "<out>" + System.Security.SecurityElement.Escape("<result><resultdata><totalcount>0</totalcount></resultdata></result>") + "</out>");
         }
     }
