@@ -55,7 +55,8 @@ namespace BrateRex.Qx.Safety.Web
 
         protected void Application_EndRequest(object sender, EventArgs e)
         {
-
+            // the request's ORM contexts (HttpContext.Items) close their connections
+            BrateRex.Qx.ORM.OpenAccess.DBContextFactory.ClearAllContenxtOnHttpItems(true);
         }
 
         protected void Application_AuthenticateRequest(object sender, EventArgs e)
