@@ -27609,3 +27609,11 @@ INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK
 -- 111 exam on the phone (h16): an answer row's number part is given by the database (EHS_Exam.updateExamData
 -- leaves LK_US_EX.US_EX_ID_INT unset).
 ALTER TABLE lk_us_ex MODIFY US_EX_ID_INT int(11) NOT NULL AUTO_INCREMENT, ADD KEY (US_EX_ID_INT);
+
+-- Issue 19 sweep (h16): 108's MySQL workflow DAL (LU_GN_STDAL.GetWorkFlowInfo and the node list of a
+-- flow, NotifyDAL) names the people and groups of a node through these functions, as its SQL Server
+-- and Oracle DALs do: the names of the comma-separated user codes (c_user) and group ids (t_group).
+CREATE FUNCTION GetUserNames(ids TEXT) RETURNS TEXT READS SQL DATA
+  RETURN (SELECT GROUP_CONCAT(DISTINCT u.US_NAME ORDER BY FIND_IN_SET(u.US_CODE, ids) SEPARATOR ',') FROM c_user u WHERE FIND_IN_SET(u.US_CODE, ids) > 0);
+CREATE FUNCTION GetPrivNames(ids TEXT) RETURNS TEXT READS SQL DATA
+  RETURN (SELECT GROUP_CONCAT(g.GROUP_NAME ORDER BY FIND_IN_SET(g.GROUP_ID, ids) SEPARATOR ',') FROM t_group g WHERE FIND_IN_SET(g.GROUP_ID, ids) > 0);
