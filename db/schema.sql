@@ -27613,3 +27613,148 @@ ALTER TABLE lk_us_ex MODIFY US_EX_ID_INT int(11) NOT NULL AUTO_INCREMENT, ADD KE
 -- 090 SynchronizationEHS (h4, issue 19): the EHS syncs (EHS_WORKORDER, EHS_PM, EHS_DEFECT, ...) add
 -- risk-list entries (008 EAM_RA_EW, ID IsBackendCalculated): the database gives the number.
 ALTER TABLE eam_ra_ew MODIFY ID bigint NOT NULL AUTO_INCREMENT;
+
+-- Issue 19 sweep (h16): 108's MySQL workflow DAL (LU_GN_STDAL.GetWorkFlowInfo and the node list of a
+-- flow, NotifyDAL) names the people and groups of a node through these functions, as its SQL Server
+-- and Oracle DALs do: the names of the comma-separated user codes (c_user) and group ids (t_group).
+CREATE FUNCTION GetUserNames(ids TEXT) RETURNS TEXT READS SQL DATA
+  RETURN (SELECT GROUP_CONCAT(DISTINCT u.US_NAME ORDER BY FIND_IN_SET(u.US_CODE, ids) SEPARATOR ',') FROM c_user u WHERE FIND_IN_SET(u.US_CODE, ids) > 0);
+CREATE FUNCTION GetPrivNames(ids TEXT) RETURNS TEXT READS SQL DATA
+  RETURN (SELECT GROUP_CONCAT(g.GROUP_NAME ORDER BY FIND_IN_SET(g.GROUP_ID, ids) SEPARATOR ',') FROM t_group g WHERE FIND_IN_SET(g.GROUP_ID, ids) > 0);
+
+-- Issue 19 sweep (h16): tables of 070's domain classes that 111's phone services read (DownloadWebService
+-- GetLuPeWoList: LU_WO_PE; EHSWebService notices, safety meetings, incidents and safety conditions:
+-- OPS_NOTICE, S_SAFETYINFOR, C_FAULT, SAFETYCONDITION), every mapped column.
+CREATE TABLE lu_wo_pe (
+  CM_TIMESTAMP int(11),
+  DELETEDATE datetime,
+  DELETEFLAG int(11),
+  DELETEID varchar(20),
+  SY_AS varchar(20),
+  SY_FI_DA datetime,
+  SY_IB varchar(20),
+  SY_IS datetime,
+  SY_UB varchar(20),
+  SY_US datetime,
+  WO_PE_DE varchar(20),
+  WO_PE_PE_P varchar(5) NOT NULL,
+  PRIMARY KEY (WO_PE_PE_P)
+);
+CREATE TABLE ops_notice (
+  BUL_RECID varchar(20) NOT NULL,
+  BUL_TITLE varchar(100),
+  BUL_CONTENT text,
+  BUL_REGUSER varchar(20),
+  BUL_REGTIME datetime,
+  BUL_BACK varchar(250),
+  BACK_USER varchar(200),
+  BACK_COLOR varchar(200),
+  BUL_GROUP_JOB varchar(1000),
+  BUL_ENDTIME varchar(100),
+  BUL_GETDEPART varchar(1000),
+  BUL_POSTDEPART varchar(50),
+  BUL_WORKSATE varchar(20),
+  BUL_WORKFLOWID varchar(20),
+  COMPANYID varchar(20),
+  BUL_GETUSER varchar(1000),
+  BUL_TIME varchar(100),
+  BUL_TYPESTATE int(11),
+  BUL_ENTITY varchar(20),
+  DELETEFLAG int(11),
+  BUL_STAT varchar(10),
+  BUL_TYPE varchar(50),
+  TOVIEW int(11),
+  PRIMARY KEY (BUL_RECID)
+);
+CREATE TABLE s_safetyinfor (
+  S_YEAR int(11),
+  S_WORKFLOWSTATE varchar(10),
+  S_WORKFLOWID varchar(10),
+  S_TYPE varchar(20),
+  S_TIME datetime,
+  S_THEME varchar(100),
+  S_STATE int(11),
+  S_REMARK varchar(500),
+  S_RECORDTIME datetime,
+  S_RECORDPERSON varchar(20),
+  S_PROBLEM varchar(500),
+  S_MOUTH int(11),
+  S_METHOD varchar(500),
+  S_MEETTYPE varchar(20),
+  S_INPERSON varchar(500),
+  S_CONTENT text,
+  S_COMPERE varchar(20),
+  S_CODE varchar(20) NOT NULL,
+  S_ADDRESS varchar(50),
+  S_STARTTIME datetime,
+  COMPANYID varchar(20),
+  TOVIEW int(11),
+  PRIMARY KEY (S_CODE)
+);
+CREATE TABLE c_fault (
+  Q_CODE varchar(30) NOT NULL,
+  Q_CONTENT varchar(1000),
+  Q_TIME varchar(100),
+  Q_EFFECT varchar(1000),
+  Q_ABOUTBM varchar(1000),
+  Q_WHY varchar(1000),
+  Q_WORKFLOWID varchar(10),
+  Q_WORKSTATE varchar(10),
+  Q_RECORDTIME varchar(100),
+  Q_RECORDPERSON varchar(30),
+  COMPANY_ID varchar(20) NOT NULL,
+  DELETEFLAG varchar(1),
+  Q_ACCIDENT_NAME varchar(50),
+  Q_LOCATION varchar(50),
+  Q_WEATHER varchar(50),
+  Q_CATEGORY varchar(50),
+  Q_PEOPLE_NAME varchar(50),
+  Q_DE_DE varchar(500),
+  Q_CAUSES varchar(50),
+  Q_PEST varchar(50),
+  Q_DE_EQ varchar(50),
+  Q_LOSS varchar(50),
+  Q_ENVIRONMENT varchar(50),
+  Q_OTHER varchar(50),
+  Q_AFTER varchar(500),
+  Q_MEASURES varchar(500),
+  Q_PHONE varchar(50),
+  Q_PROJECT varchar(20),
+  Q_SUCODE varchar(20),
+  Q_ACCIDENT_DX varchar(20),
+  PRIMARY KEY (Q_CODE, COMPANY_ID)
+);
+CREATE TABLE safetycondition (
+  SP_WORKSTATE varchar(20),
+  SP_WORKFLOWID varchar(20),
+  SP_TIME varchar(100),
+  SP_SET varchar(20),
+  SP_PRESON varchar(20),
+  SP_EVENTWHY varchar(1000),
+  SP_EVENTSTEP varchar(1000),
+  SP_EVENTPOINTS varchar(500),
+  SP_EVENTNATRUE varchar(100),
+  SP_EVENTIDEA3 varchar(1000),
+  SP_EVENTIDEA2 varchar(1000),
+  SP_EVENTIDEA1 varchar(1000),
+  SP_EVENTIDEA varchar(1000),
+  SP_EVENTDESCRIBE varchar(1000),
+  SP_DEPARTMENT varchar(50),
+  SP_CODE varchar(20) NOT NULL,
+  SP_REMARK varchar(1000),
+  SP_TYPE varchar(20),
+  SP_ZRR varchar(20),
+  COMPANY_ID varchar(20),
+  DELETEFLAG varchar(1),
+  SP_DT_CE varchar(500),
+  SP_IT_CE varchar(500),
+  SP_AT_LY varchar(500),
+  SP_LK_US varchar(20),
+  SP_LK_FT varchar(20),
+  SP_DT_LS varchar(500),
+  SP_IT_LS varchar(500),
+  SP_LS_TL varchar(500),
+  SP_RP_DE varchar(1000),
+  SP_AF_DE varchar(1000),
+  PRIMARY KEY (SP_CODE)
+);
