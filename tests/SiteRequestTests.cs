@@ -77,5 +77,29 @@ namespace BrateRex.Tests
             Assert.Contains("\"GN_AP_RE_NAME\":\"系统管理员\"", output.ToString());
             Assert.Contains("\"GN_AP_RL_NAME\":\"SiteAdmins\"", output.ToString());
         }
+
+        [Fact]
+        public void The_phones_permit_list_filtered_by_risk_skips_permits_without_one()
+        {
+            string key = Guid.NewGuid().ToString("N").Substring(0, 10);
+            Sql("INSERT INTO sa_wo_sd (WO_SD_NO_P, WO_SD_DE, WO_SD_RK_TY, DELETEFLAG, COMPANY_ID) VALUES (@p0, @p2, '2', 0, 'C01'), (@p1, @p2, NULL, 0, 'C01')", "R" + key, "N" + key, "检修" + key);
+            var output = new StringWriter();
+            HttpContext.Current = new HttpContext(new HttpRequest("PhonegapWebService.asmx", "http://127.0.0.1/PhonegapWebService.asmx", ""), new HttpResponse(output));
+            try
+            {
+                new PhonegapWebService().downloadSA_WO_SD("", "", "", "检修" + key, "", "", "", "", "", "", "", "0", "10", "2", "", "", 1);
+            }
+            catch (ThreadAbortException)
+            {
+                Thread.ResetAbort(); // Response.End
+            }
+            finally
+            {
+                HttpContext.Current = null;
+                Sql("DELETE FROM sa_wo_sd WHERE WO_SD_NO_P IN (@p0, @p1)", "R" + key, "N" + key);
+            }
+            Assert.Contains("R" + key, output.ToString());
+            Assert.DoesNotContain("N" + key, output.ToString());
+        }
     }
 }

@@ -1,7 +1,8 @@
 // Stand-in for Telerik.OpenAccess (not served by any registry): the queryable that GetAll<T>() gives. Its rows are
 // read each time the query is enumerated; LINQ to objects (EnumerableQuery) runs over them after that, once member
 // reads and calls on an object that may be null are made to give the member's default, as SQL gives NULL for them
-// (the missing side of a left join, a reference to no row).
+// (the missing side of a left join, a reference to no row), and a string's Contains/StartsWith/EndsWith of a null
+// value gives false, as LIKE with NULL does.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -97,7 +98,13 @@ namespace Telerik.OpenAccess.Linq
         protected override Expression VisitMethodCall(MethodCallExpression node)
         {
             var target = Visit(node.Object);
-            return Guard(target, node.Update(target, Visit(node.Arguments)));
+            var arguments = Visit(node.Arguments);
+            var call = Guard(target, node.Update(target, arguments));
+            // s.Contains/StartsWith/EndsWith(x.M) with x.M null is false, as LIKE with NULL is in SQL
+            if (node.Method.DeclaringType == typeof(string) && (node.Method.Name == "Contains" || node.Method.Name == "StartsWith" || node.Method.Name == "EndsWith"))
+                foreach (var argument in arguments.Where(a => a.Type == typeof(string)))
+                    call = Guard(argument, call);
+            return call;
         }
 
         private static Expression Guard(Expression target, Expression access)
