@@ -6,6 +6,7 @@ using BrateRex.Qx.GalsaVel.Application.Module.EHS.General.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.Train.Exam.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.Train.Train.Dto;
 using BrateRex.Qx.Interface.EHS.General;
+using BrateRex.Qx.Interface.EHS.PJO;
 using BrateRex.Qx.Interface.EHS.Synthesize;
 using BrateRex.Qx.Interface.Train.Exam;
 using BrateRex.Qx.Interface.Train.Train;
@@ -101,6 +102,24 @@ namespace BrateRex.Tests
             Exec("INSERT INTO tr_ex_ex (EX_EX_ID, EX_EX_TI, EX_EX_TY, DELETEFLAG) VALUES (@p0,'case','8',0)", "E" + Key());
 
             Assert.Equal(before + 1, cases());
+        }
+
+        // EHS PJO: company 1890's service (PJOAppServiceLL) shows a hidden-danger record on the
+        // phone with its area's name.
+        [Fact]
+        public void PJOAppServiceShowsAHiddenDangerWithItsArea()
+        {
+            string id = "P" + Key(), area = "A" + Key();
+            Exec("INSERT INTO lu_no_ar (NO_AR_ID, NO_AR_NM, COMPANYID) VALUES (@p0,'Boiler house','1890')", area);
+            Exec("INSERT INTO cm_pl_pjo (PL_WK_WN_P, COMPANY_ID, PJO_NO_AR_ID, PL_WK_DE, DELETEFLAG) VALUES (@p0,'1890',@p1,'leak',0)", id, area);
+
+            var reply = Open<BasePJOAppService>("1890").GetPJO(
+                new BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.Dto.IGetPJODto { BusinessID = id, Company = "1890" });
+
+            Assert.True(reply.State == MsgState.Success, reply.Content);
+            Assert.Equal(id, reply._Phone_CM_PL_PJO.PL_WK_WN_P);
+            Assert.Equal("Boiler house", reply._Phone_CM_PL_PJO.PJO_NO_AR_DE);
+            Assert.Equal("leak", reply._Phone_CM_PL_PJO.PL_WK_DE);
         }
 
         // EHS Synthesize: a reward/penalty bill with its type, raiser and internal/external mark put
