@@ -5,7 +5,7 @@ namespace BrateRex.Qx.HKWS.Events
     public class Item
     {
         public string eventId { get; set; }
-        public string eventType { get; set; }
+        public int? eventType { get; set; }
         public string eventLevel { get; set; }
         public string eventTime { get; set; }
         public string sourceIndexCode { get; set; }
@@ -19,6 +19,15 @@ namespace BrateRex.Qx.HKWS.Events
         public string picUri { get; set; }
         public string picUrl { get; set; }
         public string lastModify { get; set; }
+        public string personId { get; set; }
+        public string personName { get; set; }
+        public string orgIndexCode { get; set; }
+        public string orgName { get; set; }
+        public string doorIndexCode { get; set; }
+        public string doorName { get; set; }
+        public int? inAndOutType { get; set; }
+        public string identityCardUri { get; set; }
+        public string svrIndexCode { get; set; }
     }
 
     public class Data

@@ -29,6 +29,7 @@ using BrateRex.EHS.Exam.Service;
 using BrateRex.EHS.Service;
 using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using BrateRex.EHS.Exam.Domain;
 using BrateRex.Qx.HKWS;
 using BrateRex.Qx.HKWS.Events;
@@ -81,7 +82,7 @@ namespace BrateRex.Qx.Interface.EHS.HKWS
                     var startTime = Convert.ToDateTime(_IAddOP_AS_CD_ONEDto.startTime).ToString("yyyy-MM-ddTHH:mm:sszzzz", DateTimeFormatInfo.InvariantInfo);
                     var endTime = Convert.ToDateTime(_IAddOP_AS_CD_ONEDto.endTime).ToString("yyyy-MM-ddTHH:mm:sszzzz", DateTimeFormatInfo.InvariantInfo);
 
-                    EventsModel result = HKWS_Helper.GetEvents(startTime, endTime, _IAddOP_AS_CD_ONEDto.eventType, _IAddOP_AS_CD_ONEDto.personName, _IAddOP_AS_CD_ONEDto.personIds, _IAddOP_AS_CD_ONEDto.doorName, _IAddOP_AS_CD_ONEDto.doorIndexCodes, _IAddOP_AS_CD_ONEDto.doorRegionIndexCode, _IAddOP_AS_CD_ONEDto.sort, _IAddOP_AS_CD_ONEDto.order, _IAddOP_AS_CD_ONEDto.pageSize, _IAddOP_AS_CD_ONEDto.pageNo);
+                    EventsModel result = HKWS_Helper.GetEvents(startTime, endTime, _IAddOP_AS_CD_ONEDto.eventType, _IAddOP_AS_CD_ONEDto.personName, _IAddOP_AS_CD_ONEDto.personIds, _IAddOP_AS_CD_ONEDto.doorName, _IAddOP_AS_CD_ONEDto.doorIndexCodes, _IAddOP_AS_CD_ONEDto.doorRegionIndexCode, _IAddOP_AS_CD_ONEDto.sort, _IAddOP_AS_CD_ONEDto.order, _IAddOP_AS_CD_ONEDto.pageSize, _IAddOP_AS_CD_ONEDto.pageNo, true);
 
 
                     ArrayList arrayList = new ArrayList();
@@ -205,7 +206,7 @@ namespace BrateRex.Qx.Interface.EHS.HKWS
                     var startTime = date.ToString("yyyy-MM-ddTHH:mm:sszzzz", DateTimeFormatInfo.InvariantInfo);
                     date = Convert.ToDateTime(DateTime.Now);
                     var endTime = date.ToString("yyyy-MM-ddTHH:mm:sszzzz", DateTimeFormatInfo.InvariantInfo);
-                    EventsModel result = HKWS_Helper.GetEvents(startTime, endTime, _IAddOP_AS_CD_ONEDto.eventType, _IAddOP_AS_CD_ONEDto.personName, _IAddOP_AS_CD_ONEDto.personIds, _IAddOP_AS_CD_ONEDto.doorName, _IAddOP_AS_CD_ONEDto.doorIndexCodes, _IAddOP_AS_CD_ONEDto.doorRegionIndexCode, _IAddOP_AS_CD_ONEDto.sort, _IAddOP_AS_CD_ONEDto.order, _IAddOP_AS_CD_ONEDto.pageSize, _IAddOP_AS_CD_ONEDto.pageNo);
+                    EventsModel result = HKWS_Helper.GetEvents(startTime, endTime, _IAddOP_AS_CD_ONEDto.eventType, _IAddOP_AS_CD_ONEDto.personName, _IAddOP_AS_CD_ONEDto.personIds, _IAddOP_AS_CD_ONEDto.doorName, _IAddOP_AS_CD_ONEDto.doorIndexCodes, _IAddOP_AS_CD_ONEDto.doorRegionIndexCode, _IAddOP_AS_CD_ONEDto.sort, _IAddOP_AS_CD_ONEDto.order, _IAddOP_AS_CD_ONEDto.pageSize, _IAddOP_AS_CD_ONEDto.pageNo, true);
                     if (result != null)
                     {
                         txtErr(result.msg, "门禁同步", ConfigurationManager.AppSettings["SCPath_PRIVITIA"]);
