@@ -998,3 +998,6 @@ namespace BrateRex.Qx.Safety.Model.Paging { }
 namespace BrateRex.Qx.SafetyMaximo.Interface.Common { }
 namespace BrateRex.Qx.SafetyMaximo.Interface.New.WorkMajor { }
 namespace BrateRex.Qx.Together.IsoCert { }
+namespace BrateRex.Qx.Together.ERP.ToDoThing { }
+namespace BrateRex.Qx.Module.Doc.Service { }
+namespace BrateRex.Qx.Module.Doc.Domain { }

@@ -38,7 +38,7 @@ namespace BrateRex.Qx.Module.Common.Service
 
                 typeof(CM_EQ_MA).Assembly,
                 typeof(IsoCert.Domain.LK_IC_IS).Assembly,
-                typeof(Doc.Domain.C_RE_TM).Assembly,
+                typeof(BrateRex.Qx.Doc.Domain.C_RE_TM).Assembly,
                 typeof(JSA.Domain.HA_HA_CT).Assembly,
                 typeof(PERMIT.LK_PE_PE).Assembly,
                 typeof(Scantion.Domain.LK_SN_IS).Assembly,

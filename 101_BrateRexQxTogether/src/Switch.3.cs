@@ -36,10 +36,10 @@ namespace BrateRex.Qx.Together
                 bool blResultSttKs = false;
                 bool blResultSttKsSttSt = false;
 
-                SA_SA_IC_Service saServices = ERP.Helper.SC<SA_SA_IC_Service>.I;
-                SA_KS_KY_Service PPservices = ERP.Helper.SC<SA_KS_KY_Service>.I;
-                SA_SN_TT_Service stt = ERP.Helper.SC<SA_SN_TT_Service>.I;
-                SA_WO_SD_Service swo = ERP.Helper.SC<SA_WO_SD_Service>.I;
+                SA_SA_IC_Service saServices = BrateRex.Qx.ERP.Helper.SC<SA_SA_IC_Service>.I;
+                SA_KS_KY_Service PPservices = BrateRex.Qx.ERP.Helper.SC<SA_KS_KY_Service>.I;
+                SA_SN_TT_Service stt = BrateRex.Qx.ERP.Helper.SC<SA_SN_TT_Service>.I;
+                SA_WO_SD_Service swo = BrateRex.Qx.ERP.Helper.SC<SA_WO_SD_Service>.I;
 
                 SA_LK_BO sLkBo = _SA_LK_BO_Service.GetOne(k => k.LK_BO_NO_P == strKS && k.COMPANY_ID == strCompanyID);
                 if (sLkBo == null)

@@ -483,7 +483,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                                     }
 
 
-                                    string mm = UploadFile(buf8, FileName, _IUpdateFileDto.BusNo, _IUpdateFileDto.CompanyID, 0, Kind,_IUpdateFileDto.EntityID);
+                                    string mm = UploadFile(buf8, FileName, _IUpdateFileDto.BusNo, _IUpdateFileDto.CompanyID, 0, Kind,_IUpdateFileDto.EntityID, "", "", "");
                                 }
 
                             }

@@ -20,6 +20,7 @@ using System.Data;
 using BrateRex.Qx.ERP.Helper;
 using System.Web.Script.Serialization;
 using static BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.PhoneMode.PhoneWorkFlow;
+using PhoneWorkFlow = BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.PhoneMode.PhoneWorkFlow;
 using BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.Public;
 using BrateRex.Qx.HKWS.EHS.Service;
 using BrateRex.Qx.GalsaVel.Application.Dto;

@@ -18,6 +18,7 @@ using BrateRex.Qx.Workflow.Domain;
 using BrateRex.Qx.Interface.EHS;
 using BrateRex.Qx.GalsaVel.Application.Dto;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using System.Configuration;
 using BrateRex.Qx.WorkflowControl;
 using BrateRex.Qx.Workflow.Dto;

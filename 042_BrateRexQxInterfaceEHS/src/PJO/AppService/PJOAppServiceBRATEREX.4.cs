@@ -6,6 +6,7 @@ using System.Linq.Expressions;
 using BrateRex.EHS.Service;
 using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using BrateRex.Qx.GalsaVel.Application.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO;
 using BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.Dto;

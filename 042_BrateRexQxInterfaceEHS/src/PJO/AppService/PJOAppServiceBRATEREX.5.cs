@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using BrateRex.Qx.GalsaVel.Application.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO;
 using BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.Dto;

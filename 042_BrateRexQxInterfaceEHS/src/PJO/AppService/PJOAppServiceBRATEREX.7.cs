@@ -13,6 +13,7 @@ using BrateRex.Qx.GalsaVel.Application.Public.Form;
 using BrateRex.Qx.Interface.EHS.Common.HOT;
 using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using BrateRex.Qx.ORM.OpenAccess;
 using BrateRex.EHS.Service;
 using BrateRex.EHS.Domain;

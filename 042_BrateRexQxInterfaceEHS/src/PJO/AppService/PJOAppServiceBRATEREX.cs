@@ -7,6 +7,7 @@ using BrateRex.Qx.HKWS;
 using BrateRex.Qx.ERP.Helper.DB;
 using BrateRex.Qx.ERP.Helper.Data;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO;
 using BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.PhoneMode;
@@ -47,7 +48,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
             var model = new CM_PL_PJOPageList();
             try
             {
-                System.Linq.Expressions.Expression<Func<CM_PL_PJO, bool>> spec = BrateRex.Qx.ERP.Helper.Extensions.Extend<CM_PL_PJO>.TrueExpr;
+                System.Linq.Expressions.Expression<Func<CM_PL_PJO, bool>> spec = BrateRex.Qx.Extensions.Extend<CM_PL_PJO>.TrueExpr;
                 spec = spec.And(o => o.COMPANY_ID == _IGetPJOListDto.Company && o.DELETEFLAG == 0);
                 if (!_IGetPJOListDto.PL_WK_WN_P.IsNullOrEmpty())
                 {

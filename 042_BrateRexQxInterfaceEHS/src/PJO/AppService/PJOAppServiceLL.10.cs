@@ -11,6 +11,7 @@ using BrateRex.Qx.Workflow;
 using BrateRex.Qx.Public.Workflow;
 using BrateRex.Qx.ORM.OpenAccess;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.Public.Config;
 using BrateRex.Qx.Public.Organization;

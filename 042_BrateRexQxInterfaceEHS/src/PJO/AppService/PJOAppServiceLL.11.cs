@@ -6,6 +6,7 @@ using BrateRex.Qx.GalsaVel.Application.Dto;
 using BrateRex.Qx.GalsaVel.Application.Public.Form;
 using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.Module.Common.Domain;
 using BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO;

@@ -20,6 +20,7 @@ using BrateRex.EHS.Domain;
 using BrateRex.Qx.ORM.OpenAccess;
 using System.Text.RegularExpressions;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using BrateRex.Qx.Outage.Domain;
 using BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.Exam.App;
 using BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.PhoneMode;

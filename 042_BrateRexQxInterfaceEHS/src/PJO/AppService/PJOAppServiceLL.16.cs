@@ -9,6 +9,7 @@ using BrateRex.Qx.GalsaVel.Application.Public.Form;
 using BrateRex.Qx.ORM.OpenAccess;
 using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.Module.Common.Domain;
 using BrateRex.EHS.Service;

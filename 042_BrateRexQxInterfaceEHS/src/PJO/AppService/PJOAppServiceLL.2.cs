@@ -12,6 +12,7 @@ using System.Linq;
 using System;
 using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using BrateRex.Qx.VSMS.Domain;
 using BrateRex.Qx.VSMS.Service;
 using BrateRex.Qx.Public.Organization;
@@ -57,7 +58,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                         var list_su = new List<Phone_SafetyPoints_Model>();
                         // Up to 10 suppliers per category are scored, and the calling company's
                         // own code is left out.
-                        var datesu=SC<LK_CO_SU_Service>.I.GetList(p=>p.C_SUPPLIER.SU_TYPE==_type.ToString()&& p.C_SUPPLIER.SU_CODE != CompanyID, take: 10);
+                        var datesu=SC<LK_CO_SU_Service>.I.GetList(p=>p.C_SUPPLIER.SU_TYPE==_type.ToString()&& p.C_SUPPLIER.SU_CODE != CompanyID, top: 10);
                         if (datesu.Count > 0)
                         {
                             foreach (var item in datesu)
@@ -131,7 +132,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                 // Only punishments whose PU_STATUS is in the configured list count; with no
                 // C_PUNISHtoMT_type option the list is empty and no punishment matches, leaving
                 // the score at 100. At most 10 punishments are read.
-                var listPunish = SC<C_PUNISH_Service>.I.GetList(a => a.PU_COMPANY == company && a.DELETEFLAG == false && a.OP_TM_ID == listSuUs.SU_CODE && a.PU_SCCDATE >= date1 && a.PU_SCCDATE <= date2 && no_list.Contains(a.PU_STATUS + ""), take: 10);
+                var listPunish = SC<C_PUNISH_Service>.I.GetList(a => a.PU_COMPANY == company && a.DELETEFLAG == false && a.OP_TM_ID == listSuUs.SU_CODE && a.PU_SCCDATE >= date1 && a.PU_SCCDATE <= date2 && no_list.Contains(a.PU_STATUS + ""), top: 10);
 
                 //本单位人数
                 var listCountUs = SC<C_USER_Service>.I.GetCount(p => p.US_TYPE == "2" && p.RE_SU_ST == strID && p.US_TM_ID != p.US_CODE && p.US_SECTION == 0 && p.US_COMPANY == company);
@@ -241,14 +242,14 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                 var service = new BrateRex.EHS.Service.LK_VH_IN_Service();
                 try
                 {
-                    var helperSpec = BrateRex.Qx.ERP.Helper.Extensions.Extend<BrateRex.EHS.Domain.LK_VH_IN>.TrueExpr;
+                    var helperSpec = BrateRex.Qx.Extensions.Extend<BrateRex.EHS.Domain.LK_VH_IN>.TrueExpr;
                     helperSpec = helperSpec.And(o =>
                         o.carCategoryName == "2"
                         && o.crossTime <= DateTime.Now
                         && o.crossTime >= DateTime.Now.AddHours(-24)); //24小时内
-                    // take: 10 is applied before the sort, so the ten returned are sorted newest
+                    // top: 10 is applied before the sort, so the ten returned are sorted newest
                     // first but are not necessarily the ten newest in the window.
-                    var list_ph = service.GetList(helperSpec, take: 10).OrderByDescending(p =>p.crossTime).ToList();
+                    var list_ph = service.GetList(helperSpec, top: 10).OrderByDescending(p =>p.crossTime).ToList();
 
 
                     List<Phone_LK_VH_IN_Model> list = new List<Phone_LK_VH_IN_Model>();
@@ -293,7 +294,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
             CM_PL_PJOPageList pageList = new CM_PL_PJOPageList();
             try
             {
-                var helperSpec = BrateRex.Qx.ERP.Helper.Extensions.Extend<CM_PL_PJO>.TrueExpr;
+                var helperSpec = BrateRex.Qx.Extensions.Extend<CM_PL_PJO>.TrueExpr;
                 helperSpec = helperSpec.And(o => o.COMPANY_ID == _IGetPJOListDto.Company && o.DELETEFLAG == 0);
                 if (!string.IsNullOrEmpty(_IGetPJOListDto.PL_WK_WN_P))
                     helperSpec = helperSpec.And(o => o.PL_WK_WN_P.Contains(_IGetPJOListDto.PL_WK_WN_P));

@@ -40,6 +40,7 @@ using BrateRex.Qx.Public.Config;
 using BrateRex.Qx.Security;
 using BrateRex.Qx.ORM.OpenAccess;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 namespace BrateRex.Qx.Interface.EHS.PJO.AppService
 {
     public partial class PJOAppServiceLL : BrateRex.Qx.Workflow.WorkFlowSrvBase, IPJOAppService, IFormAppService

@@ -8,6 +8,7 @@ using System.Linq;
 using BrateRex.Qx.Sys.Workflow;
 using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using BrateRex.EHS.Together.Public;
 using BrateRex.EHS.Together.Form.ConfigForm;
 using BrateRex.Qx.Module.Common.Domain;

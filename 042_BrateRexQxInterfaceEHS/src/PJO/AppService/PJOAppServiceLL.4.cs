@@ -12,6 +12,7 @@ using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.Public.Organization;
 using BrateRex.Qx.Sys.BLL;
 using BrateRex.Qx.Workflow;
+using PhoneMode = BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.PhoneMode;
 
 namespace BrateRex.Qx.Interface.EHS.PJO.AppService
 {

@@ -8,6 +8,7 @@ using BrateRex.Qx.Public.Config;
 using BrateRex.Qx.Sys.BLL;
 using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using BrateRex.Qx.Public.Organization;
 using BrateRex.Qx.GalsaVel.Application;
 using BrateRex.Qx.GalsaVel.Application.Dto;

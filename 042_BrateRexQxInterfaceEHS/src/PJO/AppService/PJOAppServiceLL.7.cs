@@ -19,6 +19,7 @@ using BrateRex.Qx.Doc.Domain;
 using BrateRex.EHS.Service;
 using BrateRex.EHS.Domain;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.Dto;
 using BrateRex.Qx.GalsaVel.Application.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.PhoneMode;

@@ -17,6 +17,7 @@ using BrateRex.Qx.Sms.Domain;
 using System.Runtime.Serialization.Json;
 using BrateRex.Qx.Public.Module.Domain;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.Module.Common.Domain;
 

@@ -13,6 +13,7 @@ using BrateRex.Qx.Module.Common.Domain;
 using BrateRex.Qx.Sys.BLL;
 using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using BrateRex.Qx.ORM.OpenAccess;
 using BrateRex.Qx.Workflow;
 using BrateRex.EHS.Together;

@@ -8,6 +8,7 @@ using BrateRex.Qx.Doc.Domain;
 using BrateRex.Qx.Doc.Service;
 using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using BrateRex.Qx.GalsaVel.Application.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO;
 using BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.Dto;

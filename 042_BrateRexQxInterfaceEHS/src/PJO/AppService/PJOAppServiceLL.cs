@@ -12,6 +12,7 @@ using BrateRex.Qx.Sys.Service;
 using BrateRex.Qx.Security.Service.WorkFlow;
 using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.ERP.Helper.Extensions;
+using BrateRex.Qx.Extensions;
 using BrateRex.Qx.Sys.Domain;
 using System.Linq.Expressions;
 using BrateRex.Qx.Together.Domain;

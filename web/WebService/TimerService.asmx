@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" Class="BrateRex.Qx.SELLENOR.Interface.WebService.TimerService" %>
