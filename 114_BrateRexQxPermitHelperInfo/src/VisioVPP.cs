@@ -321,14 +321,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 .OrderByDescending(a => a.SY_IS);
             int index = string.IsNullOrEmpty(strPageIndex) ? 1 : int.Parse(strPageIndex);
             int size = string.IsNullOrEmpty(strPageSize) ? 10 : int.Parse(strPageSize);
-            var page = Page(list, index, size);
-            return new PageBean<VisioOverhaulInfo>
-            {
-                CurrentPageIndex = page.CurrentPageIndex,
-                PageSize = page.PageSize,
-                VirtualItemCount = page.VirtualItemCount,
-                ListBean = page.ListBean.Select(ToInfo).ToList()
-            };
+            return InfoPage(list, index, size);
         }
 
         /// <summary>图纸上所有设备（LK_MA_EL 的实体编号）相关的已许可工作票，带隔离点。</summary>
@@ -356,14 +349,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 .Where(a => (string.IsNullOrEmpty(strPE_ST_ID) || Convert.ToString(a.WO_SD_ST_NO) == strPE_ST_ID)
                     && (ics == null || ics.Contains(a.WO_SD_IC)))
                 .OrderByDescending(a => a.SY_IS);
-            var page = Page(list, pageIndex, pageSize);
-            return new PageBean<VisioOverhaulInfo>
-            {
-                CurrentPageIndex = page.CurrentPageIndex,
-                PageSize = page.PageSize,
-                VirtualItemCount = page.VirtualItemCount,
-                ListBean = page.ListBean.Select(ToInfo).ToList()
-            };
+            return InfoPage(list, pageIndex, pageSize);
         }
 
         /// <summary>票类型的许可人（LK_PE_TY_XK）。</summary>
@@ -541,6 +527,19 @@ namespace BrateRex.Qx.Permit.HelperInfo
             bool desc = Has(eqDe, EQ_DESC);
             if (isOR && hasCode && hasDesc) return code || desc;
             return code && desc;
+        }
+
+        /// <summary>A page of permits, only its own rows read out with their isolation points.</summary>
+        PageBean<VisioOverhaulInfo> InfoPage(IEnumerable<SA_WO_SD> all, int pageIndex, int pageSize)
+        {
+            var page = Page(all, pageIndex, pageSize);
+            return new PageBean<VisioOverhaulInfo>
+            {
+                CurrentPageIndex = page.CurrentPageIndex,
+                PageSize = page.PageSize,
+                VirtualItemCount = page.VirtualItemCount,
+                ListBean = page.ListBean.Select(ToInfo).ToList()
+            };
         }
 
         static PageBean<T> Page<T>(IEnumerable<T> all, int pageIndex, int pageSize)
