@@ -34,26 +34,6 @@ namespace BrateRex.Tests
             }
         }
 
-        static string Answer(string page, string query, Action call)
-        {
-            var output = new StringWriter();
-            HttpContext.Current = new HttpContext(new HttpRequest(page, "http://127.0.0.1/" + page, query), new HttpResponse(output));
-            try
-            {
-                call();
-                HttpContext.Current.Response.Flush();
-            }
-            catch (ThreadAbortException)
-            {
-                Thread.ResetAbort(); // Response.End
-            }
-            finally
-            {
-                HttpContext.Current = null;
-            }
-            return output.ToString();
-        }
-
         // TimerService's plant-activity count: per organisation, the people who passed an access
         // door in the window; a row with no name and one outside the window are not counted.
         [Fact]
@@ -65,7 +45,7 @@ namespace BrateRex.Tests
                  "(@p3,@p5,'','G1','2031-03-04 11:00:00'),(@p4,@p5,'C','G1','2031-03-06 10:00:00')",
                  k + "1", k + "2", k + "3", k + "4", k + "5", org);
 
-            string got = Answer("WebService/TimerService.asmx", "dateS=2031-03-04&dateE=2031-03-05",
+            string got = Site.Answer("WebService/TimerService.asmx", "dateS=2031-03-04&dateE=2031-03-05",
                 () => new TimerService().AccessControlSystem_Week_Now("2031-03-04", "2031-03-05"));
 
             var mine = JArray.Parse(got).Where(o => (string)o["ORGANIZATIONNAME"] == org).ToList();

@@ -10,7 +10,6 @@ using BrateRex.Qx.OperTicket.Service;
 using BrateRex.Qx.SELLENOR.Interface;
 using BrateRex.Qx.SELLENOR.Interface.WebService;
 using cn.com.lanbelio.api;
-using MySql.Data.MySqlClient;
 using SkdbServer;
 using Xunit;
 
@@ -57,18 +56,6 @@ namespace BrateRex.Tests
             }
         }
 
-        static object Scalar(string sql, params object[] args)
-        {
-            using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
-            using (var cmd = new MySqlCommand(sql, cn))
-            {
-                cn.Open();
-                for (int i = 0; i < args.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
-                return cmd.ExecuteScalar();
-            }
-        }
-
         // 053/031: JALRIVO_SA_WO_SD_Main_Synchronization asks JALRIVO's Maximo (the setting
         // JALRIVOMaximoUrl; this test answers there) for the day's main work tickets, with its token,
         // and files each as a work permit (SA_WO_SD) with a new isolation certificate (SA_SA_IC).
@@ -76,7 +63,7 @@ namespace BrateRex.Tests
         public void MaximoMainWorkTicketsComeInAsPermitsWithTheirCertificate()
         {
             string company = Key("J").Substring(0, 9), ticket = Key("MX"), prefix = Key("I").Substring(0, 6);
-            Scalar("INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, NUMBERFORMAT, LASTCHANGED) VALUES ('Q_Root_SA_SA_IC', @p0, 1, @p1, '', '0000', NOW())", company, prefix);
+            Site.Sql("INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, NUMBERFORMAT, LASTCHANGED) VALUES ('Q_Root_SA_SA_IC', @p0, 1, @p1, '', '0000', NOW())", company, prefix);
             var asked = new List<string>();
             var maximo = new HttpListener();
             maximo.Prefixes.Add(ConfigurationManager.AppSettings["JALRIVOMaximoUrl"] + "/maximo/intmaximo/app/");
@@ -105,11 +92,11 @@ namespace BrateRex.Tests
                 for (int i = 0; i < 100 && eq == null; i++)
                 {
                     Thread.Sleep(200);
-                    eq = Scalar("SELECT c.SA_IC_EQ FROM sa_wo_sd w JOIN sa_sa_ic c ON c.SA_IC_NO_P = w.WO_SD_IC AND c.COMPANY_ID = w.COMPANY_ID WHERE w.WO_SD_NO_P = @p0 AND w.COMPANY_ID = @p1", ticket, company);
+                    eq = Site.Sql("SELECT c.SA_IC_EQ FROM sa_wo_sd w JOIN sa_sa_ic c ON c.SA_IC_NO_P = w.WO_SD_IC AND c.COMPANY_ID = w.COMPANY_ID WHERE w.WO_SD_NO_P = @p0 AND w.COMPANY_ID = @p1", ticket, company);
                 }
                 Assert.Equal("EQ-1", eq);
-                Assert.StartsWith(prefix, (string)Scalar("SELECT WO_SD_IC FROM sa_wo_sd WHERE WO_SD_NO_P = @p0", ticket));
-                Assert.Equal("pump overhaul", Scalar("SELECT WO_SD_DE FROM sa_wo_sd WHERE WO_SD_NO_P = @p0", ticket));
+                Assert.StartsWith(prefix, (string)Site.Sql("SELECT WO_SD_IC FROM sa_wo_sd WHERE WO_SD_NO_P = @p0", ticket));
+                Assert.Equal("pump overhaul", Site.Sql("SELECT WO_SD_DE FROM sa_wo_sd WHERE WO_SD_NO_P = @p0", ticket));
                 lock (asked)
                     Assert.Contains(asked, a => a.StartsWith("/maximo/intmaximo/app/getmainworkticket " + SynchroAppServiceToken(company))
                         && a.Contains("\"START\":\"2026-12-14 00:00:00\",\"END\":\"2026-12-15 00:00:00\""));
@@ -133,9 +120,9 @@ namespace BrateRex.Tests
         public void GalsaVelDispatcherRunsTheWorkOrderServiceItsInterfaceRowNames()
         {
             string company = Key("C").Substring(0, 9), order = Key("W"), id = Key("F");
-            Scalar("INSERT INTO t_intfc (INTFC_ID, INTFC_PR_NA, INTFC_PR_CL, INTFC_ME_NA, MODULE_ID, ENTITY_ID, COMPANY_ID) VALUES (@p0, @p1, 'BrateRex.Qx.Interface.Safety.WorkOrder.BaseWorkOrderAppService', 'GetWorkOrderOne', 'SAFETY', 'WorkOrder', @p2)",
+            Site.Sql("INSERT INTO t_intfc (INTFC_ID, INTFC_PR_NA, INTFC_PR_CL, INTFC_ME_NA, MODULE_ID, ENTITY_ID, COMPANY_ID) VALUES (@p0, @p1, 'BrateRex.Qx.Interface.Safety.WorkOrder.BaseWorkOrderAppService', 'GetWorkOrderOne', 'SAFETY', 'WorkOrder', @p2)",
                 id, typeof(Synchronization_JALRIVO_Maximo).Assembly.GetName().Name, company);
-            Scalar("INSERT INTO cm_pl_wk (PL_WK_WN_P, PL_WK_DE, PL_WK_FC, COMPANY_ID, DELETEFLAG) VALUES (@p0, 'replace valve', 'F1', @p1, 0)", order, company);
+            Site.Sql("INSERT INTO cm_pl_wk (PL_WK_WN_P, PL_WK_DE, PL_WK_FC, COMPANY_ID, DELETEFLAG) VALUES (@p0, 'replace valve', 'F1', @p1, 0)", order, company);
 
             string reply = new GRPSBHelper().OnMessage("SAFETY", "WorkOrder", company, "GetWorkOrderOne", "{\"udwonum\":\"" + order + "\",\"Company\":\"" + company + "\"}");
             string refused = new GRPSBHelper().OnMessage("SAFETY", "WorkOrder", company, "NoSuchMethod", "{}");

@@ -2,7 +2,6 @@ using System;
 using System.Configuration;
 using System.Threading;
 using BrateRex.Qx.SafetyMaximo.Interface;
-using MySql.Data.MySqlClient;
 using Xunit;
 
 namespace BrateRex.Tests
@@ -14,18 +13,6 @@ namespace BrateRex.Tests
     /// </summary>
     public class MaximoEhsTests
     {
-        static object Scalar(string sql, params object[] args)
-        {
-            using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
-            using (var cmd = new MySqlCommand(sql, cn))
-            {
-                cn.Open();
-                for (int i = 0; i < args.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
-                return cmd.ExecuteScalar();
-            }
-        }
-
         static string Envelope(string result)
         {
             return "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
@@ -39,7 +26,7 @@ namespace BrateRex.Tests
             for (int i = 0; i < 100 && value == null; i++)
             {
                 Thread.Sleep(200);
-                value = Scalar(sql, args);
+                value = Site.Sql(sql, args);
             }
             return value;
         }
@@ -61,9 +48,9 @@ namespace BrateRex.Tests
 
         static void Clean(string loc, string wo)
         {
-            Scalar("DELETE FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0", loc);
-            Scalar("DELETE FROM cm_pl_wk WHERE PL_WK_WN_P = @p0", wo);
-            Scalar("DELETE FROM eam_ra_ew WHERE EW_NO_P = @p0", wo);
+            Site.Sql("DELETE FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0", loc);
+            Site.Sql("DELETE FROM cm_pl_wk WHERE PL_WK_WN_P = @p0", wo);
+            Site.Sql("DELETE FROM eam_ra_ew WHERE EW_NO_P = @p0", wo);
         }
 
         // The jobs of SynchronizationEHS's equipment and work-order syncs: the plant's locations
@@ -84,7 +71,7 @@ namespace BrateRex.Tests
                     service.EHS_WORKORDER_Synchronization(1, 10, "CRPHZ", "2026-01-05");
 
                     Assert.Equal("Pump " + key, Wait("SELECT EQ_MA_DE FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0 AND COMPANY_ID = 'CRPHZ' AND DELETEFLAG = 0", loc));
-                    Assert.Equal("10LAC01", Scalar("SELECT EQ_LO_DE FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0", loc));
+                    Assert.Equal("10LAC01", Site.Sql("SELECT EQ_LO_DE FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0", loc));
                     Assert.Equal("Fix " + key, Wait("SELECT PL_WK_DE FROM cm_pl_wk WHERE PL_WK_WN_P = @p0 AND COMPANY_ID = 'CRPHZ' AND PL_WK_EQ_MA_NO_P = @p1 AND DELETEFLAG = 0", wo, loc));
                     Assert.Equal("CRPHZ", Wait("SELECT COMPANYID FROM eam_ra_ew WHERE EW_NO_P = @p0 AND ENTITY_ID = 'PE_Workorder'", wo));
                     string got;
@@ -107,8 +94,8 @@ namespace BrateRex.Tests
         {
             string key = Guid.NewGuid().ToString("N").Substring(0, 8);
             string loc = "EQ" + key, wo = "WO" + key;
-            Scalar("INSERT INTO cm_eq_ma (EQ_MA_NO_P, COMPANY_ID, EQ_MA_DE, DELETEFLAG) VALUES (@p0, 'CRPHZ', 'old', 0), (@p0, 'C01', 'other', 0)", loc);
-            Scalar("INSERT INTO cm_pl_wk (PL_WK_WN_P, COMPANY_ID, PL_WK_DE, DELETEFLAG) VALUES (@p0, 'CRPHZ', 'old', 0)", wo);
+            Site.Sql("INSERT INTO cm_eq_ma (EQ_MA_NO_P, COMPANY_ID, EQ_MA_DE, DELETEFLAG) VALUES (@p0, 'CRPHZ', 'old', 0), (@p0, 'C01', 'other', 0)", loc);
+            Site.Sql("INSERT INTO cm_pl_wk (PL_WK_WN_P, COMPANY_ID, PL_WK_DE, DELETEFLAG) VALUES (@p0, 'CRPHZ', 'old', 0)", wo);
             try
             {
                 using (new OutsideSystems.HttpStandIn(ConfigurationManager.AppSettings["MaximoWebService"], Eam(loc, wo, key)))
@@ -116,11 +103,11 @@ namespace BrateRex.Tests
                     new SynchronizationEHS().ZALTAZO_EAM_Synchronization(1, 10, "CRPHZ", "2026-01-05");
                     Assert.NotNull(Wait("SELECT 1 FROM eam_ra_ew WHERE EW_NO_P = @p0 AND ENTITY_ID = 'PE_Workorder'", wo));
                 }
-                Assert.Equal("Pump " + key, Scalar("SELECT EQ_MA_DE FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0 AND COMPANY_ID = 'CRPHZ'", loc));
-                Assert.Equal("other", Scalar("SELECT EQ_MA_DE FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0 AND COMPANY_ID = 'C01'", loc));
-                Assert.Equal("Fix " + key, Scalar("SELECT PL_WK_DE FROM cm_pl_wk WHERE PL_WK_WN_P = @p0", wo));
-                Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM cm_pl_wk WHERE PL_WK_WN_P = @p0", wo)));
-                Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0", loc)));
+                Assert.Equal("Pump " + key, Site.Sql("SELECT EQ_MA_DE FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0 AND COMPANY_ID = 'CRPHZ'", loc));
+                Assert.Equal("other", Site.Sql("SELECT EQ_MA_DE FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0 AND COMPANY_ID = 'C01'", loc));
+                Assert.Equal("Fix " + key, Site.Sql("SELECT PL_WK_DE FROM cm_pl_wk WHERE PL_WK_WN_P = @p0", wo));
+                Assert.Equal(1L, Convert.ToInt64(Site.Sql("SELECT COUNT(*) FROM cm_pl_wk WHERE PL_WK_WN_P = @p0", wo)));
+                Assert.Equal(2L, Convert.ToInt64(Site.Sql("SELECT COUNT(*) FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0", loc)));
             }
             finally
             {

@@ -14,7 +14,6 @@ using BrateRex.Qx.Permit.Domain;
 using BrateRex.Qx.Permit.Serivce;
 using BrateRex.Qx.Together;
 using BrateRex.Qx.Workflow;
-using MySql.Data.MySqlClient;
 using Xunit;
 
 namespace BrateRex.Tests
@@ -30,27 +29,6 @@ namespace BrateRex.Tests
             Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CN");
         }
 
-        static string Answer(string page, string query, Action<HttpContext> call)
-        {
-            var output = new StringWriter();
-            var context = new HttpContext(new HttpRequest(page, "http://127.0.0.1/" + page, query), new HttpResponse(output));
-            HttpContext.Current = context;
-            try
-            {
-                call(context);
-                context.Response.Flush();
-            }
-            catch (ThreadAbortException)
-            {
-                Thread.ResetAbort(); // Response.End
-            }
-            finally
-            {
-                HttpContext.Current = null;
-            }
-            return output.ToString();
-        }
-
         [Fact]
         public void Report_UpdateReport_files_the_days_report_and_its_totals()
         {
@@ -59,7 +37,7 @@ namespace BrateRex.Tests
                 + "\"COUNT_CONTACTHB\":\"4\",\"COUNT_CONTACTOTHER\":\"0\",\"COUNT_HOME\":\"5\",\"COUNT_HOSPITAL\":\"6\",\"COUNT_RELIEVE\":\"0\",\"COUNT_DIAGNOSISR\":\"0\","
                 + "\"COUNT_CURE\":\"0\",\"COUNT_REPORT\":\"0\",\"COMPANY_ID\":\"C01\",\"REMARK\":\"\",\"OTHER_EXPLAIN\":\"\",\"CITY\":\"\",\"LA_USER\":\"admin\","
                 + "\"LA_REMARKS\":\"\",\"COUNT_PLANT\":\"0\",\"COUNT_NORMAL\":\"0\"}";
-            string answer = Answer("Report.asmx", "callback=cb", c => new Report().UpdateReport(json));
+            string answer = Site.Answer("Report.asmx", "callback=cb", c => new Report().UpdateReport(json));
             Assert.Equal("cbtrue", answer); // the callback name, then the result
 
             var report = new BrateRex.EHS.Service.C_SARSRPTS_Service().GetOne(o => o.SR_TYPE == "WLRY-01" && o.SR_R == name);
@@ -83,24 +61,12 @@ namespace BrateRex.Tests
             return prefix + Guid.NewGuid().ToString("N").Substring(0, 10);
         }
 
-        static object Sql(string sql, params object[] args)
-        {
-            using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
-            using (var cmd = new MySqlCommand(sql, cn))
-            {
-                cn.Open();
-                for (int i = 0; i < args.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
-                return cmd.ExecuteScalar();
-            }
-        }
-
         /// <summary>The company's flow of an entity: 申请 (1) -> 执行 (2) -> 结束 (3); its id.</summary>
         static string Flow(string company, string entity)
         {
-            string id = Sql("INSERT INTO oa_workflowname (FORMID, FORMNAME, FLOWNAME, FLOWTYPE, XGWENHAO, ALLOWACCESSCOMPANYID, WENHAO, BIANHAOJS, BIANHAOWS, COMPANYID) " +
+            string id = Site.Sql("INSERT INTO oa_workflowname (FORMID, FORMNAME, FLOWNAME, FLOWTYPE, XGWENHAO, ALLOWACCESSCOMPANYID, WENHAO, BIANHAOJS, BIANHAOWS, COMPANYID) " +
                 "VALUES (@p0, '票', '票流程', '正常', '是', @p1, 'PE', 1, 4, @p1); SELECT LAST_INSERT_ID();", entity, company).ToString();
-            Sql("INSERT INTO lu_gn_st (GN_ST_EN, GN_ST_FL, GN_ST_ST_P, GN_NODE_ID, GN_ST_DE, GN_ST_NS, GN_ST_SO, GN_NX_ND, GN_ST_EAM, GN_AP_MD, VERSION, SYS_ID, CUR_VER, DELETEFLAG, REMARK) VALUES " +
+            Site.Sql("INSERT INTO lu_gn_st (GN_ST_EN, GN_ST_FL, GN_ST_ST_P, GN_NODE_ID, GN_ST_DE, GN_ST_NS, GN_ST_SO, GN_NX_ND, GN_ST_EAM, GN_AP_MD, VERSION, SYS_ID, CUR_VER, DELETEFLAG, REMARK) VALUES " +
                 "(@p0, @p1, 1, 1, '申请', '开始', 1, '2,', '0,0', '', '1', @p2, 1, 0, ''), (@p0, @p1, 2, 2, '执行', '审批', 2, '3,', '0,0', '', '1', @p2, 1, 0, ''), " +
                 "(@p0, @p1, 3, 3, '结束', '结束', 3, '', '0,0', '', '1', @p2, 1, 0, '')", entity, id, company);
             return id;
@@ -131,10 +97,10 @@ namespace BrateRex.Tests
         [Fact]
         public void UserWebService_enterFunction_signs_the_user_in_and_refuses_a_wrong_password()
         {
-            string ok = Answer("UserWebService.asmx", "callback=cb", c => new UserWebService().enterFunction("admin", "123456"));
+            string ok = Site.Answer("UserWebService.asmx", "callback=cb", c => new UserWebService().enterFunction("admin", "123456"));
             Assert.StartsWith("cb({", ok);
             Assert.Contains("\"US_CODE\":\"admin\"", ok);
-            Assert.Equal("cb(\"用户名或密码错误\")", Answer("UserWebService.asmx", "callback=cb", c => new UserWebService().enterFunction("admin", "wrong")));
+            Assert.Equal("cb(\"用户名或密码错误\")", Site.Answer("UserWebService.asmx", "callback=cb", c => new UserWebService().enterFunction("admin", "wrong")));
         }
 
         // The phone's to-do list (web/PhonegapWebService.asmx downloadUserAPPROVE): an operation ticket
@@ -144,12 +110,12 @@ namespace BrateRex.Tests
         {
             string company = Key("C");
             foreach (string option in new[] { "OP_Phone_SelectIC", "OP_Phone_SelectSN", "OP_Phone_SelectOP", "OP_Phone_SelectOPKey" })
-                Sql("INSERT INTO t_optionscentral (STROPTION, STRGROUP, STRVALUE, COMPANYID) VALUES (@p0, 'Phone', '2', @p1)", option, company);
+                Site.Sql("INSERT INTO t_optionscentral (STROPTION, STRGROUP, STRVALUE, COMPANYID) VALUES (@p0, 'Phone', '2', @p1)", option, company);
             string op = TicketWaitingForU2(company);
-            string list = Answer("PhonegapWebService.asmx", "callback=cb", c => new PhonegapWebService().downloadUserAPPROVE("u2", company));
+            string list = Site.Answer("PhonegapWebService.asmx", "callback=cb", c => new PhonegapWebService().downloadUserAPPROVE("u2", company));
             Assert.Contains("\"AD_BI_NO\":\"" + op + "\"", list);
             Assert.Contains("1号主变停电", list);
-            Assert.DoesNotContain(op, Answer("PhonegapWebService.asmx", "callback=cb", c => new PhonegapWebService().downloadUserAPPROVE("u1", company)));
+            Assert.DoesNotContain(op, Site.Answer("PhonegapWebService.asmx", "callback=cb", c => new PhonegapWebService().downloadUserAPPROVE("u1", company)));
         }
 
         // A permit approved from the phone (web/Module/Patrol/WebService/WorkflowWebService.asmx
@@ -164,7 +130,7 @@ namespace BrateRex.Tests
             new SA_WO_SD_Service().Add(new SA_WO_SD { WO_SD_NO_P = no, COMPANY_ID = company, WO_SD_ST_NO = 1, WO_SD_DE = "更换一号泵密封", DELETEFLAG = 0 });
             Assert.Equal(flow, WFHelper.StartNew("PE_Permit", no, true, company, "u1", "张三", "更换一号泵密封"));
 
-            string answer = Answer("Module/Patrol/WebService/WorkflowWebService.asmx", "callback=cb", c => new BrateRex.Qx.Module.Patrol.WebService.WorkflowWebService()
+            string answer = Site.Answer("Module/Patrol/WebService/WorkflowWebService.asmx", "callback=cb", c => new BrateRex.Qx.Module.Patrol.WebService.WorkflowWebService()
                 .NewApproveAndRejectModle("u1", "张三", "u2", "李四", flow, "PE_Permit", 1, "2", no, company, "同意", 1, ""));
             Assert.Equal("cb\"true\"", answer); // this service writes the callback name, then the JSON
             Assert.Equal(2, new SA_WO_SD_Service().GetOne(p => p.WO_SD_NO_P == no).WO_SD_ST_NO);
@@ -183,14 +149,14 @@ namespace BrateRex.Tests
             LoginInfo.UserId = "u1";
             Flow(company, "PE_IsoCert");
             Flow(company, "PE_Permit");
-            Sql("INSERT INTO sa_sa_ic (SA_IC_NO_P, COMPANY_ID, SA_IC_ST, DELETEFLAG) VALUES (@p0, @p1, 1, 0)", ic, company);
+            Site.Sql("INSERT INTO sa_sa_ic (SA_IC_NO_P, COMPANY_ID, SA_IC_ST, DELETEFLAG) VALUES (@p0, @p1, 1, 0)", ic, company);
             new SA_WO_SD_Service().Add(new SA_WO_SD { WO_SD_NO_P = no, COMPANY_ID = company, WO_SD_ST_NO = 1, WO_SD_IC = ic, WO_SD_DE = "检修一号泵", DELETEFLAG = 0 });
             string icFlow = WFHelper.StartNew("PE_IsoCert", ic, true, company, "u1", "张三", "隔离");
             string peFlow = WFHelper.StartNew("PE_Permit", no, true, company, "u1", "张三", "检修一号泵");
-            Sql("INSERT INTO wf_linkage_commit (LINKAGE_ID, SOURCEFLOWID, SOURCENODEID, SOURCENEXTID, ENTITYID, FLOWID, NODEID, NEXTNODEID, APPROVETYPE) VALUES (@p0, @p1, 1, 2, 'PE_Permit', @p2, 1, 2, 1)",
+            Site.Sql("INSERT INTO wf_linkage_commit (LINKAGE_ID, SOURCEFLOWID, SOURCENODEID, SOURCENEXTID, ENTITYID, FLOWID, NODEID, NEXTNODEID, APPROVETYPE) VALUES (@p0, @p1, 1, 2, 'PE_Permit', @p2, 1, 2, 1)",
                 new Random().Next(100000000, int.MaxValue), icFlow, peFlow);
 
-            string answer = Answer("Module/Patrol/WebService/WorkflowWebService.asmx", "callback=cb", c => new BrateRex.Qx.Module.Patrol.WebService.WorkflowWebService()
+            string answer = Site.Answer("Module/Patrol/WebService/WorkflowWebService.asmx", "callback=cb", c => new BrateRex.Qx.Module.Patrol.WebService.WorkflowWebService()
                 .NewApproveAndRejectModle("u1", "张三", "u2", "李四", icFlow, "PE_IsoCert", 1, "2", ic, company, "同意", 1, ""));
             Assert.Equal("cb\"true\"", answer);
             Assert.Equal("等待办理@2", State("PE_IsoCert", ic, company));
@@ -206,7 +172,7 @@ namespace BrateRex.Tests
             string company = Key("C");
             string op = TicketWaitingForU2(company);
             string steps = "[{\"OP_CMD_ID\":\"" + op + "-0\",\"OP_OP_FI\":\"1\",\"OP_OP_DT\":\"2026-12-14 03:00:00\",\"OP_OP_US\":\"u2\",\"OP_OP_KEY\":\"\",\"OP_CMD_DE\":\"\",\"OP_CMD_IA_ID\":\"2026-12-14 03:00:00\"}]";
-            string answer = Answer("OperticketWebService.asmx", "callback=cb", c => new OperticketWebService().UpdateOPCMD(steps, op, company, "u2", "李四"));
+            string answer = Site.Answer("OperticketWebService.asmx", "callback=cb", c => new OperticketWebService().UpdateOPCMD(steps, op, company, "u2", "李四"));
             Assert.Equal("cb({result:'true'})", answer);
             var step = new LK_OP_CMD_Service().GetOne(s => s.OP_CMD_ID == op + "-0");
             Assert.Equal(new object[] { 1, "u2" }, new object[] { step.OP_OP_FI, step.OP_OP_US });

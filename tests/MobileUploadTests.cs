@@ -7,7 +7,6 @@ using System.Text;
 using System.Threading;
 using System.Web;
 using BrateRex.Qx.Mobile.WebService;
-using MySql.Data.MySqlClient;
 using Xunit;
 
 namespace BrateRex.Tests
@@ -25,18 +24,6 @@ namespace BrateRex.Tests
         public MobileUploadTests()
         {
             Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CN");
-        }
-
-        static object Sql(string sql, params object[] args)
-        {
-            using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
-            using (var cmd = new MySqlCommand(sql, cn))
-            {
-                cn.Open();
-                for (int i = 0; i < args.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
-                return cmd.ExecuteScalar();
-            }
         }
 
         static string NewKey(string prefix)
@@ -104,27 +91,6 @@ namespace BrateRex.Tests
             return Tuple.Create(field, name);
         }
 
-        // A void web method writes its JSON to the response and ends it (a new service a call: a web
-        // service keeps the context of its first call).
-        static string Answer(string page, string query, Action call)
-        {
-            var output = new StringWriter();
-            HttpContext.Current = new HttpContext(new HttpRequest(page, "http://127.0.0.1/" + page, query), new HttpResponse(output));
-            try
-            {
-                call();
-            }
-            catch (ThreadAbortException)
-            {
-                Thread.ResetAbort(); // Response.End
-            }
-            finally
-            {
-                HttpContext.Current = null;
-            }
-            return output.ToString();
-        }
-
         static string Folder(string setting)
         {
             return ConfigurationManager.AppSettings[setting];
@@ -147,25 +113,25 @@ namespace BrateRex.Tests
             Assert.Contains("\"UploadData\":\"true\"", answer);
             Assert.Contains("\"fileCount\":1", answer); // only the picture of this report's CID
 
-            string code = (string)Sql("SELECT PL_WK_WN_P FROM cm_pl_pjo WHERE PL_WK_FD = @p0", place);
+            string code = (string)Site.Sql("SELECT PL_WK_WN_P FROM cm_pl_pjo WHERE PL_WK_FD = @p0", place);
             Assert.StartsWith("HD", code);
-            string url = (string)Sql("SELECT PJO_IMG_URL FROM lk_pjo_img WHERE PJO_IMG_ID = @p0 AND PL_WK_IP = 0", code);
+            string url = (string)Site.Sql("SELECT PJO_IMG_URL FROM lk_pjo_img WHERE PJO_IMG_ID = @p0 AND PL_WK_IP = 0", code);
             Assert.StartsWith(code + "_", url);
             Assert.Equal(Picture, System.IO.File.ReadAllBytes(Path.Combine(Folder("HDFileUrl"), url)));
 
-            string one = Answer("HiddenTroubleWebservice.asmx", "", () => new HiddenTroubleWebservice().GetOne_Phone_CM_PL_PJO(code, "C01"));
+            string one = Site.Answer("HiddenTroubleWebservice.asmx", "", () => new HiddenTroubleWebservice().GetOne_Phone_CM_PL_PJO(code, "C01"));
             Assert.Contains("\"PL_WK_FD\":\"" + place + "\"", one);
             Assert.Contains("\"PL_WK_FC\":\"HiddenDanger\"", one);
             Assert.Contains(url, one);
 
-            Assert.Equal("true", Answer("HiddenTroubleWebservice.asmx", "", () => new HiddenTroubleWebservice().Upload_Phone_CM_PL_PJO_Step2(code, "3", "存在", "加固")));
-            Assert.Equal("3", Sql("SELECT PL_WK_EQ_RO FROM cm_pl_pjo WHERE PL_WK_WN_P = @p0", code));
+            Assert.Equal("true", Site.Answer("HiddenTroubleWebservice.asmx", "", () => new HiddenTroubleWebservice().Upload_Phone_CM_PL_PJO_Step2(code, "3", "存在", "加固")));
+            Assert.Equal("3", Site.Sql("SELECT PL_WK_EQ_RO FROM cm_pl_pjo WHERE PL_WK_WN_P = @p0", code));
 
             string log = "[{\"CID\":\"l1\",\"PJO_LOG_ID\":\"\",\"PJO_LOG_DE\":\"已整改\",\"PL_WK_WN_P\":\"" + code + "\",\"PJO_DO_ID\":\"admin\",\"PJO_DO_NM\":\"\","
                 + "\"COMPANYID\":\"C01\",\"PJO_LOG_DT\":\"\",\"PL_WK_IP\":\"1\"}]";
             Assert.Contains("\"fileCount\":1", Post(new UploadHD(), "UploadHD.ashx", "",
                 new[] { "Phone_CM_PL_PJO_Json", log, "UserID", "admin", "Type", "LK_PJO_LOG" }, File("l1~c.jpg", "c.jpg")));
-            string logs = Answer("HiddenTroubleWebservice.asmx", "", () => new HiddenTroubleWebservice().GetList_Phone_LK_PJO_LOG(code, 10, 1, "C01"));
+            string logs = Site.Answer("HiddenTroubleWebservice.asmx", "", () => new HiddenTroubleWebservice().GetList_Phone_LK_PJO_LOG(code, 10, 1, "C01"));
             Assert.Contains("\"PJO_LOG_DE\":\"已整改\"", logs);
             Assert.Contains("\"Total\":1", logs);
         }
@@ -180,10 +146,10 @@ namespace BrateRex.Tests
                 + "\"PL_WK_ROLE\":\"\",\"PL_WK_PE\":\"\",\"PL_WK_PI\":\"1\",\"COMPANY_ID\":\"C01\",\"PL_WK_JZ\":\"\",\"PL_WK_WN\":\"\",\"SY_IS\":\"\"}]";
             Assert.Contains("\"fileCount\":1", Post(new UploadWK(), "UploadWK.ashx", "",
                 new[] { "Phone_CM_PL_PJO_Json", permit, "UserID", "admin", "Type", "CM_PL_PJO" }, File("w~a.png", "a.png")));
-            string wk = (string)Sql("SELECT PL_WK_WN_P FROM cm_pl_wk WHERE PL_WK_ZY = @p0", work);
+            string wk = (string)Site.Sql("SELECT PL_WK_WN_P FROM cm_pl_wk WHERE PL_WK_ZY = @p0", work);
             Assert.StartsWith("WK", wk);
-            Assert.Equal("手持机上传", Sql("SELECT REMARK FROM cm_pl_wk WHERE PL_WK_WN_P = @p0", wk));
-            Assert.True(System.IO.File.Exists(Path.Combine(Folder("HDFileUrl"), (string)Sql("SELECT PJO_IMG_URL FROM lk_pjo_img WHERE PJO_IMG_ID = @p0", wk))));
+            Assert.Equal("手持机上传", Site.Sql("SELECT REMARK FROM cm_pl_wk WHERE PL_WK_WN_P = @p0", wk));
+            Assert.True(System.IO.File.Exists(Path.Combine(Folder("HDFileUrl"), (string)Site.Sql("SELECT PJO_IMG_URL FROM lk_pjo_img WHERE PJO_IMG_ID = @p0", wk))));
 
             string tour = NewKey("巡检");
             string check = "[{\"CID\":\"t1\",\"TA_PM_NO_P\":\"\",\"TA_PM_AT_LD\":\"A\",\"TA_PM_UN\":\"U\",\"TA_PM_LD\":\"2026-12-14\",\"COMPANYID\":\"C01\",\"SY_IB\":\"admin\","
@@ -191,10 +157,10 @@ namespace BrateRex.Tests
                 + "\"TA_PM_FF\":\"1\",\"TA_PM_DI\":\"1\",\"TA_PM_DI_FLOAT\":\"1\",\"TA_PM_DE\":\"" + tour + "\"}]";
             Assert.Contains("\"fileCount\":1", Post(new UpLoadTourCheck(), "UpLoadTourCheck.ashx", "",
                 new[] { "Phone_CM_PL_PJO_Json", check, "UserID", "admin", "Type", "CM_PL_PJO" }, File("t1~b.png", "b.png")));
-            string tc = (string)Sql("SELECT TA_PM_NO_P FROM cm_ta_pm WHERE TA_PM_DE = @p0", tour);
+            string tc = (string)Site.Sql("SELECT TA_PM_NO_P FROM cm_ta_pm WHERE TA_PM_DE = @p0", tour);
             Assert.StartsWith("TC", tc);
-            Assert.Equal("QHSE_TourCheck", Sql("SELECT TA_PM_USERDEF1 FROM cm_ta_pm WHERE TA_PM_NO_P = @p0", tc));
-            Assert.True(System.IO.File.Exists(Path.Combine(Folder("HDFileUrl"), (string)Sql("SELECT PJO_IMG_URL FROM lk_pjo_img WHERE PJO_IMG_ID = @p0", tc))));
+            Assert.Equal("QHSE_TourCheck", Site.Sql("SELECT TA_PM_USERDEF1 FROM cm_ta_pm WHERE TA_PM_NO_P = @p0", tc));
+            Assert.True(System.IO.File.Exists(Path.Combine(Folder("HDFileUrl"), (string)Site.Sql("SELECT PJO_IMG_URL FROM lk_pjo_img WHERE PJO_IMG_ID = @p0", tc))));
         }
 
         // UpLoadSecurityCheck files a security check (cm_pl_pjo of type Security_Check) and keeps its
@@ -211,11 +177,11 @@ namespace BrateRex.Tests
                 File("s1~a.png", "a.png"), File("s1~b.exe", "b.exe"));
             Assert.Contains("只能允许上传", answer);
 
-            string code = (string)Sql("SELECT PL_WK_WN_P FROM cm_pl_pjo WHERE PL_WK_ST_CK_DE = @p0", what);
+            string code = (string)Site.Sql("SELECT PL_WK_WN_P FROM cm_pl_pjo WHERE PL_WK_ST_CK_DE = @p0", what);
             Assert.StartsWith("SC", code);
-            Assert.Equal("Security_Check", Sql("SELECT PL_WK_FC FROM cm_pl_pjo WHERE PL_WK_WN_P = @p0", code));
-            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM lk_pjo_img WHERE PJO_IMG_ID = @p0", code)));
-            string url = (string)Sql("SELECT PJO_IMG_URL FROM lk_pjo_img WHERE PJO_IMG_ID = @p0", code);
+            Assert.Equal("Security_Check", Site.Sql("SELECT PL_WK_FC FROM cm_pl_pjo WHERE PL_WK_WN_P = @p0", code));
+            Assert.Equal(1L, Convert.ToInt64(Site.Sql("SELECT COUNT(*) FROM lk_pjo_img WHERE PJO_IMG_ID = @p0", code)));
+            string url = (string)Site.Sql("SELECT PJO_IMG_URL FROM lk_pjo_img WHERE PJO_IMG_ID = @p0", code);
             Assert.True(System.IO.File.Exists(Path.Combine(Folder("SecurityCheckUrl"), url)));
         }
 
@@ -226,23 +192,23 @@ namespace BrateRex.Tests
         public void Operation_ticket_pictures_from_the_phone_land_on_the_ticket_its_step_and_equipment()
         {
             string ticket = NewKey("O"), step = NewKey("C"), eq = NewKey("E");
-            Sql("INSERT INTO cm_eq_ma (EQ_MA_NO_P, COMPANY_ID) VALUES (@p0, 'C01')", eq);
-            Sql("INSERT INTO op_op_tk (OP_OP_ID, COMPANY_ID) VALUES (@p0, 'C01')", ticket);
-            Sql("INSERT INTO lk_op_cmd (OP_CMD_ID, OP_OP_ID, EQ_MA_NO_P, EQ_TO_ST, COMPANY_ID) VALUES (@p0, @p1, @p2, '2', 'C01')", step, ticket, eq);
+            Site.Sql("INSERT INTO cm_eq_ma (EQ_MA_NO_P, COMPANY_ID) VALUES (@p0, 'C01')", eq);
+            Site.Sql("INSERT INTO op_op_tk (OP_OP_ID, COMPANY_ID) VALUES (@p0, 'C01')", ticket);
+            Site.Sql("INSERT INTO lk_op_cmd (OP_CMD_ID, OP_OP_ID, EQ_MA_NO_P, EQ_TO_ST, COMPANY_ID) VALUES (@p0, @p1, @p2, '2', 'C01')", step, ticket, eq);
 
             Assert.Equal("{result:true}", Post(new UploadOP(), "UploadOP.ashx", "", new[] { "CodeID", ticket, "Company_ID", "C01" },
                 File("CZR", "czr.png"), File("JHR", "jhr.png"), File(step, "cmd.png")));
-            string czr = (string)Sql("SELECT OP_OP_IMG FROM op_op_tk WHERE OP_OP_ID = @p0", ticket);
+            string czr = (string)Site.Sql("SELECT OP_OP_IMG FROM op_op_tk WHERE OP_OP_ID = @p0", ticket);
             Assert.StartsWith(ticket + "_", czr);
             Assert.EndsWith("_0.png", czr);
-            Assert.EndsWith("_1.png", (string)Sql("SELECT OP_OP_JH_IMG FROM op_op_tk WHERE OP_OP_ID = @p0", ticket));
-            string cmd = (string)Sql("SELECT OP_CMD_IMG FROM lk_op_cmd WHERE OP_CMD_ID = @p0", step);
+            Assert.EndsWith("_1.png", (string)Site.Sql("SELECT OP_OP_JH_IMG FROM op_op_tk WHERE OP_OP_ID = @p0", ticket));
+            string cmd = (string)Site.Sql("SELECT OP_CMD_IMG FROM lk_op_cmd WHERE OP_CMD_ID = @p0", step);
             Assert.True(System.IO.File.Exists(Path.Combine(Folder("OperTicketPath"), cmd)));
 
             string answer = Post(new UploadFile(), "UploadFile.ashx", "BusinessID=" + step + "&Account=admin&UploadDataType=Picture&CompanyID=C01", new string[0], File("file", "eq.png"));
             Assert.Equal("{result:'" + Path.Combine(Folder("AttFileUrl"), step, "eq.png") + "'}", answer);
-            Assert.Equal(Path.Combine(eq, "eq.png"), Sql("SELECT EQ_MA_IMG FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0", eq));
-            Assert.Equal(Path.Combine(eq, "eq.png"), Sql("SELECT IMG_URL FROM lk_eq_st_sp WHERE EQ_MA_NO_P = @p0 AND STATE_ID = 2", eq));
+            Assert.Equal(Path.Combine(eq, "eq.png"), Site.Sql("SELECT EQ_MA_IMG FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0", eq));
+            Assert.Equal(Path.Combine(eq, "eq.png"), Site.Sql("SELECT IMG_URL FROM lk_eq_st_sp WHERE EQ_MA_NO_P = @p0 AND STATE_ID = 2", eq));
         }
 
         // UploadPE: the permit's risk type is saved and its picture named on the permit (PEPermitPath).
@@ -250,12 +216,12 @@ namespace BrateRex.Tests
         public void A_permit_picture_from_the_phone_is_named_on_the_permit()
         {
             string permit = NewKey("P");
-            Sql("INSERT INTO sa_wo_sd (WO_SD_NO_P, COMPANY_ID) VALUES (@p0, 'C01')", permit);
+            Site.Sql("INSERT INTO sa_wo_sd (WO_SD_NO_P, COMPANY_ID) VALUES (@p0, 'C01')", permit);
             string json = "[{\"WO_SD_NO_P\":\"" + permit + "\",\"WO_SD_RK_TY\":\"2\",\"LK_NO_P\":\"\",\"PE_EW_LV\":\"\"}]";
             Assert.Equal("{result:true}", Post(new UploadPE(), "UploadPE.ashx", "",
                 new[] { "Phone_CM_PL_PJO_Json", json, "UserID", "admin", "EntityID", "PE_Permit", "Company_ID", "C01" }, File("x", "pe.png")));
-            Assert.Equal("2", Sql("SELECT WO_SD_RK_TY FROM sa_wo_sd WHERE WO_SD_NO_P = @p0", permit));
-            string named = (string)Sql("SELECT WO_ETM_CONTENT FROM sa_wo_sd WHERE WO_SD_NO_P = @p0", permit);
+            Assert.Equal("2", Site.Sql("SELECT WO_SD_RK_TY FROM sa_wo_sd WHERE WO_SD_NO_P = @p0", permit));
+            string named = (string)Site.Sql("SELECT WO_ETM_CONTENT FROM sa_wo_sd WHERE WO_SD_NO_P = @p0", permit);
             Assert.EndsWith(".png,", named);
             Assert.True(System.IO.File.Exists(Path.Combine(Folder("PEPermitPath"), named.TrimEnd(','))));
         }
@@ -268,12 +234,12 @@ namespace BrateRex.Tests
             string json = "[{\"PL_WK_WN_P\":\"\",\"PL_WK_ST_CR_ID\":\"admin\",\"PL_WK_ST_CR_DA\":\"\",\"PL_WK_ST_CK_DA\":\"\",\"PL_WK_EQ_SE\":\"" + plate + "\",\"PL_WK_EQ_EE\":\"张三\","
                 + "\"list\":[{\"WS_PJO_IT_NO\":\"CAR_1_1\",\"WS_PJO_TY_CHECK\":\"1\",\"WS_PJO_TY_NOTE\":\"ok\"},{\"WS_PJO_IT_NO\":\"CAR_2_1\",\"WS_PJO_TY_CHECK\":\"0\",\"WS_PJO_TY_NOTE\":\"胎压低\"}]}]";
             Assert.Contains("\"UploadData\":\"true\"", Post(new UploadCarSafe(), "UploadCarSafe.ashx", "", new[] { "Phone_CM_PL_PJO_Json", json, "UserID", "admin" }));
-            string car = (string)Sql("SELECT PL_WK_WN_P FROM cm_pl_pjo WHERE PL_WK_EQ_SE = @p0 AND COMPANY_ID = 'SOLTANIX' AND PL_WK_FC = 'QHSE_CARSAFE'", plate);
+            string car = (string)Site.Sql("SELECT PL_WK_WN_P FROM cm_pl_pjo WHERE PL_WK_EQ_SE = @p0 AND COMPANY_ID = 'SOLTANIX' AND PL_WK_FC = 'QHSE_CARSAFE'", plate);
             Assert.StartsWith("CAR", car);
-            Assert.Equal("车况检查", Sql("SELECT WS_PJO_TY_DE FROM lk_ws_pjo_ty WHERE WS_WS_NO = @p0 AND WS_PJO_TY_NO = 'CAR_2'", car));
-            string group = (string)Sql("SELECT WS_PJO_TY_RE_ID FROM lk_ws_pjo_ty WHERE WS_WS_NO = @p0 AND WS_PJO_TY_NO = 'CAR_2'", car);
-            Assert.Equal(group, Sql("SELECT WS_WS_PJO_TY_NO FROM lk_ws_pjo_it WHERE WS_WS_NO = @p0 AND WS_PJO_IT_NO = 'CAR_2_1'", car));
-            Assert.Equal("胎压低", Sql("SELECT WS_PJO_TY_NOTE FROM lk_ws_pjo_it WHERE WS_WS_NO = @p0 AND WS_PJO_IT_NO = 'CAR_2_1'", car));
+            Assert.Equal("车况检查", Site.Sql("SELECT WS_PJO_TY_DE FROM lk_ws_pjo_ty WHERE WS_WS_NO = @p0 AND WS_PJO_TY_NO = 'CAR_2'", car));
+            string group = (string)Site.Sql("SELECT WS_PJO_TY_RE_ID FROM lk_ws_pjo_ty WHERE WS_WS_NO = @p0 AND WS_PJO_TY_NO = 'CAR_2'", car);
+            Assert.Equal(group, Site.Sql("SELECT WS_WS_PJO_TY_NO FROM lk_ws_pjo_it WHERE WS_WS_NO = @p0 AND WS_PJO_IT_NO = 'CAR_2_1'", car));
+            Assert.Equal("胎压低", Site.Sql("SELECT WS_PJO_TY_NOTE FROM lk_ws_pjo_it WHERE WS_WS_NO = @p0 AND WS_PJO_IT_NO = 'CAR_2_1'", car));
         }
     }
 }

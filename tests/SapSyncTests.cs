@@ -7,7 +7,6 @@ using System.Text;
 using System.Threading;
 using System.Web;
 using BrateRex.Qx.SafetyMaximo.Interface;
-using MySql.Data.MySqlClient;
 using Xunit;
 
 namespace BrateRex.Tests
@@ -19,18 +18,6 @@ namespace BrateRex.Tests
     /// </summary>
     public class SapSyncTests
     {
-        static object Sql(string sql, params object[] args)
-        {
-            using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
-            using (var cmd = new MySqlCommand(sql, cn))
-            {
-                cn.Open();
-                for (int i = 0; i < args.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
-                return cmd.ExecuteScalar();
-            }
-        }
-
         // The job of SynchronizationHZ (HZ_SIS): the company's tickets granted on the day named are
         // sent to the EAM, one message each; a ticket of another day is not sent.
         [Fact]
@@ -38,8 +25,8 @@ namespace BrateRex.Tests
         {
             string key = Guid.NewGuid().ToString("N").Substring(0, 8);
             string company = "HZ" + key, pe = "HZPE" + key;
-            Sql("INSERT INTO sa_wo_sd (WO_SD_NO_P, WO_SD_DE, WO_SD_RA_DT, COMPANY_ID) VALUES (@p0, 'pump', '2026-01-05 09:30:00', @p1)", pe, company);
-            Sql("INSERT INTO sa_wo_sd (WO_SD_NO_P, WO_SD_DE, WO_SD_RA_DT, COMPANY_ID) VALUES (@p0, 'fan', '2026-01-06 09:30:00', @p1)", pe + "X", company);
+            Site.Sql("INSERT INTO sa_wo_sd (WO_SD_NO_P, WO_SD_DE, WO_SD_RA_DT, COMPANY_ID) VALUES (@p0, 'pump', '2026-01-05 09:30:00', @p1)", pe, company);
+            Site.Sql("INSERT INTO sa_wo_sd (WO_SD_NO_P, WO_SD_DE, WO_SD_RA_DT, COMPANY_ID) VALUES (@p0, 'fan', '2026-01-06 09:30:00', @p1)", pe + "X", company);
             try
             {
                 using (var eam = new OutsideSystems.MaximoStandIn(ConfigurationManager.AppSettings["MaximoWebService"]))
@@ -60,7 +47,7 @@ namespace BrateRex.Tests
             }
             finally
             {
-                Sql("DELETE FROM sa_wo_sd WHERE COMPANY_ID = @p0", company);
+                Site.Sql("DELETE FROM sa_wo_sd WHERE COMPANY_ID = @p0", company);
             }
         }
     
@@ -93,16 +80,16 @@ namespace BrateRex.Tests
                             HttpContext.Current = null;
                         }
                         Assert.Contains("1条，" + pe + ",", output.ToString());
-                        Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM sa_wo_sd WHERE COMPANY_ID = @p0 AND WO_SD_NO_P = @p1", company, pe)));
-                        Assert.Equal("pump" + round, Sql("SELECT WO_SD_DE FROM sa_wo_sd WHERE COMPANY_ID = @p0", company));
+                        Assert.Equal(1L, Convert.ToInt64(Site.Sql("SELECT COUNT(*) FROM sa_wo_sd WHERE COMPANY_ID = @p0 AND WO_SD_NO_P = @p1", company, pe)));
+                        Assert.Equal("pump" + round, Site.Sql("SELECT WO_SD_DE FROM sa_wo_sd WHERE COMPANY_ID = @p0", company));
                     }
-                    Assert.Equal(3, Convert.ToInt32(Sql("SELECT WO_SD_ST_NO FROM sa_wo_sd WHERE COMPANY_ID = @p0", company)));
-                    Assert.Equal(new DateTime(2026, 1, 5, 8, 0, 0), Sql("SELECT WO_SD_VF_DT FROM sa_wo_sd WHERE COMPANY_ID = @p0", company));
+                    Assert.Equal(3, Convert.ToInt32(Site.Sql("SELECT WO_SD_ST_NO FROM sa_wo_sd WHERE COMPANY_ID = @p0", company)));
+                    Assert.Equal(new DateTime(2026, 1, 5, 8, 0, 0), Site.Sql("SELECT WO_SD_VF_DT FROM sa_wo_sd WHERE COMPANY_ID = @p0", company));
                 }
             }
             finally
             {
-                Sql("DELETE FROM sa_wo_sd WHERE COMPANY_ID = @p0", company);
+                Site.Sql("DELETE FROM sa_wo_sd WHERE COMPANY_ID = @p0", company);
             }
         }
     
@@ -124,14 +111,14 @@ namespace BrateRex.Tests
             {
                 new Synchronization_Sap().GetWorkTicket(doc.DocumentElement.ChildNodes.Cast<System.Xml.XmlNode>().ToArray(), company);
                 Assert.Equal("SA_WO_SD同步接口运行成功：2条，A" + key + ",B" + key + ",", output.ToString());
-                Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM sa_wo_sd WHERE COMPANY_ID = @p0", company)));
-                Assert.Equal("valve", Sql("SELECT WO_SD_DE FROM sa_wo_sd WHERE WO_SD_NO_P = @p0", "A" + key));
-                Assert.Equal(4, Convert.ToInt32(Sql("SELECT WO_SD_ST_NO FROM sa_wo_sd WHERE WO_SD_NO_P = @p0", "B" + key)));
+                Assert.Equal(2L, Convert.ToInt64(Site.Sql("SELECT COUNT(*) FROM sa_wo_sd WHERE COMPANY_ID = @p0", company)));
+                Assert.Equal("valve", Site.Sql("SELECT WO_SD_DE FROM sa_wo_sd WHERE WO_SD_NO_P = @p0", "A" + key));
+                Assert.Equal(4, Convert.ToInt32(Site.Sql("SELECT WO_SD_ST_NO FROM sa_wo_sd WHERE WO_SD_NO_P = @p0", "B" + key)));
             }
             finally
             {
                 HttpContext.Current = null;
-                Sql("DELETE FROM sa_wo_sd WHERE COMPANY_ID = @p0", company);
+                Site.Sql("DELETE FROM sa_wo_sd WHERE COMPANY_ID = @p0", company);
             }
         }
     }

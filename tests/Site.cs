@@ -1,7 +1,11 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Web;
+using MySql.Data.MySqlClient;
 
 namespace BrateRex.Tests
 {
@@ -16,6 +20,47 @@ namespace BrateRex.Tests
             while (dir != null && !File.Exists(System.IO.Path.Combine(dir, "web", "web.config")))
                 dir = System.IO.Path.GetDirectoryName(dir);
             return System.IO.Path.Combine(dir, "web", file);
+        }
+
+        /// <summary>The first value a statement gives on the site's database (@p0, @p1, ... are args).</summary>
+        public static object Sql(string sql, params object[] args)
+        {
+            using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
+            using (var cmd = new MySqlCommand(sql, cn))
+            {
+                cn.Open();
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        /// <summary>What a web method or handler writes to its response, called as the request to page
+        /// with the query (Response.End included).</summary>
+        public static string Answer(string page, string query, Action<HttpContext> call)
+        {
+            var output = new StringWriter();
+            var context = new HttpContext(new HttpRequest(page, "http://127.0.0.1/" + page, query), new HttpResponse(output));
+            HttpContext.Current = context;
+            try
+            {
+                call(context);
+                context.Response.Flush();
+            }
+            catch (ThreadAbortException)
+            {
+                Thread.ResetAbort(); // Response.End
+            }
+            finally
+            {
+                HttpContext.Current = null;
+            }
+            return output.ToString();
+        }
+
+        public static string Answer(string page, string query, Action call)
+        {
+            return Answer(page, query, c => call());
         }
 
         // Mono's System.Web reads the configuration of a hosted application from its web.config once

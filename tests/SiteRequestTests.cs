@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Threading;
 using System.Web;
 using BrateRex.Qx.Mobile.WebService;
-using MySql.Data.MySqlClient;
 using Xunit;
 
 namespace BrateRex.Tests
@@ -17,18 +16,6 @@ namespace BrateRex.Tests
     /// </summary>
     public class SiteRequestTests
     {
-        static object Sql(string sql, params object[] args)
-        {
-            using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
-            using (var cmd = new MySqlCommand(sql, cn))
-            {
-                cn.Open();
-                for (int i = 0; i < args.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
-                return cmd.ExecuteScalar();
-            }
-        }
-
         [Fact]
         public void The_ORM_contexts_of_a_request_are_closed_when_it_ends()
         {
@@ -57,8 +44,8 @@ namespace BrateRex.Tests
         public void The_phones_flow_node_names_its_people_and_groups()
         {
             string entity = "SW" + Guid.NewGuid().ToString("N").Substring(0, 10);
-            string group = Convert.ToString(Sql("SELECT MIN(GROUP_ID) FROM t_group WHERE GROUP_NAME = 'SiteAdmins'"));
-            Sql("INSERT INTO lu_gn_st (GN_ST_EN, GN_ST_FL, GN_ST_ST_P, GN_ST_DE, GN_AP_RE, GN_AP_RL) VALUES (@p0, '1', 1, '审核', 'admin', @p1)", entity, group);
+            string group = Convert.ToString(Site.Sql("SELECT MIN(GROUP_ID) FROM t_group WHERE GROUP_NAME = 'SiteAdmins'"));
+            Site.Sql("INSERT INTO lu_gn_st (GN_ST_EN, GN_ST_FL, GN_ST_ST_P, GN_ST_DE, GN_AP_RE, GN_AP_RL) VALUES (@p0, '1', 1, '审核', 'admin', @p1)", entity, group);
             var output = new StringWriter();
             HttpContext.Current = new HttpContext(new HttpRequest("PhonegapWebService.asmx", "http://127.0.0.1/PhonegapWebService.asmx", ""), new HttpResponse(output));
             try
@@ -72,7 +59,7 @@ namespace BrateRex.Tests
             finally
             {
                 HttpContext.Current = null;
-                Sql("DELETE FROM lu_gn_st WHERE GN_ST_EN = @p0", entity);
+                Site.Sql("DELETE FROM lu_gn_st WHERE GN_ST_EN = @p0", entity);
             }
             Assert.Contains("\"GN_AP_RE_NAME\":\"系统管理员\"", output.ToString());
             Assert.Contains("\"GN_AP_RL_NAME\":\"SiteAdmins\"", output.ToString());
@@ -82,7 +69,7 @@ namespace BrateRex.Tests
         public void The_phones_permit_list_filtered_by_risk_skips_permits_without_one()
         {
             string key = Guid.NewGuid().ToString("N").Substring(0, 10);
-            Sql("INSERT INTO sa_wo_sd (WO_SD_NO_P, WO_SD_DE, WO_SD_RK_TY, DELETEFLAG, COMPANY_ID) VALUES (@p0, @p2, '2', 0, 'C01'), (@p1, @p2, NULL, 0, 'C01')", "R" + key, "N" + key, "检修" + key);
+            Site.Sql("INSERT INTO sa_wo_sd (WO_SD_NO_P, WO_SD_DE, WO_SD_RK_TY, DELETEFLAG, COMPANY_ID) VALUES (@p0, @p2, '2', 0, 'C01'), (@p1, @p2, NULL, 0, 'C01')", "R" + key, "N" + key, "检修" + key);
             var output = new StringWriter();
             HttpContext.Current = new HttpContext(new HttpRequest("PhonegapWebService.asmx", "http://127.0.0.1/PhonegapWebService.asmx", ""), new HttpResponse(output));
             try
@@ -96,7 +83,7 @@ namespace BrateRex.Tests
             finally
             {
                 HttpContext.Current = null;
-                Sql("DELETE FROM sa_wo_sd WHERE WO_SD_NO_P IN (@p0, @p1)", "R" + key, "N" + key);
+                Site.Sql("DELETE FROM sa_wo_sd WHERE WO_SD_NO_P IN (@p0, @p1)", "R" + key, "N" + key);
             }
             Assert.Contains("R" + key, output.ToString());
             Assert.DoesNotContain("N" + key, output.ToString());
