@@ -208,26 +208,64 @@ namespace BrateRex.Tests
             Assert.True(File.Exists(Path.Combine(ConfigurationManager.AppSettings["HDFileUrl"], file)));
         }
 
+        /// <summary>The company's flow of an entity: 开始 (1) -> 审核 (2) -> 结束 (3); its id.</summary>
+        static string Flow(string entity, string company)
+        {
+            string flow = Sql("INSERT INTO oa_workflowname (FORMID, FORMNAME, FLOWNAME, FLOWTYPE, XGWENHAO, ALLOWACCESSCOMPANYID, WENHAO, BIANHAOJS, BIANHAOWS, COMPANYID)"
+                + " VALUES (@p0, @p0, @p0, '正常', '是', @p1, 'HD', 1, 4, @p1); SELECT LAST_INSERT_ID();", entity, company).ToString();
+            const string step = "INSERT INTO lu_gn_st (GN_ST_EN, GN_ST_FL, GN_ST_ST_P, GN_NODE_ID, GN_ST_DE, GN_ST_NS, GN_ST_SO, GN_NX_ND, GN_ST_EAM, GN_AP_MD, VERSION, SYS_ID)"
+                + " VALUES (@p0, @p1, @p2, @p2, @p3, @p4, @p2, @p5, '0,0', '', '1', @p6)";
+            Sql(step, entity, flow, 1, "开始", "开始", "2,", company);
+            Sql(step, entity, flow, 2, "审核", "审批", "3,", company);
+            Sql(step, entity, flow, 3, "结束", "结束", "", company);
+            return flow;
+        }
+
+        static string NodeOf(string entity, string bill, string company)
+        {
+            var wf = new BrateRex.Qx.Workflow.WorkFlowPublic();
+            Assert.True(wf.GetWorFlowID(entity, bill, company));
+            return wf.NodeID.ToString();
+        }
+
         [Fact]
         public void EHSMobile_ApproveAndRejectModle_moves_a_hidden_danger_report_and_its_status_on()
         {
-            string company = NewKey("C"), bill = NewKey("HD");
-            string flow = Sql("INSERT INTO oa_workflowname (FORMID, FORMNAME, FLOWNAME, FLOWTYPE, XGWENHAO, ALLOWACCESSCOMPANYID, WENHAO, BIANHAOJS, BIANHAOWS, COMPANYID)"
-                + " VALUES ('HiddenDanger', 'HiddenDanger', 'HiddenDanger', '正常', '是', @p0, 'HD', 1, 4, @p0); SELECT LAST_INSERT_ID();", company).ToString();
-            const string step = "INSERT INTO lu_gn_st (GN_ST_EN, GN_ST_FL, GN_ST_ST_P, GN_NODE_ID, GN_ST_DE, GN_ST_NS, GN_ST_SO, GN_NX_ND, GN_ST_EAM, GN_AP_MD, VERSION, SYS_ID)"
-                + " VALUES ('HiddenDanger', @p0, @p1, @p1, @p2, @p3, @p1, @p4, '0,0', '', '1', @p5)";
-            Sql(step, flow, 1, "开始", "开始", "2,", company);
-            Sql(step, flow, 2, "审核", "审批", "3,", company);
-            Sql(step, flow, 3, "结束", "结束", "", company);
+            string company = NewKey("C"), bill = NewKey("HD"), flow = Flow("HiddenDanger", company);
             Sql("INSERT INTO cm_pl_pjo (PL_WK_WN_P, COMPANY_ID, PL_WK_ST_NO, PL_WK_FC, DELETEFLAG) VALUES (@p0, @p1, 1, 'HiddenDanger', 0)", bill, company);
             Assert.True(new BrateRex.Qx.Workflow.WorkFlowPublic().StartNewWorkFlow("HiddenDanger", flow, bill, company, "zhangsan", "张三", DateTime.Now, "", "zhangsan", "zhangsan"));
 
             string answer = new EHSMobileHelper().ApproveAndRejectModle("zhangsan", "张三", "lisi", "李四", flow, "HiddenDanger", 1, "2", bill, company, "同意", 1, "");
             Assert.Equal("\"true\"", answer);
-            var wf = new BrateRex.Qx.Workflow.WorkFlowPublic();
-            Assert.True(wf.GetWorFlowID("HiddenDanger", bill, company));
-            Assert.Equal("2", wf.NodeID.ToString());
+            Assert.Equal("2", NodeOf("HiddenDanger", bill, company));
             Assert.Equal(2, Convert.ToInt32(Sql("SELECT PL_WK_ST_NO FROM cm_pl_pjo WHERE PL_WK_WN_P = @p0", bill)));
+        }
+
+        // A contractor's safety licence approved on the phone, in a company that runs linkage
+        // (ZENBERO, SYTARA, 6150): its project, linked in wf_linkage_commit, moves on on
+        // EHSWorkFlowTask's thread through the handler EHSWFCreateHandler gives (ProjectHandler),
+        // which stores the project's new status.
+        [Fact]
+        public void EHSMobile_ApproveAndRejectModle_moves_a_licence_s_project_on_through_EHS_s_ProjectHandler()
+        {
+            const string company = "SYTARA";
+            string licence = NewKey("AP"), project = NewKey("XM");
+            string licenceFlow = Flow("VSM_SecurityLicense", company), projectFlow = Flow("VSM_Project", company);
+            Sql("INSERT INTO c_application (AP_NO, AP_TYPE, AP_PROJECT, AP_COMPANY, DELETEFLAG) VALUES (@p0, 5, @p1, @p2, 0)", licence, project, company);
+            Sql("INSERT INTO c_project (PROJECT_ID, COMPANY_ID, WORKFLOW_ID, PROJECT_STATUS) VALUES (@p0, @p1, @p2, '1')", project, company, projectFlow);
+            var engine = new BrateRex.Qx.Workflow.WorkFlowPublic();
+            Assert.True(engine.StartNewWorkFlow("VSM_SecurityLicense", licenceFlow, licence, company, "zhangsan", "张三", DateTime.Now, "", "zhangsan", "zhangsan"));
+            Assert.True(engine.StartNewWorkFlow("VSM_Project", projectFlow, project, company, "zhangsan", "张三", DateTime.Now, "", "zhangsan", "zhangsan"));
+            Sql("INSERT INTO wf_linkage_commit (LINKAGE_ID, SOURCEFLOWID, SOURCENODEID, SOURCENEXTID, ENTITYID, FLOWID, NODEID, NEXTNODEID, APPROVETYPE) VALUES (@p0, @p1, 1, 2, 'VSM_Project', @p2, 1, 2, 1)",
+                new Random().Next(100000000, int.MaxValue), licenceFlow, projectFlow);
+
+            string answer = new EHSMobileHelper().ApproveAndRejectModle("zhangsan", "张三", "lisi", "李四", licenceFlow, "VSM_SecurityLicense", 1, "2", licence, company, "同意", 1, "");
+            Assert.Equal("\"true\"", answer);
+            Assert.Equal("2", NodeOf("VSM_SecurityLicense", licence, company));
+            for (int i = 0; i < 100 && (string)Sql("SELECT PROJECT_STATUS FROM c_project WHERE PROJECT_ID = @p0", project) != "2"; i++)
+                Thread.Sleep(200);
+            Assert.Equal("2", Sql("SELECT PROJECT_STATUS FROM c_project WHERE PROJECT_ID = @p0", project));
+            Assert.Equal("2", NodeOf("VSM_Project", project, company));
         }
 
         [Fact]

@@ -165,17 +165,28 @@ namespace BrateRex.Tests
         }
 
         // The phone's executed steps of an operation ticket (web/OperticketWebService.asmx UpdateOPCMD):
-        // each posted step is stored as done, with who did it.
+        // each posted step is stored as done, with who did it. A ticket whose steps work on an
+        // isolation certificate's points (LK_IC_IS) is then approved on from 执行 (OPState) through
+        // OperTicketHandler, which stores its new status; one without stays at 执行.
         [Fact]
-        public void OperticketWebService_UpdateOPCMD_stores_the_steps_done_on_the_phone()
+        public void OperticketWebService_UpdateOPCMD_stores_the_steps_and_moves_a_certificate_s_ticket_on_through_the_OperTicketHandler()
         {
-            string company = Key("C");
-            string op = TicketWaitingForU2(company);
-            string steps = "[{\"OP_CMD_ID\":\"" + op + "-0\",\"OP_OP_FI\":\"1\",\"OP_OP_DT\":\"2026-12-14 03:00:00\",\"OP_OP_US\":\"u2\",\"OP_OP_KEY\":\"\",\"OP_CMD_DE\":\"\",\"OP_CMD_IA_ID\":\"2026-12-14 03:00:00\"}]";
-            string answer = Site.Answer("OperticketWebService.asmx", "callback=cb", c => new OperticketWebService().UpdateOPCMD(steps, op, company, "u2", "李四"));
-            Assert.Equal("cb({result:'true'})", answer);
-            var step = new LK_OP_CMD_Service().GetOne(s => s.OP_CMD_ID == op + "-0");
+            Func<string, string, string> upload = (op, company) => Site.Answer("OperticketWebService.asmx", "callback=cb", c => new OperticketWebService().UpdateOPCMD(
+                "[{\"OP_CMD_ID\":\"" + op + "-0\",\"OP_OP_FI\":\"1\",\"OP_OP_DT\":\"2026-12-14 03:00:00\",\"OP_OP_US\":\"u2\",\"OP_OP_KEY\":\"\",\"OP_CMD_DE\":\"\",\"OP_CMD_IA_ID\":\"2026-12-14 03:00:00\"}]",
+                op, company, "u2", "李四"));
+            string plainCompany = Key("C"), plain = TicketWaitingForU2(plainCompany);
+            Assert.Equal("cb({result:'true'})", upload(plain, plainCompany));
+            var step = new LK_OP_CMD_Service().GetOne(s => s.OP_CMD_ID == plain + "-0");
             Assert.Equal(new object[] { 1, "u2" }, new object[] { step.OP_OP_FI, step.OP_OP_US });
+            Assert.Equal("等待办理@2", State("PE_OperTicket", plain, plainCompany));
+
+            string company = Key("C"), ic = Key("IC"), op = TicketWaitingForU2(company);
+            Site.Sql("INSERT INTO sa_sa_ic (SA_IC_NO_P, COMPANY_ID, SA_IC_ST, DELETEFLAG) VALUES (@p0, @p1, 1, 0)", ic, company);
+            Site.Sql("INSERT INTO lk_ic_is (IC_IS_IC_NO, IC_IS_PO_NO, DELETEFLAG) VALUES (@p0, '101', 0)", ic);
+            Site.Sql("INSERT INTO sa_is_po (IS_PO_NO_P, COMPANY_ID, DELETEFLAG) VALUES ('101', @p0, 0)", company);
+            Assert.Equal("cb({result:'true'})", upload(op, company));
+            Assert.Equal("正常结束@3", State("PE_OperTicket", op, company));
+            Assert.Equal(3, new OP_OP_TK_Service().GetOne(t => t.OP_OP_ID == op).OP_ST_ID);
         }
     }
 }

@@ -580,6 +580,8 @@ namespace BrateRex.Qx.Mobile.WebService
                     wfInfo.NextPersonIDs = JbUserID;
                     wfInfo.NextPersonNames = JbUserName;
                     LinkageCommit();//流程联动处理
+                    // Bills linked to an EHS bill move on through EHS's own handlers, on a thread of its own.
+                    new EHSWorkFlowTask(wfInfo).StartWorkFlowTaskThread();
                 }
             }
             catch (Exception ex)

@@ -506,6 +506,7 @@ namespace BrateRex.Qx.Mobile.WebService
                             var g_he = he.ToList();
                             if (g_he.Count() > 0)
                             {
+                                blexistsIC = true;
                                 foreach (var item in g_he)
                                 {
                                     string icState = BrateRex.Qx.Together.Helper.OP_Phone_ICST(item.ic_id, item.ic_st + "") + "";
