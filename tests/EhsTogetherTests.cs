@@ -46,19 +46,6 @@ namespace BrateRex.Tests
             return prefix + Guid.NewGuid().ToString("N").Substring(0, 10);
         }
 
-        // A flow of the form for the company: 开始 (1) -> 审核 (2, running the checks) -> 结束 (3).
-        static string NewFlow(string form, string company, string checks)
-        {
-            string flow = Sql("INSERT INTO oa_workflowname (FORMID, FORMNAME, FLOWNAME, FLOWTYPE, XGWENHAO, ALLOWACCESSCOMPANYID, WENHAO, BIANHAOJS, BIANHAOWS, COMPANYID)"
-                + " VALUES (@p0, @p0, @p0, '正常', '是', @p1, 'HD', 1, 4, @p1); SELECT LAST_INSERT_ID();", form, company).ToString();
-            const string step = "INSERT INTO lu_gn_st (GN_ST_EN, GN_ST_FL, GN_ST_ST_P, GN_NODE_ID, GN_ST_DE, GN_ST_NS, GN_ST_SO, GN_NX_ND, GN_ST_EAM, GN_AP_MD, VERSION, SYS_ID, REMARK)"
-                + " VALUES (@p0, @p1, @p2, @p2, @p3, @p4, @p2, @p5, '0,0', '', '1', @p6, @p7)";
-            Sql(step, form, flow, 1, "开始", "开始", "2,", company, null);
-            Sql(step, form, flow, 2, "审核", "审批", "3,", company, checks);
-            Sql(step, form, flow, 3, "结束", "结束", "", company, null);
-            return flow;
-        }
-
         static string State(string form, string bill, string company)
         {
             var wf = new WorkFlowPublic();
@@ -86,7 +73,7 @@ namespace BrateRex.Tests
         public void HiddenDangerReportIsRefusedUntilAssessedThenApprovedToItsEnd()
         {
             string company = NewKey("H"), bill = NewKey("HD");
-            string flow = NewFlow("HiddenDanger", company, "HD_CheckForecastInfo");
+            string flow = Site.Flow("HiddenDanger", company, "HD_CheckForecastInfo");
             new CM_PL_PJO_Service().Add(new CM_PL_PJO { PL_WK_WN_P = bill, COMPANY_ID = company, PL_WK_DE = "2号皮带机护罩缺失", PL_WK_ST_NO = 1 }, true);
             Assert.True(new WorkFlowPublic().StartNewWorkFlow("HiddenDanger", flow, bill, company, "zhangsan", "张三", DateTime.Now, "", "zhangsan", "zhangsan"));
             IWFHandler handler = BrateRex.EHS.Together.EHSWFCreateHandler.CreateHandler("HiddenDanger");
@@ -109,7 +96,7 @@ namespace BrateRex.Tests
         public void PunishmentIsRefusedUntilItsBreakdownAddsUpThenApprovedToItsEnd()
         {
             string company = "P" + Guid.NewGuid().ToString("N").Substring(0, 8), bill = NewKey("PU");
-            string flow = NewFlow("MT_Punish", company, "CheckMoneyByPunish");
+            string flow = Site.Flow("MT_Punish", company, "CheckMoneyByPunish");
             Sql("INSERT INTO c_punish (PU_NO, PU_MONEY, PU_STATUS, PU_COMPANY) VALUES (@p0, 500, 1, @p1)", bill, company);
             const string share = "INSERT INTO lk_pu_us (PU_US_NO, PU_US_ID, PU_US_MONEY) VALUES (@p0, @p1, @p2)";
             Sql(share, bill, "wangwu", 300);

@@ -41,19 +41,6 @@ namespace BrateRex.Tests
             }
         }
 
-        // A flow of the form for the company; the checks the review step (2) runs are its REMARK.
-        static string NewFlow(string form, string company, string checks)
-        {
-            string flow = Sql("INSERT INTO oa_workflowname (FORMID, FORMNAME, FLOWNAME, FLOWTYPE, XGWENHAO, ALLOWACCESSCOMPANYID, WENHAO, BIANHAOJS, BIANHAOWS, COMPANYID)"
-                + " VALUES (@p0, @p0, @p0, '正常', '是', @p1, 'WK', 1, 4, @p1); SELECT LAST_INSERT_ID();", form, company).ToString();
-            const string step = "INSERT INTO lu_gn_st (GN_ST_EN, GN_ST_FL, GN_ST_ST_P, GN_NODE_ID, GN_ST_DE, GN_ST_NS, GN_ST_SO, GN_NX_ND, GN_ST_EAM, GN_AP_MD, VERSION, SYS_ID, REMARK)"
-                + " VALUES (@p0, @p1, @p2, @p2, @p3, @p4, @p2, @p5, '0,0', '', '1', @p6, @p7)";
-            Sql(step, form, flow, 1, "开始", "开始", "2,", company, null);
-            Sql(step, form, flow, 2, "审核", "审批", "3,", company, checks);
-            Sql(step, form, flow, 3, "结束", "结束", "", company, null);
-            return flow;
-        }
-
         static void Start(string form, string flow, string bill, string company)
         {
             Assert.True(new WorkFlowPublic().StartNewWorkFlow(form, flow, bill, company, "zhangsan", "张三", DateTime.Now, "", "zhangsan", "zhangsan"));
@@ -79,7 +66,7 @@ namespace BrateRex.Tests
         public void WorkOrderGoesThroughItsFlowAndItsHandlerRecordsTheReviewAndMovesItsStatus()
         {
             string company = NewKey("E"), bill = NewKey("WK");
-            string flow = NewFlow("PE_Workorder", company, "WK_UpdateSHUserTime");
+            string flow = Site.Flow("PE_Workorder", company, "WK_UpdateSHUserTime");
             var orders = new CM_PL_WK_Service();
             orders.Add(new CM_PL_WK { PL_WK_WN_P = bill, COMPANY_ID = company, PL_WK_DE = "1号给水泵检修", PL_WK_ST_NO = 1 });
             Start("PE_Workorder", flow, bill, company);
@@ -104,7 +91,7 @@ namespace BrateRex.Tests
         public void MaintenancePlanGoesThroughItsFlowAndItsHandlerMovesItsStatus()
         {
             string company = NewKey("E"), plan = NewKey("PM");
-            string flow = NewFlow("PE_PM", company, null);
+            string flow = Site.Flow("PE_PM", company, null);
             var plans = new CM_TA_PM_Service();
             plans.Add(new CM_TA_PM { TA_PM_NO_P = plan, COMPANYID = company, TA_PM_DE = "1号机组月度点检", TA_PM_ST_NO = 1 });
             Start("PE_PM", flow, plan, company);

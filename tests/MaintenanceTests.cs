@@ -38,19 +38,6 @@ namespace BrateRex.Tests
             }
         }
 
-        // A flow of the form for the company; the checks the review step (2) runs are its REMARK.
-        static string NewFlow(string form, string company, string checks)
-        {
-            string flow = Sql("INSERT INTO oa_workflowname (FORMID, FORMNAME, FLOWNAME, FLOWTYPE, XGWENHAO, ALLOWACCESSCOMPANYID, WENHAO, BIANHAOJS, BIANHAOWS, COMPANYID)"
-                + " VALUES (@p0, @p0, @p0, '正常', '是', @p1, 'WK', 1, 4, @p1); SELECT LAST_INSERT_ID();", form, company).ToString();
-            const string step = "INSERT INTO lu_gn_st (GN_ST_EN, GN_ST_FL, GN_ST_ST_P, GN_NODE_ID, GN_ST_DE, GN_ST_NS, GN_ST_SO, GN_NX_ND, GN_ST_EAM, GN_AP_MD, VERSION, SYS_ID, REMARK)"
-                + " VALUES (@p0, @p1, @p2, @p2, @p3, @p4, @p2, @p5, '0,0', '', '1', @p6, @p7)";
-            Sql(step, form, flow, 1, "开始", "开始", "2,", company, null);
-            Sql(step, form, flow, 2, "审核", "审批", "3,", company, checks);
-            Sql(step, form, flow, 3, "结束", "结束", "", company, null);
-            return flow;
-        }
-
         static void Start(string form, string flow, string bill, string company)
         {
             Assert.True(new WorkFlowPublic().StartNewWorkFlow(form, flow, bill, company, "zhangsan", "张三", DateTime.Now, "", "zhangsan", "zhangsan"));
@@ -67,7 +54,7 @@ namespace BrateRex.Tests
         public void PaymentOrderIsApprovedThroughItsFlowAndItsApprovalAndBankMessageAreSavedTogether()
         {
             string company = NewKey("F"), fee = NewKey("FK"), batch = NewKey("PB"), flowId = NewKey("BF");
-            string flow = NewFlow("FI_WF_ProPay", company, null);
+            string flow = Site.Flow("FI_WF_ProPay", company, null);
             Start("FI_WF_ProPay", flow, fee, company);
             var srv = new WorkFlowSrv();
             Assert.Equal("true", srv.ApproveAndRejectModle("zhangsan", "张三", "lisi", "李四", "FI_WF_ProPay", "2", fee, company, "请付款", 1, ""));

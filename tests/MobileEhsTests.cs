@@ -208,19 +208,6 @@ namespace BrateRex.Tests
             Assert.True(File.Exists(Path.Combine(ConfigurationManager.AppSettings["HDFileUrl"], file)));
         }
 
-        /// <summary>The company's flow of an entity: 开始 (1) -> 审核 (2) -> 结束 (3); its id.</summary>
-        static string Flow(string entity, string company)
-        {
-            string flow = Sql("INSERT INTO oa_workflowname (FORMID, FORMNAME, FLOWNAME, FLOWTYPE, XGWENHAO, ALLOWACCESSCOMPANYID, WENHAO, BIANHAOJS, BIANHAOWS, COMPANYID)"
-                + " VALUES (@p0, @p0, @p0, '正常', '是', @p1, 'HD', 1, 4, @p1); SELECT LAST_INSERT_ID();", entity, company).ToString();
-            const string step = "INSERT INTO lu_gn_st (GN_ST_EN, GN_ST_FL, GN_ST_ST_P, GN_NODE_ID, GN_ST_DE, GN_ST_NS, GN_ST_SO, GN_NX_ND, GN_ST_EAM, GN_AP_MD, VERSION, SYS_ID)"
-                + " VALUES (@p0, @p1, @p2, @p2, @p3, @p4, @p2, @p5, '0,0', '', '1', @p6)";
-            Sql(step, entity, flow, 1, "开始", "开始", "2,", company);
-            Sql(step, entity, flow, 2, "审核", "审批", "3,", company);
-            Sql(step, entity, flow, 3, "结束", "结束", "", company);
-            return flow;
-        }
-
         static string NodeOf(string entity, string bill, string company)
         {
             var wf = new BrateRex.Qx.Workflow.WorkFlowPublic();
@@ -231,7 +218,7 @@ namespace BrateRex.Tests
         [Fact]
         public void EHSMobile_ApproveAndRejectModle_moves_a_hidden_danger_report_and_its_status_on()
         {
-            string company = NewKey("C"), bill = NewKey("HD"), flow = Flow("HiddenDanger", company);
+            string company = NewKey("C"), bill = NewKey("HD"), flow = Site.Flow("HiddenDanger", company);
             Sql("INSERT INTO cm_pl_pjo (PL_WK_WN_P, COMPANY_ID, PL_WK_ST_NO, PL_WK_FC, DELETEFLAG) VALUES (@p0, @p1, 1, 'HiddenDanger', 0)", bill, company);
             Assert.True(new BrateRex.Qx.Workflow.WorkFlowPublic().StartNewWorkFlow("HiddenDanger", flow, bill, company, "zhangsan", "张三", DateTime.Now, "", "zhangsan", "zhangsan"));
 
@@ -250,7 +237,7 @@ namespace BrateRex.Tests
         {
             const string company = "SYTARA";
             string licence = NewKey("AP"), project = NewKey("XM");
-            string licenceFlow = Flow("VSM_SecurityLicense", company), projectFlow = Flow("VSM_Project", company);
+            string licenceFlow = Site.Flow("VSM_SecurityLicense", company), projectFlow = Site.Flow("VSM_Project", company);
             Sql("INSERT INTO c_application (AP_NO, AP_TYPE, AP_PROJECT, AP_COMPANY, DELETEFLAG) VALUES (@p0, 5, @p1, @p2, 0)", licence, project, company);
             Sql("INSERT INTO c_project (PROJECT_ID, COMPANY_ID, WORKFLOW_ID, PROJECT_STATUS) VALUES (@p0, @p1, @p2, '1')", project, company, projectFlow);
             var engine = new BrateRex.Qx.Workflow.WorkFlowPublic();

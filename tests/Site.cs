@@ -35,6 +35,20 @@ namespace BrateRex.Tests
             }
         }
 
+        /// <summary>A flow of the form for the company, 开始 (1) -> 审核 (2) -> 结束 (3), the checks the
+        /// review step runs in its REMARK; its id.</summary>
+        public static string Flow(string form, string company, string checks = null)
+        {
+            string flow = Sql("INSERT INTO oa_workflowname (FORMID, FORMNAME, FLOWNAME, FLOWTYPE, XGWENHAO, ALLOWACCESSCOMPANYID, WENHAO, BIANHAOJS, BIANHAOWS, COMPANYID)"
+                + " VALUES (@p0, @p0, @p0, '正常', '是', @p1, 'WF', 1, 4, @p1); SELECT LAST_INSERT_ID();", form, company).ToString();
+            const string step = "INSERT INTO lu_gn_st (GN_ST_EN, GN_ST_FL, GN_ST_ST_P, GN_NODE_ID, GN_ST_DE, GN_ST_NS, GN_ST_SO, GN_NX_ND, GN_ST_EAM, GN_AP_MD, VERSION, SYS_ID, REMARK)"
+                + " VALUES (@p0, @p1, @p2, @p2, @p3, @p4, @p2, @p5, '0,0', '', '1', @p6, @p7)";
+            Sql(step, form, flow, 1, "开始", "开始", "2,", company, null);
+            Sql(step, form, flow, 2, "审核", "审批", "3,", company, checks);
+            Sql(step, form, flow, 3, "结束", "结束", "", company, null);
+            return flow;
+        }
+
         /// <summary>What a web method or handler writes to its response, called as the request to page
         /// with the query (Response.End included).</summary>
         public static string Answer(string page, string query, Action<HttpContext> call)
