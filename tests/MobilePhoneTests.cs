@@ -188,5 +188,75 @@ namespace BrateRex.Tests
             Assert.Equal("正常结束@3", State("PE_OperTicket", op, company));
             Assert.Equal(3, new OP_OP_TK_Service().GetOne(t => t.OP_OP_ID == op).OP_ST_ID);
         }
+
+        /// <summary>Permits of the company's PE_Permit flow, each started by u1 and sent on to the user at 执行 (2).</summary>
+        static void PermitsWaitingFor(string user, string company, int count)
+        {
+            LoginInfo.CompanyCode = company;
+            LoginInfo.UserId = "u1";
+            Flow(company, "PE_Permit");
+            for (int i = 0; i < count; i++)
+            {
+                string no = Key("PE");
+                new SA_WO_SD_Service().Add(new SA_WO_SD { WO_SD_NO_P = no, COMPANY_ID = company, WO_SD_ST_NO = 1, WO_SD_DE = "检修一号泵", DELETEFLAG = 0 });
+                WFHelper.StartNew("PE_Permit", no, true, company, "u1", "张三", "检修一号泵");
+                Assert.Equal("true", new WorkFlowSrv().ApproveAndRejectModle("u1", "张三", user, "李四", "PE_Permit", "2", no, company, "同意", 1, ""));
+            }
+        }
+
+        // The phone's task count (web/PhonegapWebService.asmx GetUserWorkFlowCount) is the number of
+        // the user's waiting tasks, not the number of pages they fill.
+        [Fact]
+        public void PhonegapWebService_GetUserWorkFlowCount_counts_the_user_s_waiting_tasks()
+        {
+            string user = Key("U"), company = Key("C");
+            PermitsWaitingFor(user, company, 3);
+            Assert.Equal("cb\"3\"", Site.Answer("PhonegapWebService.asmx", "callback=cb", c => new PhonegapWebService().GetUserWorkFlowCount(user, company)));
+        }
+
+        // The waiting tasks counted per form of a module (web/Module/Patrol/WebService/WorkflowWebService.asmx
+        // GetTasksCountGroup, MODULE_ID Safety: the forms whose type is of that module).
+        [Fact]
+        public void WorkflowWebService_GetTasksCountGroup_counts_a_module_s_forms()
+        {
+            string user = Key("U"), company = Key("C");
+            PermitsWaitingFor(user, company, 2);
+            string answer = Site.Answer("Module/Patrol/WebService/WorkflowWebService.asmx", "callback=cb", c => new BrateRex.Qx.Module.Patrol.WebService.WorkflowWebService().GetTasksCountGroup(user, "Safety"));
+            Assert.Contains("{\"ENTITYID\":\"PE_Permit\",\"COUNT\":2}", answer);
+            Assert.DoesNotContain("PE_OperTicket", answer); // a form of no Safety type
+        }
+
+        // An isolation certificate's points downloaded to the phone (web/PhonegapWebService.asmx
+        // downloadLK_IC_IS) by a user the certificate's flow names.
+        [Fact]
+        public void PhonegapWebService_downloadLK_IC_IS_lists_the_certificate_s_points()
+        {
+            string company = Key("C"), ic = Key("IC");
+            Site.Sql("INSERT INTO sa_sa_ic (SA_IC_NO_P, COMPANY_ID, SA_IC_ST, DELETEFLAG) VALUES (@p0, @p1, 1, 0)", ic, company);
+            Site.Sql("INSERT INTO wf_approve (FORMID, AD_BI_NO, APPUSERID) VALUES ('PE_IsoCert', @p0, 'u2')", ic);
+            foreach (string point in new[] { ic + "-1", ic + "-2" })
+            {
+                Site.Sql("INSERT INTO sa_is_po (IS_PO_NO_P, COMPANY_ID, DELETEFLAG) VALUES (@p0, @p1, 0)", point, company);
+                Site.Sql("INSERT INTO lk_ic_is (IC_IS_IC_NO, IC_IS_PO_NO, DELETEFLAG) VALUES (@p0, @p1, 0)", ic, point);
+            }
+            string answer = Site.Answer("PhonegapWebService.asmx", "callback=cb", c => new PhonegapWebService().downloadLK_IC_IS(ic, company, "u2", "0"));
+            Assert.Contains("\"IC_IS_PO_NO\":\"" + ic + "-1\"", answer);
+            Assert.Contains("\"IC_IS_PO_NO\":\"" + ic + "-2\"", answer);
+        }
+
+        // A piece of equipment found by its chip (web/PhonegapWebService.asmx GetEQ_PhoneInfo) with
+        // the permits that name it (WO_SD_EQ_NO, as the phone and the diagram tool write it).
+        [Fact]
+        public void PhonegapWebService_GetEQ_PhoneInfo_lists_the_permits_on_the_equipment()
+        {
+            string company = Key("C"), eq = Key("EQ"), chip = Key("NFC");
+            Site.Sql("INSERT INTO cm_eq_ma (EQ_MA_NO_P, COMPANY_ID, EQ_NFC, EQ_MA_DE) VALUES (@p0, @p1, @p2, '一号泵')", eq, company, chip);
+            var permits = new[] { Key("PE"), Key("PE") };
+            foreach (string no in permits)
+                new SA_WO_SD_Service().Add(new SA_WO_SD { WO_SD_NO_P = no, COMPANY_ID = company, WO_SD_ST_NO = 1, WO_SD_EQ_NO = eq, DELETEFLAG = 0 });
+            string answer = Site.Answer("PhonegapWebService.asmx", "callback=cb", c => new PhonegapWebService().GetEQ_PhoneInfo(chip, company));
+            Assert.Contains(permits[0], answer);
+            Assert.Contains(permits[1], answer);
+        }
     }
 }

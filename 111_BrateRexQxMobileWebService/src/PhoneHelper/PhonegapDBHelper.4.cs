@@ -263,7 +263,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             int TOtal = 0;
             // Only the out total is used; the returned page is not. StType "5" and page 0 of size
             // 10 are passed as given, and the count does not depend on them.
-            IList<BrateRex.Qx.Workflow.Domain.OA_ADDWORKFLOW> CC = _wfPubClass.GetUserAddWorkFlowList(Account, fbjbrentityids, "", null, "", sqlsss, null, null, StType, PageSize, PageIndex, ref PageCount, ref TOtal);
+            IList<BrateRex.Qx.Workflow.Domain.OA_ADDWORKFLOW> CC = _wfPubClass.GetUserAddWorkFlowList(Account, fbjbrentityids, "", null, "", sqlsss, null, null, StType, PageSize, PageIndex, ref TOtal, ref PageCount);
             int GetTotal = TOtal;
             Count = GetTotal.ToString();
             // Returns the total as a string, for example 7 becomes "7", serialized with ToJson2.

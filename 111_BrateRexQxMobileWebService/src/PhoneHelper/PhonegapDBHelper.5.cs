@@ -93,7 +93,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                     lstLK_IS_IC = LK_IC_IS_Ser.GetList(o => o.IC_IS_IC_NO == IC_Code, null, 10, oderby);
                 }
 
-                return ToJson(GetList_Phone_LK_IC_IS(IC_Code, Company_Id, DLOrLook, (IList<LK_IC_IS>)null, (IList<SA_WO_SD>)null, (string)null, (string)null));
+                return ToJson(GetList_Phone_LK_IC_IS(IC_Code, Company_Id, DLOrLook, lstLK_IS_IC, (IList<SA_WO_SD>)null, (string)null, (string)null));
             }
             else
             {

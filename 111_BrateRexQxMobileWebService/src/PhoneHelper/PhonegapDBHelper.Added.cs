@@ -27,7 +27,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 
         /// <summary>
         /// The equipment with chip EQ_NFC of the company and the permits and isolation certificates
-        /// on it (SA_WO_SD.WO_SD_EQ, SA_SA_IC.SA_IC_EQ); scan tickets name no equipment, so that list
+        /// on it (SA_WO_SD.WO_SD_EQ_NO, SA_SA_IC.SA_IC_EQ); scan tickets name no equipment, so that list
         /// stays empty. "" when no equipment has the chip.
         /// </summary>
         public string GetPhoneEntity(string EQ_NFC, string COMPANY_ID)
@@ -36,7 +36,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             if (eq == null) return "";
             var entity = new PhoneEntity();
             entity._CM_EQ_MA = new PhoneCM_EQ_MA { EQ_MA_NO_P = eq.EQ_MA_NO_P, EQ_MA_DE = eq.EQ_MA_DE, EQ_MA_LV = eq.EQ_MA_LV, EQ_MA_NP = eq.EQ_MA_NP, EQ_MA_ID = eq.EQ_MA_ID };
-            entity._ListPhone_SA_WO_SD = new BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service().GetList(o => o.WO_SD_EQ == eq.EQ_MA_NO_P, null, 10, null).Select(o => GetPhone_SA_WO_SD(o)).ToList();
+            entity._ListPhone_SA_WO_SD = new BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service().GetList(o => o.WO_SD_EQ_NO == eq.EQ_MA_NO_P, null, 10, null).Select(o => GetPhone_SA_WO_SD(o)).ToList();
             entity._ListPhone_SA_SA_IC = new BrateRex.Qx.IsoCert.Service.SA_SA_IC_Service().GetList(o => o.SA_IC_EQ == eq.EQ_MA_NO_P, null, 10, null).Select(o => GetPhone_SA_SA_IC(o)).ToList();
             entity._ListPhone_SA_SN_TT = new BrateRex.Qx.Scantion.Service.SA_SN_TT_Service().GetList(o => o.SN_TT_EQ == eq.EQ_MA_NO_P, null, 10, null).Select(o => GetPhone_SA_SN_TT(o, "0")).ToList();
             return ToJson2(entity);
