@@ -31073,3 +31073,10 @@ CREATE TABLE train_course (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KEY (I
 CREATE TABLE wf_projectmodule (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KEY (ID));
 CREATE TABLE wk_yq_log (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KEY (ID));
 CREATE TABLE yt_redoc_type (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KEY (ID));
+
+-- 092 security / 072 OA MySQL DALs (issue 27): Oracle's RAWTOHEX (the hexadecimal text of a value's bytes),
+-- which 092 MySQLDAL's T_ACCOUNTDAL.GetUserPwdByAccount applies to t_account.ACCOUNT_PWD. Every other table
+-- and column that 092's MySQLDAL and 072's DAL/MySql name stands above (t_account, t_account_group, t_group,
+-- t_secobjs, t_sectypes, t_sectypegroup, t_wo_bm, c_webconfig, c_user, lu_us_de; Address, Attend_Leave,
+-- Calendar, Email, Attachment).
+CREATE FUNCTION RAWTOHEX(r LONGBLOB) RETURNS LONGTEXT DETERMINISTIC NO SQL RETURN HEX(r);
