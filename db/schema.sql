@@ -31073,3 +31073,9 @@ CREATE TABLE train_course (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KEY (I
 CREATE TABLE wf_projectmodule (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KEY (ID));
 CREATE TABLE wk_yq_log (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KEY (ID));
 CREATE TABLE yt_redoc_type (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KEY (ID));
+
+-- Maximo/JALRIVO syncs (issue 28): the isolation certificate numbers of company JALRIVO, under which
+-- 053's SynchroAppServiceJALRIVO.GetSA_WO_SDMain files each work ticket from JALRIVO's Maximo as a
+-- permit with a new certificate.
+INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES
+  ('Q_Root_SA_SA_IC', 'JALRIVO', 1, 'IC', '', NOW(), 0);

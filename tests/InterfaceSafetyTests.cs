@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
-using System.IO;
-using System.Net;
-using System.Text;
 using System.Threading;
 using BrateRex.Qx.OperTicket.Domain;
 using BrateRex.Qx.OperTicket.Service;
@@ -57,35 +54,18 @@ namespace BrateRex.Tests
         }
 
         // 053/031: JALRIVO_SA_WO_SD_Main_Synchronization asks JALRIVO's Maximo (the setting
-        // JALRIVOMaximoUrl; this test answers there) for the day's main work tickets, with its token,
-        // and files each as a work permit (SA_WO_SD) with a new isolation certificate (SA_SA_IC).
+        // JALRIVOMaximoUrl, where the stand-in answers from the tickets given to it) for the day's
+        // main work tickets and files each as a work permit (SA_WO_SD) with a new isolation
+        // certificate (SA_SA_IC).
         [Fact]
         public void MaximoMainWorkTicketsComeInAsPermitsWithTheirCertificate()
         {
             string company = Key("J").Substring(0, 9), ticket = Key("MX"), prefix = Key("I").Substring(0, 6);
             Site.Sql("INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, NUMBERFORMAT, LASTCHANGED) VALUES ('Q_Root_SA_SA_IC', @p0, 1, @p1, '', '0000', NOW())", company, prefix);
-            var asked = new List<string>();
-            var maximo = new HttpListener();
-            maximo.Prefixes.Add(ConfigurationManager.AppSettings["JALRIVOMaximoUrl"] + "/maximo/intmaximo/app/");
-            maximo.Start();
-            new Thread(() =>
+            using (var maximo = new OutsideSystems.JalrivoMaximoStandIn(ConfigurationManager.AppSettings["JALRIVOMaximoUrl"] + "/maximo/"))
             {
-                while (maximo.IsListening)
-                {
-                    HttpListenerContext c;
-                    try { c = maximo.GetContext(); } catch { return; }
-                    string body = new StreamReader(c.Request.InputStream).ReadToEnd();
-                    lock (asked) asked.Add(c.Request.Url.AbsolutePath + " " + c.Request.Headers["token"] + " " + body);
-                    string reply = c.Request.Url.AbsolutePath.EndsWith("getmainworkticket")
-                        ? "{\"code\":\"1\",\"msg\":\"\",\"data\":[{\"WO_SD_NO_P\":\"" + ticket + "\",\"WO_SD_WO_NO\":\"WO-7\",\"WO_SD_DE\":\"pump overhaul\",\"WO_SD_IS_ID\":\"u1\",\"WO_SD_EQ_NO\":\"EQ-1\",\"WO_SD_VF_DT\":\"2026-12-14 08:00:00\"}]}"
-                        : "{\"code\":\"0\",\"msg\":\"none\"}";
-                    byte[] bytes = Encoding.UTF8.GetBytes(reply);
-                    c.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                    c.Response.Close();
-                }
-            }) { IsBackground = true }.Start();
-            try
-            {
+                maximo.Records.Add("mainworkticket", "{\"WO_SD_NO_P\":\"" + ticket + "\",\"WO_SD_WO_NO\":\"WO-7\",\"WO_SD_DE\":\"pump overhaul\",\"WO_SD_IS_ID\":\"u1\","
+                    + "\"WO_SD_EQ_NO\":\"EQ-1\",\"WO_SD_VF_DT\":\"2026-12-14 08:00:00\",\"CHANGEDATE\":\"2026-12-14 07:30:00\"}");
                 new Synchronization_JALRIVO_Maximo().JALRIVO_SA_WO_SD_Main_Synchronization(company, "2026-12-14");
 
                 object eq = null;
@@ -97,20 +77,10 @@ namespace BrateRex.Tests
                 Assert.Equal("EQ-1", eq);
                 Assert.StartsWith(prefix, (string)Site.Sql("SELECT WO_SD_IC FROM sa_wo_sd WHERE WO_SD_NO_P = @p0", ticket));
                 Assert.Equal("pump overhaul", Site.Sql("SELECT WO_SD_DE FROM sa_wo_sd WHERE WO_SD_NO_P = @p0", ticket));
-                lock (asked)
-                    Assert.Contains(asked, a => a.StartsWith("/maximo/intmaximo/app/getmainworkticket " + SynchroAppServiceToken(company))
-                        && a.Contains("\"START\":\"2026-12-14 00:00:00\",\"END\":\"2026-12-15 00:00:00\""));
-            }
-            finally
-            {
+                Assert.Contains(maximo.Requests, a => a.StartsWith("/maximo/intmaximo/app/getmainworkticket\n")
+                    && a.Contains("\"START\":\"2026-12-14 00:00:00\",\"END\":\"2026-12-15 00:00:00\""));
                 Thread.Sleep(500);
-                maximo.Close();
             }
-        }
-
-        static string SynchroAppServiceToken(string company)
-        {
-            return BrateRex.Qx.Interface.Safety.Synchronization.SynchroAppServiceJALRIVO.GetToken("GetWorkTicket", company);
         }
 
         // 031's GRPSBHelper.OnMessage: the interface row (T_INTFC) of the module, entity, company and

@@ -131,23 +131,18 @@ namespace BrateRex.Tests
 
         // The job of the synchronisation web service (web/Interface/Synchronization.asmx): the
         // people of a plant are read from the EAM (its QUERYPERSON query through Maximo's common
-        // service) and written into C_USER.
+        // service, answered by the stand-in from the person records given to it) and written into C_USER.
         [Fact]
         public void PersonSyncWritesTheEamPeopleIntoCUser()
         {
             string key = Guid.NewGuid().ToString("N").Substring(0, 8);
             string code = "MXP" + key;
-            string persons = "<result><resultdata><totalcount>1</totalcount><data><persons><person>"
-                + "<personid>" + code + "</personid><displayname>Name" + key + "</displayname><postname>op</postname>"
-                + "<departnum>D1</departnum><departname>Ops</departname><phone>123</phone><status>活动</status>"
-                + "</person></persons></data></resultdata></result>";
-            string envelope = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
-                + "<queryResponse xmlns=\"http://mam-vendor.example/mam/webservice/common/service/commonservice\"><out>"
-                + System.Security.SecurityElement.Escape(persons) + "</out></queryResponse></soap:Body></soap:Envelope>";
             try
             {
-                using (var maximo = new OutsideSystems.HttpStandIn("http://127.0.0.1:8190/maximo/", r => envelope))
+                using (var maximo = new OutsideSystems.MaximoStandIn(ConfigurationManager.AppSettings["MaximoWebService"]))
                 {
+                    maximo.Records.Add("person", "{\"siteid\":\"GXHZ000\",\"personid\":\"" + code + "\",\"displayname\":\"Name" + key + "\",\"postname\":\"op\","
+                        + "\"departnum\":\"D1\",\"departname\":\"Ops\",\"teamnum\":\"\",\"teamname\":\"\",\"phone\":\"123\",\"status\":\"活动\"}");
                     new Synchronization().ZALTAZO_CUSER_Synchronization(1, 10, "CRPHZ", "2026-01-05");
                     object name = null;
                     for (int i = 0; i < 100 && name == null; i++)
@@ -156,9 +151,6 @@ namespace BrateRex.Tests
                         name = Scalar("SELECT US_NAME FROM c_user WHERE US_CODE = @p0 AND US_COMPANY = 'CRPHZ' AND DELETEFLAG = 0", code);
                     }
                     Assert.Equal("Name" + key, name);
-                    string got;
-                    Assert.True(maximo.Requests.TryDequeue(out got));
-                    Assert.Contains("QUERYPERSON", got);
                 }
             }
             finally

@@ -24,7 +24,7 @@ namespace OutsideSystems
             // 004's APIClient reads the gateway's address from this file beside the site's assembly.
             string sms = (string)XDocument.Load(Path.Combine(web, "bin", "BrateRex.Qx.Safety.Web.config")).Root.Attribute("value");
             var started = new List<IDisposable>();
-            Start(started, "Maximo/EAM", () => new MaximoStandIn(Prefix(settings["MaximoWebService"]), Path.Combine(records, "maximo.log")));
+            Start(started, "Maximo/EAM", () => new MaximoStandIn(Prefix(settings["MaximoWebService"]), Path.Combine(records, "maximo.log"), Path.Combine(records, "maximo")));
             Start(started, "SMS gateway", () => new SmsGatewayStandIn(Prefix(sms), 0, Path.Combine(records, "sms.log")));
             Start(started, "Hikvision", () => new HikvisionStandIn(IPAddress.Parse(settings["HKWS_ip"]), int.Parse(settings["HKWS_port"]),
                 "{\"code\":\"0\",\"msg\":\"success\"}", Path.Combine(records, "hikvision.log")));
@@ -33,6 +33,7 @@ namespace OutsideSystems
             Start(started, "SKDB", () => new SkdbServer.SkdbStandIn(9090, "<user>", "<password>") { RecordFile = Path.Combine(records, "skdb.log") });
             // 090's SL_SAP_Helper asks SAP for the work tickets changed in a time window.
             Start(started, "SAP", () => new SapStandIn(Prefix(settings["SAPWebService"]), Path.Combine(records, "sap.log")));
+            Start(started, "JALRIVO Maximo", () => new JalrivoMaximoStandIn(settings["JALRIVOMaximoUrl"] + "/maximo/", Path.Combine(records, "jalrivo.log"), Path.Combine(records, "jalrivo")));
             Console.WriteLine("Recording into " + records);
             Thread.Sleep(Timeout.Infinite);
         }

@@ -3,15 +3,20 @@
 // line each in that file) and answers as the system does, with what its callers read.
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Security;
 using System.Net.Sockets;
+using System.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
+using System.Xml.Linq;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace OutsideSystems
 {
@@ -86,22 +91,116 @@ namespace OutsideSystems
     }
 
     /// <summary>
-    /// Maximo/EAM and the plants' systems (setting MaximoWebService and those beside it): SOAP calls
-    /// are answered in their own namespace with an empty query result in &lt;out&gt; (no records), other
-    /// calls (the permit log, REST posts) with {"result":"ok"}; its HELLO connection test with Hello.
+    /// Maximo/EAM and the plants' systems (setting MaximoWebService and those beside it), answering
+    /// from its records (Records: kinds named as the callers name the records, e.g. person, user,
+    /// location, workorder, CM_PL_WK). The common service's query (its &lt;servicename&gt; QUERYPERSON,
+    /// QUERYLOCATION, ... names the kind, QUERYWTICKET woticket) answers in &lt;out&gt; the records that
+    /// its filters select, a page of them (pagesize, pagenum from 1), as
+    /// result/resultdata/data/&lt;kind&gt;s/&lt;kind&gt; with their total; the plants' getWorkorderList
+    /// answers in &lt;return&gt; its page (pageIndex from 0) of CM_PL_WK records and CM_PL_WK_COUNT. A
+    /// record's fields become its child elements (an object or array nests). Other SOAP calls get an
+    /// empty query result, the EAM's HELLO (connection test) Hello, other calls (the permit log,
+    /// REST posts) {"result":"ok"}.
     /// </summary>
     public class MaximoStandIn : HttpStandIn
     {
-        public MaximoStandIn(string prefix, string recordFile = null) : base(prefix, Answer, recordFile) { }
+        public readonly RecordStore Records;
 
-        static string Answer(string got)
+        public MaximoStandIn(string prefix, string recordFile = null, string recordFolder = null) : this(prefix, new RecordStore(recordFolder), recordFile) { }
+
+        MaximoStandIn(string prefix, RecordStore records, string recordFile) : base(prefix, got => Answer(records, got), recordFile) { Records = records; }
+
+        // getWorkorderList's filters: each argument and the CM_PL_WK field it selects on.
+        static readonly string[,] WorkOrderFilters = { { "companyId", "COMPANY_ID" }, { "wonum", "PL_WK_WN_P" }, { "createId", "PL_WK_ST_RE_ID" },
+            { "workType", "PL_WK_TE" }, { "leadId", "PL_WK_DO" }, { "startDate", "PL_WK_ST_RE_TI" }, { "endDate", "PL_WK_ST_RE_TI" } };
+
+        static string Answer(RecordStore records, string got)
         {
             string ns, op = Operation(got, out ns);
             if (op == null)
+            {
+                records.Posted(got);
                 return "{\"result\":\"ok\"}";
+            }
             if (op == "helloHellWorld") // the EAM's HELLO (connection test) answers in <return>
                 return SoapReply(op, ns, "<return>Hello</return>");
-            return SoapReply(op, ns, "<out>" + System.Security.SecurityElement.Escape("<result><resultdata><totalcount>0</totalcount></resultdata></result>") + "</out>");
+            try
+            {
+                var call = XElement.Parse(got.Substring(got.IndexOf('\n') + 1)).Descendants().First(e => e.Name.LocalName == op);
+                Func<string, string> arg = name => call.Elements().Where(e => e.Name.LocalName == name).Select(e => e.Value).FirstOrDefault() ?? "";
+                if (op == "getWorkorderList")
+                {
+                    var orders = records.Get("CM_PL_WK").Where(r => Enumerable.Range(0, WorkOrderFilters.GetLength(0))
+                        .All(i => Holds(r, WorkOrderFilters[i, 1], Compare(WorkOrderFilters[i, 0]), arg(WorkOrderFilters[i, 0])))).ToList();
+                    int index = Number(arg("pageIndex")), size = Number(arg("pageSize"));
+                    return SoapReply(op, ns, "<return>" + SecurityElement.Escape("<root>" + Xml(Page(orders, index * size, size), "CM_PL_WK")
+                        + "<CM_PL_WK_COUNT>" + orders.Count + "</CM_PL_WK_COUNT></root>") + "</return>");
+                }
+                string result = "<result><resultdata><totalcount>0</totalcount></resultdata></result>";
+                if (op == "query")
+                {
+                    var query = XElement.Parse(arg("in0"));
+                    string service = (string)query.Element("servicename") ?? "", kind = service == "QUERYWTICKET" ? "woticket" : service.Replace("QUERY", "").ToLower();
+                    var paging = new[] { "servicename", "partnerid", "sign", "pagesize", "pagenum" };
+                    var filters = query.Elements().Where(e => !paging.Contains(e.Name.LocalName)).ToList();
+                    var found = records.Get(kind).Where(r => filters.All(f => Holds(r, Field(f.Name.LocalName), Compare(f.Name.LocalName), f.Value))).ToList();
+                    int size = Number((string)query.Element("pagesize")), page = Math.Max(1, Number((string)query.Element("pagenum")));
+                    result = "<result><resultdata><totalcount>" + found.Count + "</totalcount><pagesize>" + size + "</pagesize><currentpage>" + page + "</currentpage>"
+                        + "<data><" + kind + "s>" + Xml(Page(found, (page - 1) * size, size), kind) + "</" + kind + "s></data></resultdata></result>";
+                }
+                return SoapReply(op, ns, "<out>" + SecurityElement.Escape(result) + "</out>");
+            }
+            catch (Exception ex) // records or a request it cannot read
+            {
+                return "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><soap:Fault>"
+                    + "<faultcode>soap:Server</faultcode><faultstring>" + SecurityElement.Escape(ex.Message) + "</faultstring></soap:Fault></soap:Body></soap:Envelope>";
+            }
+        }
+
+        /// <summary>How a filter compares its field: from its start date (start..., ...date: 1), up to its
+        /// end date (end...: -1), else equal (0).</summary>
+        static int Compare(string filter)
+        {
+            return filter.StartsWith("start") ? 1 : filter.StartsWith("end") ? -1 : filter.EndsWith("date") ? 1 : 0;
+        }
+
+        /// <summary>The field a query's filter selects on: its name without start/end.</summary>
+        static string Field(string filter)
+        {
+            return filter.StartsWith("start") ? filter.Substring(5) : filter.StartsWith("end") ? filter.Substring(3) : filter;
+        }
+
+        /// <summary>Whether a filter keeps the record: an empty filter, or a record without the field,
+        /// is kept; dates compare as dates (an end date without a time takes in its whole day).</summary>
+        public static bool Holds(JObject record, string field, int compare, string value)
+        {
+            var have = record[field] as JValue;
+            if (value == "" || have == null || have.Value == null)
+                return true;
+            string text = have.Type == JTokenType.Date ? ((DateTime)have).ToString("s") : (string)have;
+            DateTime at, from;
+            if (compare == 0)
+                return text == value;
+            if (!DateTime.TryParse(text, out at) || !DateTime.TryParse(value, out from))
+                return true;
+            return compare > 0 ? at >= from : at <= (value.Trim().Length <= 10 ? from.AddDays(1).AddTicks(-1) : from);
+        }
+
+        static int Number(string text)
+        {
+            int n;
+            return int.TryParse(text, out n) ? n : 0;
+        }
+
+        static IEnumerable<JObject> Page(List<JObject> found, int skip, int size)
+        {
+            return size > 0 ? found.Skip(skip).Take(size) : found;
+        }
+
+        /// <summary>The records as elements of the given name, each field a child element.</summary>
+        static string Xml(IEnumerable<JObject> found, string name)
+        {
+            return string.Concat(found.Select(r => JsonConvert.DeserializeXNode(r.ToString(), name).ToString(SaveOptions.DisableFormatting)));
         }
     }
 
