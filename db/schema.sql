@@ -31080,3 +31080,8 @@ CREATE TABLE yt_redoc_type (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KEY (
 -- t_secobjs, t_sectypes, t_sectypegroup, t_wo_bm, c_webconfig, c_user, lu_us_de; Address, Attend_Leave,
 -- Calendar, Email, Attachment).
 CREATE FUNCTION RAWTOHEX(r LONGBLOB) RETURNS LONGTEXT DETERMINISTIC NO SQL RETURN HEX(r);
+-- Maximo/JALRIVO syncs (issue 28): the isolation certificate numbers of company JALRIVO, under which
+-- 053's SynchroAppServiceJALRIVO.GetSA_WO_SDMain files each work ticket from JALRIVO's Maximo as a
+-- permit with a new certificate.
+INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES
+  ('Q_Root_SA_SA_IC', 'JALRIVO', 1, 'IC', '', NOW(), 0);
