@@ -9,6 +9,9 @@ ROOT=$(cd "$(dirname "$0")" && pwd)
 VAR=${BRATEREX_VAR:-/tmp/braterex}
 export BRATEREX_VAR=$VAR MONO_IOMAP=all
 mkdir -p "$VAR/nginx"
+# 090's PRIVITIA client logs each call into <PRIVITIA_Path><call>/, folders it does not make.
+PRIVITIA_LOG=$(sed -n 's/.*key="PRIVITIA_Path" value="\([^"]*\)".*/\1/p' "$ROOT/web/web.config")
+mkdir -p "$PRIVITIA_LOG"{PostDepart,PostUser,PostAJH_Area,PostPermit,Error}
 [ "${1:-}" = --no-build ] || dotnet build "$ROOT/BrateRex.csproj" -v:q -nologo -clp:ErrorsOnly
 "$ROOT/db/db.sh" start
 cat > "$VAR/nginx/nginx.conf" <<CONF

@@ -5,6 +5,9 @@ set -eu
 ROOT=$(cd "$(dirname "$0")" && pwd)
 cd "$ROOT"
 export MONO_IOMAP=all
+# 090's PRIVITIA client logs each call into <PRIVITIA_Path><call>/, folders it does not make.
+PRIVITIA_LOG=$(sed -n 's/.*key="PRIVITIA_Path" value="\([^"]*\)".*/\1/p' "$ROOT/web/web.config")
+mkdir -p "$PRIVITIA_LOG"{PostDepart,PostUser,PostAJH_Area,PostPermit,Error}
 dotnet build BrateRex.sln -v:q -nologo -clp:ErrorsOnly
 PACKAGES=$(dotnet nuget locals global-packages --list | sed 's/^[^:]*: *//')
 trap 'db/db.sh stop' EXIT

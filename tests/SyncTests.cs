@@ -11,7 +11,8 @@ namespace BrateRex.Tests
     /// <summary>
     /// 101's synchronisation from the group's views, and the outside systems the program sends to:
     /// 004's SMS gateway client (APIClient, its address in BrateRex.Qx.Safety.Web.config beside the
-    /// assembly: 127.0.0.1:8191) and 035's Hikvision platform client (HKWS_ip/HKWS_port). Each
+    /// assembly: 127.0.0.1:8191), 035's Hikvision platform client (HKWS_ip/HKWS_port) and 090's
+    /// PRIVITIA client (PRIVITIA_Url). Each
     /// gateway test runs the other side's stand-in (stubs/OutsideSystems) at its address, which
     /// records what it got and answers as that system does.
     /// </summary>
@@ -113,6 +114,22 @@ namespace BrateRex.Tests
                 string got;
                 Assert.True(platform.Requests.TryDequeue(out got));
                 Assert.Equal("POST /artemis/api/visitor/v1/privilege/group HTTP/1.1\nstandin-key\n{\"pageNo\": \"3\",\"pageSize\": \"20\"}", got);
+            }
+        }
+        // The job of each 090 sync service's test (SafetyEQ_Synchronization.Test, here through
+        // web/Interface/Synchronization.asmx): 090's PRIVITIA client asks the platform at PRIVITIA_Url
+        // for a token and posts its test department with it, which the platform then holds.
+        [Fact]
+        public void SyncServiceTestPostsItsDepartmentToPrivitia()
+        {
+            string url = System.Configuration.ConfigurationManager.AppSettings["PRIVITIA_Url"];
+            using (var privitia = new OutsideSystems.PrivitiaStandIn(OutsideSystems.Program.Prefix(url), null))
+            {
+                Assert.Equal("正常", new BrateRex.Qx.SafetyMaximo.Interface.Synchronization().test(""));
+                var department = Assert.Single(privitia.Held("department"));
+                Assert.Equal("YSJ_1", (string)department["departnum"]);
+                Assert.Equal("测试E_a_1", (string)department["name"]);
+                Assert.Equal(2, privitia.Requests.Count);
             }
         }
     }

@@ -33,6 +33,7 @@ namespace OutsideSystems
             Start(started, "SKDB", () => new SkdbServer.SkdbStandIn(9090, "<user>", "<password>") { RecordFile = Path.Combine(records, "skdb.log") });
             // 090's SL_SAP_Helper asks SAP for the work tickets changed in a time window.
             Start(started, "SAP", () => new SapStandIn(Prefix(settings["SAPWebService"]), Path.Combine(records, "sap.log")));
+            Start(started, "PRIVITIA", () => new PrivitiaStandIn(Prefix(settings["PRIVITIA_Url"]), Path.Combine(records, "privitia"), Path.Combine(records, "privitia.log")));
             Console.WriteLine("Recording into " + records);
             Thread.Sleep(Timeout.Infinite);
         }
