@@ -34,6 +34,7 @@ namespace OutsideSystems
             // 090's SL_SAP_Helper asks SAP for the work tickets changed in a time window.
             Start(started, "SAP", () => new SapStandIn(Prefix(settings["SAPWebService"]), Path.Combine(records, "sap.log")));
             Start(started, "JALRIVO Maximo", () => new JalrivoMaximoStandIn(settings["JALRIVOMaximoUrl"] + "/maximo/", Path.Combine(records, "jalrivo.log"), Path.Combine(records, "jalrivo")));
+            Start(started, "PRIVITIA", () => new PrivitiaStandIn(Prefix(settings["PRIVITIA_Url"]), Path.Combine(records, "privitia"), Path.Combine(records, "privitia.log")));
             Console.WriteLine("Recording into " + records);
             Thread.Sleep(Timeout.Infinite);
         }
