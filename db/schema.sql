@@ -31073,3 +31073,10 @@ CREATE TABLE train_course (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KEY (I
 CREATE TABLE wf_projectmodule (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KEY (ID));
 CREATE TABLE wk_yq_log (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KEY (ID));
 CREATE TABLE yt_redoc_type (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KEY (ID));
+
+-- Hikvision/SKDB syncs (issue 28): TimerService's door-event sync (042's EHSAppServiceHKWS.AddOP_AS_CD_ONE)
+-- numbers each event it stores in op_as_cd_one with Q_Root_OP_AS_CD_ONE of the company (C01, the Company_ID
+-- setting); without a counter every event gets the same empty number. SynchronizationHN's history, snapshot
+-- and calculate syncs write no table (they print what they read).
+INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES
+  ('Q_Root_OP_AS_CD_ONE', 'C01', 1, 'MJ', '', NOW(), 0);

@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Threading;
 using System.Web;
 using BrateRex.Qx.GalsaVel.Application.Dto;
@@ -52,6 +53,48 @@ namespace BrateRex.Tests
             Assert.Single(mine);
             Assert.Equal("2", (string)mine[0]["OPERATENO"]);
             Assert.Equal("G1", (string)mine[0]["GID"]);
+        }
+
+        // TimerService's door-event sync (AddOP_AS_CD_ONEThread, through 042's EHSAppServiceHKWS and 035's
+        // HKWS_Helper): the events of the last ten minutes that the Hikvision platform holds (its stand-in at
+        // HKWS_ip/HKWS_port) are stored in OP_AS_CD_ONE under the company's record numbers; an older one is not.
+        [Fact]
+        public void TimerServiceStoresThePlatformsDoorEventsOfTheLastTenMinutes()
+        {
+            string k = Key(), company = "H" + k.Substring(0, 8);
+            Exec("INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, NUMBERFORMAT, LASTCHANGED) VALUES ('Q_Root_OP_AS_CD_ONE', @p0, 1, 'D', '', '0000', NOW())", company);
+            var platform = new OutsideSystems.RecordStore(null);
+            string door = "\"personId\":\"P1\",\"personName\":\"Wang\",\"orgIndexCode\":\"O1\",\"orgName\":\"Org_TB\",\"doorIndexCode\":\"D1\",\"doorName\":\"Gate 1\",\"inAndOutType\":1";
+            platform.Add("acs/v1/door/events", "[{\"eventId\":\"F" + k + "\",\"eventTime\":\"" + DateTime.Now.AddHours(-1).ToString("yyyy-MM-ddTHH:mm:sszzz") + "\"," + door + "},"
+                + "{\"eventId\":\"E" + k + "\",\"eventTime\":\"" + DateTime.Now.AddMinutes(-2).ToString("yyyy-MM-ddTHH:mm:sszzz") + "\"," + door + "}]");
+            using (var hikvision = new OutsideSystems.HikvisionStandIn(IPAddress.Loopback, 8192, platform))
+            {
+                ServicePointManager.ServerCertificateValidationCallback = (sender, cert, chain, errors) => cert != null && cert.GetCertHashString() == hikvision.Certificate.GetCertHashString();
+                try
+                {
+                    HttpContext.Current = new HttpContext(new SiteRequest());
+                    new TimerService().AddOP_AS_CD_ONEThread(company);
+                    HttpContext.Current = null;
+                    for (int i = 0; i < 100 && Site.Sql("SELECT ID FROM op_as_cd_one WHERE TOKENID = @p0", "E" + k) == null; i++)
+                        Thread.Sleep(200);
+                }
+                finally
+                {
+                    ServicePointManager.ServerCertificateValidationCallback = null;
+                }
+            }
+            Assert.StartsWith("D", (string)Site.Sql("SELECT ID FROM op_as_cd_one WHERE TOKENID = @p0 AND STAFFNAME = 'Wang' AND ORGANIZATIONNAME = 'Org'", "E" + k));
+            Assert.Null(Site.Sql("SELECT ID FROM op_as_cd_one WHERE TOKENID = @p0", "F" + k));
+        }
+
+        // A request of a site whose root folder is a temp folder.
+        class SiteRequest : System.Web.Hosting.SimpleWorkerRequest
+        {
+            static readonly string Root = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "hkws" + Key())).FullName;
+
+            public SiteRequest() : base("/", Root, "WebService/TimerService.asmx", "", new StringWriter()) { }
+
+            public override string MapPath(string path) { return Path.Combine(Root, path.TrimStart('/')); }
         }
 
         // The work tasks of a company whose description holds the text, with the state's name and

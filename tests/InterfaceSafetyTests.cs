@@ -56,6 +56,36 @@ namespace BrateRex.Tests
             }
         }
 
+        // 090's SynchronizationHN.GetHistoryValue1: the test points' values every hour of 2018-08-07 are read
+        // from the real-time database (the stand-in at SkdbHost:9090, HN_Connect's login) and printed; a
+        // value sent to it at 05:00 is read from that hour on.
+        [Fact]
+        public void HnHistorySyncReadsTheValuesSentToTheRealTimeDatabase()
+        {
+            using (new SkdbStandIn(9090, "<user>", "<password>"))
+            {
+                ISkApi api = SkFactory.CreateApi(ConfigurationManager.AppSettings["SkdbHost"], 9090, "<user>", "<password>", 3000);
+                var value = new SkNowval { Cpid = "testImportPoint7" };
+                value.Value.Time = new DateTime(2018, 8, 7, 5, 0, 0);
+                value.Value.Value = 12.5m;
+                api.GetType().GetMethod("SetNowValue").Invoke(api, new object[] { new List<SkNowval> { value } });
+                api.Close();
+                var printed = new StringWriter();
+                TextWriter console = Console.Out;
+                Console.SetOut(printed);
+                try
+                {
+                    new BrateRex.Qx.SafetyMaximo.InterfaceNew.SynchronizationHN().GetHistoryValue1();
+                }
+                finally
+                {
+                    Console.SetOut(console);
+                }
+                Assert.Contains("时间：" + new DateTime(2018, 8, 7, 5, 0, 0) + " 值：12.5", printed.ToString());
+                Assert.DoesNotContain("时间：" + new DateTime(2018, 8, 7, 4, 0, 0), printed.ToString());
+            }
+        }
+
         // 053/031: JALRIVO_SA_WO_SD_Main_Synchronization asks JALRIVO's Maximo (the setting
         // JALRIVOMaximoUrl; this test answers there) for the day's main work tickets, with its token,
         // and files each as a work permit (SA_WO_SD) with a new isolation certificate (SA_SA_IC).

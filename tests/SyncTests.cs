@@ -97,8 +97,8 @@ namespace BrateRex.Tests
         [Fact]
         public void HikvisionVisitorGroupsAreAskedOfThePlatform()
         {
-            string answer = "{\"code\":\"0\",\"msg\":\"success\",\"data\":{\"total\":0,\"list\":[]}}";
-            using (var platform = new OutsideSystems.HikvisionStandIn(IPAddress.Loopback, 8192, answer))
+            string answer = "{\"code\":\"0\",\"msg\":\"success\",\"data\":{\"pageNo\":3,\"pageSize\":20,\"total\":0,\"totalPage\":0,\"list\":[]}}";
+            using (var platform = new OutsideSystems.HikvisionStandIn(IPAddress.Loopback, 8192, new OutsideSystems.RecordStore(null)))
             {
                 ServicePointManager.ServerCertificateValidationCallback = (sender, cert, chain, errors) =>
                     cert != null && cert.GetCertHashString() == platform.Certificate.GetCertHashString();

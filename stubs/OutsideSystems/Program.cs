@@ -27,10 +27,13 @@ namespace OutsideSystems
             Start(started, "Maximo/EAM", () => new MaximoStandIn(Prefix(settings["MaximoWebService"]), Path.Combine(records, "maximo.log")));
             Start(started, "SMS gateway", () => new SmsGatewayStandIn(Prefix(sms), 0, Path.Combine(records, "sms.log")));
             Start(started, "Hikvision", () => new HikvisionStandIn(IPAddress.Parse(settings["HKWS_ip"]), int.Parse(settings["HKWS_port"]),
-                "{\"code\":\"0\",\"msg\":\"success\"}", Path.Combine(records, "hikvision.log")));
+                new RecordStore(Path.Combine(records, "hikvision")), Path.Combine(records, "hikvision.log")));
             Start(started, "Getui push", () => new com.igetui.api.openservice.StandIn.PushRecorder(settings["GetuiPushUrl"], Path.Combine(records, "getui.log")));
-            // 090's HN_Connect opens the SKDB server at SkdbHost, port 9090, with this login.
-            Start(started, "SKDB", () => new SkdbServer.SkdbStandIn(9090, "<user>", "<password>") { RecordFile = Path.Combine(records, "skdb.log") });
+            // 090's HN_Connect opens the SKDB server at SkdbHost, port 9090, with this login; a user gives
+            // values in skdb/values.json (objects of cpid, time, value, status).
+            var skdb = new RecordStore(Path.Combine(records, "skdb"));
+            Start(started, "SKDB", () => new SkdbServer.SkdbStandIn(9090, "<user>", "<password>") { RecordFile = Path.Combine(records, "skdb.log"),
+                Given = () => skdb.Get("values").Select(v => Tuple.Create((string)v["cpid"], (DateTime)v["time"], (double)v["value"], (uint?)v["status"] ?? 0u)) });
             // 090's SL_SAP_Helper asks SAP for the work tickets changed in a time window.
             Start(started, "SAP", () => new SapStandIn(Prefix(settings["SAPWebService"]), Path.Combine(records, "sap.log")));
             Console.WriteLine("Recording into " + records);

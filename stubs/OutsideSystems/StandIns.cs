@@ -12,6 +12,8 @@ using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace OutsideSystems
 {
@@ -171,17 +173,24 @@ namespace OutsideSystems
 
     /// <summary>
     /// The Hikvision platform of 035 (HKWS_ip/HKWS_port), HTTPS as its client always speaks: one
-    /// request per connection, recorded as its request line, x-ca-key header and body, answered
-    /// with the given JSON. Its certificate (Certificate) is self-signed: a client trusts it only
-    /// when told to.
+    /// request per connection, recorded as its request line, x-ca-key header and body. A call to
+    /// /artemis/api/&lt;kind&gt; answers from the records held for that kind (store): a paged query (its body
+    /// has pageNo) with that page of them, those whose eventTime or crossTime lies in its window
+    /// (startTime or beginTime to endTime) when it gives one, as data {pageNo, pageSize, total, totalPage,
+    /// list}; another call with them all as data, or, with none held, {"code":"0","msg":"success"}.
+    /// Records posted to /records/&lt;kind&gt; are kept. Its certificate (Certificate) is self-signed: a
+    /// client trusts it only when told to.
     /// </summary>
     public class HikvisionStandIn : StandIn
     {
         readonly TcpListener listener;
         public readonly X509Certificate2 Certificate;
 
-        public HikvisionStandIn(IPAddress ip, int port, string answer, string recordFile = null) : base(recordFile)
+        readonly RecordStore store;
+
+        public HikvisionStandIn(IPAddress ip, int port, RecordStore store, string recordFile = null) : base(recordFile)
         {
+            this.store = store;
             using (var pfx = typeof(HikvisionStandIn).Assembly.GetManifestResourceStream("hkws-standin.pfx"))
             {
                 var bytes = new byte[pfx.Length];
@@ -196,12 +205,12 @@ namespace OutsideSystems
                 {
                     TcpClient client;
                     try { client = listener.AcceptTcpClient(); } catch { return; }
-                    try { Serve(client, answer); } catch { }
+                    try { Serve(client); } catch { }
                 }
             }) { IsBackground = true }.Start();
         }
 
-        void Serve(TcpClient client, string answer)
+        void Serve(TcpClient client)
         {
             using (client)
             using (var ssl = new SslStream(client.GetStream()))
@@ -219,12 +228,40 @@ namespace OutsideSystems
                 for (int read = 0; read < body.Length; )
                     read += ssl.Read(body, read, body.Length - read);
                 var key = Regex.Match(head.ToString(), "x-ca-key: *(\\S+)", RegexOptions.IgnoreCase);
-                Record(head.ToString().Split('\r')[0] + "\n" + key.Groups[1].Value + "\n" + Encoding.UTF8.GetString(body));
-                byte[] reply = Encoding.UTF8.GetBytes(answer);
+                string line = head.ToString().Split('\r')[0], text = Encoding.UTF8.GetString(body);
+                Record(line + "\n" + key.Groups[1].Value + "\n" + text);
+                byte[] reply = Encoding.UTF8.GetBytes(Answer((line.Split(' ').Skip(1).FirstOrDefault() ?? "").Split('?')[0], text));
                 byte[] top = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Type: application/json\r\nContent-Length: " + reply.Length + "\r\nConnection: close\r\n\r\n");
                 ssl.Write(top, 0, top.Length);
                 ssl.Write(reply, 0, reply.Length);
             }
+        }
+
+        string Answer(string path, string body)
+        {
+            const string success = "{\"code\":\"0\",\"msg\":\"success\"}";
+            if (path.StartsWith("/records/"))
+            {
+                store.Add(path.Substring("/records/".Length).Trim('/'), body);
+                return success;
+            }
+            var records = store.Get(path.Replace("/artemis/api/", "").Trim('/'));
+            JObject ask = body.TrimStart().StartsWith("{") ? JObject.Parse(body) : new JObject();
+            if (ask["pageNo"] == null)
+                return records.Count == 0 ? success : new JObject { { "code", "0" }, { "msg", "success" }, { "data", new JArray(records) } }.ToString(Formatting.None);
+            DateTimeOffset from, to, at;
+            if (Time(ask["startTime"] ?? ask["beginTime"], out from) && Time(ask["endTime"], out to))
+                records = records.Where(r => Time(r["eventTime"] ?? r["crossTime"], out at) && at >= from && at <= to).ToList();
+            int no = Math.Max(1, (int)ask["pageNo"]), size = Math.Max(1, (int?)ask["pageSize"] ?? records.Count);
+            var data = new JObject { { "pageNo", no }, { "pageSize", size }, { "total", records.Count }, { "totalPage", (records.Count + size - 1) / size },
+                { "list", new JArray(records.Skip((no - 1) * size).Take(size)) } };
+            return new JObject { { "code", "0" }, { "msg", "success" }, { "data", data } }.ToString(Formatting.None);
+        }
+
+        static bool Time(JToken value, out DateTimeOffset time)
+        {
+            time = value != null && value.Type == JTokenType.Date ? value.ToObject<DateTimeOffset>() : default(DateTimeOffset);
+            return time != default(DateTimeOffset) || DateTimeOffset.TryParse((string)value, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeLocal, out time);
         }
 
         public override void Dispose() { listener.Stop(); }
