@@ -31085,3 +31085,9 @@ CREATE FUNCTION RAWTOHEX(r LONGBLOB) RETURNS LONGTEXT DETERMINISTIC NO SQL RETUR
 -- permit with a new certificate.
 INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES
   ('Q_Root_SA_SA_IC', 'JALRIVO', 1, 'IC', '', NOW(), 0);
+-- Hikvision/SKDB syncs (issue 28): TimerService's door-event sync (042's EHSAppServiceHKWS.AddOP_AS_CD_ONE)
+-- numbers each event it stores in op_as_cd_one with Q_Root_OP_AS_CD_ONE of the company (C01, the Company_ID
+-- setting); without a counter every event gets the same empty number. SynchronizationHN's history, snapshot
+-- and calculate syncs write no table (they print what they read).
+INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES
+  ('Q_Root_OP_AS_CD_ONE', 'C01', 1, 'MJ', '', NOW(), 0);
