@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.IO;
 using System.Threading;
 using BrateRex.Qx.OperTicket.Domain;
 using BrateRex.Qx.OperTicket.Service;
