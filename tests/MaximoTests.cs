@@ -275,6 +275,75 @@ namespace BrateRex.Tests
                 Sql("DELETE FROM t_group WHERE GROUP_NAME = @p0", name);
             }
         }
+
+        // The job of web/Interface/SynchronizationEAM.asmx (ZALTAZO_EAM_Synchronization): the EAM's
+        // people, accounts, locations changed since the date, professions and departments, read from
+        // its data interface at EamUrl, are written into C_USER, T_ACCOUNT, CM_EQ_MA, LU_SA_ZY and LU_US_DE.
+        [Fact]
+        public void EamSyncWritesTheEamRecordsIntoTheTables()
+        {
+            string key = Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+            string company = "EAM" + key, code = "EP" + key;
+            var records = new OutsideSystems.RecordStore(null);
+            records.Add("person", "[{\"personid\":\"" + code + "\",\"displayname\":\"张" + key + "\",\"departnum\":\"D" + key + "\",\"status\":\"活动\"}]");
+            records.Add("pwd", "[{\"personid\":\"" + code + "\",\"password\":\"PW" + key + "\"}]");
+            records.Add("locations", "[{\"location\":\"L" + key + "\",\"description\":\"给水泵\",\"statusdate\":\"2026-01-06 08:00:00\"}]");
+            records.Add("profession", "[{\"professionnum\":\"Z" + key + "\",\"professionname\":\"电气\"}]");
+            records.Add("dept", "[{\"departnum\":\"D" + key + "\",\"departname\":\"运行部\"}]");
+            try
+            {
+                using (new OutsideSystems.EamStandIn(ConfigurationManager.AppSettings["EamUrl"] + "/", records))
+                {
+                    new SynchronizationEAM().ZALTAZO_EAM_Synchronization(1, 100, company, "2026-01-05");
+                    for (int i = 0; i < 100 && Scalar("SELECT DE_NAME FROM lu_us_de WHERE DE_CODE = @p0", "D" + key) == null; i++)
+                        Thread.Sleep(200);
+                }
+                Assert.Equal("张" + key, Scalar("SELECT US_NAME FROM c_user WHERE US_CODE = @p0 AND US_COMPANY = @p1 AND DELETEFLAG = 0", code, company));
+                Assert.Equal("PW" + key, Scalar("SELECT ACCOUNT_MAXPWD FROM t_account WHERE ACCOUNT_NAME = @p0 AND ACCOUNT_COMPANY = @p1", code, company));
+                Assert.Equal("给水泵", Scalar("SELECT EQ_MA_DE FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0 AND COMPANY_ID = @p1", "L" + key, company));
+                Assert.Equal("电气", Scalar("SELECT LU_DESC FROM lu_sa_zy WHERE LU_CODE = @p0 AND COMPANYID = @p1", "Z" + key, company));
+                Assert.Equal("运行部", Scalar("SELECT DE_NAME FROM lu_us_de WHERE DE_CODE = @p0 AND DE_COMPANY = @p1", "D" + key, company));
+            }
+            finally
+            {
+                Sql("DELETE FROM c_user WHERE US_CODE = @p0", code);
+                Sql("DELETE FROM t_account WHERE ACCOUNT_NAME = @p0", code);
+                Sql("DELETE FROM cm_eq_ma WHERE COMPANY_ID = @p0", company);
+                Sql("DELETE FROM lu_sa_zy WHERE COMPANYID = @p0", company);
+                Sql("DELETE FROM lu_us_de WHERE DE_COMPANY = @p0", company);
+            }
+        }
+
+        // The job of web/InterfaceNew/SynchronizationHB.asmx with HB's safety platform (WebUrl,
+        // SyncWebUrl): the company's users are sent to its syncuser interface, and the areas its open
+        // interface lists (asked with the token it gives) are stored in LU_NO_AR.
+        [Fact]
+        public void HbSyncSendsTheUsersAndStoresThePlatformsAreas()
+        {
+            string key = Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+            string company = "HB" + key, code = "HP" + key, area = "A" + key;
+            Sql("INSERT INTO c_user (US_CODE, US_NAME, US_COMPANY) VALUES (@p0, @p1, @p2)", code, "李" + key, company);
+            var records = new OutsideSystems.RecordStore(null);
+            records.Add("district", "[{\"districtid\":\"HB" + key + "\",\"districtcode\":\"" + area + "\",\"districtname\":\"锅炉房\"}]");
+            try
+            {
+                using (new OutsideSystems.HbStandIn(new Uri(ConfigurationManager.AppSettings["SyncWebUrl"]).GetLeftPart(UriPartial.Authority) + "/", records))
+                {
+                    var service = new BrateRex.Qx.SafetyMaximo.InterfaceNew.SynchronizationHB();
+                    service.HB_USER_Synchronization(company, "2026-01-05");
+                    service.HBSYNC_AREA_Synchronization(company, "2026-01-05");
+                    for (int i = 0; i < 100 && (records.Get("syncarea").Count == 0 || Scalar("SELECT NO_AR_DE FROM lu_no_ar WHERE NO_AR_ID = @p0", area) == null); i++)
+                        Thread.Sleep(200);
+                }
+                Assert.Contains(records.Get("syncuser"), u => (string)u["personId"] == code && (string)u["displayName"] == "李" + key && (string)u["companyId"] == company);
+                Assert.Equal("HB" + key, Scalar("SELECT NO_AR_TY FROM lu_no_ar WHERE NO_AR_ID = @p0 AND NO_AR_DE = '锅炉房'", area));
+            }
+            finally
+            {
+                Sql("DELETE FROM c_user WHERE US_CODE = @p0", code);
+                Sql("DELETE FROM lu_no_ar WHERE NO_AR_ID = @p0", area);
+            }
+        }
     }
 
 }

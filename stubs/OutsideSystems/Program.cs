@@ -33,6 +33,10 @@ namespace OutsideSystems
             Start(started, "SKDB", () => new SkdbServer.SkdbStandIn(9090, "<user>", "<password>") { RecordFile = Path.Combine(records, "skdb.log") });
             // 090's SL_SAP_Helper asks SAP for the work tickets changed in a time window.
             Start(started, "SAP", () => new SapStandIn(Prefix(settings["SAPWebService"]), Path.Combine(records, "sap.log")));
+            // 090's SynchronizationEAM reads the EAM's people, accounts, locations, professions and departments.
+            Start(started, "EAM", () => new EamStandIn(settings["EamUrl"] + "/", new RecordStore(Path.Combine(records, "eam")), Path.Combine(records, "eam.log")));
+            // 090's SynchronizationHB sends to HB's platform (WebUrl) and reads its open interface (SyncWebUrl), one server.
+            Start(started, "HB", () => new HbStandIn(new Uri(settings["SyncWebUrl"]).GetLeftPart(UriPartial.Authority) + "/", new RecordStore(Path.Combine(records, "hb")), Path.Combine(records, "hb.log")));
             Console.WriteLine("Recording into " + records);
             Thread.Sleep(Timeout.Infinite);
         }

@@ -38,13 +38,13 @@ namespace OutsideSystems
     /// <summary>
     /// An HTTP server on one prefix (e.g. http://127.0.0.1:8190/maximo/): each request is recorded
     /// as its path and query, a line break and its body; the reply is what answer gives for that
-    /// (sent as XML when it starts with '&lt;', else as JSON).
+    /// (sent as XML when it starts with '&lt;', else as JSON; in UTF-8 unless another encoding is given).
     /// </summary>
     public class HttpStandIn : StandIn
     {
         readonly HttpListener listener = new HttpListener();
 
-        public HttpStandIn(string prefix, Func<string, string> answer, string recordFile = null) : base(recordFile)
+        public HttpStandIn(string prefix, Func<string, string> answer, string recordFile = null, Encoding encoding = null) : base(recordFile)
         {
             listener.Prefixes.Add(prefix.EndsWith("/") ? prefix : prefix + "/");
             listener.Start();
@@ -58,7 +58,7 @@ namespace OutsideSystems
                     string got = Uri.UnescapeDataString(c.Request.Url.PathAndQuery) + "\n" + body;
                     Record(got);
                     string text = answer(got);
-                    byte[] reply = Encoding.UTF8.GetBytes(text);
+                    byte[] reply = (encoding ?? Encoding.UTF8).GetBytes(text);
                     c.Response.ContentType = text.StartsWith("<") ? "text/xml; charset=utf-8" : "application/json";
                     c.Response.OutputStream.Write(reply, 0, reply.Length);
                     c.Response.Close();
