@@ -183,7 +183,8 @@ CREATE TABLE lu_gn_st (
   DELETEFLAG int(11),
   GN_AL_AP int(11),
   GN_AP_BT int(11),
-  GN_ST_NO_P int(11)
+  GN_ST_NO_P int(11),
+  GN_AS_NODE int(11)
 );
 
 CREATE TABLE t_gn_sc (
@@ -301,6 +302,7 @@ CREATE TABLE oa_usespremark (
   USECOUNT decimal(18,0),
   USEINGDATE datetime,
   MODULE varchar(100),
+  BUSINESSID varchar(100),
   PRIMARY KEY (ID)
 );
 
@@ -534,7 +536,8 @@ CREATE TABLE oa_diyform (
   RESPONID varchar(100),
   NOWTIMES datetime,
   COMPANYID varchar(100),
-  FORMCONTENT VARCHAR(255)
+  FORMCONTENT VARCHAR(255),
+  STATUS varchar(1) DEFAULT 'Y'
 );
 
 -- Conditions checked when a step is sent back (OA_FLOWFORMFILEBLL.CommitWorkFlowConditions).
@@ -30628,7 +30631,7 @@ CREATE TABLE oa_messages (
   COMPANYID varchar(20),
   CONTENT varchar(2000),
   ENTITYID varchar(50),
-  ID decimal(18,4) NOT NULL,
+  ID bigint(20) NOT NULL AUTO_INCREMENT,
   ITIMES datetime,
   MAILFROM varchar(50),
   MAILTO varchar(50),
@@ -31073,3 +31076,172 @@ CREATE TABLE train_course (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KEY (I
 CREATE TABLE wf_projectmodule (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KEY (ID));
 CREATE TABLE wk_yq_log (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KEY (ID));
 CREATE TABLE yt_redoc_type (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KEY (ID));
+
+-- 108 workflow MySQL DAL (issue 27): the tables, functions and procedures that the SQL of
+-- 108's DAL/MySqlServer names and no section above creates. Transition hooks (oa_assembly: the
+-- assembly, class and parameter names of each hook method that t_gn_sc's GN_SC_IN_VA names,
+-- OA_ASSEMBLYDAL for T_GN_SCBLL.CommitWorkFlowConditions; 088's OA_ASSEMBLY maps it too), delegated
+-- steps (oa_wtworkflow, OA_WTWORKFLOWDAL; STATE is written as 1/0 and as True/False), messages
+-- to database users (oa_dbmessage), mail and SMS settings (wf_sysconfig), holidays (wf_worktime:
+-- one row per day off, WF_WorkTimeDAL), the handlers chosen per bill for a step (wf_diynode_user,
+-- LU_GN_STDAL.GetDiyFlowNodeList), titles (t_titles, T_TITLES_Srv), department groups (de_group,
+-- LU_GN_STDAL.GetPtDeGroupUsers) and the office documents of DatabaseConnectDAL.DocumentSave.
+CREATE TABLE oa_assembly (
+  GN_SC_BT_VA varchar(40) NOT NULL,
+  ASSEMBLY varchar(200),
+  CLASSNAME varchar(50) NOT NULL,
+  MODULEID varchar(20) NOT NULL,
+  COMPANYID varchar(20),
+  REMARK varchar(200),
+  PARAMETERS varchar(100),
+  PRIMARY KEY (GN_SC_BT_VA, CLASSNAME)
+);
+CREATE TABLE oa_wtworkflow (
+  ID bigint(20) NOT NULL AUTO_INCREMENT,
+  FORMID varchar(40),
+  FORMNAME varchar(50),
+  FLOWID varchar(40),
+  FLOWNAME varchar(100),
+  NODENUM int(11),
+  NODENAME varchar(40),
+  WT_BI_NO varchar(40),
+  STATE varchar(5),
+  WTUSERNAME varchar(40),
+  WTREALNAME varchar(50),
+  USERNAME varchar(40),
+  REALNAME varchar(50),
+  NOWTIMES datetime,
+  COMPANYID varchar(20),
+  PRIMARY KEY (ID)
+);
+CREATE TABLE oa_dbmessage (
+  ID bigint(20) NOT NULL AUTO_INCREMENT,
+  RAISEDATE datetime DEFAULT current_timestamp(),
+  CONTENT text,
+  READUSER text,
+  RAISEBY varchar(100),
+  DBUSER text,
+  PRIMARY KEY (ID)
+);
+CREATE TABLE wf_sysconfig (
+  MAILHOST varchar(100) NOT NULL,
+  MAILUSER varchar(100),
+  MAILPWD varchar(100),
+  EMAILTITLE varchar(200),
+  EMAILCONTENT text,
+  MOBILECONTENT text,
+  MOBILECLASSNAME varchar(200),
+  MOBILEFUNCTIONNAME varchar(100),
+  PRIMARY KEY (MAILHOST)
+);
+CREATE TABLE wf_worktime (
+  WT_ID varchar(50) NOT NULL,
+  WT_YEAR int(11),
+  WT_MONTH int(11),
+  WT_NOTWORKINGDAYS int(11),
+  PRIMARY KEY (WT_ID)
+);
+CREATE TABLE wf_diynode_user (
+  BILLID varchar(50) NOT NULL,
+  ENTITYID varchar(50),
+  FLOWID int(11) NOT NULL,
+  NODEID int(11) NOT NULL,
+  NEXTNODEID int(11),
+  USERIDS text,
+  REALNAMES text,
+  PRIMARY KEY (BILLID, FLOWID, NODEID)
+);
+CREATE TABLE t_titles (
+  TITLE_ID varchar(50) NOT NULL,
+  TITLE_NAME varchar(100),
+  TITLE_COMPANY varchar(50),
+  PRIMARY KEY (TITLE_ID)
+);
+CREATE TABLE de_group (
+  US_CODE varchar(40) NOT NULL,
+  US_NAME varchar(50),
+  DE_CODE varchar(40) NOT NULL,
+  PRIMARY KEY (US_CODE, DE_CODE)
+);
+CREATE TABLE document (
+  RECORDID varchar(16) NOT NULL,
+  TEMPLATE varchar(16),
+  SUBJECT varchar(32),
+  AUTHOR varchar(32),
+  FILEDATE datetime,
+  FILETYPE varchar(4),
+  HTMLPATH varchar(64),
+  STATUS varchar(64),
+  PRIMARY KEY (RECORDID)
+);
+
+-- NotifyDAL.selectNotifyCompayId names the departments a notice goes to (ToId, comma-separated
+-- department codes of lu_us_de) as GetUserNames/GetPrivNames name users and groups.
+CREATE FUNCTION GetDeptNames(ids TEXT) RETURNS TEXT READS SQL DATA
+  RETURN (SELECT GROUP_CONCAT(d.DE_NAME ORDER BY FIND_IN_SET(d.DE_CODE, ids) SEPARATOR ',') FROM lu_us_de d WHERE FIND_IN_SET(d.DE_CODE, ids) > 0);
+
+-- CheckGetBackRespon (OA_ADDWORKFLOWDAL, its return value): 1 when Us_Code took the bill's last
+-- step (log types 1, 2, 3, 7) and no task of the step it is now at has been read (ISREADER other
+-- than IsReader), so the step may be taken back; else 0.
+CREATE FUNCTION CheckGetBackRespon(EntityID VARCHAR(50), BusinessID VARCHAR(50), Us_Code VARCHAR(50), IsReader INT)
+  RETURNS INT READS SQL DATA
+  RETURN IF((SELECT l.USERNAME FROM oa_addworkflowlog l WHERE l.FORMNAME = EntityID AND l.WORKFLOWNAME = BusinessID
+      AND l.APPROVETYPE IN (1, 2, 3, 7) ORDER BY l.ID DESC LIMIT 1) = Us_Code
+    AND NOT EXISTS (SELECT 1 FROM wf_approve a JOIN oa_addworkflow w ON w.FORMID = a.FORMID AND w.AD_BI_NO = a.AD_BI_NO
+      WHERE a.FORMID = EntityID AND a.AD_BI_NO = BusinessID AND a.NODEID = w.UPNODENUM AND a.ISREADER <> IsReader), 1, 0);
+
+DELIMITER //
+-- UpdateUserReaderStatus (OA_ADDWORKFLOWDAL.UpdateWFReader): the account has read its task at the
+-- node; the bill is marked read (IsWFReader) and the first reading time kept (APPROVE logs it).
+CREATE PROCEDURE UpdateUserReaderStatus(IN EntityID VARCHAR(50), IN BusinessID VARCHAR(50), IN strAccount VARCHAR(50), IN p_NodeID INT)
+BEGIN
+  UPDATE wf_approve a SET a.ISREADER = 1, a.READERTIME = IFNULL(a.READERTIME, NOW())
+    WHERE a.FORMID = EntityID AND a.AD_BI_NO = BusinessID AND a.APPUSERID = strAccount AND a.NODEID = p_NodeID;
+  UPDATE oa_addworkflow w SET w.ISREADER = 1 WHERE w.FORMID = EntityID AND w.AD_BI_NO = BusinessID;
+END //
+-- SINGLEAPPROVE (OA_ADDWORKFLOWDAL.SingleApprove): one step of the bill to the one node NextNodeID
+-- of its flow (NextFlowID, the flow APPROVE reads from oa_addworkflow), as APPROVE does for the
+-- first node of its list.
+CREATE PROCEDURE SINGLEAPPROVE(IN NextFlowID INT, IN EntityID VARCHAR(50), IN NextNodeID INT, IN BusinessID VARCHAR(50),
+  IN strAccount VARCHAR(50), IN strRealname VARCHAR(50), IN SP_USERS MEDIUMTEXT, IN SP_USERNAMES MEDIUMTEXT,
+  IN ApproveType INT, IN Remark VARCHAR(1000), IN strIP VARCHAR(100),
+  OUT outFlowID VARCHAR(50), OUT outNodeID INT, OUT outNodeName VARCHAR(100), OUT outState VARCHAR(50),
+  OUT outNextNodeName VARCHAR(100), OUT outNextNodeID INT)
+BEGIN
+  CALL APPROVE(EntityID, CONCAT(NextNodeID, ','), BusinessID, strAccount, strRealname, SP_USERS, SP_USERNAMES,
+    ApproveType, Remark, strIP, outFlowID, outNodeID, outNodeName, outState, outNextNodeName, outNextNodeID);
+END //
+-- AddNotifyOrForward (OA_ADDWORKFLOWDAL): a task of type AddType (5 forward, 6 notify) at the bill's
+-- current node for each account of Sp_Users; WorkFlowPublic.NotifyOrForward logs and closes it.
+CREATE PROCEDURE AddNotifyOrForward(IN EntityID VARCHAR(50), IN BusinessID VARCHAR(50), IN Sp_Users VARCHAR(4000),
+  IN Sp_UserNames MEDIUMTEXT, IN AddType INT, IN Desction VARCHAR(200), IN UserID VARCHAR(40), IN RealName VARCHAR(50))
+BEGIN
+  DECLARE vUsers MEDIUMTEXT DEFAULT IFNULL(Sp_Users, '');
+  DECLARE vNames MEDIUMTEXT DEFAULT IFNULL(Sp_UserNames, '');
+  WHILE vUsers <> '' DO
+    INSERT INTO wf_approve (FORMID, FLOWID, NODEID, NODENAME, AD_BI_NO, APPUSERID, APPREALNAME, APPROVETYPE, ADDTIME, ADDUSERID, WorkArrangement, FL_LG_TYPE)
+      SELECT w.FORMID, w.FLOWID, w.UPNODENUM, w.UPNODENAME, w.AD_BI_NO, SUBSTRING_INDEX(vUsers, ',', 1), SUBSTRING_INDEX(vNames, ',', 1),
+        AddType, NOW(), UserID, Desction, 1
+      FROM oa_addworkflow w WHERE w.FORMID = EntityID AND w.AD_BI_NO = BusinessID AND SUBSTRING_INDEX(vUsers, ',', 1) <> '';
+    SET vUsers = IF(LOCATE(',', vUsers) > 0, SUBSTRING(vUsers, LOCATE(',', vUsers) + 1), '');
+    SET vNames = IF(LOCATE(',', vNames) > 0, SUBSTRING(vNames, LOCATE(',', vNames) + 1), '');
+  END WHILE;
+END //
+-- PKG_QUERY (OA_WTWORKFLOWDAL.GetWtWorkFlowList, 088's PageNavigator_Service): page p_curPage (from 1)
+-- of p_pageSize rows of p_strField from p_tableName where p_strWhere (a condition without WHERE),
+-- ordered by p_orderColumn p_orderStyle, with the number of rows and pages.
+CREATE PROCEDURE PKG_QUERY(IN p_tableName VARCHAR(1000), IN p_strWhere VARCHAR(1500), IN p_strField VARCHAR(1000),
+  IN p_orderColumn VARCHAR(50), IN p_orderStyle VARCHAR(20), IN p_curPage INT, IN p_pageSize INT,
+  OUT p_totalRecords INT, OUT p_totalPages INT)
+BEGIN
+  DECLARE vWhere TEXT DEFAULT IF(TRIM(IFNULL(p_strWhere, '')) = '', '', CONCAT(' WHERE ', p_strWhere));
+  SET @pkg_query = CONCAT('SELECT COUNT(*) INTO @pkg_total FROM ', p_tableName, vWhere);
+  PREPARE s FROM @pkg_query; EXECUTE s; DEALLOCATE PREPARE s;
+  SET p_totalRecords = @pkg_total;
+  SET p_totalPages = IF(p_pageSize > 0, CEIL(@pkg_total / p_pageSize), 0);
+  SET @pkg_query = CONCAT('SELECT ', IF(TRIM(IFNULL(p_strField, '')) = '', '*', p_strField), ' FROM ', p_tableName, vWhere,
+    IF(TRIM(IFNULL(p_orderColumn, '')) = '', '', CONCAT(' ORDER BY ', p_orderColumn, ' ', IFNULL(p_orderStyle, ''))),
+    ' LIMIT ', (GREATEST(IFNULL(p_curPage, 1), 1) - 1) * IFNULL(p_pageSize, 0), ',', IFNULL(p_pageSize, 0));
+  PREPARE s FROM @pkg_query; EXECUTE s; DEALLOCATE PREPARE s;
+END //
+DELIMITER ;

@@ -2,11 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Web;
 using System.Web.UI;
 using BrateRex.Qx.Workflow;
+using BrateRex.Qx.Workflow.BLL;
 using BrateRex.Qx.Workflow.Domain;
 using BrateRex.Qx.WorkflowControl;
 using Telerik.Web.UI;
@@ -145,6 +147,44 @@ namespace BrateRex.Tests
             Assert.Contains("2天", page);
             Assert.Contains("部门审批", page);
             Assert.Contains(new DateTime(2024, 3, 4, 8, 0, 0).ToString(), page);
+        }
+
+        [Fact]
+        public void TransitionHookNamedInOaAssemblyRunsWhenTheStepIsPassed()
+        {
+            // the link 开始 (1) -> 审核 (2) of a new flow runs the hook RA_CheckContingencyPlan, whose class,
+            // assembly and parameters OA_Assembly gives (T_GN_SCBLL.CommitWorkFlowConditions)
+            string form = "HK" + Guid.NewGuid().ToString("N").Substring(0, 8), bill = NewBill(), flow = Site.Flow(form, Company);
+            Site.Sql("INSERT INTO t_gn_sc (GN_SC_EN, GN_SC_FL, GN_SC_FR, GN_SC_TO, GN_SC_IN_VA, GN_SC_BT_VA) VALUES (@p0, @p1, 1, 2, 'RA_CheckContingencyPlan', '1')", form, flow);
+            Site.Sql("INSERT INTO oa_assembly (GN_SC_BT_VA, ASSEMBLY, CLASSNAME, MODULEID, PARAMETERS) VALUES ('RA_CheckContingencyPlan', 'BrateRex.Qx.Safety.Web.dll', 'BrateRex.Qx.JSA.HelperInfo.RiskAssessWFMethods', 'Safety', 'EntityID,BusinessID,Account')");
+            Assert.True(new WorkFlowPublic().StartNewWorkFlow(form, flow, bill, Company, "zhangsan", "zhangsan", DateTime.Now, "", "zhangsan", "zhangsan"));
+            var srv = new WorkFlowSrv();
+            var wf = new WorkFlowPublic();
+
+            // no risk assessment with a contingency plan for the bill: the hook's message, the step is undone
+            Assert.Equal("不存在编号为" + bill + "的风险评估!", srv.ApproveAndRejectModle("zhangsan", "张三", "lisi", "李四", form, "2", bill, Company, "请审批", 1, ""));
+            Assert.True(wf.GetWorFlowID(form, bill, Company));
+            Assert.Equal("等待送审@1", wf.FlowState + "@" + wf.NodeID);
+
+            Site.Sql("INSERT INTO ra_ra_ra (RA_RA_NO_P, COMPANY_ID) VALUES (@p0, @p1)", bill, Company);
+            Site.Sql("INSERT INTO lk_ra_pn (CY_PN_NO_P, RA_NO_P) VALUES (@p0, @p0)", bill);
+            Assert.Equal("true", srv.ApproveAndRejectModle("zhangsan", "张三", "lisi", "李四", form, "2", bill, Company, "请审批", 1, ""));
+            Assert.True(wf.GetWorFlowID(form, bill, Company));
+            Assert.Equal("等待办理@2", wf.FlowState + "@" + wf.NodeID);
+        }
+
+        [Fact]
+        public void DiyFormListOfAModuleHoldsItsFormsInUse()
+        {
+            // 111's GetTasksCountGroup keeps the forms of a MODULE_ID through this list; a form out of use
+            // (STATUS other than Y) is left out
+            string old = NewBill();
+            Site.Sql("INSERT INTO oa_diyform (ID, TYPEID, TYPE, FORMNAME, COMPANYID, STATUS) VALUES (@p0, '1151', '工作票', '旧工作票', @p1, 'N')", old, Company);
+            var forms = new OA_FORMTYPEBLL().GetDiyFormList("Safety").Select(f => f.ID).ToList();
+            Assert.Contains("PE_Permit", forms);
+            Assert.Contains("PE_RiskAssess", forms);
+            Assert.DoesNotContain(Form, forms);
+            Assert.DoesNotContain(old, forms);
         }
     }
 }
