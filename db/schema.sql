@@ -10489,6 +10489,7 @@ CREATE TABLE lk_al_ext (
   AL_PONAME varchar(200),
   AL_TM_ID varchar(50),
   AL_ISSSTATUS varchar(50),
+  RQ_CODE varchar(20),
   PRIMARY KEY (AL_CODE)
 );
 CREATE TABLE lk_co_su (
@@ -10970,6 +10971,7 @@ CREATE TABLE po_purchaseheader (
   PO_TEPOTYPE varchar(30),
   PH_AGREEMENTNO varchar(20),
   PH_SIGN_DATE datetime,
+  PH_CHECK int(11),
   PRIMARY KEY (PH_LINECONNECTNO_P)
 );
 CREATE TABLE po_purchaseline (
@@ -11100,6 +11102,7 @@ CREATE TABLE po_requisition (
   RQ_LINENUM decimal(18,4),
   RQ_B2BRAISED decimal(18,4),
   RQ_PRICE_HT int(11),
+  RQ_DECODE varchar(20),
   PRIMARY KEY (RQ_REQUISITIONNO_P)
 );
 CREATE TABLE pric_acc_item (
@@ -11287,6 +11290,7 @@ CREATE TABLE st_location (
   CM_TIMESTAMP decimal(18,4),
   SY_AS varchar(20),
   SY_FI_DA datetime,
+  COMPANY_ID varchar(20),
   PRIMARY KEY (LO_STOCKLOCATIONNO_P)
 );
 CREATE TABLE st_preallocations (
@@ -11830,6 +11834,11 @@ CREATE TABLE lk_po_ext (
   PO_USERDEF1 varchar(60),
   PO_USERDEF2 varchar(60),
   PO_USERDEF3 varchar(60),
+  PO_REMARK varchar(500),
+  PO_FACTORYINFO varchar(500),
+  PO_QUALITYTERM varchar(500),
+  PO_ISBIDDING int(11),
+  PO_FULFILLTERM varchar(500),
   PRIMARY KEY (PO_CODE)
 );
 CREATE TABLE lk_po_ext_change (
@@ -13169,6 +13178,7 @@ CREATE TABLE st_tool_ext (
   TE_PONAME varchar(300),
   TE_NAME varchar(300),
   TE_TYPE varchar(50),
+  ST_TAKE_NO_P varchar(20),
   PRIMARY KEY (TE_CODE)
 );
 CREATE TABLE st_tool_extline (
@@ -16455,7 +16465,9 @@ ALTER TABLE lu_sa_jz ADD COLUMN LU_TYPE varchar(50);
 ALTER TABLE lu_sa_jz ADD COLUMN DELETEFLAG int(11);
 CREATE TABLE lu_no_ty (
   MU_PA_TY_ID varchar(50),
-  COMPANYID varchar(50)
+  COMPANYID varchar(50),
+  ORDERID int(11),
+  NO_TY_DP varchar(50)
 );
 CREATE TABLE lu_ks_st (
   LU_CODE varchar(50) NOT NULL,
@@ -16534,6 +16546,13 @@ CREATE TABLE s_menu (
   MENU_USE int(11),
   SORT int(11),
   URL varchar(50),
+  EVENTNAME varchar(50),
+  SECURITYNO int(11),
+  PARENTID int(11),
+  ISSYS varchar(2),
+  ID int(11),
+  IMAGEURL varchar(50),
+  MENU_COLLAP int(11),
   PRIMARY KEY (CODE)
 );
 CREATE TABLE lu_dg_dp (
@@ -19062,6 +19081,7 @@ CREATE TABLE fi_fee_manage (
   FEE_SOURCE varchar(20),
   FEE_LOAN double,
   SUPPLIER_ID varchar(100),
+  PO_ID varchar(200),
   PRIMARY KEY (FEE_NO)
 );
 -- GRCOMPACTSPLIT
@@ -27177,7 +27197,7 @@ CREATE TABLE fi_budget_adjust (
   YEARBUDGET decimal(18,2), YEAREXCVALUE decimal(18,2)
 );
 CREATE TABLE fi_budget_flow (
-  FLOW_ID varchar(50) NOT NULL PRIMARY KEY, BI_NO varchar(50), PROGRESS_STATUS varchar(10)
+  FLOW_ID varchar(50) NOT NULL PRIMARY KEY, BI_NO varchar(50), PROGRESS_STATUS varchar(10), BUDGET_DATE varchar(20)
 );
 CREATE TABLE fi_budget_adjust_line (
   LINE_ID varchar(50) NOT NULL PRIMARY KEY, ADJUST_ID varchar(50), PROJECT_ID varchar(50), BUDGET_AMT decimal(18,2),
@@ -31073,3 +31093,135 @@ CREATE TABLE train_course (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KEY (I
 CREATE TABLE wf_projectmodule (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KEY (ID));
 CREATE TABLE wk_yq_log (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KEY (ID));
 CREATE TABLE yt_redoc_type (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KEY (ID));
+
+-- Other parts' MySQL SQL (issue 27): tables that the hand-written SQL of other parts names when DAL =
+-- MySqlDAL (GRPDBHelper with its MySQL factory, the ORM contexts' SQL, 098's MySQL DAL, 069's RptData
+-- for MYSQLDAL), with the columns those statements and the rows they hand on read.
+-- 032 GRPDBHelper.QueryStatusCodeToDesc/QueryStatusDescToCode("LU_SD_ST"): permit status names.
+CREATE TABLE lu_sd_st (
+  SD_ST_ST_P int(11) NOT NULL PRIMARY KEY, SD_ST_ST_DE varchar(100), DELETEFLAG int(11)
+);
+-- 040 FI_BUDGET_ADJUSTServiceMIRAFEN.UpdateAdjust/GetBudget_LIST/GetBudget_VERSION and
+-- FI_TEMPLATE_DATAServiceMIRAFEN.GetDetailInfo/UpdateState/IsBudget_List/UpdateBudget_State (rows as
+-- 032's Phone_FI_BUDGET_LIST and Phone_FI_BUDGET_VERSION): budget lines, their versions, the versions an
+-- adjustment touches and the budget templates.
+CREATE TABLE fi_budget_list (
+  LIST_NO varchar(50) NOT NULL PRIMARY KEY, BUDGET_DATE varchar(20), BUDGET_STATUS varchar(10), BUDGET_PERIOD varchar(10),
+  BUDGET_FEE decimal(18,2), ITEM_ID varchar(50), BUDGET_DEP varchar(50), ORG_ID varchar(50), BUDGET_STATE varchar(10)
+);
+CREATE TABLE fi_budget_version (
+  LIST_NO varchar(50) NOT NULL, BUDGET_VERSION varchar(50) NOT NULL, BUDGET_VALUE decimal(18,2),
+  PRIMARY KEY (LIST_NO, BUDGET_VERSION)
+);
+CREATE TABLE fi_adjust_lk_version (
+  ADJUST_ID varchar(50) NOT NULL, BUDGET_VER varchar(50) NOT NULL, PRIMARY KEY (ADJUST_ID, BUDGET_VER)
+);
+CREATE TABLE fi_template (
+  TEMP_ID varchar(50) NOT NULL PRIMARY KEY, TEMP_NAME varchar(200), CAT_ID varchar(50), TEMP_YEAR varchar(10),
+  TEMP_DEP_ID varchar(50), TEMP_ORG varchar(50)
+);
+-- 046 FI_WF_BackupAppServiceBRATEREX.GetDetailInfo/UpdateState (rows as 032's Phone_PO_INVOICEHEADER,
+-- Phone_PO_INVOICELINE and Phone_FI_FEE_LINE): payment requests with their lines, fee lines, and the
+-- contract whose payment type a request shows.
+CREATE TABLE po_invoiceheader (
+  IH_INVOICENO varchar(50) NOT NULL PRIMARY KEY, IH_PONO int(11), IH_PARENTINVNO varchar(50), IH_PAYMENTDATE datetime,
+  IH_INVOICESTATUS int(11), IH_INVOICETYPE int(11), IH_COMMENTS varchar(500), IH_ORIGINATOR varchar(50), IH_RAISEDDATE datetime,
+  IH_PRIORITY varchar(20), IH_INVOICETOTAL decimal(18,4), IH_ALTCURRENCY varchar(50), IH_ALTTOTAL decimal(18,4),
+  IH_SUPPLIERCODE varchar(50), IH_DELIVERYCODE varchar(50), IH_DELIVERYNAME varchar(100), IH_DELIVERYADDRESS1 varchar(100),
+  IH_DELIVERYADDRESS2 varchar(100), IH_DELIVERYADDRESS3 varchar(100), IH_DELIVERYADDRESS4 varchar(100),
+  IH_DELIVERYADDRESS5 varchar(100), IH_DELIVERYADDRESS6 varchar(100), IH_DELIVERYPOSTCODE varchar(20),
+  IH_DELIVERYTELEPHONE varchar(50), IH_DELIVERYFAX varchar(50), IH_PO_SN varchar(50), IH_PO_JT varchar(50), IH_PO_VI varchar(50),
+  IH_PO_FT decimal(18,4), IH_PO_CH varchar(50), IH_USERDEF1 varchar(200), IH_USERDEF2 varchar(200), IH_USERDEF3 varchar(200),
+  SY_IB varchar(50), SY_IS datetime, SY_UB varchar(50), SY_US datetime, DELETEID varchar(50), DELETEFLAG int(11),
+  DELETEDATE datetime, CM_TIMESTAMP int(11), SY_AS varchar(50), SY_FI_DA datetime, IH_ERPFLAG int(11), COMPANYID varchar(50),
+  PO_PONO varchar(50), RETENTION varchar(50), CHECK_ACCEPT varchar(20), ADDITIONAL varchar(200), RETENTION_MONEY_DATE datetime,
+  ORG_ID varchar(50)
+);
+CREATE TABLE po_invoiceline (
+  IL_LINENO_P int(11) NOT NULL PRIMARY KEY, IL_INVOICENO varchar(50), IL_POLINENO int(11), IL_PARENTLINENO int(11),
+  IL_LINESTATUS int(11), IL_LOCALPOLICYNO varchar(50), IL_ITEMSUMMARY varchar(200), IL_ITEMREFNO varchar(50),
+  IL_COSTCENTRE varchar(50), IL_QUANTITY decimal(18,4), IL_FACTOR decimal(18,4), IL_ITEMCOST decimal(18,4),
+  IL_UNITOFINVOICE varchar(20), IL_DISCOUNT decimal(18,4), IL_TAXCODE decimal(18,4), IL_CURRENCY varchar(20),
+  IL_ALTITEMCOST decimal(18,4), IL_ACTION int(11), IL_DISC_PER varchar(20), IL_TAX_PER varchar(20), IL_PO_CH varchar(50),
+  IL_LINEREF varchar(50), IL_LINETYPE int(11), IL_USERDEF1 varchar(200), IL_USERDEF2 varchar(200), IL_USERDEF3 varchar(200),
+  SY_IB varchar(50), SY_IS datetime, SY_UB varchar(50), SY_US datetime, DELETEID varchar(50), DELETEFLAG int(11),
+  DELETEDATE datetime, CM_TIMESTAMP int(11), SY_AS varchar(50), SY_FI_DA datetime, IL_PROGRESS_NO varchar(50),
+  PO_IL_LINENO_P varchar(50)
+);
+CREATE TABLE fi_fee_line (
+  LINE_NO varchar(50) NOT NULL PRIMARY KEY, FEE_NO varchar(20), LINE_PAID decimal(18,2), PO_LINE_NO varchar(50),
+  LINE_COMMENT varchar(500), LINE_AMOUNT decimal(18,2), LINE_BUDGET_ID varchar(50), INVOICE_NO varchar(50), PAY_TYPE varchar(50),
+  APP_AMOUNT decimal(18,2), PAY_PLAN_NO varchar(50), LINE_STATUS varchar(20), PAY_DATE datetime, POJECT_ID varchar(50),
+  PAYWHERE varchar(100), ADDRESS1 varchar(200), ADDRESS2 varchar(200), DAYS varchar(20), TICKET decimal(18,2), FARES decimal(18,2),
+  CITY_FARES decimal(18,2), HOTEL decimal(18,2), SUBSIDY decimal(18,2), OTHER decimal(18,2), BOAT_MONEY decimal(18,2),
+  TRAIN_MONEY decimal(18,2), ROAD_MONEY decimal(18,2), HOTEL_MONEY decimal(18,2), GENERAL_MONEY decimal(18,2), DATE1 datetime,
+  DATE2 datetime, ORG_ID varchar(50), TAKE_AMOUNT decimal(18,2), TAKE_ACCORD varchar(200), BUDGET_NAME varchar(200),
+  BILL_MONEY decimal(18,2), PAY_MONEY decimal(18,2), PROJECT_NAME varchar(200), PROJECT_MONEY decimal(18,2),
+  BILL_TO_MONEY decimal(18,2), ADD_TAX_NOW decimal(18,2), TAX_MONEY_NOW decimal(18,2), DEDUCT_MONEY decimal(18,2),
+  PRO_MONEY_MORE decimal(18,2), NEED_MONEY decimal(18,2), WORK_PERCENT_PRO decimal(18,4), WORK_PERCENT_NOW decimal(18,4),
+  DO_PERCENT_PRO decimal(18,4), DO_PERCENT_NOW decimal(18,4), WORK_MONEY_PRO decimal(18,2), WORK_MONEY_NOW decimal(18,2),
+  PO_LINE_NAME varchar(200), PO_LINE_AMOUNT decimal(18,2), SHIP_NO varchar(50), INCOME_PRICE decimal(18,4),
+  INCOME_AMOUNT decimal(18,4), YJ_DATE datetime
+);
+CREATE TABLE po_contract (
+  PO_ID varchar(200) NOT NULL PRIMARY KEY, PO_FP_NAME varchar(100)
+);
+-- 050 *SJC services (RqAppServiceMMSJC/OrderAppServiceMMSJC.GetDetailInfo): the stores system's status
+-- names and its stock quantities under the names those statements give them.
+CREATE TABLE q4_lu_gn_st (
+  GN_ST_EN varchar(100) NOT NULL, GN_ST_ST_P int(11) NOT NULL, GN_ST_DE varchar(100), PRIMARY KEY (GN_ST_EN, GN_ST_ST_P)
+);
+CREATE TABLE st_commodityquantity1 (
+  CQ_LOCALPOLICYNO varchar(20) NOT NULL PRIMARY KEY, CQ_QUANTITY double
+);
+-- 053 WorkOrderAppServiceBRATEREX.InsertWorkOrderOneTest: an equipment number and its description.
+CREATE TABLE tb_ope_gddh (
+  GDDH varchar(50), GDDH_NAME varchar(200)
+);
+-- 054 WFAppServiceBRATEREX.ChangeStatue (OA forms): the OA flow runs (columns as 072's Flow_Run).
+CREATE TABLE flow_run (
+  RunId int(11) NOT NULL AUTO_INCREMENT PRIMARY KEY, FlowId int(11), RunCode varchar(50), RunName varchar(200),
+  RunTitle varchar(500), CreateUserID varchar(50), AddTime datetime, Status int(11), FlowType int(11), Version int(11),
+  SortId int(11), CompanyID varchar(50), EntityID varchar(50), NodeID int(11)
+);
+-- 090 EAM_WebServiceBLL.SelectBJ/SelectPA_ITEM/SelectJS/SelectWS counts (Maximo's own tables; the
+-- row queries after them are Oracle SQL): spare parts, inspection items and devices, asset
+-- specifications and attributes, job plans' locations and tasks.
+CREATE TABLE sparepart (
+  ASSETNUM varchar(12), ITEMNUM varchar(30), ORGID varchar(8)
+);
+CREATE TABLE pi_item (
+  PI_DEVICE_NO varchar(50), POINT_TYPE varchar(50), ORGID varchar(8)
+);
+CREATE TABLE pi_device (
+  NUM varchar(50) NOT NULL PRIMARY KEY, LOCATION varchar(50)
+);
+CREATE TABLE assetspec (
+  ASSETNUM varchar(12), ASSETATTRID varchar(50), ORGID varchar(8)
+);
+CREATE TABLE assetattribute (
+  ASSETATTRID varchar(50) NOT NULL PRIMARY KEY
+);
+CREATE TABLE jpassetsplink (
+  JPNUM varchar(30), LOCATION varchar(50), ORGID varchar(8)
+);
+CREATE TABLE jobtask (
+  JPNUM varchar(30)
+);
+-- 098 MySQLDAL LK_US_MEDAL (a user's and a company's menus and quick menus) and T_WO_MBDAL (work order
+-- templates), columns as 098's LK_US_ME and T_WO_MB.
+CREATE TABLE lk_us_me (
+  US_CODE varchar(100) NOT NULL, MENU_ID int(11) NOT NULL, ISDEFAULT varchar(10), MENUORDER int(11),
+  PRIMARY KEY (US_CODE, MENU_ID)
+);
+CREATE TABLE lk_us_qk (
+  US_CODE varchar(100) NOT NULL, QKMENU_ID int(11) NOT NULL, MENUORDER int(11), PRIMARY KEY (US_CODE, QKMENU_ID)
+);
+CREATE TABLE t_wo_mb (
+  WO_MB_NO_P varchar(50) NOT NULL, COMPANY_ID varchar(50) NOT NULL, WO_MB_DE varchar(200), WO_MB_ET varchar(50),
+  WO_MB_WH varchar(200), WO_MB_OB varchar(200), PRIMARY KEY (WO_MB_NO_P, COMPANY_ID)
+);
+-- 101 Helper.BindLU_US_DE (company option GetBUByUser 1): the departments (business units) that teams belong to.
+CREATE TABLE cm_re_bu (
+  RE_BU_NO_P varchar(200) NOT NULL PRIMARY KEY, RE_BU_DE varchar(200), DELETEFLAG int(11)
+);
