@@ -10489,7 +10489,6 @@ CREATE TABLE lk_al_ext (
   AL_PONAME varchar(200),
   AL_TM_ID varchar(50),
   AL_ISSSTATUS varchar(50),
-  RQ_CODE varchar(20),
   PRIMARY KEY (AL_CODE)
 );
 CREATE TABLE lk_co_su (
@@ -11103,6 +11102,8 @@ CREATE TABLE po_requisition (
   RQ_B2BRAISED decimal(18,4),
   RQ_PRICE_HT int(11),
   RQ_DECODE varchar(20),
+  RQ_ISNEW int(11),
+  RQ_B2BSTATUS varchar(20),
   PRIMARY KEY (RQ_REQUISITIONNO_P)
 );
 CREATE TABLE pric_acc_item (
@@ -31173,16 +31174,6 @@ CREATE TABLE q4_lu_gn_st (
 );
 CREATE TABLE st_commodityquantity1 (
   CQ_LOCALPOLICYNO varchar(20) NOT NULL PRIMARY KEY, CQ_QUANTITY double
-);
--- 053 WorkOrderAppServiceBRATEREX.InsertWorkOrderOneTest: an equipment number and its description.
-CREATE TABLE tb_ope_gddh (
-  GDDH varchar(50), GDDH_NAME varchar(200)
-);
--- 054 WFAppServiceBRATEREX.ChangeStatue (OA forms): the OA flow runs (columns as 072's Flow_Run).
-CREATE TABLE flow_run (
-  RunId int(11) NOT NULL AUTO_INCREMENT PRIMARY KEY, FlowId int(11), RunCode varchar(50), RunName varchar(200),
-  RunTitle varchar(500), CreateUserID varchar(50), AddTime datetime, Status int(11), FlowType int(11), Version int(11),
-  SortId int(11), CompanyID varchar(50), EntityID varchar(50), NodeID int(11)
 );
 -- 090 EAM_WebServiceBLL.SelectBJ/SelectPA_ITEM/SelectJS/SelectWS counts (Maximo's own tables; the
 -- row queries after them are Oracle SQL): spare parts, inspection items and devices, asset

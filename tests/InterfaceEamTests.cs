@@ -5,7 +5,9 @@ using System.Configuration;
 using System.Globalization;
 using System.Threading;
 using BrateRex.Qx.ERP.Helper;
+using BrateRex.Qx.GalsaVel.Application;
 using BrateRex.Qx.GalsaVel.Application.Dto;
+using BrateRex.Qx.GalsaVel.Application.Module.EQ.GetWind_Data.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.EAM.WO.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.FI.FI_WF_Backup.Dto;
 using BrateRex.Qx.Interface.EAM.WO;
@@ -120,6 +122,22 @@ namespace BrateRex.Tests
             Assert.NotEqual("true", reply.ApproveResult);
         }
 
+        // 045: the wind farms' grid-connection chart links each farm to the menu entry (s_menu, EQWP)
+        // its event names.
+        [Fact]
+        public void WindChartLinksEachFarmToTheMenuEntryOfItsEvent()
+        {
+            GRPDBHelper.setDBHelper("connectionString", 2);
+            string farm = NewKey("WF"), evt = NewKey("EV");
+            Sql("INSERT INTO s_menu (CODE, CATEGORY, NAME, URL, EVENTNAME) VALUES (@p0, 'EQWP', '风场', @p1, @p2)", new Random().Next(100000000, 999999999), "/wind/" + evt, evt);
+            new CM_EQ_WI_IT_Service().Add(new CM_EQ_WI_IT { CM_EQ_WI_IT_ID = farm, WI_IT_NA = farm, WI_IT_YE_PF = 0, WI_IT_USERDEF1 = evt, COMPANYID = Site, WI_IT_PF_TG = 100, WI_IT_PF_CO = 80 });
+
+            var chart = WindData().GetEChart1(new IEchart1DataDto());
+
+            Assert.True(MsgState.GetDataSuccess200 == chart.State, chart.Content);
+            Assert.Contains("{'name':'" + farm + "','strUrl':'/wind/" + evt + "'", chart.dataStr);
+        }
+
         static BaseWOAppService WorkOrders()
         {
             var service = new BaseWOAppService { CompanyID = "BRATEREX" };
@@ -205,6 +223,26 @@ namespace BrateRex.Tests
             var service = new BaseFI_WF_BackupAppService { CompanyID = company };
             service.CreateAppService();
             return service;
+        }
+
+        // 046: a payment request is read for the phone with its supplier's name, its contract's
+        // payment type and its lines.
+        [Fact]
+        public void FinanceReadsAPaymentRequestWithItsSupplierContractAndLines()
+        {
+            GRPDBHelper.setDBHelper("connectionString", 2);
+            string request = NewKey("IH"), po = NewKey("PO"), supplier = NewKey("SU");
+            Sql("INSERT INTO c_supplier (SU_CODE, SU_NAME) VALUES (@p0, '华电物资')", supplier);
+            Sql("INSERT INTO po_contract (PO_ID, PO_FP_NAME) VALUES (@p0, '进度款')", po);
+            Sql("INSERT INTO po_invoiceheader (IH_INVOICENO, IH_INVOICETYPE, IH_RAISEDDATE, IH_INVOICETOTAL, COMPANYID, PO_PONO) VALUES (@p0, 1, NOW(), 5000.5, @p1, @p2)", request, supplier, po);
+            Sql("INSERT INTO po_invoiceline (IL_LINENO_P, IL_INVOICENO, IL_ITEMCOST, IL_TAX_PER, IL_PROGRESS_NO) VALUES (@p0, @p1, 4425.22, '13%', '第一期')", new Random().Next(100000000, 999999999), request);
+
+            var reply = Finance("BRATEREX").GetDetailInfo(new IGetDetailInfoDto { Entityid = "PO_INVOICEHEADER", CodeId = request });
+
+            Assert.True(MsgState.Success == reply.State, reply.Content);
+            Assert.Contains("华电物资", reply.GetResult);
+            Assert.Contains("进度款", reply.GetResult);
+            Assert.Contains("第一期", reply.GetResult);
         }
 
         static void BankMessageRules()

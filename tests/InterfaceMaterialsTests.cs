@@ -83,6 +83,25 @@ namespace BrateRex.Tests
             Assert.Contains("检修项目", reply.GetResult);
         }
 
+        // 050 requisition of the stores system (SELVAFEN's service): read with its status name there
+        // (Q4_LU_GN_ST) and the stock on hand of its store policy (ST_COMMODITYQUANTITY1).
+        [Fact]
+        public void StoresSystemRequisitionIsReadWithItsStatusNameAndStock()
+        {
+            string rq = Key("RQ"), policy = Key("PY");
+            Sql("INSERT INTO po_requisition (RQ_REQUISITIONNO_P, RQ_LOCALPOLICYNO, RQ_ITEMTYPE, RQ_QUANTITY, RQ_STATUS, RQ_RAISEDDATE, RQ_REQUIREDDATE, RQ_AUTORAISED, RQ_UNIT_COST_BASE, RQ_UNIT_COST_ALT, RQ_ISNEW)"
+                + " VALUES (@p0, @p1, 0, 5, 3, NOW(), NOW(), 0, 20, 0, 0)", rq, policy);
+            Sql("INSERT INTO lk_rq_ext (RQ_CODE, RQ_STATUS, RQ_STATUSNAME) VALUES (@p0, '3', '部门审核')", rq);
+            Sql("INSERT INTO st_commodityquantity1 (CQ_LOCALPOLICYNO, CQ_QUANTITY) VALUES (@p0, 17)", policy);
+            Sql("INSERT IGNORE INTO q4_lu_gn_st (GN_ST_EN, GN_ST_ST_P, GN_ST_DE) VALUES ('Purchase Order Requisition', 3, '已批准')");
+
+            OGetDetailInfoDto reply = Made(new BaseMMRqAppService(), "SELVAFEN").GetDetailInfo(new IGetDetailInfoDto { CodeId = rq });
+
+            Assert.True(MsgState.Success == reply.State, reply.Content);
+            Assert.Contains("\"RQ_Q4STATUSNAME\":\"已批准\"", reply.GetResult);
+            Assert.Contains("\"CQ_QUANTITY\":17", reply.GetResult);
+        }
+
         // 050 sell requisition (C_SellRQ, the EVVOTEC service): the save stores the flags and costs
         // on the requisition and the order/material codes and costs on the lines named in the call.
         [Fact]

@@ -106,6 +106,19 @@ namespace BrateRex.Tests
             }
         }
 
+        // The EAM web service's spare parts, inspection items, specifications and job plans of a
+        // location are counted on the Maximo tables first: a location with none answers "0*".
+        [Fact]
+        public void EamServiceAnswersNoSparePartsItemsSpecsOrJobPlansForABareLocation()
+        {
+            string loc = "L" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var eam = new EAM_WebService();
+            Assert.Equal("0*", eam.SelectBJ(loc, "ORG1", "", 0, 0));
+            Assert.Equal("0*", eam.SelectPA_ITEM(loc, "ORG1", 0, 0));
+            Assert.Equal("0*", eam.SelectJS(loc, "ORG1", 0, 0));
+            Assert.Equal("0*", eam.SelectWS(loc, "ORG1", 0, 0));
+        }
+
         // The job of web/InterfaceNew/SynUserWorkFlowDF.asmx: the users still in service, each with
         // its login alias and password, handed out as XML for the workflow system.
         [Fact]
