@@ -31103,7 +31103,7 @@ CREATE TABLE lu_sd_st (
   SD_ST_ST_P int(11) NOT NULL PRIMARY KEY, SD_ST_ST_DE varchar(100), DELETEFLAG int(11)
 );
 -- 040 FI_BUDGET_ADJUSTServiceMIRAFEN.UpdateAdjust/GetBudget_LIST/GetBudget_VERSION and
--- FI_TEMPLATE_DATAServiceMIRAFEN.GetDetailInfo/UpdateState/IsBudget_List/UpdateBudget_State (rows as
+-- FI_TEMPLATE_DATAServiceMIRAFEN.GetDetailInfo/UpdateState/IsBudget_List, their reads (rows as
 -- 032's Phone_FI_BUDGET_LIST and Phone_FI_BUDGET_VERSION): budget lines, their versions, the versions an
 -- adjustment touches and the budget templates.
 CREATE TABLE fi_budget_list (
