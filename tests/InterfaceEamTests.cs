@@ -163,6 +163,25 @@ namespace BrateRex.Tests
             Assert.Contains(bill, detail.GetResult);
         }
 
+        // 041: the Maximo to-do list of an account (SysName Maximo) is the EAM's (EAMContent) workflow
+        // assignments of that account, the page asked for.
+        [Fact]
+        public void EamWorkOrderTodoListIsTheAccountsPageOfTheEamsAssignments()
+        {
+            string account = NewKey("U");
+            var records = new OutsideSystems.RecordStore(null);
+            foreach (string wo in new[] { "1", "2", "3" })
+                records.Add("db", "{\"app\":\"WOTRACK\",\"des\":\"工单跟踪\",\"assigncode\":\"" + account + "\",\"ownertable\":\"WORKORDER\",\"ownerid\":\"" + wo + "\"}");
+            records.Add("db", "{\"app\":\"WOTRACK\",\"assigncode\":\"other\",\"ownerid\":\"4\"}");
+            OGetWFListDto list;
+            using (new OutsideSystems.EamStandIn(ConfigurationManager.AppSettings["EAMContent"] + "/", records))
+                list = WorkOrders().GetWFList(new IGetWFListDto { SysName = "Maximo", AccountID = account, EntityID = "WOTRACK", PageSize = 2, PageIndex = 2 });
+            Assert.Equal(MsgState.Success, list.State);
+            var page = Newtonsoft.Json.Linq.JArray.Parse(list.Result);
+            Assert.Equal("3", (string)Assert.Single(page)["ownerid"]);
+            Assert.Equal("工单跟踪", (string)page[0]["des"]);
+        }
+
         // Saving an order that is there changes what is sent and keeps the rest; a new order
         // without the user is refused, and one of a type that starts no flow is kept but answered
         // as failed; an order that is not there has no details.

@@ -101,9 +101,15 @@ namespace BrateRex.Tests
             Assert.True(MsgState.Success == load.State, load.Content);
             Assert.Contains("部门审批", load.LoadResult);
 
-            OGetTasksCountDto tasks = service.GetTasksCount(new IGetTasksCountDto { AccountID = handler, EntityID = Form });
+            // the count adds the handler's EAM tasks (EAMContent), by application
+            var eam = new OutsideSystems.RecordStore(null);
+            eam.Add("db", "[{\"app\":\"WOTRACK\",\"des\":\"工单跟踪\",\"assigncode\":\"" + handler + "\"},{\"app\":\"PR\",\"assigncode\":\"other\"}]");
+            OGetTasksCountDto tasks;
+            using (new OutsideSystems.EamStandIn(ConfigurationManager.AppSettings["EAMContent"] + "/", eam))
+                tasks = service.GetTasksCount(new IGetTasksCountDto { AccountID = handler, EntityID = Form });
             Assert.True(MsgState.Success == tasks.State, tasks.Content);
             Assert.Contains(tasks._Phone_TasksCount.listPhone_Task, t => t.EntityID == Form && t.Count == 1);
+            Assert.Single(tasks._Phone_TasksCount.listPhone_Task, t => t.EntityID == "WOTRACK" && t.EntityName == "工单跟踪" && t.Count == 1);
 
             Assert.Equal(MsgState.Success, service.NewApproveAndRejectModle(Step(handler, "", "3", bill, "同意" + bill)).State);
             Assert.Equal("正常结束@3", State(bill));

@@ -306,6 +306,29 @@ namespace BrateRex.Tests
             }
         }
 
+        // The job of 114's permit step ReturnPermitToEam (PermitHandler's check): the permit's number,
+        // description, issuer and work order are posted to the EAM (ReturnUrl), which keeps it.
+        [Fact]
+        public void PermitReturnedToTheEamIsKeptThere()
+        {
+            string pe = "RTPE" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Sql("INSERT INTO sa_wo_sd (WO_SD_NO_P, WO_SD_DE, WO_SD_IS_ID, WO_SD_WO_NO, COMPANY_ID) VALUES (@p0, '更换给水泵密封', 'lead1', @p1, 'C01')", pe, "WO" + pe);
+            var records = new OutsideSystems.RecordStore(null);
+            try
+            {
+                using (new OutsideSystems.EamStandIn(ConfigurationManager.AppSettings["EamUrl"] + "/", records))
+                    Assert.Equal("", new BrateRex.Qx.Permit.HelperInfo.PermitWFMethods().ReturnPermitToEam("PE_Permit", pe, "C01", "2"));
+                var permit = Assert.Single(records.Get("permit"), p => (string)p["num"] == pe);
+                Assert.Equal("WO" + pe, (string)permit["wonum"]);
+                Assert.Equal("更换给水泵密封", (string)permit["ms"]);
+                Assert.Equal("lead1", (string)permit["lead"]);
+            }
+            finally
+            {
+                Sql("DELETE FROM sa_wo_sd WHERE WO_SD_NO_P = @p0", pe);
+            }
+        }
+
         // The job of web/InterfaceNew/SynchronizationHB.asmx with HB's safety platform (WebUrl,
         // SyncWebUrl): the company's users are sent to its syncuser interface, and the areas its open
         // interface lists (asked with the token it gives) are stored in LU_NO_AR.

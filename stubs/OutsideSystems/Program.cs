@@ -38,7 +38,8 @@ namespace OutsideSystems
             Start(started, "SAP", () => new SapStandIn(Prefix(settings["SAPWebService"]), Path.Combine(records, "sap.log")));
             Start(started, "JALRIVO Maximo", () => new JalrivoMaximoStandIn(settings["JALRIVOMaximoUrl"] + "/maximo/", Path.Combine(records, "jalrivo.log"), Path.Combine(records, "jalrivo")));
             Start(started, "PRIVITIA", () => new PrivitiaStandIn(Prefix(settings["PRIVITIA_Url"]), Path.Combine(records, "privitia"), Path.Combine(records, "privitia.log")));
-            // 090's SynchronizationEAM reads the EAM's people, accounts, locations, professions and departments.
+            // 090's SynchronizationEAM reads the EAM's people, accounts, locations, professions and departments;
+            // permits are returned to it (ReturnUrl) and 041/054 ask its mobile service (EAMContent), same address.
             Start(started, "EAM", () => new EamStandIn(settings["EamUrl"] + "/", new RecordStore(Path.Combine(records, "eam")), Path.Combine(records, "eam.log")));
             // 090's SynchronizationHB sends to HB's platform (WebUrl) and reads its open interface (SyncWebUrl), one server.
             Start(started, "HB", () => new HbStandIn(new Uri(settings["SyncWebUrl"]).GetLeftPart(UriPartial.Authority) + "/", new RecordStore(Path.Combine(records, "hb")), Path.Combine(records, "hb.log")));
