@@ -7,8 +7,10 @@ using BrateRex.Qx.GalsaVel.Application.Module.BUDGET.BUDGET_AJDUST.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.MM.C_SellRQ;
 using BrateRex.Qx.GalsaVel.Application.Module.MM.MM_C_SellRQ.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.B2B.Order.Dto;
+using BrateRex.Qx.GalsaVel.Application.Module.MM.MM_WF_LOGIN.Dto;
 using BrateRex.Qx.Interface.B2B.Order;
 using BrateRex.Qx.Interface.BUDGET.BUDGET_AJDUST;
+using BrateRex.Qx.Interface.MM.MM_WF_LOGIN;
 using BrateRex.Qx.Interface.MM.MM_WF_MaterialManagement;
 using BrateRex.Qx.Interface.MM.MM_WF_RQ;
 using MySql.Data.MySqlClient;
@@ -162,6 +164,40 @@ namespace BrateRex.Tests
             var none = order.GetOrderList(new IGetOrderListDto { AccountID = Key("U"), EntityID = form, ModuleID = "", SelectMode = "2", PageSize = 10, PageIndex = 1 });
             Assert.Equal(MsgState.None, none.State);
             Assert.Contains("\"Total\":0", none.Content);
+        }
+
+        // 050 MM sign-in (DRATALIN): the MM site at MMContent (the stand-in, holding its users) answers
+        // the user whose code and password the phone gave; a wrong password finds no one.
+        [Fact]
+        public void MmSignInAnswersTheMmSitesUserForItsPassword()
+        {
+            string code = Key("U");
+            using (var mm = new OutsideSystems.AsmxSiteStandIn(ConfigurationManager.AppSettings["MMContent"] + "/"))
+            {
+                mm.Records.Add("GetUSER", "{\"code\":\"" + code + "\",\"pwd\":\"p1\",\"US_NAME\":\"张三\"}");
+                var login = Made(new BaseMMLoginAppService(), "DRATALIN");
+
+                var user = login.GetUSER(new IGetMMLoginDetailDto { code = code, pwd = "p1" });
+                var refused = login.GetUSER(new IGetMMLoginDetailDto { code = code, pwd = "p2" });
+                Assert.Contains("\"US_NAME\":\"张三\"", user.GetResult);
+                Assert.Equal("[]", refused.GetResult);
+            }
+        }
+
+        // 039 B2B orders (JALRINOR): an approval goes to the B2B platform's workflow service at
+        // B2BContent (the stand-in keeps it) and answers the platform's result.
+        [Fact]
+        public void B2BOrderApprovalIsSentToTheB2BPlatform()
+        {
+            string bill = Key("PO");
+            using (var b2b = new OutsideSystems.AsmxSiteStandIn(ConfigurationManager.AppSettings["B2BContent"] + "/"))
+            {
+                var order = Made(new BaseOrderAppService(), "JALRINOR");
+                var reply = order.NewApproveAndRejectModle(new IApproveDto { Account = "u1", RealName = "李四", EntityID = "C_Order", NextNodeID = "3", BusinessID = bill, CompanyID = "JALRINOR", SpContent = "同意", ApproveType = 1 });
+
+                Assert.Equal("true", reply.ApproveResult);
+                Assert.Contains(b2b.Records.Get("ApproveAndRejectModleReturnString"), r => (string)r["BusinessID"] == bill && (string)r["SpContent"] == "同意");
+            }
         }
 
         // A facade's service is chosen by CompanyID: the budget facade has one for MIRAFEN only, so

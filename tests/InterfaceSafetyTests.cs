@@ -83,6 +83,29 @@ namespace BrateRex.Tests
             }
         }
 
+        // 053/031: JALRIVO_Maximo_Synchronization for QUAVIZA takes the users of QUAVIZA's data platform
+        // (MaximoUrl, where the stand-in answers from the users given to it) into C_USER.
+        [Fact]
+        public void QuavizaPlatformUsersComeInAsUsers()
+        {
+            string account = Key("Q");
+            using (var maximo = new OutsideSystems.JalrivoMaximoStandIn(ConfigurationManager.AppSettings["MaximoUrl"] + "/"))
+            {
+                maximo.Records.Add("quavizaPartyUserQuery", "{\"ibpsPartyUser\":{\"account\":\"" + account + "\"},\"ibpsPartyEmployee\":{\"name\":\"王五\",\"mobile\":\"13900000000\",\"status\":\"actived\"}}");
+                new Synchronization_JALRIVO_Maximo().JALRIVO_Maximo_Synchronization("QUAVIZA", "2026-12-14");
+
+                object name = null;
+                for (int i = 0; i < 100 && name == null; i++)
+                {
+                    Thread.Sleep(200);
+                    name = Site.Sql("SELECT US_NAME FROM c_user WHERE US_CODE = @p0 AND US_COMPANY = 'QUAVIZA'", account);
+                }
+                Assert.Equal("王五", name);
+                Assert.Equal("13900000000", Site.Sql("SELECT US_TEL FROM c_user WHERE US_CODE = @p0", account));
+                Thread.Sleep(500);
+            }
+        }
+
         // 031's GRPSBHelper.OnMessage: the interface row (T_INTFC) of the module, entity, company and
         // method names the class; the company's work-order service (053's BaseWorkOrderAppService,
         // BRATEREX's by default) answers with the work order; an unknown method is refused.

@@ -33,8 +33,12 @@ namespace OutsideSystems
             Start(started, "SKDB", () => new SkdbServer.SkdbStandIn(9090, "<user>", "<password>") { RecordFile = Path.Combine(records, "skdb.log") });
             // 090's SL_SAP_Helper asks SAP for the work tickets changed in a time window.
             Start(started, "SAP", () => new SapStandIn(Prefix(settings["SAPWebService"]), Path.Combine(records, "sap.log")));
-            Start(started, "JALRIVO Maximo", () => new JalrivoMaximoStandIn(settings["JALRIVOMaximoUrl"] + "/maximo/", Path.Combine(records, "jalrivo.log"), Path.Combine(records, "jalrivo")));
+            // JALRIVO's Maximo; 053's MaximoUrl names the same host (its other plants' Maximo services).
+            Start(started, "JALRIVO Maximo", () => new JalrivoMaximoStandIn(settings["JALRIVOMaximoUrl"] + "/", Path.Combine(records, "jalrivo.log"), Path.Combine(records, "jalrivo")));
             Start(started, "PRIVITIA", () => new PrivitiaStandIn(Prefix(settings["PRIVITIA_Url"]), Path.Combine(records, "privitia"), Path.Combine(records, "privitia.log")));
+            // 050's MM site (MMContent; MMZJWContent names the same) and 039's B2B platform (B2BContent, DORRARIOContent).
+            Start(started, "MM site", () => new AsmxSiteStandIn(settings["MMContent"] + "/", Path.Combine(records, "mm.log"), Path.Combine(records, "mm")));
+            Start(started, "B2B platform", () => new AsmxSiteStandIn(settings["B2BContent"] + "/", Path.Combine(records, "b2b.log"), Path.Combine(records, "b2b")));
             Console.WriteLine("Recording into " + records);
             Thread.Sleep(Timeout.Infinite);
         }
