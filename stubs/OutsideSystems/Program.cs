@@ -36,13 +36,17 @@ namespace OutsideSystems
                 Given = () => skdb.Get("values").Select(v => Tuple.Create((string)v["cpid"], (DateTime)v["time"], (double)v["value"], (uint?)v["status"] ?? 0u)) });
             // 090's SL_SAP_Helper asks SAP for the work tickets changed in a time window.
             Start(started, "SAP", () => new SapStandIn(Prefix(settings["SAPWebService"]), Path.Combine(records, "sap.log")));
-            Start(started, "JALRIVO Maximo", () => new JalrivoMaximoStandIn(settings["JALRIVOMaximoUrl"] + "/maximo/", Path.Combine(records, "jalrivo.log"), Path.Combine(records, "jalrivo")));
+            // JALRIVO's Maximo; 053's MaximoUrl names the same host (its other plants' Maximo services).
+            Start(started, "JALRIVO Maximo", () => new JalrivoMaximoStandIn(settings["JALRIVOMaximoUrl"] + "/", Path.Combine(records, "jalrivo.log"), Path.Combine(records, "jalrivo")));
             Start(started, "PRIVITIA", () => new PrivitiaStandIn(Prefix(settings["PRIVITIA_Url"]), Path.Combine(records, "privitia"), Path.Combine(records, "privitia.log")));
             // 090's SynchronizationEAM reads the EAM's people, accounts, locations, professions and departments;
             // permits are returned to it (ReturnUrl) and 041/054 ask its mobile service (EAMContent), same address.
             Start(started, "EAM", () => new EamStandIn(settings["EamUrl"] + "/", new RecordStore(Path.Combine(records, "eam")), Path.Combine(records, "eam.log")));
             // 090's SynchronizationHB sends to HB's platform (WebUrl) and reads its open interface (SyncWebUrl), one server.
             Start(started, "HB", () => new HbStandIn(new Uri(settings["SyncWebUrl"]).GetLeftPart(UriPartial.Authority) + "/", new RecordStore(Path.Combine(records, "hb")), Path.Combine(records, "hb.log")));
+            // 050's MM site (MMContent; MMZJWContent names the same) and 039's B2B platform (B2BContent, DORRARIOContent).
+            Start(started, "MM site", () => new AsmxSiteStandIn(settings["MMContent"] + "/", Path.Combine(records, "mm.log"), Path.Combine(records, "mm")));
+            Start(started, "B2B platform", () => new AsmxSiteStandIn(settings["B2BContent"] + "/", Path.Combine(records, "b2b.log"), Path.Combine(records, "b2b")));
             Console.WriteLine("Recording into " + records);
             Thread.Sleep(Timeout.Infinite);
         }
