@@ -106,6 +106,29 @@ namespace BrateRex.Tests
             Assert.Equal("正常结束@3", State("PE_Permit", no, company));
         }
 
+        // A permit step whose check refuses answers with that check's message from the global
+        // resources (web/App_GlobalResources): PE_CheckToWait while the permit's isolation
+        // certificate is not isolated; the permit stays, and goes on once it is isolated.
+        [Fact]
+        public void PermitHandlerAnswersARefusingChecksMessageFromTheGlobalResources()
+        {
+            string company = Key("C"), no = Key("PE"), ic = Key("IC");
+            LoginInfo.CompanyCode = company;
+            LoginInfo.UserId = "u1";
+            string flow = Flow(company, "PE_Permit", "PE_CheckToWait", "");
+            Sql("INSERT INTO sa_sa_ic (SA_IC_NO_P, COMPANY_ID, SA_IC_ST, DELETEFLAG) VALUES (@p0, @p1, 1, 0)", ic, company);
+            var permits = new SA_WO_SD_Service();
+            permits.Add(new SA_WO_SD { WO_SD_NO_P = no, COMPANY_ID = company, WO_SD_ST_NO = 1, WO_SD_IC = ic, WO_SD_DE = "检修一号泵", DELETEFLAG = 0 });
+            Assert.Equal(flow, WFHelper.StartNew("PE_Permit", no, true, company, "u1", "张三", "检修一号泵"));
+
+            Assert.Equal("隔离证" + ic + "尚未完成隔离，不能办理！", Approve("PE_Permit", no, company, flow, 1, 2, "u1", "u2"));
+            Assert.Equal(1, permits.GetOne(p => p.WO_SD_NO_P == no).WO_SD_ST_NO);
+
+            Sql("UPDATE sa_sa_ic SET SA_IC_ST = 6 WHERE SA_IC_NO_P = @p0", ic);
+            Assert.Equal("", Approve("PE_Permit", no, company, flow, 1, 2, "u1", "u2"));
+            Assert.Equal(2, new SA_WO_SD_Service().GetOne(p => p.WO_SD_NO_P == no).WO_SD_ST_NO);
+        }
+
         // A risk assessment's and a scan ticket's flows through their handlers (the factory's
         // PE_RiskAssess and PE_Scantion): each step's status is stored on the bill, a send-back's too.
         [Theory]
