@@ -27786,6 +27786,9 @@ CREATE TABLE safetycondition (
 -- Issue 27: the tables of the mapped classes that no section above creates, by area; each holds every
 -- column its classes map (types and lengths of the mapping; a column two classes map takes the wider type;
 -- wide tables keep longer strings as text).
+-- Of the names tables-absent.txt lists, flow_process, flow_run_prcs (072's SQL Server DAOs) and main (037's
+-- RptMain: an ITEM_KEY value of RPT_MAIN_TABLE, read with SQL Server SQL) are not created: no class maps them and
+-- only SQL Server code names them.
 
 -- Module common (070 BrateRex.Qx.Module.Common.Domain, services in 071).
 CREATE TABLE c_check (

@@ -189,6 +189,20 @@ namespace BrateRex.Tests
             Assert.Equal(3, new OP_OP_TK_Service().GetOne(t => t.OP_OP_ID == op).OP_ST_ID);
         }
 
+        // A permit started from the phone (web/PhonegapWebService.asmx CreatePermit): stored, linked to
+        // its work order (LK_WK_SA) and its PE_Permit flow started.
+        [Fact]
+        public void PhonegapWebService_CreatePermit_links_the_permit_to_its_work_order_and_starts_its_flow()
+        {
+            string company = Key("C"), no = Key("PE"), wo = Key("WO");
+            Flow(company, "PE_Permit");
+            string answer = Site.Answer("PhonegapWebService.asmx", "callback=cb", c => new PhonegapWebService().CreatePermit(
+                "{\"WO_SD_NO_P\":\"" + no + "\",\"COMPANY_ID\":\"" + company + "\",\"WO_SD_DE\":\"检修一号泵\",\"WO_SD_WO_NO\":\"" + wo + "\"}", "u1"));
+            Assert.Equal("cbtrue", answer);
+            Assert.Equal(no, Site.Sql("SELECT WK_SA_PM FROM lk_wk_sa WHERE WK_SA_WN_P = @p0", wo));
+            Assert.EndsWith("@1", State("PE_Permit", no, company));
+        }
+
         /// <summary>Permits of the company's PE_Permit flow, each started by u1 and sent on to the user at 执行 (2).</summary>
         static void PermitsWaitingFor(string user, string company, int count)
         {
