@@ -8,21 +8,22 @@ using System.Web.Compilation;
 namespace BrateRex.Qx.Safety.Web
 {
     /// <summary>
-    /// 全局资源(GetGlobalResourceObject)：读站点 App_GlobalResources 下的 .resx，
-    /// "类名.区域.resx"(如 PermitWFMethods.cs.zh-CN.resx)，没有则依次取上级区域，最后 "类名.resx"。
-    /// web.config 的 globalization resourceProviderFactoryType 指向此类；站点和自建 HttpContext 的调用都走这里。
+    /// The global resources (GetGlobalResourceObject), read from the .resx files of the site's
+    /// App_GlobalResources: "class.culture.resx" (e.g. PermitWFMethods.cs.zh-CN.resx), else the culture's
+    /// parents in turn, last "class.resx". web.config's globalization resourceProviderFactoryType names
+    /// this class, so calls on the site and on an HttpContext made off it both come here.
     /// </summary>
     public class ResXResourceProviderFactory : ResourceProviderFactory
     {
         public override IResourceProvider CreateGlobalResourceProvider(string classKey)
         {
-            // Mono 传入 "Resources." + 类名
+            // Mono passes "Resources." + the class key
             return new GlobalResources(classKey.StartsWith("Resources.") ? classKey.Substring("Resources.".Length) : classKey);
         }
 
         public override IResourceProvider CreateLocalResourceProvider(string virtualPath)
         {
-            return null; // 页面没有本地资源
+            return null; // the pages have no local resources
         }
 
         class GlobalResources : IResourceProvider
