@@ -27,8 +27,8 @@ namespace OutsideSystems
 
         readonly RecordStore store;
 
-        public PrivitiaStandIn(string prefix, string folder, string recordFile = null)
-            : this(prefix, new RecordStore(folder), new ConcurrentDictionary<string, bool>(), recordFile) { }
+        public PrivitiaStandIn(string prefix, string recordFile = null, string recordFolder = null)
+            : this(prefix, new RecordStore(recordFolder), new ConcurrentDictionary<string, bool>(), recordFile) { }
 
         PrivitiaStandIn(string prefix, RecordStore store, ConcurrentDictionary<string, bool> tokens, string recordFile)
             : base(prefix, got => Answer(store, tokens, got), recordFile)

@@ -38,7 +38,7 @@ namespace OutsideSystems
             Start(started, "SAP", () => new SapStandIn(Prefix(settings["SAPWebService"]), Path.Combine(records, "sap.log")));
             // JALRIVO's Maximo; 053's MaximoUrl names the same host (its other plants' Maximo services).
             Start(started, "JALRIVO Maximo", () => new JalrivoMaximoStandIn(settings["JALRIVOMaximoUrl"] + "/", Path.Combine(records, "jalrivo.log"), Path.Combine(records, "jalrivo")));
-            Start(started, "PRIVITIA", () => new PrivitiaStandIn(Prefix(settings["PRIVITIA_Url"]), Path.Combine(records, "privitia"), Path.Combine(records, "privitia.log")));
+            Start(started, "PRIVITIA", () => new PrivitiaStandIn(Prefix(settings["PRIVITIA_Url"]), Path.Combine(records, "privitia.log"), Path.Combine(records, "privitia")));
             // 090's SynchronizationEAM reads the EAM's people, accounts, locations, professions and departments;
             // permits are returned to it (ReturnUrl) and 041/054 ask its mobile service (EAMContent), same address.
             Start(started, "EAM", () => new EamStandIn(settings["EamUrl"] + "/", new RecordStore(Path.Combine(records, "eam")), Path.Combine(records, "eam.log")));
