@@ -3,6 +3,7 @@ using BrateRex.Qx.Doc.Domain;
 using BrateRex.Qx.Doc.HelperInfo;
 using BrateRex.Qx.Doc.Service;
 using BrateRex.Qx.Doc.WorkFlow;
+using BrateRex.Qx.ERP.Helper;
 using BrateRex.Qx.Extensions;
 using Xunit;
 
@@ -11,7 +12,8 @@ namespace BrateRex.Tests
     /// <summary>
     /// Documents (015-018) against MariaDB: a file's type picks its storage folder (DocPublic), the
     /// document row is saved through its service, and the "SafetyDoc" workflow handler that
-    /// WFCreateHandler hands out sets its status on approval. Each test uses a fresh company id.
+    /// WFCreateHandler hands out sets its status on approval; 024's TagService keeps a user's tags of
+    /// a page's record (LK_TAG). Each test uses a fresh company or record id.
     /// </summary>
     public class DocumentTests
     {
@@ -87,6 +89,19 @@ namespace BrateRex.Tests
             string missing = New("D");
             Assert.Equal("不存在编号为" + missing + "的工作票!", handler.HandleBusiness(new BusinessInfo { BusinessId = missing, CurNodeId = 1, NextNodes = "2" }));
             Assert.Null(WFCreateHandler.CreateHandler("PE_Permit"));
+        }
+
+        [Fact]
+        public void TagServiceAddsFindsSearchesAndDeletesAUsersTagsOfARecord()
+        {
+            var tags = new TagService();
+            string code = New("R");
+            Assert.Equal("1", tags.AddTag("安全", "PE_Permit.aspx", code, "admin", "工作票"));
+            Assert.Equal("1", tags.AddTag("安全帽", "PE_Permit.aspx", code, "admin", "工作票"));
+            Assert.Equal("[{\"title\":\"安全\"},{\"title\":\"安全帽\"}]", tags.FindTag("PE_Permit.aspx", code, "admin"));
+            Assert.Equal("[{\"title\":\"安全帽\"}]", tags.FindTagByKeyword("PE_Permit.aspx", code, "帽"));
+            Assert.Equal("1", tags.DelTag("安全", "PE_Permit.aspx", code, "admin"));
+            Assert.Equal("[{\"title\":\"安全帽\"}]", tags.FindTag("PE_Permit.aspx", code, "admin"));
         }
     }
 }
