@@ -20,12 +20,10 @@ namespace BrateRex.Qx.ERP.Helper
         {
         }
 
-        /// <summary>Adds the user's tag to the page's record: "1", or "0" when it is there already.</summary>
+        /// <summary>Adds the user's tag to the page's record: "1".</summary>
         [WebMethod]
         public string AddTag(string TAG, string P_URL, string CODEID, string USERID, string TABNAME)
         {
-            if (_LK_TAG_Service.GetOne(o => o.TAG.Trim() == TAG && o.P_URL == P_URL && o.CODEID == CODEID && o.USERID == USERID) != null)
-                return "0";
             _LK_TAG_Service.Add(new LK_TAG { TAG = TAG, P_URL = P_URL, CODEID = CODEID, USERID = USERID, TAGNA = TABNAME });
             return "1";
         }
