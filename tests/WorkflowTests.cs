@@ -174,6 +174,28 @@ namespace BrateRex.Tests
         }
 
         [Fact]
+        public void TransitionHookSendCBSSendsTheLinksMessageToTheSmsGateway()
+        {
+            // 013's ReflectionHelper.SendCBS on the link 开始 (1) -> 审核 (2) of a project's flow: the
+            // link's text (t_gn_send) goes to the project's leader through 004's SMS gateway
+            string company = "SC" + Guid.NewGuid().ToString("N").Substring(0, 8), bill = NewBill(), flow = Site.Flow("VSM_Project", company);
+            Site.Sql("INSERT INTO t_gn_sc (GN_SC_EN, GN_SC_FL, GN_SC_FR, GN_SC_TO, GN_SC_IN_VA, GN_SC_BT_VA) VALUES ('VSM_Project', @p0, 1, 2, 'SendCBS', '1')", flow);
+            Site.Sql("INSERT INTO oa_assembly (GN_SC_BT_VA, ASSEMBLY, CLASSNAME, MODULEID, PARAMETERS) VALUES ('SendCBS', 'BrateRex.Qx.Safety.Web.dll', 'BrateRex.EHS.Together.ReflectionHelper', 'VSM', 'FlowID,EntityID,CompanyID,BusinessID,CurNodeID,NextNodeID,Account')");
+            Site.Sql("INSERT INTO t_gn_send (GN_SM_ID, GN_SM_EN, GN_SM_FL, GN_SM_COMPANY, GN_SM_FR, GN_SM_TO, GN_SM_DE) SELECT COALESCE(MAX(GN_SM_ID), 0) + 1, 'VSM_Project', @p0, @p1, 1, 2, '{ProName}待审核' FROM t_gn_send", flow, company);
+            Site.Sql("INSERT INTO c_project (PROJECT_ID, COMPANY_ID, PROJECT_NAME, SUPPLIER_NO, PR_EX_RAISE) VALUES (@p0, @p1, @p0, 'SU1', @p0)", bill, company);
+            Site.Sql("INSERT INTO c_user (US_CODE, US_NAME, US_MOBILE, RE_SU_ST) VALUES (@p0, @p0, '13900000003', 'SU1')", bill);
+            Assert.True(new WorkFlowPublic().StartNewWorkFlow("VSM_Project", flow, bill, company, "zhangsan", "zhangsan", DateTime.Now, "", "zhangsan", "zhangsan"));
+            using (var gateway = new OutsideSystems.SmsGatewayStandIn("http://127.0.0.1:8191/smsInte/", 0))
+            {
+                Assert.Equal("true", new WorkFlowSrv().ApproveAndRejectModle("zhangsan", "张三", "lisi", "李四", "VSM_Project", "2", bill, company, "请审批", 1, ""));
+                string sent = string.Join("\n", gateway.Requests.ToArray());
+                Assert.Contains("<sendSM5", sent);
+                Assert.Contains("13900000003", sent);
+                Assert.Contains(bill + "待审核", sent);
+            }
+        }
+
+        [Fact]
         public void DiyFormListOfAModuleHoldsItsFormsInUse()
         {
             // 111's GetTasksCountGroup keeps the forms of a MODULE_ID through this list; a form out of use
