@@ -1,7 +1,17 @@
 <%@ Page Language="C#" Inherits="Power_tSecReport" %>
 <%@ Register Assembly="NineRays.WebControls.FlyTreeView" Namespace="NineRays.WebControls" TagPrefix="NineRays" %>
 <html>
-<head><title>用户权限报表</title></head>
+<head><title>用户权限报表</title>
+<script type="text/javascript">
+// A user node of treeDep calls selUser(code): the report (Button1_Click) reads the code from HiddenField1.
+// The click would also follow the node's own link (a treeDep postback), which would replace Button1's.
+function selUser(code) {
+    document.getElementById('HiddenField1').value = code;
+    window.event.preventDefault();
+    document.getElementById('Button1').click();
+}
+</script>
+</head>
 <body>
 <form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManger1" runat="server" />
