@@ -1,4 +1,4 @@
-// Not a stand-in: the launcher of a static Main in the site's assembly that nothing else starts (111's
+// The launcher of a static Main in the site's assembly that nothing else starts (111's
 // GetuiServerApiSDKDemo.PushMessage, 013's BrateRex.EHS.Together.AppPushHelper). It runs that Main with
 // the site's settings: in a domain whose configuration file is the site's web.config (beside bin/), marked, as
 // tests/Site.cs marks the tests' domain, as hosted at the site's folder, so that Mono's System.Web, once started,
