@@ -26,7 +26,7 @@
         <asp:TemplateField HeaderText="删除"><ItemTemplate><asp:CheckBox ID="ckDelete" runat="server" /></ItemTemplate></asp:TemplateField>
         <asp:TemplateField HeaderText="访问"><ItemTemplate><asp:CheckBox ID="ckAccess" runat="server" /></ItemTemplate></asp:TemplateField>
         <asp:TemplateField HeaderText="管理"><ItemTemplate><asp:CheckBox ID="ckAdministrator" runat="server" /></ItemTemplate></asp:TemplateField>
-        <asp:TemplateField HeaderText="单位"><ItemTemplate><asp:CheckBoxList ID="ckCompany" runat="server" /></ItemTemplate></asp:TemplateField>
+        <asp:TemplateField HeaderText="单位"><ItemTemplate><asp:CheckBoxList ID="ckCompany" runat="server" Visible="false" /></ItemTemplate></asp:TemplateField>
         <asp:TemplateField><ItemTemplate><asp:Button ID="btnSet" runat="server" Text="保存" OnClick="btnSet_Click" /></ItemTemplate></asp:TemplateField>
       </Columns>
     </asp:GridView>

@@ -274,6 +274,12 @@ namespace Telerik.Web.UI
             }
         }
 
+        /// <summary>The selected item; a drop-down list that nothing selected shows (and posts back) its first.</summary>
+        public override RadComboBoxItem SelectedItem
+        {
+            get { return base.SelectedItem ?? (!CheckBoxes && !TextMode && string.IsNullOrEmpty(EmptyMessage) && ViewState["Value"] == null ? Items.FirstOrDefault() : null); }
+        }
+
         public override int SelectedIndex
         {
             get { return base.SelectedIndex; }
@@ -298,14 +304,6 @@ namespace Telerik.Web.UI
             // A value given before the items came selects its item now.
             string value = (string)ViewState["Value"];
             if (value != null && FindItemByValue(value) != null) SelectedValue = value;
-        }
-
-        protected override void OnPreRender(EventArgs e)
-        {
-            base.OnPreRender(e);
-            // A drop-down list shows (and posts back) its first item when none is selected.
-            if (!CheckBoxes && !TextMode && SelectedItem == null && string.IsNullOrEmpty(EmptyMessage) && ViewState["Value"] == null && Items.Count > 0)
-                Items[0].Selected = true;
         }
 
         public string EmptyMessage { get; set; }
