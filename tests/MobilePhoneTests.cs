@@ -14,6 +14,7 @@ using BrateRex.Qx.Permit.Domain;
 using BrateRex.Qx.Permit.Serivce;
 using BrateRex.Qx.Together;
 using BrateRex.Qx.Workflow;
+using com.igetui.api.openservice.StandIn;
 using Xunit;
 
 namespace BrateRex.Tests
@@ -101,6 +102,22 @@ namespace BrateRex.Tests
             Assert.StartsWith("cb({", ok);
             Assert.Contains("\"US_CODE\":\"admin\"", ok);
             Assert.Equal("cb(\"用户名或密码错误\")", Site.Answer("UserWebService.asmx", "callback=cb", c => new UserWebService().enterFunction("admin", "wrong")));
+        }
+
+        // A permit's risk level changed (web/UserWebService.asmx PushMessageRiskType): a level whose
+        // FRACTION reaches AppSendValue is pushed to the users of the AppSendGroup groups (admin's SiteAdmins).
+        [Fact]
+        public void UserWebService_PushMessageRiskType_pushes_the_permit_s_new_level_to_the_group_s_users()
+        {
+            string peno = "PR" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            int level = new Random().Next(100000, 999999);
+            Site.Sql("INSERT INTO sa_wo_sd (WO_SD_NO_P, WO_SD_DE) VALUES (@p0, '动火作业')", peno);
+            Site.Sql("INSERT INTO lk_lv_nm (ID, FRACTION) VALUES (@p0, 30)", level);
+            using (var recorder = new PushRecorder(ConfigurationManager.AppSettings["GetuiPushUrl"]))
+            {
+                Assert.Equal("cb(true)", Site.Answer("UserWebService.asmx", "callback=cb", c => new UserWebService().PushMessageRiskType(peno, level.ToString())));
+                Assert.Contains(recorder.Received, pushed => pushed.StartsWith("/getui/pushMessageToList ") && pushed.Contains("工作票" + peno + "/动火作业"));
+            }
         }
 
         // The phone's to-do list (web/PhonegapWebService.asmx downloadUserAPPROVE): an operation ticket
