@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Web;
 using System.Web.Hosting;
 using DocLibs;
@@ -17,8 +19,8 @@ namespace BrateRex.Tests
 {
     /// <summary>
     /// Jobs that rest on outside libraries' stand-ins: Word documents read through Aspose.Words,
-    /// indexed and searched through Lucene.Net with the PanGu analyzer, a timed job put on the
-    /// Quartz scheduler. The documents are .docx files written here with NPOI.
+    /// indexed and searched through Lucene.Net with the PanGu analyzer, the timed jobs put on the
+    /// Quartz scheduler (one by the site's start). The documents are .docx files written here with NPOI.
     /// </summary>
     public class LibraryTests : IDisposable
     {
@@ -136,6 +138,30 @@ namespace BrateRex.Tests
             finally
             {
                 scheduler.Shutdown();
+            }
+        }
+
+        // The site's start (Global) puts AutoPMService on the scheduler, next fired at web.config's AutoPMHour.
+        [Fact]
+        public void TheSiteStartPutsAutoPMServiceOnTheSchedulerAtItsConfiguredHour()
+        {
+            typeof(BrateRex.Qx.Safety.Web.Global).GetMethod("Application_Start", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(new BrateRex.Qx.Safety.Web.Global(), new object[] { null, EventArgs.Empty });
+            var scheduler = StdSchedulerFactory.DefaultScheduler;
+            try
+            {
+                Assert.Equal(typeof(AutoPMService), scheduler.GetJobDetail("MyJob", "groupMyJob").JobType);
+                Assert.All(scheduler.GetTriggersOfJob("MyJob", "groupMyJob"), t => // SiteTests starts the site too
+                {
+                    DateTime next = t.GetNextFireTimeUtc().Value.ToLocalTime();
+                    Assert.Equal(TimeSpan.FromHours(Convert.ToInt32(ConfigurationManager.AppSettings["AutoPMHour"])), next.TimeOfDay);
+                    Assert.InRange(next, DateTime.Now, DateTime.Now.AddDays(1));
+                });
+            }
+            finally
+            {
+                scheduler.DeleteJob("MyJob", "groupMyJob"); // not Shutdown: the jobs' CloseJob keeps the scheduler they first met
+                scheduler.DeleteJob("UserSafety", "groupSafety");
             }
         }
     }

@@ -60,6 +60,7 @@ namespace Quartz
         internal int Hour;
         internal int Minute;
         internal int DayOfMonth; // 0: every day
+        internal DateTime? NextFireUtc; // set by the scheduler
 
         public Trigger() { Group = Scheduler.DefaultGroup; }
 
@@ -70,6 +71,9 @@ namespace Quartz
         /// <summary>The trigger fires no earlier than this.</summary>
         public DateTime StartTimeUtc { get; set; }
         public DateTime? EndTimeUtc { get; set; }
+
+        /// <summary>When the scheduler fires it next (null before it is scheduled or past its end).</summary>
+        public DateTime? GetNextFireTimeUtc() { return NextFireUtc; }
 
         /// <summary>The first fire time strictly after the given time, or null past the end time.</summary>
         public DateTime? GetFireTimeAfter(DateTime? afterTimeUtc)
@@ -153,6 +157,7 @@ namespace Quartz
         DateTime ScheduleJob(JobDetail jobDetail, Trigger trigger);
         JobDetail GetJobDetail(string jobName, string groupName);
         bool DeleteJob(string jobName, string groupName);
+        Trigger[] GetTriggersOfJob(string jobName, string groupName);
         string[] GetJobNames(string groupName);
     }
 
@@ -170,7 +175,6 @@ namespace Quartz
         {
             public JobDetail Job;
             public Trigger Trigger;
-            public DateTime? NextFireUtc;
         }
 
         private readonly object sync = new object();
@@ -218,7 +222,7 @@ namespace Quartz
                 throw new SchedulerException("Job class must implement the Job interface.");
             trigger.JobName = jobDetail.Name;
             trigger.JobGroup = jobDetail.Group;
-            DateTime? first = trigger.GetFireTimeAfter(null);
+            DateTime? first = trigger.NextFireUtc = trigger.GetFireTimeAfter(null);
             if (first == null)
                 throw new SchedulerException("Based on configured schedule, the given trigger will never fire.");
             lock (sync)
@@ -226,7 +230,7 @@ namespace Quartz
                 List<Entry> list;
                 if (!jobs.TryGetValue(jobDetail.FullName, out list))
                     jobs[jobDetail.FullName] = list = new List<Entry>();
-                list.Add(new Entry { Job = jobDetail, Trigger = trigger, NextFireUtc = first });
+                list.Add(new Entry { Job = jobDetail, Trigger = trigger });
             }
             return first.Value;
         }
@@ -244,6 +248,15 @@ namespace Quartz
         {
             lock (sync)
                 return jobs.Remove((groupName ?? DefaultGroup) + "." + jobName);
+        }
+
+        public Trigger[] GetTriggersOfJob(string jobName, string groupName)
+        {
+            lock (sync)
+            {
+                List<Entry> list;
+                return jobs.TryGetValue((groupName ?? DefaultGroup) + "." + jobName, out list) ? list.ConvertAll(e => e.Trigger).ToArray() : new Trigger[0];
+            }
         }
 
         public string[] GetJobNames(string groupName)
@@ -266,10 +279,10 @@ namespace Quartz
                     return;
                 foreach (var list in jobs.Values)
                     foreach (var e in list)
-                        if (e.NextFireUtc.HasValue && e.NextFireUtc.Value <= now)
+                        if (e.Trigger.NextFireUtc.HasValue && e.Trigger.NextFireUtc.Value <= now)
                         {
                             due.Add(e);
-                            e.NextFireUtc = e.Trigger.GetFireTimeAfter(now);
+                            e.Trigger.NextFireUtc = e.Trigger.GetFireTimeAfter(now);
                         }
             }
             foreach (var e in due)

@@ -31,6 +31,11 @@ namespace BrateRex.Qx.Safety.Web
         {
             //启动服务
             StartStateService();
+            //定时任务: 每天AutoPMHour点生成巡检单, 每月安全任务
+            AutoPMService.OpenAllJob(Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings["AutoPMHour"]));
+            AutoUserSafetyService.OpenAllJob();
+            //加载各模块在Global中的启动方法
+            new BrateRex.Qx.ERP.Helper.DynamicLoadingGlobal().AppStart(HttpRuntime.AppDomainAppPath);
         }
 
         protected void Application_End(object sender, EventArgs e)
