@@ -47,7 +47,13 @@ OUTSIDE=$!
 # of its own under $VAR/config).
 export XDG_CONFIG_HOME=$VAR/config
 cert-sync --user "$ROOT/stubs/OutsideSystems/hkws-standin.crt" > /dev/null
-fastcgi-mono-server4 --applications=/:"$ROOT/web" --socket=tcp:127.0.0.1:9001 \
+# The site process runs in web.config's culture (<globalization culture="zh-CN">), which Mono takes
+# from LANG: the timed jobs run outside a request, in the process's culture, and the workflow engine
+# writes dates into its SQL in it. The locale is compiled into $VAR/locale (glibc's localedef, from
+# Debian's locales), else the process's charset, and Mono's Encoding.Default with it, is US-ASCII.
+# Only this command: db/db.sh's mariadb client keeps its own.
+[ -d "$VAR/locale/zh_CN.UTF-8" ] || { mkdir -p "$VAR/locale" && localedef -i zh_CN -f UTF-8 "$VAR/locale/zh_CN.UTF-8"; }
+LOCPATH=$VAR/locale LANG=zh_CN.UTF-8 fastcgi-mono-server4 --applications=/:"$ROOT/web" --socket=tcp:127.0.0.1:9001 \
   --logfile="$VAR/fastcgi.log" --loglevels=Standard > "$VAR/fastcgi.out" 2>&1 &
 FCGI=$!
 nginx -c "$VAR/nginx/nginx.conf" -e "$VAR/nginx/error.log" &

@@ -12,4 +12,7 @@ dotnet build BrateRex.sln -v:q -nologo -clp:ErrorsOnly
 PACKAGES=$(dotnet nuget locals global-packages --list | sed 's/^[^:]*: *//')
 trap 'db/db.sh stop' EXIT
 db/db.sh start
-mono "$PACKAGES/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" tests/bin/BrateRex.Tests.dll -noshadow -parallel none "$@"
+# The tests run in the site's culture, compiled and set as start.sh sets it for the site (not the database load).
+VAR=${BRATEREX_VAR:-/tmp/braterex}
+[ -d "$VAR/locale/zh_CN.UTF-8" ] || { mkdir -p "$VAR/locale" && localedef -i zh_CN -f UTF-8 "$VAR/locale/zh_CN.UTF-8"; }
+LOCPATH=$VAR/locale LANG=zh_CN.UTF-8 mono "$PACKAGES/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" tests/bin/BrateRex.Tests.dll -noshadow -parallel none "$@"

@@ -12,6 +12,7 @@ using BrateRex.Qx.Module.Common.Service;
 using BrateRex.Qx.Workflow;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json.Linq;
+using Quartz;
 using Xunit;
 
 namespace BrateRex.Tests
@@ -164,6 +165,30 @@ namespace BrateRex.Tests
             Assert.Equal("QHSE_ToolsPlan", Sql("SELECT PL_WK_FC FROM cm_pl_wk WHERE COMPANY_ID = @p0 AND PL_WK_EQ_MA_NO_P = @p1", company, due));
             Assert.Equal("1", Sql("SELECT EQ_MA_AS FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0", due));
             Assert.Equal(DBNull.Value, Sql("SELECT EQ_MA_OT FROM cm_eq_ma WHERE EQ_MA_NO_P = @p0", later));
+        }
+
+        // The job: AutoPMService, fired on a thread of its own outside a request (so in the process's
+        // culture, which start.sh and test.sh set), makes a due plan's inspection with its items and
+        // starts the company's PM_SafetyInspection flow for it.
+        [Fact]
+        public void AutoPMServiceMakesTheDuePlansInspectionAndStartsItsFlow()
+        {
+            string company = NewKey("S"), plan = NewKey("PM");
+            string flow = Site.Flow("PM_SafetyInspection", company);
+            foreach (string root in new[] { "Q_Root_C_SECURITYCHECK", "Q_Root_LK_SC_LOG" })
+                Sql("INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, NUMBERFORMAT, LASTCHANGED) VALUES (@p0, @p1, 1, @p1, '', '0000', NOW())", root, company);
+            new CM_TA_PM_Service().Add(new CM_TA_PM { TA_PM_NO_P = plan, COMPANYID = company, TA_PM_DE = "输煤系统月度安全检查", TA_PM_USERDEF1 = "Security_CheckPM", DELETEFLAG = 0, TA_PM_NEXTDUE = DateTime.Today, TA_PM_UN = "Months", TA_PM_FR = 1, TA_PM_WK_US = "zhangsan" }, true);
+            foreach (string item in new[] { "消防通道畅通", "护罩齐全" })
+                Sql("INSERT INTO lk_sc_nr (SC_NR_NO, SC_NR_SC_NO, SC_NR_DE, DELETEFLAG, COMPANY_ID) VALUES (@p0, @p1, @p2, 0, @p3)", NewKey("NR"), plan, item, company);
+
+            var job = new Thread(() => new AutoPMService().Execute(new JobExecutionContext(null, new JobDetail("MyJob", "groupMyJob", typeof(AutoPMService)), null, null)));
+            using (ExecutionContext.SuppressFlow()) // the test's zh-CN would flow into the thread
+                job.Start();
+            job.Join();
+
+            string inspection = (string)Sql("SELECT SC_ID FROM c_securitycheck WHERE SC_COMPANY = @p0", company);
+            Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM lk_sc_log WHERE SC_LOG_SC_ID = @p0", inspection)));
+            Assert.Equal(flow, Sql("SELECT FLOWID FROM oa_addworkflow WHERE FORMID = 'PM_SafetyInspection' AND AD_BI_NO = @p0 AND COMPANYID = @p1", inspection, company));
         }
 
         static JObject Push(string user, string password, object request)
