@@ -24,9 +24,12 @@ namespace BrateRex.Qx.OperCMD.Service
             // The out parameter must be assigned before any exit, so it is zeroed first.
             listCount = 0;
             var context = this.GetDBContext() as OperTicketDBContext;
-            // Where throws if predicate is null, so despite the default a caller must pass a
-            // filter.
-            var sendedEmails = context.GetAll<SA_EQ_CMD>().Where(predicate);
+            // The filter is applied only when a predicate is given; otherwise every row is used.
+            IQueryable<SA_EQ_CMD> sendedEmails = context.GetAll<SA_EQ_CMD>();
+            if (predicate != null)
+            {
+                sendedEmails = sendedEmails.Where(predicate);
+            }
             // Projecting to an anonymous type is why the method returns a non-generic IEnumerable.
             var result = from tk in sendedEmails
                          select new
