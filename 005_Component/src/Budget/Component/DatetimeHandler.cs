@@ -33,9 +33,9 @@ namespace Budget.Component
         /// <returns>A DateTime object</returns>
         public object GetResult(IResultGetter getter)
         {
-            if (getter != null)
+            if (getter != null && getter.Value != null && getter.Value != System.DBNull.Value)
             {
-                return DateTime.Parse(getter.Value.ToString());
+                return Convert.ToDateTime(getter.Value);
             }
             else 
              return null;   
