@@ -255,7 +255,7 @@ namespace Budget.Component
 
             if (ss == "1900-01-01" || ss == "0001-01-01") ss = "";
 
-            if (ss != "") ss = dtTime.ToString("yyyy-MM-dd hh:mm:ss");
+            if (ss != "") ss = dtTime.ToString("yyyy-MM-dd HH:mm:ss");
 
             return ss;
         }
@@ -306,7 +306,7 @@ namespace Budget.Component
         {
             strValue = strValue.Trim();
 
-            DateTime dtTime = (DateTime)System.Data.SqlTypes.SqlDateTime.Null;
+            DateTime dtTime = DateTime.MinValue;
 
             if (strValue != "")
             {
@@ -505,7 +505,7 @@ namespace Budget.Component
             Response.BufferOutput = true;
             Response.Charset = "GB2312";
             Response.AppendHeader("Content-Disposition", "attachment;filename=" + HttpUtility.UrlEncode(name, Encoding.UTF8) + ".xls");
-            Response.ContentEncoding = Encoding.UTF7;
+            Response.ContentEncoding = Encoding.GetEncoding("GB2312");
             Response.ContentType = "application/ms-excel";
             page.EnableViewState = false;
             StringWriter stringWrite = new StringWriter();
