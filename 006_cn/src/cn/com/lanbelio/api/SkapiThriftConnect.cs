@@ -482,7 +482,9 @@ namespace cn.com.lanbelio.api
                     point.SdtZone = BitConverter.ToSingle(stringBuffer, 0);
 
                     point.ValueType = mstream.ReadByte();
+                    mstream.ReadByte();
                     point.DecimalPlaces = mstream.ReadByte();
+                    mstream.ReadByte();
 
                     point.AlarmLowestOn = mstream.ReadByte() == 0 ? false : true;
                     point.AlarmLowerOn = mstream.ReadByte() == 0 ? false : true;
@@ -502,6 +504,7 @@ namespace cn.com.lanbelio.api
                 else      //开关量
                 {
                     point.BoolAlarmType = mstream.ReadByte();
+                    mstream.ReadByte();
                     Array.Clear(stringBuffer, 0, stringBuffer.Length);
                     mstream.Read(stringBuffer, 0, 32 + 1);
                     point.Description0 = gbkEncoding.GetString(stringBuffer).TrimEnd('\0');
