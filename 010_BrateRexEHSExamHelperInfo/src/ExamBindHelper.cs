@@ -22,11 +22,13 @@ namespace BrateRex.EHS.Exam.HelperInfo
                 {
                     sql = sql.Replace("and rownum = 1", " limit 1");
                 }
-                string B = sql.Substring(0, sql.IndexOf(","));
+                int cut = sql.IndexOf(",", sql.IndexOf(")", sql.LastIndexOf("(", sql.IndexOf(","))));
+                string B = sql.Substring(0, cut);
                 B = B.Substring(B.LastIndexOf("(") + 1);
                 B = B.Substring(0, B.IndexOf(")"));
-                string C = sql.Substring(sql.IndexOf(",") + 1);
+                string C = sql.Substring(cut + 1);
                 C = C.Substring(0, C.LastIndexOf(")"));
+                if (C.IndexOf("order by", StringComparison.OrdinalIgnoreCase) >= 0) B = "";
                 string A = " limit " + dgMain.CurrentPageIndex * dgMain.PageSize + "," + dgMain.PageSize;
                 sql = "select " + C + " " + B + " " + A;
                 return sql;
