@@ -57,6 +57,7 @@ namespace BrateRex.EHS.Exam.HelperInfo
             catch (Exception ex)
             {
                 strErr = ex.Message;
+                throw;
  
             }
 
