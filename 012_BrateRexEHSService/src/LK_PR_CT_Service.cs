@@ -31,9 +31,10 @@ namespace BrateRex.EHS.Service
             listCount = 0;
             BrateRex.Qx.ORM.OpenAccess.DBContext dbContext = GetDBContext();
 
-            // Where is given the predicate as is, so a null predicate from the default argument is
-            // passed straight into the query.
-            IQueryable<LK_PR_CT> iqPR_P = dbContext.GetAll<LK_PR_CT>().Where(predicate);//筛选条件
+            // Where is given the predicate only when one is supplied, so a null predicate from the
+            // default argument leaves the query unfiltered.
+            IQueryable<LK_PR_CT> iqPR_P = dbContext.GetAll<LK_PR_CT>();
+            if (predicate != null) iqPR_P = iqPR_P.Where(predicate);//筛选条件
             // Not filtered here: the join below narrows it to rows whose LU_CODE matches a
             // contract's CT_NO_P.
             IQueryable<PR_AP_CT> iqPR_A = dbContext.GetAll<PR_AP_CT>();
