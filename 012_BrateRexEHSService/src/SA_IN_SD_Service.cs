@@ -21,7 +21,7 @@ namespace BrateRex.EHS.Service
             DBContext db = GetDBContext();
             // Sorting comes before paging so each page is a consistent slice in descending
             // SA_IN_NO_P order.
-            var s = db.GetAll<SA_IN_SD>().Where(predicate).OrderByDescending(sa => sa.SA_IN_NO_P);
+            var s = db.GetAll<SA_IN_SD>().Where(predicate ?? (sa => true)).OrderByDescending(sa => sa.SA_IN_NO_P);
             var q = from sa in s
                     select new
                     {
