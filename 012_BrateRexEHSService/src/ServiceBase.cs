@@ -74,7 +74,8 @@ namespace BrateRex.EHS.Service
             {
                 cmd.CommandText = sql;
                 cmd.CommandType = CommandType.Text;
-                OADataReader odr = cmd.ExecuteReader();
+                using (OADataReader odr = cmd.ExecuteReader())
+                {
                 object[] values = null;
                 // Columns are built from the reader's schema before any row is read, so an empty
                 // result still has columns.
@@ -92,10 +93,15 @@ namespace BrateRex.EHS.Service
                     }
                     values = null;
                 }
+                }
             }
             catch (Exception)
             {
 
+            }
+            finally
+            {
+                cmd.Dispose();
             }
             // When the query throws, the table returned may be empty or partly filled.
             return dt;
