@@ -198,6 +198,7 @@ public class AxWebService : System.Web.Services.WebService
                                         EHSHelper.AddLOG("SYN_PROJECT", txt.company, c_project.PROJECT_ID, "更新", c_project.PROJECT_END_TIME + "改为" + _Project.PR_END, 0, 0);
                                         c_project.PROJECT_END_TIME = _Project.PR_END;
                                     }
+                                    SC<C_PROJECT_Service>.I.Update(c_project, true);
                                 }
                                 result.data.Add(new ResultList() { index = _Project.index, status = "sucess", info = "" });
                             }
