@@ -121,12 +121,17 @@ namespace BrateRex.EHS.Together
                 // A missing AppSendGroup setting makes Split throw here, and that is returned as a
                 // "false" string.
                 List<string> listIds = AppSendGroup.Split(',').ToList();
+                // The setting lists group ids (T_GROUP); the push goes to the device client id
+                // (US_CID) of each account in those groups.
+                List<int> groupIds = listIds.Select(int.Parse).ToList();
+                List<string> groupNames = new BrateRex.Qx.Public.Organization.T_GROUP_Service().GetList(o => groupIds.Contains(o.GROUP_ID)).Select(o => o.GROUP_NAME).ToList();
+                List<string> accounts = new BrateRex.Qx.Public.Organization.T_ACCOUNT_GROUP_Service().GetList(o => groupNames.Contains(o.GROUP_NAME)).Select(o => o.ACCOUNT_NAME).ToList();
 
-                if (listIds != null && listIds.Count > 0)
+                foreach (string id in new BrateRex.Qx.Public.Organization.C_USER_Service().GetList(o => accounts.Contains(o.US_CODE)).Select(o => o.US_CID))
                 {
                     Target target = new Target();
                     target.appId = APPID;
-                    target.clientId = string.Empty;
+                    target.clientId = id;
                     targets.Add(target);
                 }
 
