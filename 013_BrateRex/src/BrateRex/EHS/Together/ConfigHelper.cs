@@ -157,7 +157,7 @@ namespace BrateRex.EHS.Together
         /// </returns>
         public static string GetValue(string sCode, string sCompany = "SYS")
         {
-            var modelTemp = new C_WEBCONFIG();
+            C_WEBCONFIG modelTemp = null;
             // The company row is looked up first; the "SYS" row is only queried when the company
             // lookup returns null.
             if (!sCompany.IsNullOrWhiteSpace())
@@ -194,7 +194,7 @@ namespace BrateRex.EHS.Together
         public static bool SetValue(string sCode, string sValue, string sCompany = "SYS")
         {
             var service = SC<C_WEBCONFIG_Service>.I;
-            var modelTemp = new C_WEBCONFIG();
+            C_WEBCONFIG modelTemp = null;
             if (!sCompany.IsNullOrWhiteSpace())
                 modelTemp = SC<C_WEBCONFIG_Service>.I.GetOne(p => p.SW_CODE == sCode && p.SW_COMPANY == sCompany);
             // If the company has no row but "SYS" does, the "SYS" row is the one updated, which
