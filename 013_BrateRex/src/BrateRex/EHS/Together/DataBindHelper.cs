@@ -309,7 +309,7 @@ namespace BrateRex.EHS.Together
 
 
             string listSql = @"SELECT * FROM (select row_number() over(order by PL_WK_WN_P desc) Order_Num,
-PL_WK_WN_P,PL_WK_ST_NO,PL_WK_EQ_MA_NO_P,b.EQ_MA_DE,PL_WK_FD,PL_WK_DE,PL_WK_ST_DE,(SELECT LU_DESC FROM C_USER WHERE US_CODE=A.PL_WK_DO) AS PL_WK_DO,(SELECT LU_DESC FROM C_USER WHERE US_CODE=A.PL_WK_ST_CR_ID) AS PL_WK_ST_CR_ID,PL_WK_ST_RE_TI,PL_WK_NO_P,PRIORITYCLASS,LU_DESC from CM_PL_PJO a left join CM_EQ_MA b ON a.PL_WK_EQ_MA_NO_P=b.Eq_Ma_No_P left JOIN LU_CM_WONA C ON A.PL_WK_NO_P=C.LU_CODE left join FAULTPRIORITY d on a.PL_WK_PI=d.Faultpriority {0}) where Order_Num between {1} and {2}"
+PL_WK_WN_P,PL_WK_ST_NO,PL_WK_EQ_MA_NO_P,b.EQ_MA_DE,PL_WK_FD,PL_WK_DE,PL_WK_ST_DE,(SELECT US_NAME FROM C_USER WHERE US_CODE=A.PL_WK_DO) AS PL_WK_DO,(SELECT US_NAME FROM C_USER WHERE US_CODE=A.PL_WK_ST_CR_ID) AS PL_WK_ST_CR_ID,PL_WK_ST_RE_TI,PL_WK_NO_P,PRIORITYCLASS,LU_DESC from CM_PL_PJO a left join CM_EQ_MA b ON a.PL_WK_EQ_MA_NO_P=b.Eq_Ma_No_P left JOIN LU_CM_WONA C ON A.PL_WK_NO_P=C.LU_CODE left join FAULTPRIORITY d on a.PL_WK_PI=d.Faultpriority {0}) where Order_Num between {1} and {2}"
                 .FormatWith(where, pageNum, pageSizeLast);
 
             IList<WorkPJO> dt = _PJOService.GetListBySQL<WorkPJO>(listSql);
@@ -561,7 +561,7 @@ PL_WK_WN_P,PL_WK_ST_NO,PL_WK_EQ_MA_NO_P,b.EQ_MA_DE,PL_WK_FD,PL_WK_DE,PL_WK_ST_DE
                 StringBuilder query = new StringBuilder();
 
                 query.Append(" Select * from (select row_number() over(order by  a.US_TI_CODE desc)  Order_Num,");
-                query.Append("  a.US_TI_CODE,a.US_TI_DESCRIPTION,a.US_TI_COMPANY,a.US_TI_REMARK,a.US_TI_BANZU,a.US_TI_ADRESS,a.US_TI_TYPE,a.US_TI_POSTTYPE,a.US_TI_DEPARTMENT,a.US_TI_URL");
+                query.Append("  a.US_TI_CODE,a.US_TI_DESCRIPTION,a.US_TI_COMPANY,a.US_TI_REMARK,a.US_TI_BANZU,a.US_TI_ADRESS,a.US_TI_TYPE,a.US_TI_POSTTYPE,a.US_TI_DEPARTMENT,a.US_TI_URL,");
                 query.Append(" RE_TM_DE,DE_NAME from LU_US_TITLE a ");
                 query.Append(" left join CM_RE_TM d on a.US_TI_BANZU=d.re_tm_no_p and a.US_TI_COMPANY=d.company_id ");
                 query.Append(" left join LU_US_DE L on a.US_TI_DEPARTMENT=L.DE_CODE and a.US_TI_COMPANY=L.DE_COMPANY ");
