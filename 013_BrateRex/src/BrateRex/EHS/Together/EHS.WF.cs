@@ -1475,7 +1475,7 @@ namespace BrateRex.EHS.Together
                     else if (_WF_LINKAGE_COMMIT.ENTITYID == "VSM_PassCard")
                     {
                         var _C_APPLICATION_PC = SC<C_APPLICATION_Service>.I.GetOne(p => p.AP_TYPE == 2 && p.AP_US_NO == _C_APPLICATION.AP_NO && p.DELETEFLAG == 0);
-                        if (_C_APPLICATION_PC != null) FlowToNext("VSM_PassCard", _C_APPLICATION.AP_NO, _C_APPLICATION.AP_COMPANY, _WF_LINKAGE_COMMIT.NODEID + "",
+                        if (_C_APPLICATION_PC != null) FlowToNext("VSM_PassCard", _C_APPLICATION_PC.AP_NO, _C_APPLICATION_PC.AP_COMPANY, _WF_LINKAGE_COMMIT.NODEID + "",
                                                                           _WF_LINKAGE_COMMIT.NEXTNODEID + "", Content, false, true);
 
                     }
