@@ -35,7 +35,7 @@ namespace BrateRex.EHS.Together
             switch (edition)
             {
                 case EHSExcelEdition.Excel97:
-                    return " Provider = Microsoft.Jet.OLEDB.4.0 ; Data Source =" + filePath + ";Extended Properties=Excel 5.0";
+                    return " Provider = Microsoft.Jet.OLEDB.4.0 ; Data Source =" + filePath + ";Extended Properties=Excel 8.0";
                 case EHSExcelEdition.Excel2000:
                     return " Provider = Microsoft.Jet.OLEDB.4.0 ; Data Source =" + filePath + ";Extended Properties=Excel 8.0";
                 case EHSExcelEdition.Excel2003:
@@ -366,7 +366,7 @@ namespace BrateRex.EHS.Together
                         fullPath,
                         excelVersion,
                         QUAVIZA,
-                        modeValue
+                        (int)modeValue
                     );
 
             // The connection is returned unopened, and the caller owns it and must dispose it.
