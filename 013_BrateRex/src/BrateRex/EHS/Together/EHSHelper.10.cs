@@ -43,10 +43,10 @@ namespace BrateRex.EHS.Together
             yHWS_Types = yHWS_Types_Service.GetList(a => a.DC_TY_COMPANY == companyId);
             if (!MA_EN_ID.IsNullOrEmpty())
             {
-                // MA_EN_ID is a plain string, so this keeps any category that appears inside it as
-                // a substring. For example, "A1,B2" keeps categories "A1" and "B2", and also "1"
-                // or ",".
-                yHWS_Types = yHWS_Types.Where(o => MA_EN_ID.Contains(o.DC_TY_CATEGORY)).ToList();
+                // MA_EN_ID is a comma-separated list, so this keeps only categories that equal one
+                // of its entries. For example, "A1,B2" keeps categories "A1" and "B2".
+                string[] categories = MA_EN_ID.Split(',');
+                yHWS_Types = yHWS_Types.Where(o => categories.Contains(o.DC_TY_CATEGORY)).ToList();
             }
             radCmb.DataSource = yHWS_Types;
             radCmb.DataValueField = "DC_TY_CODE";
