@@ -357,7 +357,7 @@ namespace BrateRex.EHS.Together
                 // US_CO_DT of 2019-03-15 read in 2024 gives a start of 2024-03-15 and an end of
                 // 2025-03-15. If the user has no US_CO_DT yet, the stored date is set to now
                 // first, so later calls keep the same month and day.
-                _LK_SU_LOG.LO_START = Convert.ToDateTime(DateTime.Now.Year + "-" + _USER.US_CO_DT.Value.ToString("MM-dd"));
+                _LK_SU_LOG.LO_START = new DateTime(DateTime.Now.Year, _USER.US_CO_DT.Value.Month, Math.Min(_USER.US_CO_DT.Value.Day, DateTime.DaysInMonth(DateTime.Now.Year, _USER.US_CO_DT.Value.Month)));
                 _LK_SU_LOG.LO_END = _LK_SU_LOG.LO_START.Value.AddYears(1);
                 // User logs expire after VPT_USHEI years, counted from now and not from LO_START.
                 _LK_SU_LOG.LO_OUTTIME = DateTime.Now.AddYears(Convert.ToInt32(ConfigHelper.GetDefValue("VPT_USHEI", "1", "SYS")));
