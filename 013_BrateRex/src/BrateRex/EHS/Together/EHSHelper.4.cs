@@ -98,10 +98,9 @@ namespace BrateRex.EHS.Together
                         LkWaUS.WA_US_NAME = s_user.US_NAME;
                         LkWaUS.WA_US_IDCARDS = s_user.VU_IDCARDS;
                         LkWaUS.WA_US_SEX = s_user.US_SEX;
-                        // BIRTHDAY.Value throws when a user has no birthday; the exception ends
-                        // the loop, is caught below, and its message is returned even though the
-                        // warning itself is already saved.
-                        LkWaUS.WA_US_AGE = GetUsAge(s_user.BIRTHDAY.Value);
+                        // Age is left unset when a user has no birthday.
+                        if (s_user.BIRTHDAY.HasValue)
+                            LkWaUS.WA_US_AGE = GetUsAge(s_user.BIRTHDAY.Value);
                         LkWaUS.WA_US_SCORE = CausNo.CO_US_SCORE;
                         LkWaUS.WA_US_PLUS = CausNo.CO_US_PLUS;
                         LkWaUS.WA_US_MINUS = CausNo.CO_US_MINUS;
