@@ -389,7 +389,7 @@ namespace BrateRex.EHS.Together
             // Equal or reversed dates give factor 1.
             if (dateStart >= dateEnd) return 1;
             int iMonth, iLast;
-            DateTime dt1 = dateEnd.AddMonths(1);
+            DateTime dt1 = new DateTime(dateEnd.Year, dateEnd.Month, 1).AddMonths(1);
             // The round trip through a date string drops the time of day.
             dt1 = Convert.ToDateTime(dt1.ToString("yyyy-MM-dd"));
             dt1 = dt1.AddDays(-1);
