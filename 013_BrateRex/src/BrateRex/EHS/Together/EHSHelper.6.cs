@@ -522,7 +522,9 @@ namespace BrateRex.EHS.Together
             if (string.IsNullOrEmpty(strNewTY_ID) || string.IsNullOrEmpty(strOldTY_ID)) return bol;
 
             // GetSameTypeWithID leaves the new code itself out of the list, so an identical old
-            // and new code comes back false unless another row shares that code.
+            // and new code is handled here first as the same type.
+            if (strNewTY_ID == strOldTY_ID) return bol;
+
             var list = GetSameTypeWithID(strNewTY_ID, strCompanyID);
 
             // A null list means the new code has no row for this company; the result then stays
