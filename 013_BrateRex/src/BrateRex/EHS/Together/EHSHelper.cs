@@ -460,9 +460,9 @@ namespace BrateRex.EHS.Together
                 if (sLeader.IsNullOrWhiteSpace())
                 {
                     var lsAdmins = PermitHelper.PermitUserList("PUB_VENADMIN", "VENDER", new Security(0) { Access = true, Administrator = true }, true);
-                    // Here company membership is a substring test on US_COMPANY, so a company code
-                    // that appears inside a longer code also matches.
-                    sLeader = string.Join(",", lsAdmins.Where(p => p.RE_SU_ST == sSuCode && (p.US_SECTION == (int)VenderUserSection.YHDept || p.US_COMPANY.Contains(CompanyID))).Select(p => p.US_CODE).ToArray());
+                    // Here company membership is an exact match against the comma-separated codes
+                    // in US_COMPANY.
+                    sLeader = string.Join(",", lsAdmins.Where(p => p.RE_SU_ST == sSuCode && (p.US_SECTION == (int)VenderUserSection.YHDept || ((p.US_COMPANY ?? "").Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries).Contains(CompanyID)))).Select(p => p.US_CODE).ToArray());
                 }
             }
             return sLeader;
