@@ -168,6 +168,7 @@ namespace BrateRex.EHS.Together
                 WaitApproval1.AddRange(WaitApprovalCancel);
                 WaitApproval1.AddRange(WaitApprovalRiskScore_list);
                 WaitApproval1.AddRange(WaitApprovalMutualScore_list);
+                WaitApproval = WaitApproval1;
 
                 #endregion
             }
@@ -309,8 +310,8 @@ namespace BrateRex.EHS.Together
                                 流程类型 = t.FORMNAME,
                                 单据日期 = t.Time,
                                 部门 = t.UNIT,
-                                单据接收时间 = t.UPTIME,
-                                单据审批时间 = t.RECTIME,
+                                单据接收时间 = t.RECTIME,
+                                单据审批时间 = t.UPTIME,
                                 工作内容全 = t.sWorkOrder ?? "",
                                 工作内容 = changText(t.sWorkOrder),
                                 工作负责人 = t.US_FZ_ID
