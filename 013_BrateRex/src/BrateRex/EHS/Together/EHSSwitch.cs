@@ -1177,7 +1177,7 @@ namespace BrateRex.EHS.Together
                 strGroupName = strGroupName.Replace(" ", "%");
                 
             }
-            string[] group = strGroupName.Split(',');
+            string[] group = (strGroupName ?? string.Empty).Split(',');
             _group_lst = _T_GROUP_service.GetList(a => a.GROUP_COMPANY == strCompanyID && a.GROUP_DESC != null && group.Contains(a.GROUP_DESC), null, 10, null);
 
             if (_group_lst != null)
