@@ -389,7 +389,8 @@ namespace BrateRex.EHS.Together
             }
             else //取出UserID的名字
             {
-                Operators = SC<C_USER_Service>.I.GetOne(p => p.US_CODE == UserID && p.US_COMPANY == _CompanyID).US_NAME;
+                C_USER _DefaultUser = SC<C_USER_Service>.I.GetOne(p => p.US_CODE == UserID && p.US_COMPANY == _CompanyID);
+                Operators = _DefaultUser == null ? string.Empty : _DefaultUser.US_NAME;
             }
             string _WFToolPathStatus = BrateRex.Qx.Together.Helper.PE_Config_Cancel(_CompanyID, "PM_ToolPMByWK");//获取浏览器工作流配置的指定状态(新建|保存)
             if (_WFToolPathStatus.IsNullOrEmpty())
@@ -838,11 +839,11 @@ namespace BrateRex.EHS.Together
                 //获取工器具实体数据
                 IEnumerable<CM_EQ_MA> CM_EQ_MAGQJ = CM_EQ_MA.Where(
                     p =>
-                    p.EQ_MA_USERDEF1 == "QHSE_ToolsPlan" && p.TA_PM_STARTFLOAT.Value.AddDays(-DayGQJ) < DateTime.Now);
+                    p.EQ_MA_USERDEF1 == "QHSE_ToolsPlan" && p.TA_PM_STARTFLOAT.HasValue && p.TA_PM_STARTFLOAT.Value.AddDays(-DayGQJ) < DateTime.Now);
                 //获取特种设备实体数据
                 IEnumerable<CM_EQ_MA> CM_EQ_MATZ = CM_EQ_MA.Where(
                     p =>
-                    p.EQ_MA_USERDEF1 == "QHSE_SpecialEquipment" && p.TA_PM_STARTFLOAT.Value.AddDays(-DayTZ) < DateTime.Now);
+                    p.EQ_MA_USERDEF1 == "QHSE_SpecialEquipment" && p.TA_PM_STARTFLOAT.HasValue && p.TA_PM_STARTFLOAT.Value.AddDays(-DayTZ) < DateTime.Now);
 
                 //创建工器具相关工单
                 foreach (CM_EQ_MA _CM_EQ_MA in CM_EQ_MAGQJ)
@@ -946,7 +947,11 @@ namespace BrateRex.EHS.Together
                 string usName = "";
                 if (_CM_PL_WK.PL_WK_ST_CR_ID != null)
                 {
-                    usName = SC<C_USER_Service>.I.GetOne(p => p.US_CODE == _CM_PL_WK.PL_WK_ST_CR_ID && p.US_COMPANY == _CM_PL_WK.COMPANY_ID).US_NAME;
+                    C_USER _CrUser = SC<C_USER_Service>.I.GetOne(p => p.US_CODE == _CM_PL_WK.PL_WK_ST_CR_ID && p.US_COMPANY == _CM_PL_WK.COMPANY_ID);
+                    if (_CrUser != null)
+                    {
+                        usName = _CrUser.US_NAME;
+                    }
                 }
                 // The entity type passed to the workflow is the record's EQ_MA_USERDEF1 (tools
                 // plan or special equipment), so one method serves both flows.
@@ -1015,6 +1020,8 @@ namespace BrateRex.EHS.Together
                 var dateArr = ZZDate.Split(',').ToList();
                 var dateZgArr = ZGDate.Split(',').ToList();
                 string Date = DateTime.Now.Day.ToString();
+                int nowMonth = DateTime.Now.Month;
+                int nowYear = DateTime.Now.Year;
                 //班组长触发评价
                 if (dateArr.Contains(Date))
                 {
@@ -1023,9 +1030,9 @@ namespace BrateRex.EHS.Together
                         foreach (var item in ZZGroups)
                         {
                             // Duplicates are checked by the same day-of-month, evaluation type,
-                            // team and user. A record from that day in any earlier month also
+                            // team and user. Only a record from that day in the current month
                             // counts as existing.
-                            IList<LK_US_EV> ExistsEV = SC<LK_US_EV_Service>.I.GetList(p => p.US_EV_TY == "HZEV001" && p.US_EV_TM_ID == item.RE_TM_NO_P && p.US_EV_US_ID == item.RE_TM_LD && p.SY_IS.Value.Day == Convert.ToInt32(Date) && p.COMPANY_ID == CompanyID);
+                            IList<LK_US_EV> ExistsEV = SC<LK_US_EV_Service>.I.GetList(p => p.US_EV_TY == "HZEV001" && p.US_EV_TM_ID == item.RE_TM_NO_P && p.US_EV_US_ID == item.RE_TM_LD && p.SY_IS.Value.Day == Convert.ToInt32(Date) && p.SY_IS.Value.Month == nowMonth && p.SY_IS.Value.Year == nowYear && p.COMPANY_ID == CompanyID);
                             if (ExistsEV != null && ExistsEV.Count == 0)
                             {
                                 Record += CreateEvaluate(CompanyID, item.RE_TM_NO_P, item.RE_TM_LD, 1);
@@ -1040,7 +1047,7 @@ namespace BrateRex.EHS.Together
                     {
                         foreach (var item in ZGGroups)
                         {
-                            IList<LK_US_EV> ExistsEV = SC<LK_US_EV_Service>.I.GetList(p => p.US_EV_TY == "HZEV002" && p.US_EV_TM_ID == item.RE_TM_NO_P && p.US_EV_US_ID == item.RE_TM_ZG && p.SY_IS.Value.Day == Convert.ToInt32(Date) && p.COMPANY_ID == CompanyID);
+                            IList<LK_US_EV> ExistsEV = SC<LK_US_EV_Service>.I.GetList(p => p.US_EV_TY == "HZEV002" && p.US_EV_TM_ID == item.RE_TM_NO_P && p.US_EV_US_ID == item.RE_TM_ZG && p.SY_IS.Value.Day == Convert.ToInt32(Date) && p.SY_IS.Value.Month == nowMonth && p.SY_IS.Value.Year == nowYear && p.COMPANY_ID == CompanyID);
                             if (ExistsEV != null && ExistsEV.Count == 0)
                             {
                                 Record += CreateEvaluate(CompanyID, item.RE_TM_NO_P, item.RE_TM_ZG, 2);
@@ -1166,7 +1173,7 @@ namespace BrateRex.EHS.Together
                 var strSafetyCon = System.Configuration.ConfigurationManager.AppSettings["connectionStringSafety_Old"];
                 DataSet CUserds = new DataSet();
                 string sql = "select * from c_user where " +
-                    " deleteflag=0 or DISABLED=0 and " +
+                    " (deleteflag=0 or DISABLED=0) and " +
                     " us_company='" + (CompanyID ?? "").Replace("'", "''") + "' ";
                 string resultMessage = DBHelper.QueryToDataSet(strSafetyCon, sql, CUserds);
                 if (CUserds != null)
@@ -1192,9 +1199,9 @@ namespace BrateRex.EHS.Together
                                 // Existing users keep their own name, team and similar fields when
                                 // the source column is blank. New users get empty strings or
                                 // defaults instead.
-                                _User.DELETEFLAG =  dr["DELETEFLAG"] != null ? Convert.ToInt32(dr["DELETEFLAG"]) : 0;
+                                _User.DELETEFLAG =  dr["DELETEFLAG"] != DBNull.Value ? Convert.ToInt32(dr["DELETEFLAG"]) : 0;
                                 _User.STATUS = !string.IsNullOrEmpty((dr["STATUS"] + "")) ? dr["STATUS"].ToString() : "活动";
-                                _User.DISABLED =dr["DISABLED"] != null ? Convert.ToInt32(dr["DISABLED"]) : 0;
+                                _User.DISABLED =dr["DISABLED"] != DBNull.Value ? Convert.ToInt32(dr["DISABLED"]) : 0;
                                 _User.US_COMPANY = !string.IsNullOrEmpty((dr["US_COMPANY"] + "")) ? dr["US_COMPANY"].ToString() : CompanyID;
                                 _User.ORGID = !string.IsNullOrEmpty((dr["ORGID"] + "")) ? dr["ORGID"].ToString() : CompanyID; ;
                                 _User.US_SIGNIMG = !string.IsNullOrEmpty((dr["US_SIGNIMG"] + "")) ? dr["US_SIGNIMG"].ToString() : "";
@@ -1208,9 +1215,9 @@ namespace BrateRex.EHS.Together
                                 _User.US_TITLE = !string.IsNullOrEmpty((dr["US_TITLE"] + "")) ? dr["US_TITLE"].ToString() : _User.US_TITLE;
                                 _User.US_DEPARTID = !string.IsNullOrEmpty((dr["US_DEPARTID"] + "")) ? dr["US_DEPARTID"].ToString() : _User.US_DEPARTID;
                                 _User.US_DE_NM = !string.IsNullOrEmpty((dr["US_DE_NM"] + "")) ? dr["US_DE_NM"].ToString() : _User.US_DE_NM;
-                                _User.DELETEFLAG =dr["DELETEFLAG"] != null ?  Convert.ToInt32(dr["DELETEFLAG"]) : _User.DELETEFLAG;
+                                _User.DELETEFLAG =dr["DELETEFLAG"] != DBNull.Value ?  Convert.ToInt32(dr["DELETEFLAG"]) : _User.DELETEFLAG;
                                 _User.STATUS = !string.IsNullOrEmpty((dr["STATUS"] + "")) ? dr["STATUS"].ToString() : _User.STATUS;
-                                _User.DISABLED =dr["DISABLED"] != null ?  Convert.ToInt32(dr["DISABLED"]) : _User.DISABLED;
+                                _User.DISABLED =dr["DISABLED"] != DBNull.Value ?  Convert.ToInt32(dr["DISABLED"]) : _User.DISABLED;
                                 _User.US_SIGNIMG = !string.IsNullOrEmpty((dr["US_SIGNIMG"] + "")) ? dr["US_SIGNIMG"].ToString() : _User.US_SIGNIMG;
                                 SC<C_USER_Service>.I.Update(_User);
                             }
