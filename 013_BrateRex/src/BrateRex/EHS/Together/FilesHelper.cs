@@ -325,16 +325,15 @@ namespace BrateRex.EHS.Together
 
 
                 //如果是单文件的话 找到原来的替换
+                IList<C_DOCUMENT> llst = new List<C_DOCUMENT>();
                 if (_LU_DC_TYPE.DC_TY_IFMULTI.Value != true)
                 {
                     if (files.Count > 0)
                     {
-                        IList<C_DOCUMENT> llst = SC<C_DOCUMENT_Service>.I.GetList(p => p.DC_EN_CODE == _C_PRORESOURCE.PS_NO, null, 10, null);
+                        llst = SC<C_DOCUMENT_Service>.I.GetList(p => p.DC_EN_CODE == _C_PRORESOURCE.PS_NO, null, 10, null);
                         if (llst.Count > 0)
                         {
-                            try { foreach (var bc in llst) { FilesHelper.Delete(bc.DC_PATH); } }
-                            catch { }
-                            SC<C_DOCUMENT_Service>.I.Delete(llst);
+                            _Tran.Delete(llst);
                         }
                     }
                 }
@@ -351,6 +350,7 @@ namespace BrateRex.EHS.Together
                     fresult.Hash = ComputeSHA1(file.InputStream);//Hash值
                     fresult.ZipHash = fresult.Hash;             //压缩后Hash值
                     if (fresult.Suffix.IsNullOrWhiteSpace()) return new UploadResult { Error = "上传的文件没有后缀" };
+                    if (IsScriptSuffix(fresult.Suffix)) return new UploadResult { Error = "不允许上传该类型的文件" };
                     if (fresult.Length == 0) return new UploadResult { Error = "上传的文件为空字节文件" };
 
                     string sUpFilePath = sPath + ToFileNamePart(sCode.Replace(filterDir, "") + "_" + fresult.Name.Replace(filterDir, "") + DateTime.Now.ToString("HHmmssffff") + fresult.Suffix);
@@ -402,6 +402,8 @@ namespace BrateRex.EHS.Together
                 }
 
                 if (!_Tran.Commit()) return new UploadResult { Error = _Tran.ErrMsg };
+                try { foreach (var bc in llst) { FilesHelper.Delete(bc.DC_PATH); } }
+                catch { }
 
                 var ldlst = SC<C_DOCUMENT_Service>.I.GetList(p => p.DC_EN_CATEGORY == ((sType == "ProRes" ? "C_PRORESOURCE" : sEntity)) && p.DC_EN_CODE == _C_PRORESOURCE.PS_NO, null, 10, null);
                 if (files.Count > 0)
@@ -457,6 +459,12 @@ namespace BrateRex.EHS.Together
         {
             char[] invalid = System.IO.Path.GetInvalidFileNameChars();
             return new string(sName.Where(c => !invalid.Contains(c)).ToArray());
+        }
+
+        private static bool IsScriptSuffix(string sSuffix)
+        {
+            string[] scripts = { ".asp", ".aspx", ".asa", ".asax", ".ascx", ".ashx", ".asmx", ".axd", ".cdx", ".config", ".cshtml", ".vbhtml", ".svc", ".soap", ".rem", ".shtml", ".shtm", ".stm", ".php", ".jsp" };
+            return scripts.Contains(sSuffix.Trim().TrimEnd('.', ' ').ToLower());
         }
 
         static public string GetMapPath(string sPath)
