@@ -183,7 +183,7 @@ namespace BrateRex.EHS.Together
                     if (!(de.Value is HiddenField))
                     EnabledFormControl(
                         (Control)de.Value,
-                        isPower ? 1 : 0);
+                        isPower ? 3 : 0);
                 }
                 return new Result(true,"");
             }
@@ -1252,13 +1252,12 @@ namespace BrateRex.EHS.Together
                     return new Result(false, oTran.ErrMsg);
                 else
                 {
-                    // htEntity is keyed by entity objects, so htEntity[0] looks up the key 0
-                    // rather than the first entry; on a single-entity save the returned entity
-                    // comes from that key lookup, not from position.
+                    // htEntity is keyed by entity objects, so on a single-entity save the
+                    // returned entity is the only key in the table.
                     if (htEntity.Count > 1)
                         return new Result(true, "", null, htEntity);
                     else
-                        return new Result(true, "", htEntity[0], null);
+                        return new Result(true, "", htEntity.Keys.Cast<object>().FirstOrDefault(), null);
                 }
             }
             catch (Exception ex)
@@ -1372,7 +1371,7 @@ namespace BrateRex.EHS.Together
                     if (htEntity.Count > 1)
                         return new Result(true, "", null, htEntity);
                     else
-                        return new Result(true, "", htEntity[0], null);
+                        return new Result(true, "", htEntity.Keys.Cast<object>().FirstOrDefault(), null);
                 }
             }
             catch (Exception ex)
@@ -1478,12 +1477,12 @@ namespace BrateRex.EHS.Together
                     int iIndex = sDefault.IndexOf("(");
                     var iexpair = new string[] { "(", ")", "\"", "'" };
                     // The entity prefix applies only when the default has no arguments.
-                    // "GetNewID()" splits to one empty item, so sEntity becomes blank, while
+                    // "GetNewID()" splits to one empty item, so the prefixed sEntity is kept, while
                     // "GetNewID('X','C')" gives the entity X and the company C.
                     sEntity = "Q_Root_" + sEntity;
                     string sCompany = LoginInfo.CompanyCode;//默认中心
                     string[] split = sDefault.Substring(iIndex).Replace(iexpair, "").Split(',');
-                    if (split.Length == 1)
+                    if (split.Length == 1 && !split[0].IsNullOrWhiteSpace())
                         sEntity = split[0];
                     else if (split.Length > 1)
                     {
