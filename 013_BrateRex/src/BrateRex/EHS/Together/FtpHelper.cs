@@ -242,12 +242,13 @@ namespace BrateRex.EHS.Together
             }
             catch
             {
-                // On failure the returned stream may be empty or partly filled; no error is
-                // raised.
+                // On failure the response is closed and the error is passed on to the caller.
                 if (response != null)
                 {
                     response.Close();
                 }
+                stream.Dispose();
+                throw;
             }
             return stream;
         }
