@@ -97,9 +97,9 @@ namespace BrateRex.EHS.Together
             try
             {
                 string billNo = info.BusinessId;
-                // Back and stop use entity "PE_Workorder", not the "PE_PM" used in HandleBusiness,
+                // Back and stop use entity "PE_PM", the same as HandleBusiness,
                 // so status changes go to that entity's configuration.
-                string entityID = "PE_Workorder";
+                string entityID = "PE_PM";
                 int curNodeId = info.CurNodeId;
 
                 // On a send-back the status is set from the current node id, which ties status
@@ -128,7 +128,7 @@ namespace BrateRex.EHS.Together
             try
             {
                 string billNo = info.BusinessId;
-                string entityID = "PE_Workorder";
+                string entityID = "PE_PM";
                 string comCode = LoginInfo.CompanyCode;
                 int curNodeId = info.CurNodeId;
                 // A per-company cancel status from "PM_Config_Cancel" takes precedence. "22" is
