@@ -260,11 +260,10 @@ namespace BrateRex.EHS.Together
                     bool upExam = lu_dc_type != null && lu_dc_type.DC_TY_IFMUST.Value;
 
                     //查询已上传的证书附件
-                    var alUsIds = apus.Where(p => p.AP_US_RESIT.Value && p.AP_US_IFEXNEED2.Value).Select(p => p.AP_US_ID).ToArray();
+                    var alUsIds = apus.Where(p => p.AP_US_IFEXNEED2.Value).Select(p => p.AP_US_ID).ToArray();
 
-                    // Only papers from workers who passed the earlier level and needed this exam
-                    // are loaded, so the per-worker paper check below searches a list restricted
-                    // to exam takers.
+                    // Only papers from workers who needed this exam are loaded, so the per-worker
+                    // paper check below searches a list restricted to exam takers.
                     var prores = SC<C_PRORESOURCE_Service>.I.GetList(p => p.PS_TYPE == "12" && p.PS_CATEGORY == "VSM_User" && p.PS_APNO == train2App.AP_US_NO && p.PS_COMPANY == trainApp.AP_COMPANY && alUsIds.Contains(p.PS_CODE));
 
                     bool examAssign = Convert.ToBoolean(ConfigHelper.GetDefValue("EXAM_IFASSIGN3", "false", trainApp.AP_COMPANY));
@@ -394,10 +393,9 @@ namespace BrateRex.EHS.Together
 
                         foreach (C_USER user in listUser)
                         {
-                            // Once any type-13 record exists for this application, no further
-                            // record is created. This means only the first leader in listUser
-                            // actually gets a team-level training.
-                            var dest = SC<C_APPLICATION_Service>.I.GetOne(p => p.AP_US_NO == trainApp.AP_NO && p.AP_TYPE == 13 && p.DELETEFLAG == 0);
+                            // Once a type-13 record exists for this application and leader, no
+                            // further record is created for that leader.
+                            var dest = SC<C_APPLICATION_Service>.I.GetOne(p => p.AP_US_NO == trainApp.AP_NO && p.AP_TYPE == 13 && p.AP_TMUSERS == user.US_CODE && p.DELETEFLAG == 0);
 
                             if (dest != null)
                                 continue;//资料检查退回阶段是不会走到这
