@@ -219,7 +219,8 @@ namespace BrateRex.EHS.Together
                         return "该申请对应的项目信息不存在或已删除！";
                     System.Linq.Expressions.Expression<Func<LK_AP_US, bool>> where = Extend<LK_AP_US>.TrueExpr;
                     where = where.And(p => p.AP_US_NO == _C_APPLICATION.AP_NO && p.AP_US_IFCHECK == true);
-                    where = where.And(p => p.AP_US_TEAM == _C_APPLICATION_TR3c.AP_TMCODE || p.AP_US_TEAM == null );
+                    string[] alTmUsers = (_C_APPLICATION_TR3c.AP_TMCODE ?? "").Split(",".ToArray(), StringSplitOptions.RemoveEmptyEntries);
+                    where = where.And(p => alTmUsers.Contains(p.AP_US_TEAM) || p.AP_US_TEAM == null );
                     if (_C_APPLICATION.AP_EXMODE == 0)
                         where = where.And(p => p.AP_US_RESIT == true && p.AP_US_RESIT2 == true); // 两次都通过
 
