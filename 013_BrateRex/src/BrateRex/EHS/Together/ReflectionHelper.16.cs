@@ -326,6 +326,7 @@ namespace BrateRex.EHS.Together
                     //设置项目阶段
                     c_PROJECT.PROJECT_PROGRESS = "项目施工作业";
                     c_PROJECT.PR_EX_STARTDATE = DateTime.Now;
+                    SC<C_PROJECT_Service>.I.Update(c_PROJECT);
                     return "";
                 }
                 else
