@@ -38,9 +38,9 @@ namespace BrateRex.EHS.Together
                     if (_C_APPLICATION.AP_EXMODE == 0) where = where.And(p => p.AP_US_RESIT == true);
                     else if (_C_APPLICATION.AP_EXMODE == 1) where = where.And(p => p.AP_US_RESIT3 == true);
 
-                    // At most 10 workers are loaded here. Rows beyond that are neither updated nor
-                    // checked for scores in this call.
-                    var unitResits = SC<LK_AP_US_Service>.I.GetList(where, top: 10).ToList();
+                    // All matching workers are loaded here, so each one is updated and checked for
+                    // scores in this call.
+                    var unitResits = SC<LK_AP_US_Service>.I.GetList(where).ToList();
                     if (unitResits.Count == 0)
                     {
                         return "所有用户都未通过考试，不能继续审批";
@@ -123,7 +123,7 @@ namespace BrateRex.EHS.Together
                     // therefore never treated as an earlier, reusable score.
                     if (application_TR2 != null) where1 = where1.And(p=>p.US_SC_EXNO == null || p.US_SC_EXNO != application_TR2.AP_NO);
 
-                    var listV_LK_US_SCORE = SC<V_LK_US_SCORE_Service>.I.GetList(where1, top: 10).ToList();
+                    var listV_LK_US_SCORE = SC<V_LK_US_SCORE_Service>.I.GetList(where1).ToList();
 
                     unitResits.ForEach(p =>
                     {
@@ -201,7 +201,7 @@ namespace BrateRex.EHS.Together
                     if (_C_APPLICATION.AP_EXMODE == 0) where = where.And(p => p.AP_US_RESIT == true);
                     else if (_C_APPLICATION.AP_EXMODE == 1) where = where.And(p => p.AP_US_RESIT3 == true);
 
-                    var unitResits = SC<LK_AP_US_Service>.I.GetList(where, top: 10).ToList();
+                    var unitResits = SC<LK_AP_US_Service>.I.GetList(where).ToList();
                     if (unitResits.Count == 0)
                     {
                         return "所有用户都未通过考试，不能继续审批";
@@ -226,13 +226,13 @@ namespace BrateRex.EHS.Together
                     where1 = where1.And(p => p.US_SC_VALID == true && p.US_SC_COMPANY == _C_APPLICATION.AP_COMPANY);
                     var notInDate = Convert.ToBoolean(ConfigHelper.GetDefValue("EXAM_NOTINDATE", "false", CompanyID));
                     if (!notInDate) where1 = where1.And(p => p.US_SC_END > DateTime.Now); //是否允许不在考试日期内
-                    // This looks up the TR2 record through the original application's AP_US_NO,
-                    // not its AP_NO as on the project path. Scores from that exam are excluded in
+                    // This looks up the TR2 record through the original application's AP_NO,
+                    // as on the project path. Scores from that exam are excluded in
                     // the same way.
-                    var application_TR2 = SC<C_APPLICATION_Service>.I.GetOne(p => p.AP_US_NO == _C_APPLICATION.AP_US_NO && p.AP_TYPE == (int)LU_AP_OPTYPE.TR2 && p.DELETEFLAG == (int)Status.有效);
+                    var application_TR2 = SC<C_APPLICATION_Service>.I.GetOne(p => p.AP_US_NO == _C_APPLICATION.AP_NO && p.AP_TYPE == (int)LU_AP_OPTYPE.TR2 && p.DELETEFLAG == (int)Status.有效);
                     if (application_TR2 != null) where1 = where1.And(p => p.US_SC_EXNO == null || p.US_SC_EXNO != application_TR2.AP_NO);
 
-                    var listV_LK_US_SCORE = SC<V_LK_US_SCORE_Service>.I.GetList(where1, top: 10).ToList();
+                    var listV_LK_US_SCORE = SC<V_LK_US_SCORE_Service>.I.GetList(where1).ToList();
 
                     unitResits.ForEach(p =>
                     {
