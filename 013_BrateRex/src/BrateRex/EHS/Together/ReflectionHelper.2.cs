@@ -141,8 +141,8 @@ namespace BrateRex.EHS.Together
                            // Ratio of net deducted score to weighted base score. Example:
                            // PR_EX_MINUS 30 and VI_ACSCORE 10 give 40; PR_EX_PLUS 5 leaves 35; a
                            // base of 100 with risk 1.2 and time factor 1.0 gives 120, so the ratio
-                           // is about 0.29.
-                           var dbAssRate = (dbAssCoef - dbAssPlusCoef) / dbOriTotalRate;
+                           // is about 0.29. A zero weighted base gives a ratio of zero.
+                           var dbAssRate = dbOriTotalRate > 0 ? (dbAssCoef - dbAssPlusCoef) / dbOriTotalRate : 0;
 
                            // The computed sums are stored on the loaded violation object; this
                            // method itself never saves them.
@@ -205,9 +205,9 @@ namespace BrateRex.EHS.Together
                                    _LK_CO_US.CO_US_MINUS = _LK_CO_US.CO_US_MINUS ?? 0;
                                    _LK_CO_US.CO_US_PLUS = _LK_CO_US.CO_US_PLUS ?? 0;
 
-                                   // Any person flagged VI_US_IFEXIT triggers at once. The cast
-                                   // expects the flag to be set; a null value makes it throw.
-                                   if ((bool)_LK_VI_US.VI_US_IFEXIT)
+                                   // Any person flagged VI_US_IFEXIT triggers at once. A null
+                                   // flag is treated as false.
+                                   if (_LK_VI_US.VI_US_IFEXIT == true)
                                    {
                                        return "true";
                                    }
@@ -349,8 +349,8 @@ namespace BrateRex.EHS.Together
                            string[] alExUsIds = alExUsers.Select(p=>p.US_SC_CODE).ToArray();
 
                            // "false" when no qualifying score record exists, or when any applicant
-                           // row's AP_US_NO is among the qualified codes; otherwise "true".
-                           if (alExUsIds.Length==0|| _LK_AP_US.Count(p=> alExUsIds.Contains(p.AP_US_NO))>0)
+                           // row's AP_US_ID is not among the qualified codes; otherwise "true".
+                           if (alExUsIds.Length==0|| _LK_AP_US.Count(p=> !alExUsIds.Contains(p.AP_US_ID))>0)
                            {
                                return "false";
                            }
@@ -406,8 +406,8 @@ namespace BrateRex.EHS.Together
                            string[] alExUsIds = alExUsers.Select(p => p.US_SC_CODE).ToArray();
 
                            // Same outcome rule as IsTrains2: no qualified record, or any applicant
-                           // number among the qualified codes, gives "false".
-                           if (alExUsIds.Length == 0 || _LK_AP_US.Count(p => alExUsIds.Contains(p.AP_US_NO)) > 0)
+                           // id not among the qualified codes, gives "false".
+                           if (alExUsIds.Length == 0 || _LK_AP_US.Count(p => !alExUsIds.Contains(p.AP_US_ID)) > 0)
                            {
                                return "false";
                            }
@@ -550,7 +550,7 @@ namespace BrateRex.EHS.Together
 
                                        if (_C_APPLICATION != null && _C_APPLICATION.C_PROJECT != null)
                                        {
-                                           return _C_APPLICATION.C_PROJECT.PROJECT_PORPERTY == "长维" ? "true" : "false";
+                                           return _C_APPLICATION.C_PROJECT.PROJECT_PROPERTY == "长维" ? "true" : "false";
                                        }
                                    }
                                    break;
@@ -720,7 +720,7 @@ namespace BrateRex.EHS.Together
                            int iLK = 0;
                            if (EntityID == "VSM_Project")
                            {
-                               C_APPLICATION _C_APPLICATION = SC<C_APPLICATION_Service>.I.GetOne(p => p.AP_PROJECT == biz.BusinessID && p.AP_COMPANY == biz.CompanyID);
+                               C_APPLICATION _C_APPLICATION = SC<C_APPLICATION_Service>.I.GetOne(p => p.AP_TYPE == 0 && p.AP_PROJECT == biz.BusinessID && p.AP_COMPANY == biz.CompanyID);
 
                                if (_C_APPLICATION == null)
                                {
