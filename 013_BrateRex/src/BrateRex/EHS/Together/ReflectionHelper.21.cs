@@ -253,7 +253,7 @@ namespace BrateRex.EHS.Together
                 // Passing here needs at least one checked worker whose AP_US_RESIT is true; the
                 // list holds only rows with AP_US_IFCHECK true, so unchecked workers never count.
                 // An empty list also fails.
-                if (APUS.Count(p => p.AP_US_RESIT.Value) == 0)
+                if (APUS.Count(p => p.AP_US_RESIT == true) == 0)
                 {
                     return "所有用户都未通过考试，不能继续审批";
                 }
