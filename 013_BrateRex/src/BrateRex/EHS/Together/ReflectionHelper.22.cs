@@ -162,14 +162,16 @@ namespace BrateRex.EHS.Together
                             return "该违章记录数据不存在或已删除！";
                         }
                         // Only rows that are not deleted, have the same VI_SUCODE and VI_PROJECT,
-                        // and were raised strictly before this one count. At most 10 are fetched,
-                        // and the ordering by VI_APPTIME is applied after that limit, so it does
-                        // not change which rows are chosen.
+                        // and were raised strictly before this one count. All of them are fetched
+                        // (with no page index the page size does not apply), and the ordering by
+                        // VI_APPTIME does not change which rows are chosen.
                         List<C_VIOLATION> vio = SC<C_VIOLATION_Service>.I.GetList(p => p.VI_RAISEDATE < _C_VIOLATION.VI_RAISEDATE && p.VI_SUCODE == _C_VIOLATION.VI_SUCODE && p.VI_PROJECT == _C_VIOLATION.VI_PROJECT && p.DELETEFLAG == false, null, 10, null).OrderByDescending(p => p.VI_APPTIME).ToList();
-                        // With no earlier violations the method returns before VI_SUMMINUS is
-                        // written, so the field keeps whatever value it already had.
+                        // With no earlier violations VI_SUMMINUS is set to this record's own
+                        // score.
                         if (vio.Count == 0)
                         {
+                            _C_VIOLATION.VI_SUMMINUS = _C_VIOLATION.VI_ACSCORE;
+                            SC<C_VIOLATION_Service>.I.Update(_C_VIOLATION, true);
                             return "";
                         }
                         // The cumulative value is the fetched scores plus this record's own score.
