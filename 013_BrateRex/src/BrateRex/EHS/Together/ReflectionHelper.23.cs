@@ -83,8 +83,7 @@ namespace BrateRex.EHS.Together
                                 // before the factor is computed.
                                 double factor = EHSHelper.GetFactor(_V_C_PROJECT.BEGIN_TIME ?? DateTime.Now, _V_C_PROJECT.PROJECT_END_TIME ?? DateTime.Now);
                                 // This is the denominator of the ratio below. If the base score,
-                                // risk coefficient or factor is zero, the ratio becomes infinite
-                                // or NaN, and an infinite ratio crosses the black threshold.
+                                // risk coefficient or factor is zero, the ratio is taken as zero.
                                 double averagescore = Convert.ToDouble(dbALLScore * _V_C_PROJECT.RI_RISKCOF * factor);//单项目平均分数
                                 // The project's accumulated deductions are added to this
                                 // violation's deduction. PR_EX_MINUS itself is only updated at the
@@ -94,7 +93,7 @@ namespace BrateRex.EHS.Together
                                 double suPlus = Convert.ToDouble(_C_PROJECT.PR_EX_PLUS ?? 0);
                                 // The ratio is net deductions over the weighted base. Example:
                                 // deductions 40, credits 10 and a weighted base of 100 give 0.30.
-                                double dbAssRate = (addscore - suPlus) / averagescore;
+                                double dbAssRate = averagescore > 0 ? (addscore - suPlus) / averagescore : 0;
                                 _C_VIOLATION.VI_SUMMINUS = addscore;
                                 _C_VIOLATION.VI_SUMPLUS = suPlus;
                                 // The thresholds are read as fractions of the weighted base and
@@ -249,10 +248,9 @@ namespace BrateRex.EHS.Together
                                         _LK_CO_US.CO_US_MINUS = _LK_CO_US.CO_US_MINUS ?? 0;
                                         _LK_CO_US.CO_US_PLUS = _LK_CO_US.CO_US_PLUS ?? 0;
                                         // Refusing to correct leads straight to a black listing
-                                        // without a score deduction. VI_US_IFEXIT must not be
-                                        // null, or .Value throws and the whole method returns an
-                                        // error.
-                                        if (_LK_VI_US.VI_US_IFEXIT.Value)
+                                        // without a score deduction. A null VI_US_IFEXIT is
+                                        // treated as false.
+                                        if (_LK_VI_US.VI_US_IFEXIT == true)
                                         {
                                             _LK_CO_US.CO_US_STATUS = 99;
                                             _LK_CO_US.SY_UB = Account;
