@@ -257,7 +257,7 @@ namespace BrateRex.EHS.Together
                         string[] alUsers = li.Select(p0 => p0.AP_US_ID).ToArray();
                         IList<LK_TI_US> li2 = SC<LK_TI_US_Service>.I.GetList(p0 => p0.TI_US_NO == _C_APPLICATION.AP_NO && alUsers.Contains(p0.TI_US_ID) && p0.DELETEFLAG == false);
                         IList<C_PRORESOURCE> li3 = SC<C_PRORESOURCE_Service>.I.GetList(p0 => p0.PS_APNO == BusinessID && p0.PS_CATEGORY == "VSM_User" && alUsers.Contains(p0.PS_CODE));
-                        IList<C_PRORESOURCE> li4 = SC<C_PRORESOURCE_Service>.I.GetList(p0 => p0.PS_CATEGORY == "VSM_User" && p0.PS_APNO == _C_APPLICATION.AP_NO && alUsers.Contains(p0.PS_CODE));
+                        IList<C_PRORESOURCE> li4 = SC<C_PRORESOURCE_Service>.I.GetList(p0 => p0.PS_CATEGORY == "VSM_User" && p0.PS_APNO == _C_APPLICATION.AP_US_NO && alUsers.Contains(p0.PS_CODE));
                         // When TIK_IFEXAM is true, a missing exam score defaults to the plain
                         // score. When it is false, every passed row must already carry one.
                         bool chkTIK = System.Convert.ToBoolean(ConfigHelper.GetDefValue("TIK_IFEXAM", "false", CompanyID));
@@ -683,6 +683,7 @@ namespace BrateRex.EHS.Together
                         {
                             c_SUPPLIER.SU_STATUS = 99;
                             c_SUPPLIER.SU_UPDATEDATE = DateTime.Now;
+                            SC<C_SUPPLIER_Service>.I.Update(c_SUPPLIER);
                             string psMemo = "在一个考核周期内，当承包单位事故（事件）累计扣分达其考核基础总分的65%时，则自动被列入华澄控股黑名单";
                             EHSHelper.AddLK_SU_LOG(c_SUPPLIER.SU_CODE, "SU", "集团", "", "事故", CompanyID, c_SUPPLIER.SU_CODE, 99, psMemo, Account);
                             EHSHelper.AddLOG("C_HUIHEI", CompanyID, c_SUPPLIER.SU_CODE, "承包商集团黑名单", psMemo, 0, 0);
