@@ -106,11 +106,12 @@ namespace BrateRex.EHS.Together
                         app.AP_PASSUSER = null;
                         app.AP_PASSDATE = null;
                         // Only authorizer rows already marked as passed and still holding a node
-                        // are reset. If none match, the method returns at once, so the AP_IFRES
-                        // and pass changes made just above are never saved.
+                        // are reset. If none match, only the application is saved before the
+                        // method returns.
                         IList<LK_TI_US> oList = SC<LK_TI_US_Service>.I.GetList(p => p.TI_US_NO == BusinessID && p.TI_US_IFPASS == true && p.TI_US_NODE != null);
                         if (oList.Count == 0)
                         {
+                            SC<C_APPLICATION_Service>.I.Update(app, true);
                             return "";
                         }
 
@@ -122,8 +123,8 @@ namespace BrateRex.EHS.Together
                             p.TI_US_IFPASS = true;
                         });
 
-                        // The application and the authorizer rows are saved only on the path where
-                        // at least one row matched.
+                        // The authorizer rows are saved only on the path where at least one row
+                        // matched.
                         SC<C_APPLICATION_Service>.I.Update(app, true);
                         SC<LK_TI_US_Service>.I.Update(oList, true);
                     }
