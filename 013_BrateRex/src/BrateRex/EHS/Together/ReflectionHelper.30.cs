@@ -59,7 +59,7 @@ namespace BrateRex.EHS.Together
                 {
                     int iAge=EHSHelper.GetUsAge(_LK_CO_US.CO_US_IDCARDS);//新增年龄
                     _LK_AP_US = new LK_AP_US();
-                    _LK_AP_US.AP_US_ID = _LK_CO_US.CO_CO_CODE; //UserID
+                    _LK_AP_US.AP_US_ID = _LK_CO_US.CO_US_CODE; //UserID
                     _LK_AP_US.AP_US_NO = _C_APPLICATION.AP_NO; //申请单号
                     _LK_AP_US.AP_US_IDCARDS = _LK_CO_US.CO_CO_CODE;//用户名
                     _LK_AP_US.AP_US_NAME = _LK_CO_US.CO_US_IDCARDS; //人员姓名
