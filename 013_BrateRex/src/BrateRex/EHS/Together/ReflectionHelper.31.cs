@@ -154,8 +154,8 @@ namespace BrateRex.EHS.Together
         public string InsertToLK_US_SCORE(C_APPLICATION _C_APPLICATION, IList<LK_AP_US> listLK_AP_US, int iExType,string Account)
         {
             //申请单号下所有equery成绩数据
-            IList<LK_US_SCORE> listLK_US_SCORE = SC<LK_US_SCORE_Service>.I.GetList(p => p.US_SC_EXNO == _C_APPLICATION.AP_NO, null, 10, null);
-            // Scores previously written for this application number are deleted first, so
+            IList<LK_US_SCORE> listLK_US_SCORE = SC<LK_US_SCORE_Service>.I.GetList(p => p.US_SC_EXNO == _C_APPLICATION.AP_NO && p.US_SC_TYPE == iExType, null, 10, null);
+            // Scores previously written at this level for this application number are deleted first, so
             // rerunning the method replaces rather than duplicates them.
             if (listLK_US_SCORE.Count > 0) SC<LK_US_SCORE_Service>.I.Delete(listLK_US_SCORE, true);
 
@@ -310,10 +310,10 @@ namespace BrateRex.EHS.Together
                     SC<C_APPLICATION_Service>.I.Add(_C_APPLICATION_VSMPASS, true);
 
                     // The application was just created, so this holds unless Add fills in the
-                    // workflow field; the result of starting the flow is not checked.
+                    // workflow field; an error from starting the flow is returned.
                     if (_C_APPLICATION_VSMPASS.AP_WF_VE.IsNullOrWhiteSpace())
                     {//调用启动流程接口
-                        EHSWFHelper.StartNew(FlowDefine.VSM_PassCard,
+                        string msgWf = EHSWFHelper.StartNew(FlowDefine.VSM_PassCard,
                                                    _C_APPLICATION_VSMPASS.AP_NO,//申请单ID
                                                    true, //是否立即提交
                                                    _C_APPLICATION_VSMPASS.AP_COMPANY,
@@ -322,6 +322,10 @@ namespace BrateRex.EHS.Together
                                                    _C_APPLICATION_VSMPASS.AP_TMCODE,//班组代码(下一步处理人代码组织)
                                                    _C_APPLICATION_VSMPASS.AP_DESC,//标题ToDesc
                                                    alUsers);
+                        if (!msgWf.IsNullOrWhiteSpace())
+                        {
+                            return "启动生成的出入证办理流程出错：" + msgWf;
+                        }
                     }
                 }
                 else 
