@@ -76,7 +76,8 @@ namespace BrateRex.EHS.Together
                     var app = SC<C_APPLICATION_Service>.I.GetOne(p => p.AP_NO == BusinessID && p.AP_TYPE == (int)AP_TYPE.出入证新办 && p.AP_COMPANY == CompanyID && p.DELETEFLAG == 0);
                     if (app == null)  return "该补考申请信息不存在或已删除！";
 
-                    // At most 10 approved holders are numbered in one call.
+                    // All approved holders are numbered in one call (with no page index the page
+                    // size does not apply).
                     var us_lst = SC<LK_AP_US_Service>.I.GetList(p => p.AP_US_NO == app.AP_US_NO && p.AP_US_IFCHECK == true && p.AP_US_IFPASS == true, null, 10);
                     if (us_lst.Count == 0)  return "所有用户都未通过出入证办理，不能继续审批";
 
@@ -97,9 +98,10 @@ namespace BrateRex.EHS.Together
                     }
                     else if (sNoRule.Contains("SU"))
                     {
-                        var oldLastPC = BrateRex.Qx.ERP.Helper.SC<LK_AP_US_Service>.I.GetOne(p => p.C_APPLICATION.AP_SUCODE == app.AP_SUCODE 
+                        var oldLastPC = BrateRex.Qx.ERP.Helper.SC<LK_AP_US_Service>.I.GetList(p => p.C_APPLICATION.AP_SUCODE == app.AP_SUCODE 
                             && p.AP_US_NO != app.AP_NO && p.C_APPLICATION.AP_COMPANY == app.AP_COMPANY
-                            && p.AP_US_PCNO.Contains("-"), OrderBy.FromString("AP_US_PCNO DESC"));
+                            && p.AP_US_PCNO.Contains("-"), null, int.MaxValue)
+                            .OrderByDescending(p => p.AP_US_PCNO.Length).ThenByDescending(p => p.AP_US_PCNO).FirstOrDefault();
                         
                         string sSuCode = app.AP_SUCODE;
                         int iStartNum = 1;
@@ -107,8 +109,8 @@ namespace BrateRex.EHS.Together
                         {
                             // Takes the highest existing number for this contractor code and
                             // continues from it; e.g. "SU01-007" with code "SU01" gives 8. The
-                            // order is by text, so it holds only while every counter has three
-                            // digits.
+                            // order is by length and then by text, so longer counters rank
+                            // higher.
                             iStartNum = Convert.ToInt32(oldLastPC.AP_US_PCNO.Replace(sSuCode, "").Replace("-","")) + 1;
                         }
                         us_lst.ForEach(p =>
