@@ -59,11 +59,11 @@ namespace BrateRex.EHS.Together
                 Regex r = new Regex(sPattern, RegexOptions.IgnoreCase | RegexOptions.Compiled);
                 Match m = r.Match(sText);
 
-                for (int k = 0; k < m.Groups.Count; k++)
+                foreach (int k in r.GetGroupNumbers())
                 {
                     if (r.GroupNameFromNumber(k) == "0")//内部用的不需要
                         continue;
-                    hsGourps.Add(r.GroupNameFromNumber(k), m.Groups[k].Value);
+                    hsGourps.Add(r.GroupNameFromNumber(k), m.Success ? m.Groups[k].Value : "");
 
                 }
                 return hsGourps;
