@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using BrateRex.Qx.Extensions;
@@ -111,7 +112,7 @@ namespace BrateRex.EHS.Together
                 // The table name is "real_" plus the DCSID, so each data source gets one query.
                 // The dates are put into the SQL as text and must print in a form that to_date can
                 // parse with 'yyyy-mm-dd hh24:mi:ss'.
-                strSql.Append(" from real_{0} where ACQTIME>=to_date('{1}','yyyy-mm-dd hh24:mi:ss') and ACQTIME <= to_date('{2}','yyyy-mm-dd hh24:mi:ss')".FormatWith(listDSCID[num1], beginDate, endDate));
+                strSql.Append(" from real_{0} where ACQTIME>=to_date('{1}','yyyy-mm-dd hh24:mi:ss') and ACQTIME <= to_date('{2}','yyyy-mm-dd hh24:mi:ss')".FormatWith(listDSCID[num1], beginDate.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), endDate.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)));
 
 
                 strSql.Append(" group by ACQTIME order by ACQTIME");
