@@ -242,7 +242,7 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
                             if (person_Model_StrData.msg.Contains("success"))
                             {
                                 modelUS_qq.US_QQ = modelUS_qq.US_CODE;
-                                SC<C_USER_Service>.I.Add(modelUS_qq);
+                                SC<C_USER_Service>.I.Update(modelUS_qq);
                             }
                             else
                             {
@@ -365,7 +365,7 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
                 var lsvh = SC<CM_EQ_VH_Service>.I.GetList(p => p.VH_OW == item.US_CODE && !p.VH_TB_DE3.Contains("授权禁用"));
                 foreach (CM_EQ_VH item12 in lsvh)
                 {
-                    if (item12.VH_TB_DE.Contains("success") || item12.VH_TB_DE2.Contains("success"))
+                    if ((item12.VH_TB_DE != null && item12.VH_TB_DE.Contains("success")) || (item12.VH_TB_DE2 != null && item12.VH_TB_DE2.Contains("success")))
                     {
                         foreach (var parkSyscode in item12.parkSyscode.Split(','))
                         {
@@ -532,7 +532,7 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
                     {
 
                     }
-                    else if (!string.IsNullOrEmpty(modelTEA.VH_TB_DE))
+                    else if (!string.IsNullOrEmpty(modelTEA.VH_TB_DE3))
                     {
                         str = "授权同步失败，联系管理员！";
                     }
@@ -568,7 +568,7 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
                 {
                     // A department whose SY_AS lacks "success" is created on the platform, with
                     // "_TB" added to its name.
-                    if (!item.SY_AS.Contains("success"))
+                    if (string.IsNullOrEmpty(item.SY_AS) || !item.SY_AS.Contains("success"))
                     {
                         //新建组织
                         Company_Model result = HKWS_Helper.AddCompany(item.DE_CODE, item.DE_NAME + "_TB", "root000000", true);
@@ -716,9 +716,9 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
                 strTBUS = "同步失败，请联系管理员。";
 
             }
-            // This only runs after an exception. It then re-counts unsynced rows and keeps the
-            // message either way.
-            if (!string.IsNullOrEmpty(strTBUS))
+            // This runs only when no exception occurred. It counts unsynced rows and sets the
+            // message if any remain.
+            if (string.IsNullOrEmpty(strTBUS))
             {
                 int countsueefs = SC<LK_AP_US_Service>.I.GetCount(o =>
                           o.AP_US_NO == txtAP_PS_NO
@@ -883,6 +883,8 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
                                 Company_Model result = HKWS_Helper.AddCompany(SupplierNo, SupplierNa, "root000000", true);
                                 // Here an exact "success" is required, unlike the substring checks
                                 // elsewhere.
+                                if (result.msg != "success")
+                                    strTBUS = "组织同步失败,请联系管理员";
                                 if (result.msg == "success")
                                 {
                                     modelProject.PR_SYNCHRO = 2;
@@ -1166,6 +1168,8 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
                             try
                             {
                                 Company_Model result = HKWS_Helper.AddCompany(SupplierNo, SupplierNa, "root000000", true);
+                                if (result.msg != "success")
+                                    strTBUS = "组织同步失败,请联系管理员";
                                 if (result.msg == "success")
                                 {
                                     modelProject.PR_SYNCHRO = 2;
@@ -1591,6 +1595,7 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
                                 US_BIRTHDAY = !modelUSC.BIRTHDAY.HasValue ? "" : Convert.ToDateTime(modelUSC.BIRTHDAY).ToString("yyyy-MM-dd");
                                 US_EMAIL = modelUSC.US_EMAIL;
                             }
+                            else { continue; }
 
 
                             LK_AP_US modelUS = SC<LK_AP_US_Service>.I.GetOne(p => p.AP_US_NO == item.AP_US_NO && p.AP_US_IDCARDS == item.AP_US_IDCARDS);
@@ -1760,6 +1765,7 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
                                 US_BIRTHDAY = !modelUSC.BIRTHDAY.HasValue ? "" : Convert.ToDateTime(modelUSC.BIRTHDAY).ToString("yyyy-MM-dd");
                                 US_EMAIL = modelUSC.US_EMAIL;
                             }
+                            else { continue; }
 
 
                             LK_AP_US modelUS = SC<LK_AP_US_Service>.I.GetOne(p => p.AP_US_NO == item.AP_US_NO && p.AP_US_IDCARDS == item.AP_US_IDCARDS);
