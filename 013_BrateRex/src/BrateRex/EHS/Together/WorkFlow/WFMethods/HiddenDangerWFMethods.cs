@@ -40,7 +40,7 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
             string strResult = string.Empty;
             try
             {
-                List<LK_SC_LOG> ieList = SC<LK_SC_LOG_Service>.I.GetList(A => A.SC_LOG_SC_ID == BusinessID && A.SC_LOG_COMPANY == CompanyID, pageSize: 10).ToList();
+                List<LK_SC_LOG> ieList = SC<LK_SC_LOG_Service>.I.GetList(A => A.SC_LOG_SC_ID == BusinessID && A.SC_LOG_COMPANY == CompanyID).ToList();
                 foreach (LK_SC_LOG lk_SC_LOG in ieList)
                 {
                     // Only the first row missing an owner is reported, because the loop stops at
@@ -775,7 +775,11 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
                 if (one != null)
                 {
                     strDoneUser = one.USERNAME == null ? String.Empty : one.USERNAME.ToString();
-                    strDepartID = SC<C_USER_Service>.I.GetOne(u => u.US_CODE == strDoneUser).US_DEPARTID;
+                    C_USER doneUser = SC<C_USER_Service>.I.GetOne(u => u.US_CODE == strDoneUser);
+                    if (doneUser != null)
+                    {
+                        strDepartID = doneUser.US_DEPARTID;
+                    }
                 }
             }
             //如果流程日志中未取到部门编号，默认取发起人
@@ -1210,7 +1214,7 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
                 IList<LU_US_DE> DeList = null;
                 List<Qx.Public.Config.LU_SA_ZY> lstZy = new List<Qx.Public.Config.LU_SA_ZY>();
                 LU_US_DE_Service LU_US_DE_Service = new LU_US_DE_Service();
-                DeList = LU_US_DE_Service.GetList(p => p.DE_COMPANY == strCompanyID, pageSize: 10);
+                DeList = LU_US_DE_Service.GetList(p => p.DE_COMPANY == strCompanyID);
                 lstZy = SC<Qx.Public.Config.LU_SA_ZY_Service>.I.GetList(A => A.COMPANYID == strCompanyID, pageSize: 10).ToList();
                 if (AllUser == null)
                 {
@@ -1381,7 +1385,7 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
                 AllUser = UserAll.Distinct();
                 lstDeAll = null;
                 LU_US_DE_Service objDeService = new LU_US_DE_Service();
-                lstDeAll = objDeService.GetList(p => p.DE_COMPANY == strCompanyID, pageSize: 10);
+                lstDeAll = objDeService.GetList(p => p.DE_COMPANY == strCompanyID);
                 var ObjUS_ST_INFO = new List<ObjUS_RO_Info>();
 
                 //遍历所有人员，知道人员中至少存在一个角色为空的人为止，不然不会输出该人员信息到调用的前台
@@ -1435,7 +1439,7 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
 
 
                 //不带角色
-                var users3 = ObjUS_ST_INFO.Where(u => u.US_ROLE == null).OrderBy(a => a.US_NM).Select(a => new { US_PEROLE_ID = "其他", PE_RO_DE = a.US_ROLE, US_CODE = a.US_ID, US_NAME = a.US_NM, US_PEZY_ID = a.US_ZYs, US_TM_NM = a.US_TM });
+                var users3 = ObjUS_ST_INFO.Where(u => string.IsNullOrEmpty(u.US_ROLE)).OrderBy(a => a.US_NM).Select(a => new { US_PEROLE_ID = "其他", PE_RO_DE = a.US_ROLE, US_CODE = a.US_ID, US_NAME = a.US_NM, US_PEZY_ID = a.US_ZYs, US_TM_NM = a.US_TM });
 
                 // The anonymous-type rows compare by value, so this Union and Distinct drop rows
                 // that are duplicated in every field.
