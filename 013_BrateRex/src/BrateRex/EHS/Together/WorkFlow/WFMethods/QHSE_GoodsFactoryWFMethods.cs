@@ -104,7 +104,8 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
                 var GFUSER = SC<C_GOODSFACTOTY_Service>.I.GetOne(p => p.CG_ID == BusinessID);
                 if (GFUSER != null)
                 {
-                    var strRE_SU_ST = SC<C_USER_Service>.I.GetOne(p => p.US_CODE == GFUSER.CG_CA_USERID).RE_SU_ST;
+                    var caUser = SC<C_USER_Service>.I.GetOne(p => p.US_CODE == GFUSER.CG_CA_USERID);
+                    var strRE_SU_ST = caUser == null ? null : caUser.RE_SU_ST;
                     if (!string.IsNullOrEmpty(strRE_SU_ST))
                     {
                         var strAP_US = SC<LK_AP_US_Service>.I.GetOne(p => p.AP_US_ID == GFUSER.CG_CA_USERID);
@@ -150,7 +151,8 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
                 var GFUSER = SC<C_GOODSFACTOTY_Service>.I.GetOne(p => p.CG_ID == BusinessID);
                 if (GFUSER != null)
                 {
-                    var strRE_SU_ST = SC<C_USER_Service>.I.GetOne(p => p.US_CODE == GFUSER.CG_CA_USERID).RE_SU_ST;
+                    var caUser = SC<C_USER_Service>.I.GetOne(p => p.US_CODE == GFUSER.CG_CA_USERID);
+                    var strRE_SU_ST = caUser == null ? null : caUser.RE_SU_ST;
                     if (!string.IsNullOrEmpty(strRE_SU_ST))
                     {
                         var strAP_US = SC<LK_AP_US_Service>.I.GetOne(p => p.AP_US_ID == GFUSER.CG_CA_USERID);
