@@ -202,9 +202,9 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
                 }
                 BrateRex.EHS.Domain.C_SECURITYCHECK entity = SC<C_SECURITYCHECK_Service>.I.GetOne(p => p.SC_ID == BusinessID);
                 if (entity != null) {
-                    // GetOne returning null for an unknown raiser throws here, and the catch
-                    // returns the exception text as the result.
-                    string strRE_SU_ST= SC<C_USER_Service>.I.GetOne(p => p.US_CODE == entity.SC_RAISE).RE_SU_ST;
+                    // An unknown raiser gives no supplier number, so the result stays empty.
+                    C_USER raiser = SC<C_USER_Service>.I.GetOne(p => p.US_CODE == entity.SC_RAISE);
+                    string strRE_SU_ST = raiser != null ? raiser.RE_SU_ST : null;
                     if (!string.IsNullOrEmpty(strRE_SU_ST))
                     {
                         // The raiser's code is matched against AP_US_ID to find the project staff
