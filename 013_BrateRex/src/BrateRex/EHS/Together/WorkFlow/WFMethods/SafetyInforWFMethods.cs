@@ -1521,11 +1521,10 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
                     {
                         foreach (LU_US_DE item in Depart)
                         {
-                            // Match is exact equality on US_DEPARTID. A user whose US_DEPARTID
-                            // holds several comma-separated codes fits no single department and is
-                            // left out of the JSON, even though the callers' Split(',') filters
-                            // kept that user.
-                            var subuser = UserAlldistinct.Where(o => o.US_DEPARTID == item.DE_CODE);
+                            // A user matches when the comma-separated US_DEPARTID contains the
+                            // department code. A user with several codes is listed under each of
+                            // those departments, in line with the callers' Split(',') filters.
+                            var subuser = UserAlldistinct.Where(o => o.US_DEPARTID != null && o.US_DEPARTID.Split(',').Contains(item.DE_CODE));
 
                             if ((subuser != null) && (subuser.Count() > 0))
                             {
