@@ -395,7 +395,7 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
                                     else
                                     {
                                         //判断成绩
-                                        if (_LK_US_TS.US_TS_SC <= _TR_PA_TS.PA_PS_MK && _TR_PA_TS.PA_PS_MK != null)
+                                        if (_LK_US_TS.US_TS_SC < _TR_PA_TS.PA_PS_MK && _TR_PA_TS.PA_PS_MK != null)
                                         {
                                             strErr += strUsCode + "/" + _C_USER.US_NAME + "的" + GetCATEGORY_NAME(_LK_US_TS.US_TS_CATEGORY) + "考试未通过，无法发送流程。" + "\r\n";
                                         }
