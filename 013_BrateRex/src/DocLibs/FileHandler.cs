@@ -55,7 +55,9 @@ namespace DocLibs
                         pageText = "";
                     }
                 }
-                // Trailing text under 200 characters is never added and is dropped.
+                // Trailing text under 200 characters is added as the last entry.
+                if (pageText.Length > 0)
+                    resList.Add(pageText);
                 return resList;
             }
             catch (Exception)
