@@ -111,6 +111,9 @@ public class EHSWorkFlowTask
                             {
                                 #region 九步：判断联动的流程是否限制指定人员,于选择器属性获取
                                 List<string> plist = Helper.OP_LDIC_Node(strOtherEntityID, cvr);
+                                // Each bill starts from the persons the caller chose.
+                                string billPersonIDs = wfInfo.NextPersonIDs;
+                                string billPersonNames = wfInfo.NextPersonNames;
 
                                 // Node ids are compared as strings, so the list must hold plain
                                 // integers like "12".
@@ -134,10 +137,10 @@ public class EHSWorkFlowTask
                                             }
                                         }
                                     }
-                                    // Writes into the shared info, so a later bill in the loop
-                                    // reuses these persons unless overwritten.
-                                    wfInfo.NextPersonIDs = userids;
-                                    wfInfo.NextPersonNames = username;
+                                    // Only this bill takes them; the shared info keeps the
+                                    // caller's persons for the next bill.
+                                    billPersonIDs = userids;
+                                    billPersonNames = username;
 
                                     #endregion
                                 }
@@ -150,9 +153,9 @@ public class EHSWorkFlowTask
                                 busInfo.NextNodes = "" +cn;
                                 busInfo.UserID = wfInfo.PersonID;
                                 busInfo.UserName = wfInfo.PersonName;
-                                // Uses whatever persons are in the info at this point, possibly
-                                // from an earlier bill or the original caller.
-                                busInfo.NextPersons = wfInfo.NextPersonIDs;
+                                // Uses the persons of this bill: those found above when its next
+                                // node is limited, else the caller's.
+                                busInfo.NextPersons = billPersonIDs;
                                 IWFHandler iHandler = EHSWFCreateHandler.CreateHandler(strOtherEntityID);
                                 // An empty or null message means success; anything else skips the
                                 // auto approval and is logged.
@@ -166,8 +169,8 @@ public class EHSWorkFlowTask
                                     // reused; otherwise approvers are fetched again.
                                     if (Helper.OP_WFLD_User(wfInfo.CompanyID))
                                     {
-                                        sname = wfInfo.NextPersonIDs;
-                                        snick = wfInfo.NextPersonNames;
+                                        sname = billPersonIDs;
+                                        snick = billPersonNames;
                                     }
                                     else
                                     {
