@@ -44,7 +44,7 @@ public class LocService : System.Web.Services.WebService
         string currentIP = string.Empty;
         currentIP = Context.Request.ServerVariables["REMOTE_ADDR"];
         string syncIPs = ConfigHelper.GetAppSetting("SynIPs");
-        if (syncIPs.IsNullOrWhiteSpace() || (!syncIPs.IsNullOrWhiteSpace() && syncIPs.Split(',').Contains(currentIP)))
+        if (!syncIPs.IsNullOrWhiteSpace() && syncIPs.Split(',').Contains(currentIP))
             return true;
         else
             return false;
