@@ -23,6 +23,7 @@ namespace BrateRex.Qx.Budget.BLL
         public void UpJsBUDGET_DEP(string ORG_ID,string FCompany, string ITEM_ID, string DEP_ID, string Money, string Algorithm, string FieldName,DateTime OUTDATETIME,
          string BUDGETITEMS_ID, string PMPROJECT_ID, string CK_NO, string INPUTUSR, string ZY, List<object> MATERIAL_List,string Pm_HeaddId)
         {
+            bool mateAdded = false;
             try
             {
                 string itemId = ITEM_ID;
@@ -60,15 +61,17 @@ namespace BrateRex.Qx.Budget.BLL
 
                     // The detail row is written before the budget booking so that a failed booking
                     // can remove it again in the catch block.
+                    DataTable existing = condal.GetBudgetProjectMaterial(CK_NO);
+                    mateAdded = existing == null || existing.Rows.Count == 0;
                     AddOrUpMate(CK_NO, OUTDATETIME, projectId, "0", itemId, "0", Money, "7", OUTDATETIME.Month.ToString(), OUTDATETIME.Year.ToString(), Pm_HeaddId,DEP_ID, "1", "1");
                 }
                 dal.UpJsBUDGET_DEP(FCompany, ITEM_ID, DEP_ID, Money, Algorithm, FieldName, OUTDATETIME, BUDGETITEMS_ID, PMPROJECT_ID, CK_NO, INPUTUSR, ZY, MATERIAL_List);
             }
             catch (Exception)
             {
-                // Detail rows keyed by CK_NO are removed only when one was written above; the
+                // Detail rows keyed by CK_NO are removed only when one was newly inserted above; the
                 // exception is then rethrown unchanged.
-                if (!string.IsNullOrWhiteSpace(Pm_HeaddId))
+                if (mateAdded)
                     dal.DeleteBudgetProjectMaterial(CK_NO, "1", "0");
                 throw;
             }
@@ -121,6 +124,7 @@ namespace BrateRex.Qx.Budget.BLL
          string BUDGETITEMS_ID, string PMPROJECT_ID, string CK_NO, string INPUTUSR, string ZY, List<object> MATERIAL_List, string Pm_HeaddId)
         {
             // Same flow as UpJsBUDGET_DEP, but the booking goes through dal.AddOrUp.
+            bool mateAdded = false;
             try
             {
                 string itemId = ITEM_ID;
@@ -147,13 +151,15 @@ namespace BrateRex.Qx.Budget.BLL
                         projectId = projectParts[1];
                     }
 
+                    DataTable existing = condal.GetBudgetProjectMaterial(CK_NO);
+                    mateAdded = existing == null || existing.Rows.Count == 0;
                     AddOrUpMate(CK_NO, OUTDATETIME, projectId, "0", itemId, "0", Money, "7", OUTDATETIME.Month.ToString(), OUTDATETIME.Year.ToString(), Pm_HeaddId,DEP_ID, "1", "1");
                 }
                 dal.AddOrUp(FCompany, ITEM_ID, DEP_ID, Money, FieldName, Algorithm, OUTDATETIME, BUDGETITEMS_ID, PMPROJECT_ID, CK_NO, INPUTUSR, ZY, MATERIAL_List);
             }
             catch (Exception)
             {
-                if (!string.IsNullOrWhiteSpace(Pm_HeaddId))
+                if (mateAdded)
                     dal.DeleteBudgetProjectMaterial(CK_NO, "1", "0");
                 throw;
             }
@@ -166,6 +172,7 @@ namespace BrateRex.Qx.Budget.BLL
         public void FIUpJsBUDGET_DEP(string FCompany, string ITEM_ID, string DEP_ID, string Money, string Algorithm, string FieldName,
             DateTime time, string PROJECT_BUDGETNO, string Fee_No, string Pm_HeaddId)
         {
+            bool mateAdded = false;
             try
             {
                 // Expense claim booking: detail rows are of type "3" and keyed by Fee_No, and the
@@ -205,6 +212,8 @@ namespace BrateRex.Qx.Budget.BLL
 
                     // Unlike the stock issue path, the booking call does not receive the date;
                     // only the year and month are passed to the detail row.
+                    DataTable existing = condal.GetBudgetProjectMaterial(Fee_No);
+                    mateAdded = existing == null || existing.Rows.Count == 0;
                     AddOrUpMate(Fee_No, time, projectId, "0", itemId, "0", Money, "3", time.Month.ToString(), time.Year.ToString(), Pm_HeaddId,DEP_ID,"1","1");
                 }
 
@@ -216,8 +225,8 @@ namespace BrateRex.Qx.Budget.BLL
             }
             catch (Exception)
             {
-                // Removes the Fee_No detail row so that no detail exists without its booking.
-                if (!string.IsNullOrWhiteSpace(Pm_HeaddId))
+                // Removes a newly inserted Fee_No detail row so that no detail exists without its booking.
+                if (mateAdded)
                     dal.DeleteBudgetProjectMaterial(Fee_No, "1", "0");
                 throw;
             }
@@ -240,6 +249,7 @@ namespace BrateRex.Qx.Budget.BLL
         public void FIAddOrUp(string FCompany, string ITEM_ID, string DEP_ID, string Money, string FieldName, string Algorithm,
              DateTime time, string PROJECT_BUDGETNO, string Fee_No, string Pm_HeaddId)
         {
+            bool mateAdded = false;
             try
             {
                 // Same flow as FIUpJsBUDGET_DEP, but the booking goes through dal.FIAddOrUp.
@@ -273,6 +283,8 @@ namespace BrateRex.Qx.Budget.BLL
                     }
 
 
+                    DataTable existing = condal.GetBudgetProjectMaterial(Fee_No);
+                    mateAdded = existing == null || existing.Rows.Count == 0;
                     AddOrUpMate(Fee_No, time, projectId, "0", itemId, "0", Money, "3", time.Month.ToString(), time.Year.ToString(), Pm_HeaddId, DEP_ID, "1", "1");
                 }
 
@@ -281,7 +293,7 @@ namespace BrateRex.Qx.Budget.BLL
             }
             catch (Exception)
             {
-                if (!string.IsNullOrWhiteSpace(Pm_HeaddId))
+                if (mateAdded)
                     dal.DeleteBudgetProjectMaterial(Fee_No, "1", "0");
                 throw;
             }
