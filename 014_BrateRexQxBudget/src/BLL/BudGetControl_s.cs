@@ -387,7 +387,7 @@ namespace BrateRex.Qx.Budget.BLL
 		#region 业务流解析
 		/// <summary>
 		/// Returns the blocking message, or an empty string when the charge passes. Any exception
-		/// also yields an empty string. FIBudGetControl always uses the calendar month (sType "1")
+		/// yields its message. FIBudGetControl always uses the calendar month (sType "1")
 		/// and never the cutoff-day shift.
 		/// </summary>
 		public string FIBudGetControl(string Company, string DEP_ID, string ITEM_ID, string SUM, string Month, string FCompany, DateTime time, string PROJECT_BUDGETNO)
@@ -586,6 +586,7 @@ namespace BrateRex.Qx.Budget.BLL
 			}
 			catch (Exception ex)
 			{
+				TEST = ex.Message;
 			}
 			return TEST;
 		}
@@ -702,7 +703,7 @@ namespace BrateRex.Qx.Budget.BLL
 							else
 							{
 								dtFrist = new DateTime(DataMonth, 1, 1);
-								dtLast = new DateTime(DataMonth, month, dat);
+								dtLast = new DateTime(DataMonth, month, Math.Min(dat, DateTime.DaysInMonth(DataMonth, month)));
 								dtLast = dtLast.AddMilliseconds(-1);
 							}
 						}
@@ -789,7 +790,7 @@ namespace BrateRex.Qx.Budget.BLL
 							else
 							{
 								dtFrist = new DateTime(Year, 1, 1);
-								dtLast = new DateTime(Year, month, dat);
+								dtLast = new DateTime(Year, month, Math.Min(dat, DateTime.DaysInMonth(Year, month)));
 								dtLast = dtLast.AddMilliseconds(-1);
 							}
 						}
@@ -916,7 +917,7 @@ namespace BrateRex.Qx.Budget.BLL
 
 				if (!string.IsNullOrWhiteSpace(PROJECT_BUDGETNO))
 				{
-					ControlContent = (Iscontrol == "1") ? ControlContent : "YEAR_VALUE";
+					ControlContent = (Iscontrol == "1") ? "YEAR_VALUE" : ControlContent;
 					// The whole-year query passes an empty month. The monthly query below passes
 					// DataMonth, and both read the same column.
 					Hashtable hash = dal.ProBudGetValue(ITEM_ID, "", ((IsDepControl == 0) ? FCompany : DEP_ID), PROJECT_BUDGETNO, ControlContent);
@@ -974,7 +975,7 @@ namespace BrateRex.Qx.Budget.BLL
 						else
 						{
 							dtFrist = new DateTime(Year, 1, 1);
-							dtLast = new DateTime(Year, month, dat);
+							dtLast = new DateTime(Year, month, Math.Min(dat, DateTime.DaysInMonth(Year, month)));
 							dtLast = dtLast.AddMilliseconds(-1);
 						}
 					}
@@ -1025,7 +1026,7 @@ namespace BrateRex.Qx.Budget.BLL
 
 					if (IsDepControl > 0)
 					{
-						dt = dal.BudGetValue("0", ITEM_ID, DEP_ID, IsParentContorl, DataMonth, FCompany, PROJECT_BUDGETNO);
+						dt = dal.BudGetValue("0", ITEM_ID, IsDepControl == 2 ? ZY : DEP_ID, IsParentContorl, DataMonth, FCompany, PROJECT_BUDGETNO);
 					}
 					else
 					{
@@ -1101,7 +1102,7 @@ namespace BrateRex.Qx.Budget.BLL
 						else
 						{
 							dtFrist = new DateTime(Year, 1, 1);
-							dtLast = new DateTime(Year, month, dat);
+							dtLast = new DateTime(Year, month, Math.Min(dat, DateTime.DaysInMonth(Year, month)));
 							dtLast = dtLast.AddMilliseconds(-1);
 						}
 					}
@@ -1512,6 +1513,13 @@ namespace BrateRex.Qx.Budget.BLL
 						else hta.Add("Information", "");
 
 
+					}
+					else
+					{
+						hta.Add("IsControl", true);
+						hta.Add("BalanceValue", 0);
+						hta.Add("budgetCycle", ControlMode);
+						hta.Add("Information", strContorl);
 					}
 					#endregion
 
