@@ -40,8 +40,11 @@ namespace BrateRex.Qx.Budget.OracleDal
             myCommand.Transaction = myTrans;
             try
             {
-                string sqlCK = "select * from fi_budget_pmdetailed where ck_no='" + CK_NO + "'";
-                DataTable dtCK = DbHelperSQL.Query(sqlCK).Tables[0];
+                string sqlCK = "select * from fi_budget_pmdetailed where ck_no=:ck_no";
+                OracleCommand ckCommand = new OracleCommand(sqlCK, OracleConnection, myTrans);
+                ckCommand.Parameters.AddWithValue("ck_no", CK_NO);
+                DataTable dtCK = new DataTable();
+                new OracleDataAdapter(ckCommand).Fill(dtCK);
                 foreach (DataRow dRow in dtCK.Rows)
                 {
                     string FCITEM_ID = dRow["ITEM_ID"].ToString();
@@ -84,7 +87,7 @@ namespace BrateRex.Qx.Budget.OracleDal
                         sql = "update fi_budget_dep set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) - " + FCMoney + ", " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) - " + FCMoney + " where item_id='" + FCITEM_ID + "' and dep_id='" + DEP_ID + "' ";
                         UpdataToDatabase(myCommand, sql);
 
-                        string sqlup = "update fi_budget _item set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) + " + FCMoney + ", " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) + " + FCMoney + " where item_id='" + ITEM_ID + "' ";
+                        string sqlup = "update fi_budget_item set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) + " + FCMoney + ", " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) + " + FCMoney + " where item_id='" + ITEM_ID + "' ";
                         UpdataToDatabase(myCommand, sqlup);
 
 
@@ -125,7 +128,7 @@ namespace BrateRex.Qx.Budget.OracleDal
                             UpdataToDatabase(myCommand, sqlup);
                         }
 
-                        if (GetBUDET_DEP(ITEM_ID, DEP_ID) != null)
+                        if (ExistsBUDET_DEP(myCommand, ITEM_ID, DEP_ID))
                         {
                             sqlup = "update fi_budget_dep set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) + " + FCMoney + ", " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) + " + FCMoney + " where item_id='" + ITEM_ID + "'  and DEP_ID='" + DEP_ID + "'";
                         }
@@ -173,6 +176,11 @@ namespace BrateRex.Qx.Budget.OracleDal
             catch
             {
                 myTrans.Rollback();
+                throw;
+            }
+            finally
+            {
+                OracleConnection.Close();
             }
         }
 
@@ -280,6 +288,11 @@ namespace BrateRex.Qx.Budget.OracleDal
             catch
             {
                 myTrans.Rollback();
+                throw;
+            }
+            finally
+            {
+                OracleConnection.Close();
             }
         }
 
@@ -438,6 +451,11 @@ namespace BrateRex.Qx.Budget.OracleDal
             catch
             {
                 myTrans.Rollback();
+                throw;
+            }
+            finally
+            {
+                OracleConnection.Close();
             }
         }
 
@@ -465,6 +483,14 @@ namespace BrateRex.Qx.Budget.OracleDal
                 return null;
             else
                 return dt1;
+        }
+
+        private bool ExistsBUDET_DEP(OracleCommand myCommand, string ITEM_ID, string DEP_ID)
+        {
+            OracleCommand depCommand = new OracleCommand("select count(*) from fi_budget_dep where item_id=:item_id and DEP_ID=:dep_id", myCommand.Connection, myCommand.Transaction);
+            depCommand.Parameters.AddWithValue("item_id", ITEM_ID);
+            depCommand.Parameters.AddWithValue("dep_id", DEP_ID);
+            return Convert.ToInt32(depCommand.ExecuteScalar()) > 0;
         }
 
         public DataTable Get_Item(string ITEM_ID, string FCompany)
