@@ -179,7 +179,7 @@ namespace BrateRex.Qx.Doc.HelperInfo
                 }
                 if (txtDescribe != "")
                 {
-                    t = t.Where(o => o.DOCDESC.Contains(txtDescribe)).ToList();
+                    t = t.Where(o => o.DOCDESC != null && o.DOCDESC.Contains(txtDescribe)).ToList();
                 }
                 if (cmb_LU_DO_CA != "")
                 {
