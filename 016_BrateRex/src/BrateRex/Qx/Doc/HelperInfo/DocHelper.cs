@@ -405,11 +405,12 @@ namespace BrateRex.Qx.Doc.HelperInfo
             IList<LU_DC_TYPE> LU_DC_TYPE_Items = null;
                 LU_DC_TYPE_Service _LU_DC_TYPE_Service = new LU_DC_TYPE_Service();
                 LU_DC_TYPE_Items = _LU_DC_TYPE_Service.GetList(a => a.DC_TY_COMPANY == companyId);
-            // MA_EN_ID is a single string here, so Contains is a substring test. A type whose
-            // category is part of that string matches as well.
+            // MA_EN_ID is a comma-separated list; a type is kept only when its category equals
+            // one of its entries.
             if (!MA_EN_ID.IsNullOrEmpty())
             {
-                LU_DC_TYPE_Items = LU_DC_TYPE_Items.Where(o => MA_EN_ID.Contains(o.DC_TY_CATEGORY)).ToList();
+                string[] categories = MA_EN_ID.Split(',');
+                LU_DC_TYPE_Items = LU_DC_TYPE_Items.Where(o => categories.Contains(o.DC_TY_CATEGORY)).ToList();
             }
 
             radCmb.DataSource = LU_DC_TYPE_Items;
