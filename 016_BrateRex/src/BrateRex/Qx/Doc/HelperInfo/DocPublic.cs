@@ -250,14 +250,8 @@ namespace BrateRex.Qx.Doc.HelperInfo
                                         StringBuilder _strSQL = new StringBuilder();
                                         _strSQL.Append(@"select UPNODENUMBER UPNODENUMBER,UPNODENUM  UPNODENUM,FLOWID FLOWID from OA_ADDWORKFLOW where 1=1  and AD_BI_NO ='{0}' ".FormatWith(_strDOCID));
                                         DOCUP_OA_DOC _DOCUP_OA_DOC = SC<Doc.Service.OPS_DOC_Service>.I.GetListBySQL<DOCUP_OA_DOC>(_strSQL.ToString()).FirstOrDefault();
-                                        if (_DOCUP_OA_DOC == null)
+                                        if (_DOCUP_OA_DOC != null && !String.IsNullOrEmpty(_DOCUP_OA_DOC.UPNODENUMBER))
                                         {
-                                            break;
-                                        }
-                                        else if (String.IsNullOrEmpty(_DOCUP_OA_DOC.UPNODENUMBER))
-                                        {
-                                            break;
-                                        }
 
                                         string up = _DOCUP_OA_DOC.UPNODENUM.ToString();
                                         // UPNODENUMBER is a comma-separated list of node numbers.
@@ -308,6 +302,7 @@ namespace BrateRex.Qx.Doc.HelperInfo
                                         {
                                             _strMsg += "文件{0}上传成功，但发送到结束节点工作流发送失败，原因是{1}\n".FormatWith(_strFileName, _strMsg_nextNew);
                                             continue;
+                                        }
                                         }
                                     }
                                 }
@@ -534,14 +529,8 @@ namespace BrateRex.Qx.Doc.HelperInfo
                                     StringBuilder _strSQL = new StringBuilder();
                                     _strSQL.Append(@"select UPNODENUMBER UPNODENUMBER,UPNODENUM  UPNODENUM,FLOWID FLOWID from OA_ADDWORKFLOW where 1=1  and AD_BI_NO ='{0}' ".FormatWith(_strDOCID));
                                     DOCUP_OA_DOC _DOCUP_OA_DOC = SC<Doc.Service.OPS_DOC_Service>.I.GetListBySQL<DOCUP_OA_DOC>(_strSQL.ToString()).FirstOrDefault();
-                                    if (_DOCUP_OA_DOC == null)
+                                    if (_DOCUP_OA_DOC != null && !String.IsNullOrEmpty(_DOCUP_OA_DOC.UPNODENUMBER))
                                     {
-                                        break;
-                                    }
-                                    else if (String.IsNullOrEmpty(_DOCUP_OA_DOC.UPNODENUMBER))
-                                    {
-                                        break;
-                                    }
 
                                     string up = _DOCUP_OA_DOC.UPNODENUM.ToString();
                                         // The first entry of the comma-separated node list is the
@@ -582,6 +571,7 @@ namespace BrateRex.Qx.Doc.HelperInfo
                                         {
                                             _strMsg += "文件{0}上传成功，但发送到结束节点工作流发送失败，原因是{1}\n".FormatWith(_strFileName, _strMsg_nextNew);
                                             continue;
+                                        }
                                         }
                                     }
                                 }
