@@ -129,6 +129,9 @@ namespace DocSearch.DocSearcher
                 }
                 // The re-sort by id is applied only within the page, so relevance order is lost
                 // and pages are not sorted against each other.
+                searcher.Dispose();
+                reader.Dispose();
+                dir.Dispose();
                 return list.OrderByDescending(o => o.id).ToList();
             }
             return list;
@@ -157,6 +160,9 @@ namespace DocSearch.DocSearcher
                     model.text = PanGuSplit.HightLight(condition, doc.Get("text"));
                     list.Add(model);
                 }
+                searcher.Dispose();
+                reader.Dispose();
+                dir.Dispose();
                 return list.OrderByDescending(o => o.id).ToList();
             }
             return list;
