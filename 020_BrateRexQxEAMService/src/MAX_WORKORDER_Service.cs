@@ -24,7 +24,7 @@ namespace BrateRex.Qx.EAM.Service
         public System.Collections.IEnumerable GetSafetyWorkOrder(Expression<Func<MAX_WORKORDER, bool>> predicate = null, int? pageIndex = 0, int pageSize = 10, OrderBy orderBy = null)
         {
              DBContext dbContext = this.GetDBContext();
-             var baseQuery = dbContext.GetAll<MAX_WORKORDER>().Where(predicate);
+             var baseQuery = dbContext.GetAll<MAX_WORKORDER>().Where(predicate ?? (wo => true));
 
              // Each name lookup returns an empty string when no matching record is found. A found
              // record is fetched a second time to read its description or name.
