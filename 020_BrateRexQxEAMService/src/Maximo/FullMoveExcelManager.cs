@@ -57,7 +57,7 @@ namespace BrateRex.Qx.EAM.Service.Maximo
             // picture bytes. It is saved before the try block, so a null image throws to the
             // caller instead of turning into a false return.
             MemoryStream ms = new MemoryStream();
-            img.Save(ms, System.Drawing.Imaging.ImageFormat.Bmp);
+            img.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
             byte[] bytes = new byte[0];
             bytes = ms.ToArray();
             bool ret = true;
@@ -145,7 +145,7 @@ namespace BrateRex.Qx.EAM.Service.Maximo
                                 count2 = hssfworkbook.AddPicture(imgbytes, PictureType.PNG);
                                 // The barcode's top-left corner is column 4, row 2, beside the
                                 // text rows.
-                                anchor2 = new HSSFClientAnchor(0, 0, 0, 0, 4, 2, 3, 8);
+                                anchor2 = new HSSFClientAnchor(0, 0, 0, 0, 4, 2, 6, 8);
                                 Patriarch.CreatePicture(anchor2, count2);
                             }
                         }
