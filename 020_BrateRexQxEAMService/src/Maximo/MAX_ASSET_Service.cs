@@ -28,7 +28,7 @@ namespace BrateRex.Qx.EAM.Service.Maximo
             DBContext db = GetDBContext();
             // Only rows whose FLAG is set and not zero are listed; paging and ordering are applied
             // after this filter, so pageIndex counts over the active records only.
-            var query = db.GetAll<MAX_ASSET>().Where(p=>p.FLAG!=0&&p.FLAG!=null).PreparePagingAndOrdering(pageIndex, pageSize, orderBy);
+            var query = db.GetAll<MAX_ASSET>().Where(p=>p.FLAG!=0&&p.FLAG!=null).Where(predicate ?? (p => true)).PreparePagingAndOrdering(pageIndex, pageSize, orderBy);
              // PARENT comes from a separate location-hierarchy lookup for each row, and a missing
              // parent is turned into an empty string. The three maker fields are joined with
              // single spaces, for example "A", "B" and "C" give "A B C".
@@ -70,7 +70,7 @@ namespace BrateRex.Qx.EAM.Service.Maximo
            DBContext db = GetDBContext();
            // No ordering is applied to this query, so the order of the rows is left to the
            // database.
-           var query = db.GetAll<MAX_ASSET>().Where(p => p.FLAG != 0 && p.FLAG != null);
+           var query = db.GetAll<MAX_ASSET>().Where(p => p.FLAG != 0 && p.FLAG != null).Where(predicate ?? (p => true));
            var GetMaximoEquipment = query.Select(kks => new SynchroTempModel()
            {
 
