@@ -24,9 +24,9 @@ namespace BrateRex.Qx.EAM.Service.Maximo
         {
             BrateRex.Qx.EMA.Service.Maximo.MAX_SYNONYMDOMAIN_Service statuSer = new BrateRex.Qx.EMA.Service.Maximo.MAX_SYNONYMDOMAIN_Service();
             int count = 0;
-            // count is the number of rows skipped. Page 3 skips 30 and returns rows 31 to 40. Page
-            // 0 or a negative page skips 10, the same as page 1.
-            if (Page > 0) count = Page * 10; else count = 10;
+            // count is the number of rows skipped. Page 3 skips 20 and returns rows 21 to 30. Page
+            // 0 or a negative page skips 0, the same as page 1.
+            if (Page > 0) count = (Page - 1) * 10; else count = 0;
             
              Expression<Func<MAX_MATRECTRANS, bool>> whereExp = s => (s.PONUM != null);
              IList<MAX_MATRECTRANS> msList = new MAX_MATRECTRANS_Service().GetList(whereExp, null, 10, null);
@@ -36,7 +36,7 @@ namespace BrateRex.Qx.EAM.Service.Maximo
             var query = from g in msList.OrderByDescending(ml=>ml.TRANSDATE).GroupBy(ml => ml.PONUM)
                         join po in new MAX_PO_Service().GetList(null,null, 10, null) on g.Key equals po.PONUM
                         select new { MRT_PONUM = g.Key,
-                            STATUS = statuSer.GetOne(s=>s.VALUE== po.RECEIPTS && s.DOMAINID == "RECEIPTS").DESCRIPTION,
+                            STATUS = statuSer.GetOne(s=>s.VALUE== po.RECEIPTS && s.DOMAINID == "RECEIPTS") != null ? statuSer.GetOne(s=>s.VALUE== po.RECEIPTS && s.DOMAINID == "RECEIPTS").DESCRIPTION : "",
                             SUBSIDIARY=statuSer.GetOne(p=>p.DOMAINID=="POSTATUS" && p.VALUE.Equals(po.STATUS)) !=null? statuSer.GetOne(p => p.DOMAINID == "POSTATUS" && p.VALUE.Equals(po.STATUS)).DESCRIPTION:"",
                             DESCRIPTION=msList.FirstOrDefault(s=>s.PONUM==g.Key).DESCRIPTION,
                             PARENT =new MAX_COMPANIES_Service().GetOne(s=>s.COMPANY.Contains(po.VENDOR)),
@@ -56,7 +56,7 @@ namespace BrateRex.Qx.EAM.Service.Maximo
                         select new
                         {
                             MRT_PONUM = g.Key,
-                            STATUS = statuSer.GetOne(s => s.VALUE == po.RECEIPTS && s.DOMAINID == "RECEIPTS").DESCRIPTION,
+                            STATUS = statuSer.GetOne(s => s.VALUE == po.RECEIPTS && s.DOMAINID == "RECEIPTS") != null ? statuSer.GetOne(s => s.VALUE == po.RECEIPTS && s.DOMAINID == "RECEIPTS").DESCRIPTION : "",
                             SUBSIDIARY = statuSer.GetOne(p => p.DOMAINID == "POSTATUS" && p.VALUE.Equals(po.STATUS)) != null ? statuSer.GetOne(p => p.DOMAINID == "POSTATUS" && p.VALUE.Equals(po.STATUS)).DESCRIPTION : "",
                             DESCRIPTION = msList.FirstOrDefault(ml => ml.PONUM == g.Key).DESCRIPTION,
                             PARENT = new MAX_COMPANIES_Service().GetOne(s => s.COMPANY.Contains(po.VENDOR)),
