@@ -51,7 +51,7 @@ namespace BrateRex.Qx.EAM.Service.Maximo
                 models.CONVERSION = 1;
                 models.OUTSIDE = 0;
                 models.CURRENCYUNITCOST = (decimal)WPMODEL.UNITCOST;
-                models.CURRENCYLINECOST = (decimal)WPMODEL.UNITCOST;
+                models.CURRENCYLINECOST = quantity * (decimal)WPMODEL.UNITCOST;
                 models.REMARK = remark;
                 models.LOTNUM=tolot;
 
@@ -141,9 +141,9 @@ namespace BrateRex.Qx.EAM.Service.Maximo
             MAX_INOFFER_Service INS = new MAX_INOFFER_Service();
             int skipCount;
             if (Page > 0)
-                skipCount = Page * 10;
+                skipCount = (Page - 1) * 10;
             else
-                skipCount = 10;
+                skipCount = 0;
             IEnumerable<MAX_WORKORDER> inffers= INS.GetList(s=>s.STATUS=="APPR").OrderByDescending(s=>s.REPORTDATE).Skip(skipCount).Take(10);
             MAX_USER_Service user = new MAX_USER_Service();
             var Msg = inffers.Select(l => new 
@@ -166,9 +166,9 @@ namespace BrateRex.Qx.EAM.Service.Maximo
         {
             int skipCount;
             if (Page > 0)
-                skipCount = Page * 10;
+                skipCount = (Page - 1) * 10;
             else
-                skipCount = 10;
+                skipCount = 0;
             BrateRex.Qx.EMA.Service.MAX_MATUSETRANS_Service mst = new BrateRex.Qx.EMA.Service.MAX_MATUSETRANS_Service();
             var returnList = mst.GetList(s => s.ISSUETYPE == "ISSUE").OrderByDescending(s=>s.TRANSDATE).Skip(skipCount).Take(10);
             MAX_USER_Service user = new MAX_USER_Service();
@@ -191,7 +191,10 @@ namespace BrateRex.Qx.EAM.Service.Maximo
         public string ReturnInofferListByITMNUM(string Itemun)
         {
             MAX_INVBALANCES_Service invs = new MAX_INVBALANCES_Service();
-            Itemun = invs.GetOne(s => s.BARCODENUM == Itemun.Replace("\r\n", "")).ITEMNUM;
+            MAX_INVBALANCES barcodeBalance = invs.GetOne(s => s.BARCODENUM == Itemun.Replace("\r\n", ""));
+            if (barcodeBalance == null)
+                return BaseMethod.ToJson(new List<object>());
+            Itemun = barcodeBalance.ITEMNUM;
             MAX_USER_Service user = new MAX_USER_Service();
             BrateRex.Qx.EMA.Service.MAX_MATUSETRANS_Service mst = new BrateRex.Qx.EMA.Service.MAX_MATUSETRANS_Service();
             var issueList = mst.GetList(s => s.ISSUETYPE == "ISSUE" && s.ITEMNUM == Itemun);
@@ -222,7 +225,7 @@ namespace BrateRex.Qx.EAM.Service.Maximo
             var data = outlist.Join(new MAX_INOFFER_Service().GetList(), g => WoNum, inffer => inffer.WONUM, (ml,inffer) => new { ml, inffer });
             MAX_WPMATERIAL_Services WPMS = new MAX_WPMATERIAL_Services();
             var WpmModels = WPMS.GetList(s => s.WONUM == WoNum);
-             var result = data.Join(WpmModels, g => WoNum, wm => wm.WONUM, (g, wm) => new { g, wm }).Join(
+             var result = data.Join(WpmModels, g => g.ml.ITEMNUM, wm => wm.ITEMNUM, (g, wm) => new { g, wm }).Join(
                  new MAX_ITEM_Service().GetList(),
              g => g.wm.ITEMNUM,
              item => item.ITEMNUM,
@@ -247,7 +250,7 @@ namespace BrateRex.Qx.EAM.Service.Maximo
                     ACCOUNTINGCLASS = item.ACCOUNTINGCLASS,
                     SPECIFICATION = item.SPECIFICATION,
                     YIL = GetYl(g.wm.ITEMNUM,g.wm.WONUM),
-                    ORDERUNIT1 = new MAX_INVENTORY_Service().GetOne(s => s.ITEMNUM == g.wm.ITEMNUM).ORDERUNIT,
+                    ORDERUNIT1 = new MAX_INVENTORY_Service().GetList(s => s.ITEMNUM == g.wm.ITEMNUM).Select(s => s.ORDERUNIT).FirstOrDefault(),
                     INVBALANCETOTAL = invbSerlist.Where(p => p.ITEMNUM.Equals(g.wm.ITEMNUM)).Sum(p => p.CURBAL),
                     CESHICHUKU = ReutrnListForEkentity.Where(s => s.ITEMNUM == g.wm.ITEMNUM && s.QUANTITY > 0).Sum(s => s.QUANTITY)
                 });
@@ -294,7 +297,7 @@ namespace BrateRex.Qx.EAM.Service.Maximo
                 ACCOUNTINGCLASS= item.ACCOUNTINGCLASS,
                 SPECIFICATION= item.SPECIFICATION,
                 YIL=GetYl(g.wm.ITEMNUM,g.wm.WONUM),
-                ORDERUNIT1 =new MAX_INVENTORY_Service().GetOne(p => p.ITEMNUM == g.wm.ITEMNUM).ORDERUNIT,
+                ORDERUNIT1 =new MAX_INVENTORY_Service().GetList(p => p.ITEMNUM == g.wm.ITEMNUM).Select(p => p.ORDERUNIT).FirstOrDefault(),
                 INVBALANCETOTAL =invbSerlist.Where(p=>p.ITEMNUM.Equals(g.wm.ITEMNUM)).Sum(p=>p.CURBAL)
             }).Distinct();
             return BaseMethod.ToJson(result);
@@ -358,7 +361,10 @@ namespace BrateRex.Qx.EAM.Service.Maximo
         public string GetInOfferListByEqCode(string eqCode)
         {
             MAX_INVBALANCES_Service BALL = new MAX_INVBALANCES_Service();
-            eqCode = BALL.GetOne(s => s.BARCODENUM == eqCode.Replace("\r\n", "")).ITEMNUM;
+            MAX_INVBALANCES barcodeBalance = BALL.GetOne(s => s.BARCODENUM == eqCode.Replace("\r\n", ""));
+            if (barcodeBalance == null)
+                return BaseMethod.ToJson(new List<object>());
+            eqCode = barcodeBalance.ITEMNUM;
             MAX_INOFFER_Service inofferService = new MAX_INOFFER_Service();
             MAX_WPMATERIAL_Services WPMS = new MAX_WPMATERIAL_Services();
             var WpmModels = WPMS.GetList(s => s.ITEMNUM == eqCode);           
@@ -430,7 +436,7 @@ namespace BrateRex.Qx.EAM.Service.Maximo
                 models.CONVERSION = 1;
                 models.OUTSIDE = 0;
                 models.CURRENCYUNITCOST = (decimal)WPMODEL.UNITCOST;
-                models.CURRENCYLINECOST = (decimal)WPMODEL.UNITCOST;
+                models.CURRENCYLINECOST = quantity * (decimal)WPMODEL.UNITCOST;
                 models.REMARK = remark;
                 models.LOTNUM = tolot;
                 models.ORGID = "YXHBDC";
