@@ -94,8 +94,9 @@ namespace BrateRex.Qx.EAM.Service.Maximo
         {
             //获取物料代码
             var item = new MAX_INVBALANCES_Service().GetOne(s => s.BARCODENUM == itemcode);
-            // The barcode must match a balance row; otherwise item is null and this line throws.
+            // The barcode must match a balance row; otherwise an empty list is returned.
             // From here on itemcode holds the item number, not the barcode.
+            if (item == null) return BaseMethod.ToJson(new object[0]);
             itemcode = item.ITEMNUM;
             var statuSer = new MAX_SYNONYMDOMAIN_Service();
             var companiesSer = new MAX_COMPANIES_Service();
@@ -143,13 +144,13 @@ namespace BrateRex.Qx.EAM.Service.Maximo
             var companiesSer = new MAX_COMPANIES_Service();
             var statuSer = new MAX_SYNONYMDOMAIN_Service();
             var UserSer = new MAX_USER_Service();
-            // Rows skipped before the page of 10 is taken: Page 3 skips 30. Page 1 and any Page of
-            // 0 or less both skip 10.
+            // Rows skipped before the page of 10 is taken: Page 3 skips 20. Page 1 and any Page of
+            // 0 or less both skip 0.
             int topPage;
             if (Page > 0)
-                topPage = Page * 10;
+                topPage = (Page - 1) * 10;
             else
-                topPage = 10;
+                topPage = 0;
             // Sorting, skipping and taking run on the list that GetList returns, newest STATUSDATE
             // first. Every row then performs up to seven single-record lookups for its texts and
             // buyer name.
@@ -195,8 +196,8 @@ namespace BrateRex.Qx.EAM.Service.Maximo
             {
                 // Receipt outcome: 1 means the line is fully received and 2 means partly received.
                 // 0 means more than ordered was received, and in that case nothing below is
-                // written. In every case where no exception occurs, the same success text is
-                // returned.
+                // written and an error text is returned. Otherwise, when no exception occurs, the
+                // success text is returned.
                 if (quantity == Ordernum)//数量相同，收货完成
                 {
                     receipts = 1;
@@ -209,6 +210,8 @@ namespace BrateRex.Qx.EAM.Service.Maximo
                 {
                     receipts = 0;
                     blnExecute = false;
+                    _ErrMsg = "收货数量大于订购数量";
+                    return _ErrMsg;
                 }
                 if (blnExecute)
                 {
@@ -217,7 +220,7 @@ namespace BrateRex.Qx.EAM.Service.Maximo
                     mrt.ITEMNUM = itemnum;
                     mrt.TOSTORELOC = location;//仓库代码
                     mrt.TOBIN = binnum;//仓位
-                    mrt.ACTUALDATE = mrt.TRANSDATE = new DateTime();//操作时间 
+                    mrt.ACTUALDATE = mrt.TRANSDATE = DateTime.Now;//操作时间 
                     mrt.QUANTITY = quantity;//入库数量
                     mrt.RECEIVEDUNIT = orderunit;//单位
 
@@ -268,10 +271,14 @@ namespace BrateRex.Qx.EAM.Service.Maximo
 
                     var ic_ser = new MAX_INVCOST_Service();
                     var ic_list = ic_ser.GetList(null,null,10,null);
-                    if (ic_list.Select(p => p.ITEMNUM.Equals(itemnum)) == null)
+                    var ic_old = ic_list.FirstOrDefault(p => p.ITEMNUM.Equals(itemnum));
+                    ic.ITEMNUM = itemnum;
+                    ic.LOCATION = location;
+                    ic.STDCOST = ic.AVGCOST = ic.LASTCOST = unitcost;
+                    if (ic_old == null)
                         ic_ser.Add(ic, true); 
                     else
-                        ic_ser.Update(ic, true);
+                        ic_ser.Update(ic_old, true);
                     #endregion
                     #region 物品采购单状态更新
                     BrateRex.Qx.EAM.Domain.MAX_PO po = new BrateRex.Qx.EAM.Domain.MAX_PO();
