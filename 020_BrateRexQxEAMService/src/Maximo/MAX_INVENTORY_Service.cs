@@ -49,7 +49,7 @@ namespace BrateRex.Qx.EAM.Service.Maximo
                 {
                     state = 2;//入库部分
                 }
-                else if (quantity + objIN.RECEIVEDQTY > totalProNum)
+                else if (totalReProNum > totalProNum)
                 {
                     state = 0;//超出采购数量
                     result = false;
@@ -119,7 +119,7 @@ namespace BrateRex.Qx.EAM.Service.Maximo
                     trans.Add(shujvjilu);
 
                     MAX_INVBALANCES_Service inSerice = new MAX_INVBALANCES_Service();//库存信息
-                    var objbalances = inSerice.GetOne(s => s.BINNUM == binnum && s.ITEMNUM == itemnum);//返回实体对象
+                    var objbalances = inSerice.GetOne(s => s.BINNUM == binnum && s.ITEMNUM == itemnum && s.LOCATION == location);//返回实体对象
                     #region 物资每一物资的平均成本=（物资金额数量+物资其他地方添加成本*添加数量）/（物资数量+采购数量）
                     // The cost row is matched by item only, not by location, so one row serves
                     // every location of the item.
@@ -224,23 +224,24 @@ namespace BrateRex.Qx.EAM.Service.Maximo
                     #endregion
                 }
                 // SaveChanges runs even when the receipt was refused for over-receipt; nothing was
-                // added to the context in that case, so it saves nothing and the message still
-                // reads as success.
+                // added to the context in that case, so it saves nothing and the message reports
+                // the refusal.
                 trans.SaveChanges();
-                Tipstring = "入库成功:";
+                Tipstring = result ? "入库成功:" : "超出采购数量false";
             }
             catch (Exception e)
             {
                 // Discards the pending adds so nothing from a failed receipt is written.
                 trans.ClearChanges();
+                result = false;
                 Tipstring = e.Message + "false";
             }
-            // The balance is read again after the save, so when a bin row exists for this item its
-            // barcode replaces the success or error text; callers get only the barcode in that
-            // case and the message is lost.
+            // After a successful save the balance is read again, so when a bin row exists for this
+            // item its barcode replaces the success text; callers get only the barcode in that
+            // case.
             MAX_INVBALANCES_Service vblasSer = new MAX_INVBALANCES_Service();
-            MAX_INVBALANCES objb = vblasSer.GetOne(s => s.BINNUM == binnum && s.ITEMNUM == itemnum);
-            if (objb != null)
+            MAX_INVBALANCES objb = vblasSer.GetOne(s => s.BINNUM == binnum && s.ITEMNUM == itemnum && s.LOCATION == location);
+            if (result && objb != null)
             {
                 Tipstring = objb.BARCODENUM ?? "";
             }
@@ -256,21 +257,20 @@ namespace BrateRex.Qx.EAM.Service.Maximo
             object[] obj;
             #region 特别注意，此处使用条码数字匹配ITEMNUM，为添加物资临时方法
             // The incoming value is treated as a scanned barcode, with CR/LF from the scanner
-            // stripped. If no bin row has that barcode, GetOne returns null and reading ITEMNUM
-            // throws. This also runs before the description search, so a description search needs
-            // a valid barcode too.
-            itemnum = invBls.GetOne(s => s.BARCODENUM == itemnum.Replace("\r\n", "")).ITEMNUM;
+            // stripped. If no bin row has that barcode, the value is kept as given.
+            var barcodeRow = invBls.GetOne(s => s.BARCODENUM == itemnum.Replace("\r\n", ""));
+            if (barcodeRow != null)
+                itemnum = barcodeRow.ITEMNUM;
             #endregion
             var resSer = new MAX_INVRESERVE_Service();
             var invbSer = new MAX_INVBALANCES_Service();
             obj = null;
             int PageC;
-            // Page 0 and page 1 both skip 10 rows, and page N skips N*10, so the first 10 matches
-            // are never returned.
+            // Page 0 and page 1 both return the first 10 matches, and page N skips (N-1)*10.
             if (Page > 0)
-                PageC = Page * 10;
+                PageC = (Page - 1) * 10;
             else
-                PageC = 10;
+                PageC = 0;
             // A null itemDes goes to the description branch, where Contains with a null argument
             // may fail.
             if (itemDes == "")
@@ -327,7 +327,7 @@ namespace BrateRex.Qx.EAM.Service.Maximo
                         ACCOUNTINGCLASS = g.item.ACCOUNTINGCLASS,
                         AVGCOST = invcost.AVGCOST,
                         RESERVEDQTY = resSer.GetList(p => p.ITEMNUM.Equals(g.invbalances.ITEMNUM)).Sum(p => p.RESERVEDQTY),
-                        PHYSCNT = invbSer.GetList(p => p.ITEMNUM.Equals(itemnum)).Sum(p => p.CURBAL)
+                        PHYSCNT = invbSer.GetList(p => p.ITEMNUM.Equals(g.item.ITEMNUM)).Sum(p => p.CURBAL)
                     });
                 // Paging is deferred; the query runs when ToJson serializes it.
                 obj[0] = aaa.Skip(PageC).Take(10);
