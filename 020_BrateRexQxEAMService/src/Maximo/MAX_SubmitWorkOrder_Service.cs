@@ -85,7 +85,7 @@ namespace BrateRex.Qx.EAM.Service.Maximo
                 MAX_WORKORDER_Service service = new MAX_WORKORDER_Service();
                 // The next number is the highest WONUM plus one, for example "1005" gives "1006";
                 // a non-numeric maximum throws.
-                var wonum = service.GetList().Max(p => p.WONUM);
+                var wonum = service.GetList().Where(p => p.WONUM != null).OrderByDescending(p => p.WONUM.Length).ThenByDescending(p => p.WONUM).Select(p => p.WONUM).FirstOrDefault();
                 model.WONUM = Convert.ToString(Convert.ToInt32(wonum) + 1);
                 // WORKORDERID is also the highest existing value plus one.
                 var workorderid = service.GetList().Max(p => p.WORKORDERID);
