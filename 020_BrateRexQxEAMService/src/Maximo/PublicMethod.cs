@@ -142,18 +142,20 @@ namespace BrateRex.Qx.EAM.Service.Maximo
                 if (type == "入库" || type == "退库")
                 {
                     IList<MAX_MATRECTRANS> listMaxInDepot = new MAX_MATRECTRANS_Service().GetList(null);
-                    // Max compares strings, not numbers, so "9999" outranks "10005"; with no
-                    // matching rows maxCode is null.
+                    // Max compares numeric values; non-numeric lots count as 0, and with no
+                    // matching rows maxCode is "0".
                     maxCode = listMaxInDepot.Where(s => s.TOLOT != null)
-                         .Where(s => s.TOLOT.Contains("1000"))
-                         .Max(x => x.TOLOT);
+                         .Select(s => { int v; return int.TryParse(s.TOLOT, out v) ? v : 0; })
+                         .DefaultIfEmpty(0)
+                         .Max().ToString();
                 }
                 else if (type == "出库" || type == "退料")
                 {
                     IList<MAX_MATUSETRANS> listMaxOutDepot = new MAX_MATUSETRANS_Service().GetList(null);
                     maxCode = listMaxOutDepot.Where(s => s.LOTNUM != null)
-                         .Where(s => s.LOTNUM.Contains("1000"))
-                         .Max(x => x.LOTNUM);
+                         .Select(s => { int v; return int.TryParse(s.LOTNUM, out v) ? v : 0; })
+                         .DefaultIfEmpty(0)
+                         .Max().ToString();
                 }
 
                 // A null maxCode converts to 0, which falls through to the starting value 10001.
