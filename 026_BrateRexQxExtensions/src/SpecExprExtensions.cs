@@ -18,10 +18,10 @@ namespace BrateRex.Qx.Extensions
         /// <returns></returns>
         public static Expression<Func<T, bool>> And<T>(this Expression<Func<T, bool>> expression1, Expression<Func<T, bool>> expression2)
         {
-            // The second expression is invoked with the first one's parameters, and Expression.And
-            // evaluates both sides without short-circuiting.
+            // The second expression is invoked with the first one's parameters, and is evaluated
+            // only when the first is true.
             var invokedExpr = Expression.Invoke(expression2, expression1.Parameters.Cast<Expression>());
-            return Expression.Lambda<Func<T, bool>>(Expression.And(expression1.Body, invokedExpr), expression1.Parameters);
+            return Expression.Lambda<Func<T, bool>>(Expression.AndAlso(expression1.Body, invokedExpr), expression1.Parameters);
         }
 
         /// <summary>

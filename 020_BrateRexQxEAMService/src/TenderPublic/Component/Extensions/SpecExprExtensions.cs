@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq.Expressions;
 
 namespace TenderPublic.Component.Extensions
@@ -65,8 +66,8 @@ namespace TenderPublic.Component.Extensions
 
 
         /// <summary>
-        /// Replaces every parameter it visits with one target parameter, so a nested lambda's own
-        /// parameters are replaced as well.
+        /// Replaces every parameter it visits with one target parameter, except the parameters
+        /// declared by a nested lambda, which are kept.
         /// </summary>
         internal class ParameterReplacer : ExpressionVisitor
         {
@@ -86,8 +87,37 @@ namespace TenderPublic.Component.Extensions
                 return this.Visit(expr);
             }
 
+            private readonly HashSet<ParameterExpression> innerParams = new HashSet<ParameterExpression>();
+
+            protected override Expression VisitLambda<TDelegate>(Expression<TDelegate> node)
+            {
+                var added = new List<ParameterExpression>();
+                foreach (var p in node.Parameters)
+                {
+                    if (this.innerParams.Add(p))
+                    {
+                        added.Add(p);
+                    }
+                }
+                try
+                {
+                    return base.VisitLambda(node);
+                }
+                finally
+                {
+                    foreach (var p in added)
+                    {
+                        this.innerParams.Remove(p);
+                    }
+                }
+            }
+
             protected override Expression VisitParameter(ParameterExpression p)
             {
+                if (this.innerParams.Contains(p))
+                {
+                    return p;
+                }
                 return this.ParameterExpression;
             }
         }
