@@ -141,9 +141,9 @@ namespace BrateRex.Tests
             Assert.Equal("", order.HandleStop(new StopInfo { BusinessId = bill, CurNodeId = 1 }));
             Assert.Equal(9, orders.GetOne(o => o.PL_WK_WN_P == bill).PL_WK_ST_NO);
 
-            // a plan keeps its status while the company has no cancel option, takes 22 for an empty one
+            // a plan takes 22 while the company has no cancel option, and for an empty one
             Assert.Equal("", pm.HandleStop(new StopInfo { BusinessId = plan, CurNodeId = 2 }));
-            Assert.Equal(3, plans.GetOne(p => p.TA_PM_NO_P == plan).TA_PM_ST_NO);
+            Assert.Equal(22, plans.GetOne(p => p.TA_PM_NO_P == plan).TA_PM_ST_NO);
             Sql("INSERT INTO t_optionscentral (STROPTION, STRVALUE, COMPANYID) VALUES ('PE_PM_Config_Cancel', '', @p0)", company);
             Assert.Equal("", pm.HandleStop(new StopInfo { BusinessId = plan, CurNodeId = 2 }));
             Assert.Equal(22, plans.GetOne(p => p.TA_PM_NO_P == plan).TA_PM_ST_NO);

@@ -127,11 +127,10 @@ namespace BrateRex.Qx.EamTool.EamWorkFlow.EamWFHandler
 
                 // The cancel status comes from the option PE_PM_Config_Cancel for this company,
                 // falling back to "22" when its value is empty. If the option row does not exist,
-                // no status change is made and an empty message is returned.
+                // the same fallback is used.
                 BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL t = SC<BrateRex.Qx.Public.Config.T_OPTIONSCENTRAL_Service>.I.GetOne(o => o.STROPTION == "PE_PM_Config_Cancel" && o.COMPANYID == strCompanyID);
-                if (t != null)
                 {
-                    string strValue = t.STRVALUE;
+                    string strValue = t != null ? t.STRVALUE : null;
                     if (!string.IsNullOrEmpty(strValue))
                     {
                         msg = stch.ChangeStatue(EntityID, BillNo, strValue, strCompanyID);
