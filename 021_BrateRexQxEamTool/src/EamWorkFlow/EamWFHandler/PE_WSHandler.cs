@@ -142,11 +142,14 @@ namespace BrateRex.Qx.EamTool.EamWorkFlow.EamWFHandler
                         resultStr = stch.ChangeStatue(EntityID, BillNo, Cancel, strCompanyID);
                     }
                     else {
-                        // Reached only when a cancel option row exists but its value is empty. If
-                        // no row exists for the company, no status change is made and an empty
-                        // string is returned.
+                        // Reached when a cancel option row exists but its value is empty. The
+                        // same default status is used when no row exists for the company.
                         resultStr = stch.ChangeStatue(EntityID, BillNo, "22", strCompanyID);
                     }
+                }
+                else
+                {
+                    resultStr = stch.ChangeStatue(EntityID, BillNo, "22", strCompanyID);
                 }
                 if (resultStr != "")
                     return resultStr;
