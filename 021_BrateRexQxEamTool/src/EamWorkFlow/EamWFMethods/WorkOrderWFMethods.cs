@@ -1134,14 +1134,14 @@ namespace BrateRex.Qx.EamTool.EamWorkFlow.EamWFMethods
             {
                 if (string.IsNullOrEmpty(BusinessID))
                     return strError;
-                // Only one link row with a permit number is taken, and it is not filtered by
-                // company or delete flag. Other linked permits are not checked.
-                var vCM_PL_WK = BrateRex.Qx.ERP.Helper.SC<BrateRex.Qx.Module.Common.Service.LK_WK_SA_Service>.I.GetOne(a => a.WK_SA_WN_P == BusinessID && a.WK_SA_PM != null);
+                // All non-deleted link rows with a permit number are taken. They are not filtered
+                // by company.
+                var vCM_PL_WK = BrateRex.Qx.ERP.Helper.SC<BrateRex.Qx.Module.Common.Service.LK_WK_SA_Service>.I.GetList(a => a.WK_SA_WN_P == BusinessID && a.DELETEFLAG == 0 && a.WK_SA_PM != null).Select(o => o.WK_SA_PM);
                 if (vCM_PL_WK != null)
                 {
                     //检查工作票是否已经终结
                     List<string> _STIDList = Together.Helper.PE_Check_FZ_ST(strCompanyID, "WK_PEAllToEndStatue");
-                    var vPE_SD = BrateRex.Qx.ERP.Helper.SC<BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service>.I.GetOne(o => o.WO_SD_NO_P == vCM_PL_WK.WK_SA_PM && !_STIDList.Contains(o.WO_SD_ST_NO.ToString()));
+                    var vPE_SD = BrateRex.Qx.ERP.Helper.SC<BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service>.I.GetOne(o => vCM_PL_WK.Contains(o.WO_SD_NO_P) && !_STIDList.Contains(o.WO_SD_ST_NO.ToString()));
                     if (vPE_SD != null)
                     {
                         return strError = "校验关联的工作票必须为工作结束或工作终结状态。";
