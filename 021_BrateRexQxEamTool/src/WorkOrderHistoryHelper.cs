@@ -431,6 +431,7 @@ namespace BrateRex.Qx.EamTool {
                             abc.Rollback();                         //标记一个事物处理               //标记一个事物处理
                             return UpdataValue;
                         }
+                        abc.Commit();
                     }
                     catch (Exception exc) {
                         return exc.Message;
@@ -439,6 +440,11 @@ namespace BrateRex.Qx.EamTool {
             }
             catch (Exception exp) {
                 return exp.Message;
+            }
+            finally {
+                cmd.Dispose();
+                abc.Dispose();
+                cm.Dispose();
             }
             return UpdataValue;
 
