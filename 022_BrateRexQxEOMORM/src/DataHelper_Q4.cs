@@ -42,9 +42,18 @@ namespace BrateRex.Qx.EOMORM
 
             System.Data.OracleClient.OracleCommand orcl_cmd = new System.Data.OracleClient.OracleCommand(sql, orcl_con);
             orcl_con.Open();
-            // If ExecuteReader throws, the reader is never returned and the connection it opened
-            // is left open.
-            System.Data.OracleClient.OracleDataReader reader = orcl_cmd.ExecuteReader(CommandBehavior.CloseConnection);
+            // If ExecuteReader throws, the reader is never returned, so the connection it opened
+            // is closed here.
+            System.Data.OracleClient.OracleDataReader reader;
+            try
+            {
+                reader = orcl_cmd.ExecuteReader(CommandBehavior.CloseConnection);
+            }
+            catch
+            {
+                orcl_con.Close();
+                throw;
+            }
 
             return reader;
         }
