@@ -376,12 +376,12 @@ public partial class C_RECORD: IEntity {
         get {
             string result = "";
 
-            // The else branch reads RE_TIME.Value, so a record with no shift and a null RE_TIME
-            // throws InvalidOperationException here. RE_GPTITLE instead pads that case.
+            // A record with no shift and a null RE_TIME keeps the empty key. RE_GPTITLE instead
+            // pads that case.
             if (this.C_SHIFTINFO != null)
                 result = RE_SICODE;
             else
-                result = RE_TIME.Value.ToString("yyyy-MM-dd");
+                result = RE_TIME == null ? "" : RE_TIME.Value.ToString("yyyy-MM-dd");
             return result;
         }
     }
