@@ -431,7 +431,7 @@ namespace BrateRex.Qx.EOM.LogicLayer
                     else if (item.CY_RE_TYPE == "权限组")
                     {
                         IList<T_ACCOUNT_GROUP> listT_ACCOUNT_GROUP = SC<T_ACCOUNT_GROUP_Service>.I.GetList(p => p.GROUP_NAME == item.CY_RE_NO);
-                        listC_USER = null;
+                        listC_USER = SC<C_USER_Service>.I.GetList(p => listT_ACCOUNT_GROUP.Select(o => o.ACCOUNT_NAME).Contains(p.US_CODE));
                         string[] purviews = (from p in listC_USER
                                              group p by p.US_COMPANY into p
                                              select p.Key).ToArray();
@@ -512,7 +512,7 @@ namespace BrateRex.Qx.EOM.LogicLayer
                     else if (item.CY_RE_TYPE == "权限组")
                     {
                         IList<T_ACCOUNT_GROUP> listT_ACCOUNT_GROUP = SC<T_ACCOUNT_GROUP_Service>.I.GetList(p => p.GROUP_NAME == item.CY_RE_NO);
-                        listC_USER = null;
+                        listC_USER = SC<C_USER_Service>.I.GetList(p => listT_ACCOUNT_GROUP.Select(o => o.ACCOUNT_NAME).Contains(p.US_CODE));
                         string[] purviews = (from p in listC_USER
                                              group p by p.US_COMPANY into p
                                              select p.Key).ToArray();
@@ -743,8 +743,8 @@ namespace BrateRex.Qx.EOM.LogicLayer
                         {
                             // Rows are sorted newest first, so the newest one gets second 0. Both
                             // da_time and da_regtime take the new stamp.
-                            SqlStrs.Add("INSERT INTO C_OPSDATA(da_cat,da_time,da_code,da_val,da_reguser,da_regtime,da_linenum,deleteflag) values('" + SqlText(dttem.Rows[intCur][0]) + "',to_Date('" + yesterday + " 00:50:" + intCur + "', 'yyyy-MM-dd HH24:mi:ss'),'" + SqlText(dttem.Rows[intCur][2]) + "','" + SqlText(dttem.Rows[intCur][3]) +
-                           "','" + SqlText(dttem.Rows[intCur][4]) + "',to_Date('" + yesterday + " 00:50:" + intCur + "', 'yyyy-MM-dd HH24:mi:ss'),'" + SqlText(dttem.Rows[intCur][6]) + "','" + SqlText(dttem.Rows[intCur][7]) + "')");
+                            SqlStrs.Add("INSERT INTO C_OPSDATA(da_cat,da_time,da_code,da_val,da_reguser,da_regtime,da_linenum,deleteflag) values('" + SqlText(dttem.Rows[intCur][0]) + "',to_Date('" + StampText(yesterday, "00:50:00", intCur) + "', 'yyyy-MM-dd HH24:mi:ss'),'" + SqlText(dttem.Rows[intCur][2]) + "','" + SqlText(dttem.Rows[intCur][3]) +
+                           "','" + SqlText(dttem.Rows[intCur][4]) + "',to_Date('" + StampText(yesterday, "00:50:00", intCur) + "', 'yyyy-MM-dd HH24:mi:ss'),'" + SqlText(dttem.Rows[intCur][6]) + "','" + SqlText(dttem.Rows[intCur][7]) + "')");
                         }
                         DataHelper_OPS.ExeSql(SqlStrs);
                     }
@@ -758,8 +758,8 @@ namespace BrateRex.Qx.EOM.LogicLayer
                     {
                         for (int intCur = 0; intCur < dttem.Rows.Count; intCur++)
                         {
-                            SqlStrs.Add("INSERT INTO C_OPSDATA(da_cat,da_time,da_code,da_val,da_reguser,da_regtime,da_linenum,deleteflag) values('" + SqlText(dttem.Rows[intCur][0]) + "',to_Date('" + todayDate + " 07:50:" + intCur + "', 'yyyy-MM-dd HH24:mi:ss'),'" + SqlText(dttem.Rows[intCur][2]) + "','" + SqlText(dttem.Rows[intCur][3]) +
-                                  "','" + SqlText(dttem.Rows[intCur][4]) + "',to_Date('" + todayDate + " 07:50:" + intCur + "', 'yyyy-MM-dd HH24:mi:ss'),'" + SqlText(dttem.Rows[intCur][6]) + "','" + SqlText(dttem.Rows[intCur][7]) + "')");
+                            SqlStrs.Add("INSERT INTO C_OPSDATA(da_cat,da_time,da_code,da_val,da_reguser,da_regtime,da_linenum,deleteflag) values('" + SqlText(dttem.Rows[intCur][0]) + "',to_Date('" + StampText(todayDate, "07:50:00", intCur) + "', 'yyyy-MM-dd HH24:mi:ss'),'" + SqlText(dttem.Rows[intCur][2]) + "','" + SqlText(dttem.Rows[intCur][3]) +
+                                  "','" + SqlText(dttem.Rows[intCur][4]) + "',to_Date('" + StampText(todayDate, "07:50:00", intCur) + "', 'yyyy-MM-dd HH24:mi:ss'),'" + SqlText(dttem.Rows[intCur][6]) + "','" + SqlText(dttem.Rows[intCur][7]) + "')");
                         }
                         DataHelper_OPS.ExeSql(SqlStrs);
                     }
@@ -773,8 +773,8 @@ namespace BrateRex.Qx.EOM.LogicLayer
                     {
                         for (int intCur = 0; intCur < dttem.Rows.Count; intCur++)
                         {
-                            SqlStrs.Add("INSERT INTO C_OPSDATA(da_cat,da_time,da_code,da_val,da_reguser,da_regtime,da_linenum,deleteflag) values('" + SqlText(dttem.Rows[intCur][0]) + "',to_Date('" + todayDate + " 07:00:" + intCur + "', 'yyyy-mm-dd Hh24:mi:ss'),'" + SqlText(dttem.Rows[intCur][2]) + "','" + SqlText(dttem.Rows[intCur][3]) +
-                           "','" + SqlText(dttem.Rows[intCur][4]) + "',to_Date('" + todayDate + " 07:00:" + intCur + "', 'yyyy-mm-dd Hh24:mi:ss'),'" + SqlText(dttem.Rows[intCur][6]) + "','" + SqlText(dttem.Rows[intCur][7]) + "')");
+                            SqlStrs.Add("INSERT INTO C_OPSDATA(da_cat,da_time,da_code,da_val,da_reguser,da_regtime,da_linenum,deleteflag) values('" + SqlText(dttem.Rows[intCur][0]) + "',to_Date('" + StampText(todayDate, "07:00:00", intCur) + "', 'yyyy-mm-dd Hh24:mi:ss'),'" + SqlText(dttem.Rows[intCur][2]) + "','" + SqlText(dttem.Rows[intCur][3]) +
+                           "','" + SqlText(dttem.Rows[intCur][4]) + "',to_Date('" + StampText(todayDate, "07:00:00", intCur) + "', 'yyyy-mm-dd Hh24:mi:ss'),'" + SqlText(dttem.Rows[intCur][6]) + "','" + SqlText(dttem.Rows[intCur][7]) + "')");
                         }
                         DataHelper_OPS.ExeSql(SqlStrs);
                     }
@@ -792,6 +792,14 @@ namespace BrateRex.Qx.EOM.LogicLayer
         private static string SqlText(object value)
         {
             return Convert.ToString(value).Replace("'", "''");
+        }
+
+        /// <summary>
+        /// Returns the day and time plus the given number of seconds as "yyyy-MM-dd HH:mm:ss".
+        /// </summary>
+        private static string StampText(string day, string time, int index)
+        {
+            return Convert.ToDateTime(day + " " + time).AddSeconds(index).ToString("yyyy-MM-dd HH:mm:ss");
         }
     }
 }
