@@ -59,9 +59,9 @@ namespace BrateRex.Qx.EOM.LogicLayer
                 foreach (LK_EX_USER _LK_EX_USER in l_currEX)
                 {
                     var l_EUAns = l_EU.Where(p => p.US_AN_ID == _LK_EX_USER.EX_US_ID).ToList();
-                    // The total sums every answer row of the candidate across all versions, and a
-                    // null score when no rows exist.
-                    _LK_EX_USER.EX_US_SCORE = l_EUAns.Sum(p => p.US_AN_SCORE);
+                    // The total is the best version's sum of the candidate's answer rows, and 0
+                    // when no rows exist.
+                    _LK_EX_USER.EX_US_SCORE = l_EUAns.GroupBy(p => p.US_AN_VER).Select(g => g.Sum(o => o.US_AN_SCORE)).Max() ?? 0;
                     // Candidate status 1 is set only when the exam needs no manual marking.
                     _LK_EX_USER.EX_US_STATUS = _C_EXAM.EX_STATUS == 5 ? 1 : 0;
                     if (_LK_EX_USER.EX_US_END != null)
@@ -88,9 +88,9 @@ namespace BrateRex.Qx.EOM.LogicLayer
                 LK_EX_USER _LK_EX_USER=SC<LK_EX_USER_Service>.I.GetOne(p=>p.EX_US_CODE==sExCode&&p.EX_US_USER==sUserId);
                 if(_LK_EX_USER==null) return "{'type':-1,'msg':'你不是本次考试的成员！'}";
                 if (_C_EXAM.EX_STATUS == 4 || _C_EXAM.EX_STATUS == 5) return "{'type':-1,'msg':'本次考试已经结束！'}";
-                // An attempt counts as ended only when it has a real finish time and its deadline
-                // has passed.
-                if (_LK_EX_USER.EX_US_REAL != null && _LK_EX_USER.EX_US_END < DateTime.Now) return "{'type':-1,'msg':'本次考试已经结束！'}";
+                // An attempt counts as ended when it has a real finish time and either its deadline
+                // has passed or the exam does not allow repeats.
+                if (_LK_EX_USER.EX_US_REAL != null && (_LK_EX_USER.EX_US_END < DateTime.Now || _C_EXAM.EX_REPEAT != true)) return "{'type':-1,'msg':'本次考试已经结束！'}";
                 string[] alQuCode = _C_EXAM.C_PAPERS.LK_PA_QU_LIST.Select(p => p.PA_QU_QUCODE).ToArray();
                 IList<LK_QU_AN> alQuAnswer = SC<LK_QU_AN_Service>.I.GetList(p => alQuCode.Contains(p.QU_AN_CODE));
                 IList<LK_EX_USAN> alUsAnswer = SC<LK_EX_USAN_Service>.I.GetList(p => p.LK_EX_USER.EX_US_CODE == sExCode && p.LK_EX_USER.EX_US_USER == sUserId);
