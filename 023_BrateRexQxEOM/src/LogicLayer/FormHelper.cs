@@ -727,8 +727,8 @@ namespace BrateRex.Qx.EOM.LogicLayer
         /// <param name="oEntity">实体对象</param>
         public static Result Save<T>(this System.Web.UI.Control oControl, T oEntity) where T : BrateRex.Qx.Public.Config.IEntity, new()
         {
-            // This overload uses the Config namespace's IEntity and TranHelper, while the other
-            // overloads use the EOMORM ones. A null entity means insert a new one; otherwise the
+            // This overload constrains T to the Config namespace's IEntity, while the other
+            // overloads use the EOMORM one. A null entity means insert a new one; otherwise the
             // given entity is updated.
             Hashtable htEntity = new Hashtable();
             if (oEntity == null)
@@ -739,7 +739,7 @@ namespace BrateRex.Qx.EOM.LogicLayer
             {
                 htEntity.Add(oEntity, ExeType.Update);
             }
-            return Save(oControl, new object[] { new BrateRex.Qx.Public.Config.TranHelper(), htEntity });
+            return Save(oControl, new TranHelper("OPS"), htEntity);
         }
         /// <summary>
         /// 表单数据绑定到实体对(strType)象中并执行新增操作
@@ -758,7 +758,7 @@ namespace BrateRex.Qx.EOM.LogicLayer
             {
                 htEntity.Add(oEntity, ExeType.Update);
             }
-            return Save(oControl, new object[] { new BrateRex.Qx.Public.Config.TranHelper(), htEntity });
+            return Save(oControl, new TranHelper("OPS"), htEntity);
         }
         /// <summary>
         /// 表单数据绑定到实体对(指定事务)象中并执行新增操作
