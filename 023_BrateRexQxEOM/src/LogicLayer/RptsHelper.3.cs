@@ -36,15 +36,16 @@ namespace BrateRex.Qx.EOM.LogicLayer
             string rpCode = _C_OPSRPTS.RP_CODE;
             List<C_OPSDATA> listOpsdata = new List<C_OPSDATA>();
             // This report code also takes readings from the month after the chosen one. The filter
-            // keeps the year fixed, so for December the following January is never matched,
-            // because month 13 does not exist.
+            // compares year and month of that following month, so for December the following
+            // January of the next year is matched.
             if (rpCode == "HXBB-FF-001")
             {
                 // DA_TIME.Value throws if any reading has no time, so every reading passed in must
                 // carry one.
-                listOpsdata = listC_OPSDATA.Where(p => p.DA_TIME.Value.Year == dateTime.Year
-              && (p.DA_TIME.Value.Month == dateTime.Month
-              || p.DA_TIME.Value.Month == dateTime.Month + 1)).ToList();
+                DateTime nextMonth = dateTime.AddMonths(1);
+                listOpsdata = listC_OPSDATA.Where(p => (p.DA_TIME.Value.Year == dateTime.Year
+              && p.DA_TIME.Value.Month == dateTime.Month)
+              || (p.DA_TIME.Value.Year == nextMonth.Year && p.DA_TIME.Value.Month == nextMonth.Month)).ToList();
             }
             else
             {
@@ -193,21 +194,18 @@ namespace BrateRex.Qx.EOM.LogicLayer
                                 else
                                 {
                                     // Field matching: "ABC%" matches codes starting with ABC.
-                                    // "%ABC" matches codes ending with ABC, or any other code
-                                    // equal to the field.
+                                    // "%ABC" matches codes ending with ABC, and any other field
+                                    // must equal the code.
                                     Func<C_OPSDATA, bool> f = new Func<C_OPSDATA, bool>(o => true);
                                     if (exCell.Field.EndsWith("%"))
                                     {
                                         f = f.And(p => p.DA_CODE.StartsWith(exCell.Field.Replace("%", "")));
                                     }
-                                    // Because this is not an else-if, a trailing "%" also adds the
-                                    // equality test in the else branch, so "ABC%" only matches a
-                                    // code that is literally "ABC%" and never a real prefix.
                                     if (exCell.Field.StartsWith("%"))
                                     {
                                         f = f.And(p => p.DA_CODE.EndsWith(exCell.Field.Replace("%", "")));
                                     }
-                                    else
+                                    else if (!exCell.Field.EndsWith("%"))
                                     {
                                         f = f.And(p => p.DA_CODE == exCell.Field);
                                     }
@@ -666,9 +664,8 @@ namespace BrateRex.Qx.EOM.LogicLayer
 
             #endregion 生成Html 结束
             DateTime s1Date = System.DateTime.Now;
-            // The string goes through string.Format with topHeigth as {0}, so any literal brace in
-            // the cell text or the attributes makes it throw.
-            string resultHtml = string.Format(tableMoveTopHtml.ToString(), topHeigth)
+            // Any {0} in the string is replaced with topHeigth; other braces are left as they are.
+            string resultHtml = tableMoveTopHtml.ToString().Replace("{0}", topHeigth.ToString())
                 + (splitTopPosition == 0 ? "" : tableFixedTopHtml.ToString());
             DateTime s2Date = System.DateTime.Now;
             return new string[] { resultHtml, "表格赋值：" + (s1Date - s0Date).TotalSeconds + "；生成HTML表格：" + (s2Date - s1Date).TotalSeconds };
