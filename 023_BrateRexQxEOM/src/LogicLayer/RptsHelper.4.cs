@@ -131,7 +131,7 @@ namespace BrateRex.Qx.EOM.LogicLayer
                                 {
                                     func = func.And(p => p.DA_CODE.EndsWith(exCell.Field.Replace("%", "")));
                                 }
-                                else
+                                else if (!exCell.Field.EndsWith("%"))
                                 {
                                     func = func.And(p => p.DA_CODE == exCell.Field);
                                 }
@@ -586,10 +586,9 @@ namespace BrateRex.Qx.EOM.LogicLayer
             strHead.Append("</table>");
             strHead.Append("</div>");
 
-            // {0} in the template text is filled with the header height in pixels. Every other
-            // brace in the generated HTML would reach string.Format too, so the cell text must not
-            // contain stray braces.
-            return string.Format(sb.ToString(), liuhi) + (h == 0 ? "" : strHead.ToString());
+            // {0} in the template text is filled with the header height in pixels. Other braces in
+            // the generated HTML are left as they are.
+            return sb.ToString().Replace("{0}", liuhi.ToString()) + (h == 0 ? "" : strHead.ToString());
         }
 
         private static string HtmlCellText(string text)
