@@ -106,10 +106,10 @@ namespace BrateRex.Qx.EOM.LogicLayer
                 else if (exCell.Method == "SUM_YEAR")
                 {
                     IList<C_OPSDATA> data = new List<C_OPSDATA>();
-                    // Cached lists are keyed only by sCode, the method name and rNumber, never by
-                    // the date. Within a session, the list fetched for the first dateTime is
-                    // reused for any later dateTime that has the same key.
-                    if (HttpContext.Current.Session[sCode + "_SUM_YEAR_" + rNumber] == null)
+                    // Cached lists are keyed by sCode, the method name and rNumber, and are
+                    // fetched again when the year of dateTime differs from the cached year.
+                    if (HttpContext.Current.Session[sCode + "_SUM_YEAR_" + rNumber] == null
+                        || !Equals(HttpContext.Current.Session[sCode + "_SUM_YEAR_" + rNumber + "_Y"], dateTime.Year))
                     {
                         Expression<Func<C_OPSDATA, bool>> WhereExpr = Extend<C_OPSDATA>.TrueExpr;
                         WhereExpr = WhereExpr.And(p => p.DA_CAT == sCode);
@@ -121,6 +121,7 @@ namespace BrateRex.Qx.EOM.LogicLayer
                         // An empty list is cached too. It is not null, so later calls with the
                         // same key will not query again.
                         HttpContext.Current.Session[sCode + "_SUM_YEAR_" + rNumber] = data;
+                        HttpContext.Current.Session[sCode + "_SUM_YEAR_" + rNumber + "_Y"] = dateTime.Year;
                     }
                     else
                     { 
@@ -154,7 +155,8 @@ namespace BrateRex.Qx.EOM.LogicLayer
                 else if (exCell.Method == "AVG_YEAR")
                 {
                     IList<C_OPSDATA> data = new List<C_OPSDATA>();
-                    if (HttpContext.Current.Session[sCode + "_AVG_YEAR_" + rNumber] == null)
+                    if (HttpContext.Current.Session[sCode + "_AVG_YEAR_" + rNumber] == null
+                        || !Equals(HttpContext.Current.Session[sCode + "_AVG_YEAR_" + rNumber + "_Y"], dateTime.Year))
                     {
                         Expression<Func<C_OPSDATA, bool>> WhereExpr = Extend<C_OPSDATA>.TrueExpr;
                         WhereExpr = WhereExpr.And(p => p.DA_CAT == sCode);
@@ -162,6 +164,7 @@ namespace BrateRex.Qx.EOM.LogicLayer
                         WhereExpr = WhereExpr.And(p => p.DA_REGUSER != "000000");
                         data = SC<EOMORM.Service.C_OPSDATA_Service>.I.GetList(WhereExpr);
                         HttpContext.Current.Session[sCode + "_AVG_YEAR_" + rNumber] = data;
+                        HttpContext.Current.Session[sCode + "_AVG_YEAR_" + rNumber + "_Y"] = dateTime.Year;
                     }
                     else
                     { 
@@ -193,7 +196,8 @@ namespace BrateRex.Qx.EOM.LogicLayer
                 {
                     IList<C_OPSDATA> data = new List<C_OPSDATA>();
 
-                    if (HttpContext.Current.Session[sCode + "_SUM_MONTH_" + rNumber] == null)
+                    if (HttpContext.Current.Session[sCode + "_SUM_MONTH_" + rNumber] == null
+                        || !Equals(HttpContext.Current.Session[sCode + "_SUM_MONTH_" + rNumber + "_M"], dateTime.ToString("yyyy-MM")))
                     {
                         Expression<Func<C_OPSDATA, bool>> WhereExpr = Extend<C_OPSDATA>.TrueExpr;
                         WhereExpr = WhereExpr.And(p => p.DA_CAT == sCode);
@@ -202,6 +206,7 @@ namespace BrateRex.Qx.EOM.LogicLayer
                         WhereExpr = WhereExpr.And(p => p.DA_REGUSER != "000000");
                         data = SC<EOMORM.Service.C_OPSDATA_Service>.I.GetList(WhereExpr);
                         HttpContext.Current.Session[sCode + "_SUM_MONTH_" + rNumber] = data;
+                        HttpContext.Current.Session[sCode + "_SUM_MONTH_" + rNumber + "_M"] = dateTime.ToString("yyyy-MM");
                     }
                     else
                     { 
@@ -231,7 +236,8 @@ namespace BrateRex.Qx.EOM.LogicLayer
                 else if (exCell.Method == "AVG_MONTH")
                 {
                     IList<C_OPSDATA> data = new List<C_OPSDATA>();
-                    if (HttpContext.Current.Session[sCode + "_AVG_MONTH_" + rNumber] == null)
+                    if (HttpContext.Current.Session[sCode + "_AVG_MONTH_" + rNumber] == null
+                        || !Equals(HttpContext.Current.Session[sCode + "_AVG_MONTH_" + rNumber + "_M"], dateTime.ToString("yyyy-MM")))
                     {
                         Expression<Func<C_OPSDATA, bool>> WhereExpr = Extend<C_OPSDATA>.TrueExpr;
                         WhereExpr = WhereExpr.And(p => p.DA_CAT == sCode);
@@ -240,6 +246,7 @@ namespace BrateRex.Qx.EOM.LogicLayer
                         WhereExpr = WhereExpr.And(p => p.DA_REGUSER != "000000");
                         data = SC<EOMORM.Service.C_OPSDATA_Service>.I.GetList(WhereExpr);
                         HttpContext.Current.Session[sCode + "_AVG_MONTH_" + rNumber] = data;
+                        HttpContext.Current.Session[sCode + "_AVG_MONTH_" + rNumber + "_M"] = dateTime.ToString("yyyy-MM");
                     }
                     else
                     { 
@@ -268,7 +275,8 @@ namespace BrateRex.Qx.EOM.LogicLayer
                 {
                     IList<C_OPSDATA> data = new List<C_OPSDATA>();
 
-                    if (HttpContext.Current.Session[sCode + "_MAX_MONTH_" + rNumber] == null)
+                    if (HttpContext.Current.Session[sCode + "_MAX_MONTH_" + rNumber] == null
+                        || !Equals(HttpContext.Current.Session[sCode + "_MAX_MONTH_" + rNumber + "_M"], dateTime.ToString("yyyy-MM")))
                     {
                         Expression<Func<C_OPSDATA, bool>> WhereExpr = Extend<C_OPSDATA>.TrueExpr;
                         WhereExpr = WhereExpr.And(p => p.DA_CAT == sCode);
@@ -277,6 +285,7 @@ namespace BrateRex.Qx.EOM.LogicLayer
                         WhereExpr = WhereExpr.And(p => p.DA_REGUSER != "000000");
                         data = SC<EOMORM.Service.C_OPSDATA_Service>.I.GetList(WhereExpr);
                         HttpContext.Current.Session[sCode + "_MAX_MONTH_" + rNumber] = data;
+                        HttpContext.Current.Session[sCode + "_MAX_MONTH_" + rNumber + "_M"] = dateTime.ToString("yyyy-MM");
                     }
                     else
                     { 
@@ -308,7 +317,8 @@ namespace BrateRex.Qx.EOM.LogicLayer
                 {
                     IList<C_OPSDATA> data = new List<C_OPSDATA>();
 
-                    if (HttpContext.Current.Session[sCode + "_MIN_MONTH_" + rNumber] == null)
+                    if (HttpContext.Current.Session[sCode + "_MIN_MONTH_" + rNumber] == null
+                        || !Equals(HttpContext.Current.Session[sCode + "_MIN_MONTH_" + rNumber + "_M"], dateTime.ToString("yyyy-MM")))
                     {
                         Expression<Func<C_OPSDATA, bool>> WhereExpr = Extend<C_OPSDATA>.TrueExpr;
                         WhereExpr = WhereExpr.And(p => p.DA_CAT == sCode);
@@ -317,6 +327,7 @@ namespace BrateRex.Qx.EOM.LogicLayer
                         WhereExpr = WhereExpr.And(p => p.DA_REGUSER != "000000");
                         data = SC<EOMORM.Service.C_OPSDATA_Service>.I.GetList(WhereExpr);
                         HttpContext.Current.Session[sCode + "_MIN_MONTH_" + rNumber] = data;
+                        HttpContext.Current.Session[sCode + "_MIN_MONTH_" + rNumber + "_M"] = dateTime.ToString("yyyy-MM");
                     }
                     else
                     { 
@@ -445,7 +456,8 @@ namespace BrateRex.Qx.EOM.LogicLayer
                 {
                     IList<C_OPSDATA> data = new List<C_OPSDATA>();
 
-                    if (HttpContext.Current.Session[sCode + "_SUM_UPMONTH_BEF_" + rNumber] == null)
+                    if (HttpContext.Current.Session[sCode + "_SUM_UPMONTH_BEF_" + rNumber] == null
+                        || !Equals(HttpContext.Current.Session[sCode + "_SUM_UPMONTH_BEF_" + rNumber + "_M"], dateTime.ToString("yyyy-MM")))
                     {
                         Expression<Func<C_OPSDATA, bool>> WhereExpr = Extend<C_OPSDATA>.TrueExpr;
                         // Cut-off is midnight on the first of dateTime's month. Everything
@@ -456,6 +468,7 @@ namespace BrateRex.Qx.EOM.LogicLayer
                         WhereExpr = WhereExpr.And(p => p.DA_REGUSER != "000000");
                         data = SC<EOMORM.Service.C_OPSDATA_Service>.I.GetList(WhereExpr);
                         HttpContext.Current.Session[sCode + "_SUM_UPMONTH_BEF_" + rNumber] = data;
+                        HttpContext.Current.Session[sCode + "_SUM_UPMONTH_BEF_" + rNumber + "_M"] = dateTime.ToString("yyyy-MM");
                     }
                     else
                     { 
