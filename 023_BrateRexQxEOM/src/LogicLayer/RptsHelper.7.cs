@@ -350,7 +350,7 @@ namespace BrateRex.Qx.EOM.LogicLayer
                 return false;
             }
 
-            C_USER c_User = BrateRex.Qx.Public.Organization.C_USER_Service.I.GetOne(p => p.US_CODE == LoginInfo.UserId && p.US_TYPE == "白班"&&p.DELETEFLAG==0);
+            C_USER c_User = BrateRex.Qx.Public.Organization.C_USER_Service.I.GetOne(p => p.US_CODE == sUserId && p.US_TYPE == "白班"&&p.DELETEFLAG==0);
             foreach (LK_RT_USER p in listLK_RT_USER)
             {
                 if (ShiftHelper.IsAddRecord(p.RT_US_CODE, p.RT_US_TYNO.Value, "YX", true))
