@@ -100,7 +100,7 @@ namespace BrateRex.Qx.EOM.LogicLayer
                         opsData = new C_OPSDATA();
                         opsData.DA_CAT = sRptCode;
                         opsData.DA_CODE = exCell.Field;
-                        opsData.DA_TIME = DateTime.Now;
+                        opsData.DA_TIME = exCell.Row.Time;
                         opsData.DA_VAL = cell.DisplayText.Trim();
                         opsData.DA_REGTIME = DateTime.Now;
                         opsData.DA_REGUSER = LoginInfo.UserId;
