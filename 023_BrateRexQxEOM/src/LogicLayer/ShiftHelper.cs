@@ -217,7 +217,7 @@ namespace BrateRex.Qx.EOM.LogicLayer
         {
             LU_SHIFT _LU_SHIFT = GetShift(dateTime, iType, caType);
 
-            if (_LU_SHIFT == null)
+            if (_LU_SHIFT == null || _LU_SHIFT.SH_NAME.IsNullOrWhiteSpace())
             {
                 throw new Exception("未找到对应的当班值！");
             }
@@ -536,9 +536,12 @@ namespace BrateRex.Qx.EOM.LogicLayer
                 iIndex = iDayNum;
             }
 
-            // roster is null when no entry has this day number. The lookup below then dereferences
-            // it.
+            // roster is null when no entry has this day number. No shift type is returned then.
             C_ROSTERDEF roster = curShift.C_ROSTERDEF_LIST.FirstOrDefault(p => p.RD_DAYNUM == iIndex);
+            if (roster == null)
+            {
+                return null;
+            }
 
 
             // Shift types are scoped by the user's US_COMPANY as well as the roster's RD_TYPE.
