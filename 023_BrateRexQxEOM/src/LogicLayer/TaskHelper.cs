@@ -29,7 +29,7 @@ namespace BrateRex.Qx.EOM.LogicLayer
             try
             {
                 //通知公告自动过期
-                IList<C_BULLETIN> all = SC<C_BULLETIN_Service>.I.GetList(p => p.BU_ENDTIME <= DateTime.Now, null, 10);
+                IList<C_BULLETIN> all = SC<C_BULLETIN_Service>.I.GetList(p => p.BU_ENDTIME <= DateTime.Now && p.BU_STATUS != (int)BU_STATUS.过期, null, 10);
                 // Marking notices as expired drops them from GetBulletinTasks, which only selects
                 // the published status.
                 all.ForEach(p => { p.BU_STATUS = (int)BU_STATUS.过期; });
