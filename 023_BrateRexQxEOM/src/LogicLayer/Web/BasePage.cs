@@ -32,7 +32,7 @@ namespace BrateRex.Qx.EOM.LogicLayer.Web
     {
         protected override void OnLoad(EventArgs e)
         {
-            // The custom login page at /Default.aspx skips both the check and base.OnLoad.
+            // The custom login page at /Default.aspx skips the check but still runs base.OnLoad.
             if (Page.Request.Path != "/Default.aspx") //过滤掉费系统自定义登录界面
             {
 
@@ -69,6 +69,10 @@ namespace BrateRex.Qx.EOM.LogicLayer.Web
 
                     string msg = ex.Message;
                 }
+            }
+            else
+            {
+                base.OnLoad(e);
             }
         }
     
