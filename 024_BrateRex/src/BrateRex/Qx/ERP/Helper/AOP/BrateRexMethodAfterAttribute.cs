@@ -70,7 +70,8 @@ namespace BrateRex.Qx.ERP.Helper.AOP
                 {
                     if (BrateRexMethodCallMessage.BeforeMessage.BeforeParameter.Length == 1)
                     {
-                        sAOP.AOP_BEFORE_PARAMETER += XMLSerialize(BrateRexMethodCallMessage.BeforeMessage.BeforeParameter[0]);
+                        if (BrateRexMethodCallMessage.BeforeMessage.BeforeParameter[0] != null)
+                            sAOP.AOP_BEFORE_PARAMETER += XMLSerialize(BrateRexMethodCallMessage.BeforeMessage.BeforeParameter[0]);
                     }
                     else
                     {
@@ -78,8 +79,9 @@ namespace BrateRex.Qx.ERP.Helper.AOP
                         foreach (var item in BrateRexMethodCallMessage.BeforeMessage.BeforeParameter)
                         {
                             // Removes each argument document's first tag, the XML declaration, so
-                            // the pieces can sit under a single root. A null argument throws at
-                            // GetType and no row is added.
+                            // the pieces can sit under a single root. A null argument is skipped.
+                            if (item == null)
+                                continue;
                             outString += XMLSerialize(item).Replace(XMLSerialize(item).Substring(XMLSerialize(item).IndexOf("<"), XMLSerialize(item).IndexOf(">") + 1), "");
                         }
                         // The declaration says utf-16 because a StringWriter reports UTF-16,
