@@ -18,9 +18,8 @@ namespace  BrateRex.Qx.ERP.Helper
             //动态加载设置在Global中的方法
             foreach (var m in modulelist)
             {
-                // The module is loaded when assembly or class is set, or a method is named; any
-                // one is enough.
-                if (!(string.IsNullOrWhiteSpace(m.MODULE_ASSEMBLY) && string.IsNullOrWhiteSpace(m.MODULE_CLASS)) || !string.IsNullOrWhiteSpace(m.MODULE_METHOD))
+                // The module is loaded only when assembly, class and method are all set.
+                if (!string.IsNullOrWhiteSpace(m.MODULE_ASSEMBLY) && !string.IsNullOrWhiteSpace(m.MODULE_CLASS) && !string.IsNullOrWhiteSpace(m.MODULE_METHOD))
                 {
                     BatchAssembly(m.MODULE_ASSEMBLY, m.MODULE_CLASS, m.MODULE_METHOD, path);
                 }
