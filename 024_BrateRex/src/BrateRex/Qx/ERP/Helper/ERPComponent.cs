@@ -222,7 +222,7 @@ namespace BrateRex.Qx.ERP.Helper
                     IsEnabled = wfp.Approve;
                 }
             }
-            var list = SC<T_WO_BM_Service>.I.GetControlPropertyList(wfType, Convert.ToInt32(StatusID), CompanyCode, ModuleID);
+            var list = SC<T_WO_BM_Service>.I.GetControlPropertyList(wfType, string.IsNullOrEmpty(StatusID) ? 0 : Convert.ToInt32(StatusID), CompanyCode, ModuleID);
             var ccs = page.Controls;
             // Master pages hold the form inside "MainContent". If that placeholder is missing, the
             // cast yields null and the next lines throw.
@@ -607,9 +607,10 @@ namespace BrateRex.Qx.ERP.Helper
         public static bool RequiredFieldValidatorByControlStatus(string statusId, Page page, string wfType,string CompanyCode)
         {
 
-            // int.Parse throws on an empty or non-numeric status. SetControlStatus, by contrast,
-            // maps an empty status to 0.
-            var list = SC<T_WO_BM_Service>.I.GetList(o => o.WO_MA_EN == wfType && o.WO_MA_ST_P == int.Parse(statusId) && o.WO_MA_COMPANY == CompanyCode);
+            // An empty status is treated as 0, as in SetControlStatus. int.Parse throws on a
+            // non-numeric status.
+            var statusValue = string.IsNullOrEmpty(statusId) ? 0 : int.Parse(statusId);
+            var list = SC<T_WO_BM_Service>.I.GetList(o => o.WO_MA_EN == wfType && o.WO_MA_ST_P == statusValue && o.WO_MA_COMPANY == CompanyCode);
             var ccs = page.Controls;
             var alertId = "";
             if (page.Controls.Count > 0 && page.Controls[0] is MasterPage)
@@ -764,20 +765,25 @@ namespace BrateRex.Qx.ERP.Helper
 
         private static bool? _ischeckworkflowpermission;
 
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, bool> _checkWorkFlowPermissionByCompany = new System.Collections.Concurrent.ConcurrentDictionary<string, bool>();
+
         public static bool IsCheckWorkFlowPermission
         {
             get
             {
-                // The value is cached in a static field on first read. It is shared by all users
-                // and companies of the application until the setter resets it, so the first
-                // caller's company decides it for everyone. A non-numeric STRVALUE throws.
+                // The value is cached per company on first read. A value assigned through the
+                // setter applies to all users and companies. A non-numeric STRVALUE throws.
                 if (_ischeckworkflowpermission != null) return _ischeckworkflowpermission.Value;
+                string companyKey = LoginInfo.CompanyCode ?? "";
+                bool result;
+                if (_checkWorkFlowPermissionByCompany.TryGetValue(companyKey, out result)) return result;
                 var o = SC<T_OPTIONSCENTRAL_Service>.I.GetOne(p => p.COMPANYID == LoginInfo.CompanyCode && p.STROPTION == "CheckWFPermission");
                 if (o != null)
-                    _ischeckworkflowpermission = (Convert.ToInt32(o.STRVALUE) == 1);
+                    result = (Convert.ToInt32(o.STRVALUE) == 1);
                 else
-                    _ischeckworkflowpermission = false;
-                return _ischeckworkflowpermission.Value;
+                    result = false;
+                _checkWorkFlowPermissionByCompany[companyKey] = result;
+                return result;
             }
             set
             {
