@@ -87,6 +87,7 @@ namespace BrateRex.Qx.ERP.Helper
 
         protected override void OnInit(EventArgs e)
         {
+            base.OnInit(e);
             try
             {
                 // The decorator and the skin cookie are only applied on pages that declare a
