@@ -64,9 +64,12 @@ join GROUPUSER gp on t.groupname=gp.groupname where t.app='SAFETY' and gp.userid
                 foreach (string s in ls)
                 {
                     // Each option name is split at its last underscore, so "ABC_DEF_read" gives
-                    // object "ABC_DEF" and right "read". A name with no underscore gives -1 here
-                    // and Substring throws.
+                    // object "ABC_DEF" and right "read". A name with no underscore is skipped.
                     var ii = s.LastIndexOf('_');
+                    if (ii < 0)
+                    {
+                        continue;
+                    }
                     var objectName = s.Substring(0, ii);
                     var securityName = s.Substring(ii + 1);
 
