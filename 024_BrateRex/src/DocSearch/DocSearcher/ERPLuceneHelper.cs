@@ -190,9 +190,10 @@ namespace BrateRex.Qx.ERP.DocSearch.DocSearcher
                 List<ERPItem> itemlist = new List<ERPItem>();
                 if (!string.IsNullOrWhiteSpace(condition))
                 {
-                    FSDirectory fsDir = FSDirectory.Open(new DirectoryInfo(path), new NoLockFactory());
-                    IndexReader reader = IndexReader.Open(fsDir, true);
-                    IndexSearcher searcher = new IndexSearcher(reader);
+                    using (FSDirectory fsDir = FSDirectory.Open(new DirectoryInfo(path), new NoLockFactory()))
+                    using (IndexReader reader = IndexReader.Open(fsDir, true))
+                    using (IndexSearcher searcher = new IndexSearcher(reader))
+                    {
                     QueryParser parser = new QueryParser(Lucene.Net.Util.Version.LUCENE_30, "text", new PanGuAnalyzer());
                     Query query = parser.Parse(condition);
                     TopDocs docs = null;
@@ -223,6 +224,7 @@ namespace BrateRex.Qx.ERP.DocSearch.DocSearcher
                         itemlist.Add(item);
                     }
                     return itemlist.OrderByDescending(o => o.id).ToList();
+                    }
                 }
                 return itemlist;
             }
@@ -238,9 +240,10 @@ namespace BrateRex.Qx.ERP.DocSearch.DocSearcher
             List<ERPItem> itemlist = new List<ERPItem>();
             if (!string.IsNullOrWhiteSpace(condition))
             {
-                FSDirectory fsDir = FSDirectory.Open(new DirectoryInfo(path), new NoLockFactory());
-                IndexReader reader = IndexReader.Open(fsDir, true);
-                IndexSearcher searcher = new IndexSearcher(reader);
+                using (FSDirectory fsDir = FSDirectory.Open(new DirectoryInfo(path), new NoLockFactory()))
+                using (IndexReader reader = IndexReader.Open(fsDir, true))
+                using (IndexSearcher searcher = new IndexSearcher(reader))
+                {
                 QueryParser parser = new QueryParser(Lucene.Net.Util.Version.LUCENE_30, "text", new PanGuAnalyzer());
                 Query query = parser.Parse(condition);
                 TopDocs docs = searcher.Search(query,500);
@@ -258,6 +261,7 @@ namespace BrateRex.Qx.ERP.DocSearch.DocSearcher
                     itemlist.Add(item);
                 }
                 return itemlist.OrderByDescending(o=>o.id).ToList();
+                }
             }
             return itemlist;
         }
