@@ -109,10 +109,10 @@ namespace BrateRex.Qx.Extensions
                 var lang = page.Request.Cookies["CultureResource"] == null ? "zh-cn" : page.Request.Cookies["CultureResource"].Value;
                 // 获取列信息
                 var cols = svc.GetList(o => o.ENTITY == entity && ((o.COL_LANG + "").ToLower() == lang)).OrderBy(o => o.COL_ORDER).ToList();
-                // If no column is set up for the language, every stored column of the entity is
-                // loaded, whatever its language.
+                // If no column is set up for the language, the entity's "zh-cn" columns are
+                // loaded.
                 if (cols.Count == 0)//如果没有配置，使用默认语言“中文”进行加载
-                    cols = svc.GetList(o => o.ENTITY == entity).OrderBy(o => o.COL_ORDER).ToList();
+                    cols = svc.GetList(o => o.ENTITY == entity && ((o.COL_LANG + "").ToLower() == "zh-cn")).OrderBy(o => o.COL_ORDER).ToList();
 
                 // Sorting is turned off for the whole grid and for each plain column, so
                 // GetSortString normally sees no sort expression here.
