@@ -5,6 +5,8 @@ namespace BrateRex.Qx.Extensions
     //用时间获得唯一ID方法类
     public class DatePick
     {
+        private static readonly Random sharedRandom = new Random();
+
         public DatePick()
         {
         }
@@ -40,11 +42,13 @@ namespace BrateRex.Qx.Extensions
         public string GetRandom(string UserID)
         {
             string strTemp = null;
-            // A new Random seeded from the clock on each call, so calls close together in time can
-            // return the same value.
-            Random iRandom = new Random();
+            // One Random shared by all calls, so calls close together in time draw different values.
+            Random iRandom = sharedRandom;
 
-            strTemp = (iRandom.NextDouble() * 10000).ToString() + UserID;
+            lock (iRandom)
+            {
+                strTemp = (iRandom.NextDouble() * 10000).ToString() + UserID;
+            }
 
             return strTemp;
         }
