@@ -102,7 +102,7 @@ namespace BrateRex.Qx.Extensions
             //设置客户端事件
             if (colname.IndexOf("this") == -1)
             {
-                if (colname.IndexOf(",") != -1)
+                if (colname.IndexOf(",") != -1 || (colname.IndexOf("(") != -1 && colname.IndexOf("(") + 2 < colname.Length))
                 {
                     // Takes the text between the first "(" and the final character, which is
                     // assumed to be ")": "f(a,b)" gives "a,b".
@@ -126,7 +126,7 @@ namespace BrateRex.Qx.Extensions
                 }
                 else
                 {
-                    // A single-argument or no-argument call is not substituted, so names stay
+                    // A no-argument call, or text with no "(", is not substituted and stays
                     // literal.
                     olc = colname;
                   
