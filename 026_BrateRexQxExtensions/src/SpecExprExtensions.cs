@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 
@@ -77,6 +78,17 @@ namespace BrateRex.Qx.Extensions
             /// </summary>
             public ParameterExpression ParameterExpression { get; private set; }
 
+            private readonly HashSet<ParameterExpression> _nestedParameters = new HashSet<ParameterExpression>();
+
+            protected override Expression VisitLambda<TDelegate>(Expression<TDelegate> node)
+            {
+                foreach (var p in node.Parameters)
+                {
+                    _nestedParameters.Add(p);
+                }
+                return base.VisitLambda(node);
+            }
+
             /// <summary>
             /// 替换
             /// </summary>
@@ -94,7 +106,11 @@ namespace BrateRex.Qx.Extensions
             /// <returns></returns>
             protected override Expression VisitParameter(ParameterExpression expr)
             {
-                // Every parameter is replaced, including parameters of nested lambdas in the tree.
+                // Every parameter is replaced, except parameters declared by nested lambdas in the tree.
+                if (_nestedParameters.Contains(expr))
+                {
+                    return expr;
+                }
                 return ParameterExpression;
             }
         }
