@@ -104,7 +104,7 @@ namespace TenderPublic.Component
 
             // 构造表单对应的字符串  
             var data = Encoding.Default.GetBytes(string.Format("CorpID={0}&LoginName={1}&passwd={4}&send_no={2}&Timer=&msg={3}",
-               _corpid, _loginname, string.Join(",", mobileList), content, _passwd));
+               _corpid, _loginname, string.Join(",", mobileList), EncodeFormValue(content), _passwd));
 
             // 报文正文大小
             request.ContentLength = data.Length;
@@ -192,7 +192,7 @@ namespace TenderPublic.Component
 
             // 构造表单对应的字符串  
             var data = Encoding.Default.GetBytes(string.Format("CorpID={0}&LoginName={1}&passwd={4}&send_no={2}&Timer=&msg={3}",
-               _corpid, _loginname, string.Join(",", mobileList), content, _passwd));
+               _corpid, _loginname, string.Join(",", mobileList), EncodeFormValue(content), _passwd));
 
             // 报文正文大小
             request.ContentLength = data.Length;
@@ -330,6 +330,11 @@ namespace TenderPublic.Component
         private static string EscapeSql(string value)
         {
             return value == null ? null : value.Replace("'", "''");
+        }
+
+        private static string EncodeFormValue(string value)
+        {
+            return value == null ? null : value.Replace("%", "%25").Replace("&", "%26").Replace("+", "%2B").Replace("=", "%3D");
         }
 
         /// <summary>
