@@ -17,7 +17,8 @@ namespace BrateRex.Qx.Extensions
             var val2 = func();
             // Two requests missing at once can both run the factory, and the later result replaces
             // the earlier one.
-            cache[key] = val2;
+            if (val2 != null)
+                cache[key] = val2;
             return val2;
         }
     }
