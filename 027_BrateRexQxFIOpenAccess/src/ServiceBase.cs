@@ -31,9 +31,24 @@ namespace BrateRex.Qx.FI.OpenAccess
         public virtual int GetCount(string commandText, params DbParameter[] parameterss)
         {
             var con = this.GetDBContext();
-            // This returns the affected-row count of the statement, not a row count read from a
-            // query result.
-            return con.ExecuteNonQuery(commandText, parameterss);
+            // This returns the first value of the query result as the row count.
+            using (var cmd = con.Connection.CreateCommand())
+            {
+                cmd.CommandText = commandText;
+                cmd.CommandType = CommandType.Text;
+                if (parameterss != null)
+                {
+                    cmd.Parameters.AddRange(parameterss);
+                }
+                try
+                {
+                    return Convert.ToInt32(cmd.ExecuteScalar());
+                }
+                finally
+                {
+                    cmd.Parameters.Clear();
+                }
+            }
         }
 
         public virtual IList<T> GetListBySql(string strSql)
@@ -73,7 +88,8 @@ namespace BrateRex.Qx.FI.OpenAccess
                 objCmd.CommandText = sql;
                 objCmd.CommandType = CommandType.Text;
                 //Execute the query and collect all data in a Sql Data Reader
-                var objDr = objCmd.ExecuteReader();
+                using (var objDr = objCmd.ExecuteReader())
+                {
 
                 //Define an array for the values
                 object[] cells = null;
@@ -97,10 +113,15 @@ namespace BrateRex.Qx.FI.OpenAccess
 
                     cells = null;
                 }
+                }
 
             }
             catch (Exception)
             { }
+            finally
+            {
+                objCmd.Dispose();
+            }
             // On any failure the table returned may be empty or only partly filled.
             return result;
         }
