@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq.Expressions;
 
 namespace BrateRex.Qx.FI.OpenAccess
@@ -47,7 +48,7 @@ namespace BrateRex.Qx.FI.OpenAccess
             var p = new ParameterReplacer(candidate);
             var left = p.Replace(one.Body);
             var right = p.Replace(another.Body);
-            var bop = Expression.And(left, right);
+            var bop = Expression.AndAlso(left, right);
             // candidate =>(left(candidate) && right(candidate))
             return Expression.Lambda<Func<T, bool>>(bop, candidate);
         }
@@ -58,7 +59,7 @@ namespace BrateRex.Qx.FI.OpenAccess
             var p = new ParameterReplacer(candidate);
             var left = p.Replace(one.Body);
             var right = p.Replace(another.Body);
-            var bop = Expression.Or(left, right);
+            var bop = Expression.OrElse(left, right);
             // candidate =>(left(candidate) || right(candidate))
             return Expression.Lambda<Func<T, bool>>(bop, candidate);
         }
@@ -77,12 +78,27 @@ namespace BrateRex.Qx.FI.OpenAccess
                 return Visit(expr);
             }
 
+            private readonly HashSet<ParameterExpression> _nestedParameters = new HashSet<ParameterExpression>();
+
+            protected override Expression VisitLambda<TDelegate>(Expression<TDelegate> node)
+            {
+                foreach (var p in node.Parameters)
+                {
+                    _nestedParameters.Add(p);
+                }
+                return base.VisitLambda(node);
+            }
+
             /// <summary>
-            /// Every parameter is replaced, which assumes each input lambda has exactly one
-            /// parameter and no nested lambdas with their own parameters.
+            /// Every parameter is replaced, except parameters declared by nested lambdas in the
+            /// tree, which assumes each input lambda has exactly one parameter.
             /// </summary>
             protected override Expression VisitParameter(ParameterExpression p)
             {
+                if (_nestedParameters.Contains(p))
+                {
+                    return p;
+                }
                 return ParameterExpression;
             }
         }
