@@ -359,7 +359,7 @@ namespace BrateRex.Qx.FIWorkFlow.FI.BLL
                 {
                     pp.PAYMENT_COMMENT = "报错";
                 }
-                pps.Update(pp);
+                throw;
             }
         }
         /// <summary>
