@@ -737,6 +737,15 @@ namespace BrateRex.Qx.SELLENOR.Interface
             return result;
         }
         /// <summary>
+        /// 读取签名密钥（配置项）
+        /// </summary>
+        /// <returns></returns>
+        private static string GetJwtSecret()
+        {
+            return System.Configuration.ConfigurationManager.AppSettings["Token_SY"] ?? "";
+        }
+
+        /// <summary>
         /// 获取Token
         /// </summary>
         /// <param name="UserId">用户账号</param>
@@ -757,7 +766,7 @@ namespace BrateRex.Qx.SELLENOR.Interface
                 IJsonSerializer serializer = new JsonNetSerializer();
                 IBase64UrlEncoder urlEncoder = new JwtBase64UrlEncoder();
                 IJwtEncoder encoders = new JwtEncoder(algorithm, serializer, urlEncoder);
-                Result = encoders.Encode(payload, "YOUR_JWT_SECRET");//这样就得到了token 
+                Result = encoders.Encode(payload, GetJwtSecret());//这样就得到了token 
             }
             else
                 Result = retuString;
@@ -780,7 +789,7 @@ namespace BrateRex.Qx.SELLENOR.Interface
                 IJwtValidator validator = new JwtValidator(serializer, provider);
                 IBase64UrlEncoder urlEncoder = new JwtBase64UrlEncoder();
                 IJwtDecoder decoder = new JwtDecoder(serializer, validator, urlEncoder);
-                ststus = decoder.Decode(token, "YOUR_JWT_SECRET", true); //token为之前生成的字符串
+                ststus = decoder.Decode(token, GetJwtSecret(), true); //token为之前生成的字符串
             }
             catch (TokenExpiredException)
             {
