@@ -55,6 +55,7 @@ namespace BrateRex.Qx.SELLENOR.Interface.WebService
                             stream = new MemoryStream(bytes, 0, bytes.Length);
                             //保存
                             stream.Write(bytes, 0, bytes.Length);
+                            stream.Position = 0;
                             Image image = System.Drawing.Image.FromStream(stream);
 
                             //相对路径
