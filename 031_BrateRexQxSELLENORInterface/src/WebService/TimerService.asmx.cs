@@ -2,6 +2,7 @@ using BrateRex.EHS.Domain;
 using BrateRex.Qx.ERP.Helper;
 using Newtonsoft.Json;
 using System;
+using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.Services;
 using System.Web.UI;
@@ -253,7 +254,7 @@ namespace BrateRex.Qx.SELLENOR.Interface.WebService
         /// <summary>
         /// 记录刷题记录
         /// </summary>
-        [WebMethod(Description = "记录刷题记录", CacheDuration = 20)]
+        [WebMethod(Description = "记录刷题记录")]
         public void Train_AddLK_EX_ST_LOG(string strEX_EX_ID, string strEX_ST_TYPE, string strEX_ST_ORDERBY_ID, string strUS_CODE, string strUS_DA, string strUS_CORRECT_DA, string strComapnyID)
         {
             string result = JsonConvert.SerializeObject(ExamAppService.Train_AddLK_EX_ST_LOG(strEX_EX_ID, strEX_ST_TYPE, strEX_ST_ORDERBY_ID, strUS_CODE, strUS_DA, strUS_CORRECT_DA, strComapnyID));
@@ -264,7 +265,7 @@ namespace BrateRex.Qx.SELLENOR.Interface.WebService
         /// UpdateExamDataNew
         /// </summary>
         /// <param name="_IUpdateExamDataDto"></param>
-        [WebMethod(Description = "UpdateExamDataNew", CacheDuration = 20)]
+        [WebMethod(Description = "UpdateExamDataNew")]
         public void UpdateExamDataNew(IUpdateExamDataDto _IUpdateExamDataDto)
         {
             string result = new EHSAppServiceHKWS().UpdateExamDataNew(_IUpdateExamDataDto);
@@ -280,7 +281,7 @@ namespace BrateRex.Qx.SELLENOR.Interface.WebService
             response.ContentType = "text/plain";
             //判断是否是跨域过来的请求
             string callback = request["callback"];
-            if (String.IsNullOrEmpty(callback))
+            if (String.IsNullOrEmpty(callback) || !Regex.IsMatch(callback, @"^[A-Za-z_$][A-Za-z0-9_$.]*$"))
                 Context.Response.Write(content);
             else
                 Context.Response.Write(callback + "(" + content + ")");
@@ -297,10 +298,12 @@ namespace BrateRex.Qx.SELLENOR.Interface.WebService
             response.ContentType = "text/plain";
             //判断是否是跨域过来的请求
             string callback = request["callback"];
-            if (String.IsNullOrEmpty(callback))
+            if (String.IsNullOrEmpty(callback) || !Regex.IsMatch(callback, @"^[A-Za-z_$][A-Za-z0-9_$.]*$"))
                 Context.Response.Write(content);
             else
                 Context.Response.Write(callback + "(" + content + ")");
+
+            Context.Response.End();
         }
 
         public void ProcessRequest(HttpContext context)
