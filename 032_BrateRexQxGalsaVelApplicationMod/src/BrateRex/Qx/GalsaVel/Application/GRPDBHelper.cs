@@ -20,14 +20,12 @@ namespace BrateRex.Qx.GalsaVel.Application
     public static class GRPDBHelper
     {
         private static DbProviderFactory _dbFactory;
-        private static DbConnection conn;
 
         public static string ConnectString { get; private set; }
 
         public static bool IsSQLServer { get; private set; }
         /// <summary>
-        /// MySQL leaves IsSQLServer false, so IsOracle is also true for MySQL and Now yields "
-        /// sysdate " there.
+        /// MySQL leaves IsSQLServer false, so IsOracle is also true for MySQL.
         /// </summary>
         public static bool IsOracle { get { return !IsSQLServer; } }
         public static string LastErrorMessage { get; private set; }
@@ -35,7 +33,7 @@ namespace BrateRex.Qx.GalsaVel.Application
         /// <summary>
         /// The text has leading and trailing spaces so it can be concatenated straight into SQL.
         /// </summary>
-        public static string Now { get { return IsSQLServer ? " getdate() " : " sysdate "; } }
+        public static string Now { get { return IsSQLServer ? " getdate() " : (_dbFactory is MySqlClientFactory ? " sysdate() " : " sysdate "); } }
 
         /// <summary>
         /// Any DAL value other than the two named ones, including a missing key, selects the Oracle
@@ -102,8 +100,8 @@ namespace BrateRex.Qx.GalsaVel.Application
                     IsSQLServer = false;
                     _dbFactory = OracleClientFactory.Instance; break;
                 case 2:
-                    // IsSQLServer is left as it was, so switching from SQL Server to MySQL keeps
-                    // IsSQLServer true.
+                    // IsSQLServer is cleared, so switching from SQL Server to MySQL resets it.
+                    IsSQLServer = false;
                     _dbFactory = MySqlClientFactory.Instance; break;
             }
         }
@@ -164,19 +162,16 @@ namespace BrateRex.Qx.GalsaVel.Application
         {
             get
             {
-                if (conn == null)
-                {
-                    conn = GetDBConn(ConnectString);
-                }
-                else if (conn.State.Equals(ConnectionState.Broken))
+                DbConnection current = GetDBConn(ConnectString);
+                if (current.State.Equals(ConnectionState.Broken))
                 {
                     // A broken connection must be closed before it can be opened again.
-                    conn.Close();
-                    conn.Open();
+                    current.Close();
+                    current.Open();
                 }
-                else if (conn.State.Equals(ConnectionState.Closed))
-                { conn.Open(); }
-                return conn;
+                else if (current.State.Equals(ConnectionState.Closed))
+                { current.Open(); }
+                return current;
             }
         }
 
@@ -302,6 +297,10 @@ namespace BrateRex.Qx.GalsaVel.Application
             {
                 return "Error：" + ex.Message;
             }
+            finally
+            {
+                connection.Close();
+            }
         }
 
         /// <summary>
@@ -386,6 +385,7 @@ namespace BrateRex.Qx.GalsaVel.Application
             }
             finally
             {
+                connection.Close();
             }
         }
         public static string QueryToDataSet(string ConnectStr, string CommandStr, DataSet dsReturnToDataSet, string sTableName)
@@ -403,6 +403,7 @@ namespace BrateRex.Qx.GalsaVel.Application
             }
             finally
             {
+                connection.Close();
             }
         }
 
@@ -426,6 +427,10 @@ namespace BrateRex.Qx.GalsaVel.Application
             catch (Exception ex)
             {
                 LastErrorMessage = ex.Message;
+            }
+            finally
+            {
+                connection.Close();
             }
 
             return mDataView;
@@ -451,6 +456,10 @@ namespace BrateRex.Qx.GalsaVel.Application
             catch (Exception ex)
             {
                 LastErrorMessage = ex.Message;
+            }
+            finally
+            {
+                connection.Close();
             }
 
             return mDataView;
@@ -486,6 +495,7 @@ namespace BrateRex.Qx.GalsaVel.Application
             }
             finally
             {
+                conn.Close();
             }
 
         }
@@ -518,6 +528,7 @@ namespace BrateRex.Qx.GalsaVel.Application
             }
             finally
             {
+                conn.Close();
             }
 
         }
