@@ -16,11 +16,11 @@ namespace BrateRex.Qx.GalsaVel.Application.Module.FI.FI_WF_Backup.PhoneModel
         [BaseRef.DataTYPE("text")]
         FEE_NO,
         /// <summary>
-        /// ORG_ID carries the same label and the FEE_NO data key as FEE_NO, so lookups by key or
-        /// label do not tell the two apart.
+        /// ORG_ID carries its own label and the ORG_ID data key, so lookups by key or
+        /// label tell it apart from FEE_NO.
         /// </summary>
-        [Description("流水号")]
-        [BaseRef.DataKey("FEE_NO")]
+        [Description("组织ID")]
+        [BaseRef.DataKey("ORG_ID")]
         [BaseRef.DataID("")]
         [BaseRef.DataTYPE("text")]
         ORG_ID,
