@@ -35,7 +35,7 @@ namespace BrateRex.Qx.HD.Service
         public virtual int GetCount(string commandText, params DbParameter[] parameterss)
         {
             var context = GetDBContext();
-            return context.ExecuteNonQuery(commandText, parameterss);
+            return context.ExecuteScalar<int>(commandText, parameterss);
         }
         /// <summary>
         /// Returns the first column of the first row, converted to t; the query itself must produce
@@ -59,13 +59,14 @@ namespace BrateRex.Qx.HD.Service
         {
             Telerik.OpenAccess.Data.Common.OAConnection conn = GetDBContext().Connection;
             Telerik.OpenAccess.Data.Common.OACommand cmd = conn.CreateCommand();
+            Telerik.OpenAccess.Data.Common.OADataReader dr = null;
             DataTable dt = new DataTable();
             try
             {
                 cmd.CommandText = sql;
                 cmd.CommandType = CommandType.Text;
 
-                Telerik.OpenAccess.Data.Common.OADataReader dr = cmd.ExecuteReader();
+                dr = cmd.ExecuteReader();
                 object[] values = null;
                 // Columns are taken from the reader's schema, one per result column, typed by its
                 // DataType.
@@ -86,6 +87,12 @@ namespace BrateRex.Qx.HD.Service
             }
             catch (Exception)
             { }
+            finally
+            {
+                if (dr != null)
+                    dr.Dispose();
+                cmd.Dispose();
+            }
 
             return dt;
         }
