@@ -516,7 +516,7 @@ namespace BrateRex.Qx.HKWS
             filestream.Read(buffur, 0, length);
 
             //把设备的流转换成图片文件
-            Image image = Image.FromStream(filestream);
+            Image image = Image.FromStream(new MemoryStream(buffur));
             filestream.Close();
             string strFile = string.Empty;
 
@@ -544,7 +544,7 @@ namespace BrateRex.Qx.HKWS
             filestream.Read(buffur, 0, length);
 
             //把设备的流转换成图片文件
-            Image image = Image.FromStream(filestream);
+            Image image = Image.FromStream(new MemoryStream(buffur));
             filestream.Close();
             string strFile = string.Empty;
 
