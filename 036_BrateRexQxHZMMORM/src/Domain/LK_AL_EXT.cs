@@ -746,7 +746,7 @@ namespace BrateRex.Qx.HZMMORM.Domain
 			{
 				// An empty transaction list yields 0 without running the query. The list comes
 				// from the lazily loaded association, so reading this property may trigger a load.
-				if(this.ST_TRANSACTIONS_LIST.Count == 0) return 0;
+				if(this.ST_TRANSACTIONS_LIST == null || this.ST_TRANSACTIONS_LIST.Count == 0) return 0;
 				// Only transactions with type code "Aloc" are summed, and null quantities are
 				// skipped. For example, Aloc quantities of 5 and 3 plus another type with 2 give
 				// 8.
@@ -2378,7 +2378,7 @@ namespace BrateRex.Qx.HZMMORM.Domain
 			if (sm != null)
 			{
 				int slot = 39 + OpenAccessEnhancedInheritedFieldCount;
-				// Without a manager, this returns the raw field. AL_QUANTITY reads .Count on it.
+				// Without a manager, this returns the raw field, which AL_QUANTITY treats as empty when null.
 				if (!sm.IsLoaded(owner, slot))
 					return (global::System.Collections.Generic.IList<global::BrateRex.Qx.HZMMORM.Domain.ST_TRANSACTIONS>)sm.GetObjectField(owner, slot, owner.cij);
 			}
