@@ -655,9 +655,9 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 		{	
 			// The id must be a StringIdentity, or the cast throws InvalidCastException.
 			global::Telerik.OpenAccess.RT.OID.StringIdentity sidAccessor = (global::Telerik.OpenAccess.RT.OID.StringIdentity)id;
-			// This goes through the property setter, so the key write is recorded by the state
-			// manager when one is attached.
-			this.PRIC_NO = sidAccessor.getKey();
+			// The key is written straight to the backing field, so it is not recorded as a change
+			// by the state manager.
+			this._PRIC_NO = sidAccessor.getKey();
 
 		}
 
@@ -678,8 +678,8 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 		public virtual global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager, global::Telerik.OpenAccess.IObjectId id)
 		{
 			// The order matters. The state manager must be attached first, because
-			// OpenAccessEnhancedReplaceFlags returns early without one. The key is copied last, so
-			// that the key write goes through the now-attached state manager.
+			// OpenAccessEnhancedReplaceFlags returns early without one. The key is copied last,
+			// straight into the backing field.
 			BrateRex.Qx.HZMMORM.PRIC_ACC result = new BrateRex.Qx.HZMMORM.PRIC_ACC();
 			result.OpenAccessEnhancedReplaceStateManager( stateManager );
 			result.OpenAccessEnhancedReplaceFlags();
