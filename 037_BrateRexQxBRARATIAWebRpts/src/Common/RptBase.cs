@@ -79,7 +79,7 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.Common
             for (int i = 0; i < DtArgu.Rows.Count; i++)
             {
                 string sKey = "<%=" + DtArgu.Rows[i]["ARGU_CODE"].ToString() + "%>";
-                string sValue = DtArgu.Rows[i]["ARGU_VALUE"].ToString();
+                string sValue = DtArgu.Rows[i]["ARGU_VALUE"].ToString().Replace("'", "''");
                 Sql = Sql.Replace(sKey, sValue);
             }
             return Sql;
