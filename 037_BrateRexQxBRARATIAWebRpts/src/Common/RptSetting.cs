@@ -225,16 +225,25 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.Common
             try
             {
                 // Matches either the requested data type or RPTSET, and sDataType is changed to
-                // whichever matched; when both exist, which row comes first is not fixed by the
-                // query.
+                // whichever matched; when both exist, the row for the requested data type is
+                // taken.
                 string sSql = "SELECT [ITEM_CODE], [ITEM_TYPE], [ITEM_DESC], [ITEM_VALUE], [ITEM_CONN], "
                     + "[ITEM_ROW] FROM RPT_SQL_LIST WHERE [ITEM_CODE]=? AND [ITEM_TYPE]='CONTROL' "
                     + "AND [ITEM_CONN] IN (?,'RPTSET') AND [ITEM_ROW]=1";
                 DataTable Dt = GetDataTable(sSql, new object[] { sKey, sDataType.ToUpper() }, ref sErr);
                 if (Dt.Rows.Count > 0)
                 {
-                    sDataType = Dt.Rows[0]["ITEM_CONN"].ToString().Trim();
-                    return Dt.Rows[0]["ITEM_VALUE"].ToString().Trim();
+                    DataRow drSel = Dt.Rows[0];
+                    foreach (DataRow dr in Dt.Rows)
+                    {
+                        if (dr["ITEM_CONN"].ToString().Trim().ToUpper() == sDataType.ToUpper())
+                        {
+                            drSel = dr;
+                            break;
+                        }
+                    }
+                    sDataType = drSel["ITEM_CONN"].ToString().Trim();
+                    return drSel["ITEM_VALUE"].ToString().Trim();
                 }
                 else
                 {
