@@ -57,14 +57,14 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
                 while (sFormatStr.IndexOf("FormatDate") >= 0)
                 {
                     int iBegin = sFormatStr.IndexOf("FormatDate");
-                    int iEnd = sFormatStr.IndexOf(")");
+                    int iEnd = sFormatStr.IndexOf(")", iBegin);
                     string sFormatOld = sFormatStr.Substring(iBegin, iEnd - iBegin + 1);
                     sFormatStr = sFormatStr.Replace(sFormatOld, GetFormatDateStr(sFormatOld));
                 }
                 while (sFormatStr.IndexOf("FormatMoney") >= 0)
                 {
                     int iBegin = sFormatStr.IndexOf("FormatMoney");
-                    int iEnd = sFormatStr.IndexOf(")");
+                    int iEnd = sFormatStr.IndexOf(")", iBegin);
                     string sFormatOld = sFormatStr.Substring(iBegin, iEnd - iBegin + 1);
                     sFormatStr = sFormatStr.Replace(sFormatOld, GetFormatMoney(sFormatOld));
                 }
@@ -173,6 +173,8 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
         {
             sUrl = sUrl.Replace("#", "");
             int iIndex = sUrl.IndexOf(sParam + "=");
+            while (iIndex > 0 && sUrl[iIndex - 1] != '?' && sUrl[iIndex - 1] != '&')
+                iIndex = sUrl.IndexOf(sParam + "=", iIndex + 1);
             if (iIndex < 0) return null;
             int iNextIndex = sUrl.IndexOf("&", iIndex);
 
