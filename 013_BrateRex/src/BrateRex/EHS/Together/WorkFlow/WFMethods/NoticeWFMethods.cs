@@ -293,7 +293,8 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
                     {
                         // RE_SU_ST ties the raiser to a supplier; only raisers with a supplier go
                         // on to the contractor-project lookup.
-                        string strRE_SU_ST = BrateRex.Qx.ERP.Helper.SC<C_USER_Service>.I.GetOne(p => p.US_CODE == checkQuestion.SC_RAISE).RE_SU_ST;//上下次用户的归属供应商
+                        C_USER raiser = BrateRex.Qx.ERP.Helper.SC<C_USER_Service>.I.GetOne(p => p.US_CODE == checkQuestion.SC_RAISE);
+                        string strRE_SU_ST = raiser != null ? raiser.RE_SU_ST : null;//上下次用户的归属供应商
                         if (!string.IsNullOrEmpty(strRE_SU_ST))
                         {
                           
