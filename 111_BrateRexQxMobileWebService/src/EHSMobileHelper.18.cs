@@ -71,6 +71,9 @@ namespace BrateRex.Qx.Mobile.WebService
                                 if (addrowcount > 0)
                                 {
                                     List<string> lstEndNode = Helper.OP_LDIC_Node(strOtherEntityID, CompanyID);
+                                    // Each bill starts from the persons the client sent.
+                                    string billPersonIDs = wfInfo.NextPersonIDs;
+                                    string billPersonNames = wfInfo.NextPersonNames;
                                     if (lstEndNode.Count > 0) //需重置下一步处理人
                                     {
                                         // Node ids are kept as strings in the list, so nextNodeID
@@ -96,11 +99,11 @@ namespace BrateRex.Qx.Mobile.WebService
                                                     strNextPersonNames += "," + ket.Text;
                                                 }
                                             }
-                                            // This writes back to the shared wfInfo, so the names
-                                            // stay set for later linked bills and commit rows.
+                                            // Only this bill takes them; wfInfo keeps the client's
+                                            // persons for later linked bills and commit rows.
                                             // They also feed NextPersons in busInfo.
-                                            this.wfInfo.NextPersonIDs = strNextPersonIDs;
-                                            this.wfInfo.NextPersonNames = strNextPersonNames;
+                                            billPersonIDs = strNextPersonIDs;
+                                            billPersonNames = strNextPersonNames;
                                         }
                                     }
                                     IWFHandler wfhandler = WFCreateHandler.CreateHandler(strOtherEntityID);
@@ -112,7 +115,7 @@ namespace BrateRex.Qx.Mobile.WebService
                                         NextNodes = nextNodeID + "",
                                         UserID = this.wfInfo.PersonID,
                                         UserName = this.wfInfo.PersonName,
-                                        NextPersons = wfInfo.NextPersonIDs
+                                        NextPersons = billPersonIDs
                                     };
                                     string rtn = wfhandler.HandleBusiness(busInfo, true);
 
@@ -123,13 +126,12 @@ namespace BrateRex.Qx.Mobile.WebService
                                     {
                                         string PersonIDs = "";
                                         string Personames = "";
-                                        // When this returns true, the next approvers are taken
-                                        // from wfInfo as they stand. That may be the list set
-                                        // above or the one the client sent.
+                                        // When this returns true, the next approvers are this
+                                        // bill's: the list set above or the one the client sent.
                                         if (Helper.OP_WFLD_User(wfInfo.CompanyID))
                                         {
-                                            PersonIDs = wfInfo.NextPersonIDs;
-                                            Personames = wfInfo.NextPersonNames;
+                                            PersonIDs = billPersonIDs;
+                                            Personames = billPersonNames;
                                         }
                                         else
                                         {

@@ -33,8 +33,7 @@ using T_ACCOUNT_Service = BrateRex.Qx.Public.Organization.T_ACCOUNT_Service;
 public class WorkFlowTask
 {
     /// <summary>
-    /// Shared approval context for both steps. LinkageCommit writes back to ApproveType,
-    /// NextPersonIDs and NextPersonNames on it.
+    /// Shared approval context for both steps. LinkageCommit writes back to ApproveType on it.
     /// </summary>
     CheckNeedInfo wfInfo;
 
@@ -77,8 +76,7 @@ public class WorkFlowTask
     public void StartWorkFlowTask()
     {
         // Runs in order here: the linkage pass completes before the Maximo push starts. This means
-        // ApproveToMaximo sees the ApproveType and NextPersonIDs values that LinkageCommit left on
-        // wfInfo.
+        // ApproveToMaximo sees the ApproveType value that LinkageCommit left on wfInfo.
         LinkageCommit();
         // Risk assessments and isolation certificates are never pushed to Maximo. The push is also
         // skipped entirely unless the request came from the Maximo view.
@@ -88,7 +86,7 @@ public class WorkFlowTask
     /// <summary>
     /// Runs the same two steps as StartWorkFlowTask, but each on its own background thread, so they
     /// run at the same time with no join. They share wfInfo, and LinkageCommit changes ApproveType
-    /// and NextPersonIDs on it, so what ApproveToMaximo sends depends on timing.
+    /// on it, so what ApproveToMaximo sends depends on timing.
     /// </summary>
     public void StartWorkFlowTaskThread()
     {
@@ -311,6 +309,8 @@ public class WorkFlowTask
                             if (addCount > 0)
                             {
                                 List<string> nodeLst = Helper.OP_LDIC_Node(strOtherEntityID, strCompanyID);
+                                string billPersonIDs = wfInfo.NextPersonIDs;
+                                string billPersonNames = wfInfo.NextPersonNames;
                                 // The approvers are recomputed only when the target node is in the
                                 // configured list for this entity and company. Otherwise the main
                                 // document's approvers are passed on unchanged.
@@ -334,11 +334,10 @@ public class WorkFlowTask
                                             sNextPersonNames = sNextPersonNames + "," + item2.Text;
                                         }
                                     }
-                                    // Overwrites the shared wfInfo, so later linked bills and a
-                                    // concurrent Maximo push see these approvers instead of the
-                                    // original ones.
-                                    wfInfo.NextPersonIDs = sNextPersonIDs;
-                                    wfInfo.NextPersonNames = sNextPersonNames;
+                                    // Only this bill takes them; wfInfo keeps the original ones
+                                    // for later linked bills and the Maximo push.
+                                    billPersonIDs = sNextPersonIDs;
+                                    billPersonNames = sNextPersonNames;
                                 }
                                     #region 执行后逻辑
                                     IWFHandler DR_handler = WFCreateHandler.CreateHandler(strOtherEntityID);
@@ -350,7 +349,7 @@ public class WorkFlowTask
                                             NextNodes = otherNextNodeID.ToString(),
                                             UserID = wfInfo.PersonID,
                                             UserName = wfInfo.PersonName,
-                                            NextPersons = wfInfo.NextPersonIDs
+                                            NextPersons = billPersonIDs
                                           };
                                     // The "after" handling runs before the automatic approval. An
                                     // empty return means go ahead, and any text is treated as an
@@ -360,13 +359,13 @@ public class WorkFlowTask
                                     {
                                         string sNextPersonIDs2 = "";
                                         string sNextPersonNames2 = "";
-                                        // When this company setting is on, the approvers already
-                                        // stored on wfInfo are reused. When it is off, they are
-                                        // looked up again for the linked bill.
+                                        // When this company setting is on, this bill's approvers
+                                        // above are reused. When it is off, they are looked up
+                                        // again for the linked bill.
                                         if (Helper.OP_WFLD_User(wfInfo.CompanyID))
                                         {
-                                            sNextPersonIDs2 = wfInfo.NextPersonIDs;
-                                            sNextPersonNames2 = wfInfo.NextPersonNames;
+                                            sNextPersonIDs2 = billPersonIDs;
+                                            sNextPersonNames2 = billPersonNames;
                                         }
                                         else
                                         {

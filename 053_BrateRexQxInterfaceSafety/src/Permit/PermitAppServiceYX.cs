@@ -1331,6 +1331,8 @@ namespace BrateRex.Qx.Interface.Safety.Permit
                                 {
                                     //所有站点需增加审批
                                     List<string> ldList = Together.Helper.OP_LDIC_Node(strOtherEntityID, strCompanyID);
+                                    string billPersonIDs = wfInfo.NextPersonIDs;
+                                    string billPersonNames = wfInfo.NextPersonNames;
 
                                     if (ldList.Count > 0 && ldList.Contains(NextNodeID + "") == true)
                                     {
@@ -1352,8 +1354,8 @@ namespace BrateRex.Qx.Interface.Safety.Permit
                                             }
                                         }
 
-                                        wfInfo.NextPersonIDs = wfuser;
-                                        wfInfo.NextPersonNames = wfusername;
+                                        billPersonIDs = wfuser;
+                                        billPersonNames = wfusername;
                                     }
 
                                     //修改业务表状态
@@ -1366,7 +1368,7 @@ namespace BrateRex.Qx.Interface.Safety.Permit
                                         NextNodes = NextNodeID + "",
                                         UserID = wfInfo.PersonID,
                                         UserName = wfInfo.PersonName,
-                                        NextPersons = wfInfo.NextPersonIDs
+                                        NextPersons = billPersonIDs
                                     };
                                     //修改业务表状态
                                     string wfResult = wfHandler.HandleBusiness(bInfo, true);
@@ -1377,8 +1379,8 @@ namespace BrateRex.Qx.Interface.Safety.Permit
 
                                         if (Together.Helper.OP_WFLD_User(wfInfo.CompanyID) == true)
                                         {
-                                            wfuser = wfInfo.NextPersonIDs;
-                                            wfusername = wfInfo.NextPersonNames;
+                                            wfuser = billPersonIDs;
+                                            wfusername = billPersonNames;
                                         }
                                         else
                                         {
