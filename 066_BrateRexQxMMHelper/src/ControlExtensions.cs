@@ -425,11 +425,10 @@ namespace BrateRex.Qx.MM.Helper
                 var lang = page.Request.Cookies["CultureResource"] == null ? "zh-cn" : page.Request.Cookies["CultureResource"].Value;
 
                 List<LIST_COL_SET> o = lcs.GetList(c => c.ENTITY == entity && (c.COL_LANG + "").ToLower() == lang && c.COMPANY_ID == companyId).OrderBy(c => c.COL_ORDER).ToList();
-                // With no settings for the language, the settings for every language are used
-                // instead.
+                // With no settings for the language, the "zh-cn" settings are used instead.
                 if (o.Count == 0)
                 {
-                    o = lcs.GetList(c => c.ENTITY == entity && c.COMPANY_ID == companyId).OrderBy(c => c.COL_ORDER).ToList();
+                    o = lcs.GetList(c => c.ENTITY == entity && (c.COL_LANG + "").ToLower() == "zh-cn" && c.COMPANY_ID == companyId).OrderBy(c => c.COL_ORDER).ToList();
                 }
                 grid.AllowSorting = false;//排序标志
                 foreach (var item in o)
