@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq.Expressions;
 
 namespace BrateRex.Qx.MM.Helper
@@ -62,12 +63,27 @@ namespace BrateRex.Qx.MM.Helper
                 return Visit(expr);
             }
 
+            private readonly HashSet<ParameterExpression> _nestedParameters = new HashSet<ParameterExpression>();
+
+            protected override Expression VisitLambda<TDelegate>(Expression<TDelegate> node)
+            {
+                foreach (var p in node.Parameters)
+                {
+                    _nestedParameters.Add(p);
+                }
+                return base.VisitLambda(node);
+            }
+
             /// <summary>
-            /// Every parameter in the tree is replaced, so these helpers suit single-parameter
-            /// predicates only.
+            /// Every parameter in the tree is replaced, except parameters declared by nested
+            /// lambdas, so these helpers suit single-parameter predicates only.
             /// </summary>
             protected override Expression VisitParameter(ParameterExpression expr)
             {
+                if (_nestedParameters.Contains(expr))
+                {
+                    return expr;
+                }
                 return this.ParameterExpression;
             }
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq.Expressions;
 
 namespace BrateRex.Qx.TM.Service
@@ -47,8 +48,8 @@ namespace BrateRex.Qx.TM.Service
         {
             ParameterExpression p = Expression.Parameter(typeof(T), "o");
 
-            // Every parameter found in either body is swapped for p, so the inputs must be
-            // single-parameter lambdas.
+            // Every parameter found in either body, except those declared by nested lambdas, is
+            // swapped for p, so the inputs must be single-parameter lambdas.
             ParameterReplacer replace = new ParameterReplacer(p);
 
             var left = replace.Replace(one.Body);
@@ -87,7 +88,8 @@ namespace BrateRex.Qx.TM.Service
         }
 
         /// <summary>
-        /// Replaces every ParameterExpression it visits with the one given, whatever its name.
+        /// Replaces every ParameterExpression it visits with the one given, whatever its name,
+        /// except the parameters declared by nested lambdas.
         /// </summary>
         internal class ParameterReplacer : ExpressionVisitor
         {
@@ -104,8 +106,23 @@ namespace BrateRex.Qx.TM.Service
                 return this.Visit(expr);
             }
 
+            private readonly HashSet<ParameterExpression> _nestedParameters = new HashSet<ParameterExpression>();
+
+            protected override Expression VisitLambda<TDelegate>(Expression<TDelegate> node)
+            {
+                foreach (var p in node.Parameters)
+                {
+                    _nestedParameters.Add(p);
+                }
+                return base.VisitLambda(node);
+            }
+
             protected override Expression VisitParameter(ParameterExpression expr)
             {
+                if (_nestedParameters.Contains(expr))
+                {
+                    return expr;
+                }
                 return this.ParameterExpression;
             }
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Web;
@@ -18,7 +19,7 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
         {
             var invokedExpr = Expression.Invoke(expression2,
                 expression1.Parameters.Cast<Expression>());
-            return Expression.Lambda<Func<T, bool>>(Expression.And(expression1.Body, invokedExpr),
+            return Expression.Lambda<Func<T, bool>>(Expression.AndAlso(expression1.Body, invokedExpr),
                 expression1.Parameters);
         }
 
@@ -61,8 +62,23 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
                 return Visit(expr);
             }
 
+            private readonly HashSet<ParameterExpression> _nestedParameters = new HashSet<ParameterExpression>();
+
+            protected override Expression VisitLambda<TDelegate>(Expression<TDelegate> node)
+            {
+                foreach (var p in node.Parameters)
+                {
+                    _nestedParameters.Add(p);
+                }
+                return base.VisitLambda(node);
+            }
+
             protected override Expression VisitParameter(ParameterExpression expr)
             {
+                if (_nestedParameters.Contains(expr))
+                {
+                    return expr;
+                }
                 return this.ParameterExpression;
             }
         }
