@@ -6,7 +6,7 @@ namespace BrateRex.Qx.MM.Helper
     public static class WebExtensions
     {
         /// <summary>
-        /// The computed value is cached with no expiry; a null result is never found, so func runs
+        /// The computed value is cached with no expiry; a null result is not cached, so func runs
         /// again each time. Two callers may both compute on a miss.
         /// </summary>
         public static T Get<T>(this Cache cache, string key, Func<T> func)
@@ -15,7 +15,8 @@ namespace BrateRex.Qx.MM.Helper
             if (result != null) return (T)result;
 
             T cacheValue = func();
-            cache[key] = cacheValue;
+            if (cacheValue != null)
+                cache[key] = cacheValue;
 
             return cacheValue;
         }

@@ -16,7 +16,8 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
             var cachedResult = cache.Get(key);
             if (cachedResult != null) return (T)cachedResult;
             var result = func();
-            cache[key] = result;
+            if (result != null)
+                cache[key] = result;
             return result;
         }
     }
