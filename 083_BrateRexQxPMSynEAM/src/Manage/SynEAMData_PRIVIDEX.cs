@@ -1355,7 +1355,7 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
         public DateTime StringToDate(String strValue)
         {
             strValue = strValue.Trim();
-            DateTime dt = (DateTime)SqlDateTime.Null;
+            DateTime dt = DateTime.MinValue;
             return strValue == "" ? dt : DateTime.Parse(strValue);
         }
         /// <summary>

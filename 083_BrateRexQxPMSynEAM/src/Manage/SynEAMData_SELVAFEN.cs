@@ -322,9 +322,9 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
         public DateTime StringToDate(string strValue)
         {
             strValue = strValue.Trim();
-            // For an empty string this returns the DateTime equivalent of SqlDateTime.Null. A
+            // For an empty string this returns DateTime.MinValue. A
             // non-empty string that is not a date throws, and the caller catches it.
-            DateTime returnValue = (DateTime)SqlDateTime.Null;
+            DateTime returnValue = DateTime.MinValue;
             return strValue == "" ? returnValue : DateTime.Parse(strValue);
         }
 

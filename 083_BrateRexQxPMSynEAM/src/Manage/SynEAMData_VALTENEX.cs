@@ -215,7 +215,7 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
         public DateTime StringToDate(string strValue)
         {
             strValue = strValue.Trim();
-            DateTime DdtValue = (System.DateTime)SqlDateTime.Null;
+            DateTime DdtValue = DateTime.MinValue;
             return (strValue == "") ? DdtValue : DateTime.Parse(strValue);
         }
 
