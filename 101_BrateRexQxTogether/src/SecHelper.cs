@@ -46,6 +46,10 @@ namespace BrateRex.Qx.Together
                         // underscore lets module names contain underscores, e.g. "PE_PERMIT_READ"
                         // gives "PE_PERMIT" and "READ".
                         var barIndex = sec.LastIndexOf('_');
+                        if (barIndex < 0)
+                        {
+                            continue;
+                        }
                         var objectName = sec.Substring(0, barIndex);
                         var permission = sec.Substring(barIndex + 1);
 

@@ -309,8 +309,12 @@ namespace BrateRex.Qx.Security.MaximoDAL
             {
                 string fullObjectName = dt.Rows[i]["optionname"].ToString();
                 // Splits at the last underscore, so "WO_ORDER_READ" gives object "WO_ORDER" and
-                // right "READ". A name with no underscore gives -1, and Substring(0, -1) throws.
+                // right "READ". A name with no underscore is skipped.
                 int dotPos = fullObjectName.LastIndexOf('_');
+                if (dotPos < 0)
+                {
+                    continue;
+                }
                 string objectName = fullObjectName.Substring(0, dotPos);
                 string permission = fullObjectName.Substring(dotPos + 1);
 
