@@ -89,6 +89,8 @@ namespace BrateRex.Qx.Together
             bool IsP = true;
             // If either ID is missing, the check passes instead of failing.
             if(string.IsNullOrEmpty(strNewTY_ID)||string.IsNullOrEmpty(strOldTY_ID))return IsP;
+            // GetSameTypeWithID leaves the new code itself out, so an identical code is the same type.
+            if (strNewTY_ID == strOldTY_ID) return IsP;
 
             IList<LU_SD_TY> listData = GetSameTypeWithID(strNewTY_ID, strCompanyID);
             // A null list, meaning the new type is unknown, also passes. The check fails only when
