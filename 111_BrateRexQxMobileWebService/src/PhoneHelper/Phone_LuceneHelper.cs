@@ -58,9 +58,10 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             {
                 // The index is opened read-only with no lock, so searches do not block or wait on
                 // each other.
-                FSDirectory directory = FSDirectory.Open(new System.IO.DirectoryInfo(path), new NoLockFactory());
-                IndexReader reader = IndexReader.Open(directory, true);
-                Lucene.Net.Search.IndexSearcher searcher = new Lucene.Net.Search.IndexSearcher(reader);
+                using (FSDirectory directory = FSDirectory.Open(new System.IO.DirectoryInfo(path), new NoLockFactory()))
+                using (IndexReader reader = IndexReader.Open(directory, true))
+                using (Lucene.Net.Search.IndexSearcher searcher = new Lucene.Net.Search.IndexSearcher(reader))
+                {
                 QueryParser parser = new QueryParser(Lucene.Net.Util.Version.LUCENE_30, "text", new Lucene.Net.Analysis.PanGu.PanGuAnalyzer());
                 Query query = parser.Parse(_condition);
                 // At most 500 hits are fetched, so pages beyond that cap come back empty even when
@@ -99,6 +100,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                 // The page is taken in score order first and then re-sorted by id, so relevance
                 // order within the page is lost.
                 return results.OrderByDescending(o => o.id).ToList();
+                }
             }
             else
             {
