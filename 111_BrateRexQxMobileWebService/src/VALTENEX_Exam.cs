@@ -433,7 +433,7 @@ namespace BrateRex.Qx.Mobile.WebService
             foreach (var _LK_EX_USER in alLK_EX_USER)
             {
                 var alUserUSAN = alLK_EX_USAN.Where(p => p.US_AN_ID == _LK_EX_USER.EX_US_ID).ToList();
-                _LK_EX_USER.EX_US_SCORE = alUserUSAN.Sum(p => p.US_AN_SCORE);
+                _LK_EX_USER.EX_US_SCORE = alUserUSAN.GroupBy(p => p.US_AN_VER).Select(g => g.Sum(o => o.US_AN_SCORE)).Max() ?? 0;
                 _LK_EX_USER.EX_US_STATUS = _C_EXAM.EX_STATUS == 5 ? 1 : 0;
                 if (_LK_EX_USER.EX_US_END != null && _LK_EX_USER.EX_US_REAL == null)
                 {
