@@ -817,12 +817,12 @@ namespace BrateRex.Qx.Safety.WorkFlow.WFMethods
                     return strReInfo;
                 }
                 //取出关联的工作票
-                LK_WK_SA objLK = SC<LK_WK_SA_Service>.I.GetOne(a => a.WK_SA_WN_P == BusinessID && a.WK_SA_PM != null);
+                var objLK = SC<LK_WK_SA_Service>.I.GetList(a => a.WK_SA_WN_P == BusinessID && a.DELETEFLAG == 0 && a.WK_SA_PM != null).Select(o => o.WK_SA_PM);
                 if (objLK != null)
                 {
                     var PE_List = BrateRex.Qx.Together.Helper.PE_Check_FZ_ST(strCompanyID, "WK_PEAllToEndStatue");
                     // The permit lookup here is not limited by company, unlike WK_Check_PeApp.
-                    SA_WO_SD objSD = SC<SA_WO_SD_Service>.I.GetOne(o => o.WO_SD_NO_P == objLK.WK_SA_PM
+                    SA_WO_SD objSD = SC<SA_WO_SD_Service>.I.GetOne(o => objLK.Contains(o.WO_SD_NO_P)
                                                                         && !PE_List.Contains(o.WO_SD_ST_NO.ToString()));
                     if (objSD != null)
                     {
