@@ -149,6 +149,22 @@ namespace BrateRex.Tests
             Assert.Equal(22, plans.GetOne(p => p.TA_PM_NO_P == plan).TA_PM_ST_NO);
         }
 
+        // Ending a work order: every permit still linked to it must be ended (the company's
+        // WK_PEAllToEndStatue states), not only the first link found.
+        [Fact]
+        public void WorkEndIsRefusedWhileAnyLinkedPermitIsStillOpen()
+        {
+            string company = NewKey("E"), bill = NewKey("WK"), done = NewKey("WK"), ended = NewKey("PE"), open = NewKey("PE");
+            int n = new Random().Next(1000000, 2000000000);
+            Sql("INSERT INTO t_optionscentral (STROPTION, STRVALUE, COMPANYID) VALUES ('WK_PEAllToEndStatue', '8,9', @p0)", company);
+            Sql("INSERT INTO sa_wo_sd (WO_SD_NO_P, WO_SD_ST_NO, COMPANY_ID) VALUES (@p0, 9, @p2), (@p1, 2, @p2)", ended, open, company);
+            Sql("INSERT INTO lk_wk_sa (WK_SA_CO, WK_SA_WN_P, WK_SA_PM, DELETEFLAG) VALUES (@p0, @p1, @p2, 0), (@p0 + 1, @p1, @p3, 0), (@p0 + 2, @p4, @p2, 0)", n, bill, ended, open, done);
+            var methods = new WorkOrderWFMethods();
+
+            Assert.Equal("校验关联的工作票必须为工作结束或工作终结状态。", methods.WK_Check_PEEnd(bill, company));
+            Assert.Equal("", methods.WK_Check_PEEnd(done, company));
+        }
+
         [Fact]
         public void FinishedWorkOrderMovesItsPlansNextDueDateByThePlansCycle()
         {
