@@ -19,5 +19,22 @@ namespace BrateRex.Tests
             type.GetMethod("Application_Start", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(app, new object[] { app, EventArgs.Empty });
         }
+
+        // The start's module step (Global's DynamicLoadingGlobal) passes over an enabled module row
+        // that names a class but no assembly or method, instead of stopping the start.
+        [Fact]
+        public void TheStartPassesOverAModuleRowThatNamesNoAssembly()
+        {
+            string id = "M" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            Site.Sql("INSERT INTO t_module (MODULE_ID, MODULE_NAME, MODULE_ENABLED, MODULE_CLASS) VALUES (@p0, @p0, 1, 'BrateRex.Qx.Workflow.web.LoadingGlobal')", id);
+            try
+            {
+                new BrateRex.Qx.ERP.Helper.DynamicLoadingGlobal().AppStart(Path.GetDirectoryName(Site.Path("web.config")));
+            }
+            finally
+            {
+                Site.Sql("DELETE FROM t_module WHERE MODULE_ID = @p0", id);
+            }
+        }
     }
 }
