@@ -195,6 +195,40 @@ namespace BrateRex.Tests
             }
         }
 
+        // 013's ReflectionHelper method named in OA_Assembly, run on the link 开始 (1) -> 审核 (2) of a
+        // new flow of the form for the company; the step's answer.
+        static string ApproveThroughReflectionHook(string form, string hook, string bill, string company)
+        {
+            string flow = Site.Flow(form, company);
+            Site.Sql("INSERT INTO t_gn_sc (GN_SC_EN, GN_SC_FL, GN_SC_FR, GN_SC_TO, GN_SC_IN_VA, GN_SC_BT_VA) VALUES (@p0, @p1, 1, 2, @p2, '1')", form, flow, hook);
+            Site.Sql("INSERT IGNORE INTO oa_assembly (GN_SC_BT_VA, ASSEMBLY, CLASSNAME, MODULEID, PARAMETERS) VALUES (@p0, 'BrateRex.Qx.Safety.Web.dll', 'BrateRex.EHS.Together.ReflectionHelper', 'VSM', 'EntityID,DataField,CompanyID,BusinessID,Account')", hook);
+            Assert.True(new WorkFlowPublic().StartNewWorkFlow(form, flow, bill, company, "zhangsan", "zhangsan", DateTime.Now, "", "zhangsan", "zhangsan"));
+            return new WorkFlowSrv().ApproveAndRejectModle("zhangsan", "张三", "lisi", "李四", form, "2", bill, company, "请审批", 1, "");
+        }
+
+        [Fact]
+        public void TransitionHookComputeRateStoresAFirstViolationsOwnScoreAsTheCumulativeDeduction()
+        {
+            // ReflectionHelper.ComputeRate on a contractor's first violation on a project: its own
+            // score is the contractor's cumulative deduction there
+            string company = "VC" + Guid.NewGuid().ToString("N").Substring(0, 8), bill = NewBill();
+            Site.Sql("INSERT INTO c_violation (VI_NO, VI_COMPANY, VI_SUCODE, VI_PROJECT, VI_RAISEDATE, VI_ACSCORE, DELETEFLAG) VALUES (@p0, @p1, 'SU1', @p0, NOW(), 4, 0)", bill, company);
+            Assert.Equal("true", ApproveThroughReflectionHook("MT_Violation", "ComputeRate", bill, company));
+            Assert.Equal(4.0, Site.Sql("SELECT VI_SUMMINUS FROM c_violation WHERE VI_NO = @p0", bill) as double?);
+        }
+
+        [Fact]
+        public void TransitionHookBackToVenderMarksAnAuthorisationWithNoPassedRowsSentBack()
+        {
+            // ReflectionHelper.BackToVender on a work-leader authorisation none of whose rows had
+            // passed: it is marked as sent back and its approval is cleared
+            string company = "AU" + Guid.NewGuid().ToString("N").Substring(0, 8), bill = NewBill();
+            Site.Sql("INSERT INTO c_application (AP_NO, AP_TYPE, AP_COMPANY, DELETEFLAG, AP_IFRES, AP_PASSUSER, AP_PASSDATE) VALUES (@p0, 4, @p1, 0, 0, 'lisi', NOW())", bill, company);
+            Assert.Equal("true", ApproveThroughReflectionHook("VSM_PE_Authorized", "BackToVender", bill, company));
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT AP_IFRES FROM c_application WHERE AP_NO = @p0", bill)));
+            Assert.Equal(DBNull.Value, Site.Sql("SELECT AP_PASSUSER FROM c_application WHERE AP_NO = @p0", bill));
+        }
+
         [Fact]
         public void DiyFormListOfAModuleHoldsItsFormsInUse()
         {
