@@ -226,6 +226,21 @@ namespace BrateRex.Tests
             Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM c_project WHERE BID_ID = @p0", tender)));
         }
 
+        // The job: a project pushed again with a changed order and amount is stored with them.
+        [Fact]
+        public void AxWebServiceStoresTheChangesOfAProjectPushedAgain()
+        {
+            string company = NewKey("A"), tender = NewKey("TE"), prefix = NewKey("XM");
+            Sql("INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, NUMBERFORMAT, LASTCHANGED) VALUES ('Q_Root_C_PROJECT', @p0, 7, @p1, '', '0000', NOW())", company, prefix);
+            string user = ConfigurationManager.AppSettings["SynUser"], pwd = ConfigurationManager.AppSettings["SynPwd"];
+            Func<string, int, object> request = (po, amount) => new { datatype = "C_PROJECT", company, count = 1, data = new[] { new { index = 1, PR_TEID = tender, PR_NAME = "输煤栈桥防腐", PR_POID = po, PR_AMOUNT = amount } } };
+
+            Assert.Equal("sucess", (string)Push(user, pwd, request("PO1", 120000))["data"][0]["status"]);
+            Assert.Equal("sucess", (string)Push(user, pwd, request("PO2", 150000))["data"][0]["status"]);
+            Assert.Equal("PO2", Sql("SELECT PROJECT_REF_ID FROM c_project WHERE BID_ID = @p0", tender));
+            Assert.Equal(150000m, Convert.ToDecimal(Sql("SELECT BUDGET_COUNT FROM c_project WHERE BID_ID = @p0", tender)));
+        }
+
         // A request of a site whose root folder is the test's temp folder.
         class SiteRequest : System.Web.Hosting.SimpleWorkerRequest
         {
@@ -291,6 +306,45 @@ namespace BrateRex.Tests
             Assert.Equal(2, desk.VirtualItemCount);
             Assert.Equal(new[] { bill, bill + "H" }, desk.ListBean.Select(o => o.编号));
             Assert.Equal("互查计分", desk.ListBean[0].工作内容全);
+        }
+
+        // The PM handler (013's factory): a plan sent back takes the node it is sent back to, a
+        // stopped one the cancel state 22 while the company names none.
+        [Fact]
+        public void PmHandlerSetsThePlansStatusOnSendBackAndStop()
+        {
+            string company = NewKey("P"), plan = NewKey("PM");
+            var plans = new CM_TA_PM_Service();
+            plans.Add(new CM_TA_PM { TA_PM_NO_P = plan, COMPANYID = company, TA_PM_ST_NO = 3, DELETEFLAG = 0 }, true);
+            LoginInfo.CompanyCode = company;
+            IWFHandler handler = BrateRex.EHS.Together.EHSWFCreateHandler.CreateHandler("PE_PM");
+
+            Assert.Equal("", handler.HandleBack(new BackInfo { BusinessId = plan, CurNodeId = 1 }));
+            Assert.Equal(1, plans.GetOne(p => p.TA_PM_NO_P == plan).TA_PM_ST_NO);
+            Assert.Equal("", handler.HandleStop(new StopInfo { BusinessId = plan, CurNodeId = 1 }));
+            Assert.Equal(22, plans.GetOne(p => p.TA_PM_NO_P == plan).TA_PM_ST_NO);
+        }
+
+        // A warning with its people: each person is linked to it, one without a birthday with no
+        // age, and the warning's flow is started.
+        [Fact]
+        public void WarningLinksItsPeopleThoughOneHasNoBirthday()
+        {
+            string company = NewKey("W").Substring(0, 10), prefix = NewKey("A").Substring(0, 8);
+            string first = NewKey("U"), second = NewKey("U");
+            string flow = Site.Flow("VSM_Warn", company);
+            Sql("INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, NUMBERFORMAT, LASTCHANGED) VALUES ('Q_Root_VSM_Warn', @p0, 1, @p1, '', '0000', NOW())", company, prefix);
+            var people = new[]
+            {
+                new BrateRex.EHS.Domain.LK_CO_US { C_USER = new BrateRex.Qx.Public.Organization.C_USER { US_CODE = first, US_NAME = "张三" } },
+                new BrateRex.EHS.Domain.LK_CO_US { C_USER = new BrateRex.Qx.Public.Organization.C_USER { US_CODE = second, US_NAME = "李四", BIRTHDAY = DateTime.Today.AddYears(-40) } },
+            };
+
+            Assert.Equal("", BrateRex.EHS.Together.EHSHelper.AddC_WARN(1, "违章提醒", "未系安全带", null, null, null, "zhangsan", null, company, people));
+            string warn = (string)Sql("SELECT WA_CODE FROM c_warn WHERE WA_COMPANY = @p0", company);
+            Assert.Equal(DBNull.Value, Sql("SELECT WA_US_AGE FROM lk_wa_us WHERE WA_US_NO = @p0 AND WA_US_ID = @p1", warn, first));
+            Assert.Equal(40, Convert.ToInt32(Sql("SELECT WA_US_AGE FROM lk_wa_us WHERE WA_US_NO = @p0 AND WA_US_ID = @p1", warn, second)));
+            Assert.Equal(flow, Sql("SELECT FLOWID FROM oa_addworkflow WHERE FORMID = 'VSM_Warn' AND AD_BI_NO = @p0", warn));
         }
     }
 }
