@@ -32,23 +32,7 @@ namespace BrateRex.Qx.FI.OpenAccess
         {
             var con = this.GetDBContext();
             // This returns the first value of the query result as the row count.
-            using (var cmd = con.Connection.CreateCommand())
-            {
-                cmd.CommandText = commandText;
-                cmd.CommandType = CommandType.Text;
-                if (parameterss != null)
-                {
-                    cmd.Parameters.AddRange(parameterss);
-                }
-                try
-                {
-                    return Convert.ToInt32(cmd.ExecuteScalar());
-                }
-                finally
-                {
-                    cmd.Parameters.Clear();
-                }
-            }
+            return con.ExecuteScalar<int>(commandText, parameterss);
         }
 
         public virtual IList<T> GetListBySql(string strSql)

@@ -65,7 +65,7 @@ namespace BrateRex.EHS.Together
             EHSHelper.AddLK_SU_LOG(SuCode, "SU", "公司", CompanyID, "日常", CompanyID, SuCode, Status, sContent, AccountID);
             EHSHelper.AddLOG("C_HUIHEI", CompanyID, SuCode, "承包商" + (Status == 98 ? "灰名单" : "黑名单"), sContent, 0, 0);
             //如果承包商在某一个板块（或本公司）同时有3个[灰名单]或2个[黑名单]，则自动被列入该业务板块[黑名单]；如果承包商在某一个板块（或本公司）同时有2个[灰名单]或1个[黑名单]，则自动被列入该业务板块[灰名单]；
-            var rows = Y == null ? SC<V_LK_CO_SU_Service>.I.GetList(p => false, null, 10) : SC<V_LK_CO_SU_Service>.I.GetList(p => p.CO_SU_CODE == SuCode && p.SU_TYPE == Y.SU_TYPE, null, 10);
+            var rows = Y == null ? new V_LK_CO_SU[0] : SC<V_LK_CO_SU_Service>.I.GetList(p => p.CO_SU_CODE == SuCode && p.SU_TYPE == Y.SU_TYPE, null, 10);
             int iH = rows.Count(p => p.CO_SU_STATUS == 98);//作业单位备注列表中有[灰名单]N次
             int iB = rows.Count(p => p.CO_SU_STATUS == 99);//作业单位备注列表中有[黑名单]N次
             var ROW = Y == null ? null : SC<LK_SU_PLATE_Service>.I.GetOne(p => p.SP_CODE == SuCode && p.SP_TYCODE == Y.SU_TYPE);//名单表

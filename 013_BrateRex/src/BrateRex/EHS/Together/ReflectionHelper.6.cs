@@ -100,7 +100,7 @@ namespace BrateRex.EHS.Together
                     {
                         var oldLastPC = BrateRex.Qx.ERP.Helper.SC<LK_AP_US_Service>.I.GetList(p => p.C_APPLICATION.AP_SUCODE == app.AP_SUCODE 
                             && p.AP_US_NO != app.AP_NO && p.C_APPLICATION.AP_COMPANY == app.AP_COMPANY
-                            && p.AP_US_PCNO.Contains("-"), null, int.MaxValue)
+                            && p.AP_US_PCNO.Contains("-"))
                             .OrderByDescending(p => p.AP_US_PCNO.Length).ThenByDescending(p => p.AP_US_PCNO).FirstOrDefault();
                         
                         string sSuCode = app.AP_SUCODE;
