@@ -281,9 +281,9 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
                             sRptNull = sText; 
                             break;
                         case "IRPTFREEZEROW":   //冻结的行数
-                            // Unlike the other numeric items this one has no empty check and no
-                            // handler. An empty or non-numeric value throws out of RptFormLoad.
-                            iRptFreezeRow = Convert.ToInt16(sText); 
+                            // Unlike the other numeric items this one has no handler. An empty
+                            // value gives 0, and a non-numeric value throws out of RptFormLoad.
+                            if (sText != "") iRptFreezeRow = Convert.ToInt16(sText); else iRptFreezeRow = 0; 
                             break;
                         case "SPAGESTYLE":        //报表换页方式WEB翻页PAGE属性翻页SPAN属性翻页
                             sRptPageStyle = sText; 
