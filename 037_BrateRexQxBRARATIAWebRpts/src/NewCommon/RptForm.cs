@@ -295,16 +295,19 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
                             sRptNull = sHtml;
                             break;
                         case "IRPTFREEZEROW":   //报表前面冻结行数
-                            iRptFreezeRow = Convert.ToInt16(sHtml);
+                            if (sHtml != "")
+                                iRptFreezeRow = Convert.ToInt16(sHtml);
                             break;
                         case "SPAGESTYLE":     //报表的分页样式
                             sRptPageStyle = sHtml;
                             break;
                         case "BLWRAP":            //报表中是html 控件，如checkbox,input需要设为false
-                            blWrap = Convert.ToBoolean(sHtml);
+                            if (sHtml != "")
+                                blWrap = Convert.ToBoolean(sHtml);
                             break;
                         case "IBORDERWIDTH":      //报表边框宽度，默认为1
-                            iBorderWidth = Convert.ToInt16(sHtml);
+                            if (sHtml != "")
+                                iBorderWidth = Convert.ToInt16(sHtml);
                             break;
                     }
                 }
