@@ -228,7 +228,7 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
                 string sTmpPrefix = "";
                 string sTmpLastChanged = "";
                 string sTmpCusMask = "";
-                string sToday = DateTime.Now.ToShortDateString();
+                string sToday = DateTime.Now.ToString("yyyy-MM-dd");
                 if (DtRq.Rows.Count > 0)
                 {
                     sTmpNextId = DtRq.Rows[0]["NEXTID"].ToString();
@@ -244,7 +244,7 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
                     {
                         if (dtLastChanged == DateTime.MinValue || dtLastChanged.ToString("yyyy-MM-dd") != DateTime.Now.ToString("yyyy-MM-dd"))
                         {
-                            dtLastChanged = DateTime.Now;
+                            dtLastChanged = DateTime.MinValue;
                             sTmpNextId = "1";
                         }
                     }
@@ -254,7 +254,8 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
                                 + "SET NEXTID = NEXTID+1,"
                                 + "LASTCHANGED = to_date('" + sToday + "','yyyy-mm-dd') ,CM_TIMESTAMP = CM_TIMESTAMP+1 "
                                 + "WHERE ROOTQUERYNAME LIKE '" + sRootQuery + "' "
-                                + "AND FIELDNAME LIKE '" + sFieldName + "'";
+                                + "AND FIELDNAME LIKE '" + sFieldName + "' "
+                                + "AND NEXTID = :NEXTID";
                     }
                     else
                     {
@@ -263,7 +264,8 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
                                 + "SET NEXTID = 2,"
                                 + "LASTCHANGED = to_date('" + sToday + "','yyyy-mm-dd') ,CM_TIMESTAMP = CM_TIMESTAMP+1 "
                                 + "WHERE ROOTQUERYNAME LIKE '" + sRootQuery + "' "
-                                + "AND FIELDNAME LIKE '" + sFieldName + "'";
+                                + "AND FIELDNAME LIKE '" + sFieldName + "' "
+                                + "AND NEXTID = :NEXTID";
                     }
                     if (sTmpCusMask != "")
                     {
@@ -317,7 +319,7 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
                         sRqNo = sTmpPrefix + DateTime.Now.ToString("yyMMdd") + "." + sTmpNextId.PadLeft(4, '0');
                     }
                 }
-                if (ExeSql(sSqlU, ref sErr))
+                if (ExeCounterSql(sSqlU, DtRq.Rows.Count > 0 ? DtRq.Rows[0]["NEXTID"] : DBNull.Value, ref sErr))
                     return sRqNo;
                 else
                     return "";
@@ -325,6 +327,28 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
             catch
             {
                 return "";
+            }
+        }
+        private bool ExeCounterSql(string Sql, object oNextId, ref string sErr)
+        {
+            OracleConnection objConn = new OracleConnection(OraConnString);
+            try
+            {
+                objConn.Open();
+                OracleCommand objCmd = new OracleCommand(Sql, objConn);
+                objCmd.Parameters.Add(new OracleParameter("NEXTID", oNextId));
+                if (objCmd.ExecuteNonQuery() > 0) return true;
+                sErr = "Counter was changed by another request, please try again.";
+                return false;
+            }
+            catch (Exception Err)
+            {
+                sErr = Err.Message;
+                return false;
+            }
+            finally
+            {
+                if (objConn.State == ConnectionState.Open) objConn.Close();
             }
         }
         public string GetNewRqNo(string sRootQuery, string sFieldName, ref string sErr)
