@@ -109,7 +109,7 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
         /// <param name="Sql"></param>
         /// <param name="sErr"></param>
         /// <returns></returns>
-        public bool ExeSql(string Sql, ref string sErr)
+        public bool ExeSql(string Sql, ref string sErr, params SqlParameter[] prams)
         {
             SqlConnection objConn = new SqlConnection(this.SqlConnString);
             SqlTransaction myTrans = null;
@@ -124,6 +124,7 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
                 objCmd.Transaction = myTrans;
 
                 objCmd.CommandText = Sql;
+                objCmd.Parameters.AddRange(prams);
                 objCmd.ExecuteNonQuery();
                 myTrans.Commit();
 
@@ -238,7 +239,7 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
         {
             try
             {
-                string sSql = "SELECT PREFIX,NEXTID,LASTCHANGED FROM T_COUNTERTABLE WHERE ROOTQUERYNAME LIKE '" + SqlValue(sRootQuery) + "' AND FIELDNAME LIKE '" + SqlValue(sFieldName) + "'";
+                string sSql = "SELECT PREFIX,NEXTID,LASTCHANGED,CM_TIMESTAMP FROM T_COUNTERTABLE WHERE ROOTQUERYNAME LIKE '" + SqlValue(sRootQuery) + "' AND FIELDNAME LIKE '" + SqlValue(sFieldName) + "'";
                 DataTable dt = GetDataTable(sSql, ref sErr);
                 if (sErr != "") return "";
                 string sUpd = "";
@@ -261,9 +262,10 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
                         sNextID = "1";
                         sUpd = "UPDATE T_COUNTERTABLE SET NEXTID = 2,LASTCHANGED = '" + sNow + "',CM_TIMESTAMP = CM_TIMESTAMP+1 WHERE ROOTQUERYNAME LIKE '" + SqlValue(sRootQuery) + "' AND FIELDNAME LIKE '" + SqlValue(sFieldName) + "'";
                     }
+                    sUpd += " AND CM_TIMESTAMP = @CM_TIMESTAMP; IF @@ROWCOUNT = 0 RAISERROR('Counter was changed by another request', 16, 1)";
                     sID = sPrefix + DateTime.Now.ToString("yyMMdd") + "." + sNextID.PadLeft(4, '0');
                 }
-                if (ExeSql(sUpd, ref sErr))
+                if (ExeSql(sUpd, ref sErr, new SqlParameter("@CM_TIMESTAMP", dt.Rows.Count > 0 ? dt.Rows[0]["CM_TIMESTAMP"] : DBNull.Value)))
                     return sID;
                 else
                     return "";
@@ -285,7 +287,7 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
         {
             try
             {
-                string sSql = "SELECT PREFIX,NEXTID,LASTCHANGED FROM T_COUNTERTABLE WHERE ROOTQUERYNAME LIKE '" + SqlValue(sRootQuery) + "' AND FIELDNAME LIKE '" + SqlValue(sFieldName) + "'";
+                string sSql = "SELECT PREFIX,NEXTID,LASTCHANGED,CM_TIMESTAMP FROM T_COUNTERTABLE WHERE ROOTQUERYNAME LIKE '" + SqlValue(sRootQuery) + "' AND FIELDNAME LIKE '" + SqlValue(sFieldName) + "'";
                 DataTable dt = GetDataTable(sSql, ref sErr);
                 string sUpd = "";
                 string sID = "";
@@ -307,9 +309,10 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
                         sNextID = "1";
                         sUpd = "UPDATE T_COUNTERTABLE SET NEXTID = 2,LASTCHANGED = '" + sNow + "',CM_TIMESTAMP = CM_TIMESTAMP+1 WHERE ROOTQUERYNAME LIKE '" + SqlValue(sRootQuery) + "' AND FIELDNAME LIKE '" + SqlValue(sFieldName) + "'";
                     }
+                    sUpd += " AND CM_TIMESTAMP = @CM_TIMESTAMP; IF @@ROWCOUNT = 0 RAISERROR('Counter was changed by another request', 16, 1)";
                     sID = sPrefix + sNextID.PadLeft(6, '0');
                 }
-                if (ExeSql(sUpd, ref sErr))
+                if (ExeSql(sUpd, ref sErr, new SqlParameter("@CM_TIMESTAMP", dt.Rows.Count > 0 ? dt.Rows[0]["CM_TIMESTAMP"] : DBNull.Value)))
                     return sID;
                 else
                     return "";
