@@ -482,7 +482,7 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
                         break;
                     case "WKSP":
                         if (WkSp != null)
-                            sControlValue = WkSp.Replace("\0", "");
+                            sControlValue = HttpUtility.HtmlEncode(WkSp.Replace("\0", ""));
                         else
                             sControlValue = rData.GetNewRecordID("Q_Root_OBJECT_INFO", "WK_SP_INFO", ref sErr);
                         break;
