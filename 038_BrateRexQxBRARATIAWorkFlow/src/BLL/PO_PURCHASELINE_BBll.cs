@@ -35,6 +35,10 @@ namespace BrateRex.Qx.BRARATIAWorkFlow.BLL
                     else
                     {
                         DataTable pl_Project1 = projList.GetProjectlistyproID(row["PL_PROJECT"].ToString());
+                        if (pl_Project1.Rows.Count == 0)
+                        {
+                            continue;
+                        }
                         DataRow drmyRow = pl_Project.NewRow();
                         for (int j = 0; j < pl_Project1.Columns.Count; j++)
                         {
