@@ -219,6 +219,7 @@ namespace BrateRex.Qx.BRARATIAWorkFlow.DALFactory
 			}
 			catch
 			{
+				throw;
 				
 			}
 			finally
@@ -252,6 +253,7 @@ namespace BrateRex.Qx.BRARATIAWorkFlow.DALFactory
 			}
 			catch
 			{
+				throw;
 				
 			}
 			finally
@@ -518,6 +520,7 @@ namespace BrateRex.Qx.BRARATIAWorkFlow.DALFactory
 			}
 			catch
 			{
+				throw;
 			}
 			finally
 			{
