@@ -321,7 +321,7 @@ namespace BrateRex.Qx.Interface.B2B.Order.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFListDto.State = MsgState.Success;
+                _OGetWFListDto.State = MsgState.InternalError;
                 _OGetWFListDto.Content = ex.Message;
             }
             return _OGetWFListDto;
@@ -342,7 +342,7 @@ namespace BrateRex.Qx.Interface.B2B.Order.AppService
 
             catch (Exception ex)
             {
-                _OGetWFLogDto.State = MsgState.Success;
+                _OGetWFLogDto.State = MsgState.InternalError;
                 _OGetWFLogDto.Content = ex.Message;
             }
             return _OGetWFLogDto;
@@ -448,17 +448,20 @@ namespace BrateRex.Qx.Interface.B2B.Order.AppService
                 if (_WorkFlowPublic.CheckGetBackRespon(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode, _IRetrieveWorkFlowDto.CompanyID, _IRetrieveWorkFlowDto.UserID, out iFlag, out strNodeId, out strWorkFlowType))
                 {
                     // The log entries for the node are removed, and the order status is moved only
-                    // when the recall itself succeeds. GetResult is still "true" whenever the
-                    // check passed.
+                    // when the recall itself succeeds. GetResult is "true" only when the recall
+                    // succeeded.
                     if (_WorkFlowPublic.GetBackWorkFlow(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode, _IRetrieveWorkFlowDto.CompanyID, _IRetrieveWorkFlowDto.UserID, strNodeId, iFlag))
                     {
                         new OA_ADDWORKFLOWLOGBLL().DeleteWorkFlowLog(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode, _IRetrieveWorkFlowDto.UserID, strNodeId);
                         // The node id is used as the new numeric order status, so it must parse as
                         // an int. Any error comes back as a string and is not raised.
                         ChangeStatue(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode, strNodeId, _IRetrieveWorkFlowDto.CompanyID);//修改状态
+                        _ORetrieveWorkFlowDto.GetResult = "true";
                     }
-
-                    _ORetrieveWorkFlowDto.GetResult = "true";
+                    else
+                    {
+                        _ORetrieveWorkFlowDto.GetResult = "false";
+                    }
                 }
                 else
                 {
