@@ -543,7 +543,7 @@ namespace BrateRex.Qx.Interface.B2B.Order.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFListDto.State = MsgState.s200;
+                _OGetWFListDto.State = MsgState.s500;
                 _OGetWFListDto.Content = ex.Message;
             }
             return _OGetWFListDto;
@@ -563,7 +563,7 @@ namespace BrateRex.Qx.Interface.B2B.Order.AppService
             }
             catch (Exception ex)
             {
-                _OGetWorkFlowLogDto.State = MsgState.s200;
+                _OGetWorkFlowLogDto.State = MsgState.s500;
                 _OGetWorkFlowLogDto.Content = ex.Message;
             }
 
