@@ -176,7 +176,7 @@ namespace BrateRex.Qx.Interface.B2B.Requisition.AppService
             }
             catch (Exception ex)
             {
-                oListDto.State = MsgState.Message_State_ok;
+                oListDto.State = MsgState.Message_State_Exception;
                 oListDto.Content = ex.Message;
             }
             return oListDto;
@@ -200,7 +200,7 @@ namespace BrateRex.Qx.Interface.B2B.Requisition.AppService
             }
             catch (Exception ex)
             {
-                oLogDto.State = MsgState.Message_State_ok;
+                oLogDto.State = MsgState.Message_State_Exception;
                 oLogDto.Content = ex.Message;
             }
             return oLogDto;
