@@ -264,7 +264,7 @@ namespace BrateRex.Qx.Interface.B2B.Requisition.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFListDto.State = MsgState.succ;
+                _OGetWFListDto.State = MsgState.err;
                 _OGetWFListDto.Content = ex.Message;
             }
             return _OGetWFListDto;
@@ -282,7 +282,7 @@ namespace BrateRex.Qx.Interface.B2B.Requisition.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFLogDto.State = MsgState.succ;
+                _OGetWFLogDto.State = MsgState.err;
                 _OGetWFLogDto.Content = ex.Message;
             }
             return _OGetWFLogDto;
@@ -382,8 +382,12 @@ namespace BrateRex.Qx.Interface.B2B.Requisition.AppService
 
                         //修改单据状态
                         ChangeStatue(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode, reason, _IRetrieveWorkFlowDto.CompanyID);
+                        _ORetrieveWorkFlowDto.GetResult = "true";
                     }
-                    _ORetrieveWorkFlowDto.GetResult = "true";
+                    else
+                    {
+                        _ORetrieveWorkFlowDto.GetResult = "false";
+                    }
                 }
                 else
                 {
