@@ -120,11 +120,11 @@ namespace BrateRex.Qx.Interface.B2B.Supplier.AppService
                                 SU_CONTACT_ADDRESS = dr["SU_CONTACT_ADDRESS"] != null ? dr["SU_CONTACT_ADDRESS"].ToString() : "",
                                 SU_PerDate = dr["SU_PerDate"].ToString() == "" ? "" : Convert.ToDateTime(dr["SU_PerDate"]).ToString("yyyy-MM-dd"),
                                 SU_Zip = dr["SU_Zip"] != null ? dr["SU_Zip"].ToString() : "",
-                                SU_WebSite = "<a href=\"" + (dr["SU_WebSite"] != null ? dr["SU_WebSite"].ToString() : "") + "\" target=\"_blank\">" + (dr["SU_WebSite"] != null ? dr["SU_WebSite"].ToString() : "") + "</a>",
+                                SU_WebSite = "<a href=\"" + HttpUtility.HtmlEncode(dr["SU_WebSite"] != null ? dr["SU_WebSite"].ToString() : "") + "\" target=\"_blank\">" + HttpUtility.HtmlEncode(dr["SU_WebSite"] != null ? dr["SU_WebSite"].ToString() : "") + "</a>",
                                 SU_Province = dr["SU_Province"] != null ? dr["SU_Province"].ToString() : ""
                             };
                             //个体户标记
-                            int sutype = Convert.ToInt32(dr["SU_SUTYPE"] != null ? dr["SU_SUTYPE"].ToString() : "");
+                            int sutype = Convert.ToInt32(dr["SU_SUTYPE"].ToString() != "" ? dr["SU_SUTYPE"].ToString() : "0");
                             string sSUType = string.Empty;
                             switch (sutype)
                             {
@@ -144,12 +144,12 @@ namespace BrateRex.Qx.Interface.B2B.Supplier.AppService
                             phoneSup.SU_SUTYPE = sSUType;
 
                             phoneSup.SU_Memo = dr["SU_Memo"] != null ? dr["SU_Memo"].ToString() : "";
-                            // Status text rule: code 98 shows as frozen, 20 and the listed "40 "
-                            // value show the joined status description as is, and any other code
+                            // Status text rule: code 98 shows as frozen, 20 and 40 show the
+                            // joined status description as is, and any other code
                             // gets the "pending" prefix before that description.
                             phoneSup.SU_Status = dr["CO_SU_Status"].ToString() == "98" ? "冻结中"
                                 : dr["CO_SU_Status"].ToString() == "20" ? dr["GN_ST_DE"].ToString()
-                                : dr["CO_SU_Status"].ToString() == "40 " ? dr["GN_ST_DE"].ToString()
+                                : dr["CO_SU_Status"].ToString() == "40" ? dr["GN_ST_DE"].ToString()
                                 : "待" + dr["GN_ST_DE"].ToString();
 
                             phoneSup.SU_BusCode = dr["SU_BusCode"] != null ? dr["SU_BusCode"].ToString() : "";
@@ -172,7 +172,7 @@ namespace BrateRex.Qx.Interface.B2B.Supplier.AppService
                             phoneSup.SU_ALN = dr["SU_ALN"].ToString();
                             phoneSup.SU_BusScope = dr["SU_BusScope"].ToString();
                             //增加区分是否合格供应商（是否合格供应商=审批通过+供应商状态是启用）
-                            if (dr["CO_SU_Status"].ToString() == "20" && Convert.ToDateTime(dr["CO_SU_DUEDATE"].ToString()) >= System.DateTime.Now && dr["CO_SU_HG"].ToString() == "0")
+                            if (dr["CO_SU_Status"].ToString() == "20" && dr["CO_SU_DUEDATE"].ToString() != "" && Convert.ToDateTime(dr["CO_SU_DUEDATE"].ToString()) >= System.DateTime.Now && dr["CO_SU_HG"].ToString() == "0")
                             {
                                 phoneSup.IsHG = "是";
                             }
@@ -563,7 +563,7 @@ namespace BrateRex.Qx.Interface.B2B.Supplier.AppService
             }
             catch (Exception ex)
             {
-                mDto.State = MsgState.成功;
+                mDto.State = MsgState.异常;
                 mDto.Content = ex.Message;
             }
             return mDto;
@@ -638,7 +638,7 @@ namespace BrateRex.Qx.Interface.B2B.Supplier.AppService
             }
             catch (Exception ex)
             {
-                mDto.State = MsgState.成功;
+                mDto.State = MsgState.异常;
                 mDto.Content = ex.Message;
             }
             return mDto;
@@ -690,7 +690,7 @@ namespace BrateRex.Qx.Interface.B2B.Supplier.AppService
                 // Approval is forwarded by HTTP GET to the remote B2B web service. The base
                 // address comes from the DORRARIOContent setting.
                 string _HttpGetUrl = string.Format("{0}/Unite_B2B/WebService/B2BWebService.asmx/ApproveAndRejectModleReturnString?Account={1}&RealName={2}&JbUserID={3}&JbUserName={4}&EntityID={5}&NextNodeID={6}&BusinessID={7}&CompanyID={8}&SpContent={9}&ApproveType={10}&LsNodeids={11}"
-                    , strDORRARIOContent, _IApproveDto.Account, _IApproveDto.RealName, _IApproveDto.JbUserID, _IApproveDto.JbUserName, _IApproveDto.EntityID, _IApproveDto.NextNodeID, _IApproveDto.BusinessID, _IApproveDto.CompanyID, _IApproveDto.SpContent, _IApproveDto.ApproveType, _IApproveDto.LsNodeids);
+                    , strDORRARIOContent, _IApproveDto.Account, _IApproveDto.RealName, _IApproveDto.JbUserID, _IApproveDto.JbUserName, _IApproveDto.EntityID, _IApproveDto.NextNodeID, _IApproveDto.BusinessID, _IApproveDto.CompanyID, HttpUtility.UrlEncode(_IApproveDto.SpContent), _IApproveDto.ApproveType, _IApproveDto.LsNodeids);
                 _OApproveDto.ApproveResult = RequestHelper.HttpGet(_HttpGetUrl, "", "text/xml; charset=utf-8");
                 XmlDocument _XmlR = new XmlDocument();
                 // External entities are not resolved while parsing the remote reply. Only the
