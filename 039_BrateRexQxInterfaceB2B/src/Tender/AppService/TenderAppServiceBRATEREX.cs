@@ -530,7 +530,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
                                 //报价询价截止时间的判断
                                 _Phone_C_TENDER.CostQueryEndDate = "发布后第" + item["TE_QUERYENDDATE"].ToString() + "天 " + Convert.ToDateTime(item["TE_TREATYCODE"]).ToString("HH:mm:ss") + "截止";
                             }
-                            else if (item["TE_ISSUEDATE"].ToString() == null)
+                            else if (!string.IsNullOrEmpty(item["TE_ISSUEDATE"].ToString()))
                             {
                                 _Phone_C_TENDER.CostQueryEndDate = Convert.ToDateTime(item["TE_ISSUEDATE"]).AddDays(Convert.ToDouble(item["TE_QUERYENDDATE"])).ToString("yyyy-MM-dd")+" " + Convert.ToDateTime(item["TE_TREATYCODE"]).ToString("HH:mm:ss") + "截止";
                             }
@@ -770,7 +770,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
                                 //报价询价截止时间的判断
                                 _Phone_C_TENDER.CostQueryEndDate = "发布后第" + item["TE_QUERYENDDATE"].ToString() + "天 " + Convert.ToDateTime(item["TE_TREATYCODE"]).ToString("HH:mm:ss") + "截止";
                             }
-                            else if (item["TE_ISSUEDATE"].ToString() == null)
+                            else if (!string.IsNullOrEmpty(item["TE_ISSUEDATE"].ToString()))
                             {
                                 _Phone_C_TENDER.CostQueryEndDate = Convert.ToDateTime(item["TE_ISSUEDATE"]).AddDays(Convert.ToDouble(item["TE_QUERYENDDATE"])).ToString("yyyy-MM-dd") + " " + Convert.ToDateTime(item["TE_TREATYCODE"]).ToString("HH:mm:ss") + "截止";
                             }
@@ -1056,7 +1056,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
             }
             catch (Exception ex)
             {
-                _OGetDetailInfoDto.State = MsgState.success;
+                _OGetDetailInfoDto.State = MsgState.exception;
                 _OGetDetailInfoDto.Content = ex.Message;
             }
             
@@ -1078,7 +1078,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
             }
             catch (Exception ex)
             {
-                _OGetLogDto.State = MsgState.success;
+                _OGetLogDto.State = MsgState.exception;
                 _OGetLogDto.Content = ex.Message;
             }
             
