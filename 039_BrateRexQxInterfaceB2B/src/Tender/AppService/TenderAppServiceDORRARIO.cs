@@ -89,7 +89,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
                                 }
                                 else//正式需要返回时间.
                                 {
-                                    if (dr["TE_STATUS"].ToString() == "4 " || dr["TE_STATUS"].ToString() == "88")
+                                    if (dr["TE_STATUS"].ToString() == "4" || dr["TE_STATUS"].ToString() == "88")
                                     {
                                         lst.QEDNum = Convert.ToDateTime(dr["TE_QUOTEENDDATE"]).ToString("yyyy-MM-dd HH:mm:ss");
                                     }
@@ -229,7 +229,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
                                                        ? "冻结中"
                                                        : dr["TE_STATUS"].ToString() == "77"
                                                              ? dr["GN_ST_DE"].ToString()
-                                                             : dr["TE_STATUS"].ToString() == "99 "
+                                                             : dr["TE_STATUS"].ToString() == "99"
                                                                    ? dr["GN_ST_DE"].ToString()
                                                                    : "待" + dr["GN_ST_DE"].ToString();
                                 lst.BZ = dr["TE_SUMMARY"].ToString() == null ? "" : dr["TE_SUMMARY"].ToString(); //竞价公告
@@ -501,7 +501,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
                                                         dr3["QL_UNIT"].ToString();
                                                     lstql.QL_UNITCOST = Convert.ToDouble(dr3["QL_UNITCOST"]).ToString("F2");
                                                     //验证成交条目需求数与报价数行总价小计不一致问题，总价=数量*单价
-                                                    lstql.sTotal = (Convert.ToInt32(dr3["QL_QUANTITY"]) * Convert.ToDouble(dr3["QL_UNITCOST"])).ToString("#,##0.00");
+                                                    lstql.sTotal = (Convert.ToDouble(dr3["QL_QUANTITY"]) * Convert.ToDouble(dr3["QL_UNITCOST"])).ToString("#,##0.00");
                                                     lstql.QL_CURRENCY = dr3["QL_CURRENCY"].ToString();
                                                     lstql.QL_MEMO = dr3["QL_MEMO"].ToString();
                                                     lstql.QL_QU_CODE =
@@ -606,8 +606,8 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
                                                         }
                                                     }
 
-                                                    total += untaxprice * Convert.ToInt32(dr3["QL_QUANTITY"]);
-                                                    totalExc += totalprice * Convert.ToInt32(dr3["QL_QUANTITY"]);
+                                                    total += untaxprice * Convert.ToDouble(dr3["QL_QUANTITY"]);
+                                                    totalExc += totalprice * Convert.ToDouble(dr3["QL_QUANTITY"]);
 
                                                     lists.Add(lstql);
                                                 }
@@ -624,7 +624,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
                                                     {
                                                         if (bScorePrice)
                                                         {
-                                                            lstq.QU_Score = dr2["QU_Score"].ToString() == "0" ? "" : Convert.ToUInt32(dr2["QU_Score"]).ToString("#,##0.00") + " 分";
+                                                            lstq.QU_Score = dr2["QU_Score"].ToString() == "0" ? "" : Convert.ToDouble(dr2["QU_Score"]).ToString("#,##0.00") + " 分";
                                                         }
                                                         else
                                                         {
@@ -850,7 +850,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
             }
             catch (Exception ex)
             {
-                _GetWFListDto.State = MsgState.UIStatus200;
+                _GetWFListDto.State = MsgState.UIStatus500;
                 _GetWFListDto.Content = ex.Message;
             }
             return _GetWFListDto;
@@ -874,7 +874,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
             }
             catch (Exception ex)
             {
-                _GetWFLogDto.State = MsgState.UIStatus200;
+                _GetWFLogDto.State = MsgState.UIStatus500;
                 _GetWFLogDto.Content = ex.Message;
             }
             return _GetWFLogDto;
@@ -1002,8 +1002,12 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
                                                                      _IRetrieveWorkFlowDto.UserID,
                                                                      strValidateSpBackNodeId);
                         ChangeStatue(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode, strValidateSpBackNodeId, _IRetrieveWorkFlowDto.CompanyID);
+                        _RetrieveWorkFlowDto.GetResult = "true";
                     }
-                    _RetrieveWorkFlowDto.GetResult = "true";
+                    else
+                    {
+                        _RetrieveWorkFlowDto.GetResult = "false";
+                    }
                 }
                 else
                 {
