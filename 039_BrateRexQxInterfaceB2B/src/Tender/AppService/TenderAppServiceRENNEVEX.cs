@@ -45,7 +45,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
                     dd.LTD = dr["SU_NAME"].ToString();
                     dd.TE_Currency = dr["TE_CURRENCY"].ToString();
                     dd.TE_IssueDate = string.IsNullOrWhiteSpace(dr["TE_ISSUEDATE"] + "") ? "" : Convert.ToDateTime(dr["TE_ISSUEDATE"]).ToString("yyyy-MM-dd");
-                    if (Convert.ToDateTime(dr["TE_QUOTEENDDATE"]) < DateTime.Now)
+                    if (!string.IsNullOrWhiteSpace(dr["TE_QUOTEENDDATE"] + "") && Convert.ToDateTime(dr["TE_QUOTEENDDATE"]) < DateTime.Now)
                     {
                         dd.QEDNum = "已截止";
                     }
@@ -234,7 +234,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
             }
             catch (Exception ex)
             {
-                reobj.State = GalsaVel.Application.Dto.MsgState.成功;
+                reobj.State = GalsaVel.Application.Dto.MsgState.失败;
                 reobj.Content = ex.Message;
             }
             return reobj;
