@@ -144,7 +144,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
                         {
                             tenderMode.CostQueryEndDate = "发布后第" + drC_Tender["TE_QUERYENDDATE"].ToString() + "天 " + Convert.ToDateTime(drC_Tender["TE_TREATYCODE"]).ToString("HH:mm:ss") + "截止";
                         }
-                        else if (drC_Tender["TE_ISSUEDATE"].ToString() == null)
+                        else if (drC_Tender["TE_ISSUEDATE"].ToString() != "")
                         {
                             // The absolute cutoff is the issue date plus TE_QUERYENDDATE days,
                             // with the time of day taken from TE_TREATYCODE. Example: issue date
@@ -174,8 +174,8 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
                         tenderMode.Pub = PUB;
                         tenderMode.Memo = drC_Tender["TE_MEMO"].ToString() + "";
                         // Departments are counted by the requisition lines they contribute, in
-                        // descending order. BM is overwritten on every row, so it keeps only the
-                        // value from the last row returned.
+                        // descending order. BM takes the value from the first row returned, the
+                        // department with the most lines.
                         foreach (DataRow drBM in GRPDBHelper.QueryToDataSet(@" select d.de_name,r.rq_department,r.rq_divisions ,count(*)  N from c_Tenderline tl "
                             + @" left join C_REQUISITIONLINE rl on tl.tl_rq_hd_code= rl.rl_rq_code and tl.tl_rq_code=rl.rl_code left join c_Requisition r on rl.rl_rq_code=r.rq_code left join lu_us_de d on d.de_code =r.rq_department"
                             + @" where tl.tl_te_code ='" + EscapeSql(_IGetDetailInfoDto.CodeId) + "'"
@@ -184,6 +184,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
                         {
                             // The division is appended after "/" only when one is present.
                             tenderMode.BM = drBM["de_name"].ToString() + (String.IsNullOrWhiteSpace(drBM["rq_divisions"].ToString()) ? "" : ("/" + drBM["rq_divisions"].ToString()));
+                            break;
                         }
                         List<Phone_C_TENDERLINE> rLines = new List<Phone_C_TENDERLINE>();
                         DataSet ds = GRPDBHelper.QueryToDataSet(@"select tl.*,su.SU_SHORTNAME  from c_TENDERLINE tl "
