@@ -112,7 +112,10 @@ namespace BrateRex.Qx.Interface.BUDGET.BUDGET_AJDUST
 
                                     phone_adjustLk.ORG_ID = adjustlktable.Rows[i]["ORG_ID"].ToString() ?? "";
                                     phone_adjustLk.su_name = adjustlktable.Rows[i]["su_name"].ToString() ?? "";
-                                    phone_adjustLk.DATA_TIME = DateTime.Parse((adjustlktable.Rows[i]["DATA_TIME"].ToString() ?? "") == "" ? "" : adjustlktable.Rows[i]["DATA_TIME"].ToString() ?? "");
+                                    if ((adjustlktable.Rows[i]["DATA_TIME"].ToString() ?? "") != "")
+                                    {
+                                        phone_adjustLk.DATA_TIME = DateTime.Parse(adjustlktable.Rows[i]["DATA_TIME"].ToString());
+                                    }
                                     phone_adjustLk.ADJUST_LK_ID = adjustlktable.Rows[i]["ADJUST_LK_ID"].ToString() ?? "";
                                     phone_adjustLk.BUDGET_AMT = decimal.Parse((adjustlktable.Rows[i]["BUDGET_AMT"].ToString() ?? "") == "" ? "0" : adjustlktable.Rows[i]["BUDGET_AMT"].ToString() ?? "");
                                     phone_adjustLk.ISSUE_AMT = decimal.Parse((adjustlktable.Rows[i]["ISSUE_AMT"].ToString() ?? "") == "" ? "0" : adjustlktable.Rows[i]["ISSUE_AMT"].ToString() ?? "");
@@ -220,7 +223,7 @@ namespace BrateRex.Qx.Interface.BUDGET.BUDGET_AJDUST
                             string[] lsNodes = workFlowPublic.GetLXSpList(EntityID, workFlowPublic.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                             if (lsNodes.Length != 0)
                             {
-                                dataContract.LsNodeID = lsNodes.ToString();
+                                dataContract.LsNodeID = string.Join(",", lsNodes);
                                 string nextNodeIds = string.Empty;
                                 for (int i = 0; i < lsNodes.Length; i++)
                                 {
@@ -455,7 +458,7 @@ namespace BrateRex.Qx.Interface.BUDGET.BUDGET_AJDUST
                                 return;
                             }
                             DataSet adjust_line = GRPDBHelper.QueryToDataSet("select * from FI_BUDGET_ADJUST_LINE where adjust_id =(SELECT BI_NO FROM FI_BUDGET_FLOW WHERE FLOW_ID='" + flow_id + "')");//查询只调整明细表
-                            if (adjust_line != null && adjust_line.Tables[0].Rows.Count > 0)
+                            if ((adjust_line != null && adjust_line.Tables[0].Rows.Count > 0) || (adjust.Tables[0].Rows[0]["ADJUST_TYPE"].ToString() ?? "") == "2")
                             {
                                 Phone_FI_BUDGET_LIST _flist = new Phone_FI_BUDGET_LIST();
 
@@ -524,7 +527,7 @@ namespace BrateRex.Qx.Interface.BUDGET.BUDGET_AJDUST
                                             //更新调整金额
                                             for (int L = 0; L < Phone_FI_BUDGET_ITEML.Count; L++)
                                             {
-                                                var updatesql = "update FI_BUDGET_LIST set budget_fee=budget_fee+'" + decimal.Parse(adjustlktable.Rows[0]["CHILD_AMT"].ToString()) + "' where budget_date='" + EscapeSql(Budget_List_Table.Rows[0]["budget_date"].ToString()) + "' and budget_dep='" + EscapeSql(Budget_List_Table.Rows[0]["budget_dep"].ToString()) + "' and org_id='" + EscapeSql(Budget_List_Table.Rows[0]["org_id"].ToString()) + "' and item_id='" + EscapeSql(Phone_FI_BUDGET_ITEML[L].ITEM_ID.ToString()) + "'";
+                                                var updatesql = "update FI_BUDGET_LIST set budget_fee=budget_fee+'" + decimal.Parse(adjustlktable.Rows[i]["CHILD_AMT"].ToString()) + "' where budget_date='" + EscapeSql(Budget_List_Table.Rows[0]["budget_date"].ToString()) + "' and budget_dep='" + EscapeSql(Budget_List_Table.Rows[0]["budget_dep"].ToString()) + "' and org_id='" + EscapeSql(Budget_List_Table.Rows[0]["org_id"].ToString()) + "' and item_id='" + EscapeSql(Phone_FI_BUDGET_ITEML[L].ITEM_ID.ToString()) + "'";
                                                 GRPDBHelper.UpdataToDatabase(updatesql);
                                             }
 
@@ -539,7 +542,7 @@ namespace BrateRex.Qx.Interface.BUDGET.BUDGET_AJDUST
                                                     DataSet Budget_VERSIONL_ITEM = GRPDBHelper.QueryToDataSet("select * from fi_budget_version where list_no ='" + EscapeSql(Budget_List_Table.Rows[0]["LIST_NO"].ToString()) + "' and BUDGET_VERSION='" + EscapeSql(ver_line.Tables[0].Rows[j]["BUDGET_VER"].ToString()) + "' ");
                                                     if (Budget_VERSIONL_ITEM != null && Budget_VERSIONL_ITEM.Tables[0].Rows.Count > 0)
                                                     {
-                                                        var updatesql = "update fi_budget_version set BUDGET_VALUE=BUDGET_VALUE+'" + decimal.Parse(adjustlktable.Rows[0]["CHILD_AMT"].ToString()) + "' where list_no='" + EscapeSql(Budget_List_Table.Rows[0]["LIST_NO"].ToString()) + "' and budget_version='" + EscapeSql(ver_line.Tables[0].Rows[j]["BUDGET_VER"].ToString()) + "'";
+                                                        var updatesql = "update fi_budget_version set BUDGET_VALUE=BUDGET_VALUE+'" + decimal.Parse(adjustlktable.Rows[i]["CHILD_AMT"].ToString()) + "' where list_no='" + EscapeSql(Budget_List_Table.Rows[0]["LIST_NO"].ToString()) + "' and budget_version='" + EscapeSql(ver_line.Tables[0].Rows[j]["BUDGET_VER"].ToString()) + "'";
                                                         GRPDBHelper.UpdataToDatabase(updatesql);
 
                                                     }
@@ -554,7 +557,7 @@ namespace BrateRex.Qx.Interface.BUDGET.BUDGET_AJDUST
                                                         {
                                                             for (int k = 0; k < Budget_List_Table1.Rows.Count; k++)
                                                             {
-                                                                var updatesql = "update fi_budget_version set BUDGET_VALUE=BUDGET_VALUE+'" + decimal.Parse(adjustlktable.Rows[0]["CHILD_AMT"].ToString()) + "' where list_no='" + EscapeSql(Budget_List_Table1.Rows[k]["LIST_NO"].ToString()) + "' and budget_version='" + EscapeSql(ver_line.Tables[0].Rows[j]["BUDGET_VER"].ToString()) + "'";
+                                                                var updatesql = "update fi_budget_version set BUDGET_VALUE=BUDGET_VALUE+'" + decimal.Parse(adjustlktable.Rows[i]["CHILD_AMT"].ToString()) + "' where list_no='" + EscapeSql(Budget_List_Table1.Rows[k]["LIST_NO"].ToString()) + "' and budget_version='" + EscapeSql(ver_line.Tables[0].Rows[j]["BUDGET_VER"].ToString()) + "'";
                                                                 GRPDBHelper.UpdataToDatabase(updatesql);
                                                             }
                                                         }
