@@ -154,7 +154,7 @@ namespace BrateRex.Qx.Interface.BUDGET.FI_TEMPLATE_DATA
                             string[] lsapp = _wrlWorkFlowPublicObj.GetLXSpList(EntityID, _wrlWorkFlowPublicObj.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                             if (lsapp.Length > 0)
                             {
-                                wfdata.LsNodeID = lsapp.ToString();
+                                wfdata.LsNodeID = string.Join(",", lsapp);
                                 string arrAppNodeID = string.Empty;
                                 for (int i2 = 0; i2 < lsapp.Length; i2++)
                                 {
