@@ -113,7 +113,7 @@ namespace BrateRex.Qx.Interface.EAM.ASSETBF.AppService
             }
             catch (Exception ex)
             {
-                tO.State = MsgState.正常;
+                tO.State = MsgState.服务器异常;
                 tO.Content = ex.Message;
             }
 
