@@ -117,7 +117,7 @@ namespace BrateRex.Qx.Interface.EAM.ASSETYJ.AppService
             }
             catch (Exception ex)
             {
-                _OApproveDto.State = MsgState.success_Ok;
+                _OApproveDto.State = MsgState.error_BusinessErrors;
                 _OApproveDto.Content = ex.Message;
             }
             return _OApproveDto;
