@@ -127,7 +127,7 @@ namespace BrateRex.Qx.Interface.EAM.BUSINESS.AppService
                 oApproveDto.ApproveResult = RequestHelper.HttpGet(inserturl, "", "text/html;charset=UTF-8");
                 oApproveDto.State = MsgState.SUCCESS;
             }
-            catch (Exception ex) { oApproveDto.State = MsgState.SUCCESS; oApproveDto.Content = ex.Message; }
+            catch (Exception ex) { oApproveDto.State = MsgState.EXCEPTION; oApproveDto.Content = ex.Message; }
             return oApproveDto;
         }
         #endregion
