@@ -74,7 +74,7 @@ namespace BrateRex.Qx.Interface.EAM.CODEREQ.AppService
                 oGetWFListDto.Result = RequestHelper.HttpGet(geturl, "", "text/html;charset=UTF-8");
                 oGetWFListDto.State = MsgState.SUCCESS;
             }
-            catch (Exception ex) { oGetWFListDto.State = MsgState.SUCCESS; oGetWFListDto.Content = ex.Message; }
+            catch (Exception ex) { oGetWFListDto.State = MsgState.EXCEPTION; oGetWFListDto.Content = ex.Message; }
             return oGetWFListDto;
         }
         #endregion
@@ -92,7 +92,7 @@ namespace BrateRex.Qx.Interface.EAM.CODEREQ.AppService
                 oGetDetailInfoDto.GetResult = RequestHelper.HttpGet(geturl, "", "text/html;charset=UTF-8");
                 oGetDetailInfoDto.State = MsgState.SUCCESS;
             }
-            catch (Exception ex) { oGetDetailInfoDto.State = MsgState.SUCCESS; oGetDetailInfoDto.Content = ex.Message; }
+            catch (Exception ex) { oGetDetailInfoDto.State = MsgState.EXCEPTION; oGetDetailInfoDto.Content = ex.Message; }
             return oGetDetailInfoDto;
         }
         #endregion
@@ -136,7 +136,7 @@ namespace BrateRex.Qx.Interface.EAM.CODEREQ.AppService
                 oApproveDto.ApproveResult = RequestHelper.HttpGet(inserturl, "", "text/html;charset=UTF-8");
                 oApproveDto.State = MsgState.SUCCESS;
             }
-            catch (Exception ex) { oApproveDto.State = MsgState.SUCCESS; oApproveDto.Content = ex.Message; }
+            catch (Exception ex) { oApproveDto.State = MsgState.EXCEPTION; oApproveDto.Content = ex.Message; }
             return oApproveDto;
         }
         #endregion
@@ -156,7 +156,7 @@ namespace BrateRex.Qx.Interface.EAM.CODEREQ.AppService
                 oLoadWFDataDto.LoadResult = RequestHelper.HttpGet(inserturl, "", "text/html;charset=UTF-8");
                 oLoadWFDataDto.State = MsgState.SUCCESS;
             }
-            catch (Exception ex) { oLoadWFDataDto.State = MsgState.SUCCESS; oLoadWFDataDto.Content = ex.Message; }
+            catch (Exception ex) { oLoadWFDataDto.State = MsgState.EXCEPTION; oLoadWFDataDto.Content = ex.Message; }
             return oLoadWFDataDto;
 
         }
@@ -185,7 +185,7 @@ namespace BrateRex.Qx.Interface.EAM.CODEREQ.AppService
                 oGetWFLogDto.State = MsgState.SUCCESS;
 
             }
-            catch (Exception ex) { oGetWFLogDto.State = MsgState.SUCCESS; oGetWFLogDto.Content = ex.Message; }
+            catch (Exception ex) { oGetWFLogDto.State = MsgState.EXCEPTION; oGetWFLogDto.Content = ex.Message; }
             return oGetWFLogDto;
         }
         #endregion 获取审批记录
