@@ -114,7 +114,7 @@ namespace BrateRex.Qx.Interface.EAM.CODEREQ.AppService
             }
             catch (Exception ex)
             {
-                _OApproveModel.State = MsgState.操作成功;
+                _OApproveModel.State = MsgState.系统异常;
                 _OApproveModel.Content = ex.Message;
             }
             return _OApproveModel;
