@@ -53,7 +53,7 @@ namespace BrateRex.Qx.Interface.EAM.INVSOME.AppService
             }
             catch (Exception _Exception)
             {
-                _OGetWFListDto.State = MsgState.操作成功;
+                _OGetWFListDto.State = MsgState.系统异常;
                 _OGetWFListDto.Content = _Exception.Message;
 
             }
@@ -77,7 +77,7 @@ namespace BrateRex.Qx.Interface.EAM.INVSOME.AppService
             }
             catch (Exception _Exception)
             {
-                _OGetDetailInfoDto.State = MsgState.操作成功;
+                _OGetDetailInfoDto.State = MsgState.系统异常;
                 _OGetDetailInfoDto.Content = _Exception.Message;
 
             }
@@ -115,7 +115,7 @@ namespace BrateRex.Qx.Interface.EAM.INVSOME.AppService
             }
             catch (Exception ex)
             {
-                _OApproveModel.State = MsgState.操作成功;
+                _OApproveModel.State = MsgState.系统异常;
                 _OApproveModel.Content = ex.Message;
             }
             return _OApproveModel;
@@ -139,7 +139,7 @@ namespace BrateRex.Qx.Interface.EAM.INVSOME.AppService
             }
             catch (Exception _Exception)
             {
-                _OLoadWFDataDto.State = MsgState.操作成功;
+                _OLoadWFDataDto.State = MsgState.系统异常;
                 _OLoadWFDataDto.Content = _Exception.Message;
 
             }
@@ -164,7 +164,7 @@ namespace BrateRex.Qx.Interface.EAM.INVSOME.AppService
             }
             catch (Exception _Exception)
             {
-                _OGetWorkFlowLogDto.State = MsgState.操作成功;
+                _OGetWorkFlowLogDto.State = MsgState.系统异常;
                 _OGetWorkFlowLogDto.Content = _Exception.Message;
             }
             return _OGetWorkFlowLogDto;
