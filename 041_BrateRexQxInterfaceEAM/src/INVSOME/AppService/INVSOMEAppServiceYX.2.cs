@@ -51,7 +51,7 @@ namespace BrateRex.Qx.Interface.EAM.INVSOME.AppService
             }
             catch (Exception _Exception)
             {
-                _OGetWFListDto.State = MsgState.操作成功;
+                _OGetWFListDto.State = MsgState.系统异常;
                 _OGetWFListDto.Content = _Exception.Message;
 
             }
@@ -75,7 +75,7 @@ namespace BrateRex.Qx.Interface.EAM.INVSOME.AppService
             }
             catch (Exception _Exception)
             {
-                _OGetDetailInfoDto.State = MsgState.操作成功;
+                _OGetDetailInfoDto.State = MsgState.系统异常;
                 _OGetDetailInfoDto.Content = _Exception.Message;
 
             }
@@ -113,7 +113,7 @@ namespace BrateRex.Qx.Interface.EAM.INVSOME.AppService
             }
             catch (Exception ex)
             {
-                _OApproveModel.State = MsgState.操作成功;
+                _OApproveModel.State = MsgState.系统异常;
                 _OApproveModel.Content = ex.Message;
             }
             return _OApproveModel;
@@ -136,7 +136,7 @@ namespace BrateRex.Qx.Interface.EAM.INVSOME.AppService
             }
             catch (Exception _Exception)
             {
-                _OLoadWFDataDto.State = MsgState.操作成功;
+                _OLoadWFDataDto.State = MsgState.系统异常;
                 _OLoadWFDataDto.Content = _Exception.Message;
 
             }
@@ -160,7 +160,7 @@ namespace BrateRex.Qx.Interface.EAM.INVSOME.AppService
             }
             catch (Exception _Exception)
             {
-                _OGetWorkFlowLogDto.State = MsgState.操作成功;
+                _OGetWorkFlowLogDto.State = MsgState.系统异常;
                 _OGetWorkFlowLogDto.Content = _Exception.Message;
             }
             return _OGetWorkFlowLogDto;
