@@ -39,7 +39,7 @@ namespace BrateRex.Qx.Interface.EAM.JJGD.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFListDto.State = MsgState.待办任务查询成功;
+                _OGetWFListDto.State = MsgState.待办任务查询失败;
                 _OGetWFListDto.Content = ex.Message;
             }
             return _OGetWFListDto;
@@ -64,7 +64,7 @@ namespace BrateRex.Qx.Interface.EAM.JJGD.AppService
             }
             catch (Exception ex)
             {
-                _IOGetDetailInfoDto.State = MsgState.获取明细项剩余数量成功;
+                _IOGetDetailInfoDto.State = MsgState.获取明细项剩余数量失败;
                 _IOGetDetailInfoDto.Content = ex.Message;
             }
             return _IOGetDetailInfoDto;
@@ -96,7 +96,7 @@ namespace BrateRex.Qx.Interface.EAM.JJGD.AppService
             }
             catch (Exception ex)
             {
-                _OApproveDto.State = MsgState.审批成功;
+                _OApproveDto.State = MsgState.审批失败;
                 _OApproveDto.Content = ex.Message;
             }
             return _OApproveDto;
@@ -120,7 +120,7 @@ namespace BrateRex.Qx.Interface.EAM.JJGD.AppService
             }
             catch (Exception ex)
             {
-                _OLoadWFDataDto.State = MsgState.工作流数据获取成功;
+                _OLoadWFDataDto.State = MsgState.工作流数据获取失败;
                 _OLoadWFDataDto.Content = ex.Message;
             }
             return _OLoadWFDataDto;
@@ -144,7 +144,7 @@ namespace BrateRex.Qx.Interface.EAM.JJGD.AppService
             }
             catch (Exception ex)
             {
-                _OGetWorkFlowLogDto.State = MsgState.工作流日志获取成功;
+                _OGetWorkFlowLogDto.State = MsgState.工作流日志获取失败;
                 _OGetWorkFlowLogDto.Content = ex.Message;
             }
             return _OGetWorkFlowLogDto;
