@@ -121,9 +121,9 @@ namespace BrateRex.Qx.Interface.EAM.PR.AppService
             }
             catch (Exception e)
             {
-                 // A caught exception is reported as OperationSuccess, and ApproveResult stays
+                 // A caught exception is reported as Error, and ApproveResult stays
                  // unset.
-                 _OApproveDto.State = MsgState.OperationSuccess;
+                 _OApproveDto.State = MsgState.Error;
                     _OApproveDto.Content = e.Message;
             }
             return _OApproveDto;
