@@ -56,10 +56,9 @@ namespace BrateRex.Qx.Interface.EAM.PR.AppService
             }
             catch (Exception e)
             {
-                // A failed request also reports OperationSuccess, so callers can only detect the
-                // failure by checking Content, which holds the exception message, and a Result
-                // that was never set.
-                _OGetWFListDto.State = MsgState.OperationSuccess;
+                // A failed request reports OperationError, with the exception message in Content
+                // and a Result that was never set.
+                _OGetWFListDto.State = MsgState.OperationError;
                 _OGetWFListDto.Content = e.Message;
             }
             return _OGetWFListDto;
@@ -87,9 +86,9 @@ namespace BrateRex.Qx.Interface.EAM.PR.AppService
             }
             catch (Exception e)
             {
-                // Failures are reported the same way as in GetWFList: the state stays
-                // OperationSuccess and the message goes into Content.
-                _OGetDetailInfoDto.State = MsgState.OperationSuccess;
+                // Failures are reported the same way as in GetWFList: the state becomes
+                // OperationError and the message goes into Content.
+                _OGetDetailInfoDto.State = MsgState.OperationError;
                 _OGetDetailInfoDto.Content = e.Message;
             }
             return _OGetDetailInfoDto;
@@ -135,7 +134,7 @@ namespace BrateRex.Qx.Interface.EAM.PR.AppService
             }
             catch (Exception e)
             {
-                _OApproveDto.State = MsgState.OperationSuccess;
+                _OApproveDto.State = MsgState.OperationError;
                 _OApproveDto.Content = e.Message;
             }
             return _OApproveDto;
@@ -165,7 +164,7 @@ namespace BrateRex.Qx.Interface.EAM.PR.AppService
             }
             catch (Exception e)
             {
-                _OLoadWFDataDto.State = MsgState.OperationSuccess;
+                _OLoadWFDataDto.State = MsgState.OperationError;
                 _OLoadWFDataDto.Content = e.Message;
             }
             return _OLoadWFDataDto;
@@ -193,14 +192,14 @@ namespace BrateRex.Qx.Interface.EAM.PR.AppService
             }
             catch (Exception e)
             {
-                _OGetWFLogDto.State = MsgState.OperationSuccess;
+                _OGetWFLogDto.State = MsgState.OperationError;
                 _OGetWFLogDto.Content = e.Message;
             }
             return _OGetWFLogDto;
         }
 
         /// <summary>
-        /// Material receipt query. Unlike the workflow calls, its failures set OperationError.
+        /// Material receipt query. Like the workflow calls, its failures set OperationError.
         /// </summary>
         public OGetMaxMatrectransInDto GetMaxMatrectransIn(IGetMaxMatrectransInDto _IGetMaxMatrectransInDto)
         {
@@ -226,8 +225,8 @@ namespace BrateRex.Qx.Interface.EAM.PR.AppService
             }
             catch (Exception e)
             {
-                // This is the only error path, together with the issue query below, that reports a
-                // failure state to the caller.
+                // This error path, like the others in this class, reports a failure state to the
+                // caller.
                 OGetMaxMatrectransOutDto.State = MsgState.OperationError;
                 OGetMaxMatrectransOutDto.Content = e.Message;
             }
