@@ -104,7 +104,7 @@ namespace BrateRex.Qx.Interface.EAM.PRUPDATA.AppService
             }
             catch (Exception ex)
             {
-                oApproveDto.State = MsgState.成功;
+                oApproveDto.State = MsgState.失败;
                 oApproveDto.Content = ex.Message;
             }
             return oApproveDto;
