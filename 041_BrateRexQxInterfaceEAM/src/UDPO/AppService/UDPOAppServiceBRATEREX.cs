@@ -98,7 +98,7 @@ namespace BrateRex.Qx.Interface.EAM.UDPO.AppService
             }
             catch (Exception ex)
             {
-                _OApproveDto.State = MsgState.success;
+                _OApproveDto.State = MsgState.notdata;
                 _OApproveDto.Content = ex.Message;
             }
             return _OApproveDto;
