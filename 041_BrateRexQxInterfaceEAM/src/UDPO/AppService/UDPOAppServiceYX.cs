@@ -68,7 +68,7 @@ namespace BrateRex.Qx.Interface.EAM.UDPO.AppService
             }
             catch (Exception ex)
             {
-                _OGetDetailInfoDto.State = MsgState.success;
+                _OGetDetailInfoDto.State = MsgState.notdata;
                 _OGetDetailInfoDto.Content = ex.Message;
             }
             return _OGetDetailInfoDto;
@@ -102,7 +102,7 @@ namespace BrateRex.Qx.Interface.EAM.UDPO.AppService
             }
             catch (Exception ex)
             {
-                _OApproveDto.State = MsgState.success;
+                _OApproveDto.State = MsgState.notdata;
                 _OApproveDto.Content = ex.Message;
             }
             return _OApproveDto;
@@ -120,7 +120,7 @@ namespace BrateRex.Qx.Interface.EAM.UDPO.AppService
             }
             catch (Exception ex)
             {
-                _OLoadWFDataDto.State = MsgState.success;
+                _OLoadWFDataDto.State = MsgState.notdata;
                 _OLoadWFDataDto.Content = ex.Message;
             }
             return _OLoadWFDataDto;
@@ -146,7 +146,7 @@ namespace BrateRex.Qx.Interface.EAM.UDPO.AppService
             }
             catch (Exception ex)
             {
-                _OGetWorkFlowLogDto.State = MsgState.success;
+                _OGetWorkFlowLogDto.State = MsgState.notdata;
                 _OGetWorkFlowLogDto.Content = ex.Message;
             }
             return _OGetWorkFlowLogDto;
