@@ -64,7 +64,7 @@ namespace BrateRex.Qx.Interface.EAM.WO.AppService
             }
             catch (Exception ex)
             { 
-               result.State = MsgState.OK;
+               result.State = MsgState.FailedData;
                result.Content = ex.Message;
                      
             }
@@ -114,7 +114,7 @@ namespace BrateRex.Qx.Interface.EAM.WO.AppService
             }
             catch (Exception ex)
             {
-                result.State = MsgState.OK;
+                result.State = MsgState.FailedData;
                 result.Content = ex.Message;
             }
 
@@ -315,7 +315,7 @@ namespace BrateRex.Qx.Interface.EAM.WO.AppService
             }
             catch (Exception ex)
             {
-                result.State = MsgState.OK;
+                result.State = MsgState.FailedData;
                 result.Content=ex.Message;
             }
             return result;
@@ -371,7 +371,7 @@ namespace BrateRex.Qx.Interface.EAM.WO.AppService
             }
             catch (Exception ex)
             {
-                result.State = MsgState.OK;
+                result.State = MsgState.FailedData;
                 result.Content = ex.Message;
             }
 
@@ -483,12 +483,13 @@ namespace BrateRex.Qx.Interface.EAM.WO.AppService
                 {
                     strC_user_list += c_user_list_one[i] + ",";
                 }
+                Expression<Func<CM_PL_WK, bool>> doWhere = o => o.PL_WK_WN_P.Contains(_IGetServiceWorkListDto.PL_WK_DO);
                 if (!string.IsNullOrEmpty(strC_user_list))
                 {
-                    funcWhere = funcWhere.Or(o => strC_user_list.Contains(o.PL_WK_DO));
+                    doWhere = doWhere.Or(o => strC_user_list.Contains(o.PL_WK_DO));
                 }
-                funcWhere = funcWhere.Or(o => o.PL_WK_WN_P.Contains(_IGetServiceWorkListDto.PL_WK_DO));
-                funcWhere = funcWhere.Or(o => o.PL_WK_DE.Contains(_IGetServiceWorkListDto.PL_WK_DO));
+                doWhere = doWhere.Or(o => o.PL_WK_DE.Contains(_IGetServiceWorkListDto.PL_WK_DO));
+                funcWhere = funcWhere.And(doWhere);
             }
             //优先级别
             if (!string.IsNullOrEmpty(_IGetServiceWorkListDto.PL_WK_PI))
@@ -607,7 +608,7 @@ namespace BrateRex.Qx.Interface.EAM.WO.AppService
                         and ap.ApproveState=1  inner join lu_gn_st    st  on awf.flowid=st.gn_st_fl
                          and awf.formid=st.gn_st_en and st.gn_st_st_p=ap.NodeID and st.gn_ap_ns=0 
                           where 1=1 
-                             and ap.appuserid is not null group by module_id  ", string.Join("','", listType), _IGetTasksCountDto.AccountID);
+                             and ap.appuserid = '{1}' group by module_id  ", string.Join("','", listType), (_IGetTasksCountDto.AccountID ?? "").Replace("'", "''"));
 
                     Phone_TaskS = GRPDBHelper.GetListWithSQL<_ToDoCount>(strSql).ToList().Where(A => listType.Contains(A.ENTITY_ID)).ToList().Select(a => new Phone_Task()
                     {
@@ -760,6 +761,12 @@ namespace BrateRex.Qx.Interface.EAM.WO.AppService
                     if (!string.IsNullOrEmpty(_IAddCM_PL_WKDto.PL_WK_CO))
                     {
                         _CM_PL_WK.PL_WK_CO =int.Parse( _IAddCM_PL_WKDto.PL_WK_CO);
+                    }
+                    if (_IAddCM_PL_WKDto.PL_WK_CO != "6" && _IAddCM_PL_WKDto.PL_WK_CO != "3")
+                    {
+                        result.result=false;
+                        result.State=MsgState.FailedData;
+                        return result;
                     }
                     _CM_PL_WK_Service.Add(_CM_PL_WK, true);
                     if (_IAddCM_PL_WKDto.PL_WK_CO=="6")
@@ -1321,6 +1328,7 @@ namespace BrateRex.Qx.Interface.EAM.WO.AppService
             {
                 S_AutoCode AutoCode = new S_AutoCode();
                 result.newid = AutoCode.GetRecNewID("Q_Root_CM_PL_WK", _IGetNewIDDto.CompanyID);
+                result.State = MsgState.OK;
             }
             catch (Exception ex)
             {
