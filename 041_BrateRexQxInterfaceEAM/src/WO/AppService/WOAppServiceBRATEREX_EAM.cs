@@ -113,12 +113,13 @@ namespace BrateRex.Qx.Interface.EAM.WO.AppService
                 {
                     User_Name = User_Name + Use_CODE_List[i] + ",";
                 }
+                var keyword = Extend<CM_PL_WK>.TrueExpr.And(o => o.PL_WK_WN_P.Contains(_IGetServiceWorkListDto.PL_WK_DO));
                 if (!string.IsNullOrEmpty(User_Name))
                 {
-                    where = where.Or(o => User_Name.Contains(o.PL_WK_DO));
+                    keyword = keyword.Or(o => User_Name.Contains(o.PL_WK_DO));
                 }
-                where = where.Or(o => o.PL_WK_WN_P.Contains(_IGetServiceWorkListDto.PL_WK_DO));
-                where = where.Or(o => o.PL_WK_DE.Contains(_IGetServiceWorkListDto.PL_WK_DO));
+                keyword = keyword.Or(o => o.PL_WK_DE.Contains(_IGetServiceWorkListDto.PL_WK_DO));
+                where = where.And(keyword);
             }
             if (!string.IsNullOrEmpty(_IGetServiceWorkListDto.PL_WK_PI))
             {
@@ -583,8 +584,8 @@ namespace BrateRex.Qx.Interface.EAM.WO.AppService
                       and   (awf.UpNodeNum=ap.NodeID   or ap.ApproveType<>1) 
                         and ap.ApproveState=1  inner join lu_gn_st    st  on awf.flowid=st.gn_st_fl
                          and awf.formid=st.gn_st_en and st.gn_st_st_p=ap.NodeID and st.gn_ap_ns=0 
-                          where 1=1 
-                             and ap.appuserid is not null group by module_id  ", string.Join("','", listType), _IGetTasksCountDto.AccountID)).ToList().Where(A
+                          where 1=1 and ap.appuserid = '{1}'
+                             and ap.appuserid is not null group by module_id  ", string.Join("','", listType), ("" + _IGetTasksCountDto.AccountID).Replace("'", "''"))).ToList().Where(A
                          => listType.Contains(A.ENTITY_ID)).ToList().Select(a => new Phone_Task()
                          {
                              EntityID = a.ENTITY_ID,
@@ -658,6 +659,7 @@ namespace BrateRex.Qx.Interface.EAM.WO.AppService
                 //获取单号
                 S_AutoCode cls = new S_AutoCode();
                 _OGetNewIDDto.newid = cls.GetRecNewID("Q_Root_CM_PL_WK", _IAddCM_PL_WKDto.CompanyID);
+                _OGetNewIDDto.State = MsgState.success200;
 
             }
             catch (Exception ex)
@@ -805,6 +807,13 @@ namespace BrateRex.Qx.Interface.EAM.WO.AppService
                 {
                     _CM_PL_WK.PL_WK_CO = int.Parse(_IAddCM_PL_WKDto.PL_WK_CO);
                 } //工单类型 6---服务 3--维修 
+
+                if (_IAddCM_PL_WKDto.PL_WK_CO != "6" && _IAddCM_PL_WKDto.PL_WK_CO != "3")
+                {
+                    _OAddCM_PL_WKDto.result = false;
+                    _OAddCM_PL_WKDto.State = MsgState.error500;
+                    return _OAddCM_PL_WKDto;
+                }
 
                 _CM_PL_WK_Service.Add(_CM_PL_WK);
 
