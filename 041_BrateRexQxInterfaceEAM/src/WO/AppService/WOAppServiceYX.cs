@@ -49,7 +49,7 @@ namespace BrateRex.Qx.Interface.EAM.WO.AppService
             }
             catch (Exception _Exception)
             {
-                _OGetWFListDto.State = MsgState.Success;
+                _OGetWFListDto.State = MsgState.Fail;
                 _OGetWFListDto.Content = _Exception.Message;
             }
             return _OGetWFListDto;
@@ -69,7 +69,7 @@ namespace BrateRex.Qx.Interface.EAM.WO.AppService
             }
             catch (Exception _Exception)
             {
-                _OGetDetailInfoDto.State = MsgState.Success;
+                _OGetDetailInfoDto.State = MsgState.Fail;
                 _OGetDetailInfoDto.Content = _Exception.Message;
             }
             return _OGetDetailInfoDto;
@@ -108,7 +108,7 @@ namespace BrateRex.Qx.Interface.EAM.WO.AppService
             }
             catch (Exception _Exception)
             {
-                _OApproveDto.State = MsgState.Success;
+                _OApproveDto.State = MsgState.Fail;
                 _OApproveDto.Content = _Exception.Message;
             }
             return _OApproveDto;
@@ -128,7 +128,7 @@ namespace BrateRex.Qx.Interface.EAM.WO.AppService
             }
             catch (Exception _Exception)
             {
-                _OLoadWFDataDto.State = MsgState.Success;
+                _OLoadWFDataDto.State = MsgState.Fail;
                 _OLoadWFDataDto.Content = _Exception.Message;
             }
             return _OLoadWFDataDto;
@@ -148,7 +148,7 @@ namespace BrateRex.Qx.Interface.EAM.WO.AppService
             }
             catch (Exception _Exception)
             {
-                _OGetWFLogDto.State = MsgState.Success;
+                _OGetWFLogDto.State = MsgState.Fail;
                 _OGetWFLogDto.Content = _Exception.Message;
             }
             return _OGetWFLogDto;
@@ -168,7 +168,7 @@ namespace BrateRex.Qx.Interface.EAM.WO.AppService
             }
             catch (Exception _Exception)
             {
-                _OGetMaxPersonDto.State = MsgState.Success;
+                _OGetMaxPersonDto.State = MsgState.Fail;
                 _OGetMaxPersonDto.Content = _Exception.Message;
             }
             return _OGetMaxPersonDto;
@@ -188,7 +188,7 @@ namespace BrateRex.Qx.Interface.EAM.WO.AppService
             }
             catch (Exception _Exception)
             {
-                _OSaveZxrDto.State = MsgState.Success;
+                _OSaveZxrDto.State = MsgState.Fail;
                 _OSaveZxrDto.Content = _Exception.Message;
             }
             return _OSaveZxrDto;
