@@ -276,7 +276,7 @@ namespace BrateRex.Qx.Interface.EHS.HKWS
                                 STAFFID = item.personId,
                                 STAFFNAME = item.personName,
                                 ORGANIZATIONNO = item.orgIndexCode,
-                                ORGANIZATIONNAME = item.orgName.Replace("_TB", ""),
+                                ORGANIZATIONNAME = item.orgName != null ? item.orgName.Replace("_TB", "") : null,
                                 DEVTYPECODE = item.doorIndexCode,
                                 DEVNO = null,
                                 DOORNO = null,
@@ -417,7 +417,7 @@ namespace BrateRex.Qx.Interface.EHS.HKWS
             GRPDBHelper.setDBHelper("connectionString", 2);//统计从库数据量
             Phone_OP_AS_CD_Count _Phone_OP_AS_CD_Count = new Phone_OP_AS_CD_Count();
 
-            _Phone_OP_AS_CD_Count = HttpContext.Current.Cache["EntryAndExitByGroup"] as Phone_OP_AS_CD_Count;
+            _Phone_OP_AS_CD_Count = HttpContext.Current.Cache["EntryAndExitByGroup" + CompanyID] as Phone_OP_AS_CD_Count;
             if (_Phone_OP_AS_CD_Count == null)
             {
                 _Phone_OP_AS_CD_Count = new Phone_OP_AS_CD_Count();
@@ -490,7 +490,7 @@ namespace BrateRex.Qx.Interface.EHS.HKWS
                     _Phone_OP_AS_CD_Count.Internal_Count = Convert.ToString(numInternal) ?? "";
                     _Phone_OP_AS_CD_Count._Phone_OP_AS_CD_GROUP_List = lstPhone_OP_AS_CD_GROUP;
                     if (_Phone_OP_AS_CD_Count != null)
-                        HttpContext.Current.Cache.Insert("EntryAndExitByGroup", _Phone_OP_AS_CD_Count, null, DateTime.Now.AddMinutes(1), System.Web.Caching.Cache.NoSlidingExpiration);
+                        HttpContext.Current.Cache.Insert("EntryAndExitByGroup" + CompanyID, _Phone_OP_AS_CD_Count, null, DateTime.Now.AddMinutes(1), System.Web.Caching.Cache.NoSlidingExpiration);
                 }
                 catch (Exception ex)
                 {
@@ -518,7 +518,7 @@ namespace BrateRex.Qx.Interface.EHS.HKWS
                 try
                 {
                     var endDate = DateTime.Now;
-                    string strSql = "select * from OP_AS_CD_one where tokentype ='196893' and TCMNAME='" + (_IGetUser_IdentifyDto.sType ?? "").Replace("'", "''") + "' and DEVTYPECODE in (select REGIONINDEXCODE from LK_LO_CAMERA where CAMERA_LO like 'SCQ%' and COMPANYID='" + (_IGetUser_IdentifyDto.CompanyID ?? "").Replace("'", "''") + "') and OPENDATE >=to_date('" + endDate.AddMinutes(-3) + "','yyyy-MM-dd HH24:mi:ss') and OPENDATE <to_date('" + endDate + "','yyyy-MM-dd HH24:mi:ss') and rownum = 1 order by OPENDATE desc";
+                    string strSql = "select * from (select * from OP_AS_CD_one where tokentype ='196893' and TCMNAME='" + (_IGetUser_IdentifyDto.sType ?? "").Replace("'", "''") + "' and DEVTYPECODE in (select REGIONINDEXCODE from LK_LO_CAMERA where CAMERA_LO like 'SCQ%' and COMPANYID='" + (_IGetUser_IdentifyDto.CompanyID ?? "").Replace("'", "''") + "') and OPENDATE >=to_date('" + endDate.AddMinutes(-3) + "','yyyy-MM-dd HH24:mi:ss') and OPENDATE <to_date('" + endDate + "','yyyy-MM-dd HH24:mi:ss') order by OPENDATE desc) where rownum = 1";
                     DataSet ds = GRPDBHelper.QueryToDataSet(strSql);
                     if (ds != null)
                     {
@@ -1793,7 +1793,10 @@ where STAFFID in (select US_QQ from lk_mj_us l where l.MJ_Begin_DATE <= '" + Sys
         public static void UpdateExamDataThread_Single(object sender)
         {
             IUpdateExamDataDto _IUpdateExamDataDto = (IUpdateExamDataDto)sender;
-            UpdateExamDataThread(_IUpdateExamDataDto);
+            lock (obj_UpdateExamDataThread)
+            {
+                UpdateExamDataThread(_IUpdateExamDataDto);
+            }
         }
         /// <summary>
         /// 答题延迟插入 保存答题记录与成绩
