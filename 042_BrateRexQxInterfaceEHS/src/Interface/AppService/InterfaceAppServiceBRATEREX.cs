@@ -69,8 +69,7 @@ namespace BrateRex.Qx.Interface.EHS.Interface.AppService
                     // name such as O'Neil stays one literal.
                     string USNameArr = string.Join("','", USNameList.Select(o => EscapeSql(o)).ToArray());
 
-                    // All following queries go to the safety database until the helper is reset
-                    // after the work succeeds.
+                    // All following queries go to the safety database until the helper is reset.
                     GRPDBHelper.setDBHelper("connectionStringSafety");
                     //获取安监  用户
                     string USSafetyQuerySql = "select * from C_USER where US_NAME IN ('" + USNameArr + "')";
@@ -183,6 +182,7 @@ namespace BrateRex.Qx.Interface.EHS.Interface.AppService
                 // Links added or updated before the failure are not undone; the caller gets State
                 // Error and the full exception text.
                 _OGetUserFromSafetyDto.Content = ex.ToString();
+                GRPDBHelper.setDBHelper();
                 _OGetUserFromSafetyDto.State = BrateRex.Qx.GalsaVel.Application.Dto.MsgState.Error;
             }
             return _OGetUserFromSafetyDto;
@@ -208,9 +208,8 @@ namespace BrateRex.Qx.Interface.EHS.Interface.AppService
                     List<Phone_LK_US_SD_RO> list_LK_US_SD_RO = new List<Phone_LK_US_SD_RO>();
                     List<Phone_LK_SD_RO> list_LK_SD_RO = new List<Phone_LK_SD_RO>();
 
-                    // Switches the shared helper to the safety database; it is switched back only
-                    // on the success path, so after an exception the helper stays on the safety
-                    // connection.
+                    // Switches the shared helper to the safety database; it is switched back on
+                    // both the success path and the exception path.
                     GRPDBHelper.setDBHelper("connectionStringSafety");
                     //安监 根据用户id获取  dy  安监 人员权限表  
                     List<string> US_US_IDList = _IAuthorizeUserDto._Phone_LK_AU_US_List.Select(o => o.AU_US_US_ID).ToList();
@@ -254,10 +253,10 @@ namespace BrateRex.Qx.Interface.EHS.Interface.AppService
                                         DateTime AU_US_DT = Convert.ToDateTime(item.AU_US_DT);
                                         if (US_SD_US_DT <= AU_US_DT)
                                         {
-                                            // The update is keyed on the role relation ID alone,
-                                            // so it sets the expiry on every row sharing that
-                                            // relation, not only the row for this user.
-                                            sql = "UPDATE LK_US_SD_RO SET US_SD_US_DT = to_date('" + EscapeSql(item.AU_US_DT) + "','yyyy-MM-dd hh24:mi:ss') WHERE US_SD_RE_ID ='" + EscapeSql(US_SD_RE_ID) + "'";
+                                            // The update is keyed on the role relation ID and the
+                                            // user ID, so it sets the expiry only on the row for
+                                            // this user.
+                                            sql = "UPDATE LK_US_SD_RO SET US_SD_US_DT = to_date('" + EscapeSql(item.AU_US_DT) + "','yyyy-MM-dd hh24:mi:ss') WHERE US_SD_RE_ID ='" + EscapeSql(US_SD_RE_ID) + "' AND US_SD_US_ID ='" + EscapeSql(item.AU_US_US_ID) + "'";
                                         }
                                     }
                                 }
@@ -296,6 +295,7 @@ namespace BrateRex.Qx.Interface.EHS.Interface.AppService
                 // The error text gathered before the exception is kept ahead of the exception
                 // details.
                 _OAuthorizeUserDto.Content = resultError + ex.ToString();
+                GRPDBHelper.setDBHelper();
                 _OAuthorizeUserDto.State = BrateRex.Qx.GalsaVel.Application.Dto.MsgState.Error;
             }
             return _OAuthorizeUserDto;
