@@ -140,7 +140,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
       phoneCmPlPjo1.PL_WK_ST_CR_DA = _CM_PL_PJO.PL_WK_ST_CR_DA.ToString();
       phoneCmPlPjo1.PL_WK_ST_CM_DA = _CM_PL_PJO.PL_WK_ST_CM_DA.ToString();
       // The creator code set here is the prefix that the signer loop below appends to, so with
-      // creator "A" and signers "B","C" the field becomes "AB,C,".
+      // creator "A" and signers "B","C" the field becomes "A,B,C,".
       phoneCmPlPjo1.PL_WK_ST_CR_ID = _CM_PL_PJO.PL_WK_ST_CR_ID;
       if (!string.IsNullOrEmpty(_CM_PL_PJO.PL_WK_ST_CR_ID))
       {
@@ -155,6 +155,10 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
       IList<LK_SI_US> list1 = SC<LK_SI_US_Service>.I.GetList((System.Linq.Expressions.Expression<System.Func<LK_SI_US, bool>>) (o => o.S_CODE == _CM_PL_PJO.PL_WK_WN_P && o.ENTITY_ID == "1"), new int?(), 10, (BrateRex.Qx.ORM.OpenAccess.OrderBy) null);
       if (list1 != null && list1.Count > 0)
       {
+        if (!string.IsNullOrEmpty(phoneCmPlPjo1.PL_WK_ST_CR_ID))
+          phoneCmPlPjo1.PL_WK_ST_CR_ID += ",";
+        if (!string.IsNullOrEmpty(phoneCmPlPjo1.PL_WK_ST_CR_DE))
+          phoneCmPlPjo1.PL_WK_ST_CR_DE += ",";
         List<string> list2 = list1.Select<LK_SI_US, string>((System.Func<LK_SI_US, string>) (o => o.US_CODE)).ToList<string>();
         foreach (string str in list2)
         {
@@ -247,13 +251,15 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
         if (cUser != null && !string.IsNullOrEmpty(cUser.US_NAME))
         {
           // PL_WK_DO becomes "code/name" first, and the ENTITY_ID "2" loop then appends codes to
-          // that text, e.g. "U1/Smith" plus "U2," gives "U1/SmithU2,".
+          // that text, e.g. "U1/Smith" plus "U2," gives "U1/Smith,U2,".
           phoneCmPlPjo1.PL_WK_DO = cUser.US_CODE + "/" + cUser.US_NAME;
         }
       }
       IList<LK_SI_US> list4 = SC<LK_SI_US_Service>.I.GetList((System.Linq.Expressions.Expression<System.Func<LK_SI_US, bool>>) (o => o.S_CODE == _CM_PL_PJO.PL_WK_WN_P && o.ENTITY_ID == "2"), new int?(), 10, (BrateRex.Qx.ORM.OpenAccess.OrderBy) null);
       if (list4 != null && list4.Count > 0)
       {
+        if (!string.IsNullOrEmpty(phoneCmPlPjo1.PL_WK_DO))
+          phoneCmPlPjo1.PL_WK_DO += ",";
         List<string> list2 = list4.Select<LK_SI_US, string>((System.Func<LK_SI_US, string>) (o => o.US_CODE)).ToList<string>();
         foreach (string str in list2)
         {
