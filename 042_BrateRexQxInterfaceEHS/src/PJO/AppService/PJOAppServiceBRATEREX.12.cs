@@ -415,11 +415,11 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
             MemoryStream m = new MemoryStream(UpLoadFileStream);
             try
             {
-                // This is a substring check on the configured setting, so an extension passes if
-                // it appears anywhere in that text. A file name with no extension gives "", which
-                // any non-null string contains. If the setting is missing, Contains on null throws
-                // and the catch returns "false~...".
-                if (AllowedFileExtensions.Contains(Path.GetExtension(FileName)))
+                // The extension must equal one entry of the configured list; a file name with no
+                // extension is refused. If the setting is missing, Split on null throws and the
+                // catch returns "false~...".
+                string ext = Path.GetExtension(FileName);
+                if (!string.IsNullOrEmpty(ext) && AllowedFileExtensions.Split(new[] { ',', ';', '|', ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(e => e.Trim()).Contains(ext))
                 {
                     // The sequence number is the count of rows already stored for this BusinessID,
                     // IP and company, plus one. With 2 existing rows the new file is numbered 3.
@@ -447,21 +447,27 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                     fs.Close();
                     fs.Dispose();
                     // The file is written to disk before the database row is added. If the insert
-                    // fails, the file stays on disk. The insert's error text is returned by
-                    // Upload_IMG / Upload_IMG_CHANGE, and UploadFile does not inspect it.
+                    // fails, the file is removed again. The insert's error text is returned by
+                    // Upload_IMG / Upload_IMG_CHANGE and reported as a failure.
+                    string dbResult;
                     switch (EntityID)
                     {
                         case "HiddenDanger":
                         case "PE_HighRisk":
-                            Upload_IMG(BusinessID, CompanyID, UpLoadFileStream, FileName, strType, strIP);
+                            dbResult = Upload_IMG(BusinessID, CompanyID, UpLoadFileStream, FileName, strType, strIP);
                             break;
                         case "CHANGE":
-                            Upload_IMG_CHANGE(BusinessID, CompanyID, UpLoadFileStream, FileName, strType, strIP, DESC, US_CODE, PJO_LOG_ID);
+                            dbResult = Upload_IMG_CHANGE(BusinessID, CompanyID, UpLoadFileStream, FileName, strType, strIP, DESC, US_CODE, PJO_LOG_ID);
                             break;
 
                         default:
-                            Upload_IMG(BusinessID, CompanyID, UpLoadFileStream, FileName, strType, strIP);
+                            dbResult = Upload_IMG(BusinessID, CompanyID, UpLoadFileStream, FileName, strType, strIP);
                             break;
+                    }
+                    if (dbResult != "{result:'true'}")
+                    {
+                        if (File.Exists(filepath)) File.Delete(filepath);
+                        throw new Exception(dbResult);
                     }
                     // The result is "true~" plus the full disk path on success, or "false~" plus a
                     // message otherwise. Callers split on "~".
