@@ -125,8 +125,11 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                         msg.State = MsgState.error;
                         msg.Content = "作废失败" + result;
                     }
-                    msg.State = MsgState.success;
-                    msg.StopResult = "true";
+                    else
+                    {
+                        msg.State = MsgState.success;
+                        msg.StopResult = "true";
+                    }
                 }
                 else
                 {
@@ -234,7 +237,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
             }
             catch (Exception ex)
             {
-                msg.State = MsgState.success;
+                msg.State = MsgState.error;
                 msg.Content = ex.Message;
             }
             return msg;
@@ -258,7 +261,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                     {
                         string a = ChangeStatue(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode, userName, _IRetrieveWorkFlowDto.CompanyID);
                     }
-                    msg.GetResult = "true";
+                    msg.GetResult = result ? "true" : "false";
                 }
                 else
                 {
@@ -341,8 +344,16 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                     DateTime now = System.DateTime.Now;
                     wfp.AddWorkFlowLog(_IApposttileDto.Account, _IApposttileDto.RealName, "", "", _IApposttileDto.FlowID, _IApposttileDto.EntityID, _IApposttileDto.BusinessID, _IApposttileDto.CompanyID, "加签给：" + C_JBUserName, _IApposttileDto.NodeID.ToString(), _IApposttileDto.NodeID.ToString(), _IApposttileDto.CompanyID, 7, 1);
                 }
-                msg.ApproveResult = "true";
-                msg.State = MsgState.success;
+                if (string.IsNullOrEmpty(strMsg))
+                {
+                    msg.ApproveResult = "true";
+                    msg.State = MsgState.success;
+                }
+                else
+                {
+                    msg.State = MsgState.error;
+                    msg.Content = strMsg;
+                }
             }
             catch (Exception ex)
             {
@@ -382,8 +393,8 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                         column.AD_BI_NO = model.AD_BI_NO;
                         column.NODEID = _IPassOnDto.NodeID;
                         column.NODENAME = model.NODENAME + "[" + _IPassOnDto.RealName + "-转交]";
-                        column.APPUSERID = _IPassOnDto.Account;
-                        column.APPREALNAME = _IPassOnDto.RealName;
+                        column.APPUSERID = _IPassOnDto.JbUserID;
+                        column.APPREALNAME = _IPassOnDto.JbUserName;
                         column.APPROVETYPE = _IPassOnDto.ApproveType;
                         column.ADDUSERID = _IPassOnDto.Account;
                         column.FL_LG_TYPE = 1;//添加单据类型1,业务流程单据，2待审信息单据
@@ -414,10 +425,15 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                         if (nextnodeuserid == "") nextnodeuserid = column.APPUSERID; else nextnodeuserid = nextnodeuserid + "," + column.APPUSERID;
                         realname = realname + column.APPREALNAME + ",";
                         wfp.AddWorkFlowLog(_IPassOnDto.Account, _IPassOnDto.RealName, "", "", _IPassOnDto.FlowID, _IPassOnDto.EntityID, _IPassOnDto.BusinessID, _IPassOnDto.CompanyID, "转交给：" + realname, _IPassOnDto.NodeID.ToString(), _IPassOnDto.NodeID.ToString(), _IPassOnDto.CompanyID, 7, 1);
+                        msg.State = MsgState.success;
+                        msg.Content = "true";
+                    }
+                    else
+                    {
+                        msg.State = MsgState.error;
+                        msg.Content = "转交失败，选择的人员已有本单据的待办！";
                     }
                 }
-                msg.State = MsgState.success;
-                msg.Content = "true";
             }
             catch (Exception ex)
             {
