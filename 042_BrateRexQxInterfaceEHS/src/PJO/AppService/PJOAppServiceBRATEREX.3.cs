@@ -250,6 +250,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                            int SE = lkATService.GetCount(p => p.FT_AT_SY_ID == PL_WK_WN_P && p.FT_AT_CK == 0);
                            _CM_PL_PJO.PL_WK_EQ_SE = Convert.ToString(SE) ?? "";
                            _CM_PL_PJO.PL_WK_EQ_EE = Convert.ToString(EE) ?? "";
+                           SC<CM_PL_PJO_Service>.I.Update(_CM_PL_PJO);
 
                            dto.State = MsgState.Success;
                            dto.Result = "true";
