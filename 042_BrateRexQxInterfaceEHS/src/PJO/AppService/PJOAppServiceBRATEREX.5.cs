@@ -171,7 +171,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
 
                 // 本周的开始日期（ 周一 ）和 结束日期（ 周日 ）
                 DateTime clientTime = Convert.ToDateTime(DateTime.Now.ToLongDateString());
-                DateTime startWeek = clientTime.AddDays(1 - Convert.ToInt32(clientTime.DayOfWeek.ToString("d")));
+                DateTime startWeek = clientTime.AddDays(-((Convert.ToInt32(clientTime.DayOfWeek.ToString("d")) + 6) % 7));
                 DateTime endWeek = startWeek.AddDays(6);
 
                 List<Phone_RiskMag> _Phone_RiskMag_List = new List<Phone_RiskMag>();
