@@ -79,7 +79,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                     spec = spec.And(o => o.PL_WK_ST_NO == Convert.ToInt32(_IGetPJOListDto.GN_ST_ST_P));
                 }
                 var list = service.GetList(spec, _IGetPJOListDto.PageIndex - 1, _IGetPJOListDto.PageSize, BrateRex.Qx.ORM.OpenAccess.OrderBy.FromString("PL_WK_WN_P DESC"));
-                model.Total = list.Count;
+                model.Total = service.GetCount(spec);
                 var templist = new List<Phone_CM_PL_PJO>();
                 foreach (var item in list)
                 {
