@@ -34,7 +34,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
             #region set _Phone_LK_SC_LOG
             _Phone_LK_SC_LOG.SC_LOG_ID = _LK_SC_LOG.SC_LOG_ID;//消防记录西悉尼
             _Phone_LK_SC_LOG.SC_LOG_SC_ID = _LK_SC_LOG.SC_LOG_SC_ID;//检查表单id
-            _Phone_LK_SC_LOG.SC_LOG_QU_ID = _LK_SC_LOG.SC_LOG_ID;//回复编号
+            _Phone_LK_SC_LOG.SC_LOG_QU_ID = _LK_SC_LOG.SC_LOG_QU_ID;//回复编号
             _Phone_LK_SC_LOG.SC_LOG_PB = _LK_SC_LOG.SC_LOG_PB;//隐患涉及地区
             _Phone_LK_SC_LOG.SC_LOG_MS = _LK_SC_LOG.SC_LOG_MS;//隐患描述
             _Phone_LK_SC_LOG.SC_LOG_QX = _LK_SC_LOG.SC_LOG_QX;//隐患的整改要求
