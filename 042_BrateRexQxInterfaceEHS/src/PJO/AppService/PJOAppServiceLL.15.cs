@@ -161,7 +161,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                     //查询语句
                     Expression<Func<LK_RS_CN, bool>> exprLK_RS_CN = Extend<LK_RS_CN>.TrueExpr;
                     exprLK_RS_CN = exprLK_RS_CN.And(o => o.COMPANY_ID == _IGetLK_RS_CNListDto.CompanyID && o.DELETEFLAG == false);
-                    if (!string.IsNullOrEmpty(_IGetLK_RS_CNListDto.EntityID = "TOOL"))
+                    if (_IGetLK_RS_CNListDto.EntityID == "TOOL")
                     {
                         // Only tools that are still inside appear here, meaning rows with no exit
                         // time.
