@@ -416,7 +416,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                             int i2 = fromFile.ContentLength;
                             byte[] buff = new byte[i2];
                             Stream stream = fromFile.InputStream;
-                            stream.Read(buff, 0, i2);
+                            buff = new BinaryReader(stream).ReadBytes(i2);
                             if (buff.Length > 0 && IsSinglePathSegment(fileName))
                             {
                                 //从请求的附件字段取IP
