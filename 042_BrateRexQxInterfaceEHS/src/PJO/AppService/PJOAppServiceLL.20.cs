@@ -128,7 +128,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                     {
                         if (!string.IsNullOrEmpty(_IUploadFilesDto.BusNo))
                         {
-                            OPS_DOC _Model = _serice.GetOne(p => p.DOCID == _IUploadFilesDto.BusNo);
+                            OPS_DOC _Model = _serice.GetOne(p => p.DOCID == _IUploadFilesDto.BusNo && p.COMPANY_ID == _IUploadFilesDto.CompanyID);
                             if (_Model != null)
                             {
                                 File.Delete(_Model.PHY_URL);
