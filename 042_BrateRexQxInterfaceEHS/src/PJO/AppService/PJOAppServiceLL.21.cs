@@ -241,12 +241,13 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                     ms.WriteTo(fs);
                     fs.Close();
                     fs.Dispose();
+                    string imgRes = string.Empty;
 
 
                     switch (EntityID)
                     {
                         case "CHANGE":
-                            Upload_IMG_CHANGE(BusinessID, CompanyID, UpLoadFileStream, FileName, strType, strIP, DESC, US_CODE, PJO_LOG_ID);
+                            imgRes = Upload_IMG_CHANGE(BusinessID, CompanyID, UpLoadFileStream, FileName, strType, strIP, DESC, US_CODE, PJO_LOG_ID);
                             break;
                         case "HiddenDanger":
                         case "PE_HighRisk":
@@ -257,13 +258,16 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                         case "QHSE_SaftyProduction":
                         case "QHSE_Person":
                         case "QHSE_Visitor_FY":
-                            Upload_IMG(BusinessID, CompanyID, UpLoadFileStream, FileName, strType, strIP);
+                            imgRes = Upload_IMG(BusinessID, CompanyID, UpLoadFileStream, FileName, strType, strIP);
                             break;
                         default:
-                            Upload_IMG(BusinessID, CompanyID, UpLoadFileStream, FileName, strType, strIP);
+                            imgRes = Upload_IMG(BusinessID, CompanyID, UpLoadFileStream, FileName, strType, strIP);
                             break;
                     }
-                    ret = "true~文件地址" + filepath;
+                    if (imgRes != "{result:'true'}")
+                        ret = "false~" + imgRes;
+                    else
+                        ret = "true~文件地址" + filepath;
                 }
                 else
                 {
@@ -592,8 +596,20 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                         "加签给：" + ApusernamesList, _IApposttileDto.NodeID.ToString(), _IApposttileDto.NodeID.ToString(), _IApposttileDto.CompanyID, 7, 1);
 
                 }
-                modle.ApproveResult = "true";
-                modle.State = MsgState.OK;
+                else
+                {
+                    res = "加签失败，未找到本单据的流程信息！";
+                }
+                if (string.IsNullOrEmpty(res))
+                {
+                    modle.ApproveResult = "true";
+                    modle.State = MsgState.OK;
+                }
+                else
+                {
+                    modle.State = MsgState.Error;
+                    modle.Content = res;
+                }
             }
             catch (Exception ex)
             {
