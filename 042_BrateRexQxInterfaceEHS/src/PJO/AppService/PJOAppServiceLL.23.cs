@@ -64,8 +64,8 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                 PubClass.StrConnectionString = System.Configuration.ConfigurationManager.AppSettings["connectionString"];
                 string strWorkFlowInfo = GetAddWorkFlowLogListByReturnString(_IGetWFLogDto.EntityID, _IGetWFLogDto.BusinessID);
 
-                // State is set before the average-time step, so an exception thrown there still
-                // leaves State as Succeed.
+                // State is set before the average-time step; an exception thrown there sets it
+                // back to Fail below.
                 _OGetWorkFlowLogDto.State = MsgState.Succeed;
                 OptionHelper _OptionHelper = new OptionHelper();
                 // The raw log string is passed through the average-time step before it is
@@ -78,10 +78,9 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
             }
             catch (Exception ex)
             {
-                // On failure the state stays Succeed and Content carries the exception message,
-                // while GetResult remains null; callers must check Content or GetResult rather
-                // than State to detect a failed read.
-                _OGetWorkFlowLogDto.State = MsgState.Succeed;
+                // On failure the state is Fail and Content carries the exception message,
+                // while GetResult remains null.
+                _OGetWorkFlowLogDto.State = MsgState.Fail;
 
                 _OGetWorkFlowLogDto.Content = ex.Message;
             }
