@@ -52,9 +52,9 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                 if (string.IsNullOrEmpty(_IUploadPJO.PL_WK_WN_P))
                     PL_WK_WN_P = SC<S_AutoCode>.I.GetRecNewID("Q_Root_CM_PL_PJO", _IUploadPJO.CompanyID);
 
-                List<string> AllID = _IUploadPJO.PL_WK_ST_CR_ID.Split(',').ToList();
-                List<string> WatchID = _IUploadPJO.PL_WK_DO.Split(',').ToList();
-                List<string> AssistID = _IUploadPJO.PL_WK_USERDEF6.Split(',').ToList();
+                List<string> AllID = (_IUploadPJO.PL_WK_ST_CR_ID ?? string.Empty).Split(',').ToList();
+                List<string> WatchID = (_IUploadPJO.PL_WK_DO ?? string.Empty).Split(',').ToList();
+                List<string> AssistID = (_IUploadPJO.PL_WK_USERDEF6 ?? string.Empty).Split(',').ToList();
 
                 string iResult = string.Empty;
                 #region 不能选择相同的人
@@ -244,7 +244,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                             List<string> _LK_FT_AT_List = _IUploadPJO.LK_FT_AT.Split(',').ToList();
                             if (_LK_FT_AT_List != null && _LK_FT_AT_List.Count > 0)
                             {
-                                IList<LK_FT_AT> _AT_List = cmkfatSrv.GetList(o => o.FT_AT_SY_ID == PL_WK_WN_P && _LK_FT_AT_List.Contains(o.FT_AT_CE_ID), top: 10);
+                                IList<LK_FT_AT> _AT_List = cmkfatSrv.GetList(o => o.FT_AT_SY_ID == PL_WK_WN_P && _LK_FT_AT_List.Contains(o.FT_AT_CE_ID));
                                 if (_AT_List != null && _AT_List.Count > 0)
                                 {
                                     foreach (LK_FT_AT _item in _AT_List)
@@ -254,7 +254,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                                     }
                                 }
 
-                                IList<LK_FT_AT> _AT_List1 = cmkfatSrv.GetList(o => o.FT_AT_SY_ID == PL_WK_WN_P && !_LK_FT_AT_List.Contains(o.FT_AT_CE_ID), top: 10);
+                                IList<LK_FT_AT> _AT_List1 = cmkfatSrv.GetList(o => o.FT_AT_SY_ID == PL_WK_WN_P && !_LK_FT_AT_List.Contains(o.FT_AT_CE_ID));
                                 if (_AT_List1 != null && _AT_List1.Count > 0)
                                 {
                                     foreach (LK_FT_AT _item in _AT_List1)
@@ -269,6 +269,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                         int v2 = cmkfatSrv.GetCount(p => p.FT_AT_SY_ID == PL_WK_WN_P && p.FT_AT_CK == 0);//未选中的数量
                         _CM_PL_PJO.PL_WK_EQ_SE = v2.ToString() ?? "";
                         _CM_PL_PJO.PL_WK_EQ_EE = v1.ToString() ?? "";
+                        SC<CM_PL_PJO_Service>.I.Update(_CM_PL_PJO);
 
 
                         _rstDto.State = MsgState.成功;
@@ -373,7 +374,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                         {
                             IEnumerable<string> GP_List = SC<LU_HA_GP_Service>.I.GetList(o => o.COMPANY_ID == _IUploadPJO.CompanyID && o.DELETEFLAG == 0 && o.HA_GP_TY == "PE_WorkorderPJO", top: 10).
                                 Select(o => o.HA_GP_NO);
-                            IList<LU_AT_CE> AT_CE_List = SC<LU_AT_CE_Service>.I.GetList(o => GP_List.Contains(o.AT_CE_NP) && o.AT_CE_TY == "PE_WorkorderPJO" && o.COMPANY_ID == _IUploadPJO.CompanyID, top: 10);
+                            IList<LU_AT_CE> AT_CE_List = SC<LU_AT_CE_Service>.I.GetList(o => GP_List.Contains(o.AT_CE_NP) && o.AT_CE_TY == "PE_WorkorderPJO" && o.COMPANY_ID == _IUploadPJO.CompanyID);
                             foreach (LU_AT_CE _item in AT_CE_List)
                             {
                                 LK_FT_AT at = new LK_FT_AT();
