@@ -157,6 +157,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                     string msg = EHSWFHelper.StartNew("EarlyWarning", _INewWaringDto.EW_RW_ID, true, _INewWaringDto.CompanyID, _INewWaringDto.SY_IB, _INewWaringDto.SY_NAME,_INewWaringDto.EW_WH_DE);
                     if(!string.IsNullOrEmpty( msg))
                     {
+                        rA_EW_RW_Service.Delete(_RA_EW_RW);
                         _ONewWarningDto.Content = msg;
                         _ONewWarningDto.State = GalsaVel.Application.Dto.MsgState.异常;
                     }
