@@ -192,7 +192,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                 SP_CODE = _IUploadSafetyDisclosureDto.SP_CODE;
                 if (string.IsNullOrEmpty(_IUploadSafetyDisclosureDto.SP_CODE))
                     SP_CODE = SC<S_AutoCode>.I.GetRecNewID("Q_Root_C_SAFETYPRODUCTION", _IUploadSafetyDisclosureDto.CompanyID);
-                C_SAFETYPRODUCTION _C_SAFETYPRODUCTION = SC<C_SAFETYPRODUCTION_Service>.I.GetOne(o => o.SP_CODE == SP_CODE);
+                C_SAFETYPRODUCTION _C_SAFETYPRODUCTION = SC<C_SAFETYPRODUCTION_Service>.I.GetOne(o => o.SP_CODE == SP_CODE && o.COMPANY_ID == _IUploadSafetyDisclosureDto.CompanyID);
                 if (_C_SAFETYPRODUCTION != null)
                 {
                     _C_SAFETYPRODUCTION.SP_THEM = _IUploadSafetyDisclosureDto.SP_THEM;
