@@ -305,10 +305,10 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                         List<SA_WO_SD> list = SC<SA_WO_SD_Service>.I.GetList(p => listLU_SD_TY.Contains(p.WO_SD_TY) && p.WO_SD_LO == item.EQ_LO_LO_P && p.WO_SD_VF_TI <= DateTime.Now && p.WO_SD_VT_TI >= DateTime.Now && p.COMPANY_ID == CompanyID).ToList();
                         Phone_HighRisksByLO_Model model = new Phone_HighRisksByLO_Model();
                         // The ordering is an ordinal string sort on the level code, so among the
-                        // unit's valid permits the one with the greatest code wins, "LV002" before
-                        // "LV001". This holds only while codes stay in one fixed-width "LV" form.
-                        // With no permits, the level is left unset.
-                        SA_WO_SD tmpSA_WO_SD = list.OrderByDescending(p => p.WO_SD_GK_LE).FirstOrDefault();
+                        // unit's valid permits with a level the one with the smallest code wins,
+                        // "LV001" before "LV002". This holds only while codes stay in one fixed-width
+                        // "LV" form. With no such permits, the level is left unset.
+                        SA_WO_SD tmpSA_WO_SD = list.Where(p => !string.IsNullOrEmpty(p.WO_SD_GK_LE)).OrderBy(p => p.WO_SD_GK_LE).FirstOrDefault();
                         if (tmpSA_WO_SD != null)
                             model.WO_SD_GK_LE = tmpSA_WO_SD.WO_SD_GK_LE;
                         model.EQ_LO_LO_P = item.EQ_LO_LO_P;
