@@ -85,6 +85,7 @@ namespace BrateRex.Qx.Interface.EHS.Synthesize
             // matched on equipment and company.
             ph_CM_PL_PJO.PL_WK_EQ_MA_NO_DE = _CM_PL_PJO.PL_WK_FCD;
 
+            ph_CM_PL_PJO.PL_WK_WN = _CM_PL_PJO.PL_WK_WN;
             if (!string.IsNullOrEmpty(_CM_PL_PJO.PL_WK_WN))
             {
                 var tmpLU_EW_LV = SC<LU_EW_LV_Service>.I.GetOne(p => p.ID == _CM_PL_PJO.PL_WK_WN);
@@ -97,6 +98,7 @@ namespace BrateRex.Qx.Interface.EHS.Synthesize
             }
 
 
+            ph_CM_PL_PJO.PL_WK_USERDEF10 = _CM_PL_PJO.PL_WK_USERDEF10;
             if (!string.IsNullOrEmpty(_CM_PL_PJO.PL_WK_USERDEF10))
             {
                 var tmpLU_NO_TY = SC<LU_NO_TY_Service>.I.GetOne(p => p.NO_TY_ID == _CM_PL_PJO.PL_WK_USERDEF10);
