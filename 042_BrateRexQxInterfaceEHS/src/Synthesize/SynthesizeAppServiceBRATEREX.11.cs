@@ -240,6 +240,8 @@ namespace BrateRex.Qx.Interface.EHS.Synthesize
                 Lucene.Net.Store.FSDirectory luceneDirectory = Lucene.Net.Store.FSDirectory.Open(new System.IO.DirectoryInfo(vpath), new Lucene.Net.Store.NoLockFactory());
                 Lucene.Net.Index.IndexReader read = Lucene.Net.Index.IndexReader.Open(luceneDirectory, true);
                 Lucene.Net.Search.IndexSearcher Searcher = new Lucene.Net.Search.IndexSearcher(read);
+                try
+                {
                 Lucene.Net.QueryParsers.QueryParser p = new Lucene.Net.QueryParsers.QueryParser(Lucene.Net.Util.Version.LUCENE_30, "text", new Lucene.Net.Analysis.PanGu.PanGuAnalyzer());
 
                 Lucene.Net.Search.Query query = p.Parse(_condition);
@@ -278,6 +280,13 @@ namespace BrateRex.Qx.Interface.EHS.Synthesize
                 // This ordering by id applies only within the current page. The order across pages
                 // still follows the relevance ranking.
                 return ls.OrderByDescending(o => o.id).ToList();
+                }
+                finally
+                {
+                    Searcher.Close();
+                    read.Close();
+                    luceneDirectory.Close();
+                }
             }
             return ls;
         }
