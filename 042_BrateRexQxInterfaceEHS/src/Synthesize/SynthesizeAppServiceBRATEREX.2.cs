@@ -43,10 +43,11 @@ namespace BrateRex.Qx.Interface.EHS.Synthesize {
 
                 _Phone = new CM_PL_PJOPageList();
 
-                _CM_PL_PJO_s = _dao.GetList(A => A.COMPANY_ID == _IGetPJOListDto.Company && A.PL_WK_FC == _IGetPJOListDto.Entity, null, 10, null)
+                var _CM_PL_PJO_all = _dao.GetList(A => A.COMPANY_ID == _IGetPJOListDto.Company && A.PL_WK_FC == _IGetPJOListDto.Entity, null, 10, null);
+                _CM_PL_PJO_s = _CM_PL_PJO_all
                 .OrderByDescending(u => u.PL_WK_WN_P).Skip(((_IGetPJOListDto as BrateRex.Qx.GalsaVel.Application.Dto.IListDto).PageIndex - 1) * (_IGetPJOListDto as BrateRex.Qx.GalsaVel.Application.Dto.IListDto).PageSize) //当前页                    
                 .Take((_IGetPJOListDto as BrateRex.Qx.GalsaVel.Application.Dto.IListDto).PageSize).ToList();
-                _Phone.Total = _CM_PL_PJO_s.Count;
+                _Phone.Total = _CM_PL_PJO_all.Count();
 
                 _Phone_CM_PL_PJO_s = new List<Phone_CM_PL_PJO>();
                 foreach (CM_PL_PJO _CM_PL_PJO in _CM_PL_PJO_s) {
@@ -127,10 +128,11 @@ namespace BrateRex.Qx.Interface.EHS.Synthesize {
                 if (!string.IsNullOrEmpty(_IGetRewardListDto.PU_REASON)) _expr = _expr.And(o => o.PU_REASON.Contains(_IGetRewardListDto.PU_REASON));
                 if (!string.IsNullOrEmpty(_IGetRewardListDto.PU_TYPE)) _expr = _expr.And(o => o.PU_TYPE == _IGetRewardListDto.PU_TYPE);
 
-                List<C_PUNISH> _c_Punishs = _dao.GetList(_expr, null, 10, null)
+                var _c_PunishAll = _dao.GetList(_expr, null, 10, null);
+                List<C_PUNISH> _c_Punishs = _c_PunishAll
                         .OrderByDescending(p => p.PU_RAISEDATE).Skip(((_IGetRewardListDto as BrateRex.Qx.GalsaVel.Application.Dto.IListDto).PageIndex - 1) * (_IGetRewardListDto as BrateRex.Qx.GalsaVel.Application.Dto.IListDto).PageSize) //当前页 
                         .Take((_IGetRewardListDto as BrateRex.Qx.GalsaVel.Application.Dto.IListDto).PageSize).ToList();
-                _phone.Total = _c_Punishs.Count;
+                _phone.Total = _c_PunishAll.Count();
 
                 List<Phone_C_PUNISH> _Phone_C_PUNISH_S = new List<Phone_C_PUNISH>();
                 foreach (C_PUNISH _c_Punish in _c_Punishs) {
