@@ -49,6 +49,7 @@ namespace BrateRex.Qx.Interface.EHS.Synthesize
                     _LK_EHS_US.LK_NO_P = _IUpdateReadDto.BusinessID;
                     _LK_EHS_US.COMPANY_ID = _IUpdateReadDto.CompanyID;
                     _LK_EHS_US.SY_US = Convert.ToDateTime( DateTime.Now);
+                    _LK_EHS_US.EHS_US_MK = 1;
                     _LK_EHS_US_Service.Add(_LK_EHS_US, true);
                     _OUpdateReadDto.State = MsgState.成功;
                     _OUpdateReadDto.Result = "true";
