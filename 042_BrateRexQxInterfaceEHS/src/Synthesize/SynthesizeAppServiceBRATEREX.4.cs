@@ -129,7 +129,7 @@ namespace BrateRex.Qx.Interface.EHS.Synthesize
                 var list = Extend<TR_TR_PR>.TrueExpr;
                 list = list.And(o => o.COMPANY_ID == _IGetTrainListDto.CompanyID);
                 var TR_TR_PR = _TR_TR_PR_Service.GetList(list, _IGetTrainListDto.PageIndex - 1, _IGetTrainListDto.PageSize, BrateRex.Qx.ORM.OpenAccess.OrderBy.FromString("TR_PR_ID DESC"));
-                _TR_TR_PRPageList.Total = TR_TR_PR.Count;
+                _TR_TR_PRPageList.Total = _TR_TR_PR_Service.GetCount(list);
                 List<Phone_TR_TR_PR> _Phone_TR_TR_PR_List = new List<Phone_TR_TR_PR>();
                 if (TR_TR_PR != null && TR_TR_PR.Count > 0)
                 {
