@@ -70,7 +70,7 @@ namespace BrateRex.Qx.Interface.EHS.Synthesize
                 }
 
                 var listDto = phoneOpCdList.GetList(result, _IGetOpenCardListDto.PageIndex - 1, _IGetOpenCardListDto.PageSize, BrateRex.Qx.ORM.OpenAccess.OrderBy.FromString("OPENDATE DESC"));
-                pageList.Total = listDto.Count();
+                pageList.Total = phoneOpCdList.GetCount(result);
 
                 List<Phone_OP_AS_CD> list = new List<Phone_OP_AS_CD>();
                 if (listDto != null && listDto.Count > 0)
@@ -239,7 +239,7 @@ namespace BrateRex.Qx.Interface.EHS.Synthesize
 
 
                 var listDto = c_userService.GetList(result, _IMagPersonListDto.PageIndex - 1,_IMagPersonListDto.PageSize,BrateRex.Qx.ORM.OpenAccess.OrderBy.FromString("US_CODE DESC"));
-                pageList.Total = listDto.Count();
+                pageList.Total = c_userService.GetCount(result);
                 List<Phone_C_USER_LIST> list = new List<Phone_C_USER_LIST>();
                 if (listDto != null && listDto.Count > 0)
                 {
