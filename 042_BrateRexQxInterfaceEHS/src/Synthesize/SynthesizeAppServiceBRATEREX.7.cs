@@ -332,7 +332,7 @@ namespace BrateRex.Qx.Interface.EHS.Synthesize
             }
             catch (Exception ex)
             {
-                _OGetWorkFlowLogDto.State = MsgState.ok;
+                _OGetWorkFlowLogDto.State = MsgState.err;
                 _OGetWorkFlowLogDto.Content = ex.Message;
             }
             return _OGetWorkFlowLogDto;
@@ -355,13 +355,15 @@ namespace BrateRex.Qx.Interface.EHS.Synthesize
                 if (_WorkFlowPublic.CheckGetBackRespon(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode, _IRetrieveWorkFlowDto.CompanyID, _IRetrieveWorkFlowDto.UserID, out passcount, out ensnid, out preNodeIDS))
                 {
                     bool isBack = _WorkFlowPublic.GetBackWorkFlow(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode, _IRetrieveWorkFlowDto.CompanyID, _IRetrieveWorkFlowDto.UserID, ensnid, passcount);
+                    bool isDone = isBack;
                     if (isBack)
                     {
                         OA_ADDWORKFLOWLOGBLL _OA_ADDWORKFLOWLOGBLL = new OA_ADDWORKFLOWLOGBLL();
                         bool isDelete = _OA_ADDWORKFLOWLOGBLL.DeleteWorkFlowLog(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode, _IRetrieveWorkFlowDto.UserID, ensnid);
                         string isChange = ChangeStatue(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode, ensnid, _IRetrieveWorkFlowDto.CompanyID);
+                        isDone = isDelete && string.IsNullOrEmpty(isChange);
                     }
-                    _ORetrieveWorkFlowDto.GetResult = "true";
+                    _ORetrieveWorkFlowDto.GetResult = isDone ? "true" : "false";
                 }
                 else
                 {
