@@ -199,11 +199,11 @@ namespace BrateRex.Qx.Interface.EHS.Synthesize
                     // Image URLs further down are prefixed with InterFaceUrl instead.
                     _Phone_C_USER.US_PHOTO_URL = @"/VisualProjectAsset/EHS/QHSE_Person/" + _C_USER.US_CODE + @"/" + _C_USER.US_PHOTO;
                 }
-                else
+                else if (_V_C_PROJECT != null)
                 {
-                    // When the user has no photo, this falls back to a resource record of type
-                    // "98" for this user in the project's company with a blank application number.
-                    // The first match wins.
+                    // When the user has no photo and the project was found, this falls back to a
+                    // resource record of type "98" for this user in the project's company with a
+                    // blank application number. The first match wins.
                     var _C_PRORESOURCE = SC<C_PRORESOURCE_Service>.I.GetList(p => p.PS_CATEGORY == "VSM_User" && p.PS_CODE == _V_LK_AP_US.AP_US_ID && p.PS_TYPE == "98" && p.PS_COMPANY == _V_C_PROJECT.COMPANY_ID && (p.PS_APNO == null || p.PS_APNO.Trim() == "")).FirstOrDefault();
                     if (_C_PRORESOURCE != null)
                     {
