@@ -173,9 +173,8 @@ namespace BrateRex.Qx.Interface.EHS.Synthesize
                 // other lists, so PageIndex 1 asks for the first page.
                 _OPS_DOCList = _OPS_DOC_Service.GetList(_Expr, _IGetLawListDto.PageIndex - 1, _IGetLawListDto.PageSize, OrderBy.FromString("DOCID DESC"));
                
-                // Total counts only the rows on this page, not every match, so a full page of 10
-                // reports 10 whatever the overall count is.
-                _OPS_DOCPageList.Total = _OPS_DOCList.Count;
+                // Total counts every matching row, not only the rows on this page.
+                _OPS_DOCPageList.Total = _OPS_DOC_Service.GetCount(_Expr);
                 _phone_OPS_DOCList = new List<Phone_OPS_DOC>();
                 foreach (var item in _OPS_DOCList)
                 {
