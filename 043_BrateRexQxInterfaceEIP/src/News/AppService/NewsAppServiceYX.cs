@@ -224,7 +224,7 @@ namespace BrateRex.Qx.Interface.EIP.News.AppService
             }
             catch (Exception e)
             {
-                opResult.State = MsgState.Success;
+                opResult.State = MsgState.Error;
                 opResult.Content = e.Message;
             }
             return opResult;
