@@ -313,7 +313,7 @@ namespace BrateRex.Qx.Interface.EIP.Supplier.AppService
             }
             catch (Exception ex)
             {
-                WorkFlowLogDto.State = MsgState.成功;
+                WorkFlowLogDto.State = MsgState.错误;
                 WorkFlowLogDto.Content = ex.Message;
             }
             return WorkFlowLogDto;
