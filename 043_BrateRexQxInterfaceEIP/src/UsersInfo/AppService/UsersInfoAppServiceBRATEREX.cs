@@ -29,9 +29,9 @@ namespace BrateRex.Qx.Interface.EIP.UsersInfo.AppService
             GRPDBHelper.setDBHelper("connectionString", 1);
             try
             {
-                // The count query lacks the STATE=0 filter that the page query applies, so the
-                // total can exceed the number of rows reachable by paging.
-                string sql1 = "select count(s.US_CODE) as numbers  from c_user s left join lu_us_de l on l.de_code=s.us_departid left join c_supplier c on c.su_code=s.us_company  where s.disabled=0 and l.de_company= '" + SqlText(_IGetUsersInfoListDto.CompanyID) + "' ";
+                // The count query applies the same STATE=0 filter as the page query, so the
+                // total matches the number of rows reachable by paging.
+                string sql1 = "select count(s.US_CODE) as numbers  from c_user s left join lu_us_de l on l.de_code=s.us_departid left join c_supplier c on c.su_code=s.us_company  where s.disabled=0 and  STATE=0 and l.de_company= '" + SqlText(_IGetUsersInfoListDto.CompanyID) + "' ";
                 string sql2 = " SELECT * FROM (SELECT dt.*, ROWNUM AS rowno" +
                               "  FROM (select s.US_CODE,s.US_NAME,s.US_SEX,s.US_TITLE,s.US_MOBILE,s.US_EMAIL,s.US_TEL,s.US_FAX,s.US_MEMO,s.c_userid ,l.de_name,c.su_name " +
                               "  from c_user s left join lu_us_de l on l.de_code = s.us_departid left join c_supplier c on c.su_code = s.us_company  where s.disabled = 0 and  STATE=0 and l.de_company = '" + SqlText(_IGetUsersInfoListDto.CompanyID) + "' ";
@@ -257,9 +257,9 @@ namespace BrateRex.Qx.Interface.EIP.UsersInfo.AppService
                             }
                             oUsersDto.Users = Datas;
                         }
-                        // GetResult is set only when the requested department itself is found;
-                        // without it, departments and users gathered above are discarded and the
-                        // call still returns 200.
+                        // With a DERID, GetResult is set only when the requested department itself
+                        // is found; without it, departments and users gathered above are discarded
+                        // and the call still returns 200.
                         if (dt3 != null && dt3.Rows.Count > 0)
                         {
                             oUsersDto.ComapnyName = dt3.Rows[0]["de_companyName"].ToString();
@@ -267,6 +267,10 @@ namespace BrateRex.Qx.Interface.EIP.UsersInfo.AppService
                             oUsersDto.DeparName = dt3.Rows[0]["de_name"].ToString() ?? "";
                             oUsersDto.DeparId = dt3.Rows[0]["de_code"].ToString() ?? "";
                             oUsersDto.Numbers= Convert.ToInt32(dt3.Rows[0]["numbers"]);
+                            oGetUsersInfoListDto.GetResult = oUsersDto.ToJson();
+                        }
+                        else if (string.IsNullOrEmpty(_IGetUsersInfoListDto.DERID))
+                        {
                             oGetUsersInfoListDto.GetResult = oUsersDto.ToJson();
                         }
                     }
