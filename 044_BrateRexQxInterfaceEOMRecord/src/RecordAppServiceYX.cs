@@ -62,9 +62,9 @@ namespace BrateRex.Qx.Interface.EOM.Record
                         SI_SHIFTTYPE = row["Rec_over_type"] == DBNull.Value ? "" : row["Rec_over_type"].ToString()
                     };
                     C_SHIFTINFOList.Add(C_SHIFTINFO);
-                    _OGetShiftInfoListDto.listPhone_C_SHIFTINFO = C_SHIFTINFOList;
-                    _OGetShiftInfoListDto.State = MsgState.Code200;
                 }
+                _OGetShiftInfoListDto.listPhone_C_SHIFTINFO = C_SHIFTINFOList;
+                _OGetShiftInfoListDto.State = MsgState.Code200;
             }
             catch (Exception ex)
             {
@@ -257,7 +257,7 @@ namespace BrateRex.Qx.Interface.EOM.Record
             }
             catch (Exception ex)
             {
-                _OGetWorkFlowLogDto.State = MsgState.Code200;
+                _OGetWorkFlowLogDto.State = MsgState.Code500;
                 _OGetWorkFlowLogDto.Content = ex.Message;
             }
             return _OGetWorkFlowLogDto;
