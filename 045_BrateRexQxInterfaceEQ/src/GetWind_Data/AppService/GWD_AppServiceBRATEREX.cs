@@ -386,6 +386,10 @@ select to_char('ys') TYName,to_char(count(*)) as dataall
                         businessID, entityID, _IApproveDto.Account);//追加单号与实体内容;
                     SC<OA_SYSTEMLOGBLL>.I.addLog(_IApproveDto.Account, 500,
                     errorinfo, "");
+                    _OApproveDto.ApproveResult = strResult;
+                    _OApproveDto.State = MsgState.PostDataError500;
+                    _OApproveDto.Content = strResult;
+                    return _OApproveDto;
                 }
 
                 _OApproveDto.ApproveResult = "true";
