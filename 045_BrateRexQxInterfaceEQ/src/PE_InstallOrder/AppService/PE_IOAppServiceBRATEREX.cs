@@ -66,7 +66,7 @@ case
                     iCM_PL_WK.PL_WK_USERDEF1 = dr["PL_WK_USERDEF1"] + "";
                     iCM_PL_WK.PL_WK_EQ_MA_NO_P = dr["PL_WK_EQ_MA_NO_P"] + "";
                     iCM_PL_WK.PL_WK_FD = dr["PL_WK_FD"] + "";
-                    iCM_PL_WK.STATE_NAME = GetStatus(dr["PL_WK_WN_P"], dr["PL_WK_ST_NO"]);
+                    iCM_PL_WK.STATE_NAME = GetStatus(dr["PL_WK_WN_P"], dr["PL_WK_ST_NO"], _ICM_PL_WK_GetListDto.CompanyID);
                     iCM_PL_WK.PL_WK_LB = dr["PL_WK_LB"] + "";
 
                     iCM_PL_WK.BWSB = (dr["BWSB"] + "") == "" ? "0" : (dr["BWSB"] + "");
@@ -111,12 +111,15 @@ case
         }
         public string GetStatus(Object sid, Object strST)
         {
+            return GetStatus(sid, strST, System.Configuration.ConfigurationManager.AppSettings["CompanyId"]);
+        }
+        private string GetStatus(Object sid, Object strST, string companyID)
+        {
             string ret = "";
             if (sid != null && strST != null )
             {
                 LU_GN_ST_GetNodeName dsGN_LC = new LU_GN_ST_GetNodeName();
                 string ve = System.Configuration.ConfigurationManager.AppSettings["VE"];
-                string companyID = System.Configuration.ConfigurationManager.AppSettings["CompanyId"];
                 ret = dsGN_LC.GetNodeName(sid.ToString(), "PE_InstallOrder", strST.ToString(), companyID, ve);
             }
             return ret == null? "&nbsp;" : ret;
@@ -159,7 +162,7 @@ case
                         iCM_PL_WK.FacilityName = dr["PL_WK_FD"] + "";
 
                         iCM_PL_WK.State = dr["IS_TF"] + "";
-                        iCM_PL_WK.Phase = GetStatus(dr["PL_WK_WN_P"], dr["PL_WK_ST_NO"]) + "" == "安装完成" ? "安装完成" : "未开工";
+                        iCM_PL_WK.Phase = GetStatus(dr["PL_WK_WN_P"], dr["PL_WK_ST_NO"], _ICM_PL_WK_GetListDto.CompanyID) + "" == "安装完成" ? "安装完成" : "未开工";
                        
                         List.Add(iCM_PL_WK);
                     }
