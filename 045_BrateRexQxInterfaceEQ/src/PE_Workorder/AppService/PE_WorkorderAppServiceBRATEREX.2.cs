@@ -183,9 +183,9 @@ namespace BrateRex.Qx.Interface.EQ.PE_Workorder.AppService
                     {
                         model.PL_WK_PE = _IUpdateCM_PL_WKDto.PL_WK_PE;
                     }
-                    if (model.PL_WK_PE != _IUpdateCM_PL_WKDto.PL_WK_PE)
+                    if (model.PL_WK_PE != "NON")
                     {
-                        WO_PE_DE_LK_WK_Log(_IUpdateCM_PL_WKDto.PL_WK_WN_P, "NON", _IUpdateCM_PL_WKDto.PL_WK_PE, _IUpdateCM_PL_WKDto.AccountID, _IUpdateCM_PL_WKDto.CompanyID, _IUpdateCM_PL_WKDto.PL_WK_ST_NO);
+                        WO_PE_DE_LK_WK_Log(model.PL_WK_WN_P, "NON", model.PL_WK_PE, _IUpdateCM_PL_WKDto.AccountID, _IUpdateCM_PL_WKDto.CompanyID, _IUpdateCM_PL_WKDto.PL_WK_ST_NO);
                     }
                     if (!string.IsNullOrEmpty(_IUpdateCM_PL_WKDto.PL_WK_PI))
                     {
@@ -200,11 +200,11 @@ namespace BrateRex.Qx.Interface.EQ.PE_Workorder.AppService
                     {
                         //启动流程
                         string strMsg = string.Empty;
-                        if (_IUpdateCM_PL_WKDto.PL_WK_CO == "6")
+                        if (model.PL_WK_CO == 6)
                         {
                             strMsg = WFHelper.StartNew("PE_SERVICEWORK", model.PL_WK_WN_P, true, _IUpdateCM_PL_WKDto.CompanyID, _IUpdateCM_PL_WKDto.AccountID, null, _IUpdateCM_PL_WKDto.PL_WK_FD == "" ? _IUpdateCM_PL_WKDto.PL_WK_DE : _IUpdateCM_PL_WKDto.PL_WK_FD);
                         }
-                        else if (_IUpdateCM_PL_WKDto.PL_WK_CO == "2")
+                        else if (model.PL_WK_CO == 2)
                         {
                             strMsg = WFHelper.StartNew("SpecialExamination", model.PL_WK_WN_P, true, _IUpdateCM_PL_WKDto.CompanyID, _IUpdateCM_PL_WKDto.AccountID, null,_IUpdateCM_PL_WKDto.PL_WK_FD == "" ? _IUpdateCM_PL_WKDto.PL_WK_DE : _IUpdateCM_PL_WKDto.PL_WK_FD);
                         }
@@ -321,7 +321,7 @@ namespace BrateRex.Qx.Interface.EQ.PE_Workorder.AppService
                     {
                         One.PL_WK_USERDEF2 = _IUpdateCM_PL_WKDto.PL_WK_USERDEF2;
                     }
-                    if (One.PL_WK_PE != _IUpdateCM_PL_WKDto.PL_WK_PE)
+                    if (!string.IsNullOrEmpty(_IUpdateCM_PL_WKDto.PL_WK_PE) && One.PL_WK_PE != _IUpdateCM_PL_WKDto.PL_WK_PE)
                     {
                         WO_PE_DE_LK_WK_Log(_IUpdateCM_PL_WKDto.PL_WK_WN_P, One.PL_WK_PE, _IUpdateCM_PL_WKDto.PL_WK_PE, _IUpdateCM_PL_WKDto.AccountID, _IUpdateCM_PL_WKDto.CompanyID, One.PL_WK_ST_NO + "");
                         One.PL_WK_PE = _IUpdateCM_PL_WKDto.PL_WK_PE;
