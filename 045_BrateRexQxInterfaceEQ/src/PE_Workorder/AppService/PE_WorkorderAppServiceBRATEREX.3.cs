@@ -351,9 +351,12 @@ namespace BrateRex.Qx.Interface.EQ.PE_Workorder.AppService
                             #endregion
                         
                     }
-                    oUpdateStatusDto.Content = "true";
-                    oUpdateStatusDto.State = MsgState.Success;
-                    oUpdateStatusDto.result = true;
+                    if (oUpdateStatusDto.State != MsgState.Error)
+                    {
+                        oUpdateStatusDto.Content = "true";
+                        oUpdateStatusDto.State = MsgState.Success;
+                        oUpdateStatusDto.result = true;
+                    }
                 }   
             }
             catch (Exception e)
