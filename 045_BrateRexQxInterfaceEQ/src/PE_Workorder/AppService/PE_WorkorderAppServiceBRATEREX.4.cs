@@ -122,7 +122,7 @@ namespace BrateRex.Qx.Interface.EQ.PE_Workorder.AppService
             Phone_CM_PL_IC result = new Phone_CM_PL_IC();
             result.PL_IC_NO_P = one.PL_IC_NO_P;
             result.PL_IC_ST_P = !one.PL_IC_ST_P.HasValue ? "" : one.PL_IC_ST_P.ToString();
-            result.GN_ST_DE = _LU_GN_ST_Service.GetNodeDeWithEntityID("PE_Workorder", !one.PL_IC_ST_P.HasValue ? "" : one.PL_IC_ST_P.ToString(), one.COMPANY_ID);
+            result.GN_ST_DE = _LU_GN_ST_Service.GetNodeDeWithEntityID("WorkorderIC", !one.PL_IC_ST_P.HasValue ? "" : one.PL_IC_ST_P.ToString(), one.COMPANY_ID);
             result.PL_IC_RA_ID = one.PL_IC_RA_ID;
             result.RANAME = GetUserName(one.PL_IC_RA_ID);
             result.PL_IC_RA_DT = !one.PL_IC_RA_DT.HasValue ? "" : one.PL_IC_RA_DT.ToString();
