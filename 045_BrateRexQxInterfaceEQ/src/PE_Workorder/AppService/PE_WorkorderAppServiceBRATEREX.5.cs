@@ -91,7 +91,11 @@ namespace BrateRex.Qx.Interface.EQ.PE_Workorder.AppService
                                 if (pic_byte.Length > 0 && !string.IsNullOrEmpty(pic_Name))
                                 {
                                     string strIP = string.IsNullOrEmpty(_IUploadFilesDto.PL_WK_IP) ? "" : _IUploadFilesDto.PL_WK_IP;
-                                    strResult = UploadFile(pic_byte, pic_Name, _IUploadFilesDto.BusNo, _IUploadFilesDto.CompanyID, 0, strIP, _IUploadFilesDto.EntityID, "", _IUploadFilesDto.AccountID, "");
+                                    string oneResult = UploadFile(pic_byte, pic_Name, _IUploadFilesDto.BusNo, _IUploadFilesDto.CompanyID, 0, strIP, _IUploadFilesDto.EntityID, "", _IUploadFilesDto.AccountID, "");
+                                    if (string.IsNullOrEmpty(strResult) || strResult.Contains("true"))
+                                    {
+                                        strResult = oneResult;
+                                    }
                                 }
                             }
                         }
