@@ -334,10 +334,7 @@ namespace BrateRex.Qx.Interface.EQ.PE_Workorder.AppService
             }
             catch (Exception ex)
             {
-                // An exception here is reported with Success state and the message in Content,
-                // unlike the lookup methods, which report Failure. Callers that check only State
-                // cannot tell this case from a found record.
-                output.State = Application.Dto.MsgState.Success;
+                output.State = Application.Dto.MsgState.Failure;
                 output.Content = ex.Message;
             }
             return output;
