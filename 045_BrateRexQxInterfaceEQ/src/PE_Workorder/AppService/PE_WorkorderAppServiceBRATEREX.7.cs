@@ -96,7 +96,7 @@ namespace BrateRex.Qx.Interface.EQ.PE_Workorder.AppService
                                         "AND k.PL_WK_ST_NO IN( select distinct c.gn_sc_fr from t_gn_sc c left join lu_gn_st t on c.gn_sc_en = t.gn_st_en "
                                         + " and c.gn_sc_fl = t.gn_st_fl and c.gn_sc_to = t.gn_st_st_p "
                                         + "  where gn_sc_en ='" + _IGetWFListDto.EntityID + "' and t.CUR_VER=1 and GN_AP_RL like '%[" + group + "]%') ";
-                            sql += ") " + PagingType + " where  Order_Num between " + _IGetWFListDto.PageIndex + " and " + _IGetWFListDto.PageSize;
+                            sql += ") " + PagingType + " where  Order_Num between " + ((_IGetWFListDto.PageIndex - 1) * _IGetWFListDto.PageSize + 1) + " and " + (_IGetWFListDto.PageIndex * _IGetWFListDto.PageSize);
                             if (_IGetWFListDto.EntityID == "SpecialExamination")
                             {
                                 sql += " and  PL_WK_CO='2'";
@@ -294,7 +294,7 @@ namespace BrateRex.Qx.Interface.EQ.PE_Workorder.AppService
             catch (Exception ex)
             {
 
-                oGetWFListDto.State = MsgState.OK;
+                oGetWFListDto.State = MsgState.ServerError;
                 oGetWFListDto.Content = ex.Message;
             }
             return oGetWFListDto;
@@ -332,7 +332,7 @@ namespace BrateRex.Qx.Interface.EQ.PE_Workorder.AppService
             }
             catch (Exception ex)
             {
-                returnData.State = MsgState.OK;
+                returnData.State = MsgState.ServerError;
                 returnData.Content = ex.Message;
             }
             return returnData;
@@ -353,7 +353,7 @@ namespace BrateRex.Qx.Interface.EQ.PE_Workorder.AppService
             }
             catch (Exception ex)
             {
-                returnData.State = MsgState.OK;
+                returnData.State = MsgState.ServerError;
                 returnData.Content = ex.Message;
             }
             return returnData;
