@@ -135,9 +135,9 @@ namespace BrateRex.Qx.Interface.EQ.PE_Workorder.AppService
                         CM_PL_WK_List _CM_PL_WK_ListResult = new CM_PL_WK_List();
                         _CM_PL_WK_ListResult.PL_WK_WN_P = o.PL_WK_WN_P;//工单编号
                         _CM_PL_WK_ListResult.PL_WK_ST_NO = o.PL_WK_ST_NO == null ? "" : o.PL_WK_ST_NO.ToString();
-                        // The list always resolves the status text against the PE_Workorder
-                        // entity, whatever the document type. A null status is looked up as "".
-                        _CM_PL_WK_ListResult.GN_ST_DE = _LU_GN_ST_Service.GetNodeDeWithEntityID("PE_Workorder", o.PL_WK_ST_NO == null ? "" : o.PL_WK_ST_NO.ToString(), o.COMPANY_ID);
+                        // The list resolves the status text against the same entity as the detail
+                        // view, by document type. A null status is looked up as "".
+                        _CM_PL_WK_ListResult.GN_ST_DE = _LU_GN_ST_Service.GetNodeDeWithEntityID(o.PL_WK_CO == 2 ? "SpecialExamination" : "PE_Workorder", o.PL_WK_ST_NO == null ? "" : o.PL_WK_ST_NO.ToString(), o.COMPANY_ID);
                         _CM_PL_WK_ListResult.PL_WK_EQ_MA_NO_P = o.PL_WK_EQ_MA_NO_P;//设备编码
                         // An equipment number with no matching equipment gives an empty name
                         // rather than failing.
