@@ -89,7 +89,7 @@ namespace BrateRex.Qx.Interface.HQ.CopyFiles.AppService
             }
             catch (Exception ex)
             {
-                OGet_WFListDto.State = MsgState.Success;
+                OGet_WFListDto.State = MsgState.Error;
                 OGet_WFListDto.Content = ex.Message;
             }
             return OGet_WFListDto;
@@ -220,7 +220,7 @@ namespace BrateRex.Qx.Interface.HQ.CopyFiles.AppService
             }
             catch (Exception ex)
             {
-                OGet_WorkFlowLogDto.State = MsgState.Success;
+                OGet_WorkFlowLogDto.State = MsgState.Error;
                 OGet_WorkFlowLogDto.Content = ex.Message;
             }
             return OGet_WorkFlowLogDto;
@@ -280,7 +280,7 @@ namespace BrateRex.Qx.Interface.HQ.CopyFiles.AppService
                     {
                         foreach (var logModel in logList.Where(s => s.GN_FR_ST == RemarkItem.NODEID.ToString()).OrderBy(s => s.SETTIME).ToList().Where(s => s.APPROVETYPE == 1))
                         {
-                            remarkshow += "&nbsp;" + logModel.REALNAME + ":&nbsp;" + logModel.SP_REMARK + "<br>&nbsp;" + logModel.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            remarkshow += "&nbsp;" + System.Net.WebUtility.HtmlEncode(logModel.REALNAME) + ":&nbsp;" + System.Net.WebUtility.HtmlEncode(logModel.SP_REMARK) + "<br>&nbsp;" + logModel.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
                     if (remarkshow != "")
@@ -345,7 +345,8 @@ namespace BrateRex.Qx.Interface.HQ.CopyFiles.AppService
         public int GetNodeStatus(string RunCode, string NodeID)
         {
             GRPDBHelper.setDBHelper("connectionStringOA_YX");
-            string gn_st_ns = GRPDBHelper.QueryToDataSet(@"select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + SqlQuote(RunCode) + "'and gn_st_st_p='" + SqlQuote(NodeID) + "'").Tables[0].Rows[0]["gn_st_ns"].ToString() ?? "";
+            DataTable dtNs = GRPDBHelper.QueryToDataSet(@"select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + SqlQuote(RunCode) + "'and gn_st_st_p='" + SqlQuote(NodeID) + "'").Tables[0];
+            string gn_st_ns = dtNs.Rows.Count > 0 ? (dtNs.Rows[0]["gn_st_ns"].ToString() ?? "") : "";
 
             if (gn_st_ns == "结束")
             {
