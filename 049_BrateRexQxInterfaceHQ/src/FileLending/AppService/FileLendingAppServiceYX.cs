@@ -96,7 +96,7 @@ namespace BrateRex.Qx.Interface.HQ.FileLending.AppService
             }
             catch (Exception ex)
             {
-                mOGetWFListDto.State = MsgState.s200;
+                mOGetWFListDto.State = MsgState.s500;
                 mOGetWFListDto.Content = ex.Message;
             }
 
@@ -267,7 +267,7 @@ namespace BrateRex.Qx.Interface.HQ.FileLending.AppService
             }
             catch (Exception ex)
             {
-                mOGetWFLogDto.State = MsgState.s200;
+                mOGetWFLogDto.State = MsgState.s500;
                 mOGetWFLogDto.Content = ex.Message;
             }
             return mOGetWFLogDto;
