@@ -83,7 +83,7 @@ namespace BrateRex.Qx.Interface.HQ.HandingOut.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFListDto.State = MsgState._200;
+                _OGetWFListDto.State = MsgState._500;
                 _OGetWFListDto.Content = ex.Message;
             }
             return _OGetWFListDto;
@@ -220,7 +220,7 @@ namespace BrateRex.Qx.Interface.HQ.HandingOut.AppService
             }
             catch (Exception ex)
             {
-                _OGetWorkFlowLogDto.State = MsgState._200;
+                _OGetWorkFlowLogDto.State = MsgState._500;
                 _OGetWorkFlowLogDto.Content = ex.Message;
             }
             return _OGetWorkFlowLogDto;
@@ -369,7 +369,8 @@ namespace BrateRex.Qx.Interface.HQ.HandingOut.AppService
         {
             GRPDBHelper.setDBHelper("connectionStringOA_YX");
             string sql = "select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + EscapeSql(RunCode) + "'and gn_st_st_p='" + EscapeSql(NodeID) + "'";
-            string NodeType = GRPDBHelper.QueryToDataSet(sql).Tables[0].Rows[0]["gn_st_ns"] + "";
+            DataTable dtNode = GRPDBHelper.QueryToDataSet(sql).Tables[0];
+            string NodeType = dtNode.Rows.Count > 0 ? dtNode.Rows[0]["gn_st_ns"] + "" : "";
             if (NodeType == "结束")
             {
                 return 2;
