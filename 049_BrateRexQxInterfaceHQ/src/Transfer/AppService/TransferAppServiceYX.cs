@@ -73,7 +73,7 @@ namespace BrateRex.Qx.Interface.HQ.Transfer.AppService
             }
             catch (Exception ex)
             {
-                Dto.State = MsgState.OK;
+                Dto.State = MsgState.Err;
                 Dto.Content = ex.Message;
             }
             return Dto;
@@ -184,7 +184,7 @@ namespace BrateRex.Qx.Interface.HQ.Transfer.AppService
             }
             catch (Exception ex)
             {
-                Dto.State = MsgState.OK;
+                Dto.State = MsgState.Err;
                 Dto.Content = ex.Message;
             }
             return Dto;
@@ -250,7 +250,8 @@ namespace BrateRex.Qx.Interface.HQ.Transfer.AppService
         public int GetNodeStatus(string RunCode, string NodeID)
         {
             GRPDBHelper.setDBHelper("connectionStringOA_YX", 1);
-            string nextstep = GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + SqlText(RunCode) + "'and gn_st_st_p='" + SqlText(NodeID) + "'").Tables[0].Rows[0]["gn_st_ns"] + "";
+            DataTable dtStep = GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + SqlText(RunCode) + "'and gn_st_st_p='" + SqlText(NodeID) + "'").Tables[0];
+            string nextstep = dtStep.Rows.Count > 0 ? dtStep.Rows[0]["gn_st_ns"] + "" : "";
             if (nextstep == "结束")
             {
                 return 2;
