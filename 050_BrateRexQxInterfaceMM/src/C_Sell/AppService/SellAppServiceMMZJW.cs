@@ -407,8 +407,8 @@ namespace BrateRex.Qx.Interface.MM.C_Sell.AppService
                 // node to return to and the approver account whose log entry is deleted.
                 if (_p.CheckGetBackRespon(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode, _IRetrieveWorkFlowDto.CompanyID, _IRetrieveWorkFlowDto.UserID, out backNextNodeID, out SpUserName, out failMessage))
                 {
-                    // If GetBackWorkFlow returns false, nothing is changed, yet GetResult is still
-                    // "true".
+                    // If GetBackWorkFlow returns false, nothing is changed and GetResult is
+                    // "false".
                     if (_p.GetBackWorkFlow(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode, _IRetrieveWorkFlowDto.CompanyID, _IRetrieveWorkFlowDto.UserID, SpUserName, backNextNodeID))
                     {
                         OA_ADDWORKFLOWLOGBLL BG = new OA_ADDWORKFLOWLOGBLL();
@@ -427,8 +427,12 @@ namespace BrateRex.Qx.Interface.MM.C_Sell.AppService
                             ifEnd = "1";
                         }
                         UpdateState(backNextNodeID.ToString(), status, ifEnd, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
+                        _Info.GetResult = "true";
                     }
-                    _Info.GetResult = "true";
+                    else
+                    {
+                        _Info.GetResult = "false";
+                    }
                 }
                 else
                 {
