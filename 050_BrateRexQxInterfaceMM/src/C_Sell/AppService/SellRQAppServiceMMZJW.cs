@@ -124,8 +124,7 @@ namespace BrateRex.Qx.Interface.MM.C_Sell.AppService
                         var retLineList = new List<Phone_C_DOCUMENT>();
                         foreach (var line in filelist)
                         {
-                            retLineList.Add(AutoMapping.Mapping<Phone_C_DOCUMENT, C_DOCUMENT>(line));
-                            Phone_C_DOCUMENT document = new Phone_C_DOCUMENT();
+                            Phone_C_DOCUMENT document = AutoMapping.Mapping<Phone_C_DOCUMENT, C_DOCUMENT>(line);
                             document.DC_DESCRIPTION = line.DC_DESCRIPTION;
                             document.DC_PATH = line.DC_PATH;
                             document.DC_TYPE = line.DC_TYPE;
