@@ -141,9 +141,9 @@ namespace BrateRex.Qx.Interface.MM.FI_WF_MaterialCut.AppService
                             column.XIAOJI = Convert.ToDecimal(Convert.ToString(dt1.Rows[i]["XIAOJI"])).ToString("n2");
 
                             column.PL_RECEIVED = Convert.ToString(dt1.Rows[i]["PL_RECEIVED"]) == null ? "" : Convert.ToString(dt1.Rows[i]["PL_RECEIVED"]);
-                            column.PL_LOCATION = Convert.ToString(dt1.Rows[i]["PL_LOCATION"]) == null ? "" : Convert.ToString(dt1.Rows[i]["PL_LOCATION"]);
-                            column.LO_SUMMARY = Convert.ToString(dt1.Rows[i]["LO_SUMMARY"]) == null ? "" : Convert.ToString(dt1.Rows[i]["LO_SUMMARY"]);
-                            column.TR_DATE = string.IsNullOrWhiteSpace(Convert.ToString(dt1.Rows[i]["TR_DATE"])) ? "" : Convert.ToDateTime(Convert.ToString(dt1.Rows[i]["TR_DATE"])).ToString("yyyy-MM-dd");
+                            column.PL_LOCATION = !dt1.Columns.Contains("PL_LOCATION") ? "" : Convert.ToString(dt1.Rows[i]["PL_LOCATION"]);
+                            column.LO_SUMMARY = !dt1.Columns.Contains("LO_SUMMARY") ? "" : Convert.ToString(dt1.Rows[i]["LO_SUMMARY"]);
+                            column.TR_DATE = !dt1.Columns.Contains("TR_DATE") || string.IsNullOrWhiteSpace(Convert.ToString(dt1.Rows[i]["TR_DATE"])) ? "" : Convert.ToDateTime(Convert.ToString(dt1.Rows[i]["TR_DATE"])).ToString("yyyy-MM-dd");
 
                             sumitemcost += Convert.ToDecimal(column.ITEMCOST);
                             sumxiaoji += Convert.ToDecimal(column.XIAOJI);
@@ -167,7 +167,7 @@ namespace BrateRex.Qx.Interface.MM.FI_WF_MaterialCut.AppService
             }
             catch (Exception e)
             {
-                _OGetDetailInfoDto.State = MsgState.Success;
+                _OGetDetailInfoDto.State = MsgState.Error;
                 _OGetDetailInfoDto.Content = e.Message;
             }
 
@@ -279,7 +279,7 @@ namespace BrateRex.Qx.Interface.MM.FI_WF_MaterialCut.AppService
                             if (lsnodeids.Length != 0)
                             {
 
-                                WorkFlowData.LsNodeID = lsnodeids.ToString();
+                                WorkFlowData.LsNodeID = string.Join(",", lsnodeids);
 
                                 string lxnodeidsStrs = string.Empty;
                                 for (int i = 0; i < lsnodeids.Length; i++)
