@@ -173,7 +173,6 @@ namespace BrateRex.Qx.Interface.MM.FI_WF_MaterialCut.AppService
                             {
                                 Phone_C_DOCUMENT _newmodel = new Phone_C_DOCUMENT();
                                 _newmodel.DC_DESCRIPTION = Convert.ToString(dsDC.Tables[0].Rows[i]["DC_DESCRIPTION"]) ?? "";
-                                _newmodel.DC_DESCRIPTION = Convert.ToString(dsDC.Tables[0].Rows[i]["DC_EN_CODE"]) ?? "";
                                 _newmodel.DC_TYPE = Convert.ToString(dsDC.Tables[0].Rows[i]["DC_TY_DESCRIPTION"]) ?? "";
                                 _newmodel.DC_USERCODE = Convert.ToString(dsDC.Tables[0].Rows[i]["DC_USERNAME"]) ?? "";
                                 _newmodel.DC_PATH = VirOPSPath + Convert.ToString(dsDC.Tables[0].Rows[i]["DC_PATH"]);
@@ -292,7 +291,7 @@ namespace BrateRex.Qx.Interface.MM.FI_WF_MaterialCut.AppService
                             string[] lsNodeList = wfp.GetLXSpList(EntityID, wfp.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                             if (lsNodeList.Length > 0)
                             {
-                                wfdc.LsNodeID = lsNodeList.ToString();
+                                wfdc.LsNodeID = string.Join(",", lsNodeList);
                                 string lsNodeIDs = string.Empty;
                                 for (int i = 0; i < lsNodeList.Length; i++)
                                 {
@@ -505,7 +504,7 @@ namespace BrateRex.Qx.Interface.MM.FI_WF_MaterialCut.AppService
                             PDstate = "1";
                         }
                         //update
-                        UpdateState(ddlNode.ToString(), _IRetrieveWorkFlowDto.UserID, PDstate, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
+                        UpdateState(ddlNode.ToString(), nodename, PDstate, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
 
                     }
                     _O.GetResult = "true";
