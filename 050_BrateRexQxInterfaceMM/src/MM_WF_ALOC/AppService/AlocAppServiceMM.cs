@@ -54,7 +54,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             {
                 string json = JsonTool.ToJson(_IGetMMAlocAddDto);
                 string requrl = string.Format("{0}/Unite_MM/WebServiceMgr/HZWebService.asmx/OutStock", strMMContent);
-                json = "JsonDATA=" + json;
+                json = "JsonDATA=" + Uri.EscapeDataString(json);
                 _OGetMMAlocAddDto.GetResult = RequestHelper.HttpPost(requrl, json, "application/x-www-form-urlencoded");
                 XmlDocument _XmlDocument = new XmlDocument();
                 _XmlDocument.LoadXml(_OGetMMAlocAddDto.GetResult);
@@ -201,7 +201,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             }
             catch (Exception ex)
             {
-                _OGetDetailInfoDto.State = MsgState.OK;
+                _OGetDetailInfoDto.State = MsgState.Error;
                 _OGetDetailInfoDto.Content = ex.Message;
             }
 
@@ -462,8 +462,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
                             FKAPPROVERCODE_2 = "1";
                         }
                         UpdateState(NodeID.ToString(), FKPO_STATUS, FKAPPROVERCODE_2, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
+                        _IUpo.GetResult = "true";
                     }
-                    _IUpo.GetResult = "true";
+                    else
+                    {
+                        _IUpo.GetResult = "false";
+                    }
                 }
                 else
                 {
