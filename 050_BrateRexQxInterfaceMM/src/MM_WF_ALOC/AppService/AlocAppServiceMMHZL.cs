@@ -66,7 +66,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             {
                 string inputJson = JsonTool.ToJson(_IGetMMAlocAddDto);
                 string Url = string.Format("{0}/Unite_MM/WebServiceMgr/HZWebService.asmx/OutStock", strMMContent);
-                inputJson = "JsonDATA=" + inputJson;
+                inputJson = "JsonDATA=" + Uri.EscapeDataString(inputJson);
 
                 string result = RequestHelper.HttpPost(Url, inputJson, "application/x-www-form-urlencoded");
                 XmlDocument doc = new XmlDocument();
@@ -205,7 +205,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             }
             catch (Exception ex)
             {
-                objDto.State = MsgState.True;
+                objDto.State = MsgState.Error;
                 objDto.Content = ex.Message;
             }
             return objDto;
@@ -254,7 +254,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             }
             catch (Exception ex)
             {
-                objDto.State = MsgState.True;
+                objDto.State = MsgState.Error;
                 objDto.Content = ex.Message;
             }
             return objDto;
@@ -315,7 +315,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             }
             catch (Exception ex)
             {
-                objDto.State = MsgState.True;
+                objDto.State = MsgState.Error;
                 objDto.Content = ex.Message;
             }
             return objDto;
@@ -337,7 +337,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             {
                 string inputJson = JsonTool.ToJson(_IGetMMALOCEXTAddDto);
                 string Url = string.Format("{0}/Unite_MM/WebServiceMgr/HZWebService.asmx/AddALOC", strMMContent);
-                inputJson = "JSONDATA=" + inputJson;
+                inputJson = "JSONDATA=" + Uri.EscapeDataString(inputJson);
 
                 string result = RequestHelper.HttpPost(Url, inputJson, "application/x-www-form-urlencoded");
                 XmlDocument doc = new XmlDocument();
@@ -412,7 +412,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
                             entity.AL_STATUS = int.Parse(table.Rows[i]["AL_STATUS"] + "");
                             entity.AL_STATUSNAME = table.Rows[i]["AL_STATUSNAME"] + "";
                             entity.AL_PROJECTNAME = table.Rows[i]["AL_PROJECTNAME"] + "";
-                            entity.AL_UNITCOST = Convert.ToDecimal(table.Rows[i]["AL_UNITCOST"] + "");
+                            entity.AL_UNITCOST = string.IsNullOrWhiteSpace(table.Rows[i]["AL_UNITCOST"] + "") ? 0 : Convert.ToDecimal(table.Rows[i]["AL_UNITCOST"] + "");
                             entity.AL_BUDGETNO = table.Rows[i]["AL_BUDGETNO"] + "";
                             entity.AL_BUDGETNAME = table.Rows[i]["AL_BUDGETNAME"] + "";
                             entity.AL_REASON = table.Rows[i]["AL_REASON"] + "";
@@ -451,7 +451,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             }
             catch (Exception ex)
             {
-                objDto.State = MsgState.True;
+                objDto.State = MsgState.Error;
                 objDto.Content = ex.Message;
             }
             return objDto;
@@ -601,7 +601,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             }
             catch (Exception ex)
             {
-                objDto.State = MsgState.True;
+                objDto.State = MsgState.Error;
                 objDto.Content = ex.Message;
             }
             return objDto;
@@ -629,7 +629,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             }
             catch (Exception ex)
             {
-                objDto.State = MsgState.True;
+                objDto.State = MsgState.Error;
                 objDto.Content = ex.Message;
             }
             return objDto;
@@ -914,7 +914,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
                     {
                         System.Collections.ArrayList ds = new System.Collections.ArrayList();
 
-                        string sql = @" UPDATE LK_AL_EXT SET al_STATUS='99',AL_STATUSNAME='取消预留'  where RQ_CODE='" + SqlValue(_IStopWFDto.BusinessID) + "'";
+                        string sql = @" UPDATE LK_AL_EXT SET al_STATUS='99',AL_STATUSNAME='取消预留'  where AL_CODE='" + SqlValue(_IStopWFDto.BusinessID) + "'";
 
                         ds.Add(sql);
                         sql = @" UPDATE ST_PREALLOCATIONS SET PA_USERDEF1='99',PA_QUANTITYTRANS=0 where PA_STORESISSUENOTENO='" + SqlValue(_IStopWFDto.BusinessID) + "'";
