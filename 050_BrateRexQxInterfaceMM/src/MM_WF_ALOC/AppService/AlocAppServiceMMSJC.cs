@@ -246,7 +246,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             }
             catch (Exception e)
             {
-                _OGetDetailObjByEntityID.State = MsgState.OK;
+                _OGetDetailObjByEntityID.State = MsgState.Err;
                 _OGetDetailObjByEntityID.Content = e.Message;
             }
             return _OGetDetailObjByEntityID;
@@ -291,7 +291,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             }
             catch (Exception e)
             {
-                _OGetWFListDto.State = MsgState.OK;
+                _OGetWFListDto.State = MsgState.Err;
                 _OGetWFListDto.Content = e.Message;
             }
             return _OGetWFListDto;
@@ -315,7 +315,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             }
             catch (Exception e)
             {
-                _OGetDetailObjByEntityID.State = MsgState.OK;
+                _OGetDetailObjByEntityID.State = MsgState.Err;
                 _OGetDetailObjByEntityID.Content = e.Message;
             }
             return _OGetDetailObjByEntityID;
@@ -373,7 +373,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
                             if (LXSpList.Length > 0)
                             {
                                 //审批节点
-                                wfModel.LsNodeID = LXSpList.ToString();
+                                wfModel.LsNodeID = string.Join(",", LXSpList);
                                 var NextNodeID = string.Empty;//审批节点
                                 for (int i = 0; i < LXSpList.Length; i++)
                                 {
@@ -536,7 +536,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
                     try
                     {
                         ArrayList LDto = new ArrayList();
-                        string sql = " UPDATE LK_AL_EXT SET al_STATUS='99',AL_STATUSNAME='取消预留'  where RQ_CODE='" +
+                        string sql = " UPDATE LK_AL_EXT SET al_STATUS='99',AL_STATUSNAME='取消预留'  where AL_CODE='" +
                               SqlText(_IStopWFDto.BusinessID) + "'";
                         LDto.Add(sql);
                         sql = " UPDATE ST_PREALLOCATIONS SET PA_USERDEF1='99',PA_QUANTITYTRANS=0 where PA_STORESISSUENOTENO='" +
@@ -544,10 +544,11 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
                         LDto.Add(sql);
 
                         string mg = string.Empty;
-                        GRPDBHelper.ExeSqlGroup(LDto, ref mg);
+                        if (!GRPDBHelper.ExeSqlGroup(LDto, ref mg)) throw new Exception(mg);
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
 
                     _OStopWFDto.State = MsgState.OK;
