@@ -178,7 +178,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             }
             catch (Exception ex)
             {
-                _OGetMMQZDto.State = MsgState.Success;
+                _OGetMMQZDto.State = MsgState.DataError;
                 _OGetMMQZDto.Content = ex.Message;
             }
             return _OGetMMQZDto;
@@ -227,7 +227,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             }
             catch (Exception ex)
             {
-                _OGetMMQZDto.State = MsgState.Success;
+                _OGetMMQZDto.State = MsgState.DataError;
                 _OGetMMQZDto.Content = ex.Message;
             }
             return _OGetMMQZDto;
@@ -365,7 +365,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
                             phone_lk_al_ext.AL_STATUS = Int32.Parse(dt.Rows[i]["AL_STATUS"] + "" ?? "");//审批状态   
                             phone_lk_al_ext.AL_STATUSNAME = dt.Rows[i]["AL_STATUSNAME"] + "" ?? "";//审批状态描述   
                             phone_lk_al_ext.AL_PROJECTNAME = dt.Rows[i]["AL_PROJECTNAME"] + "" ?? "";//项目名称   
-                            phone_lk_al_ext.AL_UNITCOST = Convert.ToDecimal(dt.Rows[i]["AL_UNITCOST"] + "" ?? "") ;//单价   
+                            phone_lk_al_ext.AL_UNITCOST = string.IsNullOrWhiteSpace(dt.Rows[i]["AL_UNITCOST"] + "" ?? "") ? 0 : Convert.ToDecimal(dt.Rows[i]["AL_UNITCOST"] + "" ?? "") ;//单价   
                             phone_lk_al_ext.AL_BUDGETNO = dt.Rows[i]["AL_BUDGETNO"] + "" ?? "";//预算编码   
                             phone_lk_al_ext.AL_BUDGETNAME = dt.Rows[i]["AL_BUDGETNAME"] + "" ?? "";    //预算名称      
                             phone_lk_al_ext.AL_REASON = dt.Rows[i]["AL_REASON"] + "" ?? "";//无预算理由   
@@ -402,7 +402,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             }
             catch (Exception ex)
             {
-                _OGetMMALOCDto.State = MsgState.Success;
+                _OGetMMALOCDto.State = MsgState.DataError;
                 _OGetMMALOCDto.Content = ex.Message;
             }
             return _OGetMMALOCDto;
@@ -431,10 +431,10 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
                     phone_lk_al_ext.AL_MACODE= dt.Rows[0]["AL_MACODE"] + "" ?? "";//工单编码   
                     phone_lk_al_ext.AL_POCODE = dt.Rows[0]["AL_POCODE"] + "" ?? "";//采购申请单编码   
                     phone_lk_al_ext.AL_PONAME = dt.Rows[0]["AL_PONAME"] + "" ?? "";//采购申请单名称   
-                    phone_lk_al_ext.AL_STATUS =Int32.Parse( dt.Rows[0]["AL_STATUS"] + "" ?? "");//审批状态   
+                    phone_lk_al_ext.AL_STATUS = string.IsNullOrWhiteSpace(dt.Rows[0]["AL_STATUS"] + "" ?? "") ? 0 : Int32.Parse( dt.Rows[0]["AL_STATUS"] + "" ?? "");//审批状态   
                     phone_lk_al_ext.AL_STATUSNAME = dt.Rows[0]["AL_STATUSNAME"] + "" ?? "";//审批状态描述   
                     phone_lk_al_ext.AL_PROJECTNAME = dt.Rows[0]["AL_PROJECTNAME"] + "" ?? "";//项目名称   
-                    phone_lk_al_ext.AL_UNITCOST =Convert.ToDecimal(dt.Rows[0]["AL_UNITCOST"] + "" ?? "");//单价   
+                    phone_lk_al_ext.AL_UNITCOST = string.IsNullOrWhiteSpace(dt.Rows[0]["AL_UNITCOST"] + "" ?? "") ? 0 : Convert.ToDecimal(dt.Rows[0]["AL_UNITCOST"] + "" ?? "");//单价   
                     phone_lk_al_ext.AL_BUDGETNO = dt.Rows[0]["AL_BUDGETNO"] + "" ?? "";//预算编码   
                     phone_lk_al_ext.AL_BUDGETNAME = dt.Rows[0]["AL_BUDGETNAME"] + "" ?? "";    //预算名称      
                     phone_lk_al_ext.AL_REASON = dt.Rows[0]["AL_REASON"] + "" ?? "";//无预算理由   
@@ -597,7 +597,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             }
             catch (Exception ex)
             {
-                _OGetAlocInfoDto.State = MsgState.Success;
+                _OGetAlocInfoDto.State = MsgState.DataError;
                 _OGetAlocInfoDto.Content = ex.Message;
             }
             return _OGetAlocInfoDto;
@@ -622,7 +622,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFListDto.State = MsgState.Success;
+                _OGetWFListDto.State = MsgState.DataError;
                 _OGetWFListDto.Content = ex.Message;
             }
             return _OGetWFListDto;
@@ -879,10 +879,11 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
                         sqllist.Add(sql);
 
                         string rstr = string.Empty;
-                        GRPDBHelper.ExeSqlGroup(sqllist, ref rstr);
+                        if (!GRPDBHelper.ExeSqlGroup(sqllist, ref rstr)) throw new Exception(rstr);
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
                     _OStopWFDto.State = MsgState.Success;
                     _OStopWFDto.StopResult = "true";
