@@ -86,7 +86,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ASSETS.AppService
             }
             catch (Exception ex)
             {
-                _OGetDetailInfoDto.State = MsgState.C200;
+                _OGetDetailInfoDto.State = MsgState.C500;
                 _OGetDetailInfoDto.Content = ex.Message;
             }
 
@@ -111,7 +111,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ASSETS.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFListDto.State = MsgState.C200;
+                _OGetWFListDto.State = MsgState.C500;
                 _OGetWFListDto.Content = ex.Message;
             }
 
@@ -140,7 +140,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ASSETS.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFLogDto.State = MsgState.C200;
+                _OGetWFLogDto.State = MsgState.C500;
                 _OGetWFLogDto.Content = ex.Message;
             }
 
@@ -430,7 +430,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ASSETS.AppService
                         //老数据的审批状态和结束标志
                         UpdateState(NextRoleIDS.ToString(), statusname, IFEnd, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
                     }
-                    _ORetrieveWorkFlowDto.GetResult = "true";
+                    _ORetrieveWorkFlowDto.GetResult = stateGetBack ? "true" : "false";
                 }
                 else
                 {
