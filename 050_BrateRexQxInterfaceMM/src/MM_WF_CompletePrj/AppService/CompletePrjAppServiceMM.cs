@@ -164,7 +164,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_CompletePrj.AppService
 
                             Phone_PO_MATACC_RQMode.ACCRQID = dt3.Rows[i]["ACCRQID"] + "" ?? "";
                             Phone_PO_MATACC_RQMode.RQ = dt3.Rows[i]["RQ"] + "" ?? "";
-                            Phone_PO_MATACC_RQMode.RECEIPTNUM = Convert.ToDecimal(dt3.Rows[i]["RECEIPTNUM"] + "" ?? "");
+                            Phone_PO_MATACC_RQMode.RECEIPTNUM = string.IsNullOrWhiteSpace(dt3.Rows[i]["RECEIPTNUM"] + "" ?? "") ? 0 : Convert.ToDecimal(dt3.Rows[i]["RECEIPTNUM"] + "" ?? "");
                             Phone_PO_MATACC_RQMode.STOCKVERIFY = dt3.Rows[i]["STOCKVERIFY"] + "" ?? "";
                             Phone_PO_MATACC_RQMode.QUALITYVERIFY = dt3.Rows[i]["PZ"] + "" ?? "";
                             Phone_PO_MATACC_RQMode.ACCEPDATE = string.IsNullOrWhiteSpace(dt3.Rows[i]["ACCEPDATE"] + "" ?? "") ? DateTime.MinValue : Convert.ToDateTime(dt3.Rows[i]["ACCEPDATE"] + "" ?? "");
@@ -241,7 +241,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_CompletePrj.AppService
             }
             catch (Exception ex)
             {
-                OGetDetailInfoDto.State = MsgState.OK;
+                OGetDetailInfoDto.State = MsgState.Error;
                 OGetDetailInfoDto.Content = ex.Message;
             }
 
