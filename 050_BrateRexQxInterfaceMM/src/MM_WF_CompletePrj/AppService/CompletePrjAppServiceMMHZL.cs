@@ -527,7 +527,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_CompletePrj.AppService
                     if (oWorkFlowPublic.GetBackWorkFlow(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode, _IRetrieveWorkFlowDto.CompanyID, _IRetrieveWorkFlowDto.UserID, _FallBackUserID, _StepCounter))
                     {
                         // Log entries are deleted only after GetBackWorkFlow reports success. If
-                        // it fails, nothing is deleted or updated, yet GetResult is still "true".
+                        // it fails, nothing is deleted or updated, and GetResult is "false".
                         new BrateRex.Qx.Workflow.BLL.OA_ADDWORKFLOWLOGBLL().DeleteWorkFlowLog(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode, _IRetrieveWorkFlowDto.UserID, _FallBackUserID);
                         string statusname = new BrateRex.Qx.Workflow.BLL.LU_GN_STBLL().GetWorkFlowNodeName(_IRetrieveWorkFlowDto.EntityID, _FallBackUserID.ToString(), _IRetrieveWorkFlowDto.RunCode);
                         string APPROVECODE = string.Empty;
@@ -542,8 +542,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_CompletePrj.AppService
                         // MATACC_STATUS is set to the fall-back ID, and the record is located by
                         // RunCode.
                         UpdateState(_FallBackUserID.ToString(), _IRetrieveWorkFlowDto.UserID, APPROVECODE, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
+                        _IRetrieveWorkFlow.GetResult = "true";
                     }
-                    _IRetrieveWorkFlow.GetResult = "true";
+                    else
+                    {
+                        _IRetrieveWorkFlow.GetResult = "false";
+                    }
                 }
                 else
                 {
