@@ -361,7 +361,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_CompletePrj.AppService
             }
             catch (Exception error)
             {
-                reto.State = Dto.MsgState.服务请求成功;
+                reto.State = Dto.MsgState.输出错误信息;
                 reto.Content = error.Message;
             }
             return reto;
@@ -386,7 +386,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_CompletePrj.AppService
             }
             catch (Exception error)
             {
-                reto.State = Dto.MsgState.服务请求成功;
+                reto.State = Dto.MsgState.输出错误信息;
                 reto.Content = error.Message;
             }
             return reto;
@@ -635,7 +635,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_CompletePrj.AppService
                         string statename = new LU_GN_STBLL().GetWorkFlowNodeName(_IRetrieveWorkFlowDto.EntityID, backnodeid.ToString(), _IRetrieveWorkFlowDto.RunCode);
                         string state = string.Empty;
                         if (statename != "结束") state = "0"; else state = "1";
-                        this.UpdateState(backnodeid.ToString(), _IRetrieveWorkFlowDto.UserID, state, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
+                        this.UpdateState(backnodeid.ToString(), statename, state, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
                     }
                     reto.GetResult = "true";
                 }
