@@ -41,7 +41,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_CompletePrj.AppService
                 //序列化DTO
                 string jsonSDetail = JsonTool.ToJson(_IGetMMCompletePrjAddDto);
                 string url = string.Format("{0}/Unite_MM/WebServiceMgr/HZWebService.asmx/OutStock", strMMContent);
-                jsonSDetail = "JsonDATA=" + jsonSDetail;
+                jsonSDetail = "JsonDATA=" + System.Web.HttpUtility.UrlEncode(jsonSDetail);
                 oGetMMCompletePrjAddDto.GetResult = RequestHelper.HttpPost(url, jsonSDetail, "application/x-www-form-urlencoded");
                 XmlDocument _XmlDocument = new XmlDocument();
                 _XmlDocument.XmlResolver = null;
@@ -1030,13 +1030,16 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_CompletePrj.AppService
                 sArrayParameterOra[0].Value = _IDelteFileDto.CodeID;
                 sArrayParameterOra[1] = new OracleParameter("DC_NAME", OracleType.VarChar, 50);
                 sArrayParameterOra[1].Value = _IDelteFileDto.DC_NAME;
-                int rtn = GRPDBHelper.ExecuteNonQuery(CommandType.Text, "DELETE FROM C_DOCUMENT WHERE DC_EN_CODE = :DC_EN_CODE AND DC_DESCRIPTION = :DC_NAME ", sArrayParameterOra);
-                string filePhysicalPath = Server.MapPath(_IDelteFileDto.DC_PATH);
-                if (!IsInAssetFolder(filePhysicalPath))
+                DataSet dsDoc = GRPDBHelper.QueryToDataSet(" select t.DC_PATH from c_document t where dc_en_code ='" + SqlText(_IDelteFileDto.CodeID) + "' and dc_description='" + SqlText(_IDelteFileDto.DC_NAME) + "'");
+                string dcPath = (dsDoc != null && dsDoc.Tables[0].Rows.Count > 0) ? dsDoc.Tables[0].Rows[0]["DC_PATH"] + "" : "";
+                string filePhysicalPath = string.IsNullOrEmpty(dcPath) ? "" : Server.MapPath(dcPath);
+                if (!string.IsNullOrEmpty(dcPath) && !IsInAssetFolder(filePhysicalPath))
                 {
                     throw new Exception("附件路径无效！");
                 }
-                System.IO.File.Delete(filePhysicalPath);
+                int rtn = GRPDBHelper.ExecuteNonQuery(CommandType.Text, "DELETE FROM C_DOCUMENT WHERE DC_EN_CODE = :DC_EN_CODE AND DC_DESCRIPTION = :DC_NAME ", sArrayParameterOra);
+                if (rtn > 0 && !string.IsNullOrEmpty(dcPath))
+                    System.IO.File.Delete(filePhysicalPath);
                 if (rtn > 0)
                     _OUpLoadFileDto.GetResult = "true";
                 else
