@@ -136,7 +136,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_MaterialManagement.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFListDto.State = MsgState.E_SUCCESS;
+                _OGetWFListDto.State = MsgState.E_EXCEPTION;
                 _OGetWFListDto.Content = ex.Message;
             }
 
@@ -163,7 +163,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_MaterialManagement.AppService
             }
             catch (Exception ex)
             {
-                _OGetWorkFlowLogDto.State = MsgState.E_SUCCESS;
+                _OGetWorkFlowLogDto.State = MsgState.E_EXCEPTION;
                 _OGetWorkFlowLogDto.Content = ex.Message;
             }
 
