@@ -112,9 +112,9 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_MaterialManagement.AppService
 
                 string strDesc = string.Empty;
                 GRPDBHelper.setDBHelper("connectionStringMM",1);
-                GRPDBHelper.ExeSqlGroup(alSqlList, ref strDesc);
+                if (!GRPDBHelper.ExeSqlGroup(alSqlList, ref strDesc)) throw new Exception(strDesc);
             }
-            catch (Exception e) { }
+            catch (Exception e) { throw; }
         }
 
         /// <summary>
@@ -144,7 +144,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_MaterialManagement.AppService
             }
             catch (Exception e)
             {
-                _OGetWFListDto.State = MsgState.成功;
+                _OGetWFListDto.State = MsgState.错误;
                 _OGetWFListDto.Content = e.Message;
             }
             return _OGetWFListDto;
@@ -173,7 +173,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_MaterialManagement.AppService
             }
             catch (Exception e)
             {
-                _OGetWorkFlowLogDto.State = MsgState.成功;
+                _OGetWorkFlowLogDto.State = MsgState.错误;
                 _OGetWorkFlowLogDto.Content = e.Message;
             }
             return _OGetWorkFlowLogDto;
@@ -217,7 +217,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_MaterialManagement.AppService
                             string[] lxspList = workFlowBill.GetLXSpList(EntityID, workFlowBill.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                             if (lxspList.Length > 0)
                             {
-                                wfPraent.LsNodeID = lxspList.ToString();
+                                wfPraent.LsNodeID = string.Join(",", lxspList);
                                 string spNodeids = string.Empty;
                                 for (int i = 0; i < lxspList.Length; i++)
                                 {
