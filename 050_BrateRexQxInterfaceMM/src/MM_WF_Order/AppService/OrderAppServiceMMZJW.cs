@@ -49,7 +49,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Order.AppService
             }
             catch (Exception ex)
             {
-                O.State = MsgState.Success;
+                O.State = MsgState.Fail;
                 O.Content = ex.Message;
             }
             return O;
@@ -143,7 +143,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Order.AppService
             }
             catch (Exception ex)
             {
-                O.State = MsgState.Success;
+                O.State = MsgState.Fail;
                 O.Content = ex.Message;
             }
             return O;
@@ -303,7 +303,13 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Order.AppService
                     {
                     }
                     phonepo.PH_G_SCALE = (int)Convert.ToInt16((dt.Rows[0]["PH_G_SCALE"] + "") ?? "");
-                    phonepo.PH_GUARANTEE_MONEY = (int)Convert.ToInt16((dt.Rows[0]["PH_GUARANTEE_MONEY"] + "") ?? "");
+                    try
+                    {
+                        phonepo.PH_GUARANTEE_MONEY = (int)Convert.ToDecimal((dt.Rows[0]["PH_GUARANTEE_MONEY"] + "") ?? "");
+                    }
+                    catch
+                    {
+                    }
                     phonepo.PH_REMARK = (dt.Rows[0]["PH_REMARK"] + "") ?? "";
                     phonepo.PH_SIGNDAY = (int)Convert.ToInt16((dt.Rows[0]["PH_SIGNDAY"] + "") ?? "");
                     phonepo.PH_AMOUNT = Convert.ToDecimal((dt.Rows[0]["PH_AMOUNT"] + "") ?? "");
@@ -641,7 +647,6 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Order.AppService
                             {
                                 Phone_C_DOCUMENT linedoc = new Phone_C_DOCUMENT();
                                 linedoc.DC_DESCRIPTION = (dsdoc.Tables[0].Rows[i]["DC_DESCRIPTION"] + "") ?? "";
-                                linedoc.DC_DESCRIPTION = (dsdoc.Tables[0].Rows[i]["DC_EN_CODE"] + "") ?? "";
                                 linedoc.DC_TYPE = (dsdoc.Tables[0].Rows[i]["DC_TY_DESCRIPTION"] + "") ?? "";
                                 linedoc.DC_USERCODE = (dsdoc.Tables[0].Rows[i]["DC_USERNAME"] + "") ?? "";
                                 linedoc.DC_PATH = (dsdoc.Tables[0].Rows[i]["DC_PATH"] + "") ?? "";
@@ -663,7 +668,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Order.AppService
             }
             catch (Exception ex)
             {
-                O.State =MsgState.Success;
+                O.State =MsgState.Fail;
                 O.Content = ex.Message;
             }
             return O;
@@ -779,7 +784,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Order.AppService
 
                             if (str.Length > 0)
                             {
-                                wfData.LsNodeID = str.ToString();
+                                wfData.LsNodeID = string.Join(",", str);
                                 //处理下节点ID信息
                                 string NEXNODES = string.Empty;
                                 for (int i = 0; i < str.Length; i++)
@@ -1165,8 +1170,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Order.AppService
                         //修改状态                   
                         UpdateState(NextNodeIDs.ToString(), statusname, IFEnd, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
 
+                        o.GetResult = "true";
                     }
-                    o.GetResult = "true";
+                    else
+                    {
+                        o.GetResult = "false";
+                    }
                 }
                 else
                 {
