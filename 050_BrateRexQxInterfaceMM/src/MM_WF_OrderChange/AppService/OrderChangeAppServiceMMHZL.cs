@@ -218,26 +218,37 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_OrderChange.AppService
                             try { model.PL_REQUIREDDATE = Convert.ToDateTime(Convert.ToString(dd2.Tables[0].Rows[i]["PL_REQUIREDDATE"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_REQUIREDDATE"])); }
                             catch (Exception) { }
                             model.PL_COMMODITYSUPPLIERNO = Convert.ToString(dd2.Tables[0].Rows[i]["PL_COMMODITYSUPPLIERNO"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_COMMODITYSUPPLIERNO"]);
-                            // Convert.ToDecimal("") throws as well, so an empty quantity, cost or
-                            // other numeric line column also ends the call in the outer catch.
-                            model.PL_QUANTITY = Convert.ToDecimal(Convert.ToString(dd2.Tables[0].Rows[i]["PL_QUANTITY"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_QUANTITY"]));
-                            model.PL_FACTOR = Convert.ToDecimal(Convert.ToString(dd2.Tables[0].Rows[i]["PL_FACTOR"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_FACTOR"]));
-                            model.PL_RECEIVED = Convert.ToDecimal(Convert.ToString(dd2.Tables[0].Rows[i]["PL_RECEIVED"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_RECEIVED"]));
-                            model.PL_ITEMCOST = Convert.ToDecimal(Convert.ToString(dd2.Tables[0].Rows[i]["PL_ITEMCOST"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_ITEMCOST"]));
+                            // Convert.ToDecimal("") throws as well, so each numeric line column has
+                            // its own try and an empty value leaves it at its default.
+                            try { model.PL_QUANTITY = Convert.ToDecimal(Convert.ToString(dd2.Tables[0].Rows[i]["PL_QUANTITY"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_QUANTITY"])); }
+                            catch (Exception) { }
+                            try { model.PL_FACTOR = Convert.ToDecimal(Convert.ToString(dd2.Tables[0].Rows[i]["PL_FACTOR"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_FACTOR"])); }
+                            catch (Exception) { }
+                            try { model.PL_RECEIVED = Convert.ToDecimal(Convert.ToString(dd2.Tables[0].Rows[i]["PL_RECEIVED"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_RECEIVED"])); }
+                            catch (Exception) { }
+                            try { model.PL_ITEMCOST = Convert.ToDecimal(Convert.ToString(dd2.Tables[0].Rows[i]["PL_ITEMCOST"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_ITEMCOST"])); }
+                            catch (Exception) { }
                             model.PL_UNITOFISSUE = Convert.ToString(dd2.Tables[0].Rows[i]["PL_UNITOFISSUE"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_UNITOFISSUE"]);
                             model.PL_UNITOFSUPPLY = Convert.ToString(dd2.Tables[0].Rows[i]["PL_UNITOFSUPPLY"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_UNITOFSUPPLY"]);
-                            model.PL_DISCOUNT = Convert.ToDecimal(Convert.ToString(dd2.Tables[0].Rows[i]["PL_DISCOUNT"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_DISCOUNT"]));
-                            model.PL_TAXCODE = Convert.ToDecimal(Convert.ToString(dd2.Tables[0].Rows[i]["PL_TAXCODE"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_TAXCODE"]));
-                            model.PL_PAID = Convert.ToDecimal(Convert.ToString(dd2.Tables[0].Rows[i]["PL_PAID"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_PAID"]));
-                            model.PL_MODIFYCOUNT = Convert.ToDecimal(Convert.ToString(dd2.Tables[0].Rows[i]["PL_MODIFYCOUNT"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_MODIFYCOUNT"]));
-                            model.PL_RETURN = Convert.ToDecimal(Convert.ToString(dd2.Tables[0].Rows[i]["PL_RETURN"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_RETURN"]));
+                            try { model.PL_DISCOUNT = Convert.ToDecimal(Convert.ToString(dd2.Tables[0].Rows[i]["PL_DISCOUNT"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_DISCOUNT"])); }
+                            catch (Exception) { }
+                            try { model.PL_TAXCODE = Convert.ToDecimal(Convert.ToString(dd2.Tables[0].Rows[i]["PL_TAXCODE"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_TAXCODE"])); }
+                            catch (Exception) { }
+                            try { model.PL_PAID = Convert.ToDecimal(Convert.ToString(dd2.Tables[0].Rows[i]["PL_PAID"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_PAID"])); }
+                            catch (Exception) { }
+                            try { model.PL_MODIFYCOUNT = Convert.ToDecimal(Convert.ToString(dd2.Tables[0].Rows[i]["PL_MODIFYCOUNT"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_MODIFYCOUNT"])); }
+                            catch (Exception) { }
+                            try { model.PL_RETURN = Convert.ToDecimal(Convert.ToString(dd2.Tables[0].Rows[i]["PL_RETURN"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_RETURN"])); }
+                            catch (Exception) { }
                             model.PL_CURRENCY = Convert.ToString(dd2.Tables[0].Rows[i]["PL_CURRENCY"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_CURRENCY"]);
-                            model.PL_ALTITEMCOST = Convert.ToDecimal(Convert.ToString(dd2.Tables[0].Rows[i]["PL_ALTITEMCOST"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_ALTITEMCOST"]));
+                            try { model.PL_ALTITEMCOST = Convert.ToDecimal(Convert.ToString(dd2.Tables[0].Rows[i]["PL_ALTITEMCOST"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_ALTITEMCOST"])); }
+                            catch (Exception) { }
                             model.PL_LINEREF = Convert.ToString(dd2.Tables[0].Rows[i]["PL_LINEREF"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_LINEREF"]);
                             model.PL_DISPER = Convert.ToString(dd2.Tables[0].Rows[i]["PL_DISPER"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_DISPER"]);
                             model.PL_TAXPER = Convert.ToString(dd2.Tables[0].Rows[i]["PL_TAXPER"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_TAXPER"]);
                             model.PL_CH_CO = Convert.ToString(dd2.Tables[0].Rows[i]["PL_CH_CO"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_CH_CO"]);
-                            model.PL_LD_TM = Convert.ToDecimal(Convert.ToString(dd2.Tables[0].Rows[i]["PL_LD_TM"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_LD_TM"]));
+                            try { model.PL_LD_TM = Convert.ToDecimal(Convert.ToString(dd2.Tables[0].Rows[i]["PL_LD_TM"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_LD_TM"])); }
+                            catch (Exception) { }
                             model.PL_WO_NO_P = Convert.ToString(dd2.Tables[0].Rows[i]["PL_WO_NO_P"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_WO_NO_P"]);
                             model.PL_CC_SH = Convert.ToString(dd2.Tables[0].Rows[i]["PL_CC_SH"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_CC_SH"]);
                             model.PL_USERDEF1 = Convert.ToString(dd2.Tables[0].Rows[i]["PL_USERDEF1"]) == null ? "" : Convert.ToString(dd2.Tables[0].Rows[i]["PL_USERDEF1"]);
@@ -622,9 +633,9 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_OrderChange.AppService
                     {
                         System.Collections.ArrayList list = new System.Collections.ArrayList();
 
-                        // The value 99 is written as the voided status, keyed by the request code
-                        // taken from BusinessID.
-                        string sql = " UPDATE LK_RQ_EXT SET PC_STATUS='99'   where RQ_CODE='" + SqlText(_IStopWFDto.BusinessID) + "'";
+                        // The value 99 is written as the voided status, keyed by the change request
+                        // code taken from BusinessID.
+                        string sql = " UPDATE MM_CHANGE_PO SET PC_STATUS='99'   where PC_CODE='" + SqlText(_IStopWFDto.BusinessID) + "'";
                         list.Add(sql);
                         string Error = string.Empty;
                         GRPDBHelper.setDBHelper("connectionStringMM", 1);
