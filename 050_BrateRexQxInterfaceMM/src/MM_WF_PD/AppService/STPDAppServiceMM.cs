@@ -42,8 +42,8 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_PD.AppService
                 string JSONSOurce = JsonTool.ToJson(_IGetMMPDAddDto);
                 string strURL = string.Format("{0}/Unite_MM/WebServiceMgr/HZWebService.asmx/ADDST_STOCKTAKE", strMMContent);
                 // The service receives the payload as a single form field named JSONDATA, matching
-                // the form-urlencoded content type below; the JSON is not URL-encoded here.
-                JSONSOurce = "JSONDATA=" + JSONSOurce;
+                // the form-urlencoded content type below; the JSON is URL-encoded here.
+                JSONSOurce = "JSONDATA=" + System.Net.WebUtility.UrlEncode(JSONSOurce);
                 _result.GetResult = RequestHelper.HttpPost(strURL, JSONSOurce, "application/x-www-form-urlencoded");
                 XmlDocument xml = new XmlDocument();
                 // With no resolver, external DTDs and entities in the response are not fetched
