@@ -125,7 +125,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_PD.AppService
                     // throws and the whole detail call ends in Error.
                     pddto.PdUser = string.Format("{0}/{1}", STOne.SY_IB, SC<C_USER_Service>.I.GetOne(o => o.US_CODE == STOne.SY_IB, null).US_NAME);
                     pddto.StStatus = STOne.ST_STATUSNAME;
-                    pddto.StatusName = STOne.ST_STATUS;
+                    pddto.StatusName = pddto.StatusName ?? STOne.ST_STATUS;
                     pddto.PdName = STOne.ST_NAME;
                     pddto.PdStartDate = STOne.ST_STARTDATE;
                     pddto.PdEndDate = STOne.ST_NEXTDUE;
@@ -346,7 +346,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_PD.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFListDto.State = MsgState.Success;
+                _OGetWFListDto.State = MsgState.Error;
                 _OGetWFListDto.Content = ex.Message;
             }
             return _OGetWFListDto;
@@ -366,7 +366,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_PD.AppService
             }
             catch (Exception ex)
             {
-                _OGetWorkFlowLogDto.State = MsgState.Success;
+                _OGetWorkFlowLogDto.State = MsgState.Error;
                 _OGetWorkFlowLogDto.Content = ex.Message;
             }
             return _OGetWorkFlowLogDto;
@@ -430,7 +430,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_PD.AppService
                                 string[] nodes = WFP.GetLXSpList(EntityID, WFP.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                                 if (nodes.Length > 0)
                                 {
-                                    dataContract.LsNodeID = nodes.ToString();
+                                    dataContract.LsNodeID = string.Join(",", nodes);
                                     string Ids = string.Empty;
                                     // This builds a comma-separated list from the last
                                     // comma-separated field of each entry. For example, entries
