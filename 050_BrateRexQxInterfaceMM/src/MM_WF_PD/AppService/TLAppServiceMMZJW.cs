@@ -83,7 +83,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_PD.AppService
             }
             catch (Exception ex1)
             {
-                p_OModel.State = Dto.MsgState.Success;
+                p_OModel.State = Dto.MsgState.ServerError;
                 p_OModel.Content = ex1.Message;
             }
 
@@ -103,7 +103,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_PD.AppService
             }
             catch (Exception ex1)
             {
-                p_OModel.State = Dto.MsgState.Success;
+                p_OModel.State = Dto.MsgState.ServerError;
                 p_OModel.Content = ex1.Message;
             }
             return p_OModel;
@@ -448,7 +448,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_PD.AppService
                             statusId = "1";
                         }
 
-                        UpdateState(userID.ToString(), _IRetrieveWorkFlowDto.UserID, statusId, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
+                        UpdateState(userID.ToString(), statusName, statusId, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
                     }
 
                     p_OModel.GetResult = "true";
