@@ -224,8 +224,8 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_PREC.AppService
                strMMContent);
                 // The service reads the payload from a single form field named JSONDATA. This is
                 // why the content type below is application/x-www-form-urlencoded rather than
-                // JSON. The JSON text is appended as-is after the "=".
-                strjson = "JSONDATA=" + strjson;
+                // JSON. The JSON text is URL-encoded and appended after the "=".
+                strjson = "JSONDATA=" + System.Net.WebUtility.UrlEncode(strjson);
                 omodel.GetResult = BrateRex.Qx.GalsaVel.Application.RequestHelper.HttpPost(url, strjson, "application/x-www-form-urlencoded");
                 System.Xml.XmlDocument xmldoc = new System.Xml.XmlDocument();
                 // With no resolver, external DTDs and entities in the reply are not fetched while
@@ -406,7 +406,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_PREC.AppService
                 String strMMContent = System.Configuration.ConfigurationManager.AppSettings["MMZJWContent"];
                 string url = string.Format("{0}/Unite_MM/WebServiceMgr/HZWebService.asmx/AddPO_MATERIALS_ACCEPTANCE",
                strMMContent);
-                strjson = "JSONDATA=" + strjson;
+                strjson = "JSONDATA=" + System.Net.WebUtility.UrlEncode(strjson);
                 omodel.GetResult = BrateRex.Qx.GalsaVel.Application.RequestHelper.HttpPost(url, strjson, "application/x-www-form-urlencoded");
                 System.Xml.XmlDocument xmldoc = new System.Xml.XmlDocument();
                 // External DTDs and entities in the reply are not resolved.
