@@ -60,7 +60,7 @@ namespace BrateRex.Qx.Interface.EAM.ASSETBF.AppService
             }
             catch (Exception ex)
             {
-                tO.State = MsgState.正常;
+                tO.State = MsgState.服务器异常;
                 tO.Content = ex.Message;
             }
             return tO;
@@ -84,7 +84,7 @@ namespace BrateRex.Qx.Interface.EAM.ASSETBF.AppService
             }
             catch (Exception ex)
             {
-                tO.State = MsgState.正常;
+                tO.State = MsgState.服务器异常;
                 tO.Content = ex.Message;
             }
             return tO;
@@ -145,7 +145,7 @@ namespace BrateRex.Qx.Interface.EAM.ASSETBF.AppService
             }
             catch (Exception ex)
             {
-                tO.State = MsgState.正常;
+                tO.State = MsgState.服务器异常;
                 tO.Content = ex.Message;
             }
             return tO;
@@ -172,7 +172,7 @@ namespace BrateRex.Qx.Interface.EAM.ASSETBF.AppService
             }
             catch (Exception ex)
             {
-                tO.State = MsgState.正常;
+                tO.State = MsgState.服务器异常;
                 tO.Content = ex.Message;
             }
             return tO;
