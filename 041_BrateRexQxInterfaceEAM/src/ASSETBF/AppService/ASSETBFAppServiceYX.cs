@@ -54,7 +54,7 @@ namespace BrateRex.Qx.Interface.EAM.ASSETBF.AppService
             }
             catch (Exception ex)
             {
-                tO.State = MsgState.正常;
+                tO.State = MsgState.服务器异常;
                 tO.Content = ex.Message;
             }
             return tO;
@@ -78,7 +78,7 @@ namespace BrateRex.Qx.Interface.EAM.ASSETBF.AppService
             }
             catch (Exception ex)
             {
-                tO.State = MsgState.正常;
+                tO.State = MsgState.服务器异常;
                 tO.Content = ex.Message;
             }
             return tO;
@@ -138,7 +138,7 @@ namespace BrateRex.Qx.Interface.EAM.ASSETBF.AppService
             }
             catch (Exception ex)
             {
-                tO.State = MsgState.正常;
+                tO.State = MsgState.服务器异常;
                 tO.Content = ex.Message;
             }
             return tO;
@@ -163,7 +163,7 @@ namespace BrateRex.Qx.Interface.EAM.ASSETBF.AppService
             }
             catch (Exception ex)
             {
-                tO.State = MsgState.正常;
+                tO.State = MsgState.服务器异常;
                 tO.Content = ex.Message;
             }
             return tO;
