@@ -53,7 +53,7 @@ namespace BrateRex.Qx.Interface.EAM.ASSETYJ.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFListDto.State = MsgState.success_Ok;
+                _OGetWFListDto.State = MsgState.error_BusinessErrors;
                 _OGetWFListDto.Content = ex.Message;
             }
             return _OGetWFListDto;
@@ -72,7 +72,7 @@ namespace BrateRex.Qx.Interface.EAM.ASSETYJ.AppService
             }
             catch (Exception ex)
             {
-                _OGetDetailInfoDto.State = MsgState.success_Ok;
+                _OGetDetailInfoDto.State = MsgState.error_BusinessErrors;
                 _OGetDetailInfoDto.Content = ex.Message;
             }
             return _OGetDetailInfoDto;
@@ -140,7 +140,7 @@ namespace BrateRex.Qx.Interface.EAM.ASSETYJ.AppService
             }
             catch (Exception ex)
             {
-                _OLoadWFDataDto.State = MsgState.success_Ok;
+                _OLoadWFDataDto.State = MsgState.error_BusinessErrors;
                 _OLoadWFDataDto.Content = ex.Message;
             }
             return _OLoadWFDataDto;
@@ -171,7 +171,7 @@ namespace BrateRex.Qx.Interface.EAM.ASSETYJ.AppService
             }
             catch (Exception ex)
             {
-                _OGetDetailLogDto.State = MsgState.success_Ok;
+                _OGetDetailLogDto.State = MsgState.error_BusinessErrors;
                 _OGetDetailLogDto.Content = ex.Message;
             }
             return _OGetDetailLogDto;
