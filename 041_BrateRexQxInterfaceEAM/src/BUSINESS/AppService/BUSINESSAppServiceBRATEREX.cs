@@ -53,8 +53,7 @@ namespace BrateRex.Qx.Interface.EAM.BUSINESS.AppService
         #region 工作流列表
         public OGetWFListDto GetWFList(IGetWFListDto _IGetWFListDto)
         {
-            // EXCEPTION is only the starting value. Both the try path and the catch path overwrite
-            // it before the method returns.
+            // The initial EXCEPTION state is replaced with SUCCESS only when the request completes.
             OGetWFListDto oGetWFListDto = new OGetWFListDto() { State = MsgState.EXCEPTION, };
             try
             {
@@ -70,7 +69,7 @@ namespace BrateRex.Qx.Interface.EAM.BUSINESS.AppService
                 oGetWFListDto.Result = RequestHelper.HttpGet(geturl, "", "text/html;charset=UTF-8");
                 oGetWFListDto.State = MsgState.SUCCESS;
             }
-            catch (Exception ex) { oGetWFListDto.State = MsgState.SUCCESS; oGetWFListDto.Content = ex.Message; }
+            catch (Exception ex) { oGetWFListDto.State = MsgState.EXCEPTION; oGetWFListDto.Content = ex.Message; }
             return oGetWFListDto;
         }
         #endregion
@@ -87,7 +86,7 @@ namespace BrateRex.Qx.Interface.EAM.BUSINESS.AppService
                 oGetDetailInfoDto.GetResult = RequestHelper.HttpGet(geturl, "", "text/html;charset=UTF-8");
                 oGetDetailInfoDto.State = MsgState.SUCCESS;
             }
-            catch (Exception ex) { oGetDetailInfoDto.State = MsgState.SUCCESS; oGetDetailInfoDto.Content = ex.Message; }
+            catch (Exception ex) { oGetDetailInfoDto.State = MsgState.EXCEPTION; oGetDetailInfoDto.Content = ex.Message; }
             return oGetDetailInfoDto;
         }
         #endregion
@@ -146,7 +145,7 @@ namespace BrateRex.Qx.Interface.EAM.BUSINESS.AppService
                 oLoadWFDataDto.LoadResult = RequestHelper.HttpGet(inserturl, "", "text/html;charset=UTF-8");
                 oLoadWFDataDto.State = MsgState.SUCCESS;
             }
-            catch (Exception ex) { oLoadWFDataDto.State = MsgState.SUCCESS; oLoadWFDataDto.Content = ex.Message; }
+            catch (Exception ex) { oLoadWFDataDto.State = MsgState.EXCEPTION; oLoadWFDataDto.Content = ex.Message; }
             return oLoadWFDataDto;
 
         }
@@ -174,7 +173,7 @@ namespace BrateRex.Qx.Interface.EAM.BUSINESS.AppService
                 oGetWFLogDto.State = MsgState.SUCCESS;
 
             }
-            catch (Exception ex) { oGetWFLogDto.State = MsgState.SUCCESS; oGetWFLogDto.Content = ex.Message; }
+            catch (Exception ex) { oGetWFLogDto.State = MsgState.EXCEPTION; oGetWFLogDto.Content = ex.Message; }
             return oGetWFLogDto;
         }
         #endregion 获取审批记录
