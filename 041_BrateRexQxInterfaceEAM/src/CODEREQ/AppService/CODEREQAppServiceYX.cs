@@ -52,7 +52,7 @@ namespace BrateRex.Qx.Interface.EAM.CODEREQ.AppService
             }
             catch (Exception _Exception)
             {
-                _OGetWFListDto.State = MsgState.操作成功;
+                _OGetWFListDto.State = MsgState.系统异常;
                 _OGetWFListDto.Content = _Exception.Message;
 
             }
@@ -76,7 +76,7 @@ namespace BrateRex.Qx.Interface.EAM.CODEREQ.AppService
             }
             catch (Exception _Exception)
             {
-                _OGetDetailInfoDto.State = MsgState.操作成功;
+                _OGetDetailInfoDto.State = MsgState.系统异常;
                 _OGetDetailInfoDto.Content = _Exception.Message;
 
             }
@@ -137,7 +137,7 @@ namespace BrateRex.Qx.Interface.EAM.CODEREQ.AppService
             }
             catch (Exception _Exception)
             {
-                _OLoadWFDataDto.State = MsgState.操作成功;
+                _OLoadWFDataDto.State = MsgState.系统异常;
                 _OLoadWFDataDto.Content = _Exception.Message;
 
             }
@@ -162,7 +162,7 @@ namespace BrateRex.Qx.Interface.EAM.CODEREQ.AppService
             }
             catch (Exception _Exception)
             {
-                _OGetWorkFlowLogDto.State = MsgState.操作成功;
+                _OGetWorkFlowLogDto.State = MsgState.系统异常;
                 _OGetWorkFlowLogDto.Content = _Exception.Message;
             }
             return _OGetWorkFlowLogDto;
