@@ -34,9 +34,7 @@ namespace BrateRex.Qx.Interface.EAM.UDITEM.AppService
         public OGetWFListDto GetWFList(IGetWFListDto _IGetWFListDto)
         {
             OGetWFListDto _OGetWFListDto = new OGetWFListDto();
-            // The state starts as the 404 value and is overwritten only when the call returns;
-            // even the catch path sets the 200 value, so callers must check Content, not State, to
-            // detect a failed request.
+            // The state starts as the 404 value and is set to the 200 value only when the call returns.
             _OGetWFListDto.State = MsgState._404错误; try
             {
                 // PageSize is sent as "limit" and PageIndex as "howsize"; the remote service reads
@@ -51,9 +49,9 @@ namespace BrateRex.Qx.Interface.EAM.UDITEM.AppService
             }
             catch (Exception ex)
             {
-                // Failures are reported as the 200 state with the exception text in Content and
+                // Failures are reported as the 500 state with the exception text in Content and
                 // Result left unset.
-                _OGetWFListDto.State = MsgState._200;
+                _OGetWFListDto.State = MsgState._500;
                 _OGetWFListDto.Content = ex.Message;
             }
             return _OGetWFListDto;
@@ -75,7 +73,7 @@ namespace BrateRex.Qx.Interface.EAM.UDITEM.AppService
             }
             catch (Exception ex)
             {
-                _OGetDetailInfoDto.State = MsgState._200;
+                _OGetDetailInfoDto.State = MsgState._500;
                 _OGetDetailInfoDto.Content = ex.Message;
             }
             return _OGetDetailInfoDto;
@@ -116,7 +114,7 @@ namespace BrateRex.Qx.Interface.EAM.UDITEM.AppService
             }
             catch (Exception ex)
             {
-                _OApprovelDto.State = MsgState._200;
+                _OApprovelDto.State = MsgState._500;
                 _OApprovelDto.Content = ex.Message;
             }
             return _OApprovelDto;
@@ -138,7 +136,7 @@ namespace BrateRex.Qx.Interface.EAM.UDITEM.AppService
             }
             catch (Exception ex)
             {
-                _OLoadWFDataDto.State = MsgState._200;
+                _OLoadWFDataDto.State = MsgState._500;
                 _OLoadWFDataDto.Content = ex.Message;
             }
             return _OLoadWFDataDto;
@@ -166,7 +164,7 @@ namespace BrateRex.Qx.Interface.EAM.UDITEM.AppService
             }
             catch (Exception ex)
             {
-                _OGetWorkFlowLogDto.State = MsgState._200;
+                _OGetWorkFlowLogDto.State = MsgState._500;
                 _OGetWorkFlowLogDto.Content = ex.Message;
             }
             return _OGetWorkFlowLogDto;
@@ -198,7 +196,7 @@ namespace BrateRex.Qx.Interface.EAM.UDITEM.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFListDto.State = MsgState._200;
+                _OGetWFListDto.State = MsgState._500;
                 _OGetWFListDto.Content = ex.Message;
             }
             return _OGetWFListDto;
@@ -217,7 +215,7 @@ namespace BrateRex.Qx.Interface.EAM.UDITEM.AppService
             }
             catch (Exception ex)
             {
-                _OGetDetailInfoDto.State = MsgState._200;
+                _OGetDetailInfoDto.State = MsgState._500;
                 _OGetDetailInfoDto.Content = ex.Message;
             }
             return _OGetDetailInfoDto;
@@ -251,7 +249,7 @@ namespace BrateRex.Qx.Interface.EAM.UDITEM.AppService
             }
             catch (Exception ex)
             {
-                _OApprovelDto.State = MsgState._200;
+                _OApprovelDto.State = MsgState._500;
                 _OApprovelDto.Content = ex.Message;
             }
             return _OApprovelDto;
@@ -271,7 +269,7 @@ namespace BrateRex.Qx.Interface.EAM.UDITEM.AppService
             }
             catch (Exception ex)
             {
-                _OLoadWFDataDto.State = MsgState._200;
+                _OLoadWFDataDto.State = MsgState._500;
                 _OLoadWFDataDto.Content = ex.Message;
             }
             return _OLoadWFDataDto;
@@ -295,7 +293,7 @@ namespace BrateRex.Qx.Interface.EAM.UDITEM.AppService
             }
             catch (Exception ex)
             {
-                _OGetWorkFlowLogDto.State = MsgState._200;
+                _OGetWorkFlowLogDto.State = MsgState._500;
                 _OGetWorkFlowLogDto.Content = ex.Message;
             }
             return _OGetWorkFlowLogDto;
