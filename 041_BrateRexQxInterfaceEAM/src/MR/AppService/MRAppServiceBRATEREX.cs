@@ -99,7 +99,7 @@ namespace BrateRex.Qx.Interface.EAM.MR.AppService
             }
             catch (Exception exp)
             {
-                _result.State = MsgState.E200;
+                _result.State = MsgState.E404;
                 _result.Content = exp.Message;
             }
             return _result;
