@@ -47,9 +47,7 @@ namespace BrateRex.Qx.Interface.EAM.PR.AppService
             }
             catch (Exception e)
             {
-                // Exceptions still leave the state at OperationSuccess, and only Content carries
-                // the error message.
-                _OGetWFListDto.State = MsgState.OperationSuccess;
+                _OGetWFListDto.State = MsgState.Error;
                 _OGetWFListDto.Content = e.Message;
             }
             return _OGetWFListDto;
@@ -77,8 +75,7 @@ namespace BrateRex.Qx.Interface.EAM.PR.AppService
             }
             catch (Exception e)
             {
-                 // A failure is again reported as OperationSuccess with the message in Content.
-                 _OGetDetailInfoDto.State = MsgState.OperationSuccess;
+                 _OGetDetailInfoDto.State = MsgState.Error;
                     _OGetDetailInfoDto.Content = e.Message;
             }
             return _OGetDetailInfoDto;
@@ -153,7 +150,7 @@ namespace BrateRex.Qx.Interface.EAM.PR.AppService
             }
             catch (Exception e)
             {
-                 _OLoadWFDataDto.State = MsgState.OperationSuccess;
+                 _OLoadWFDataDto.State = MsgState.Error;
                     _OLoadWFDataDto.Content = e.Message;
             }
             return _OLoadWFDataDto;
@@ -182,7 +179,7 @@ namespace BrateRex.Qx.Interface.EAM.PR.AppService
             }
             catch (Exception e)
             {
-                 _OGetWFLogDto.State = MsgState.OperationSuccess;
+                 _OGetWFLogDto.State = MsgState.Error;
                     _OGetWFLogDto.Content = e.Message;
             }
             return _OGetWFLogDto;
