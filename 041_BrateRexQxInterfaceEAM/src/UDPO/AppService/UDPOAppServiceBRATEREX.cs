@@ -116,9 +116,7 @@ namespace BrateRex.Qx.Interface.EAM.UDPO.AppService
             }
             catch (Exception ex)
             {
-                // A failed request is still reported as success; look at Content for the exception
-                // text.
-                _OLoadWFDataDto.State = MsgState.success;
+                _OLoadWFDataDto.State = MsgState.notdata;
                 _OLoadWFDataDto.Content = ex.Message;
             }
             return _OLoadWFDataDto;
@@ -146,7 +144,7 @@ namespace BrateRex.Qx.Interface.EAM.UDPO.AppService
             }
             catch (Exception ex)
             {
-                _OGetWorkFlowLogDto.State = MsgState.success;
+                _OGetWorkFlowLogDto.State = MsgState.notdata;
                 _OGetWorkFlowLogDto.Content = ex.Message;
             }
             return _OGetWorkFlowLogDto;
