@@ -400,7 +400,7 @@ namespace BrateRex.Qx.Interface.EAM.WO.AppService
             catch (Exception ex)
             {
 
-                _OGetWFListDto.State = MsgState.success200;
+                _OGetWFListDto.State = MsgState.error500;
                 _OGetWFListDto.Content = ex.Message;
             }
             return _OGetWFListDto;
@@ -549,7 +549,7 @@ namespace BrateRex.Qx.Interface.EAM.WO.AppService
             catch (Exception ex)
             {
 
-                _OGetWorkFlowLogDto.State = MsgState.success200;
+                _OGetWorkFlowLogDto.State = MsgState.error500;
                 _OGetWorkFlowLogDto.Content = ex.Message;
             }
             return _OGetWorkFlowLogDto;
