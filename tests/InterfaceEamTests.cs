@@ -201,8 +201,8 @@ namespace BrateRex.Tests
         }
 
         // Saving an order that is there changes what is sent and keeps the rest; a new order
-        // without the user is refused, and one of a type that starts no flow is kept but answered
-        // as failed; an order that is not there has no details.
+        // without the user is refused, and so is one of a type that starts no flow; an order that
+        // is not there has no details.
         [Fact]
         public void EamWorkOrderSaveEditsAKnownOrderAndRefusesIncompleteOnes()
         {
@@ -221,7 +221,7 @@ namespace BrateRex.Tests
 
             refused = WorkOrders().AddCM_PL_WK(new IAddCM_PL_WKDto { PL_WK_WN_P = other, CompanyID = company, AccountID = "zhangsan", PL_WK_CO = "1" });
             Assert.False(refused.result);
-            Assert.NotNull(new CM_PL_WK_Service().GetOne(o => o.PL_WK_WN_P == other));
+            Assert.Null(new CM_PL_WK_Service().GetOne(o => o.PL_WK_WN_P == other));
             Assert.False(new WorkFlowPublic().GetWorFlowID("PE_Workorder", other, company));
 
             var missing = WorkOrders().GetDetailInfo(new IGetDetailInfoDto { SysName = "SELLENOR", Entityid = "PE_Workorder", CodeId = NewKey("WK") });
