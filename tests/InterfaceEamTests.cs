@@ -229,6 +229,35 @@ namespace BrateRex.Tests
             Assert.Equal("数据不存在", missing.Content);
         }
 
+        // 041: the service work list searched by a word of the title keeps the type asked for: a
+        // repair order (3) with the word is listed, a service order (6) with it is not.
+        [Fact]
+        public void EamServiceWorkListSearchKeepsTheTypeAskedFor()
+        {
+            string word = NewKey("磨煤机"), repair = NewKey("ZS"), service = NewKey("ZS");
+            new CM_PL_WK_Service().Add(new CM_PL_WK { PL_WK_WN_P = repair, COMPANY_ID = "C01", PL_WK_DE = word + "振动大", PL_WK_CO = 3, PL_WK_ST_NO = 1 });
+            new CM_PL_WK_Service().Add(new CM_PL_WK { PL_WK_WN_P = service, COMPANY_ID = "C01", PL_WK_DE = word + "巡检", PL_WK_CO = 6, PL_WK_ST_NO = 1 });
+
+            var list = WorkOrders().OGetServiceWorkList(new IGetServiceWorkListDto { PL_WK_DO = word, PL_WK_CO = "3", PageIndex = 0, PageSize = 100 });
+
+            Assert.Equal(MsgState.Success, list.State);
+            Assert.Contains(list.Phone_CM_PL_WK_List, o => o.PL_WK_WN_P == repair);
+            Assert.DoesNotContain(list.Phone_CM_PL_WK_List, o => o.PL_WK_WN_P == service);
+        }
+
+        // 041: a new work-order number is handed out from the company's counter as a success.
+        [Fact]
+        public void EamWorkOrderNewNumberIsASuccess()
+        {
+            string company = NewKey("E");
+            Sql("INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, NUMBERFORMAT, LASTCHANGED) VALUES ('Q_Root_CM_PL_WK', @p0, 1, 'WK', '', '0000', NOW())", company);
+
+            var id = WorkOrders().GetNewID(new IGetNewIDDto { CompanyID = company });
+
+            Assert.Equal(MsgState.Success, id.State);
+            Assert.StartsWith("WK", id.newid);
+        }
+
         // The bank's text-message rules: where each field starts and ends in the message.
         static void BankRules(string type, params string[] rules)
         {
