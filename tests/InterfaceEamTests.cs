@@ -122,6 +122,26 @@ namespace BrateRex.Tests
             Assert.NotEqual("true", reply.ApproveResult);
         }
 
+        // 045: an order that needs a work permit (PL_WK_PE "REQ") and has none is stopped by the
+        // 审核 node's WK_Check_Permit check: the phone is answered with the check's message and
+        // the flow stays where it was.
+        [Fact]
+        public void WindDataApprovalRefusedByTheHandlerIsAnsweredWithItsMessage()
+        {
+            string bill = NewKey("WK"), tag = NewKey("F");
+            string flow = NewWorkOrderFlow();
+            Sql("UPDATE lu_gn_st SET REMARK = 'WK_Check_Permit' WHERE GN_ST_FL = @p0 AND GN_ST_ST_P = 2", flow);
+            new CM_PL_WK_Service().Add(new CM_PL_WK { PL_WK_WN_P = bill, COMPANY_ID = Site, PL_WK_CO = 4, PL_WK_USERDEF4 = tag, SN_WF_VE = flow, PL_WK_ST_NO = 1, PL_WK_PE = "REQ", PL_WK_DE = "5号风机变桨检修" });
+            Assert.True(new WorkFlowPublic().StartNewWorkFlow("PE_Workorder", flow, bill, Site, "zhangsan", "张三", DateTime.Now, "", "zhangsan", "zhangsan"));
+            LoginInfo.UserId = "zhangsan";
+
+            var reply = WindData().NewApproveAndRejectModle(Approval(bill, tag, 1));
+
+            Assert.Equal(MsgState.Error, reply.State);
+            Assert.Equal("该工作单选择【需要工作票】,必须要有工作票。", reply.ApproveResult);
+            Assert.EndsWith("@1", State("PE_Workorder", bill, Site));
+        }
+
         // 045: the wind farms' grid-connection chart links each farm to the menu entry (s_menu, EQWP)
         // its event names.
         [Fact]
