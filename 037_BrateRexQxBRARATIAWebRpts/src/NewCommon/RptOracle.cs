@@ -368,7 +368,7 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
                 string sTmpNextId = "";
                 string sTmpPrefix = "";
                 string sTmpLastChanged = "";
-                string sToday = DateTime.Now.ToShortDateString();
+                string sToday = DateTime.Now.ToString("yyyy-MM-dd");
                 if (DtRq.Rows.Count > 0)
                 {
                     sTmpNextId = DtRq.Rows[0]["NEXTID"].ToString();
@@ -380,7 +380,8 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
                                 + "SET NEXTID = NEXTID+1,"
                                 + "LASTCHANGED = to_date('" + sToday + "','yyyy-mm-dd') ,CM_TIMESTAMP = CM_TIMESTAMP+1 "
                                 + "WHERE ROOTQUERYNAME LIKE '" + sRootQuery + "' "
-                                + "AND FIELDNAME LIKE '" + sFieldName + "'";
+                                + "AND FIELDNAME LIKE '" + sFieldName + "' "
+                                + "AND NEXTID = :NEXTID";
                     }
                     else
                     {
@@ -388,12 +389,13 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
                                 + "SET NEXTID = NEXTID+1,"
                                 + "LASTCHANGED = to_date('" + sToday + "','yyyy-mm-dd') ,CM_TIMESTAMP = CM_TIMESTAMP+1 "
                                 + "WHERE ROOTQUERYNAME LIKE '" + sRootQuery + "' "
-                                + "AND FIELDNAME LIKE '" + sFieldName + "'";
+                                + "AND FIELDNAME LIKE '" + sFieldName + "' "
+                                + "AND NEXTID = :NEXTID";
                     }
 
                     sRqNo = sTmpPrefix + sTmpNextId.PadLeft(6, '0');
                 }
-                if (ExeSql(sSqlU, ref sErr))
+                if (ExeCounterSql(sSqlU, DtRq.Rows.Count > 0 ? DtRq.Rows[0]["NEXTID"] : DBNull.Value, ref sErr))
                     return sRqNo;
                 else
                     return "";
