@@ -289,9 +289,7 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
                             sRptPageStyle = sText; 
                             break;
                         case "BLWRAP":          //自动换行
-                            // Also unguarded: an empty value throws instead of falling back to
-                            // false.
-                            blWrap = Convert.ToBoolean(sText);
+                            if (sText != "") blWrap = Convert.ToBoolean(sText);
                             break;
                     }
                     
