@@ -582,7 +582,7 @@ namespace BrateRex.Qx.BRARATIAWorkFlow.DALFactory
 			}
 			catch
 			{
-				
+				throw;
 			}
 			finally
 			{
