@@ -112,7 +112,7 @@ namespace BrateRex.Qx.Interface.EIP.Channel.AppService
             }
             catch (Exception e)
             {
-                opResult.State = MsgState.Success;
+                opResult.State = MsgState.Error;
                 opResult.Content = e.Message;
             }
             return opResult;

@@ -231,9 +231,7 @@ namespace BrateRex.Qx.Interface.EIP.News.AppService
             }
             catch (Exception ex)
             {
-                // State is True on failure too, so callers can tell an error apart only by Content
-                // holding the exception message.
-                _OGetWorkFlowLogDto.State = MsgState.True;
+                _OGetWorkFlowLogDto.State = MsgState.Fail;
                 _OGetWorkFlowLogDto.Content = ex.Message;
             }
             return _OGetWorkFlowLogDto;

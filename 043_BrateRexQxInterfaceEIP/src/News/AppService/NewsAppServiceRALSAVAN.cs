@@ -222,9 +222,7 @@ namespace BrateRex.Qx.Interface.EIP.News.AppService
             }
             catch (Exception ex)
             {
-                // State stays True on failure, so only a non-empty Content shows that an error
-                // happened.
-                _OGetWorkFlowLogDto.State = MsgState.True;
+                _OGetWorkFlowLogDto.State = MsgState.Fail;
                 _OGetWorkFlowLogDto.Content = ex.Message;
             }
             return _OGetWorkFlowLogDto;
