@@ -311,9 +311,9 @@ namespace BrateRex.Qx.Interface.EIP.UsersInfo.AppService
                         }
                         ogetdeparuserlistdto.Users = UserInfost;
                     }
-                    // GetResult is written only when DERID names a department of this company.
-                    // Without that row, any lists built above are thrown away and the call still
-                    // returns OK.
+                    // With a DERID, GetResult is written only when it names a department of this
+                    // company; without that row, any lists built above are thrown away and the
+                    // call still returns OK.
                     if (dt3 != null && dt3.Rows.Count > 0)
                     {
                         ogetdeparuserlistdto.ComapnyName = dt3.Rows[0]["de_companyName"].ToString();
@@ -322,6 +322,10 @@ namespace BrateRex.Qx.Interface.EIP.UsersInfo.AppService
                         ogetdeparuserlistdto.DeparId = dt3.Rows[0]["de_code"].ToString() == null ? "" : dt3.Rows[0]["de_code"].ToString();
                         ogetdeparuserlistdto.Numbers = Convert.ToInt32(dt3.Rows[0]["numbers"]);
 
+                        oGetUsersInfoListDto.GetResult = JsonTool.ToJson(ogetdeparuserlistdto);
+                    }
+                    else if (string.IsNullOrEmpty(_IGetUsersInfoListDto.DERID))
+                    {
                         oGetUsersInfoListDto.GetResult = JsonTool.ToJson(ogetdeparuserlistdto);
                     }
                 }
