@@ -63,9 +63,9 @@ namespace BrateRex.Qx.Interface.EOM.Record
                     };
 
                     List.Add(Phone_C_SHIFTINFO);
-                    Dto.listPhone_C_SHIFTINFO = List;
-                    Dto.State = MsgState.successed200;
                 }
+                Dto.listPhone_C_SHIFTINFO = List;
+                Dto.State = MsgState.successed200;
             }
             catch (Exception ex)
             {
@@ -169,7 +169,7 @@ namespace BrateRex.Qx.Interface.EOM.Record
             }
             catch (Exception ex)
             {
-                Dto.State = MsgState.successed200;
+                Dto.State = MsgState.error500;
                 Dto.Content = ex.Message;
             }
             return Dto;
