@@ -163,6 +163,22 @@ namespace BrateRex.Tests
             Assert.Null(none.GetResult);
         }
 
+        // 040: a special adjustment (type 2) is read with its item lines, a line without a date too.
+        [Fact]
+        public void SpecialBudgetAdjustmentIsReadWithAnUndatedItemLine()
+        {
+            string adjust = Key("AD"), flow = Key("FL"), line = Key("LK");
+            Sql("INSERT INTO fi_budget_adjust (ADJUST_ID, BUDGET_ID, ADJUST_DATE, ADJUST_DESC, ADJUST_TYPE, ADJUST_STATE) " +
+                "VALUES (@p0, 'B1', '2026-03-01', '专项调剂', '2', '1')", adjust);
+            Sql("INSERT INTO fi_budget_flow (FLOW_ID, BI_NO, PROGRESS_STATUS) VALUES (@p0, @p1, '0')", flow, adjust);
+            Sql("INSERT INTO fi_budget_adjust_lk (ADJUST_LK_ID, ADJUST_ID, ITEM_ID, CHILD_AMT) VALUES (@p0, @p1, 'IT1', 300)", line, adjust);
+
+            var reply = Made(new BaseBUDGET_ADJUSTAppService(), "MIRAFEN").GetFI_BUDGET_ADJUSTInfo(new IGetFI_BUDGET_ADJUST { FLOW_ID = flow });
+
+            Assert.True(MsgState.Success == reply.State, reply.Content);
+            Assert.Contains(line, reply.GetResult);
+        }
+
         // 039 B2B orders (BRATEREX): the order list holds the purchase-order flows waiting on the
         // user (the workflow engine's list for the form); a user with none gets notFound and a
         // total of 0.
