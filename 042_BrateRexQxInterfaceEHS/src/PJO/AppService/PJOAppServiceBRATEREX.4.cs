@@ -157,7 +157,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService {
                 // PageIndex arrives 1-based and is passed on zero-based, so page 1 is requested as
                 // 0 and page 3 as 2. PageIndex 0 from the caller would pass -1.
                 var pagingationResult = __SA_WO_SD_Service.GetList(where, _IGetHighRiskListDto.PageIndex - 1, _IGetHighRiskListDto.PageSize, OrderBy.FromString("WO_SD_NO_P DESC"));
-                page.Total = pagingationResult.Count;
+                page.Total = __SA_WO_SD_Service.GetCount(where);
                 var result = new List<Phone_SA_WO_SD>();
                 foreach (var item in pagingationResult)
                 {
@@ -224,7 +224,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService {
                 // is shifted from 1-based to zero-based as in the permit list.
                 var pagingationResult = _RA_RS_CN_Service.GetList(where, _IGetRiskMagListDto.PageIndex - 1, _IGetRiskMagListDto.PageSize, OrderBy.FromString("RA_RS_NO_P DESC"));
 
-                page.Total = pagingationResult.Count;
+                page.Total = _RA_RS_CN_Service.GetCount(where);
                 var result = new List<Phone_RA_RS_CN>();
                 if (pagingationResult != null && pagingationResult.Count > 0) {
                     foreach (var item in pagingationResult) {

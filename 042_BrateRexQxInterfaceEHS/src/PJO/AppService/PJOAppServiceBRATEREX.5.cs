@@ -233,7 +233,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                     where = where.And(o => o.EW_WH_AR == _IGetEarlyWarnListDto.EW_WH_AR);
 
                 IList<RA_EW_WH> _RA_EW_WHList = _RA_EW_WH_Service.GetList(where, (_IGetEarlyWarnListDto.PageIndex - 1), _IGetEarlyWarnListDto.PageSize, BrateRex.Qx.ORM.OpenAccess.OrderBy.FromString("EW_WH_ID DESC"));
-                _RA_EW_WHPageList.Total = _RA_EW_WHList.Count;
+                _RA_EW_WHPageList.Total = _RA_EW_WH_Service.GetCount(where);
 
                 List<Phone_RA_EW_WH> _Phone_RA_EW_WHList = new List<Phone_RA_EW_WH>();
                 if (_RA_EW_WHList != null && _RA_EW_WHList.Count > 0)
@@ -307,7 +307,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                     where = where.And(o => o.EW_RW_ID.Contains(_IGetWarningListDto.SearchIndex) || o.EW_RW_DE.Contains(_IGetWarningListDto.SearchIndex));
 
                 IList<RA_EW_RW> _RA_EW_RWList = _RA_EW_RW_Service.GetList(where, (_IGetWarningListDto.PageIndex - 1), _IGetWarningListDto.PageSize, BrateRex.Qx.ORM.OpenAccess.OrderBy.FromString("EW_RW_ID DESC"));
-                _RA_EW_RWPageList.Total = _RA_EW_RWList.Count;
+                _RA_EW_RWPageList.Total = _RA_EW_RW_Service.GetCount(where);
 
                 List<Phone_RA_EW_RW> _Phone_RA_EW_RWList = new List<Phone_RA_EW_RW>();
                 if (_RA_EW_RWList != null && _RA_EW_RWList.Count > 0)
