@@ -157,7 +157,7 @@ namespace BrateRex.Qx.Interface.EHS.Synthesize
                     exp = exp.And(o => o.PL_TY == _IGetPlanListDto.PL_TY);
 
                 var data = _LK_EHS_US_Service.GetList(exp, _IGetPlanListDto.PageIndex - 1, _IGetPlanListDto.PageSize, OrderBy.FromString("PL_NO_P DESC"));
-                _PhoneEX_ME_PLPageList.Total = data.Count;
+                _PhoneEX_ME_PLPageList.Total = _LK_EHS_US_Service.GetCount(exp);
                 List<PhoneMode.Phone_EX_ME_PL> _Phone_EX_ME_PL_List = new List<PhoneMode.Phone_EX_ME_PL>(); ;
                 if (data != null && data.Count > 0)
                 {

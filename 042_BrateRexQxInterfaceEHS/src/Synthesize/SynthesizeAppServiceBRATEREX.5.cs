@@ -244,7 +244,7 @@ using OrderBy = BrateRex.Qx.ORM.OpenAccess.OrderBy;
                 OP_AS_CDPageList oP_AS_CDPageList = new OP_AS_CDPageList();
                 var exp = BrateRex.Qx.Extensions.Extend<OP_AS_CD>.TrueExpr;
                 var List = (oP_AS_CD_Service).GetList(exp, _IGetOpenCardListDto.PageIndex - 1, _IGetOpenCardListDto.PageSize, OrderBy.FromString("ID DESC"));
-                oP_AS_CDPageList.Total = List.Count;
+                oP_AS_CDPageList.Total = oP_AS_CD_Service.GetCount(exp);
                 List<Phone_OP_AS_CD> ToadList = new List<Phone_OP_AS_CD>();
                 if (List != null && List.Count > 0)
                 {
