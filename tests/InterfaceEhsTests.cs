@@ -36,6 +36,18 @@ namespace BrateRex.Tests
             }
         }
 
+        static object Scalar(string sql, params object[] args)
+        {
+            using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
+            using (var cmd = new MySqlCommand(sql, cn))
+            {
+                cn.Open();
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
+                return cmd.ExecuteScalar();
+            }
+        }
+
         static T Open<T>(string company) where T : BrateRex.Qx.GalsaVel.Application.BaseAppService, new()
         {
             var service = new T { CompanyID = company };
@@ -120,6 +132,66 @@ namespace BrateRex.Tests
             Assert.Equal(id, reply._Phone_CM_PL_PJO.PL_WK_WN_P);
             Assert.Equal("Boiler house", reply._Phone_CM_PL_PJO.PJO_NO_AR_DE);
             Assert.Equal("leak", reply._Phone_CM_PL_PJO.PL_WK_DE);
+        }
+
+        // EHS PJO, any company but 1890 (PJOAppServiceBRATEREX): the creator and the linked signers
+        // come as one comma list of codes and one of names.
+        [Fact]
+        public void PJOAppServiceListsTheCreatorAndSignersOfAHiddenDanger()
+        {
+            string company = "C" + Key(), id = "P" + Key(), creator = "U" + Key(), signer = "U" + Key();
+            Exec("INSERT INTO c_user (US_CODE, US_NAME, US_COMPANY) VALUES (@p0,'Li',@p2),(@p1,'Wang',@p2)", creator, signer, company);
+            Exec("INSERT INTO cm_pl_pjo (PL_WK_WN_P, COMPANY_ID, PL_WK_ST_CR_ID, DELETEFLAG) VALUES (@p0,@p1,@p2,0)", id, company, creator);
+            Exec("INSERT INTO lk_si_us (S_CODE, US_CODE, ENTITY_ID) VALUES (@p0,@p1,'1')", id, signer);
+
+            var reply = Open<BasePJOAppService>(company).GetPJO(
+                new BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.Dto.IGetPJODto { BusinessID = id, Company = company });
+
+            Assert.True(reply.State == MsgState.Success, reply.Content);
+            Assert.Equal(creator + "," + signer + ",", reply._Phone_CM_PL_PJO.PL_WK_ST_CR_ID);
+            Assert.Equal("Li,Wang,", reply._Phone_CM_PL_PJO.PL_WK_ST_CR_DE);
+        }
+
+        // EHS PJO: a page of a company's hidden dangers carries the count of all of them.
+        [Fact]
+        public void PJOAppServiceCountsAllHiddenDangersOfAPage()
+        {
+            string company = "C" + Key(), id = "P" + Key();
+            Exec("INSERT INTO cm_pl_pjo (PL_WK_WN_P, COMPANY_ID, DELETEFLAG) VALUES (@p0,@p3,0),(@p1,@p3,0),(@p2,@p3,0)", id + "1", id + "2", id + "3", company);
+
+            var reply = Open<BasePJOAppService>(company).GetPJOList(
+                new BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.Dto.IGetPJOListDto { Company = company, PageIndex = 1, PageSize = 2 });
+
+            Assert.True(reply.State == MsgState.Success, reply.Content);
+            Assert.Equal(new[] { id + "3", id + "2" }, reply._CM_PL_PJOPageList.PendingList.Select(o => o.PL_WK_WN_P).ToArray());
+            Assert.Equal(3, reply._CM_PL_PJOPageList.Total);
+        }
+
+        // EHS PJO: uploading a form again under its number stores the changed description.
+        [Fact]
+        public void PJOAppServiceStoresAnUploadedFormsChanges()
+        {
+            string company = "C" + Key(), id = "P" + Key();
+            Exec("INSERT INTO cm_pl_pjo (PL_WK_WN_P, COMPANY_ID, PL_WK_DE, DELETEFLAG) VALUES (@p0,@p1,'leak',0)", id, company);
+
+            var reply = Open<BasePJOAppService>(company).UploadWoPJO(
+                new BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.Dto.IUploadWoPJODto { CompanyID = company, PL_WK_WN_P = id, PL_WK_DE = "crack" });
+
+            Assert.True(reply.State == MsgState.Success, reply.Content);
+            Assert.Equal("crack", Scalar("SELECT PL_WK_DE FROM cm_pl_pjo WHERE PL_WK_WN_P = @p0", id));
+        }
+
+        // EHS Synthesize: marking an item read for the first time stores it as read.
+        [Fact]
+        public void SynthesizeAppServiceMarksAnItemRead()
+        {
+            string company = "C" + Key(), id = "N" + Key(), user = "U" + Key();
+
+            var reply = Open<BaseSynthesizeAppService>(company).UpdateRead(
+                new BrateRex.Qx.GalsaVel.Application.Module.EHS.Synthesize.Dto.IUpdateReadDto { CompanyID = company, BusinessID = id, AccountID = user, EntityID = "Notice" });
+
+            Assert.Equal("true", reply.Result);
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT EHS_US_MK FROM lk_ehs_us WHERE LK_NO_P = @p0 AND US_CODE = @p1", id, user)));
         }
 
         // EHS Synthesize: a reward/penalty bill with its type, raiser and internal/external mark put
