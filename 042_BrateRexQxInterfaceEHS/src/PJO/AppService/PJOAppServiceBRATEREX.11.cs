@@ -467,7 +467,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                             byte[] buf8 = new byte[contentLength];
 
                             Stream stream = file.InputStream; //创建流对象
-                            stream.Read(buf8, 0, contentLength);
+                            buf8 = new BinaryReader(stream).ReadBytes(contentLength);
 
                             if (buf8.Length > 0)
                             {

@@ -127,7 +127,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                             int nContantLength = postedFile.ContentLength;
                             byte[] data = new byte[nContantLength];
                             Stream stream = postedFile.InputStream;
-                            stream.Read(data, 0, nContantLength);
+                            data = new BinaryReader(stream).ReadBytes(nContantLength);
                             if (data.Length > 0 && !string.IsNullOrEmpty(strName))
                             {
 

@@ -77,7 +77,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                                     int iFileLength = httpPostedFile.ContentLength;
                                     byte[] bBuffer = new byte[iFileLength];
                                     System.IO.Stream oInputStream = httpPostedFile.InputStream;
-                                    oInputStream.Read(bBuffer, 0, iFileLength);
+                                    bBuffer = new System.IO.BinaryReader(oInputStream).ReadBytes(iFileLength);
                                     if (bBuffer.Length > 0 && !string.IsNullOrEmpty(fileName))
                                     {
                                         string URL = UploadFile(bBuffer, fileName, _IUploadChangeDto.PJO_LOG_ID, _IUploadChangeDto.CompanyID, PL_WK_IP, _ShowImageType, ENTITY_ID, _IUploadChangeDto.PJO_LOG_DE, _IUploadChangeDto.US_CODE, _IUploadChangeDto.PJO_LOG_ID);
@@ -127,7 +127,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                                 int iFileLength = httpPostedFile.ContentLength;
                                 byte[] bBuffer = new byte[iFileLength];
                                 System.IO.Stream oInputStream = httpPostedFile.InputStream;
-                                oInputStream.Read(bBuffer, 0, iFileLength);
+                                bBuffer = new System.IO.BinaryReader(oInputStream).ReadBytes(iFileLength);
                                 if (bBuffer.Length > 0 && !string.IsNullOrEmpty(fileName))
                                 {
                                     string URL = UploadFile(bBuffer, fileName, _IUploadChangeDto.PL_WK_WN_P, _IUploadChangeDto.CompanyID, PL_WK_IP, _ShowImageType, ENTITY_ID, _IUploadChangeDto.PJO_LOG_DE, _IUploadChangeDto.US_CODE, PJO_LOG_ID);
