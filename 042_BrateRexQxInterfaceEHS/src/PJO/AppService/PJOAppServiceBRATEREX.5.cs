@@ -133,8 +133,11 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                     }
                 }
                 //第三步、输出接口
-                _OUpdateRiskMagDto.Result = "true";
-                _OUpdateRiskMagDto.State = MsgState.正常;
+                if (_OUpdateRiskMagDto.State != MsgState.服务器错误)
+                {
+                    _OUpdateRiskMagDto.Result = "true";
+                    _OUpdateRiskMagDto.State = MsgState.正常;
+                }
             }
             catch (Exception ex)
             {
