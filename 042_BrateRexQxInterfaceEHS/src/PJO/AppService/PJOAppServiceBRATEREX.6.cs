@@ -327,6 +327,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                     string result = EHSWFHelper.StartNew("EarlyWarning", _INewWaringDto.EW_RW_ID, true, _INewWaringDto.CompanyID, _INewWaringDto.SY_IB, _INewWaringDto.SY_NAME, _INewWaringDto.EW_WH_DE);
                     if (!string.IsNullOrEmpty(result))
                     {
+                        _RA_EW_RW_Service.Delete(_RA_EW_RW, true);
                         _ONewWarningDto.Content = result;
                         _ONewWarningDto.State = MsgState.异常;
                     }
