@@ -391,7 +391,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                             List<string> _LK_FT_AT_List = _IUploadPJO.LK_FT_AT.Split(',').ToList();
                             if (_LK_FT_AT_List != null && _LK_FT_AT_List.Count > 0)
                             {
-                                IList<LK_FT_AT> _AT_List = cmkfatSrv.GetList(o => o.FT_AT_SY_ID == PL_WK_WN_P && _LK_FT_AT_List.Contains(o.FT_AT_CE_ID), top: 10);
+                                IList<LK_FT_AT> _AT_List = cmkfatSrv.GetList(o => o.FT_AT_SY_ID == PL_WK_WN_P && _LK_FT_AT_List.Contains(o.FT_AT_CE_ID));
                                 if (_AT_List != null && _AT_List.Count > 0)
                                 {
                                     foreach (LK_FT_AT _item in _AT_List)
