@@ -194,6 +194,65 @@ namespace BrateRex.Tests
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT EHS_US_MK FROM lk_ehs_us WHERE LK_NO_P = @p0 AND US_CODE = @p1", id, user)));
         }
 
+        // EHS PJO: company 1890 edits a PJO sent without observers; the new description is stored.
+        [Fact]
+        public void PJOAppServiceStoresAnEditedPJO()
+        {
+            string id = "P" + Key();
+            Exec("INSERT INTO cm_pl_pjo (PL_WK_WN_P, COMPANY_ID, PL_WK_DE, DELETEFLAG) VALUES (@p0,'1890','leak',0)", id);
+
+            var reply = Open<BasePJOAppService>("1890").UploadWoPJO(
+                new BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.Dto.IUploadWoPJODto { CompanyID = "1890", PL_WK_WN_P = id, PL_WK_DE = "leak fixed" });
+
+            Assert.True(reply.Result == "true", reply.Content);
+            Assert.Equal("leak fixed", Scalar("SELECT PL_WK_DE FROM cm_pl_pjo WHERE PL_WK_WN_P = @p0", id));
+        }
+
+        // EHS PJO: the early-warning list's Total counts every match, not only the page shown.
+        [Fact]
+        public void PJOAppServiceCountsAllEarlyWarningsInTotal()
+        {
+            string id = "W" + Key();
+            Exec("INSERT INTO ra_ew_wh (EW_WH_ID, COMPANY_ID, DELETEFLAG) VALUES (@p0,'1890',0),(@p1,'1890',0)", id + "1", id + "2");
+
+            var reply = Open<BasePJOAppService>("1890").GetEarlyWarnList(
+                new BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.Dto.IGetEarlyWarnListDto { CompanyID = "1890", SearchIndex = id, PageIndex = 1, PageSize = 1 });
+
+            Assert.Equal(1, reply._RA_EW_WHPageList.PendingList.Count);
+            Assert.Equal(2, reply._RA_EW_WHPageList.Total);
+        }
+
+        // EHS PJO: the confined-space entry/exit list shows the people's records of a permit.
+        [Fact]
+        public void PJOAppServiceListsThePeopleOfAConfinedSpace()
+        {
+            string company = "C" + Key(), permit = "R" + Key();
+            Exec("INSERT INTO lk_rs_cn (RS_CN_NO_P, RA_RS_NO_P, RS_CN_JL, RS_CN_EST, COMPANY_ID, DELETEFLAG) VALUES (@p0,@p1,'USER',NOW(),@p2,0)", permit + "1", permit, company);
+
+            var reply = Open<BasePJOAppService>(company).GetLK_RS_CNList(
+                new BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.Dto.IGetLK_RS_CNListDto { CompanyID = company, EntityID = "USER", RA_TP_NO_P = permit, PageIndex = 1, PageSize = 10 });
+
+            Assert.True(reply.State == MsgState.Success, reply.Content);
+            Assert.Equal(new[] { permit + "1" }, reply._Phone_LK_RS_CN_List.Select(o => o.RS_CN_NO_P).ToArray());
+        }
+
+        // EHS PJO: a unit with a major (LV001) and a larger (LV002) high-risk permit in force shows
+        // the major level (the timer service's GetHighRisksByLO).
+        [Fact]
+        public void PJOAppServiceShowsAUnitsMostSevereHighRiskLevel()
+        {
+            string company = "C" + Key(), type = "T" + Key(), unit = "U" + Key(), permit = "W" + Key();
+            Exec("INSERT INTO lu_sd_ty (LU_CODE, LU_TYPE, COMPANYID) VALUES (@p0,3,@p1)", type, company);
+            Exec("INSERT INTO cm_eq_lo (EQ_LO_LO_P, COMPANY_ID, DELETEFLAG) VALUES (@p0,@p1,0)", unit, company);
+            Exec("INSERT INTO sa_wo_sd (WO_SD_NO_P, COMPANY_ID, WO_SD_TY, WO_SD_LO, WO_SD_VF_TI, WO_SD_VT_TI, WO_SD_GK_LE) VALUES " +
+                 "(@p0,@p2,@p3,@p4,NOW() - INTERVAL 1 DAY,NOW() + INTERVAL 1 DAY,'LV001'),(@p1,@p2,@p3,@p4,NOW() - INTERVAL 1 DAY,NOW() + INTERVAL 1 DAY,'LV002')",
+                 permit + "1", permit + "2", company, type, unit);
+
+            var reply = new BrateRex.Qx.Interface.EHS.PJO.AppService.PJOAppServiceLL().GetHighRisksByLO(company);
+
+            Assert.Equal("LV001", reply.listResult.Single().WO_SD_GK_LE);
+        }
+
         // EHS Synthesize: a reward/penalty bill with its type, raiser and internal/external mark put
         // into words; an unknown bill gives an empty answer.
         [Fact]
