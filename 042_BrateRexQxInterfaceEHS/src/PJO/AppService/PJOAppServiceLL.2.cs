@@ -314,9 +314,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                 // PageIndex is 1-based on input and converted to the 0-based index the service
                 // expects.
                 var list_pjo = service.GetList(helperSpec, _IGetPJOListDto.PageIndex - 1, _IGetPJOListDto.PageSize, BrateRex.Qx.ORM.OpenAccess.OrderBy.FromString("PL_WK_WN_P DESC"));
-                // Total is the count of the current page only, not the number of all matching
-                // records.
-                pageList.Total = list_pjo.Count;
+                pageList.Total = service.GetCount(helperSpec);
 
                 List<Phone_CM_PL_PJO> list = new List<Phone_CM_PL_PJO>();
                 foreach (var item in list_pjo)
