@@ -65,7 +65,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             {
                 string inputJson = JsonTool.ToJson(_IGetMMAlocAddDto);
                 string Url = string.Format("{0}/Unite_MM/webservice.asmx/OutStock", strMMContent);
-                inputJson = "JsonDATA=" + inputJson;
+                inputJson = "JsonDATA=" + Uri.EscapeDataString(inputJson);
 
                 string result = RequestHelper.HttpPost(Url, inputJson, "application/x-www-form-urlencoded");
                 XmlDocument doc = new XmlDocument();
@@ -203,7 +203,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             }
             catch (Exception ex)
             {
-                objDto.State = MsgState.True;
+                objDto.State = MsgState.Error;
                 objDto.Content = ex.Message;
             }
             return objDto;
@@ -252,7 +252,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             }
             catch (Exception ex)
             {
-                objDto.State = MsgState.True;
+                objDto.State = MsgState.Error;
                 objDto.Content = ex.Message;
             }
             return objDto;
@@ -313,7 +313,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             }
             catch (Exception ex)
             {
-                objDto.State = MsgState.True;
+                objDto.State = MsgState.Error;
                 objDto.Content = ex.Message;
             }
             return objDto;
@@ -335,7 +335,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             {
                 string inputJson = JsonTool.ToJson(_IGetMMALOCEXTAddDto);
                 string Url = string.Format("{0}/Unite_MM/webservice.asmx/AddALOC", strMMContent);
-                inputJson = "JSONDATA=" + inputJson;
+                inputJson = "JSONDATA=" + Uri.EscapeDataString(inputJson);
 
                 string result = RequestHelper.HttpPost(Url, inputJson, "application/x-www-form-urlencoded");
                 XmlDocument doc = new XmlDocument();
@@ -410,7 +410,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
                             entity.AL_STATUS = string.IsNullOrWhiteSpace(table.Rows[i]["AL_STATUS"] + "") ? 0 : int.Parse(table.Rows[i]["AL_STATUS"] + "");
                             entity.AL_STATUSNAME = string.IsNullOrWhiteSpace(table.Rows[i]["AL_STATUSNAME"] + "") ? "" : table.Rows[i]["AL_STATUSNAME"] + "";
                             entity.AL_PROJECTNAME = string.IsNullOrWhiteSpace(table.Rows[i]["AL_PROJECTNAME"] + "") ? "" : table.Rows[i]["AL_PROJECTNAME"] + "";
-                            entity.AL_UNITCOST = Convert.ToDecimal(string.IsNullOrWhiteSpace(table.Rows[i]["AL_UNITCOST"] + "") ? "" : table.Rows[i]["AL_UNITCOST"] + "");
+                            entity.AL_UNITCOST = string.IsNullOrWhiteSpace(table.Rows[i]["AL_UNITCOST"] + "") ? 0 : Convert.ToDecimal(table.Rows[i]["AL_UNITCOST"] + "");
                             entity.AL_BUDGETNO = string.IsNullOrWhiteSpace(table.Rows[i]["AL_BUDGETNO"] + "") ? "" : table.Rows[i]["AL_BUDGETNO"] + "";
                             entity.AL_BUDGETNAME = string.IsNullOrWhiteSpace(table.Rows[i]["AL_BUDGETNAME"] + "") ? "" : table.Rows[i]["AL_BUDGETNAME"] + "";
                             entity.AL_REASON = string.IsNullOrWhiteSpace(table.Rows[i]["AL_REASON"] + "") ? "" : table.Rows[i]["AL_REASON"] + "";
@@ -449,7 +449,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             }
             catch (Exception ex)
             {
-                objDto.State = MsgState.True;
+                objDto.State = MsgState.Error;
                 objDto.Content = ex.Message;
             }
             return objDto;
@@ -599,7 +599,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             }
             catch (Exception ex)
             {
-                objDto.State = MsgState.True;
+                objDto.State = MsgState.Error;
                 objDto.Content = ex.Message;
             }
             return objDto;
@@ -627,7 +627,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             }
             catch (Exception ex)
             {
-                objDto.State = MsgState.True;
+                objDto.State = MsgState.Error;
                 objDto.Content = ex.Message;
             }
             return objDto;
@@ -907,7 +907,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
                     {
                         System.Collections.ArrayList ds = new System.Collections.ArrayList();
 
-                        string sql = @" UPDATE LK_AL_EXT SET al_STATUS='99',AL_STATUSNAME='取消预留'  where RQ_CODE='" + SqlValue(_IStopWFDto.BusinessID) + "'";
+                        string sql = @" UPDATE LK_AL_EXT SET al_STATUS='99',AL_STATUSNAME='取消预留'  where AL_CODE='" + SqlValue(_IStopWFDto.BusinessID) + "'";
 
                         ds.Add(sql);
                         sql = @" UPDATE ST_PREALLOCATIONS SET PA_USERDEF1='99',PA_QUANTITYTRANS=0 where PA_STORESISSUENOTENO='" + SqlValue(_IStopWFDto.BusinessID) + "'";
@@ -971,8 +971,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
                         }
 
                         UpdateState(flowid.ToString(), statusname, APPROVERCODE, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
+                        objDto.GetResult = "true";
                     }
-                    objDto.GetResult = "true";
+                    else
+                    {
+                        objDto.GetResult = "false";
+                    }
                 }
                 else
                 {
