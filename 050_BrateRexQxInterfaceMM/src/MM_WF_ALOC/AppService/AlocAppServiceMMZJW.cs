@@ -66,7 +66,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             {
                 string json = JsonTool.ToJson(_IGetMMAlocAddDto);
                 string backParaTo = String.Format("{0}/Unite_MM/WebServiceMgr/HZWebService.asmx/OutStock", strMMContent);
-                json = "JsonDATA=" + json;
+                json = "JsonDATA=" + Uri.EscapeDataString(json);
                 _OGetMMAlocAddDto.GetResult = RequestHelper.HttpPost(backParaTo, json, "application/x-www-form-urlencoded");
                 XmlDocument doc1 = new XmlDocument();
                 doc1.LoadXml(_OGetMMAlocAddDto.GetResult);
@@ -299,7 +299,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             {
                 string json = JsonTool.ToJson(_IGetMMALOCEXTAddDto);
                 string backParaTo = String.Format("{0}/Unite_MM/WebServiceMgr/HZWebService.asmx/AddALOC", strMMContent);
-                json = "JSONDATA=" + json;
+                json = "JSONDATA=" + Uri.EscapeDataString(json);
                 _OGetDetailInfoDto.GetResult = RequestHelper.HttpPost(backParaTo, json, "application/x-www-form-urlencoded");
                 XmlDocument doc1 = new XmlDocument();
                 doc1.LoadXml(_OGetDetailInfoDto.GetResult);

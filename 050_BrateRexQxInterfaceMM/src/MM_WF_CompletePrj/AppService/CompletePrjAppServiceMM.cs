@@ -47,7 +47,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_CompletePrj.AppService
                 string strJson = JsonTool.ToJson(_IGetMMCompletePrjAddDto);
 
                 string _geturl = string.Format("{0}/Unite_MM/WebServiceMgr/HZWebService.asmx/OutStock", strMMContent);
-                strJson = "JsonDATA=" + strJson;
+                strJson = "JsonDATA=" + System.Web.HttpUtility.UrlEncode(strJson);
 
                 OGetMMCompletePrjAddDto.GetResult = RequestHelper.HttpPost(_geturl, strJson, "application/x-www-form-urlencoded");
                 XmlDocument xd = new XmlDocument();

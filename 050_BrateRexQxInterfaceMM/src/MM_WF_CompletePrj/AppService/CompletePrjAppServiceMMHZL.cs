@@ -43,7 +43,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_CompletePrj.AppService
                 string url = string.Format("{0}/Unite_MM/WebServiceMgr/HZWebService.asmx/OutStock", strMMContent);
                 // The DTO JSON is sent as the form field JsonDATA, matching the url-encoded
                 // content type.
-                str1 = "JsonDATA=" + str1;
+                str1 = "JsonDATA=" + System.Web.HttpUtility.UrlEncode(str1);
                 template1.GetResult = RequestHelper.HttpPost(url, str1, "application/x-www-form-urlencoded");
                 XmlDocument doc = new XmlDocument();
                 // The service wraps its reply in XML, so only the inner text of the document is
