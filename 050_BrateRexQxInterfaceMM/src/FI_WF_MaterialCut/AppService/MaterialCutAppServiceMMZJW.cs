@@ -289,7 +289,7 @@ namespace BrateRex.Qx.Interface.MM.FI_WF_MaterialCut.AppService
                             string[] lsnodeids = wfPublic.GetLXSpList(EntityID, wfPublic.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                             if (lsnodeids.Length > 0)
                             {
-                                dataConntract.LsNodeID = lsnodeids.ToString();
+                                dataConntract.LsNodeID = string.Join(",", lsnodeids);
                                 string lx = string.Empty;
                                 for (int i = 0; i < lsnodeids.Length; i++)
                                 {

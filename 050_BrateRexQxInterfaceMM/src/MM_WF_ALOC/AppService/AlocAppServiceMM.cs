@@ -283,7 +283,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
                             string[] LxSplist = workFlowPublic.GetLXSpList(EntityID, workFlowPublic.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                             if (LxSplist.Length > 0)
                             {
-                                WorkFlowDataContract.LsNodeID = LxSplist.ToString();
+                                WorkFlowDataContract.LsNodeID = string.Join(",", LxSplist);
                                 string NextNodeIDs_ = string.Empty;
                                 for (int i = 0; i < LxSplist.Length; i++)
                                 {

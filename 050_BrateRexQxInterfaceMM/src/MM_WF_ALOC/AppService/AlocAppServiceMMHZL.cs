@@ -723,7 +723,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
                             if (lxSpList.Length > 0)
                             {
 
-                                objet.LsNodeID = lxSpList.ToString();//传递给下一个节点ID
+                                objet.LsNodeID = string.Join(",", lxSpList);//传递给下一个节点ID
 
                                 string nextNodeIDS = string.Empty;
                                 for (int i = 0; i < lxSpList.Length; i++)

@@ -699,7 +699,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
                                 string[] aNextNodeIDs = wfp.GetLXSpList(EntityID, wfp.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                                 if (aNextNodeIDs.Length > 0)
                                 {
-                                    WorkflowData.LsNodeID = aNextNodeIDs.ToString();
+                                    WorkflowData.LsNodeID = string.Join(",", aNextNodeIDs);
                                     string NextNodeIDs = string.Empty;
                                     for (int i = 0; i < aNextNodeIDs.Length; i++)
                                     {

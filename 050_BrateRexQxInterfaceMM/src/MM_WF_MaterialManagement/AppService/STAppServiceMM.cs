@@ -204,7 +204,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_MaterialManagement.AppService
                             string[] nextNodeArr = wfPublic.GetLXSpList(EntityID, wfPublic.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                             if (nextNodeArr.Length > 0)
                             {
-                                wfDataContract.LsNodeID = nextNodeArr.ToString();
+                                wfDataContract.LsNodeID = string.Join(",", nextNodeArr);
                                 string tempIDs = string.Empty;
                                 // Keeps the last comma-separated part of each entry. For example,
                                 // ["a,3","b,7"] gives NextNodeIDs "3,7".

@@ -438,7 +438,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Order.AppService
                             string[] lxspList = workFlowPublic.GetLXSpList(EntityID, workFlowPublic.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                             if (lxspList.Length != 0)
                             {
-                                entity.LsNodeID = lxspList.ToString();
+                                entity.LsNodeID = string.Join(",", lxspList);
                                 string strLxspJdNo = string.Empty;
                                 for (int i = 0; i < lxspList.Length; i++)
                                 {

@@ -450,7 +450,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Order.AppService
                                     CompanyID, UserID);
                                 if (_LsNodeidArray.Length > 0)
                                 {
-                                    _WorkFlowDataContract.LsNodeID = _LsNodeidArray.ToString();
+                                    _WorkFlowDataContract.LsNodeID = string.Join(",", _LsNodeidArray);
                                     string _nextNodeIds = string.Empty;//下节点Ids
                                     for (int i = 0; i < _LsNodeidArray.Length; i++)
                                     {

@@ -698,7 +698,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Order.AppService
                             string[] LsNodeIDs = workflowPublic.GetLXSpList(EntityID, workflowPublic.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                             if (LsNodeIDs.Length > 0)
                             {
-                                workFlowDataContract.LsNodeID = LsNodeIDs.ToString();
+                                workFlowDataContract.LsNodeID = string.Join(",", LsNodeIDs);
                                 string NodeIDs = string.Empty;
                                 for (int i = 0; i < LsNodeIDs.Length; i++)
                                 {
