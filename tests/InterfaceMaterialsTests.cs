@@ -219,6 +219,21 @@ namespace BrateRex.Tests
             }
         }
 
+        // 050 issue of stock (MM_WF_ALOC, MIRAFEN): the issue is posted to the MM site as the form
+        // field JsonDATA, which reaches it whole when a field holds '&' or '+'.
+        [Fact]
+        public void StockIssueReachesTheMmSiteWhole()
+        {
+            string code = Key("AL");
+            using (var mm = new OutsideSystems.AsmxSiteStandIn(ConfigurationManager.AppSettings["MMContent"] + "/"))
+            {
+                var aloc = new BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService.AlocAppServiceMMHZL();
+                aloc.OutStock(new BrateRex.Qx.GalsaVel.Application.Module.MM.MM_WF_ALOC.Dto.IGetMMAlocAddDto { AlCode = code, AL_PROJECT = "检修 A&B+1" });
+
+                Assert.Contains(mm.Records.Get("OutStock"), r => ((string)r["JsonDATA"]).Contains("\"AlCode\":\"" + code + "\"") && ((string)r["JsonDATA"]).Contains("检修 A&B+1"));
+            }
+        }
+
         // 039 B2B orders (JALRINOR): an approval goes to the B2B platform's workflow service at
         // B2BContent (the stand-in keeps it) and answers the platform's result.
         [Fact]
