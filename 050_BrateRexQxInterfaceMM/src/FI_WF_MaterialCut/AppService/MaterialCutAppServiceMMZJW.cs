@@ -156,7 +156,6 @@ namespace BrateRex.Qx.Interface.MM.FI_WF_MaterialCut.AppService
                             {
                                 var Phone_C_DOCUMENT3 = new Phone_C_DOCUMENT();
                                 Phone_C_DOCUMENT3.DC_DESCRIPTION = ds3.Tables[0].Rows[i]["DC_DESCRIPTION"] + "" == "" ? "" : ds3.Tables[0].Rows[i]["DC_DESCRIPTION"] + "";
-                                Phone_C_DOCUMENT3.DC_DESCRIPTION = ds3.Tables[0].Rows[i]["DC_EN_CODE"] + "" == "" ? "" : ds3.Tables[0].Rows[i]["DC_EN_CODE"] + "";
                                 Phone_C_DOCUMENT3.DC_TYPE = ds3.Tables[0].Rows[i]["DC_TY_DESCRIPTION"] + "" == "" ? "" : ds3.Tables[0].Rows[i]["DC_TY_DESCRIPTION"] + "";
                                 Phone_C_DOCUMENT3.DC_USERCODE = ds3.Tables[0].Rows[i]["DC_USERNAME"] + "" == "" ? "" : ds3.Tables[0].Rows[i]["DC_USERNAME"] + "";
                                 Phone_C_DOCUMENT3.DC_PATH = ds3.Tables[0].Rows[i]["DC_PATH"] + "" == "" ? "" : ds3.Tables[0].Rows[i]["DC_PATH"] + "";
