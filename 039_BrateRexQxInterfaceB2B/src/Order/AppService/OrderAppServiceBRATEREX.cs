@@ -489,7 +489,7 @@ namespace BrateRex.Qx.Interface.B2B.Order.AppService
             }
             catch (Exception ex)
             {
-                _oGetWFListDto.State = MsgState.ok;
+                _oGetWFListDto.State = MsgState.error;
                 _oGetWFListDto.Content = ex.Message;
             }
 
@@ -512,7 +512,7 @@ namespace BrateRex.Qx.Interface.B2B.Order.AppService
             }
             catch (Exception ex)
             {
-                _oGetWFLogDto.State = MsgState.ok;
+                _oGetWFLogDto.State = MsgState.error;
                 _oGetWFLogDto.Content = ex.Message;
             }
             return _oGetWFLogDto;
