@@ -85,10 +85,9 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
                         }
                         else
                         {
-                            // The status text is compared as stored, trailing space included. For
-                            // these statuses the absolute end date is always shown, whatever
+                            // For these statuses the absolute end date is always shown, whatever
                             // TE_IFUPDATE says.
-                            if (drC_Tender["TE_STATUS"].ToString() == "4 " || drC_Tender["TE_STATUS"].ToString() == "88")
+                            if (drC_Tender["TE_STATUS"].ToString() == "4" || drC_Tender["TE_STATUS"].ToString() == "88")
                             {
                                 tenderMode.QEDNum = Convert.ToDateTime(drC_Tender["TE_QUOTEENDDATE"]).ToString("yyyy-MM-dd HH:mm:ss");
                             }
@@ -154,11 +153,11 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
 
 
                         tenderMode.CODE = drC_Tender["TE_CODE"].ToString();
-                        // Status 98 and statuses 77 / "99 " show the lookup description as is.
+                        // Status 98 and statuses 77 / 99 show the lookup description as is.
                         // Every other status gets "待" in front of the description from LU_GN_ST.
                         tenderMode.STATE = drC_Tender["TE_STATUS"].ToString() == "98" ? "冻结中" :
                        drC_Tender["TE_STATUS"].ToString() == "77" ? drC_Tender["GN_ST_DE"].ToString() :
-                       drC_Tender["TE_STATUS"].ToString() == "99 " ? drC_Tender["GN_ST_DE"].ToString() :
+                       drC_Tender["TE_STATUS"].ToString() == "99" ? drC_Tender["GN_ST_DE"].ToString() :
                        "待" + drC_Tender["GN_ST_DE"].ToString();
                         tenderMode.BZ = drC_Tender["TE_SUMMARY"].ToString();
                         tenderMode.LTD = drC_Tender["SU_NAME"].ToString();
@@ -470,7 +469,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
                     }
                     else
                     {
-                        if (drC_Tender["TE_STATUS"].ToString() == "4 " || drC_Tender["TE_STATUS"].ToString() == "88")
+                        if (drC_Tender["TE_STATUS"].ToString() == "4" || drC_Tender["TE_STATUS"].ToString() == "88")
                         {
                             tenderMode.QEDNum = Convert.ToDateTime(drC_Tender["TE_QUOTEENDDATE"]).ToString("yyyy-MM-dd HH:mm:ss");
                         }
@@ -529,7 +528,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
                     tenderMode.CODE = drC_Tender["TE_CODE"].ToString();
                     tenderMode.STATE = drC_Tender["TE_STATUS"].ToString() == "98" ? "冻结中" :
                    drC_Tender["TE_STATUS"].ToString() == "77" ? drC_Tender["GN_ST_DE"].ToString() :
-                   drC_Tender["TE_STATUS"].ToString() == "99 " ? drC_Tender["GN_ST_DE"].ToString() :
+                   drC_Tender["TE_STATUS"].ToString() == "99" ? drC_Tender["GN_ST_DE"].ToString() :
                    "待" + drC_Tender["GN_ST_DE"].ToString();
                     tenderMode.BZ = drC_Tender["TE_SUMMARY"].ToString();
                     tenderMode.LTD = drC_Tender["SU_NAME"].ToString();
@@ -811,8 +810,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
             }
             catch (Exception e)
             {
-                // Errors are still reported as Success, with the message in Content and no Result.
-                reponse.State = MsgState.Success;
+                reponse.State = MsgState.Error;
                 reponse.Content = e.Message;
             }
             return reponse;
@@ -833,8 +831,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
             }
             catch (Exception e)
             {
-                // Failures are reported as Success with the message in Content.
-                reponse.State = MsgState.Success;
+                reponse.State = MsgState.Error;
                 reponse.Content = e.Message;
             }
             return reponse;
