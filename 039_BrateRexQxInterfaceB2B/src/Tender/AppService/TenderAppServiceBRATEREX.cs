@@ -558,6 +558,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
 " group by d.de_name,r.rq_department,r.rq_divisions order by N desc").Tables[0].Rows)
                             {
                                 _Phone_C_TENDER.BM = dr["de_name"].ToString() + (string.IsNullOrWhiteSpace(dr["rq_divisions"].ToString()) ? "" : ("/" + dr["rq_divisions"].ToString()));
+                                break;
                             }
                             if (item["TE_OPEN"].ToString()=="1")
                             {
@@ -797,6 +798,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
 " group by d.de_name,r.rq_department,r.rq_divisions order by N desc").Tables[0].Rows)
                             {
                                 _Phone_C_TENDER.BM = dr["de_name"].ToString() + (string.IsNullOrWhiteSpace(dr["rq_divisions"].ToString()) ? "" : ("/" + dr["rq_divisions"].ToString()));
+                                break;
                             }
                             if (item["TE_OPEN"].ToString() == "1")
                             {

@@ -304,6 +304,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
                                 foreach (DataRow drBm in GRPDBHelper.QueryToDataSet(TEBM).Tables[0].Rows)
                                 {
                                     lst.BM = drBm["de_name"].ToString() + (string.IsNullOrWhiteSpace(drBm["rq_divisions"].ToString()) ? "" : ("/" + drBm["rq_divisions"].ToString()));
+                                    break;
                                 }
 
 

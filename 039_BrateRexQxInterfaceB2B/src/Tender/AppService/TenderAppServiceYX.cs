@@ -550,7 +550,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
                         + @" group by d.de_name,r.rq_department,r.rq_divisions order by N desc").Tables[0].Rows)
                     {
                         tenderMode.BM = drBM["de_name"].ToString() + (String.IsNullOrWhiteSpace(drBM["rq_divisions"].ToString()) ? "" : ("/" + drBM["rq_divisions"].ToString()));
-
+                        break;
                     }
                     List<Phone_C_TENDERLINE> rLines = new List<Phone_C_TENDERLINE>();
                     DataSet ds = GRPDBHelper.QueryToDataSet(@"select tl.*,su.SU_SHORTNAME  from c_TENDERLINE tl "
