@@ -774,10 +774,12 @@ namespace BrateRex.Qx.Interface.B2B.Supplier.AppService
                         bll.DeleteWorkFlowLog(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode, _IRetrieveWorkFlowDto.UserID, gbackNodeId);
                         //根据不同的EntityID进行不同的状态改变 调用类的方法改变原始单据的状态
                         ChangeStatue(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode, gbackNodeId, _IRetrieveWorkFlowDto.CompanyID);
+                        _ORetrieveWorkFlowDto.GetResult = "true";
                     }
-                    // "true" means retrieval was allowed, even if the rollback call itself
-                    // returned false.
-                    _ORetrieveWorkFlowDto.GetResult = "true";
+                    else
+                    {
+                        _ORetrieveWorkFlowDto.GetResult = "false";
+                    }
                 }
                 else
                 {
