@@ -33,7 +33,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
                     dd.CODE = dr["TE_CODE"].ToString();
 
                     if ((dr["TE_STATUS"].ToString() == "4" || dr["TE_STATUS"].ToString() == "20")
-                        && Convert.ToDateTime(dr["TE_QUOTEENDDATE"] + "") < DateTime.Now)
+                        && !string.IsNullOrWhiteSpace(dr["TE_QUOTEENDDATE"] + "") && Convert.ToDateTime(dr["TE_QUOTEENDDATE"] + "") < DateTime.Now)
                     {
                         dd.STATE = "已截止";
                     }
@@ -201,7 +201,7 @@ namespace BrateRex.Qx.Interface.B2B.Tender.AppService
                             dd.Pub = MyTables.Rows[i]["TE_PUB"].ToString() == "1" ? "[公开]" : "[邀请]";
                             dd.FLMC = MyTables.Rows[i]["TE_TETYPE"].ToString();
                             if ((MyTables.Rows[i]["TE_STATUS"].ToString() == "8" || MyTables.Rows[i]["TE_STATUS"].ToString() == "4" || MyTables.Rows[i]["TE_STATUS"].ToString() == "20")
-                                && Convert.ToDateTime(MyTables.Rows[i]["TE_QUOTEENDDATE"] + "") < DateTime.Now)
+                                && !string.IsNullOrWhiteSpace(MyTables.Rows[i]["TE_QUOTEENDDATE"] + "") && Convert.ToDateTime(MyTables.Rows[i]["TE_QUOTEENDDATE"] + "") < DateTime.Now)
                             {
                                 dd.STATE = "已截止";
                             }
