@@ -81,7 +81,7 @@ namespace BrateRex.Qx.Interface.HQ.Archive.AppService
             }
             catch (Exception ex)
             {
-                dto.State = MsgState.Success;
+                dto.State = MsgState.Error;
                 dto.Content = ex.Message;
             }
             return dto;
@@ -215,7 +215,7 @@ namespace BrateRex.Qx.Interface.HQ.Archive.AppService
             }
             catch (Exception ex)
             {
-                dto.State = MsgState.Success;
+                dto.State = MsgState.Error;
                 dto.Content = ex.Message;
             }
             return dto;
