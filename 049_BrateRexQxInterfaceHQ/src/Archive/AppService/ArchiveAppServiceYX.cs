@@ -293,7 +293,7 @@ namespace BrateRex.Qx.Interface.HQ.Archive.AppService
             {
                 foreach (OA_ADDWORKFLOWLOG s in LogList.Where(s => s.GN_FR_ST == RemarkItem1.NODEID.ToString() && s.APPROVETYPE == (int)ApproveType.审批).OrderBy(s => s.SETTIME).ToList())
                 {
-                    Itemdata += "&nbsp;" + s.REALNAME + ":&nbsp;" + s.SP_REMARK + "<br>&nbsp;" + s.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                    Itemdata += "&nbsp;" + System.Net.WebUtility.HtmlEncode(s.REALNAME) + ":&nbsp;" + System.Net.WebUtility.HtmlEncode(s.SP_REMARK) + "<br>&nbsp;" + s.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                 }
             }
             if (Itemdata != "")

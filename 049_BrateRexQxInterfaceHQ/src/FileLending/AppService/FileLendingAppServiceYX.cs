@@ -336,7 +336,7 @@ namespace BrateRex.Qx.Interface.HQ.FileLending.AppService
                         {
                             foreach (var Entity in AddWorkFlowLogList.Where(s => s.GN_FR_ST == item.NODEID.ToString() && (s.APPROVETYPE == 1)).ToList().OrderBy(s => s.SETTIME))
                             {
-                                    RemarkData = RemarkData + "&nbsp;" + Entity.REALNAME + ":&nbsp;" + Entity.SP_REMARK + "<br>&nbsp;" + Entity.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                                    RemarkData = RemarkData + "&nbsp;" + System.Net.WebUtility.HtmlEncode(Entity.REALNAME) + ":&nbsp;" + System.Net.WebUtility.HtmlEncode(Entity.SP_REMARK) + "<br>&nbsp;" + Entity.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                             }
 
                         }

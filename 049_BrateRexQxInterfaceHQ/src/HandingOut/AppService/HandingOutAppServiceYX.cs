@@ -323,7 +323,7 @@ namespace BrateRex.Qx.Interface.HQ.HandingOut.AppService
                     {
                         foreach (OA_ADDWORKFLOWLOG logmodel in LogList.Where(s => s.GN_FR_ST == RemarkItem.NODEID.ToString() && s.APPROVETYPE == 1).OrderBy(s => s.SETTIME).ToList())
                         {
-                            spjl = spjl + "&nbsp;" + logmodel.REALNAME + ":&nbsp;" + logmodel.SP_REMARK + "<br>&nbsp;" + logmodel.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            spjl = spjl + "&nbsp;" + System.Net.WebUtility.HtmlEncode(logmodel.REALNAME) + ":&nbsp;" + System.Net.WebUtility.HtmlEncode(logmodel.SP_REMARK) + "<br>&nbsp;" + logmodel.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
                     if (spjl != "")
