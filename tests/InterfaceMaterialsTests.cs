@@ -9,6 +9,7 @@ using BrateRex.Qx.GalsaVel.Application.Module.MM.MM_C_SellRQ.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.B2B.Order.Dto;
 using BrateRex.Qx.GalsaVel.Application.Module.MM.MM_WF_LOGIN.Dto;
 using BrateRex.Qx.Interface.B2B.Order;
+using BrateRex.Qx.Interface.B2B.Supplier;
 using BrateRex.Qx.Interface.BUDGET.BUDGET_AJDUST;
 using BrateRex.Qx.Interface.MM.MM_WF_LOGIN;
 using BrateRex.Qx.Interface.MM.MM_WF_MaterialManagement;
@@ -247,6 +248,22 @@ namespace BrateRex.Tests
 
                 Assert.Equal("true", reply.ApproveResult);
                 Assert.Contains(b2b.Records.Get("ApproveAndRejectModleReturnString"), r => (string)r["BusinessID"] == bill && (string)r["SpContent"] == "同意");
+            }
+        }
+
+        // 039 B2B suppliers (DORRARIO): an approval goes to the B2B platform at DORRARIOContent with
+        // the approver's whole remark.
+        [Fact]
+        public void B2BSupplierApprovalSendsTheWholeRemark()
+        {
+            string bill = Key("SU");
+            using (var b2b = new OutsideSystems.AsmxSiteStandIn(ConfigurationManager.AppSettings["DORRARIOContent"] + "/"))
+            {
+                var supplier = Made(new BaseSupplierAppService(), "DORRARIO");
+                var reply = supplier.NewApproveAndRejectModle(new IApproveDto { Account = "u1", RealName = "李四", EntityID = "C_Supplier", NextNodeID = "3", BusinessID = bill, CompanyID = "DORRARIO", SpContent = "按第#2号报价 同意", ApproveType = 1 });
+
+                Assert.Equal("true", reply.ApproveResult);
+                Assert.Contains(b2b.Records.Get("ApproveAndRejectModleReturnString"), r => (string)r["BusinessID"] == bill && (string)r["SpContent"] == "按第#2号报价 同意");
             }
         }
 
