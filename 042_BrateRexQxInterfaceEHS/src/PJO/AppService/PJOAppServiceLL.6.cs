@@ -176,7 +176,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                     }
 
                     IList<SA_WO_SD> wlist = _SA_WO_SD_Service.GetList(strWhere, _IGetHighRiskListDto.PageIndex - 1, _IGetHighRiskListDto.PageSize, BrateRex.Qx.ORM.OpenAccess.OrderBy.FromString("WO_SD_NO_P DESC"));
-                    _SA_WO_SDPageList.Total = _SA_WO_SD_Service.GetList(strWhere).Count;
+                    _SA_WO_SDPageList.Total = _SA_WO_SD_Service.GetCount(strWhere);
 
                     foreach (SA_WO_SD iTemp in wlist)
                     {

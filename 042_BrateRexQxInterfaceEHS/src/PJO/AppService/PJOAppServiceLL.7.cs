@@ -62,7 +62,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                     pred = pred.And(o => o.RA_RS_NO_P.Contains(_IGetRiskMagListDto.SearchIndex));
                 }
                 IList<RA_RS_CN> RA_RS_CN_List = service.GetList(pred, _IGetRiskMagListDto.PageIndex - 1, _IGetRiskMagListDto.PageSize, BrateRex.Qx.ORM.OpenAccess.OrderBy.FromString("RA_RS_NO_P DESC"));
-                model.Total = service.GetList(pred).Count;
+                model.Total = service.GetCount(pred);
                 List<Phone_RA_RS_CN> phone_RA_RS_CN_List = new List<Phone_RA_RS_CN>();
                 if (RA_RS_CN_List != null && RA_RS_CN_List.Count > 0)
                 {

@@ -55,7 +55,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
 
                 var list = service.GetList(expr, _IGetEarlyWarnListDto.PageIndex - 1, _IGetEarlyWarnListDto.PageSize, BrateRex.Qx.ORM.OpenAccess.OrderBy.FromString("EW_WH_ID DESC"));
 
-                model.Total = service.GetList(expr).Count;
+                model.Total = service.GetCount(expr);
 
                 List<Phone_RA_EW_WH> modellist = new List<Phone_RA_EW_WH>();
                 if (list != null && list.Count > 0)
@@ -135,7 +135,7 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
 
                 var list = service.GetList(expr, _IGetWarningListDto.PageIndex - 1, _IGetWarningListDto.PageSize, BrateRex.Qx.ORM.OpenAccess.OrderBy.FromString("EW_RW_ID DESC"));
 
-                model.Total = service.GetList(expr).Count;
+                model.Total = service.GetCount(expr);
 
                 List<Phone_RA_EW_RW> modellist = new List<Phone_RA_EW_RW>();
                 if (list != null && list.Count > 0)
