@@ -92,11 +92,15 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
                 string Error = string.Empty;
 
                 GRPDBHelper.ExeSqlGroup(SqlArr, ref Error);
+                if (!string.IsNullOrEmpty(Error))
+                {
+                    throw new Exception(Error);
+                }
 
             }
             catch (Exception err)
             {
-
+                throw;
             }
         }
 
@@ -118,7 +122,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
             }
             catch (Exception err)
             {
-                _OGetWFListDto.State = MsgState.Success;
+                _OGetWFListDto.State = MsgState.Error;
                 _OGetWFListDto.Content = err.Message;
             }
             return _OGetWFListDto;
@@ -144,7 +148,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
             }
             catch (Exception err)
             {
-                _OGetWFLogDto.State = MsgState.Success;
+                _OGetWFLogDto.State = MsgState.Error;
                 _OGetWFLogDto.Content = err.Message;
             }
             return _OGetWFLogDto;
@@ -190,7 +194,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
                                 string[] LxSpNodes = _WorkFlowPublic.GetLXSpList(EntityID, _WorkFlowPublic.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                                 if (LxSpNodes.Length != 0)
                                 {
-                                    _WorkFlowDataContract.LsNodeID = LxSpNodes.ToString();
+                                    _WorkFlowDataContract.LsNodeID = string.Join(",", LxSpNodes);
                                     string nodeids = string.Empty;
                                     for (int runindex = 0; runindex < LxSpNodes.Length; runindex++)
                                     {
@@ -355,9 +359,14 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
                         SqlArr.Add(Sql);
                         string Error = string.Empty;
                         GRPDBHelper.ExeSqlGroup(SqlArr, ref Error);
+                        if (!string.IsNullOrEmpty(Error))
+                        {
+                            throw new Exception(Error);
+                        }
                     }
                     catch (Exception err)
                     {
+                        throw;
                     }
                     _OStopWFDto.State = MsgState.Success;
                     _OStopWFDto.StopResult = "true";
@@ -407,8 +416,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
                             state = "1";
                         }
                         UpdateState(newNodeID.ToString(), mString, state, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
+                        _ORetrieveWorkFlowDto.GetResult = "true";
                     }
-                    _ORetrieveWorkFlowDto.GetResult = "true";
+                    else
+                    {
+                        _ORetrieveWorkFlowDto.GetResult = "false";
+                    }
                 }
                 else
                 {
