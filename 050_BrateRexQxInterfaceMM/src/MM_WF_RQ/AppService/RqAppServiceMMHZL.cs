@@ -84,21 +84,21 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
                     phone_po_requisition.SUP_NAME = (dt.Rows[0]["SUP_NAME"]).ToString() ?? "";
                     phone_po_requisition.PUR_TYPE = (dt.Rows[0]["PUR_TYPE"]).ToString() ?? "";
                     phone_po_requisition.RQ_DISAPPROVEDREASON = (dt.Rows[0]["RQ_DISAPPROVEDREASON"]).ToString() ?? "";
-                    phone_po_requisition.RQ_STATUS = Convert.ToInt16((dt.Rows[0]["RQ_STATUS"]).ToString() ?? "");
+                    phone_po_requisition.RQ_STATUS = dt.Rows[0].IsNull("RQ_STATUS") ? default(short) : Convert.ToInt16((dt.Rows[0]["RQ_STATUS"]).ToString() ?? "");
                     phone_po_requisition.RQ_STATUSNAME = (dt.Rows[0]["RQ_STATUSNAME"]).ToString() ?? "";
-                    phone_po_requisition.RQ_QUANTITY = Convert.ToDecimal((dt.Rows[0]["RQ_QUANTITY"]).ToString() ?? "");
+                    phone_po_requisition.RQ_QUANTITY = dt.Rows[0].IsNull("RQ_QUANTITY") ? default(decimal) : Convert.ToDecimal((dt.Rows[0]["RQ_QUANTITY"]).ToString() ?? "");
                     phone_po_requisition.RQ_UNITOFREQ = (dt.Rows[0]["RQ_UNITOFREQ"]).ToString() ?? "";
                     phone_po_requisition.SUB_PERSON_NAME = (dt.Rows[0]["SUB_PERSON_NAME"]).ToString() ?? "";
                     phone_po_requisition.RQ_PERSON_NAME = (dt.Rows[0]["RQ_PERSON_NAME"]).ToString() ?? "";
                     phone_po_requisition.PUR_PERSON_NAME = (dt.Rows[0]["PUR_PERSON_NAME"]).ToString() ?? "";
                     phone_po_requisition.WH_CODE = (dt.Rows[0]["WH_CODE"]).ToString() ?? "";
                     phone_po_requisition.WH_NAME = (dt.Rows[0]["WH_NAME"]).ToString() ?? "";
-                    phone_po_requisition.RQ_RAISEDDATE = Convert.ToDateTime((dt.Rows[0]["RQ_RAISEDDATE"]).ToString() ?? "");
-                    phone_po_requisition.RQ_REQUIREDDATE = Convert.ToDateTime((dt.Rows[0]["RQ_REQUIREDDATE"]).ToString() ?? "");
+                    phone_po_requisition.RQ_RAISEDDATE = dt.Rows[0].IsNull("RQ_RAISEDDATE") ? default(DateTime) : Convert.ToDateTime((dt.Rows[0]["RQ_RAISEDDATE"]).ToString() ?? "");
+                    phone_po_requisition.RQ_REQUIREDDATE = dt.Rows[0].IsNull("RQ_REQUIREDDATE") ? default(DateTime) : Convert.ToDateTime((dt.Rows[0]["RQ_REQUIREDDATE"]).ToString() ?? "");
                     phone_po_requisition.RQ_DIVISION = (dt.Rows[0]["RQ_DIVISION"]).ToString() ?? "";
-                    phone_po_requisition.TOTAL_PRICE = Convert.ToDecimal((dt.Rows[0]["TOTAL_PRICE"]).ToString() ?? "");
+                    phone_po_requisition.TOTAL_PRICE = dt.Rows[0].IsNull("TOTAL_PRICE") ? default(decimal) : Convert.ToDecimal((dt.Rows[0]["TOTAL_PRICE"]).ToString() ?? "");
                     phone_po_requisition.RQ_GROUP_CODE = (dt.Rows[0]["RQ_GROUP_CODE"]).ToString() ?? "";
-                    phone_po_requisition.RQ_UNIT_COST_BASE = Convert.ToDecimal((dt.Rows[0]["RQ_UNIT_COST_BASE"]).ToString() ?? "");
+                    phone_po_requisition.RQ_UNIT_COST_BASE = dt.Rows[0].IsNull("RQ_UNIT_COST_BASE") ? default(decimal) : Convert.ToDecimal((dt.Rows[0]["RQ_UNIT_COST_BASE"]).ToString() ?? "");
                     phone_po_requisition.RQ_PURCHASEREASON = (dt.Rows[0]["RQ_PURCHASEREASON"]).ToString() ?? "";
                     phone_po_requisition.RQ_USERDEF1 = (dt.Rows[0]["RQ_USERDEF1"]).ToString() ?? "";
                     phone_po_requisition.RQ_USERDEF3 = (dt.Rows[0]["RQ_USERDEF3"]).ToString() ?? "";
@@ -251,7 +251,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
                                 string[] ls = wf.GetLXSpList(EntityID, wf.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                                 if (ls.Length > 0)
                                 {
-                                    wfDc.LsNodeID = ls.ToString();
+                                    wfDc.LsNodeID = string.Join(",", ls);
                                     string NodeIds = string.Empty;
                                     for (int i = 0; i < ls.Length; i++)
                                     {
@@ -375,10 +375,14 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
                         string errinfo = string.Empty;
                         GRPDBHelper.setDBHelper("connectionStringMM", DBMode.Oracle);
                         GRPDBHelper.ExeSqlGroup(arrsql, ref errinfo); 
+                        if (!string.IsNullOrEmpty(errinfo))
+                        {
+                            throw new Exception(errinfo);
+                        }
                     }
                     catch (Exception)
                     {
-                        
+                        throw;
                     }                  
                     StopWFDto.State = MsgState.success;
                     StopWFDto.StopResult = "true";
@@ -427,8 +431,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
                             IFEnd = "1";
                         }
                         UpdateState(nodeID.ToString(), Status, IFEnd, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode, _IRetrieveWorkFlowDto.EntityID);
+                        _ORetrieveWorkFlowDto.GetResult = "true";
                     }
-                    _ORetrieveWorkFlowDto.GetResult = "true";
+                    else
+                    {
+                        _ORetrieveWorkFlowDto.GetResult = "false";
+                    }
                 }
                 else
                 {
