@@ -543,7 +543,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
             }
             catch (Exception ex)
             {
-                returndto.State = MsgState.Success;
+                returndto.State = MsgState.Error;
                 returndto.Content = ex.Message;
             }
             return returndto;
@@ -566,7 +566,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
             }
             catch (Exception ex)
             {
-                returndto.State = MsgState.Success;
+                returndto.State = MsgState.Error;
                 returndto.Content = ex.Message;
             }
             return returndto;
@@ -607,7 +607,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
                                 UserID);
                             if (strlist.Length > 0)
                             {
-                                wfdcc.LsNodeID = strlist.ToString();
+                                wfdcc.LsNodeID = string.Join(",", strlist);
                                 String NodeIds = String.Empty;
                                 for (int i = 0; i < strlist.Length; i++)
                                 {
@@ -1203,7 +1203,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
                         {
                             ENDSTATE = "1";
                         }
-                        UpdateState(FlowType.ToString(), _IRetrieveWorkFlowDto.UserID, ENDSTATE, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
+                        UpdateState(FlowType.ToString(), nextnodename, ENDSTATE, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
                     }
                     returndto.GetResult = "true";
                 }
