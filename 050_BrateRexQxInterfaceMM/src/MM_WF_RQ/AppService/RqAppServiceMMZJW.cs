@@ -234,8 +234,8 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
                             string[] strLsSpArray = wWorkFlowPublic.GetLXSpList(EntityID, wWorkFlowPublic.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                             if (strLsSpArray.Length > 0)
                             {
-                                // This stores the array's type name, not its contents.
-                                workFlowDataContract.LsNodeID = strLsSpArray.ToString();
+                                // This stores the array's entries joined with commas.
+                                workFlowDataContract.LsNodeID = string.Join(",", strLsSpArray);
                                 string strStr = string.Empty;
                                 // Keeps the last comma-separated segment of each entry and joins
                                 // them. For example, "3,7" and "4,9" become "7,9".
@@ -478,8 +478,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
                 if (wWorkFlowPublic.CheckGetBackRespon(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode,
                     _IRetrieveWorkFlowDto.CompanyID, _IRetrieveWorkFlowDto.UserID, out canBackNodeId, out strNodeId, out strCompanyID))
                 {
-                    // GetResult is "true" even when this rollback returns false, as long as the
-                    // permission check passed.
+                    // GetResult is "true" only when this rollback succeeds.
                     if (wWorkFlowPublic.GetBackWorkFlow(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode,
                         _IRetrieveWorkFlowDto.CompanyID, _IRetrieveWorkFlowDto.UserID, strNodeId, canBackNodeId))
                     {
@@ -505,8 +504,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
                             // The status is set back to the node that was withdrawn to.
                             UpdateState(strNodeId.ToString(), stepname, IFEnd, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
                         #endregion
+                        _outdto.GetResult = "true";
                     }
-                    _outdto.GetResult = "true";
+                    else
+                    {
+                        _outdto.GetResult = "false";
+                    }
                 }
                 else
                 {
