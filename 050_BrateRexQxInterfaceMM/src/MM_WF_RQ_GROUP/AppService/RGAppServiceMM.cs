@@ -274,7 +274,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
                             string[] ls = publicWF.GetLXSpList(EntityID, publicWF.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                             if (ls.Length > 0)
                             {
-                                result.LsNodeID = ls.ToString();
+                                result.LsNodeID = string.Join(",", ls);
                                 string strLine = string.Empty;
                                 for (int i = 0; i < ls.Length; i++)
                                 {
@@ -408,14 +408,15 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
                 string updateSql = " UPDATE REQUISITION_GROUP SET RQ_GROUP_STATUS='" + SqlEscape(RG_STATUS) + "' where rq_group_code='" + SqlEscape(rq_group_code) + "'";
                 objSQL.Add(updateSql);
 
-                updateSql = " UPDATE Po_Requisition SET rq_status='" + SqlEscape(RG_STATUS) + "' where RQ_REQUISITIONNO_P='" + SqlEscape(rq_group_code) + "'";
+                updateSql = " UPDATE Po_Requisition SET rq_status='" + SqlEscape(RG_STATUS) + "' where rq_group_id='" + SqlEscape(rq_group_code) + "'";
                 objSQL.Add(updateSql);
 
                 string msg = string.Empty;
-                GRPDBHelper.ExeSqlGroup(objSQL, ref msg);
+                if (!GRPDBHelper.ExeSqlGroup(objSQL, ref msg))
+                    throw new Exception(msg);
             }
             catch (Exception ex)
-            { }
+            { throw; }
 
         }
 
@@ -438,7 +439,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
                         string strSql = " UPDATE REQUISITION_GROUP SET RQ_GROUP_STATUS='99',DELETEFLAG=1,DELETEDATE=sysdate  where rq_group_code='" + SqlEscape(_IStopWFDto.BusinessID) + "'";
                         objSQL.Add(strSql);
 
-                        strSql = " UPDATE Po_Requisition SET rq_status='99' where RQ_REQUISITIONNO_P='" + SqlEscape(_IStopWFDto.BusinessID) + "'";
+                        strSql = " UPDATE Po_Requisition SET rq_status='99' where rq_group_id='" + SqlEscape(_IStopWFDto.BusinessID) + "'";
                         objSQL.Add(strSql);
 
                         string msg = string.Empty;
