@@ -467,9 +467,8 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
 
                             if (Nodeids.Length != 0)
                             {
-                                // Calling ToString on a string array yields the type name, not the
-                                // ids.
-                                WorkFlowDC.LsNodeID = Nodeids.ToString();
+                                // The returned entries are joined with commas.
+                                WorkFlowDC.LsNodeID = string.Join(",", Nodeids);
 
                                 string strLsNodeids = string.Empty;
 
@@ -638,8 +637,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
         /// <param name="SpContent"></param>
         public void UpdateState(string RG_STATUS, string statusname, string IFEnd, string APPROVERCODE, string rq_group_code, string SpContent)
         {
-            // All failures are swallowed here. Callers report success even when the status update
-            // or the log insert fails.
+            // Failures are passed on to the caller, which reports them as an error.
             try
             {
                 ArrayList FG_SQLStringList = new ArrayList();
@@ -665,12 +663,14 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
                 GRPDBHelper.setDBHelper("connectionStringMM", 1);
                 string backstr = "";
                 // The two status updates and the log insert are handed over as one batch. Whether
-                // they commit together depends on ExeSqlGroup. The outcome text comes back in
-                // backstr, which is not examined here.
-                GRPDBHelper.ExeSqlGroup(FG_SQLStringList, ref backstr);
+                // they commit together depends on ExeSqlGroup. A failure's text comes back in
+                // backstr.
+                if (!GRPDBHelper.ExeSqlGroup(FG_SQLStringList, ref backstr))
+                    throw new Exception(backstr);
             }
-                   catch (Exception e)
+                   catch (Exception)
             {
+                throw;
             }
         }
         #endregion
@@ -706,9 +706,8 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
 
                         // Voiding sets the group status to 99. It also empties rq_group_code on
                         // the lines, which detaches them from the group so they no longer appear
-                        // in GetDetailInfo for that group. The void still reports success if this
-                        // SQL fails.
-                        string sqlPoHead = " UPDATE REQUISITION_GROUP SET RQ_GROUP_STATUS='99'  where rq_group_code='" + SqlValue(_IStopWFDto.BusinessID) + "'";
+                        // in GetDetailInfo for that group.
+                        string sqlPoHead = " UPDATE C_REQUISITION_GROUP SET RQ_GROUP_STATUS='99'  where rq_group_code='" + SqlValue(_IStopWFDto.BusinessID) + "'";
                         SQLStringList.Add(sqlPoHead);
                         string sqlpoHeadDetail = @"update c_Requisition_New r
                                                  set  r.rq_group_code='' where r.rq_group_code ='" + SqlValue(_IStopWFDto.BusinessID) + "'";
@@ -716,10 +715,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
 
                         string backstr = string.Empty;
                         GRPDBHelper.setDBHelper("connectionStringMM", 1);
-                        GRPDBHelper.ExeSqlGroup(SQLStringList, ref backstr);
+                        if (!GRPDBHelper.ExeSqlGroup(SQLStringList, ref backstr))
+                            throw new Exception(backstr);
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
                     #endregion
                     OStopWFDTO.State = MsgState.Success;
