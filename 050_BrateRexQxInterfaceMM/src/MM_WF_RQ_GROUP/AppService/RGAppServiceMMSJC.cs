@@ -413,7 +413,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
                             string[] Contact = wfpublic.GetLXSpList(EntityID, wfpublic.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                             if (Contact.Length > 0)
                             {
-                                WFDC.LsNodeID = Contact.ToString();
+                                WFDC.LsNodeID = string.Join(",", Contact);
 
                                 string NextNodeIDs = string.Empty;
                                 // Builds a comma-joined list of those last parts, e.g. "a,3" and
@@ -561,8 +561,8 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
                 string strsql_update = " UPDATE REQUISITION_GROUP SET RQ_GROUP_STATUS='" + SqlText(RG_STATUS) + "' where rq_group_code='" + SqlText(rq_group_code) + "'";
                 list.Add(strsql_update);
 
-                // Item lines are matched by RQ_REQUISITIONNO_P against the group code.
-                strsql_update = " UPDATE Po_Requisition SET rq_status='" + SqlText(RG_STATUS) + "' where RQ_REQUISITIONNO_P='" + SqlText(rq_group_code) + "'";
+                // Item lines are matched by RQ_GROUP_ID against the group code.
+                strsql_update = " UPDATE Po_Requisition SET rq_status='" + SqlText(RG_STATUS) + "' where RQ_GROUP_ID='" + SqlText(rq_group_code) + "'";
                 list.Add(strsql_update);
                 string result = string.Empty;
                 GRPDBHelper.ExeSqlGroup(list, ref result);
@@ -1051,9 +1051,8 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
                         }
                         UpdateState(NodeName.ToString(), _IRetrieveWorkFlowDto.UserID, IFend, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
                     }
-                    // GetResult is "true" whenever the permission check passed, even if the
-                    // take-back step itself returned false.
-                    _ORetrieveWorkFlowDto.GetResult = "true";
+                    // GetResult reflects whether the take-back step itself succeeded.
+                    _ORetrieveWorkFlowDto.GetResult = ret ? "true" : "false";
                 }
                 else
                     _ORetrieveWorkFlowDto.GetResult = "false";
