@@ -129,7 +129,8 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
                     requisition_group.RQ_XMNAME = Convert.ToString(dt.Rows[0]["RQXMNAME"]) ?? "";
                     requisition_group.RQ_PROJECT_NO = Convert.ToString(dt.Rows[0]["RQ_PROJECT_NO"]) ?? "";
                     requisition_group.RQ_PROJECT_NAME = Convert.ToString(dt.Rows[0]["RQ_PROJECT_NAME"]) ?? "";
-                    requisition_group.RQ_REQUIREDDATE = Convert.ToDateTime(Convert.ToString(dt.Rows[0]["RQ_REQUIREDDATE"]) ?? "");
+                    try { requisition_group.RQ_REQUIREDDATE = Convert.ToDateTime(Convert.ToString(dt.Rows[0]["RQ_REQUIREDDATE"]) ?? ""); }
+                    catch { }
                     requisition_group.RQ_MEMO = Convert.ToString(dt.Rows[0]["RQ_MEMO"]) ?? "";
                     requisition_group.COMPANYNAME = Convert.ToString(dt.Rows[0]["COMPANYNAME"]) ?? "";
 
@@ -246,7 +247,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
             }
             catch (Exception ex)
             {
-                _OGetDetailInfoDto.State = MsgState.Success;
+                _OGetDetailInfoDto.State = MsgState.Error;
                 _OGetDetailInfoDto.Content = ex.Message;
 
             }
@@ -267,7 +268,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
             }
             catch (Exception ex)
             {
-                _IOGetWFListDto.State = MsgState.Success;
+                _IOGetWFListDto.State = MsgState.Error;
                 _IOGetWFListDto.Content = ex.Message;
             }
             return _IOGetWFListDto;
@@ -289,7 +290,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
             }
             catch (Exception ex)
             {
-                _IOGetWFLogDto.State = MsgState.Success;
+                _IOGetWFLogDto.State = MsgState.Error;
                 _IOGetWFLogDto.Content = ex.Message;
             }
             return _IOGetWFLogDto;
@@ -339,7 +340,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
                             string[] lsNodeids = wfPub.GetLXSpList(EntityID, wfPub.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                             if (lsNodeids.Length > 0)
                             {
-                                WFDtObj.LsNodeID = lsNodeids.ToString();
+                                WFDtObj.LsNodeID = string.Join(",", lsNodeids);
                                 string str = string.Empty;
                                 for (int i = 0; i < lsNodeids.Length; i++)
                                 {
@@ -571,7 +572,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
                 string sql_1 = " UPDATE REQUISITION_GROUP SET RQ_GROUP_STATUS='" + SqlText(RG_STATUS) + "' where rq_group_code='" + SqlText(rq_group_code) + "'";
                 sqlStringList.Add(sql_1);
 
-                string sql = " UPDATE Po_Requisition SET rq_status='" + SqlText(RG_STATUS) + "' where RQ_REQUISITIONNO_P='" + SqlText(rq_group_code) + "'";
+                string sql = " UPDATE Po_Requisition SET rq_status='" + SqlText(RG_STATUS) + "' where rq_group_id='" + SqlText(rq_group_code) + "'";
                 sqlStringList.Add(sql);
                 string errinfo = string.Empty;
                 GRPDBHelper.ExeSqlGroup(sqlStringList, ref errinfo);
@@ -598,7 +599,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
                         string sql_1 = " UPDATE REQUISITION_GROUP SET RQ_GROUP_STATUS='99',DELETEFLAG=1,DELETEDATE=sysdate  where rq_group_code='" + SqlText(_IStopWFDto.BusinessID) + "'";
                         sqlStringList.Add(sql_1);
 
-                        string sql = " UPDATE Po_Requisition SET rq_status='99' where RQ_REQUISITIONNO_P='" + SqlText(_IStopWFDto.BusinessID) + "'";
+                        string sql = " UPDATE Po_Requisition SET rq_status='99' where rq_group_id='" + SqlText(_IStopWFDto.BusinessID) + "'";
                         sqlStringList.Add(sql);
                         string errinfo = string.Empty;
                         GRPDBHelper.ExeSqlGroup(sqlStringList, ref errinfo);
