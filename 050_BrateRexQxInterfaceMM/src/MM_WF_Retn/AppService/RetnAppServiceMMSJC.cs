@@ -195,7 +195,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Retn.AppService
             }
             catch (Exception ex)
             {
-                rel.State = MsgState.MsgOk;
+                rel.State = MsgState.MsgValueError;
                 rel.Content = ex.Message;
             }
             return rel;
@@ -262,7 +262,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Retn.AppService
                                 BusinessID, CompanyID, UserID);
                             if (LSnodeIds.Length > 0)
                             {
-                                WorkFlowData.LsNodeID = LSnodeIds.ToString();
+                                WorkFlowData.LsNodeID = string.Join(",", LSnodeIds);
                                 string NextNodeID_LS = string.Empty;
                                 for (int i = 0; i < LSnodeIds.Length; i++)
                                 {
@@ -479,7 +479,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Retn.AppService
 
                         UpdateState(PrivageUp.ToString(), statusname, IFend, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
                     }
-                    rel.GetResult = "true";
+                    rel.GetResult = result ? "true" : "false";
                 }
                 else
                 {
@@ -516,7 +516,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Retn.AppService
             }
             catch (Exception ex)
             {
-                rel.State = MsgState.MsgOk;
+                rel.State = MsgState.MsgValueError;
                 rel.Content = ex.Message;
             }
             return rel;
