@@ -26,7 +26,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Retn.AppService
             {
                 string json = BrateRex.Qx.GalsaVel.Application.JsonTool.ToJson(_IGetMMRetnEXTAddDto);
                 string Url = string.Format("{0}/Unite_MM/WebServiceMgr/HZWebService.asmx/AddRetn", strMMContent);
-                json = "JSONDATA=" + json;
+                json = "JSONDATA=" + HttpUtility.UrlEncode(json);
                 outDto.GetResult = RequestHelper.HttpPost(Url, json, "application/x-www-form-urlencoded");
                 System.Xml.XmlDocument MyXmlDocument = new System.Xml.XmlDocument();
                 MyXmlDocument.LoadXml(outDto.GetResult);
