@@ -476,7 +476,7 @@ namespace BrateRex.Qx.Interface.OA.Award_FK.AppService
                         // "&nbsp;name:&nbsp;remark<br>&nbsp;yyyy-MM-dd HH:mm:ss<br>".
                         foreach (var ent in approveRemarks.Where(s => s.GN_FR_ST == RemarkItem.NODEID.ToString() && s.APPROVETYPE == 1).OrderBy(s => s.SETTIME).ToList())
                         {
-                            desc += "&nbsp;" + ent.REALNAME + ":&nbsp;" + ent.SP_REMARK + "<br>&nbsp;" + ent.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            desc += "&nbsp;" + ent.REALNAME + ":&nbsp;" + System.Web.HttpUtility.HtmlEncode(ent.SP_REMARK) + "<br>&nbsp;" + ent.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
 
                     }
@@ -609,11 +609,14 @@ namespace BrateRex.Qx.Interface.OA.Award_FK.AppService
                         {
                             new BrateRex.Qx.OA.BLL.FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(NodeName), 1);
                         }
-                    }
 
-                    // "true" means the withdrawal check passed, even if GetBackWorkFlow itself
-                    // returned false.
-                    getresult.GetResult = "true";
+                        // "true" means GetBackWorkFlow itself succeeded.
+                        getresult.GetResult = "true";
+                    }
+                    else
+                    {
+                        getresult.GetResult = "false";
+                    }
                 }
                 else
                 {
