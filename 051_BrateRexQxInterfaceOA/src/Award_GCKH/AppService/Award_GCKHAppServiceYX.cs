@@ -377,7 +377,7 @@ namespace BrateRex.Qx.Interface.OA.Award_GCKH.AppService
                             // "&nbsp;Name:&nbsp;remark<br>&nbsp;2020-01-02 08:30:00<br>", and
                             // entries are appended node by node in the order GetFormControlList
                             // returns them.
-                            strLog = strLog + "&nbsp;" + item.REALNAME + ":&nbsp;" + item.SP_REMARK + "<br>&nbsp;" + item.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            strLog = strLog + "&nbsp;" + item.REALNAME + ":&nbsp;" + System.Net.WebUtility.HtmlEncode(item.SP_REMARK + string.Empty) + "<br>&nbsp;" + item.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
                     // Nothing is written when no matching approvals exist, so an earlier saved
