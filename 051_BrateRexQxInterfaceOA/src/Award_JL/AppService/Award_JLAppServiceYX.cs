@@ -376,7 +376,7 @@ namespace BrateRex.Qx.Interface.OA.Award_JL.AppService
                 + " on a.flowid=t.gn_st_fl where a.runcode='" + EscapeSql(RunCode) + "'and gn_st_st_p='" + EscapeSql(NodeID) + "'");
 
 
-            string Status = dtp.Tables[0].Rows[0]["gn_st_ns"] + "";
+            string Status = dtp.Tables[0].Rows.Count > 0 ? dtp.Tables[0].Rows[0]["gn_st_ns"] + "" : "";
             if (Status == "结束")
             {
                 //结束
