@@ -574,10 +574,10 @@ namespace BrateRex.Qx.Interface.OA.BusinessTravel.AppService
 
                     foreach (var RemarkItemS in list)
                     {
-                        foreach (var AddWorkFlowLog in adlog.Where(p => p.GN_FR_ST == RemarkItem.NODEID.ToString() && p.APPROVETYPE == 1).ToList().OrderBy(p => p.SETTIME))
+                        foreach (var AddWorkFlowLog in adlog.Where(p => p.GN_FR_ST == RemarkItemS.NODEID.ToString() && p.APPROVETYPE == 1).ToList().OrderBy(p => p.SETTIME))
                         {
                             //审批人参考名称&nbsp;审批人：审批备注
-                            LogStr = LogStr + "&nbsp;" + AddWorkFlowLog.REALNAME + ":&nbsp;" + AddWorkFlowLog.SP_REMARK + "<br>&nbsp;" + AddWorkFlowLog.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            LogStr = LogStr + "&nbsp;" + AddWorkFlowLog.REALNAME + ":&nbsp;" + HttpUtility.HtmlEncode(AddWorkFlowLog.SP_REMARK) + "<br>&nbsp;" + AddWorkFlowLog.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
                     if (LogStr != "")
@@ -723,7 +723,7 @@ namespace BrateRex.Qx.Interface.OA.BusinessTravel.AppService
             }
             catch (Exception ex)
             {
-                _OGetFLOW_RUN_DATADto.State = MsgState.OK;
+                _OGetFLOW_RUN_DATADto.State = MsgState.Err;
 
                 _OGetFLOW_RUN_DATADto.Content = ex.Message;
 
