@@ -211,7 +211,7 @@ namespace BrateRex.Qx.Interface.OA.BusinessTravel.AppService
             catch (Exception Error)
             {
 
-                oGetWFListDto.State = MsgState.success;
+                oGetWFListDto.State = MsgState.Error;
                 oGetWFListDto.Content = Error.Message;
             }
             return oGetWFListDto;
@@ -238,7 +238,7 @@ namespace BrateRex.Qx.Interface.OA.BusinessTravel.AppService
             catch (Exception Error)
             {
 
-                oGetWorkFlowLogDto.State = MsgState.success;
+                oGetWorkFlowLogDto.State = MsgState.Error;
                 oGetWorkFlowLogDto.Content = Error.Message;
             }
             return oGetWorkFlowLogDto;
@@ -282,7 +282,7 @@ namespace BrateRex.Qx.Interface.OA.BusinessTravel.AppService
             }
             catch (Exception Error)
             {
-                oGetFLOW_RUNDto.State = MsgState.success;
+                oGetFLOW_RUNDto.State = MsgState.Error;
                 oGetFLOW_RUNDto.Content = Error.Message;
             }
             return oGetFLOW_RUNDto;
@@ -498,7 +498,7 @@ namespace BrateRex.Qx.Interface.OA.BusinessTravel.AppService
                         }
                         new OA_ADDWORKFLOWLOGBLL().DeleteWorkFlowLog(_Il.EntityID, _Il.RunCode, _Il.UserID,ac);
                     }
-                    oGetFLOW_RUN_DATADto.GetResult ="true";
+                    oGetFLOW_RUN_DATADto.GetResult = s ? "true" : "false";
                 }
                 else
                 {
