@@ -97,7 +97,7 @@ namespace BrateRex.Qx.Interface.OA.DaysOff
             }
             catch (Exception ex)
             {
-                _OGetFLOW_RUNDto.State = MsgState.Success;
+                _OGetFLOW_RUNDto.State = MsgState.Error;
                 _OGetFLOW_RUNDto.Content = ex.Message;
             }
             return _OGetFLOW_RUNDto;
@@ -138,7 +138,7 @@ namespace BrateRex.Qx.Interface.OA.DaysOff
             }
             catch (Exception ex)
             {
-                _OGetWFListDto.State = MsgState.Success;
+                _OGetWFListDto.State = MsgState.Error;
                 _OGetWFListDto.Content = ex.Message;
             }
             return _OGetWFListDto;
@@ -271,7 +271,7 @@ namespace BrateRex.Qx.Interface.OA.DaysOff
             }
             catch (Exception ex)
             {
-                _OGetWFLogDto.State = MsgState.Success; 
+                _OGetWFLogDto.State = MsgState.Error; 
                 _OGetWFLogDto.Content = ex.Message;
             }
             return _OGetWFLogDto;
@@ -776,8 +776,12 @@ namespace BrateRex.Qx.Interface.OA.DaysOff
                             new FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(GetBackNodeID), 1);
                         }
                         new OA_ADDWORKFLOWLOGBLL().DeleteWorkFlowLog(_Il.EntityID, _Il.RunCode, _Il.UserID, GetBackNodeID);
+                        _OGetFLOW_RUN_DATADto.GetResult = "true";
                     }
-                    _OGetFLOW_RUN_DATADto.GetResult = "true";
+                    else
+                    {
+                        _OGetFLOW_RUN_DATADto.GetResult = "false";
+                    }
                 }
                 else
                 {
