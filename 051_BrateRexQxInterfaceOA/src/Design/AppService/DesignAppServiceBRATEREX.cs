@@ -241,10 +241,14 @@ namespace BrateRex.Qx.Interface.OA.Design.AppService
                             // the two listed.
                             new FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(_str_FlowType), 1);
                         }
+                        // GetResult is text rather than a boolean. Callers read "true" when the recall
+                        // was carried out and "false" when it was refused or did not take place.
+                        _OGetDataDto.GetResult = "true";
                     }
-                    // GetResult is text rather than a boolean. Callers read "true" when the recall
-                    // check passed and "false" when it was refused.
-                    _OGetDataDto.GetResult = "true";
+                    else
+                    {
+                        _OGetDataDto.GetResult = "false";
+                    }
                 }
                 else
                 {
