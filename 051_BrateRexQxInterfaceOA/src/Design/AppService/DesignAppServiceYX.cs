@@ -269,7 +269,7 @@ namespace BrateRex.Qx.Interface.OA.Design.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFListDto.State = MsgState.成功;
+                _OGetWFListDto.State = MsgState.服务器错误;
                 _OGetWFListDto.Content = ex.Message;
             }
             return _OGetWFListDto;
@@ -292,7 +292,7 @@ namespace BrateRex.Qx.Interface.OA.Design.AppService
             }
             catch (Exception ex)
             {
-                _OGetWorkFlowLogDto.State = MsgState.成功;
+                _OGetWorkFlowLogDto.State = MsgState.服务器错误;
                 _OGetWorkFlowLogDto.Content = ex.Message;
             }
             return _OGetWorkFlowLogDto;
@@ -333,7 +333,7 @@ namespace BrateRex.Qx.Interface.OA.Design.AppService
             }
             catch (Exception ex)
             {
-                _OGetFLOW_RUNDto.State = MsgState.成功;
+                _OGetFLOW_RUNDto.State = MsgState.服务器错误;
                 _OGetFLOW_RUNDto.Content = ex.Message;
             }
             return _OGetFLOW_RUNDto;
