@@ -70,6 +70,12 @@ namespace BrateRex.Qx.Interface.OA.GetFile.AppService
                 for (int i = 0; i < _IUp.httpFiles.Count; i++)
                 {
                     string tempType = System.IO.Path.GetFileName(_IUp.httpFiles[i].FileName);
+                    string tempExt = System.IO.Path.GetExtension(tempType.TrimEnd('.', ' ')).ToLowerInvariant();
+                    if (Array.IndexOf(new string[] { ".aspx", ".asp", ".ashx", ".asmx", ".asa", ".axd", ".svc", ".cshtml", ".vbhtml", ".config", ".html", ".htm", ".shtml", ".xhtml" }, tempExt) >= 0)
+                    {
+                        _OUpLoadFileDto.GetResult = GalsaVel.Application.JsonTool.ToJson2("不允许的文件类型");
+                        return _OUpLoadFileDto;
+                    }
 
                     if (System.IO.File.Exists(location + "/" + tempType))
                     {
@@ -109,7 +115,7 @@ namespace BrateRex.Qx.Interface.OA.GetFile.AppService
         }
         public void GetUniquePath(String attachmentPath, out string attachmentId)
         {
-            Random nu = new Random(int.Parse(DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString() + DateTime.Now.Millisecond.ToString()));
+            Random nu = new Random(Guid.NewGuid().GetHashCode());
             String chs = "abcdefghijklmnopqrstuvwxyz";
             String path = "";
             for (int i = 0; i < 32; i++)
