@@ -68,6 +68,11 @@ namespace BrateRex.Qx.Interface.OA.GetFile.AppService
                 for (int i = 0; i < _IUp.httpFiles.Count; i++)
                 {
                     string tempType = System.IO.Path.GetFileName(_IUp.httpFiles[i].FileName);
+                    string tempExt = System.IO.Path.GetExtension(tempType.TrimEnd('.', ' ')).ToLowerInvariant();
+                    if (Array.IndexOf(new string[] { ".aspx", ".asp", ".ashx", ".asmx", ".ascx", ".asax", ".axd", ".svc", ".cshtml", ".vbhtml", ".config", ".master", ".shtml", ".shtm", ".stm", ".html", ".htm", ".xhtml" }, tempExt) >= 0)
+                    {
+                        return _OUpLoadFileDto;
+                    }
 
                     if (System.IO.File.Exists(location + "/" + tempType))
                     {
@@ -106,7 +111,7 @@ namespace BrateRex.Qx.Interface.OA.GetFile.AppService
         }
         public void GetUniquePath(String attachmentPath, out string attachmentId)
         {
-            Random nu = new Random(int.Parse(DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString() + DateTime.Now.Millisecond.ToString()));
+            Random nu = new Random(Guid.NewGuid().GetHashCode());
             String chs = "abcdefghijklmnopqrstuvwxyz";
             String path = "";
             for (int i = 0; i < 32; i++)
