@@ -207,7 +207,7 @@ namespace BrateRex.Qx.Interface.OA.JointlySign.AppService
 
         /// <summary>
         /// Takes back a workflow step. GetResult is "true" when the take-back is allowed and
-        /// "false" otherwise; State is Success in both cases and Error only on an exception.
+        /// succeeds and "false" otherwise; State is Success in both cases and Error only on an exception.
         /// </summary>
         public BrateRex.Qx.GalsaVel.Application.Module.OA.OAPublic.Dto.OGetFLOW_RUN_DATADto RetrieveWorkFlow(BrateRex.Qx.GalsaVel.Application.Module.OA.OAPublic.Dto.IGetFLOW_RUN_DATADto _Il)
         {
@@ -246,11 +246,13 @@ namespace BrateRex.Qx.Interface.OA.JointlySign.AppService
                         {
                             new FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(_WorkFlowState), 1);
                         }
+                        // This is "true" only when GetBackWorkFlow itself succeeds.
+                        dto.GetResult = "true";
                     }
-                    // This is "true" even when GetBackWorkFlow returns false, because only the
-                    // permission check sets it, so a failed take-back still looks successful to
-                    // the caller.
-                    dto.GetResult = "true";
+                    else
+                    {
+                        dto.GetResult = "false";
+                    }
                 }
                 else
                 {
