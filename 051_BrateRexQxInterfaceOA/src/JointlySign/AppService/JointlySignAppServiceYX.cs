@@ -285,7 +285,7 @@ namespace BrateRex.Qx.Interface.OA.JointlySign.AppService
             {
                 // On failure only the message text is returned in Content, not the full exception
                 // as in the other methods.
-                OGetWFListDto.State = MsgState.Normal;
+                OGetWFListDto.State = MsgState.Error;
                 OGetWFListDto.Content = _ex.Message;
             }
             return OGetWFListDto;
@@ -307,7 +307,7 @@ namespace BrateRex.Qx.Interface.OA.JointlySign.AppService
             }
             catch (Exception _ex)
             {
-                OGetWorkFlowLogDto.State = MsgState.Normal;
+                OGetWorkFlowLogDto.State = MsgState.Error;
                 OGetWorkFlowLogDto.Content = _ex.Message;
             }
             return OGetWorkFlowLogDto;
@@ -348,7 +348,7 @@ namespace BrateRex.Qx.Interface.OA.JointlySign.AppService
             }
             catch (Exception _ex)
             {
-                OGetFLOW_RUNDto.State = MsgState.Normal;
+                OGetFLOW_RUNDto.State = MsgState.Error;
                 OGetFLOW_RUNDto.Content = _ex.Message;
             }
             return OGetFLOW_RUNDto;
@@ -568,8 +568,8 @@ namespace BrateRex.Qx.Interface.OA.JointlySign.AppService
                 // supplies the node to return to.
                 if (wfplublic.CheckGetBackRespon(_Il.EntityID, _Il.RunCode, _Il.CompanyID, _Il.UserID, out RetrNodeId, out RetrNodeName, out CurNodeName))
                 {
-                    // GetResult becomes "true" whenever retrieval is allowed, even when
-                    // GetBackWorkFlow returns false and Flow_Run is not updated.
+                    // GetResult becomes "true" only when GetBackWorkFlow succeeds and Flow_Run
+                    // is updated.
                     if (wfplublic.GetBackWorkFlow(_Il.EntityID, _Il.RunCode, _Il.CompanyID, _Il.UserID, RetrNodeName, RetrNodeId))
                     {
                         //OquestionInfoBack问题返回处理
@@ -586,8 +586,12 @@ namespace BrateRex.Qx.Interface.OA.JointlySign.AppService
                             //修改状态为正常办理
                             new BrateRex.Qx.OA.BLL.FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(RetrNodeName), 1);
                         }
+                        ODto.GetResult = "true";
                     }
-                    ODto.GetResult = "true";
+                    else
+                    {
+                        ODto.GetResult = "false";
+                    }
                 }
                 else
                 {
