@@ -174,7 +174,7 @@ namespace BrateRex.Qx.Interface.OA.LXD_A.AppService
             }
             catch (Exception ex)
             {
-                messageModle.State = MsgState.请求成功;
+                messageModle.State = MsgState.服务器异常;
                 messageModle.Content = ex.Message;
             }
             return messageModle;
@@ -195,7 +195,7 @@ namespace BrateRex.Qx.Interface.OA.LXD_A.AppService
             }
             catch (Exception ex)
             {
-                messageModle.State = MsgState.请求成功;
+                messageModle.State = MsgState.服务器异常;
                 messageModle.Content = ex.Message;
             }
             return messageModle;
@@ -236,7 +236,7 @@ namespace BrateRex.Qx.Interface.OA.LXD_A.AppService
             }
             catch (Exception ex)
             {
-                messageModle.State = MsgState.请求成功;
+                messageModle.State = MsgState.服务器异常;
                 messageModle.Content = ex.Message;
             }
             return messageModle;
@@ -411,7 +411,7 @@ namespace BrateRex.Qx.Interface.OA.LXD_A.AppService
             }
             catch (Exception ex)
             {
-                messageModle.State = MsgState.请求成功;
+                messageModle.State = MsgState.服务器异常;
                 messageModle.Content = ex.Message;
             }
             return messageModle;
@@ -487,9 +487,12 @@ namespace BrateRex.Qx.Interface.OA.LXD_A.AppService
                         {
                             new FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(strNodeID), 1);
                         }
-
+                        messageModle.GetResult = "true";
                     }
-                    messageModle.GetResult = "true";
+                    else
+                    {
+                        messageModle.GetResult = "false";
+                    }
 
                 }
                 else
