@@ -242,7 +242,7 @@ namespace BrateRex.Qx.Interface.OA.LXD_F.AppService
             }
             catch (Exception Ex)
             {
-                _OListCommon.State = MsgState.S;
+                _OListCommon.State = MsgState.ER;
                 _OListCommon.Content = Ex.Message;
 
             }
@@ -267,7 +267,7 @@ namespace BrateRex.Qx.Interface.OA.LXD_F.AppService
             }
             catch (Exception Ex)
             {
-                _OGetWorkFlowLogDto.State = MsgState.S;
+                _OGetWorkFlowLogDto.State = MsgState.ER;
                 _OGetWorkFlowLogDto.Content = Ex.Message;
             }
             return _OGetWorkFlowLogDto;
@@ -314,7 +314,7 @@ namespace BrateRex.Qx.Interface.OA.LXD_F.AppService
             }
             catch (Exception Ex)
             {
-                _OListCommon.State = MsgState.S;
+                _OListCommon.State = MsgState.ER;
                 _OListCommon.Content = Ex.Message;
             }
             return _OListCommon;
@@ -412,7 +412,7 @@ namespace BrateRex.Qx.Interface.OA.LXD_F.AppService
                         var tempRemarkItem = item;
                         foreach (var OAADDWORKFLOWLOG in _ListOAADDWORKFLOWLOG.Where(x => x.GN_FR_ST == (tempRemarkItem.NODEID).ToString() && x.APPROVETYPE == 1).ToList().OrderBy(x => x.SETTIME))
                         {
-                            RemarkData = RemarkData + "&nbsp;" + OAADDWORKFLOWLOG.REALNAME + ":&nbsp;" + OAADDWORKFLOWLOG.SP_REMARK + "<br>" + "&nbsp;" + OAADDWORKFLOWLOG.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            RemarkData = RemarkData + "&nbsp;" + OAADDWORKFLOWLOG.REALNAME + ":&nbsp;" + System.Net.WebUtility.HtmlEncode(OAADDWORKFLOWLOG.SP_REMARK) + "<br>" + "&nbsp;" + OAADDWORKFLOWLOG.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
                     if (RemarkData != "")
@@ -506,7 +506,7 @@ namespace BrateRex.Qx.Interface.OA.LXD_F.AppService
             }
             catch (Exception Ex)
             {
-                _OListCommon.State = MsgState.S;
+                _OListCommon.State = MsgState.ER;
                 _OListCommon.Content = Ex.Message;
             }
             return _OListCommon;
@@ -576,8 +576,12 @@ namespace BrateRex.Qx.Interface.OA.LXD_F.AppService
                         {
                             new FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(nodenames), 1);
                         }
+                        _Dto.GetResult = "true";
                     }
-                    _Dto.GetResult = "true";
+                    else
+                    {
+                        _Dto.GetResult = "false";
+                    }
                 }
                 else
                 {
