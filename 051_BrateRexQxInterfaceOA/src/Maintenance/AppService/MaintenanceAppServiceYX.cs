@@ -835,8 +835,12 @@ namespace BrateRex.Qx.Interface.OA.Maintenance.AppService
                         }
 
 
+                        outDto.GetResult = "true";
                     }
-                    outDto.GetResult = "true";
+                    else
+                    {
+                        outDto.GetResult = "false";
+                    }
                 }
                 else
                 {
