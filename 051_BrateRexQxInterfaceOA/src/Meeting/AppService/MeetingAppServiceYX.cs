@@ -269,7 +269,7 @@ namespace BrateRex.Qx.Interface.OA.Meeting.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFListDto.State = MsgState.OK;
+                _OGetWFListDto.State = MsgState.Error;
                 _OGetWFListDto.Content = ex.Message;
             }
             return _OGetWFListDto;
@@ -296,7 +296,7 @@ namespace BrateRex.Qx.Interface.OA.Meeting.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFLogDto.State = MsgState.OK;
+                _OGetWFLogDto.State = MsgState.Error;
                 _OGetWFLogDto.Content = ex.Message;
             }
             return _OGetWFLogDto;
@@ -344,7 +344,7 @@ namespace BrateRex.Qx.Interface.OA.Meeting.AppService
             }
             catch (Exception ex)
             {
-                _OGetFLOW_RUNDto.State = MsgState.OK;
+                _OGetFLOW_RUNDto.State = MsgState.Error;
                 _OGetFLOW_RUNDto.Content = ex.Message;
             }
             return _OGetFLOW_RUNDto;
