@@ -167,7 +167,7 @@ namespace BrateRex.Qx.Interface.OA.Network.AppService
 
         /// <summary>
         /// Pulls back a workflow step the user already sent. GetResult reports whether the
-        /// pull-back check passed, and State reports whether the call itself ran without an
+        /// pull-back was done, and State reports whether the call itself ran without an
         /// exception.
         /// </summary>
         public BrateRex.Qx.GalsaVel.Application.Module.OA.OAPublic.Dto.OGetFLOW_RUN_DATADto RetrieveWorkFlow(BrateRex.Qx.GalsaVel.Application.Module.OA.OAPublic.Dto.IGetFLOW_RUN_DATADto _IGetFLOW_RUN_DATADto)
@@ -203,10 +203,13 @@ namespace BrateRex.Qx.Interface.OA.Network.AppService
                         {
                             new FlowRunBll().UpdateFlowRunState(_IGetFLOW_RUN_DATADto.RunCode, int.Parse(backNode), 1);
                         }
+                        // This is "true" only when the check passed and GetBackWorkFlow succeeded.
+                        _OGetFLOW_RUN_DATADto.GetResult = "true";
                     }
-                    // This is "true" whenever the check passed, even if GetBackWorkFlow returned
-                    // false and the run state was left unchanged.
-                    _OGetFLOW_RUN_DATADto.GetResult = "true";
+                    else
+                    {
+                        _OGetFLOW_RUN_DATADto.GetResult = "false";
+                    }
                 }
                 else
                 {
