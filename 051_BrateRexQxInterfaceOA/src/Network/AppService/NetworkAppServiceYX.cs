@@ -209,7 +209,7 @@ namespace BrateRex.Qx.Interface.OA.Network.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFListDto.State = MsgState.Success;
+                _OGetWFListDto.State = MsgState.Error;
                 _OGetWFListDto.Content = ex.Message;
             };
             return _OGetWFListDto;
@@ -228,7 +228,7 @@ namespace BrateRex.Qx.Interface.OA.Network.AppService
             }
             catch (Exception ex)
             {
-                _OGetWorkFlowLogDto.State = MsgState.Success;
+                _OGetWorkFlowLogDto.State = MsgState.Error;
                 _OGetWorkFlowLogDto.Content = ex.Message;
             }
             return _OGetWorkFlowLogDto;
@@ -265,7 +265,7 @@ namespace BrateRex.Qx.Interface.OA.Network.AppService
             }
             catch (Exception ex)
             {
-                _OGetFLOW_RUNDto.State = MsgState.Success;
+                _OGetFLOW_RUNDto.State = MsgState.Error;
                 _OGetFLOW_RUNDto.Content = ex.Message;
             };
             return _OGetFLOW_RUNDto;
@@ -452,8 +452,12 @@ namespace BrateRex.Qx.Interface.OA.Network.AppService
                             FlowRunBll _FlowRunBll = new FlowRunBll();
                             _FlowRunBll.UpdateFlowRunState(_Il.RunCode, int.Parse(UPNODEID), 1);
                         }
+                        _OAPublicServiceDto.GetResult = "true";
                     }
-                    _OAPublicServiceDto.GetResult = "true";
+                    else
+                    {
+                        _OAPublicServiceDto.GetResult = "false";
+                    }
                 }
                 else
                 {
