@@ -165,7 +165,7 @@ namespace BrateRex.Qx.Interface.OA.Overtime.AppService
             }
             catch (Exception error)
             {
-                _OGetWFListDto.State = MsgState.Success;
+                _OGetWFListDto.State = MsgState.Error;
                 _OGetWFListDto.Content = error.Message;
             }
             return _OGetWFListDto;
@@ -521,7 +521,7 @@ namespace BrateRex.Qx.Interface.OA.Overtime.AppService
             }
             catch (Exception error)
             {
-                _OGetFLOW_RUN_DATADto.State = MsgState.Success;
+                _OGetFLOW_RUN_DATADto.State = MsgState.Error;
                 _OGetFLOW_RUN_DATADto.Content = error.Message;
             }
             return _OGetFLOW_RUN_DATADto;
