@@ -238,10 +238,13 @@ namespace BrateRex.Qx.Interface.OA.Plan.AppService
                         {
                             new FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(curState), 1);
                         }
+                        // "true" means the run was taken back and its state updated.
+                        _IGetFLOW_RUN_DATADto.GetResult = "true";
                     }
-                    // "true" means the take-back check passed, even when GetBackWorkFlow returned
-                    // false and the state was left unchanged.
-                    _IGetFLOW_RUN_DATADto.GetResult = "true";
+                    else
+                    {
+                        _IGetFLOW_RUN_DATADto.GetResult = "false";
+                    }
                 }
                 else
                 {
