@@ -603,11 +603,14 @@ namespace BrateRex.Qx.Interface.OA.Plan.AppService
                             BrateRex.Qx.OA.BLL.FlowRunBll fb = new BrateRex.Qx.OA.BLL.FlowRunBll();
                             fb.UpdateFlowRunState(_Il.RunCode, int.Parse(FromNodeID), 1);
                         }
-                    }
 
-                    // Reports "true" once the check has passed, even when GetBackWorkFlow itself
-                    // returns false.
-                    _IDto.GetResult = "true";
+                        // Reports "true" only when GetBackWorkFlow itself has succeeded.
+                        _IDto.GetResult = "true";
+                    }
+                    else
+                    {
+                        _IDto.GetResult = "false";
+                    }
                 }
                 else
                 {
