@@ -23,10 +23,8 @@ namespace BrateRex.Qx.Interface.OA.Public
     {
         public void GetUniquePath(string attachmentPath, out string attachmentId)
         {
-            // The seed joins hour, minute, second and millisecond as digits, e.g. 9:05:07.042
-            // gives "95742", so calls within the same millisecond reuse one sequence and different
-            // times can collide.
-            Random rm = new Random(int.Parse(DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString() + DateTime.Now.Millisecond));
+            // The seed is taken from a new GUID, so each call draws its own sequence.
+            Random rm = new Random(Guid.NewGuid().GetHashCode());
             string chars = "abcdefghijklmnopqrstuvwxyz";
             string strTmp = "";
             for (int i = 0; i <= 31; i++)
