@@ -178,7 +178,7 @@ namespace BrateRex.Qx.Interface.OA.Receive.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFListDto.State = MsgState.Success;
+                _OGetWFListDto.State = MsgState.Fail;
                 _OGetWFListDto.Content = ex.Message;
             }
 
@@ -294,7 +294,7 @@ namespace BrateRex.Qx.Interface.OA.Receive.AppService
             }
             catch (Exception ex)
             {
-                _OGetWorkFlowLogDto.State = MsgState.Success;
+                _OGetWorkFlowLogDto.State = MsgState.Fail;
                 _OGetWorkFlowLogDto.Content = ex.Message;
             }
 
@@ -445,7 +445,7 @@ namespace BrateRex.Qx.Interface.OA.Receive.AppService
                         foreach (OA_ADDWORKFLOWLOG item in list1.Where(s => s.GN_FR_ST == RemarkItem.NODEID.ToString() && s.APPROVETYPE == 1).ToList().OrderBy(s => s.SETTIME))
                         {
 
-                            remark += "&nbsp;" + item.REALNAME + ":&nbsp;" + item.SP_REMARK + "<br>&nbsp;" + item.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            remark += "&nbsp;" + HttpUtility.HtmlEncode(item.REALNAME) + ":&nbsp;" + HttpUtility.HtmlEncode(item.SP_REMARK) + "<br>&nbsp;" + item.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
 
@@ -681,7 +681,7 @@ namespace BrateRex.Qx.Interface.OA.Receive.AppService
             }
             catch (Exception ex)
             {
-                _OGetFLOW_RUN_DATADto.State = MsgState.Success;
+                _OGetFLOW_RUN_DATADto.State = MsgState.Fail;
                 _OGetFLOW_RUN_DATADto.Content = ex.Message;
             }
 
