@@ -253,7 +253,7 @@ namespace BrateRex.Qx.Interface.OA.Receive.AppService
             {
                 //设置自己的数据库连接
                 PubClass.StrConnectionString = ConfigurationManager.AppSettings["connectionStringOA_YX"];
-                string cityList = GetUserAddWorkFlowListByReturnString(_IGetWFListDto.AccountID, _IGetWFListDto.EntityID, _IGetWFListDto.ModuleID, _IGetWFListDto.FormTitle + "%' and awf.state like'等待办理", _IGetWFListDto.SelectMode, "", _IGetWFListDto.PageSize, _IGetWFListDto.PageIndex);
+                string cityList = GetUserAddWorkFlowListByReturnString(_IGetWFListDto.AccountID, _IGetWFListDto.EntityID, _IGetWFListDto.ModuleID, EscapeSql(_IGetWFListDto.FormTitle) + "%' and awf.state like'等待办理", _IGetWFListDto.SelectMode, "", _IGetWFListDto.PageSize, _IGetWFListDto.PageIndex);
                 JavaScriptSerializer ser = new JavaScriptSerializer();
                 PhoneWorkFlow myddd = ser.Deserialize<PhoneWorkFlow>(cityList);
 
@@ -495,7 +495,7 @@ namespace BrateRex.Qx.Interface.OA.Receive.AppService
                         foreach (var item1 in listAddLog2)
                         {
                             content = content + "&nbsp;"
-                                             + item1.REALNAME + ":&nbsp;" + item1.SP_REMARK
+                                             + HttpUtility.HtmlEncode(item1.REALNAME) + ":&nbsp;" + HttpUtility.HtmlEncode(item1.SP_REMARK)
                                              + "<br>"
                                              + "&nbsp;" + item1.SETTIME.ToString("yyyy-MM-dd HH:mm:ss")
                                              + "<br>";
