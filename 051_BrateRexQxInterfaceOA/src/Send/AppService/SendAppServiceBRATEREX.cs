@@ -118,7 +118,7 @@ namespace BrateRex.Qx.Interface.OA.Send.AppService
             }
             catch (Exception _ex)
             {
-                _OGetFLOW_RUN_DATADto.State = Dto.MsgState.Success;
+                _OGetFLOW_RUN_DATADto.State = Dto.MsgState.Error;
                 _OGetFLOW_RUN_DATADto.Content = _ex.Message;
             }
             return _OGetFLOW_RUN_DATADto;
@@ -320,7 +320,7 @@ namespace BrateRex.Qx.Interface.OA.Send.AppService
             }
             catch (Exception _ex)
             {
-                _OGet.State = Dto.MsgState.Success;
+                _OGet.State = Dto.MsgState.Error;
                 _OGet.Content = _ex.Message;
             }
             return _OGet;
@@ -447,7 +447,7 @@ namespace BrateRex.Qx.Interface.OA.Send.AppService
             }
             catch (Exception _ex)
             {
-                _OGetWFListDto.State = Dto.MsgState.Success;
+                _OGetWFListDto.State = Dto.MsgState.Error;
                 _OGetWFListDto.Content = _ex.Message;
             }
             return _OGetWFListDto;
@@ -665,7 +665,7 @@ namespace BrateRex.Qx.Interface.OA.Send.AppService
             }
             catch (Exception _ex)
             {
-                _OGetWorkFlowLogDto.State = Dto.MsgState.Success;
+                _OGetWorkFlowLogDto.State = Dto.MsgState.Error;
                 _OGetWorkFlowLogDto.Content = _ex.Message;
             }
             return _OGetWorkFlowLogDto;
