@@ -141,7 +141,7 @@ namespace BrateRex.Qx.Interface.OA.Send.AppService
             }
             catch (Exception ex)
             {
-                output.State = MsgState.success;
+                output.State = MsgState.error;
                 output.Content = ex.Message;
             }
             return output;
@@ -257,7 +257,7 @@ namespace BrateRex.Qx.Interface.OA.Send.AppService
             }
             catch (Exception ex)
             {
-                output.State = MsgState.success;
+                output.State = MsgState.error;
                 output.Content = ex.Message;
             }
             return output;
@@ -332,7 +332,7 @@ namespace BrateRex.Qx.Interface.OA.Send.AppService
             }
             catch (Exception ex)
             {
-                output.State = MsgState.success;
+                output.State = MsgState.error;
                 output.Content = ex.Message;
             }
             return output;
@@ -498,8 +498,12 @@ namespace BrateRex.Qx.Interface.OA.Send.AppService
 
                         OA_ADDWORKFLOWLOGBLL logBll = new OA_ADDWORKFLOWLOGBLL();
                         logBll.DeleteWorkFlowLog(_Il.EntityID, _Il.RunCode, _Il.UserID, Nodeids);
+                        output.GetResult = "true";
                     }
-                    output.GetResult = "true";
+                    else
+                    {
+                        output.GetResult = "false";
+                    }
                 }
                 else
                 {
