@@ -311,7 +311,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal.AppService
             }
             catch (Exception ex)
             {
-                _OGetFLOW_RUNDto.State = MsgState.OK;
+                _OGetFLOW_RUNDto.State = MsgState.Error;
                 _OGetFLOW_RUNDto.Content = ex.Message;
                 
             }
@@ -511,9 +511,10 @@ namespace BrateRex.Qx.Interface.OA.TheSeal.AppService
                         }
 
                         new OA_ADDWORKFLOWLOGBLL().DeleteWorkFlowLog(_Il.EntityID, _Il.RunCode, _Il.UserID, Status);
-
+                        _OGetFLOW_RUN_DATADto.GetResult = "true";
                     }
-                    _OGetFLOW_RUN_DATADto.GetResult = "true";
+                    else
+                        _OGetFLOW_RUN_DATADto.GetResult = "false";
                 }
                 else
                     _OGetFLOW_RUN_DATADto.GetResult = "false";
@@ -576,7 +577,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal.AppService
             }
             catch (Exception ex)
             {
-                _OGetFLOW_RUN_DATADto.State = MsgState.OK;
+                _OGetFLOW_RUN_DATADto.State = MsgState.Error;
                 _OGetFLOW_RUN_DATADto.Content = ex.Message;
             }
             return _OGetFLOW_RUN_DATADto;
