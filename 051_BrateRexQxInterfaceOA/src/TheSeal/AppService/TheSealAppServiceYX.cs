@@ -350,7 +350,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal.AppService
             }
             catch (System.Exception ex)
             {
-                oGetWFLogDto.State = MsgState.操作成功;
+                oGetWFLogDto.State = MsgState.操作失败;
                 oGetWFLogDto.Content = ex.Message;
             }
             return oGetWFLogDto;
@@ -401,7 +401,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal.AppService
             }
             catch (Exception exception)
             {
-                oGetFLOW_RUNDto.State = MsgState.操作成功;
+                oGetFLOW_RUNDto.State = MsgState.操作失败;
                 oGetFLOW_RUNDto.Content = exception.Message;
             }
             return oGetFLOW_RUNDto;
@@ -457,7 +457,8 @@ namespace BrateRex.Qx.Interface.OA.TheSeal.AppService
         public int GetNodeStatus(string RunCode, string NodeID)
         {
             GRPDBHelper.setDBHelper("connectionStringOA_YX", 1);
-            string gn_st_ns = (GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + SqlText(RunCode) + "'and gn_st_st_p='" + SqlText(NodeID) + "'").Tables[0].Rows[0]["gn_st_ns"] + "") ?? "";
+            DataSet ds_ns = GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + SqlText(RunCode) + "'and gn_st_st_p='" + SqlText(NodeID) + "'");
+            string gn_st_ns = ds_ns.Tables[0].Rows.Count > 0 ? ((ds_ns.Tables[0].Rows[0]["gn_st_ns"] + "") ?? "") : "";
             // These are compared with the exact stored text, so any change to the wording in the
             // database changes the result.
             if (gn_st_ns == "结束")   //数据库种文字
@@ -504,7 +505,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal.AppService
                             // Each entry gives "&nbsp;Name:&nbsp;comment<br>&nbsp;yyyy-MM-dd
                             // HH:mm:ss<br>". With two entries, the two blocks are simply joined,
                             // one after the other.
-                            Remark += "&nbsp;" + itm.REALNAME + ":&nbsp;" + itm.SP_REMARK + "<br>&nbsp;" + itm.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            Remark += "&nbsp;" + System.Net.WebUtility.HtmlEncode(itm.REALNAME) + ":&nbsp;" + System.Net.WebUtility.HtmlEncode(itm.SP_REMARK) + "<br>&nbsp;" + itm.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
                     // Nothing is written when no entry matched, so any stored remark stays as it
@@ -638,9 +639,12 @@ namespace BrateRex.Qx.Interface.OA.TheSeal.AppService
                             new BrateRex.Qx.OA.BLL.FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(canGetBacknodenames), BrateRex.Qx.OA.DAL.FlowRun.AppStatus.Ing);
                         }
                         #endregion  
+                        getResult.GetResult = "true";
                     }
-                    // This is set whenever the check passed, whatever GetBackWorkFlow returned.
-                    getResult.GetResult = "true";
+                    else
+                    {
+                        getResult.GetResult = "false";
+                    }
 
                 }
                 else
