@@ -184,8 +184,12 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_CW.AppService
                         {
                             new FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(BackUserStr), 1);
                         }
+                        o.GetResult = "true";
                     }
-                    o.GetResult = "true";
+                    else
+                    {
+                        o.GetResult = "false";
+                    }
                 }
                 else
                 {
@@ -250,7 +254,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_CW.AppService
             }
             catch (Exception ex)
             {
-                d.State = MsgState.success;
+                d.State = MsgState.error;
                 d.Content = ex.Message;
             }
             return d;
@@ -288,7 +292,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_CW.AppService
             }
             catch (Exception ex)
             {
-                o.State = MsgState.success;
+                o.State = MsgState.error;
                 o.Content = ex.Message;
             }
             return o;
@@ -327,7 +331,8 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_CW.AppService
         public int GetNodeStatus(string RunCode, string NodeID)
         {
             GRPDBHelper.setDBHelper("connectionStringOA_YX");
-            string Status = string.Concat(GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + EscapeSql(RunCode) + "'and gn_st_st_p='" + EscapeSql(NodeID) + "'").Tables[0].Rows[0]["gn_st_ns"]) ?? "";
+            DataTable dtStatus = GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + EscapeSql(RunCode) + "'and gn_st_st_p='" + EscapeSql(NodeID) + "'").Tables[0];
+            string Status = dtStatus.Rows.Count > 0 ? (string.Concat(dtStatus.Rows[0]["gn_st_ns"]) ?? "") : "";
             if (Status == "结束")
             {
                 return 2;
@@ -365,7 +370,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_CW.AppService
                         var listnewOA_ADDWORKFLOWLOG = listOA_ADDWORKFLOWLOG.Where(s => s.GN_FR_ST == RemarkItem1.NODEID.ToString() && s.APPROVETYPE == 1).OrderBy(s => s.SETTIME).ToList();
                         foreach (OA_ADDWORKFLOWLOG model1 in listnewOA_ADDWORKFLOWLOG)
                         {
-                            Itemdata = Itemdata + "&nbsp;" + model1.REALNAME + ":&nbsp;" + model1.SP_REMARK + "<br>&nbsp;" +
+                            Itemdata = Itemdata + "&nbsp;" + model1.REALNAME + ":&nbsp;" + System.Net.WebUtility.HtmlEncode(model1.SP_REMARK) + "<br>&nbsp;" +
                                        model1.SETTIME.ToString("yyyy-MM-dd") + "<br>";
                         }
                     }
