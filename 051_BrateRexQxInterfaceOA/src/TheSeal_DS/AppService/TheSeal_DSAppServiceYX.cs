@@ -245,7 +245,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_DS.AppService
                         foreach (var model1 in lsts.Where(s => s.GN_FR_ST == RemarkItem1.NODEID.ToString() && s.APPROVETYPE == 1).
                             OrderBy(s => s.SETTIME).ToList())
                         {
-                            REMARK += "&nbsp;" + model1.REALNAME + ":&nbsp;" + model1.SP_REMARK + "<br>&nbsp;" +
+                            REMARK += "&nbsp;" + model1.REALNAME + ":&nbsp;" + System.Web.HttpUtility.HtmlEncode(model1.SP_REMARK) + "<br>&nbsp;" +
                                       model1.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
@@ -451,9 +451,12 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_DS.AppService
                         {
                             new BrateRex.Qx.OA.BLL.FlowRunBll().UpdateFlowRunState(_Il.RunCode, Int32.Parse(StrGetPrevNodeId), 1);
                         }
+                        outSt.GetResult = "true";
                     }
-
-                    outSt.GetResult = "true";
+                    else
+                    {
+                        outSt.GetResult = "false";
+                    }
                 }
                 else
                 {
