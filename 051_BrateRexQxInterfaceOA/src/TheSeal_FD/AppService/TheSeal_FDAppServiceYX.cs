@@ -310,7 +310,8 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_FD.AppService
         public int GetNodeStatus(string RunCode, string NodeID)
         {
             GRPDBHelper.setDBHelper("connectionStringOA_YX", 1);
-            string nextnode = (GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + EscapeSql(RunCode) + "'and gn_st_st_p='" + EscapeSql(NodeID) + "'").Tables[0].Rows[0]["gn_st_ns"]+"") ?? "";
+            DataTable nodeTable = GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + EscapeSql(RunCode) + "'and gn_st_st_p='" + EscapeSql(NodeID) + "'").Tables[0];
+            string nextnode = nodeTable.Rows.Count > 0 ? (nodeTable.Rows[0]["gn_st_ns"] + "") : "";
 
             if (nextnode == "结束")
             {
@@ -347,7 +348,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_FD.AppService
                     {
                         foreach (OA_ADDWORKFLOWLOG tmpLog in tmpLogList.Where(s => s.GN_FR_ST == tmpRemarkItem.NODEID.ToString() && s.APPROVETYPE == 1).ToList().OrderBy(s => s.SETTIME))
                         {
-                            strRemark += "&nbsp;" + tmpLog.REALNAME + ":&nbsp;" + tmpLog.SP_REMARK + "<br>&nbsp;" + tmpLog.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            strRemark += "&nbsp;" + System.Net.WebUtility.HtmlEncode(tmpLog.REALNAME) + ":&nbsp;" + System.Net.WebUtility.HtmlEncode(tmpLog.SP_REMARK) + "<br>&nbsp;" + tmpLog.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
                     if (strRemark != "")
