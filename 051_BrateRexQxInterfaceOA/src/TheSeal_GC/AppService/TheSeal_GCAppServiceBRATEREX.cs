@@ -154,8 +154,8 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_GC.AppService
         #endregion
         #region 新增获取OA审核流程信息
         /// <summary>
-        /// Takes back a pending request. GetResult is "true" when the take-back check passes and
-        /// "false" otherwise. State is Success unless an exception occurs.
+        /// Takes back a pending request. GetResult is "true" when the take-back check passes and the
+        /// rollback succeeds, and "false" otherwise. State is Success unless an exception occurs.
         /// </summary>
         public OGetFLOW_RUN_DATADto RetrieveWorkFlow(IGetFLOW_RUN_DATADto _Il)
         {
@@ -192,10 +192,13 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_GC.AppService
                         {
                             new FlowRunBll().UpdateFlowRunState(_Il.RunCode, Int32.Parse(topNodeType), 1);
                         }
+                        // This is "true" only when the rollback itself succeeded.
+                        objOGetSEAL_RUNData.GetResult = "true";
                     }
-                    // This is set to "true" even when GetBackWorkFlow returns false and no state
-                    // is saved. It reflects only the permission check.
-                    objOGetSEAL_RUNData.GetResult = "true";
+                    else
+                    {
+                        objOGetSEAL_RUNData.GetResult = "false";
+                    }
                 }
                 else
                 {
