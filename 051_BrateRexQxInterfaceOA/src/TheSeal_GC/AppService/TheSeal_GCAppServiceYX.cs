@@ -194,7 +194,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_GC.AppService
             }
             catch (Exception ex)
             {
-                Result.State = MsgState.SUCCESS;
+                Result.State = MsgState.FAILURE;
                 Result.Content = ex.Message;
             }
 
@@ -234,7 +234,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_GC.AppService
             }
             catch (Exception ex)
             {
-                Result.State = MsgState.SUCCESS;
+                Result.State = MsgState.FAILURE;
                 Result.Content = ex.Message;
             }
 
@@ -260,7 +260,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_GC.AppService
         {
             GRPDBHelper.setDBHelper("connectionStringOA_YX", 1);
             DataSet Node = GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + EscapeLiteral(RunCode) + "'and gn_st_st_p='" + EscapeLiteral(NodeID) + "'");
-            string NodeSTs = string.Concat(Node.Tables[0].Rows[0]["gn_st_ns"]) ?? "";
+            string NodeSTs = Node.Tables[0].Rows.Count > 0 ? (string.Concat(Node.Tables[0].Rows[0]["gn_st_ns"]) ?? "") : "";
             if (NodeSTs == "结束")
             {
                 return 2;
