@@ -248,7 +248,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HB.AppService
             }
             catch (System.Exception e1)
             {
-                oG.State = MsgState.状态正常;
+                oG.State = MsgState.状态异常;
                 oG.Content = e1.Message;
             }
             return oG;
@@ -296,7 +296,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HB.AppService
             }
             catch (System.Exception e1)
             {
-                oG.State = MsgState.状态正常;
+                oG.State = MsgState.状态异常;
                 oG.Content = e1.Message;
             }
             return oG;
@@ -491,8 +491,12 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HB.AppService
                             FlowRunBll flowRunbll = new FlowRunBll();
                             flowRunbll.UpdateFlowRunState(_Il.RunCode, int.Parse(newNodeId), 1);
                         }
+                        oGRD.GetResult = "true";
                     }
-                    oGRD.GetResult = "true";
+                    else
+                    {
+                        oGRD.GetResult = "false";
+                    }
                 }
                 else
                 {
