@@ -245,9 +245,9 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HB_CW.AppService
                 if (_WorkFlowPublic.CheckGetBackRespon(_Il.EntityID, _Il.RunCode, _Il.CompanyID, _Il.UserID, out  NodeID, out  NodeState, out  GetResult))
                 {
 
-                    // GetResult is still "true" even if this withdrawal returns false, because it
-                    // tracks the check, not the withdrawal.
-                    if (_WorkFlowPublic.GetBackWorkFlow(_Il.EntityID, _Il.RunCode, _Il.CompanyID, _Il.UserID, NodeState, NodeID))
+                    // GetResult is "true" only if this withdrawal also succeeds.
+                    bool GetBack = _WorkFlowPublic.GetBackWorkFlow(_Il.EntityID, _Il.RunCode, _Il.CompanyID, _Il.UserID, NodeState, NodeID);
+                    if (GetBack)
                     {
                         // NodeState "1" writes the run state with a third argument of 0; any other
                         // state uses 1.
@@ -263,8 +263,8 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HB_CW.AppService
                         }
                     }
 
-                    // A string flag, not a bool: "true" means the check passed.
-                    _oget.GetResult = "true";
+                    // A string flag, not a bool: "true" means the check and the withdrawal passed.
+                    _oget.GetResult = GetBack ? "true" : "false";
 
                 }
                 else
