@@ -281,7 +281,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HB_CW.AppService
             }
             catch (Exception e)
             {
-                result.State = MsgState.正常;
+                result.State = MsgState.异常;
                 result.Content = e.Message;
             }
             return result;
@@ -324,7 +324,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HB_CW.AppService
             }
             catch (Exception e)
             {
-                result.State = MsgState.正常;
+                result.State = MsgState.异常;
                 result.Content = e.Message;
             }
             return result;
@@ -541,8 +541,12 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HB_CW.AppService
                         {
                             new FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(NodeidStr), GetWFRunAuditStateEnum.流程中);
                         }
+                        result.GetResult = "true";
                     }
-                    result.GetResult = "true";
+                    else
+                    {
+                        result.GetResult = "false";
+                    }
                 }
                 else
                 {
