@@ -164,7 +164,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HH.AppService
 
         #region IOAPublicService 成员
         /// <summary>
-        /// Takes back a submitted step. GetResult is "true" when the step may be taken back,
+        /// Takes back a submitted step. GetResult is "true" when the step was taken back,
         /// "false" otherwise; State tells whether the check itself ran.
         /// </summary>
         public OGetFLOW_RUN_DATADto RetrieveWorkFlow(IGetFLOW_RUN_DATADto _Il)
@@ -187,7 +187,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HH.AppService
                 // true.
                 if (wflow.CheckGetBackRespon(_Il.EntityID, _Il.RunCode, _Il.CompanyID, _Il.UserID, out nodeID, out flowState, out infoState))//检查当前流程是否可以回退
                 {
-                        // GetResult is still "true" when this take-back returns false; the run
+                        // GetResult is "false" when this take-back returns false; the run
                         // state is then not updated.
                         if (wflow.GetBackWorkFlow(_Il.EntityID, _Il.RunCode, _Il.CompanyID, _Il.UserID, flowState, nodeID))
                         {
@@ -204,8 +204,12 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HH.AppService
                                 FlowRunBll bll = new FlowRunBll();
                                 bll.UpdateFlowRunState(_Il.RunCode, int.Parse(flowState), 1);
                             }
+                            _IGetFLOW_RUN_DATADto.GetResult = "true";
                         }
-                    _IGetFLOW_RUN_DATADto.GetResult = "true";
+                        else
+                        {
+                            _IGetFLOW_RUN_DATADto.GetResult = "false";
+                        }
                 }
                 else
                 {
