@@ -413,7 +413,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HH.AppService
                         #region 加载项目内容
                         foreach (OA_ADDWORKFLOWLOG log in spLogList)
                         {
-                            itemdata += "&nbsp;" + log.REALNAME + ":&nbsp;" + log.SP_REMARK + "" + "<br>&nbsp;" + log.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "" + "<br>";
+                            itemdata += "&nbsp;" + log.REALNAME + ":&nbsp;" + HttpUtility.HtmlEncode(log.SP_REMARK) + "" + "<br>&nbsp;" + log.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "" + "<br>";
                         }
                         #endregion
                         #region 保存数据到表单表
@@ -532,8 +532,12 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HH.AppService
                         {
                             new FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(ApproveType), 1);
                         }
+                        dto.GetResult = "true";
                     }
-                    dto.GetResult = "true";
+                    else
+                    {
+                        dto.GetResult = "false";
+                    }
                 }
                 else
                 {
