@@ -200,8 +200,12 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HH_CW.AppService
                         {
                             new FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(FlowType), 1);//说明退回到中间节点
                         }
+                        _OGetFLOW_RUN_DATADto.GetResult = "true";
                     }
-                    _OGetFLOW_RUN_DATADto.GetResult = "true";
+                    else
+                    {
+                        _OGetFLOW_RUN_DATADto.GetResult = "false";
+                    }
                 }
                 else
                 {
