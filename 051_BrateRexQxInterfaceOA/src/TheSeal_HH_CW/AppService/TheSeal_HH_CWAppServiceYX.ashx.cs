@@ -509,8 +509,12 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HH_CW.AppService
                             BrateRex.Qx.OA.BLL.FlowRunBll _FlowRunBll = new BrateRex.Qx.OA.BLL.FlowRunBll();
                             _FlowRunBll.UpdateFlowRunState(_Il.RunCode, Int32.Parse(key), 1);
                         }
+                        _OGetFLOW_RUN_DATADto.GetResult = "true";
                     }
-                    _OGetFLOW_RUN_DATADto.GetResult = "true";
+                    else
+                    {
+                        _OGetFLOW_RUN_DATADto.GetResult = "false";
+                    }
                 }
                 else
                 {
