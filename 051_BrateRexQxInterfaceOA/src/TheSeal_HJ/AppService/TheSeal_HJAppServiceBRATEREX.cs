@@ -217,9 +217,9 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HJ.AppService
                             new FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(flowState), 1);
                         }
                     }
-                    // Set to "true" even when GetBackWorkFlow returns false and the run state is
-                    // left unchanged, so it reflects only the check.
-                    _IL.GetResult = "true";
+                    // Set to "true" only when GetBackWorkFlow succeeds; otherwise "false" as when
+                    // the check fails.
+                    _IL.GetResult = IsBackApproveSuccess ? "true" : "false";
                 }
                 else
                 {
