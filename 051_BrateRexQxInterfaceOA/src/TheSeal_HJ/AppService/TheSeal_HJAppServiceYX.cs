@@ -8,6 +8,7 @@ using System.Linq;
 using System.Configuration;
 using System.Runtime.Serialization.Json;
 using System.Web.Script.Serialization;
+using System.Web;
 using BrateRex.Qx.OA.BLL;
 using BrateRex.Qx.OA.DAL;
 using BrateRex.Qx.Sys;
@@ -359,8 +360,9 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HJ.AppService
         public int GetNodeStatus(string RunCode, string NodeID)
         {
             GRPDBHelper.setDBHelper("connectionStringOA_YX", 1);
-            string _Out = GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" +
-                EscapeSql(RunCode) + "'and gn_st_st_p='" + EscapeSql(NodeID) + "'").Tables[0].Rows[0]["gn_st_ns"] + "" ?? "";
+            DataTable _Dt = GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" +
+                EscapeSql(RunCode) + "'and gn_st_st_p='" + EscapeSql(NodeID) + "'").Tables[0];
+            string _Out = _Dt.Rows.Count > 0 ? _Dt.Rows[0]["gn_st_ns"] + "" : "";
             if (_Out == "结束")
             {
                 return (int)RunCodeStatus.结束状态;
@@ -399,7 +401,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HJ.AppService
                     {
                         foreach (OA_ADDWORKFLOWLOG x in (from s in SpLogList where s.GN_FR_ST == RemarkItem.NODEID.ToString() && s.APPROVETYPE == 1 orderby s.SETTIME select s).ToList<OA_ADDWORKFLOWLOG>())
                         {
-                            FormData += "&nbsp;" + x.REALNAME + ":&nbsp;" + x.SP_REMARK + "<br>&nbsp;" + x.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            FormData += "&nbsp;" + x.REALNAME + ":&nbsp;" + HttpUtility.HtmlEncode(x.SP_REMARK) + "<br>&nbsp;" + x.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
 
@@ -490,8 +492,12 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HJ.AppService
                         {
                             new FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(toNodeID), 1);
                         }
+                        _OGetFLOW_RUN_DATADto.GetResult = "true";
                     }
-                    _OGetFLOW_RUN_DATADto.GetResult = "true";
+                    else
+                    {
+                        _OGetFLOW_RUN_DATADto.GetResult = "false";
+                    }
                 }
                 else
                 {
