@@ -201,8 +201,12 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HT.AppService
                         {
                             new FlowRunBll().UpdateFlowRunState(_IGetFLOW_RUN_DATADto.RunCode, int.Parse(LastNodeId), 1);
                         }
+                        _OGetFLOW_RUN_DATADto.GetResult = "true";
                     }
-                    _OGetFLOW_RUN_DATADto.GetResult = "true";
+                    else
+                    {
+                        _OGetFLOW_RUN_DATADto.GetResult = "false";
+                    }
                 }
                 else
                 {
