@@ -238,11 +238,12 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_Other.AppService
                         {
                             new FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(prc), 1);
                         }
+                        _OGetFLOW_RUN_DATADto.GetResult = "true";
                     }
-
-                    // Set to "true" once the permission check passes, even if GetBackWorkFlow
-                    // returned false and no state was updated.
-                    _OGetFLOW_RUN_DATADto.GetResult = "true";
+                    else
+                    {
+                        _OGetFLOW_RUN_DATADto.GetResult = "false";
+                    }
                 }
 
                 else
