@@ -254,7 +254,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_Other.AppService
             }
             catch (Exception ex)
             {
-                oModel.State = MsgState.Success;
+                oModel.State = MsgState.Error;
                 oModel.Content = ex.Message;
             }
             return oModel;
@@ -301,7 +301,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_Other.AppService
             }
             catch (Exception ex)
             {
-                oModel.State = MsgState.Success;
+                oModel.State = MsgState.Error;
                 oModel.Content = ex.Message;
             }
             return oModel;
@@ -398,7 +398,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_Other.AppService
                     {
                         foreach (BrateRex.Qx.Workflow.Domain.OA_ADDWORKFLOWLOG dr in row1.Where(s => s.GN_FR_ST == item.NODEID.ToString() && s.APPROVETYPE == 1).ToList().OrderBy(f => f.SETTIME))//循环遍历列表list
                         {
-                            remarkContent += "&nbsp;" + dr.REALNAME + ":&nbsp;" + dr.SP_REMARK + "<br>&nbsp;" + dr.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            remarkContent += "&nbsp;" + dr.REALNAME + ":&nbsp;" + System.Web.HttpUtility.HtmlEncode(dr.SP_REMARK) + "<br>&nbsp;" + dr.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
 
@@ -516,8 +516,12 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_Other.AppService
                         {
                             new FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(runInitNodeID), 1);
                         }
+                        dtoGetFLOW_RUN_DATADto.GetResult = "true";
                     }
-                    dtoGetFLOW_RUN_DATADto.GetResult = "true";
+                    else
+                    {
+                        dtoGetFLOW_RUN_DATADto.GetResult = "false";
+                    }
                 }
                 else
                 {
