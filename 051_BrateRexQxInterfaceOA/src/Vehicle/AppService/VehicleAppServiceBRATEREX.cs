@@ -229,10 +229,13 @@ namespace BrateRex.Qx.Interface.OA.Vehicle.AppService
                         {
                             _FlowRunBll.UpdateFlowRunState(_IGetFLOW_RUN_DATADto.RunCode, int.Parse(runType), 1);
                         }
+                        // GetResult is "true" only when the take-back itself reports success.
+                        _OGetFLOW_RUN_DATADto.GetResult = "true";
                     }
-                    // GetResult reports only that the take-back was allowed. It is still "true"
-                    // when GetBackWorkFlow returns false and nothing is updated.
-                    _OGetFLOW_RUN_DATADto.GetResult = "true";
+                    else
+                    {
+                        _OGetFLOW_RUN_DATADto.GetResult = "false";
+                    }
                 }
                 else
                 {
