@@ -299,7 +299,7 @@ namespace BrateRex.Qx.Interface.OA.Vehicle.AppService
                     {
                         foreach (OA_ADDWORKFLOWLOG log in (from s in new OA_ADDWORKFLOWLOGBLL().GetNewSpLogList(set.Tables[0].Rows[0]["ENTITYID"].ToString() ?? "", set.Tables[0].Rows[0]["RUNCODE"].ToString() ?? "", set.Tables[0].Rows[0]["NODEID"].ToString() ?? "") where (s.GN_FR_ST == RemarkItem.NODEID.ToString()) && (s.APPROVETYPE == 1) select s).OrderBy<OA_ADDWORKFLOWLOG, DateTime>(s => s.SETTIME).ToList<OA_ADDWORKFLOWLOG>())
                         {
-                            remarkText = remarkText + "&nbsp;" + log.REALNAME + ":&nbsp;" + log.SP_REMARK + "<br>&nbsp;" + log.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            remarkText = remarkText + "&nbsp;" + log.REALNAME + ":&nbsp;" + System.Net.WebUtility.HtmlEncode(log.SP_REMARK) + "<br>&nbsp;" + log.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
                     if (remarkText != "")
