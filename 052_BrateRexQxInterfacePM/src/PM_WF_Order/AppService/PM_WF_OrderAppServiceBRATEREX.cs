@@ -180,7 +180,7 @@ namespace BrateRex.Qx.Interface.PM.PM_WF_Order.AppService
             }
             catch (Exception ex)
             {
-                oGetWFListDto.State = MsgState.OK;
+                oGetWFListDto.State = MsgState.ServerError;
                 oGetWFListDto.Content = ex.Message;
             }
 
@@ -208,7 +208,7 @@ namespace BrateRex.Qx.Interface.PM.PM_WF_Order.AppService
             }
             catch (Exception ex)
             {
-                oGetWFLogDto.State = MsgState.OK;
+                oGetWFLogDto.State = MsgState.ServerError;
                 oGetWFLogDto.Content = ex.Message;
             }
 
