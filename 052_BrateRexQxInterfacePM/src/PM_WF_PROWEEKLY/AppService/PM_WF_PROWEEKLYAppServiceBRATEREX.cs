@@ -37,7 +37,7 @@ namespace BrateRex.Qx.Interface.PM.PM_WF_PROWEEKLY.AppService
             }
             catch (Exception ex)
             {
-                _OGetWorkFlowLogDto.State = MsgState.Success;
+                _OGetWorkFlowLogDto.State = MsgState.ProcessError;
                 _OGetWorkFlowLogDto.Content = ex.Message;
             }
             return _OGetWorkFlowLogDto;
