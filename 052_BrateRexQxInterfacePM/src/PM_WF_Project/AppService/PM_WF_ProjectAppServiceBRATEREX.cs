@@ -163,7 +163,7 @@ namespace BrateRex.Qx.Interface.PM.PM_WF_Project.AppService
             }
             catch (Exception ex)
             {
-                output.State = MsgState.SUCCESSED;
+                output.State = MsgState.FAILED;
                 output.Content = ex.Message;
             }
             return output;
@@ -184,7 +184,7 @@ namespace BrateRex.Qx.Interface.PM.PM_WF_Project.AppService
             }
             catch (Exception ex)
             {
-                output.State = MsgState.SUCCESSED;
+                output.State = MsgState.FAILED;
                 output.Content = ex.Message;
             }
             return output;
