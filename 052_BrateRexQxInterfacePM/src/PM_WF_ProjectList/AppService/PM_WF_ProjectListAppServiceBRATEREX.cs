@@ -222,9 +222,9 @@ namespace BrateRex.Qx.Interface.PM.PM_WF_ProjectList.AppService
            catch (Exception ex)
            {
 
-               // The caller sees Successful even when an exception occurs; the error text is only
+               // The caller sees Error when an exception occurs; the error text is only
                // in Content and Result stays unset.
-               _OGetWFListDto.State = MsgState.Successful;
+               _OGetWFListDto.State = MsgState.Error;
                _OGetWFListDto.Content = ex.Message;
            }
            return _OGetWFListDto;
@@ -248,9 +248,9 @@ namespace BrateRex.Qx.Interface.PM.PM_WF_ProjectList.AppService
            catch (Exception ex)
            {
 
-               // As in GetWFList, a failure is reported as Successful, with the message in Content
+               // As in GetWFList, a failure is reported as Error, with the message in Content
                // and no GetResult.
-               _OGetWorkFlowLogDto.State = MsgState.Successful;
+               _OGetWorkFlowLogDto.State = MsgState.Error;
                _OGetWorkFlowLogDto.Content = ex.Message;
            }
            return _OGetWorkFlowLogDto;
