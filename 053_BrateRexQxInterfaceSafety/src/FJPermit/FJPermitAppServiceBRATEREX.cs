@@ -722,12 +722,15 @@ namespace BrateRex.Qx.Interface.Safety.FJPermit
                                             {
                                                 _isLock = false;
                                                 _Phone_LK_IC_IS.IS_Enable_CNM += "该隔离点已执行无需再次上锁";
-                                                _LK_IC_IS_Domain.IS_PHONE = list[0].IS_PHONE;//电话号码20190409
-                                                _LK_IC_IS_Domain.IC_IS_LK = -1;//执行标记
-                                                _LK_IC_IS_Domain.IC_IS_KY_NO = list[0].IC_IS_KY_NO;//钥匙编号
-                                                _LK_IC_IS_Domain.LK_GL_US = list[0].LK_GL_US;//上锁用户号
-                                                _LK_IC_IS_Domain.LK_GL_US_NAME = list[0].LK_GL_US_NAME;//上锁用户名
-                                                _LK_IC_IS_Domain.LK_GL_DT = list[0].LK_GL_DT;//上锁时间
+                                                if (list.Count > 0)
+                                                {
+                                                    _LK_IC_IS_Domain.IS_PHONE = list[0].IS_PHONE;//电话号码20190409
+                                                    _LK_IC_IS_Domain.IC_IS_LK = -1;//执行标记
+                                                    _LK_IC_IS_Domain.IC_IS_KY_NO = list[0].IC_IS_KY_NO;//钥匙编号
+                                                    _LK_IC_IS_Domain.LK_GL_US = list[0].LK_GL_US;//上锁用户号
+                                                    _LK_IC_IS_Domain.LK_GL_US_NAME = list[0].LK_GL_US_NAME;//上锁用户名
+                                                    _LK_IC_IS_Domain.LK_GL_DT = list[0].LK_GL_DT;//上锁时间
+                                                }
                                             }
                                             #endregion
                                         }
