@@ -689,12 +689,15 @@ namespace BrateRex.Qx.Interface.Safety.FJPermit
                                         {
                                             flag = false;
                                             _Phone_LK_IC_IS.IS_Enable_CNM += "该隔离点已执行无需再次上锁";
-                                            item.IS_PHONE = _LK_IC_IS_GL_List[0].IS_PHONE;
-                                            item.IC_IS_LK = -1;
-                                            item.IC_IS_KY_NO = _LK_IC_IS_GL_List[0].IC_IS_KY_NO;
-                                            item.LK_GL_US = _LK_IC_IS_GL_List[0].LK_GL_US;
-                                            item.LK_GL_US_NAME = _LK_IC_IS_GL_List[0].LK_GL_US_NAME;
-                                            item.LK_GL_DT = _LK_IC_IS_GL_List[0].LK_GL_DT;
+                                            if (_LK_IC_IS_GL_List.Count > 0)
+                                            {
+                                                item.IS_PHONE = _LK_IC_IS_GL_List[0].IS_PHONE;
+                                                item.IC_IS_LK = -1;
+                                                item.IC_IS_KY_NO = _LK_IC_IS_GL_List[0].IC_IS_KY_NO;
+                                                item.LK_GL_US = _LK_IC_IS_GL_List[0].LK_GL_US;
+                                                item.LK_GL_US_NAME = _LK_IC_IS_GL_List[0].LK_GL_US_NAME;
+                                                item.LK_GL_DT = _LK_IC_IS_GL_List[0].LK_GL_DT;
+                                            }
                                         }
                                     }
                                     if (flag)
