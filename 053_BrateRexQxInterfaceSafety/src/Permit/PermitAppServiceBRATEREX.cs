@@ -964,12 +964,15 @@ namespace BrateRex.Qx.Interface.Safety.Permit
                                             FlagTrue = false;
                                             ObjDate.IS_Enable_CNM += "该隔离点已执行无需再次上锁";
 
-                                            item.IS_PHONE = ListGroup[0].IS_PHONE;
-                                            item.IC_IS_LK = -1;
-                                            item.IC_IS_KY_NO = ListGroup[0].IC_IS_KY_NO;
-                                            item.LK_GL_US = ListGroup[0].LK_GL_US;
-                                            item.LK_GL_US_NAME = ListGroup[0].LK_GL_US_NAME;
-                                            item.LK_GL_DT = ListGroup[0].LK_GL_DT;
+                                            if (ListGroup.Count > 0)
+                                            {
+                                                item.IS_PHONE = ListGroup[0].IS_PHONE;
+                                                item.IC_IS_LK = -1;
+                                                item.IC_IS_KY_NO = ListGroup[0].IC_IS_KY_NO;
+                                                item.LK_GL_US = ListGroup[0].LK_GL_US;
+                                                item.LK_GL_US_NAME = ListGroup[0].LK_GL_US_NAME;
+                                                item.LK_GL_DT = ListGroup[0].LK_GL_DT;
+                                            }
                                         }
                                         #endregion
                                     }
