@@ -241,12 +241,12 @@ namespace BrateRex.Qx.Interface.Safety.Permit
                     _OApproveDto.Content = strChange;
                 }
                 string RtnStr = Method(_IApproveDto.EntityID, _IApproveDto.BusinessID, _IApproveDto.NextNodeID, _IApproveDto.CompanyID, true);
-                if (RtnStr.IsNullOrEmpty())
+                if (RtnStr.IsNullOrEmpty() && strChange.IsNullOrEmpty())
                 {
                     _OApproveDto.State = BrateRex.Qx.GalsaVel.Application.Dto.MsgState.Success;
                     _OApproveDto.ApproveResult = "true";
                 }
-                else
+                else if (!RtnStr.IsNullOrEmpty())
                 {
                     _OApproveDto.Content = RtnStr;
                 }
@@ -940,12 +940,15 @@ namespace BrateRex.Qx.Interface.Safety.Permit
                                             outputTemp.IS_Enable_CNM += "该隔离点已执行无需再次上锁";
 
 
-                                            item.IS_PHONE = _IS_IC_T[0].IS_PHONE;
-                                            item.IC_IS_LK = -1;
-                                            item.IC_IS_KY_NO = _IS_IC_T[0].IC_IS_KY_NO;
-                                            item.LK_GL_US = _IS_IC_T[0].LK_GL_US;
-                                            item.LK_GL_US_NAME = _IS_IC_T[0].LK_GL_US_NAME;  
-                                            item.LK_GL_DT = _IS_IC_T[0].LK_GL_DT;
+                                            if (_IS_IC_T.Count > 0)
+                                            {
+                                                item.IS_PHONE = _IS_IC_T[0].IS_PHONE;
+                                                item.IC_IS_LK = -1;
+                                                item.IC_IS_KY_NO = _IS_IC_T[0].IC_IS_KY_NO;
+                                                item.LK_GL_US = _IS_IC_T[0].LK_GL_US;
+                                                item.LK_GL_US_NAME = _IS_IC_T[0].LK_GL_US_NAME;  
+                                                item.LK_GL_DT = _IS_IC_T[0].LK_GL_DT;
+                                            }
 
                                             
                                         }
