@@ -214,11 +214,10 @@ namespace BrateRex.Qx.Interface.Safety.SELLENORPhonegapDBHelper
                                     if (_CM != null)
                                     {
                                         var Count1 = new BrateRex.Qx.IsoCert.Service.LU_SD_IT_Service().GetCount(o => o.LU_CODE == _CM.EQ_MA_TY && o.SD_IT_TY == 0 && o.COMPANYID == _CM.COMPANY_ID);
-                                        if (Count1 == 0)
+                                        if (Count1 == 0 && !string.IsNullOrEmpty(_LK_SN_IS_ONE.IC_FR_ST))
                                         {
-                                            // Here IC_FR_ST is converted without an emptiness
-                                            // check. A blank value makes Convert.ToInt32 throw and
-                                            // aborts the batch.
+                                            // Here IC_FR_ST is converted only when it is set,
+                                            // as on the new path.
                                             _CM.EQ_MA_EL_ST = Convert.ToInt32(_LK_SN_IS_ONE.IC_FR_ST);
                                             SC<BrateRex.Qx.Module.Common.Service.CM_EQ_MA_Service>.I.Update(_CM);
                                         }
