@@ -137,8 +137,11 @@ namespace BrateRex.Qx.Interface.Safety.SELLENORPhonegapDBHelper
                                     DX_USE_LOG.SN_NO = autoCode.GetRecNewID("Q_Root_DX_USE_LOG", strCompanyID);
                                     new DX_USE_LOG_Service().Add(DX_USE_LOG, true);
                                 }
-                                _CM_EQ_MA.EQ_MA_EL_ST = Convert.ToInt32(st);
-                                SC<CM_EQ_MA_Service>.I.Update(_CM_EQ_MA, true);
+                                if (!string.IsNullOrEmpty(st))
+                                {
+                                    _CM_EQ_MA.EQ_MA_EL_ST = Convert.ToInt32(st);
+                                    SC<CM_EQ_MA_Service>.I.Update(_CM_EQ_MA, true);
+                                }
                             }
                         }
                     }
@@ -306,7 +309,7 @@ namespace BrateRex.Qx.Interface.Safety.SELLENORPhonegapDBHelper
             var DB = System.Configuration.ConfigurationManager.AppSettings["DAL"] ?? "";
             if (DB.ToLower() == "MySqlDAL".ToLower())
             {
-                sql = sql.Replace("and rownum = 1", "limit 0");
+                sql = sql.Replace("and rownum = 1", "limit 1");
                 var order = "";
                 var column = "";
                 var pagefilter = "";
