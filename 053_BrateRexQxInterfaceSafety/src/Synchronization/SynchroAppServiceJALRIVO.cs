@@ -222,7 +222,7 @@ namespace BrateRex.Qx.Interface.Safety.Synchronization
                                 _wp_User.US_DE_NM = maximoUser.US_DE_NM;
                                 _wp_User.US_TEL = maximoUser.US_TEL;
                                 _wp_User.US_EMAIL = maximoUser.US_EMAIL;
-                                if (maximoUser.CHANGEDATE != null)
+                                if (!string.IsNullOrEmpty(maximoUser.CHANGEDATE))
                                     _wp_User.US_RAISEDATE = Convert.ToDateTime(maximoUser.CHANGEDATE.ToString());
                                 else
                                     _wp_User.US_RAISEDATE = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss"));
@@ -366,7 +366,7 @@ namespace BrateRex.Qx.Interface.Safety.Synchronization
                                     _wp_User.US_TM_NM = maximoUser.US_TM_NM;
                                     _wp_User.US_DEPARTID = maximoUser.US_DE_NM;
                                     _wp_User.US_DE_NM = maximoUser.US_DE_NM;
-                                    if (maximoUser.CHANGEDATE != null)
+                                    if (!string.IsNullOrEmpty(maximoUser.CHANGEDATE))
                                         _wp_User.US_RAISEDATE = Convert.ToDateTime(maximoUser.CHANGEDATE.ToString());
                                     else
                                         _wp_User.US_RAISEDATE = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss"));
