@@ -90,12 +90,23 @@ namespace BrateRex.Qx.Interface.Safety.Synchronization
                     string start = Convert.ToDateTime(dtDate).ToString("yyyy-MM-dd 00:00:00");
                     string enddate = Convert.ToDateTime(dtDate).AddDays(1).ToString("yyyy-MM-dd 00:00:00");
                     string MaximoAPI = ConfigurationManager.AppSettings["MaximoUrl"] == null ? "http://10.56.19.39:9002" : ConfigurationManager.AppSettings["MaximoUrl"];
-                    var client = new RestClient(MaximoAPI + "/api/apidesign/ds/apidesign/quavizaPartyUserQuery/getUser/v1?field=account&table=ibpsPartyUser&order=asc&pageNum=1&pageSize=1000");
-                    client.Timeout = -1;
-                    var request = new RestRequest(Method.POST);
-                    IRestResponse response = client.Execute(request);
-                    data = response.Content;
-                    SynchroUser(data, strCompanyID);
+                    int pageNum = 1;
+                    int totalPage = 1;
+                    do
+                    {
+                        var client = new RestClient(MaximoAPI + "/api/apidesign/ds/apidesign/quavizaPartyUserQuery/getUser/v1?field=account&table=ibpsPartyUser&order=asc&pageNum=" + pageNum.ToString() + "&pageSize=1000");
+                        client.Timeout = -1;
+                        var request = new RestRequest(Method.POST);
+                        IRestResponse response = client.Execute(request);
+                        data = response.Content;
+                        SynchroUser(data, strCompanyID);
+                        User_Data pageData = string.IsNullOrEmpty(data) ? null : JsonConvert.DeserializeObject<User_Data>(data);
+                        if (pageData == null || pageData.status != "200" || pageData.data == null || !int.TryParse(pageData.data.totalPage, out totalPage))
+                        {
+                            break;
+                        }
+                        pageNum++;
+                    } while (pageNum <= totalPage);
                     #endregion
                 }
                 catch (Exception ex)
