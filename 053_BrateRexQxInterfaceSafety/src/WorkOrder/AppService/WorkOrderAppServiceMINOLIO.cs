@@ -449,10 +449,8 @@ namespace BrateRex.Qx.Interface.Safety.WorkOrder.AppService
                 }
                 #endregion
                 jsondata = JsonConvert.SerializeObject(_WO_SD);
-                // _WO_SD is assigned a new instance and never set to null, so this branch always
-                // runs, even when no permit matched the ticket number; in that case every property
-                // is null and the JSON still gets posted.
-                if (_WO_SD != null)
+                // The payload is posted only when a permit matched the ticket number.
+                if (_SA_WO_SD != null)
                 {
                     // The configured MaximoUrl is used when present; it must not end with a slash
                     // because the path is appended directly.
@@ -466,10 +464,8 @@ namespace BrateRex.Qx.Interface.Safety.WorkOrder.AppService
                     request.AddHeader("Content-Type", "application/json");
                     request.AddParameter("application/json", jsondata, ParameterType.RequestBody);
                     IRestResponse response = client.Execute(request);
-                    // Success is judged only by a non-empty response body, not by the HTTP status
-                    // code, so an error page or error JSON returned by the platform still sets
-                    // Result to "true".
-                    if (!string.IsNullOrEmpty(response.Content))
+                    // Success requires a successful HTTP status and a non-empty response body.
+                    if (response.IsSuccessful && !string.IsNullOrEmpty(response.Content))
                     {
                         msg += "平台请求成功，返回结果：" + response.Content + "\r\n";
                         outDto.Result = "true";
@@ -575,10 +571,8 @@ namespace BrateRex.Qx.Interface.Safety.WorkOrder.AppService
                 #endregion
 
                 string jsondata = JsonConvert.SerializeObject(ochem);
-                // ochem is created before the try and never set to null, so an empty
-                // operation-ticket model with all fields null is posted when no ticket matches the
-                // number.
-                if (ochem != null)
+                // The operation-ticket model is posted only when a ticket matches the number.
+                if (_OP_OP_TK != null)
                 {
                     string baseUrl = ConfigurationManager.AppSettings["MaximoUrl"] == null ? "http://maximo-gateway.example:9700" : ConfigurationManager.AppSettings["MaximoUrl"];
 
@@ -589,9 +583,9 @@ namespace BrateRex.Qx.Interface.Safety.WorkOrder.AppService
                     request.AddHeader("Content-Type", "application/json");
                     request.AddParameter("application/json", jsondata, ParameterType.RequestBody);
                     IRestResponse response = client.Execute(request);
-                    // As in ReturnPermit, any non-empty body counts as success regardless of
-                    // status code.
-                    if (!string.IsNullOrEmpty(response.Content))
+                    // As in ReturnPermit, success requires a successful status code and a
+                    // non-empty body.
+                    if (response.IsSuccessful && !string.IsNullOrEmpty(response.Content))
                     {
                         msg += "请求成功，返回结果：" + response.Content + "\r\n"+ jsondata;
                         outDto.Result = "true";
