@@ -82,12 +82,12 @@ namespace BrateRex.Qx.Interface.Safety.WorkOrder.AppService
                                 PL_WK_WN = item.wolevel,
                             };
 
-                            if (!string.IsNullOrEmpty(item.schedstart))
+                            if (!string.IsNullOrEmpty(item.schedstart) && item.schedstart != "null")
                             {
                                 _CM_PL_WK.PL_WK_ST_SCS_DA = Convert.ToDateTime(item.schedstart);
                             }
 
-                            if (!string.IsNullOrEmpty(item.schedfinish))
+                            if (!string.IsNullOrEmpty(item.schedfinish) && item.schedfinish != "null")
                             {
                                 _CM_PL_WK.PL_WK_ST_SCF_DA = Convert.ToDateTime(item.schedfinish);
                             }
@@ -372,36 +372,40 @@ namespace BrateRex.Qx.Interface.Safety.WorkOrder.AppService
 
 
                 strData = "{\"DATA\":" +
-                    "{\"WO_SD_NO_P\":\"" + _IReturnPermitQUAVIZADto.WO_SD_NO_P + "\"," +
-                    "\"WO_SD_YX_NO_P\":\"" + _IReturnPermitQUAVIZADto.WO_SD_YX_NO_P + "\"," +
-                    "\"WO_SD_WO_NO\":\"" + _IReturnPermitQUAVIZADto.WO_SD_WO_NO + "\"," +
-                    "\"WO_SD_EQ_NO\":\"" + _IReturnPermitQUAVIZADto.WO_SD_EQ_NO + "\"," +
-                    "\"SA_EQ_DE\":\"" + _IReturnPermitQUAVIZADto.SA_EQ_DE + "\"," +
-                    "\"WO_SD_TY\":\"" + _IReturnPermitQUAVIZADto.WO_SD_TY + "\"," +
-                    "\"WO_SD_TY_DESC\":\"" + _IReturnPermitQUAVIZADto.WO_SD_TY_DESC + "\"," +
-                    "\"WO_SD_ST_NO\":\"" + _IReturnPermitQUAVIZADto.WO_SD_ST_NO + "\"," +
-                    "\"WO_SD_ST_DESC\":\"" + _IReturnPermitQUAVIZADto.WO_SD_ST_DESC + "\"," +
-                    "\"WO_SD_IS_ID\":\"" + _IReturnPermitQUAVIZADto.WO_SD_IS_ID + "\"," +
-                    "\"WO_SD_IS_NAME\":\"" + _IReturnPermitQUAVIZADto.WO_SD_IS_NAME + "\"," +
-                    "\"WO_SD_AJ_ID\":\"" + _IReturnPermitQUAVIZADto.WO_SD_AJ_ID + "\"," +
-                    "\"WO_SD_AJ_NAME\":\"" + _IReturnPermitQUAVIZADto.WO_SD_AJ_NAME + "\"," +
-                    "\"WO_SD_DE\":\"" + _IReturnPermitQUAVIZADto.WO_SD_DE + "\"," +
-                    "\"WO_SD_LO_DESC\":\"" + _IReturnPermitQUAVIZADto.WO_SD_LO_DESC + "\"," +
-                    "\"COMPANY_ID\":\"" + _IReturnPermitQUAVIZADto.COMPANY_ID + "\"," +
-                    "\"WO_SD_VF_TI\":\"" + _IReturnPermitQUAVIZADto.WO_SD_VF_TI + "\"," +
-                    "\"WO_SD_VT_TI\":\"" + _IReturnPermitQUAVIZADto.WO_SD_VT_TI + "\"," +
-                    "\"WO_SD_VF_DT\":\"" + _IReturnPermitQUAVIZADto.WO_SD_VF_DT + "\"," +
-                    "\"WO_SD_VT_DT\":\"" + _IReturnPermitQUAVIZADto.WO_SD_VT_DT + "\"," +
-                    "\"WO_SD_YQT_DT\":\"" + _IReturnPermitQUAVIZADto.WO_SD_YQT_DT + "\"," +
-                    "\"WO_SD_CR_DT\":\"" + _IReturnPermitQUAVIZADto.WO_SD_CR_DT + "\"," +
-                    "\"WO_SD_CA_DT\":\"" + _IReturnPermitQUAVIZADto.WO_SD_CA_DT + "\"," +
-                    "\"WO_SD_AR\":\"" + _IReturnPermitQUAVIZADto.WO_SD_AR + "\"," +
-                    "\"JOBMEMBER\":\"" + _IReturnPermitQUAVIZADto.JOBMEMBER + "\"," +
+                    "{\"WO_SD_NO_P\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_NO_P) + "\"," +
+                    "\"WO_SD_YX_NO_P\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_YX_NO_P) + "\"," +
+                    "\"WO_SD_WO_NO\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_WO_NO) + "\"," +
+                    "\"WO_SD_EQ_NO\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_EQ_NO) + "\"," +
+                    "\"SA_EQ_DE\":\"" + JsonText(_IReturnPermitQUAVIZADto.SA_EQ_DE) + "\"," +
+                    "\"WO_SD_TY\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_TY) + "\"," +
+                    "\"WO_SD_TY_DESC\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_TY_DESC) + "\"," +
+                    "\"WO_SD_ST_NO\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_ST_NO) + "\"," +
+                    "\"WO_SD_ST_DESC\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_ST_DESC) + "\"," +
+                    "\"WO_SD_IS_ID\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_IS_ID) + "\"," +
+                    "\"WO_SD_IS_NAME\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_IS_NAME) + "\"," +
+                    "\"WO_SD_AJ_ID\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_AJ_ID) + "\"," +
+                    "\"WO_SD_AJ_NAME\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_AJ_NAME) + "\"," +
+                    "\"WO_SD_DE\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_DE) + "\"," +
+                    "\"WO_SD_LO_DESC\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_LO_DESC) + "\"," +
+                    "\"COMPANY_ID\":\"" + JsonText(_IReturnPermitQUAVIZADto.COMPANY_ID) + "\"," +
+                    "\"WO_SD_VF_TI\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_VF_TI) + "\"," +
+                    "\"WO_SD_VT_TI\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_VT_TI) + "\"," +
+                    "\"WO_SD_VF_DT\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_VF_DT) + "\"," +
+                    "\"WO_SD_VT_DT\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_VT_DT) + "\"," +
+                    "\"WO_SD_YQT_DT\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_YQT_DT) + "\"," +
+                    "\"WO_SD_CR_DT\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_CR_DT) + "\"," +
+                    "\"WO_SD_CA_DT\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_CA_DT) + "\"," +
+                    "\"WO_SD_AR\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_AR) + "\"," +
+                    "\"JOBMEMBER\":\"" + JsonText(_IReturnPermitQUAVIZADto.JOBMEMBER) + "\"," +
                      "\"TEAMMEMBERS\":[" + STRUSERS + "]" +
                     "}}";
 
                 requests.AddParameter("application/json", strData, ParameterType.RequestBody);
                 IRestResponse responses = client.Execute(requests);
+                if (responses.ResponseStatus != ResponseStatus.Completed || (int)responses.StatusCode < 200 || (int)responses.StatusCode >= 300)
+                {
+                    throw new Exception(responses.ErrorMessage ?? ((int)responses.StatusCode).ToString());
+                }
 
                 strCommandText = strCommandText + "请求成功，" + responses.Content + "\r\n" + strData;
                 strContent = responses.Content;
@@ -462,11 +466,11 @@ namespace BrateRex.Qx.Interface.Safety.WorkOrder.AppService
                 }
 
 
-                string strWO_SD_VF_DT = _IReturnPermitQUAVIZADto.WO_SD_VF_DT == "" ? "" : _IReturnPermitQUAVIZADto.WO_SD_VF_DT.Replace("/", "-");
-                string strWO_SD_VT_DT = _IReturnPermitQUAVIZADto.WO_SD_VT_DT == "" ? "" : _IReturnPermitQUAVIZADto.WO_SD_VT_DT.Replace("/", "-");
-                string strWO_SD_YQT_DT = _IReturnPermitQUAVIZADto.WO_SD_YQT_DT == "" ? "" : _IReturnPermitQUAVIZADto.WO_SD_YQT_DT.Replace("/", "-");
-                string strWO_SD_CR_DT = _IReturnPermitQUAVIZADto.WO_SD_CR_DT == "" ? "" : _IReturnPermitQUAVIZADto.WO_SD_CR_DT.Replace("/", "-");
-                string strWO_SD_CA_DT = _IReturnPermitQUAVIZADto.WO_SD_CA_DT == "" ? "" : _IReturnPermitQUAVIZADto.WO_SD_CA_DT.Replace("/", "-");
+                string strWO_SD_VF_DT = string.IsNullOrEmpty(_IReturnPermitQUAVIZADto.WO_SD_VF_DT) ? "" : _IReturnPermitQUAVIZADto.WO_SD_VF_DT.Replace("/", "-");
+                string strWO_SD_VT_DT = string.IsNullOrEmpty(_IReturnPermitQUAVIZADto.WO_SD_VT_DT) ? "" : _IReturnPermitQUAVIZADto.WO_SD_VT_DT.Replace("/", "-");
+                string strWO_SD_YQT_DT = string.IsNullOrEmpty(_IReturnPermitQUAVIZADto.WO_SD_YQT_DT) ? "" : _IReturnPermitQUAVIZADto.WO_SD_YQT_DT.Replace("/", "-");
+                string strWO_SD_CR_DT = string.IsNullOrEmpty(_IReturnPermitQUAVIZADto.WO_SD_CR_DT) ? "" : _IReturnPermitQUAVIZADto.WO_SD_CR_DT.Replace("/", "-");
+                string strWO_SD_CA_DT = string.IsNullOrEmpty(_IReturnPermitQUAVIZADto.WO_SD_CA_DT) ? "" : _IReturnPermitQUAVIZADto.WO_SD_CA_DT.Replace("/", "-");
 
 
                 int STRSTATUS = 0;
@@ -662,6 +666,12 @@ namespace BrateRex.Qx.Interface.Safety.WorkOrder.AppService
 
             var sr = new StreamReader(stream);
             return sr.ReadToEnd();
+        }
+
+        private static string JsonText(object value)
+        {
+            string s = JsonConvert.ToString(Convert.ToString(value));
+            return s.Substring(1, s.Length - 2);
         }
 
         public static void txtErr(string strContent, string FunctionName)
