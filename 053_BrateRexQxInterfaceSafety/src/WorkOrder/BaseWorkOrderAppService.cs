@@ -38,8 +38,8 @@ namespace BrateRex.Qx.Interface.Safety.WorkOrder
             return _IWrokOrderAppService;
         }
         /// <summary>
-        /// Only BRITELOR gets its own implementation here. Every other CompanyID, including QUAVIZA
-        /// and MINOLIO, gets the BRATEREX one, unlike GetWorkOrderByCompany.
+        /// BRITELOR, QUAVIZA and MINOLIO get their own implementations here. Every other CompanyID
+        /// gets the BRATEREX one, as in GetWorkOrderByCompany.
         /// </summary>
         public override void CreateAppService()
         {
@@ -47,6 +47,12 @@ namespace BrateRex.Qx.Interface.Safety.WorkOrder
             {
                 case "BRITELOR":
                     _IWrokOrderAppService = new AppService.WorkOrderAppServiceBRITELOR();
+                    break;
+                case "QUAVIZA":
+                    _IWrokOrderAppService = new AppService.WorkOrderAppServiceQUAVIZA();
+                    break;
+                case "MINOLIO":
+                    _IWrokOrderAppService = new AppService.WorkOrderAppServiceMINOLIO();
                     break;
                 default:
                     _IWrokOrderAppService = new AppService.WorkOrderAppServiceBRATEREX();
