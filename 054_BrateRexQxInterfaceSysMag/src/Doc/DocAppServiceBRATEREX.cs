@@ -216,6 +216,8 @@ namespace BrateRex.Qx.Interface.SysMag.Doc
                     //新加入Lucence
                     //每个实体 单独建立索引
                     string EntityID = _IUploadFileDto.EntityID;
+                    lock (_LuceneLock)
+                    {
                     LuceneHelper luceneHelper = new LuceneHelper();
                     if (string.IsNullOrEmpty(EntityID))
                     {
@@ -227,6 +229,7 @@ namespace BrateRex.Qx.Interface.SysMag.Doc
                     }
                     
                     luceneHelper.cteateIndex(_strPHY_URL, strID, strNAME);
+                    }
 
                     _SaveFileResult = new SaveFileResult { DOC_ID = strID, DOC_URL = _strDOC_URL, PHY_URL = _strPHY_URL };
                     _OUploadFileDto.State = MsgState.Success;
@@ -466,5 +469,6 @@ namespace BrateRex.Qx.Interface.SysMag.Doc
         OPS_DOC_Service _OPS_DOC_Service = new OPS_DOC_Service();
         C_USER_Service _C_USER_Service = new C_USER_Service();
         V_LK_MAP_VI_Service _V_LK_MAP_VI_Service = new V_LK_MAP_VI_Service();
+        private static readonly object _LuceneLock = new object();
     }
 }
