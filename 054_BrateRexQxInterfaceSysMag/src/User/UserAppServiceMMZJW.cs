@@ -96,7 +96,7 @@ namespace BrateRex.Qx.Interface.SysMag.User
 
                         var wcglinfo = secObjList.FirstOrDefault(o => o.objNmae == "MM_WF_CompletePrj");
                         t = new Phone_SECOBJS();
-                        t.EntityID = "MM_WF_PD";
+                        t.EntityID = "MM_WF_CompletePrj";
                         t.COMPANYID = _C_USER.US_COMPANY;
                         if (wcglinfo != null && (wcglinfo.Administrator || wcglinfo.Insert))
                         {
