@@ -218,7 +218,16 @@ ORDER BY
                 if (_listOA_FORMTYPE != null && _listOA_FORMTYPE.Count > 0)
                 {
                     var listType = _listOA_FORMTYPE.Select(a => a.ENTITY_ID).Distinct().ToList();
-                    string strOATaskSql = string.Format(@"select ft.module_id AS ENTITY_ID ,count(*)||'' ENTITY_COUNT
+                    string str = "count(*)||'' ENTITY_COUNT";
+                    if (ServerModel == "SQLServerDAL")
+                    {
+                        str = "cast(count(*) as varchar(20)) ENTITY_COUNT";
+                    }
+                    else if (ServerModel == "MySqlDAL")
+                    {
+                        str = "CAST(count(*) AS CHAR) ENTITY_COUNT";
+                    }
+                    string strOATaskSql = string.Format(@"select ft.module_id AS ENTITY_ID ," + str + @"
                      from OA_ADDWORKFLOW awf  inner join oa_diyform  dy  
                      on awf.formid=dy.id  inner join oa_formtype ft  on dy.typeid=ft.id   inner join wf_approve  ap  
                      on awf.flowid=ap.flowid and awf.ad_bi_no=ap.ad_bi_no
@@ -227,7 +236,7 @@ ORDER BY
                          and awf.formid=st.gn_st_en and st.gn_st_st_p=ap.NodeID and st.gn_ap_ns=0 
                           where 1=1 
                              and ap.appuserid= '" + SqlText(_IGetTasksCountDto.AccountID) + @"' group by module_id  ", string.Join("','", listType), _IGetTasksCountDto.AccountID);
-                    string strOATaskSql2 = string.Format(@"select ft.ENTITY_ID AS ENTITY_ID ,count(*)||'' ENTITY_COUNT
+                    string strOATaskSql2 = string.Format(@"select ft.ENTITY_ID AS ENTITY_ID ," + str + @"
                      from OA_ADDWORKFLOW awf  inner join oa_diyform  dy  
                      on awf.formid=dy.id  inner join oa_formtype ft  on dy.typeid=ft.id   inner join wf_approve  ap  
                      on awf.flowid=ap.flowid and awf.ad_bi_no=ap.ad_bi_no
@@ -330,7 +339,16 @@ ORDER BY
                 if (_listOA_FORMTYPE != null && _listOA_FORMTYPE.Count > 0)
                 {
                     var listType = _listOA_FORMTYPE.Select(a => a.ENTITY_ID).Distinct().ToList();
-                    string strOATaskSql = string.Format(@"select ft.entity_id AS ENTITY_ID ,count(*)||'' ENTITY_COUNT
+                    string str = "count(*)||'' ENTITY_COUNT";
+                    if (ServerModel == "SQLServerDAL")
+                    {
+                        str = "cast(count(*) as varchar(20)) ENTITY_COUNT";
+                    }
+                    else if (ServerModel == "MySqlDAL")
+                    {
+                        str = "CAST(count(*) AS CHAR) ENTITY_COUNT";
+                    }
+                    string strOATaskSql = string.Format(@"select ft.entity_id AS ENTITY_ID ," + str + @"
                      from OA_ADDWORKFLOW awf  inner join oa_diyform  dy  
                      on awf.formid=dy.id  inner join oa_formtype ft  on dy.typeid=ft.id   inner join wf_approve  ap  
                      on awf.flowid=ap.flowid and awf.ad_bi_no=ap.ad_bi_no
@@ -356,7 +374,7 @@ ORDER BY
 
                 // 获取投票的数据量
 
-                if (string.IsNullOrEmpty(_IGetTasksCountDto.Entity) || _IGetTasksCountDto.Entity.Contains("Vote,"))
+                if ((string.IsNullOrEmpty(_IGetTasksCountDto.Entity) || _IGetTasksCountDto.Entity.Split(',').Contains("Vote")) && _listOA_FORMTYPE.Where(o => o.ENTITY_ID == "Vote").FirstOrDefault() != null)
                 {
                     GRPDBHelper.setDBHelper("connectionStringOA_YX", 1);
                     String FortherSqlTODO1 = string.Format(@"select * from (SELECT  'Vote' as ENTITY_ID, count(*) as ENTITY_COUNT
@@ -412,7 +430,7 @@ ORDER BY
             try
             {
                 var PageSize = !string.IsNullOrEmpty(_IGetAllTaskDto.PageSize.ToString()) ? _IGetAllTaskDto.PageSize * _IGetAllTaskDto.PageIndex: 50;
-                var PageIndex = !string.IsNullOrEmpty(_IGetAllTaskDto.PageSize.ToString()) ? 1 + (_IGetAllTaskDto.PageIndex - 1) * 10 : 1;
+                var PageIndex = !string.IsNullOrEmpty(_IGetAllTaskDto.PageSize.ToString()) ? 1 + (_IGetAllTaskDto.PageIndex - 1) * _IGetAllTaskDto.PageSize : 1;
                 List<_OA_FORMTYPE> _listOA_FORMTYPE = new List<_OA_FORMTYPE>();
                 string strSql = "SELECT MODULE_ID,ENTITY_ID,NAME AS ENTITY_NAME FROM OA_FORMTYPE ";
                 if (Entityids.Length > 0)
@@ -420,7 +438,7 @@ ORDER BY
                     var arr = Entityids.Split(',');
                     strSql = string.Format("{0} WHERE ENTITY_ID IN ('{1}')", strSql, string.Join("','", arr));
                 }
-                else if (_IGetAllTaskDto.EntityID.Length > 0)
+                else if (!string.IsNullOrEmpty(_IGetAllTaskDto.EntityID))
                 {
                     var arr = SqlText(_IGetAllTaskDto.EntityID).Split(',').ToArray();
                     strSql = string.Format("{0} WHERE ENTITY_ID IN ('{1}')", strSql, string.Join("','", arr));
@@ -429,7 +447,7 @@ ORDER BY
                 if (_listOA_FORMTYPE != null && _listOA_FORMTYPE.Count > 0)
                 {
                     var listType = _listOA_FORMTYPE.Select(a => a.ENTITY_ID).Distinct().ToList();
-                    string oracle = string.Format(@"select * from (select * from (select ROWNUM rn ,awf.* , ft.module_id
+                    string oracle = string.Format(@"select * from (select ROWNUM rn ,t.* from (select awf.* , ft.module_id
                      from OA_ADDWORKFLOW awf  inner join oa_diyform  dy  
                      on awf.formid=dy.id  inner join oa_formtype ft  on dy.typeid=ft.id   inner join wf_approve  ap  
                      on awf.flowid=ap.flowid and awf.ad_bi_no=ap.ad_bi_no
@@ -439,7 +457,7 @@ ORDER BY
                           where 1=1 and regexp_count(awf.upnodenumber, ',') < 2
                           -- and ft.module_id ='Safety'
                            ---   and ft.entity_id in ('{0}') 
-                             and ap.appuserid='{1}' order by awf.nowtimes desc) where ROWNUM<={3} ) WHERE rn>={2}", string.Join("','", listType), SqlText(_IGetAllTaskDto.AccountID), PageIndex, PageSize);
+                             and ap.appuserid='{1}' order by awf.nowtimes desc) t where ROWNUM<={3} ) WHERE rn>={2}", string.Join("','", listType), SqlText(_IGetAllTaskDto.AccountID), PageIndex, PageSize);
                     if (ServerModel == "SQLServerDAL")
                     {
                         oracle = string.Format(@"select * from (select  top({3})  Row_Number() over (order by getdate() )as rn ,--awf.* , 
@@ -513,7 +531,7 @@ awf.FORMTITLE,cast(awf.EMERGENCYTYPE as decimal) EMERGENCYTYPE,cast(awf.ISREADER
             try
             {
                 var PageSize = !string.IsNullOrEmpty(_IGetAllSubTaskDto.PageSize.ToString()) ? _IGetAllSubTaskDto.PageSize * _IGetAllSubTaskDto.PageIndex : 50;
-                var PageIndex = !string.IsNullOrEmpty(_IGetAllSubTaskDto.PageSize.ToString()) ? 1 + (_IGetAllSubTaskDto.PageIndex - 1) * 10 : 1;
+                var PageIndex = !string.IsNullOrEmpty(_IGetAllSubTaskDto.PageSize.ToString()) ? 1 + (_IGetAllSubTaskDto.PageIndex - 1) * _IGetAllSubTaskDto.PageSize : 1;
                 List<_OA_FORMTYPE> _listOA_FORMTYPE = new List<_OA_FORMTYPE>();
                 string strSql = "SELECT MODULE_ID,ENTITY_ID,NAME AS ENTITY_NAME FROM OA_FORMTYPE ";
                 if (Entityids.Length > 0)
@@ -525,12 +543,12 @@ awf.FORMTITLE,cast(awf.EMERGENCYTYPE as decimal) EMERGENCYTYPE,cast(awf.ISREADER
                 if (_listOA_FORMTYPE != null && _listOA_FORMTYPE.Count > 0)
                 {
                     var listType = _listOA_FORMTYPE.Select(a => a.ENTITY_ID).Distinct().ToList();
-                    string oracle = string.Format(@"select * from (select ROWNUM rn ,awf.*
+                    string oracle = string.Format(@"select * from (select ROWNUM rn ,t.* from (select awf.*
                      from OA_ADDWORKFLOW awf 
                           where 1=1   and awf.state not like '%结束%' 
                           -- and ft.module_id ='Safety'
                            ---   and ft.entity_id in ('{0}') 
-                             and awf.username='{1}' and ROWNUM<={3} order by awf.nowtimes desc) WHERE rn>={2}", string.Join("','", listType), SqlText(_IGetAllSubTaskDto.AccountID), PageIndex, PageSize);
+                             and awf.username='{1}' order by awf.nowtimes desc) t where ROWNUM<={3}) WHERE rn>={2}", string.Join("','", listType), SqlText(_IGetAllSubTaskDto.AccountID), PageIndex, PageSize);
                     if (ServerModel == "SQLServerDAL")
                     {
                         oracle = string.Format(@"select * from (select  top({3}) Row_Number() over (order by getdate() )as rn  ,--awf.*
@@ -576,7 +594,7 @@ awf.FORMTITLE,cast(awf.EMERGENCYTYPE as decimal) EMERGENCYTYPE,cast(awf.ISREADER
             try
             {
                 var PageSize = !string.IsNullOrEmpty(_IGetAllFinTaskDto.PageSize.ToString()) ? _IGetAllFinTaskDto.PageSize * _IGetAllFinTaskDto.PageIndex : 50;
-                var PageIndex = !string.IsNullOrEmpty(_IGetAllFinTaskDto.PageSize.ToString()) ? 1 + (_IGetAllFinTaskDto.PageIndex - 1) * 10 : 1;
+                var PageIndex = !string.IsNullOrEmpty(_IGetAllFinTaskDto.PageSize.ToString()) ? 1 + (_IGetAllFinTaskDto.PageIndex - 1) * _IGetAllFinTaskDto.PageSize : 1;
 
                 List<_BILLNO> _listBillNO = new List<_BILLNO>();
                 string strSqlBillNO = string.Format(@"select distinct(WORKFLOWNAME) from oa_addworkflowlog where username = '{0}' ", SqlText(_IGetAllFinTaskDto.AccountID));
@@ -594,13 +612,13 @@ awf.FORMTITLE,cast(awf.EMERGENCYTYPE as decimal) EMERGENCYTYPE,cast(awf.ISREADER
                 {
                     var listType = _listOA_FORMTYPE.Select(a => a.ENTITY_ID).Distinct().ToList();
                     var listTypeBill = _listBillNO.Select(a => a.WORKFLOWNAME).Distinct().ToList();
-                    string oracle = string.Format(@"select * from (select ROWNUM rn ,awf.*
+                    string oracle = string.Format(@"select * from (select ROWNUM rn ,t.* from (select awf.*
                      from OA_ADDWORKFLOW awf 
                           where 1=1  and awf.ad_bi_no in ((select distinct(WORKFLOWNAME) from oa_addworkflowlog where username = '{2}') ) 
                            and awf.state not like '%结束%' 
                           -- and ft.module_id ='Safety'
                            ---   and ft.entity_id in ('{0}') 
-                            and ROWNUM<={4}  order by awf.nowtimes desc) WHERE rn>={3}", string.Join("','", listType), string.Join("','", listTypeBill), SqlText(_IGetAllFinTaskDto.AccountID), PageIndex, PageSize);
+                            order by awf.nowtimes desc) t where ROWNUM<={4}) WHERE rn>={3}", string.Join("','", listType), string.Join("','", listTypeBill), SqlText(_IGetAllFinTaskDto.AccountID), PageIndex, PageSize);
                     if (ServerModel == "SQLServerDAL")
                     {
                         oracle = string.Format(@"select * from (select top({4}) Row_Number() over (order by getdate() )as rn ,--awf.*
