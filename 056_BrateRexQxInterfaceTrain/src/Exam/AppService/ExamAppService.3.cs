@@ -119,7 +119,11 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
             {
                 IUpdateExamDataDto dto = (IUpdateExamDataDto)sender;
                 ExamAppService service = new ExamAppService();
-                service.UpdateExamDataThread(dto);
+                string result = service.UpdateExamDataThread(dto);
+                if (result != "true")
+                {
+                    System.Diagnostics.Trace.TraceError("UpdateExamDataThread: " + result);
+                }
             }
         }
 
