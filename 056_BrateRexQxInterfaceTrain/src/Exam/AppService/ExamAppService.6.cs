@@ -153,11 +153,11 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
                     }
                     if (!string.IsNullOrEmpty(item.EX_PA_SK))
                     {
-                        list = listEX.Where(a => a.EX_TR_SK_ID == item.EX_PA_SK).ToList();
+                        list = list.Where(a => a.EX_TR_SK_ID == item.EX_PA_SK).ToList();
                     }
                     if (!string.IsNullOrEmpty(item.EX_PA_TY))
                     {
-                        list = listEX.Where(a => item.EX_PA_TY.Contains(a.EX_TR_SK_TY)).ToList();
+                        list = list.Where(a => item.EX_PA_TY.Contains(a.EX_TR_SK_TY)).ToList();
                     }
                     IList<LK_NO_TR> listEx = SC<LK_NO_TR_Service>.I.GetList(o => item.EX_PA_TY.Contains(o.NO_TR_ID));
                     List<string> listNo = listEx.Select(o => o.NO_CODE).ToList();
