@@ -193,12 +193,12 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
                                         var sss = group.GetGroupInfoByGroupID(roleDic[0]);
                                         if (sss != null)
                                         {
-                                           var guse= act.DeleteUserFromGroup(LoginInfo.UserId, sss.GROUP_NAME, strCompanyID);
+                                           var guse= act.DeleteUserFromGroup(UserID, sss.GROUP_NAME, strCompanyID);
                                         }
                                          var newss = group.GetGroupInfoByGroupID(roleDic[1]);
                                         if (newss != null)
                                         {
-                                          var res= act.AssignUserToGroup(LoginInfo.UserId, newss.GROUP_NAME, strCompanyID);
+                                          var res= act.AssignUserToGroup(UserID, newss.GROUP_NAME, strCompanyID);
                                         }
                                     }
                             }
