@@ -57,7 +57,8 @@ namespace BrateRex.Qx.Interface.Train.Train.AppService
                 //根据文件类型查询出文件
                 listOPS_DOC = SC<OPS_DOC_Service>.I.GetList(a => listMA_TY_ID.Contains(a.DOCTYPE) && a.DOC_DO_CA == "PXKJ" && _LK_SK_DOC.Contains(a.DOCID) && a.IS_DELETE == 0, null, 10).ToList();
                 if (!string.IsNullOrEmpty(_IGetCWListDto.SK_ZY_ID))
-                    listOPS_DOC = listOPS_DOC.Where(O => O.SA_ZY_ID == _IGetCWListDto.SK_ZY_ID).Skip(_IGetCWListDto.PageIndex * _IGetCWListDto.PageSize).Take(_IGetCWListDto.PageSize).ToList();
+                    listOPS_DOC = listOPS_DOC.Where(O => O.SA_ZY_ID == _IGetCWListDto.SK_ZY_ID).ToList();
+                listOPS_DOC = listOPS_DOC.Skip(_IGetCWListDto.PageIndex * _IGetCWListDto.PageSize).Take(_IGetCWListDto.PageSize).ToList();
                 #endregion
                 if (listOPS_DOC != null && listOPS_DOC.Count > 0)
                 {
