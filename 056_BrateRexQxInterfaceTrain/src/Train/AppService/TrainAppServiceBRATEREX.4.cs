@@ -263,7 +263,7 @@ namespace BrateRex.Qx.Interface.Train.Train.AppService
                         DateTime startNextMonth = DateTime.Now.AddDays(1 - DateTime.Now.Day).Date.AddMonths(1); //下个月月初
                         DateTime strEndDate = startNextMonth.AddSeconds(-1);
                         //取当月积分合计
-                        _List_Phone_C_USER = SC<LK_US_AP_Service>.I.GetList(A => A.US_AP_DT >= strStarDate && A.US_AP_DT <= strEndDate).GroupBy(A => A.US_CODE).Select(A => new
+                        _List_Phone_C_USER = SC<LK_US_AP_Service>.I.GetList(A => A.US_AP_DT >= strStarDate && A.US_AP_DT <= strEndDate && A.COMPANYID == _IGetUserAPDto.CompanyID).GroupBy(A => A.US_CODE).Select(A => new
                             Phone_C_USER
                         {
                             US_CODE = A.Key,                            
@@ -274,7 +274,7 @@ namespace BrateRex.Qx.Interface.Train.Train.AppService
                         }).OrderByDescending(k => k.US_AP).ToList();
                         break;
                     default:
-                        _List_Phone_C_USER = SC<LK_US_AP_Service>.I.GetList().GroupBy(A => A.US_CODE).Select(A => new
+                        _List_Phone_C_USER = SC<LK_US_AP_Service>.I.GetList(A => A.COMPANYID == _IGetUserAPDto.CompanyID).GroupBy(A => A.US_CODE).Select(A => new
                         Phone_C_USER
                         {
                             US_CODE = A.Key,
