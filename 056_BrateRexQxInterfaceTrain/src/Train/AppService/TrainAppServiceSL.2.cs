@@ -40,7 +40,7 @@ namespace BrateRex.Qx.Interface.Train.Train.AppService
             {
                 ///人员课程
                 var userco = SC<LK_TR_US_Service>.I.GetList(o => o.TR_US_US_ID == _IGetUserCODto.AccountID && o.TR_US_TY==1, null).ToList();
-                if (userco != null&&userco.Count > 0)
+                if (userco != null)
                 {
                     //查询课程
                     var exco = _TR_EX_CO_Service.GetList(A => A.COMPANY_ID == _IGetUserCODto.CompanyID && A.DELETEFLAG == 0);
