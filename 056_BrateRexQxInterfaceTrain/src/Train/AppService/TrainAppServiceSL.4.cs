@@ -169,12 +169,12 @@ namespace BrateRex.Qx.Interface.Train.Train.AppService
                     case "MONTH":
                         DateTime strStarDate = (DateTime.Now).AddDays(1 - DateTime.Now.Day).Date; ;
                         DateTime strEndDate = (DateTime.Now).AddDays(1 - DateTime.Now.Day).Date.AddMonths(1).AddSeconds(-1);
-                        list = SC<LK_US_AP_Service>.I.GetList(A => A.US_AP_DT >= strStarDate && (A.US_AP_DT <= strEndDate)).ToList().GroupBy(A => A.US_CODE).Select(A => new Phone_C_USER() { US_CODE = A.Key, US_AP = Convert.ToDouble(A.Sum(S => S.POINT_COUNT)), US_NAME = "", US_ASSESS = 0, US_PHOTO = InterFaceUrl + "/VisualProjectAsset/UserPhoto/not_image.jpg" }).OrderByDescending(k => k.US_AP).ToList();
+                        list = SC<LK_US_AP_Service>.I.GetList(A => A.US_AP_DT >= strStarDate && (A.US_AP_DT <= strEndDate) && A.COMPANYID == _IGetUserAPDto.CompanyID).ToList().GroupBy(A => A.US_CODE).Select(A => new Phone_C_USER() { US_CODE = A.Key, US_AP = Convert.ToDouble(A.Sum(S => S.POINT_COUNT)), US_NAME = "", US_ASSESS = 0, US_PHOTO = InterFaceUrl + "/VisualProjectAsset/UserPhoto/not_image.jpg" }).OrderByDescending(k => k.US_AP).ToList();
 
                         break;
 
                     default:
-                        list = SC<LK_US_AP_Service>.I.GetList().ToList().GroupBy(A => A.US_CODE).Select(A => new Phone_C_USER() { US_CODE = A.Key, US_AP = Convert.ToDouble(A.Sum(S => S.POINT_COUNT)), US_NAME = "", US_ASSESS = 0, US_PHOTO = InterFaceUrl + "/VisualProjectAsset/UserPhoto/not_image.jpg" }).OrderByDescending(k => k.US_AP).ToList();
+                        list = SC<LK_US_AP_Service>.I.GetList(A => A.COMPANYID == _IGetUserAPDto.CompanyID).ToList().GroupBy(A => A.US_CODE).Select(A => new Phone_C_USER() { US_CODE = A.Key, US_AP = Convert.ToDouble(A.Sum(S => S.POINT_COUNT)), US_NAME = "", US_ASSESS = 0, US_PHOTO = InterFaceUrl + "/VisualProjectAsset/UserPhoto/not_image.jpg" }).OrderByDescending(k => k.US_AP).ToList();
                         break;
                 }
                 int _int = 0;
