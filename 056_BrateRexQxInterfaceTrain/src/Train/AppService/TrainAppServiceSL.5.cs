@@ -65,7 +65,8 @@ namespace BrateRex.Qx.Interface.Train.Train.AppService
 
                 //根据专业查
                 if (!string.IsNullOrEmpty(_IGetCWListDto.SK_ZY_ID))
-                    _OPS_DOC = _OPS_DOC.Where(O => O.SA_ZY_ID == _IGetCWListDto.SK_ZY_ID).Skip(_IGetCWListDto.PageIndex * _IGetCWListDto.PageSize).Take(_IGetCWListDto.PageSize).ToList();
+                    _OPS_DOC = _OPS_DOC.Where(O => O.SA_ZY_ID == _IGetCWListDto.SK_ZY_ID).ToList();
+                _OPS_DOC = _OPS_DOC.Skip(_IGetCWListDto.PageIndex * _IGetCWListDto.PageSize).Take(_IGetCWListDto.PageSize).ToList();
 
 
                 if (_OPS_DOC != null && _OPS_DOC.Count > 0)
