@@ -125,11 +125,11 @@ namespace BrateRex.Qx.Interface.Train.Train.AppService
                                                     "  )  ) NOW_COUNT " +
                                                     "  from(select SK_ZY_ID from TR_TR_SK sk where sk.SK_LEVEL = 2 and sk.TR_SK_ID in ( " +
                                                     "   select l.TR_SK_ID from LK_SK_TI l where l.TI_CODE = ( " +
-                                                    "   select t.US_TI_CODE from TR_CR_PL t where t.CR_PL_US = '" + strUserID + "' " +
+                                                    "   select t.US_TI_CODE from TR_CR_PL t where t.CR_PL_ID = @crpl and t.CR_PL_US = '" + strUserID + "' " +
                                                     "   ) " +
                                                     "  ) " +
                                                     "  GROUP BY SK_ZY_ID ) zy ) tab_zy ";
-                                    IList<Phone_USSK> listPhone_USSK1 = new C_USER_Service().GetListBySQL<Phone_USSK>(strSQL);
+                                    IList<Phone_USSK> listPhone_USSK1 = new C_USER_Service().GetListBySQL<Phone_USSK>(strSQL, new Telerik.OpenAccess.Data.Common.OAParameter("@crpl", _TR_CR_PLDefault.CR_PL_ID));
                                     if (listPhone_USSK1 != null && listPhone_USSK1.Count() > 0)
                                     {
                                         foreach (Phone_USSK _Phone_USSK in listPhone_USSK1)
@@ -146,7 +146,7 @@ namespace BrateRex.Qx.Interface.Train.Train.AppService
                         case "1"://为按照专业整理技能点数据
                             string sql = string.Format(@"select 
                             (
-                            select nvl(round(sum(US_SK_RIGHT)/sum(US_SK_COUNT)  * 100,0),0) from TR_TR_SK 
+                            select nvl(round(sum(US_SK_RIGHT)/nullif(sum(US_SK_COUNT),0)  * 100,0),0) from TR_TR_SK 
                             left join LK_US_SK on US_SK_SK_ID = TR_SK_ID
                             where tr_sk_np=t.tr_sk_id and US_SK_US_ID='{0}' and sk_level='2'
                             ) ZhanBi,
