@@ -343,7 +343,7 @@ namespace BrateRex.Qx.Interface.Train.Train.AppService
                 if (_TR_TR_PTList != null && _TR_TR_PTList.Count > 0)
                 {
 
-                    _TR_TR_PTList = _TR_TR_PTList.Skip(_IUserPracticeDto.PageIndex * _IUserPracticeDto.PageSize).Take(_IUserPracticeDto.PageSize).ToList();
+                    _TR_TR_PTList = _TR_TR_PTList.OrderBy(o => o.TR_PT_ID).ToList();
 
                  
                     foreach (var item in _TR_TR_PTList)
@@ -354,6 +354,7 @@ namespace BrateRex.Qx.Interface.Train.Train.AppService
                             _TR_TR_PT.Add(phone_TR_TR_PT);
                         }
                     }
+                    _TR_TR_PT = _TR_TR_PT.Skip(_IUserPracticeDto.PageIndex * _IUserPracticeDto.PageSize).Take(_IUserPracticeDto.PageSize).ToList();
                 }
                 msg.listPhone_TR_TR_PT = _TR_TR_PT;
                 msg.State = State.OK;
