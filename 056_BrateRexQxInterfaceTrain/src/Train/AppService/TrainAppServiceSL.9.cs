@@ -173,7 +173,7 @@ namespace BrateRex.Qx.Interface.Train.Train.AppService
                     TR_PT_ID = _TR_TR_PT.TR_PT_ID,
                     TR_PT_TY = _TR_TR_PT.TR_PT_TY == 0 ? "练习中" : "练习结束",
                     TR_PT_TYPE = _TR_TR_PT.TR_PT_TYPE == 0 ? "普通练习" : "错题练习",
-                    TR_PT_EX_NOW = SC<LK_US_EX_Service>.I.GetCount(o => TR_EX_EXList.Contains(o.US_EX_EX_ID) && o.US_EX_RE != null && o.US_TS_ID == _TR_TR_PT.EX_CO_ID),
+                    TR_PT_EX_NOW = SC<LK_US_EX_Service>.I.GetCount(o => TR_EX_EXList.Contains(o.US_EX_EX_ID) && o.US_EX_RE != null && o.US_TS_ID == _TR_TR_PT.TR_PT_ID),
                     TR_PT_EX_ALL = SC<LK_PA_EX_Service>.I.GetCount(o => o.PA_EX_PA_ID == _TR_TR_PT.EX_CO_ID),
                     listPhone_TR_EX_EX = listPhone_TR_EX_EX
                 };
