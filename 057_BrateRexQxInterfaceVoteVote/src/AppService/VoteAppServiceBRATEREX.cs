@@ -110,7 +110,7 @@ namespace BrateRex.Qx.Interface.Vote.Vote.AppService
                     }
                     if (!string.IsNullOrEmpty(_IGetVoteDetailDto.LOGINUSERID))
                     {
-                        if (Detail_Vote.TOID.IndexOf(_IGetVoteDetailDto.LOGINUSERID) <= -1)
+                        if (!Detail_Vote.TOID.Split(',').Any(s => s.Trim() == _IGetVoteDetailDto.LOGINUSERID))
                         {
                             Detail_Vote = new Phone_Vote();
                         }
