@@ -285,7 +285,7 @@ namespace BrateRex.Qx.Interface.Vote.Vote.AppService
 
                 foreach (string str3 in strliest3)
                 {
-                    if (_IGetVoteListDto.LOGINUSERID.IndexOf(str3.ToString()) >= 0)
+                    if (String.Equals(_IGetVoteListDto.LOGINUSERID, str3.ToString()))
                     {
                         intResult = 2;
                     }
@@ -378,7 +378,7 @@ _IGetVote_ShowDetailDto.VOTEID + " AND UserID =" + "'" + SqlText(_IGetVote_ShowD
                     if (dt.Rows.Count == 0)
                     {
 
-                        DataTable dt_ReLittle = GRPDBHelper.QueryToDataSet("select s.VoteId from Vote s  where readers like '%" + SqlText(_IGetVote_ShowDetailDto.USERID) + "%'" + "  and VoteId = " + "'" + _IGetVote_ShowDetailDto.VOTEID + "'").Tables[0];
+                        DataTable dt_ReLittle = GRPDBHelper.QueryToDataSet("select s.VoteId from Vote s  where ',' || CAST(readers AS varchar(4000)) || ',' like '%," + SqlText(_IGetVote_ShowDetailDto.USERID) + ",%'" + "  and VoteId = " + "'" + _IGetVote_ShowDetailDto.VOTEID + "'").Tables[0];
 
                         if (dt_ReLittle == null || dt_ReLittle.Rows.Count <= 0)
                         {
