@@ -82,7 +82,7 @@ namespace BrateRex.Qx.Interface.VSM.General.AppService
                 #region 文件配置于判断
 
                 // 异常符号
-                string[] errCharacter = " ,?,、,╲,/,*,\",<,>,|".Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+                string[] errCharacter = " ,?,、,╲,/,*,\",<,>,|,\\".Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
 
                 // 图片后缀
                 string[] imgSuffix = System.Configuration.ConfigurationManager.AppSettings["ImageSuffix"].Split(new string[] { ",", "|" },
