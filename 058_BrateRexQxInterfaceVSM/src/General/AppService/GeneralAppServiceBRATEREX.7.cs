@@ -104,11 +104,11 @@ namespace BrateRex.Qx.Interface.VSM.General.AppService
             if (!string.IsNullOrEmpty(_IGetLuStandardDto.TY_NO))
                 specExpr = specExpr.And(p => p.TY_NO.Contains(_IGetLuStandardDto.TY_NO));
             if (!string.IsNullOrEmpty(_IGetLuStandardDto.ST_TYPE))
-                specExpr = specExpr.And(p => p.TY_NO.Contains(_IGetLuStandardDto.ST_TYPE));
+                specExpr = specExpr.And(p => p.ST_TYPE.Contains(_IGetLuStandardDto.ST_TYPE));
             if (!string.IsNullOrEmpty(_IGetLuStandardDto.ST_NAME))
-                specExpr = specExpr.And(p => p.TY_NO.Contains(_IGetLuStandardDto.ST_NAME));
+                specExpr = specExpr.And(p => p.ST_NAME.Contains(_IGetLuStandardDto.ST_NAME));
             if (!string.IsNullOrEmpty(_IGetLuStandardDto.ST_LEVEL))
-                specExpr = specExpr.And(p => p.TY_NO.Contains(_IGetLuStandardDto.ST_LEVEL));
+                specExpr = specExpr.And(p => p.ST_LEVEL.Contains(_IGetLuStandardDto.ST_LEVEL));
 
             _IList_LU_STANDARD = _LU_STANDARD_Service.GetList(specExpr, null, 10);
             if (_IList_LU_STANDARD != null && _IList_LU_STANDARD.Count > 0)
