@@ -357,9 +357,9 @@ namespace BrateRex.Qx.Interface.VSM.General.AppService
             {
                 _LU_DC_TYPE_Service = new LU_DC_TYPE_Service();
                 // Matches only rows owned by company "SYS", so _strCompanyID has no effect on the
-                // lookup. DC_TY_TYPE is matched by substring, so an extension counts as allowed
-                // whenever its text appears anywhere inside the stored type list.
-                _List = _LU_DC_TYPE_Service.GetList(a => a.DC_TY_CATEGORY == _strCategory && a.DC_TY_CODE == MoudleID && a.DC_TY_TYPE.Contains(_strExt) && a.DC_TY_COMPANY == "SYS").ToList();
+                // lookup. An extension counts as allowed only when it equals a whole entry of the
+                // stored type list.
+                _List = _LU_DC_TYPE_Service.GetList(a => a.DC_TY_CATEGORY == _strCategory && a.DC_TY_CODE == MoudleID && a.DC_TY_COMPANY == "SYS").Where(a => IsExtInTypes(a.DC_TY_TYPE, _strExt)).ToList();
                 // The row count decides the outcome: zero matches means the type is not allowed,
                 // and two or more means the configuration is ambiguous. Both cases produce a
                 // message instead of picking a row.
@@ -387,6 +387,15 @@ namespace BrateRex.Qx.Interface.VSM.General.AppService
                 sResult = ex.ToString();
             }
             return sResult;
+        }
+
+        private static bool IsExtInTypes(string _strTypes, string _strExt)
+        {
+            if (string.IsNullOrEmpty(_strTypes) || string.IsNullOrEmpty(_strExt)) return false;
+            string sExt = _strExt.Trim().TrimStart('.');
+            if (sExt.Length == 0) return false;
+            char[] sSeps = _strTypes.Where(c => !char.IsLetterOrDigit(c)).Distinct().ToArray();
+            return _strTypes.Split(sSeps, StringSplitOptions.RemoveEmptyEntries).Any(t => string.Equals(t.Trim(), sExt, StringComparison.OrdinalIgnoreCase));
         }
         #endregion
 
