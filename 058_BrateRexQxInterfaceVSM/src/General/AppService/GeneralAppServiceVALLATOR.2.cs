@@ -73,7 +73,7 @@ namespace BrateRex.Qx.Interface.VSM.General.AppService
                 }
 
                 /// 处理字符串
-                String[] DeleteChar = " ,?,、,╲,/,*,\",<,>,|".Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+                String[] DeleteChar = " ,?,、,╲,/,\\,*,\",<,>,|".Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
                 /// 获取允许上传的文件类型
                 String[] FileSuffixArray = System.Configuration.ConfigurationManager.AppSettings["ImageSuffix"].Split(new string[] { ",", "|" }, StringSplitOptions.RemoveEmptyEntries);
                 int maxWidth = Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings["MaxWidth"]);
