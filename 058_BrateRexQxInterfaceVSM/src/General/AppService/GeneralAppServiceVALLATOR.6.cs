@@ -103,11 +103,11 @@ namespace BrateRex.Qx.Interface.VSM.General.AppService
             if (!string.IsNullOrEmpty(_IGetLuStandardDto.TY_NO))
                 WhereLambda = WhereLambda.And(p => p.TY_NO.Contains(_IGetLuStandardDto.TY_NO));//检查类型
             if (!string.IsNullOrEmpty(_IGetLuStandardDto.ST_TYPE))
-                WhereLambda = WhereLambda.And(p => p.TY_NO.Contains(_IGetLuStandardDto.ST_TYPE));//规则类型
+                WhereLambda = WhereLambda.And(p => p.ST_TYPE.Contains(_IGetLuStandardDto.ST_TYPE));//规则类型
             if (!string.IsNullOrEmpty(_IGetLuStandardDto.ST_NAME))
-                WhereLambda = WhereLambda.And(p => p.TY_NO.Contains(_IGetLuStandardDto.ST_NAME));//规则说明
+                WhereLambda = WhereLambda.And(p => p.ST_NAME.Contains(_IGetLuStandardDto.ST_NAME));//规则说明
             if (!string.IsNullOrEmpty(_IGetLuStandardDto.ST_LEVEL))
-                WhereLambda = WhereLambda.And(p => p.TY_NO.Contains(_IGetLuStandardDto.ST_LEVEL));//级别
+                WhereLambda = WhereLambda.And(p => p.ST_LEVEL.Contains(_IGetLuStandardDto.ST_LEVEL));//级别
             var _V_LU_STANDARD_SERVICES = _V_LU_STANDARD_Service.GetList(WhereLambda, null, 10);
             #endregion
             if (_V_LU_STANDARD_SERVICES != null && _V_LU_STANDARD_SERVICES.Count() > 0)
