@@ -132,7 +132,7 @@ namespace BrateRex.Qx.Interface.VSM.General.AppService
             _Phone_Lu_Dc_Type.DC_TY_IFDEF = _LU_DC_TYPE.DC_TY_IFDEF;
             _Phone_Lu_Dc_Type.DC_TY_IFEXPDATE = _LU_DC_TYPE.DC_TY_IFEXPDATE;
             _Phone_Lu_Dc_Type.DC_TY_IFINSIDE = _LU_DC_TYPE.DC_TY_IFINSIDE;
-            _Phone_Lu_Dc_Type.DC_TY_IFMULTI = _LU_DC_TYPE.DC_TY_IFINSIDE;
+            _Phone_Lu_Dc_Type.DC_TY_IFMULTI = _LU_DC_TYPE.DC_TY_IFMULTI;
             _Phone_Lu_Dc_Type.DC_TY_IFMUST = _LU_DC_TYPE.DC_TY_IFMUST;
             _Phone_Lu_Dc_Type.DC_TY_MAX = _LU_DC_TYPE.DC_TY_MAX;
             _Phone_Lu_Dc_Type.DC_TY_TYPE = _LU_DC_TYPE.DC_TY_TYPE;
