@@ -279,6 +279,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                 if (lk != null)
                 {
                     lk.AP_DESC = _IUpdatePEDto.AP_DESC;
+                    asApp.Update(lk, true);
                     var pds = asLKP.GetList(o => o.TI_US_NO == _IUpdatePEDto.BusinessID);
                     if (_IUpdatePEDto.PeUsList != null && _IUpdatePEDto.PeUsList.Count > 0)
                     {
