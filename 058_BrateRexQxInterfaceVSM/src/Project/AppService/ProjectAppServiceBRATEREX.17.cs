@@ -455,6 +455,8 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
             {
                 _C_APPLICATION.AP_DESC = _IUpdatePerformanceDto.AP_DESC;
 
+                _C_APPLICATION_Service.Update(_C_APPLICATION, true);
+
 
                 if (_IUpdatePerformanceDto.Items != null && _IUpdatePerformanceDto.Items.Count > 0)
                 {
