@@ -46,7 +46,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
             returnPhone_C_VIOLATION.VI_STATUS = _C_VIOLATION.VI_STATUS;
             returnPhone_C_VIOLATION.VI_STATUS_NAME = _C_VIOLATION.GN_ST_DE;
             returnPhone_C_VIOLATION.VI_RAISE = _C_VIOLATION.VI_RAISE;
-            returnPhone_C_VIOLATION.VI_RAISE = _C_VIOLATION.VI_LEVEL;
+            returnPhone_C_VIOLATION.VI_LEVEL = _C_VIOLATION.VI_LEVEL;
             returnPhone_C_VIOLATION.VI_RAISE_NAME = _C_VIOLATION.US_NAME;
             returnPhone_C_VIOLATION.VI_DECODE = _C_VIOLATION.VI_DECODE;
             returnPhone_C_VIOLATION.VI_RAISE_DEPT = _C_VIOLATION.DE_NAME;
