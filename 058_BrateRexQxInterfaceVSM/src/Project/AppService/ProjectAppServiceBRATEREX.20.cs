@@ -93,6 +93,12 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                     #endregion
                 }
 
+                // Every linked worker is checked before the violation row is added or updated, so a
+                // failed worker leaves the violation unsaved.
+                string saveRls = SaveUserList(listLK_VI_ST, _C_PROJECT, _IUpdateViolationDto.VI_NO, _IUpdateViolationDto.VI_GIST, _IUpdateViolationDto.UsInfos);
+                if(!string.IsNullOrEmpty(saveRls))
+                    throw new Exception(saveRls);
+
                 // An existing record matches on both the violation number and the company. A
                 // number reused under another company creates a new row.
                 C_VIOLATION _C_VIOLATION = service_C_VIOLATION.GetOne(p => p.VI_NO == _IUpdateViolationDto.VI_NO && p.VI_COMPANY == _IUpdateViolationDto.VI_COMPANY);
@@ -193,17 +199,10 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                 }
                
                 
-                // This runs after the violation row is already added or updated. If any worker
-                // fails validation, the violation stays saved while the method still reports
-                // Error.
-                string saveRls = SaveUserList(listLK_VI_ST, _C_PROJECT, _IUpdateViolationDto.VI_NO, _IUpdateViolationDto.VI_GIST, _IUpdateViolationDto.UsInfos);
-                if(!string.IsNullOrEmpty(saveRls))
-                    throw new Exception(saveRls);
-
                 // The project keeps the highest earlier score reported so far. Convert.ToDecimal
-                // returns 0 for a null VI_BEFSCORE, and an empty or non-numeric string throws and
-                // ends in the Error result.
-                if (_C_PROJECT.PR_EX_MARKS == null || _C_PROJECT.PR_EX_MARKS < Convert.ToDecimal(_IUpdateViolationDto.VI_BEFSCORE))
+                // returns 0 for a null VI_BEFSCORE, an empty string is skipped, and a non-numeric
+                // string throws and ends in the Error result.
+                if (_IUpdateViolationDto.VI_BEFSCORE != "" && (_C_PROJECT.PR_EX_MARKS == null || _C_PROJECT.PR_EX_MARKS < Convert.ToDecimal(_IUpdateViolationDto.VI_BEFSCORE)))
                     _C_PROJECT.PR_EX_MARKS = Convert.ToDecimal(_IUpdateViolationDto.VI_BEFSCORE);
                 //执行更新
                 BrateRex.EHS.Service.C_PROJECT_Service.I.Update(_C_PROJECT);
