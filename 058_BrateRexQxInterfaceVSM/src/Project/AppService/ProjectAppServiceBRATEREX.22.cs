@@ -106,9 +106,9 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                 foreach (V_LU_STANDARD _LU_STANDARD in _LU_STANDARD_List)
                 {
                     // Duplicate check: a standard already linked for this user is not added again.
-                    // The stored user is SuCode when ViType is "1", but this match is always
-                    // against StUser.
-                    LK_VI_ST _NewLK_VI_ST = _LK_VI_ST.FirstOrDefault(p => p.VI_ST_CODE == _LU_STANDARD.ST_CODE && (p.VI_ST_USER??"") == _IAddViStDto.StUser);
+                    // The stored user is SuCode when ViType is "1" and StUser otherwise, and this
+                    // match uses the same value.
+                    LK_VI_ST _NewLK_VI_ST = _LK_VI_ST.FirstOrDefault(p => p.VI_ST_CODE == _LU_STANDARD.ST_CODE && (p.VI_ST_USER??"") == (_IAddViStDto.ViType == "1" ? _IAddViStDto.SuCode : _IAddViStDto.StUser));
                     if (_NewLK_VI_ST == null)
                     {
                         LK_VI_ST _LK_VI_ST_Model = new LK_VI_ST();
