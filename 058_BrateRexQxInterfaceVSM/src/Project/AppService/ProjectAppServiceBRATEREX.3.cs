@@ -134,7 +134,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                             alap_Ex = alap_Ex.And(p => (bool)p.AP_US_RESIT);
                         else if (_IGetLkApUsDto.AP_TYPE == "13")
                         {
-                            alap_Ex = alap_Ex.And(p => (bool)p.AP_US_RESIT && (bool)p.AP_US_RESIT2 && p.AP_US_TMUS == _V_C_APPLICATION.AP_TMUSERS);
+                            alap_Ex = alap_Ex.And(p => (bool)p.AP_US_RESIT && (bool)p.AP_US_RESIT2 && alTmUsers.Contains(p.AP_US_TMUS));
                             alap_Ex = alap_Ex.And(p => (bool)p.AP_US_RESIT && (bool)p.AP_US_RESIT2);
                             if (_V_C_APPLICATION.AP_MODE == 1)
                                 alap_Ex = alap_Ex.And(p => p.AP_US_TMUS == _IGetLkApUsDto.AccountID && alTmUsers.Contains(p.AP_US_TMUS));
@@ -190,7 +190,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
             // Application-level documents are loaded for both inside and outside callers. Only
             // their read-only flag differs later.
             var alAppPrDc = LK_PR_DC_Service.I.GetList(p => p.PR_DC_CATEGORY == "VSM_Application" && p.PR_DC_CODE == _IGetLkApUsDto.AP_PROJECT && p.PR_DC_COMPANY == _IGetLkApUsDto.AP_COMPANY);
-            string[] alAppTypes = alAppPrDc.Select(p => p.PR_DC_CODE).ToArray();
+            string[] alAppTypes = alAppPrDc.Select(p => p.PR_DC_TYPE).ToArray();
             var alAppDcTypes = LU_DC_TYPE_Service.I.GetList(p => alAppTypes.Contains(p.DC_TY_CODE) && p.DC_TY_CATEGORY == "VSM_Application" && p.DC_TY_COMPANY == _IGetLkApUsDto.AP_COMPANY);
             var alAppResource = C_PRORESOURCE_Service.I.GetList(p => alAppTypes.Contains(p.PS_TYPE) && p.PS_CATEGORY == "VSM_Application" && alApNos.Contains(p.PS_APNO) && p.PS_COMPANY == _IGetLkApUsDto.AP_COMPANY);
             string[] alAppPsNos = alAppResource.Select(p => p.PS_CODE).ToArray();
@@ -245,7 +245,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                 #endregion
 
                 #region 人员基本信息和判断人员准入
-                var lklist = apuslist.Where(p => p.AP_US_NO == _V_C_APPLICATION.AP_US_NO).ToList();
+                var lklist = apuslist.Where(p => p.AP_US_NO == _V_C_APPLICATION.AP_NO).ToList();
                 alob.ICOUNT = lklist.Count;
                 // SHOW_MORE is true when rows remain past the current page. For example, PageIndex
                 // 0, PageSize 20 and 25 rows give 25 > 20, so it is true.
