@@ -127,19 +127,18 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                 //获取考试申请流程
                 if (!_C_APPLICATION.AP_US_NO.IsNullOrWhiteSpace()
                     && (app.AP_ENTITY == "VSM_Train1"
-                    || (_C_APPLICATION.AP_MODE == 1 && app.AP_ENTITY.Contains("VSM_Train"))))
+                    || (_C_APPLICATION.AP_MODE == 1 && (app.AP_ENTITY ?? "").Contains("VSM_Train"))))
                 {
                     // An exam tied to an earlier application follows that application's workflow.
                     // Type 0 uses the project's workflow and type 1 uses the staff-addition
-                    // workflow. The result is dereferenced without a null check, so an AP_US_NO
-                    // with no matching row throws here.
+                    // workflow. An AP_US_NO with no matching row keeps the exam's own workflow.
                     var _C_APPLICATIONEntity = SC<C_APPLICATION_Service>.I.GetOne(p => p.AP_NO == _C_APPLICATION.AP_US_NO);
-                    if (_C_APPLICATIONEntity.AP_TYPE == 0)
+                    if (_C_APPLICATIONEntity != null && _C_APPLICATIONEntity.AP_TYPE == 0)
                     {
                         strWFAPPROVE_TYPE = "VSM_Project";
                         strWFAPPROVE_NO = _C_APPLICATION.AP_PROJECT;
                     }
-                    else if (_C_APPLICATIONEntity.AP_TYPE == 1)
+                    else if (_C_APPLICATIONEntity != null && _C_APPLICATIONEntity.AP_TYPE == 1)
                     {
                         strWFAPPROVE_TYPE = "VSM_ProUserApp";
                         strWFAPPROVE_NO = _C_APPLICATION.AP_US_NO;
@@ -149,7 +148,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                 var TaskFlowList = EHSHelper.GetTaskList(strWFAPPROVE_TYPE, AccountID, strWFAPPROVE_NO);
 
                 //当前用户能获取到工作流，并且类型和当前要求的相同
-                if (TaskFlowList.Count > 0 && TaskFlowList[0].流程类型编号 == app.AP_ENTITY)
+                if (TaskFlowList.Count > 0 && TaskFlowList[0].流程类型编号 == strWFAPPROVE_TYPE)
                 {
                     app.流程类型编号 = strWFAPPROVE_TYPE;
                     app.编号 = strWFAPPROVE_NO;
