@@ -99,7 +99,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
 
                     var af = C_DOCUMENT_Service.I.GetList(p => p.DC_EN_CATEGORY == "VSM_User" && alPsNo.Contains(p.DC_EN_CODE));
 
-                    string[] alReplaces = @" ,?,、,╲,/,*,"",<,>,|".Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+                    string[] alReplaces = @" ,?,、,╲,\,/,*,"",<,>,|".Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
 
                     string path = ConfigHelper.GetAppSetting("QxPath");
                     path = path + "C_PRORESOURCE/VSM_User/";
@@ -462,6 +462,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
 
                                     foreach (var sCodes in alOldTemp)
                                     {
+                                        bSucceed = true;
                                         alCodes = sCodes.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
                                         var alExiodes = ps.Where(p => p.PS_TYPE == "99" && p.PS_CODE == _LK_AP_US.AP_US_ID && alCodes.Contains(p.PS_CLASS)).Select(p => p.PS_CLASS).ToArray();
                                         var alNoCodes = alCodes.Where(p => !alExiodes.Contains(p)).ToArray();
