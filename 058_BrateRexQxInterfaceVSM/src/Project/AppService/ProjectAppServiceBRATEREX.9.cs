@@ -209,6 +209,8 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
 
             C_MEETINGMANAGE_Service C_MEETINGMANAGE_S = new C_MEETINGMANAGE_Service();
             Expression<Func<C_MEETINGMANAGE, bool>> _Expr = Extend<C_MEETINGMANAGE>.TrueExpr;
+            if (_IGetMeetListDto.Inside == "true")
+                _Expr = _Expr.And(o => o.COMPANYID == _IGetMeetListDto.M_COMPANYID);
             // Each text filter is a substring match and applies only when the value is non-empty;
             // with no filters, every meeting is paged.
             if (!string.IsNullOrEmpty(_IGetMeetListDto.M_CODE))
