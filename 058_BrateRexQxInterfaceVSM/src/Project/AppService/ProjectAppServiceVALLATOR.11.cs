@@ -156,7 +156,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
 
                         string resultStr = ChangeStatue(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode, backResponsPS, _IRetrieveWorkFlowDto.CompanyID);
                     }
-                    _ORetrieveWorkFlowDto.GetResult = "true";
+                    _ORetrieveWorkFlowDto.GetResult = resultGetBack ? "true" : "false";
                 }
                 else
                 {
