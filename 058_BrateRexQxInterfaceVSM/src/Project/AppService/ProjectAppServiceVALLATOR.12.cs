@@ -35,9 +35,9 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
             {
                 #region where条件
                 // Conditions are chained with And starting from an always-true expression, so
-                // leaving every filter empty lists all type 3 rows, one page at a time.
+                // leaving every filter empty lists all undeleted type 3 rows, one page at a time.
                 System.Linq.Expressions.Expression<System.Func<BrateRex.EHS.Domain.C_APPLICATION, bool>> where = Extend<BrateRex.EHS.Domain.C_APPLICATION>.TrueExpr;
-                where = where.And(o => o.AP_TYPE == 3); //派工类型为零价值工作    
+                where = where.And(o => o.DELETEFLAG == 0 && o.AP_TYPE == 3); //派工类型为零价值工作    
                 //添加密码通行证where查询条件
                 if (!_IGetExitCardListDto.AP_NO.IsNullOrEmpty())
                 {
