@@ -231,6 +231,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                 if (model != null)
                 {
                     model.AP_DESC = _IUpdatePEDto.AP_DESC;
+                    CA_Service.Update(model, true);
                     if (_IUpdatePEDto.PeUsList != null && _IUpdatePEDto.PeUsList.Count > 0)
                     {
                         foreach (var Us in _IUpdatePEDto.PeUsList)
