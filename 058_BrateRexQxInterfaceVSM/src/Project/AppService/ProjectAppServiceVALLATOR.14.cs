@@ -249,7 +249,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                                             }
                                         }
                                         //如果是唯一的照片
-                                        if (alCodes.Length == 1 && _ReturnList.PE_AU_IFUPLOAD.Value)
+                                        if (alCodes.Length == 1 && _ReturnList.PE_AU_IFUPLOAD == true)
                                         {
                                             // This takes the first resource when there is one and
                                             // null otherwise. The list may be the refetched set or
