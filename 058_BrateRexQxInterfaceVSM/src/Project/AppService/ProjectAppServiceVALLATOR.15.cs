@@ -378,6 +378,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
             if (_modelForApp != null)
             {
                 _modelForApp.AP_DESC = _IUpdatePerformanceDto.AP_DESC;
+                _C_APPLICATION_Service.Update(_modelForApp, true);
                 //更新LK_PR_EI
                 if (_IUpdatePerformanceDto.Items != null && _IUpdatePerformanceDto.Items.Count > 0)
                 {
