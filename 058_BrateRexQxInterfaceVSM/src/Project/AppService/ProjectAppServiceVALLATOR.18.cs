@@ -117,6 +117,13 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                     }
                 }
               
+                //判断人员罚款金额扣除等
+                string sReturnMsg = SaveUserList(listLK_VI_ST, _C_PROJECT, _IUpdateViolationDto.VI_NO, _IUpdateViolationDto.UsInfos);
+                if(!string.IsNullOrEmpty(sReturnMsg)) 
+                {
+                        throw new Exception(sReturnMsg);
+                }
+
                 //判断数据是否已存在，存在则更新，不存在则插入
                C_VIOLATION objData= c_violation_Service.GetOne(p => p.VI_NO == _IUpdateViolationDto.VI_NO && p.VI_COMPANY == _IUpdateViolationDto.VI_COMPANY);
 
@@ -155,7 +162,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                     if (!string.IsNullOrEmpty(_IUpdateViolationDto.VI_ONLINE))
                         objData.VI_ONLINE = Convert.ToInt32(_IUpdateViolationDto.VI_ONLINE);
 
-                    objData.VI_IFRECTIFY = true;
+                    objData.VI_IFRECTIFY = string.IsNullOrEmpty(_IUpdateViolationDto.VI_IFRECTIFY) || Convert.ToBoolean(_IUpdateViolationDto.VI_IFRECTIFY);
                     objData.VI_COMPANY = _IUpdateViolationDto.VI_COMPANY;
                     sOldVI_WF_VE = objData.VI_WF_VE;
 
@@ -206,23 +213,16 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                     _C_VIOLATION.VI_STATUS = 1;
                     _C_VIOLATION.DELETEFLAG = false;
                     _C_VIOLATION.VI_RAISEDATE = DateTime.Now;
-                    _C_VIOLATION.VI_IFRECTIFY = true;
+                    _C_VIOLATION.VI_IFRECTIFY = string.IsNullOrEmpty(_IUpdateViolationDto.VI_IFRECTIFY) || Convert.ToBoolean(_IUpdateViolationDto.VI_IFRECTIFY);
 
                     //插入数据
                     c_violation_Service.Add(_C_VIOLATION);
                     doubleACSCORE = _C_VIOLATION.VI_ACSCORE;
                 }                
 
-                //判断人员罚款金额扣除等
-                string sReturnMsg = SaveUserList(listLK_VI_ST, _C_PROJECT, _IUpdateViolationDto.VI_NO, _IUpdateViolationDto.UsInfos);
-                if(!string.IsNullOrEmpty(sReturnMsg)) 
-                {
-                        throw new Exception(sReturnMsg);
-                }
-
                 //更新项目表的加分和扣分
                 //检查加分和扣分是否为空
-                if (_C_PROJECT.PR_EX_MARKS == null || _C_PROJECT.PR_EX_MARKS < Convert.ToDecimal(_IUpdateViolationDto.VI_BEFSCORE))
+                if (_IUpdateViolationDto.VI_BEFSCORE != "" && (_C_PROJECT.PR_EX_MARKS == null || _C_PROJECT.PR_EX_MARKS < Convert.ToDecimal(_IUpdateViolationDto.VI_BEFSCORE)))
                 {
                     _C_PROJECT.PR_EX_MARKS = Convert.ToDecimal(_IUpdateViolationDto.VI_BEFSCORE);
                 }
@@ -306,11 +306,6 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
 
                 var listVI_US = service.GetList(p => p.VI_US_NO == VI_NO);
 
-                if (listLK_VI_ST.Count == 0)
-                {
-                    return "未选择对应的人员考核依据";
-                }
-                
                 var UserIds = (from p in listVI_US select p.VI_US_ID).ToArray();
 
                 var ListUserAP = SC<V_LK_AP_US_MINI_Service>.I.GetList(p => UserIds.Contains(p.AP_US_ID) && p.AP_PROJECT == _C_PROJECT.PROJECT_ID && (p.AP_TYPE == 0 || p.AP_TYPE == 1));
