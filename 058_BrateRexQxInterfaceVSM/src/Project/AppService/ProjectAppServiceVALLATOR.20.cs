@@ -166,7 +166,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
 						var alIds = item.StCode.Split(',');//标准编号集合
 						System.Linq.Expressions.Expression<Func<LK_VI_ST, bool>> expr = Extend<LK_VI_ST>.TrueExpr;
 						if (!string.IsNullOrEmpty(item.StUser)) expr = expr.And(p => p.VI_ST_USER == item.StUser);
-						if (!string.IsNullOrEmpty(_IDeleteViStDto.ViNo)) expr = expr.And(p => p.VI_ST_NO == _IDeleteViStDto.ViNo);
+						expr = expr.And(p => p.VI_ST_NO == _IDeleteViStDto.ViNo);
 						if (!string.IsNullOrEmpty(item.StCode)) expr = expr.And(p => alIds.Contains(p.VI_ST_CODE));
 						var _List = _LK_VI_ST_Service.GetList(expr);
 						if (_List == null) throw new Exception("不存在此违规项！");
