@@ -128,11 +128,11 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                 if (_IGetLkApUsDto.AP_TYPE == "2")
                 {
                     exprLkApUs = exprLkApUs.And(p => (bool)p.AP_US_IFCHECK && (bool)p.AP_US_IFNEED);
-                    if (_V_C_APPLICATION.AP_MODE == 0)
+                    if (_V_C_APPLICATION?.AP_MODE == 0)
                     {
                         exprLkApUs = exprLkApUs.And(p => (bool)p.AP_US_RESIT);
                     }
-                    else if (_V_C_APPLICATION.AP_MODE == 1)
+                    else if (_V_C_APPLICATION?.AP_MODE == 1)
                     {
                         var C_APPLICATION_Train = C_APPLICATION_Service.I.GetOne(p => p.AP_TYPE == 21 && p.AP_NO == _V_C_APPLICATION.AP_US_NO);
                         // Only one exam pass is required when the exam level is exactly "1" or a
@@ -286,10 +286,10 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                     IList<Phone_Lu_Dc_Type> _Phone_LU_DC_TYPE_LIST = new List<Phone_Lu_Dc_Type>();
                     foreach (var type in C_LAWList_PS)
                     {
-                        // This takes the first resource of the type from the whole worker set, not
-                        // one tied to this application.
-                        var prc = performingpeoplework.FirstOrDefault(p => p.PS_TYPE == type.DC_TY_CODE);//内部人员只要公司ID是一样的任意用户班组类型的用户具有安全准入都算通过安全准入
-                        var _Phone_C_SEC_LAW = GeneralApp.GetDcType(type, prc, performingpeopleC_DOCUMENTList.Where(p => p.DC_TYPE == type.DC_TY_CODE).ToList(), V_C_APPLICATION.AP_NO);
+                        // This takes the first resource of the type from the whole application
+                        // resource set, not one tied to this application.
+                        var prc = performingpeopleworkList_PS.FirstOrDefault(p => p.PS_TYPE == type.DC_TY_CODE);//内部人员只要公司ID是一样的任意用户班组类型的用户具有安全准入都算通过安全准入
+                        var _Phone_C_SEC_LAW = GeneralApp.GetDcType(type, prc, A_C_DOCUMENTList_PS.Where(p => p.DC_TYPE == type.DC_TY_CODE).ToList(), V_C_APPLICATION.AP_NO);
                         _Phone_LU_DC_TYPE_LIST.Add(_Phone_C_SEC_LAW);
                     }
                     _Phone_C_Application.PHONE_LU_DC_TYPE_LIST = _Phone_LU_DC_TYPE_LIST;
@@ -359,7 +359,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                                             string[] PrwkIds = PR_DC_Prowork.Select(p => p.PS_CODE).ToArray();
                                             if (performingpeopleC_DOCUMENTList.Count(p => PrwkIds.Contains(p.DC_TYPE) && p.DC_EN_CATEGORY == "C_PRORESOURCE") == 0)//如果没有上传资料，则不计算完整度
                                                 haveWork = false;//需要证书法规没有上传证件
-                                            if (performingpeopleC_DOCUMENTList.Count(p => PrwkIds.Contains(p.DC_TYPE) && p.DC_EN_CATEGORY == "C_PRORESOURCE") > 0)
+                                            if (performingpeopleC_DOCUMENTList.Count(p => PrwkIds.Contains(p.DC_TYPE) && p.DC_EN_CATEGORY != "C_PRORESOURCE") > 0)
                                             {
                                                 eroor = true;//这条资料已经上传了，但是后台没有把流程里面的信息对应到数据库中
                                                 break;
