@@ -213,7 +213,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
             // is checked against the workflow of its parent application, not its own. The && binds
             // tighter than ||, so AP_MODE == 1 only qualifies the Contains test.
             if (!_C_APPLICATION.AP_US_NO.IsNullOrWhiteSpace() && (Phone_C_Application.AP_ENTITY == "VSM_Train1" ||
-                                                                  _C_APPLICATION.AP_MODE == 1 && Phone_C_Application.AP_ENTITY.Contains("VSM_Train")))
+                                                                  _C_APPLICATION.AP_MODE == 1 && (Phone_C_Application.AP_ENTITY ?? "").Contains("VSM_Train")))
             {
                 //人员考试需要查询一下是否需要审核
 
@@ -236,10 +236,10 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
             if (WFTempList.Count > 0)
             {
                 // The task is only treated as this user's pending step when the first task's
-                // workflow type equals this application's own entity. For an exam redirected to
-                // its parent, deftemp differs from AP_ENTITY, so a task found on the parent does
-                // not by itself set ischeckbypassw.
-                if (WFTempList[0].流程类型编号 == Phone_C_Application.AP_ENTITY)
+                // workflow type equals the workflow that was queried. For an exam redirected to
+                // its parent, that is the parent's workflow, so a task found on the parent sets
+                // ischeckbypassw.
+                if (WFTempList[0].流程类型编号 == deftemp)
                 {
                     Phone_C_Application.流程类型编号 = deftemp;
                     Phone_C_Application.编号 = formid;
