@@ -325,9 +325,6 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                         lk_Ap_Us.AP_US_ID = User.AP_US_ID;
                         lk_Ap_Us.AP_US_NAME = User.AP_US_NAME;
                         lk_Ap_Us.AP_US_JOB = User.AP_US_JOB;
-                        // This overwrites the value set in the block above with the submitted
-                        // SDTY, so non-GW002 rows keep whatever ticket type the client sent.
-                        lk_Ap_Us.AP_US_SDTY = User.AP_US_SDTY;
                         // Age is only overwritten when one is supplied. An unparsable value
                         // throws.
                         if (!string.IsNullOrEmpty(User.AP_US_AGE))
@@ -492,6 +489,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                                     var calTrue = true;
                                     foreach (var sdReq in allSdReqs)
                                     {
+                                        calTrue = true;
                                         alCodes = sdReq.Split(new[] { "," }, StringSplitOptions.RemoveEmptyEntries);
                                         var alExiodes = alPsNos.Where(p => p.PS_TYPE == "99" && p.PS_CODE == _LK_AP_US.AP_US_ID && alCodes.Contains(p.PS_CLASS)).Select(p => p.PS_CLASS).ToArray();
                                         var alNoCodes = alCodes.Where(p => !alExiodes.Contains(p)).ToArray();
@@ -506,8 +504,8 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                                         }
                                         num++;
                                         // Stops at the first alternative that is fully met.
-                                        // calTrue is never reset, so once one alternative fails,
-                                        // the later ones are not able to clear the error.
+                                        // calTrue is reset for each alternative, so a later
+                                        // alternative that is fully met clears the error.
                                         if (calTrue) break;
                                     }
                                     if (!calTrue)
