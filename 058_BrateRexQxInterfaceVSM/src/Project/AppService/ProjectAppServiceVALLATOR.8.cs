@@ -72,6 +72,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                             
                             if (!one.AP_US_IFCHECK.Value && one.AP_US_REASON.IsNullOrWhiteSpace())
                                 throw new System.Exception("必须填写用户[" + one.AP_US_NAME + "]未通过原因！");
+                            ifok = one.AP_US_IFCHECK.Value;
 
                         }
                         #endregion
@@ -254,6 +255,8 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                 whereLambda = whereLambda.And(o => o.M_METYPE.Contains(_IGetMeetListDto.M_METYPE));
             if (!string.IsNullOrEmpty(_IGetMeetListDto.M_SUCODE))
                 whereLambda = whereLambda.And(o => o.M_SUCODE.Contains(_IGetMeetListDto.M_SUCODE));
+            if (!string.IsNullOrEmpty(_IGetMeetListDto.M_COMPANYID) && _IGetMeetListDto.Inside == "true")
+                whereLambda = whereLambda.And(o => o.COMPANYID == _IGetMeetListDto.M_COMPANYID);
             if (!string.IsNullOrEmpty(_IGetMeetListDto.M_START))
                 whereLambda = whereLambda.And(o => o.M_METTINGTIME >= Convert.ToDateTime(_IGetMeetListDto.M_START));
             if (!string.IsNullOrEmpty(_IGetMeetListDto.M_END))
