@@ -285,7 +285,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                 if (AppListEntity.Count > 0)
                 {
                     _Phone_C_Project.AP_IFRES = true;
-                    var alUsIds = AppListEntity[0].AP_TMUSERS.Split(new[] { "," }, StringSplitOptions.None);
+                    var alUsIds = (AppListEntity[0].AP_TMUSERS ?? "").Split(new[] { "," }, StringSplitOptions.None);
                     var _C_USER_List = SC<Qx.Public.Organization.C_USER_Service>.I.GetList(p => alUsIds.Contains(p.US_CODE));
 
                 }
