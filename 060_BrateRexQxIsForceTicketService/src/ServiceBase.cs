@@ -36,7 +36,7 @@ namespace BrateRex.Qx.IsForceTicket.Service
     public virtual int GetCount(string commandText, params DbParameter[] parameterss)
     {
       var context = GetDBContext();
-      return context.ExecuteNonQuery(commandText, parameterss);
+      return context.ExecuteScalar<int>(commandText, parameterss);
     }
 
     public virtual T GetCountBySQL<T>(string commandText, params DbParameter[] parameterss)
@@ -50,11 +50,11 @@ namespace BrateRex.Qx.IsForceTicket.Service
       var context = GetDBContext().Connection;
       var m_cmd = context.CreateCommand();
       var m_dt = new System.Data.DataTable();
+      Telerik.OpenAccess.Data.Common.OADataReader m_reader = null;
       try
       {
         m_cmd.CommandText = sql;
         m_cmd.CommandType = System.Data.CommandType.Text;
-        Telerik.OpenAccess.Data.Common.OADataReader m_reader;
         m_reader = m_cmd.ExecuteReader();
         object[] values = null;
         // Columns are built from the reader schema before any row is read, so the values
@@ -74,8 +74,11 @@ namespace BrateRex.Qx.IsForceTicket.Service
           values = null;
         }
       }
-      catch (Exception)
+      finally
       {
+        if (m_reader != null)
+          m_reader.Dispose();
+        m_cmd.Dispose();
       }
       return m_dt;
     }
