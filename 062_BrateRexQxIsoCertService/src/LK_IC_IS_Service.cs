@@ -82,7 +82,7 @@ namespace BrateRex.Qx.IsoCert.Service
             count = 0;
             var dbContext = GetDBContext();
             var query = dbContext
-                .GetAll<LK_IC_IS>().Where(predicate)
+                .GetAll<LK_IC_IS>().Where(predicate ?? (o => true))
                 .Select(icis => icis.IC_IS_PO_NO).Distinct();
             // The count materialises every distinct number in memory, so it costs a full read
             // ahead of the paged read.
@@ -174,14 +174,15 @@ namespace BrateRex.Qx.IsoCert.Service
 
             // Returns null, not an empty sequence, when no tooling records match.
             if (SA_IS_PO_LIST.Count == 0 || SA_IS_PO_LIST.Count == 0) return null;
-            // Left join: every link for the certificate is returned even without a matching
-            // tooling record, so the tooling list does not filter the result.
+            // Only links for the certificate whose tooling number has a matching tooling
+            // record in the list are returned.
             var query =
             from lk in dbContext.GetAll<LK_IC_IS>().Where(o => o.IC_IS_IC_NO == IC_NO)
             join temp in SA_IS_PO_LIST
                 on
                 lk.IC_IS_PO_NO equals temp.IS_PO_NO_P into h
             from tt in h.DefaultIfEmpty()
+            where tt != null
             select new { IC_IS_PO_NO = lk.IC_IS_PO_NO };
 
             // Deferred query; it runs against the database each time it is enumerated.
