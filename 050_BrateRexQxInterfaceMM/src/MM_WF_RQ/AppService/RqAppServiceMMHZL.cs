@@ -187,7 +187,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFListDto.State = MsgState.success;
+                _OGetWFListDto.State = MsgState.systemError;
                 _OGetWFListDto.Content = ex.Message;
             }
             return _OGetWFListDto;
@@ -208,7 +208,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
             }
             catch (Exception ex)
             {
-                _OGetWorkFlowLogDto.State = MsgState.success;
+                _OGetWorkFlowLogDto.State = MsgState.systemError;
                 _OGetWorkFlowLogDto.Content = ex.Message;
             }
             return _OGetWorkFlowLogDto;

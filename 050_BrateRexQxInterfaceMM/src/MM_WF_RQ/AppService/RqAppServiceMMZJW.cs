@@ -147,9 +147,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
             }
             catch (Exception ex)
             {
-                // An exception still reports OK, so callers must check Content to detect a
-                // failure.
-                _outdto.State = MsgState.OK;
+                _outdto.State = MsgState.Server_Error;
                 _outdto.Content = ex.Message;
             }
 
@@ -173,15 +171,14 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
                 string result = GetAddWorkFlowLogListByReturnString(_IGetWFLogDto.EntityID, _IGetWFLogDto.BusinessID);
                 _outdto.State = MsgState.OK;
 
-                // Post-processes the log string before it is returned; if this throws, State has
-                // already been set to OK.
+                // Post-processes the log string before it is returned.
                 result = new OptionHelper().GetAvgTimeWorkFlow(result);
 
                 _outdto.GetResult = result;
             }
             catch (Exception ex)
             {
-                _outdto.State = MsgState.OK;
+                _outdto.State = MsgState.Server_Error;
                 _outdto.Content = ex.Message;
             }
 

@@ -185,7 +185,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFListDto.State = MsgState.Success;
+                _OGetWFListDto.State = MsgState.Error;
                 _OGetWFListDto.Content = ex.Message;
             }
             return _OGetWFListDto;
@@ -214,7 +214,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFLogDto.State = MsgState.Success;
+                _OGetWFLogDto.State = MsgState.Error;
                 _OGetWFLogDto.Content = ex.Message;
             }
 

@@ -324,9 +324,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
             }
             catch (Exception ex)
             {
-                // Even on an exception, this reports Success with the error text in Content, so
-                // callers must check Content and not only State.
-                OGetWFListDTO.State = MsgState.Success;
+                OGetWFListDTO.State = MsgState.Error;
                 OGetWFListDTO.Content = ex.Message;
             }
             return OGetWFListDTO;
@@ -364,9 +362,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
             }
             catch (Exception ex)
             {
-                // As in GetWFList, a failure is still reported as Success with the message in
-                // Content.
-                OGetWFLogDTO.State = MsgState.Success;
+                OGetWFLogDTO.State = MsgState.Error;
                 OGetWFLogDTO.Content = ex.Message;
             }
             return OGetWFLogDTO;

@@ -314,7 +314,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFListDto.State = (int)MsgState.MsgSuccess;
+                _OGetWFListDto.State = (int)MsgState.MsgFail;
                 _OGetWFListDto.Content = ex.Message;
             }
 
@@ -343,7 +343,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
             }
             catch (Exception ex)
             {
-                _OGetWorkFlowLogDto.State = (int)MsgState.MsgSuccess;
+                _OGetWorkFlowLogDto.State = (int)MsgState.MsgFail;
                 _OGetWorkFlowLogDto.Content = ex.Message;
             }
             return _OGetWorkFlowLogDto;

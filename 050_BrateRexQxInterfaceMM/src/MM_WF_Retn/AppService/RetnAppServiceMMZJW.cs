@@ -286,7 +286,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Retn.AppService
             }
             catch (Exception ex)
             {
-                outDto.State = MsgState.成功;
+                outDto.State = MsgState.内部错误;
                 outDto.Content = ex.Message;
             }
             return outDto;
@@ -306,7 +306,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Retn.AppService
             }
             catch (Exception ex)
             {
-                outDto.State = MsgState.成功;
+                outDto.State = MsgState.内部错误;
                 outDto.Content = ex.Message;
             }
             return outDto;
