@@ -162,7 +162,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
             }
             catch (Exception ex)
             {
-                _OGetDetailInfoDto.State = MsgState.Success;
+                _OGetDetailInfoDto.State = MsgState.Error;
                 _OGetDetailInfoDto.Content = ex.Message;
             }
             return _OGetDetailInfoDto;

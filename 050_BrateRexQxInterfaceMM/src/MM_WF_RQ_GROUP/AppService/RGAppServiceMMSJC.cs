@@ -283,9 +283,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
             }
             catch (Exception ex)
             {
-                // Failures report MsgSuccess with the exception message in Content, so clients
-                // must check Content to detect an error.
-                _OGetDetailInfoDto.State = (int)MsgState.MsgSuccess;
+                _OGetDetailInfoDto.State = (int)MsgState.MsgFail;
                 _OGetDetailInfoDto.Content = ex.Message;
             }
 

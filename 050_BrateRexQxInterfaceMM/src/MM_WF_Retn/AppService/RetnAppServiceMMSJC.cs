@@ -168,7 +168,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Retn.AppService
             }
             catch (Exception ex)
             {
-                rel.State = MsgState.MsgOk;
+                rel.State = MsgState.MsgValueError;
                 rel.Content = ex.Message;
             }
             return rel;

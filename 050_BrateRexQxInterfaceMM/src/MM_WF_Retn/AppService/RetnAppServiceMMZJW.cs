@@ -268,7 +268,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Retn.AppService
             }
             catch (Exception ex)
             {
-                outDto.State = MsgState.成功;
+                outDto.State = MsgState.内部错误;
                 outDto.Content = ex.Message;
             }
             return outDto;
