@@ -1204,8 +1204,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
                             ENDSTATE = "1";
                         }
                         UpdateState(FlowType.ToString(), nextnodename, ENDSTATE, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
+                        returndto.GetResult = "true";
                     }
-                    returndto.GetResult = "true";
+                    else
+                    {
+                        returndto.GetResult = "false";
+                    }
                 }
                 else
                 {

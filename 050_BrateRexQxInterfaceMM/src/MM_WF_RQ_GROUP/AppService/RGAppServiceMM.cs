@@ -505,8 +505,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
                         else { type = "1"; }
                         UpdateState(userid.ToString(), _IRetrieveWorkFlowDto.UserID, type, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
                         #endregion
+                        _ORetrieveWorkFlowDto.GetResult = "true";
                     }
-                    _ORetrieveWorkFlowDto.GetResult = "true";
+                    else
+                    {
+                        _ORetrieveWorkFlowDto.GetResult = "false";
+                    }
                 }
                 else
                 {

@@ -801,11 +801,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
                         // EntityID is passed in the SpContent position, so the log memo records
                         // the entity id instead of a comment.
                         UpdateState(PreNodeIDs.ToString(), statusname, flowend, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode, _IRetrieveWorkFlowDto.EntityID);
+                        ORDTO.GetResult = "true";
                     }
-
-                    // The result is "true" whenever the permission check passes, even if
-                    // GetBackWorkFlow returns false and nothing is updated.
-                    ORDTO.GetResult = "true";
+                    else
+                    {
+                        ORDTO.GetResult = "false";
+                    }
                 }
                 else
                 {

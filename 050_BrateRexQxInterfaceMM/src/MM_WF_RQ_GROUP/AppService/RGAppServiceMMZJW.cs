@@ -669,8 +669,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
                             state = "1";
                         }
                         UpdateState(runCode.ToString(), _IRetrieveWorkFlowDto.UserID, state, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
+                        _ORetrieveWorkFlowDto.GetResult = "true";
                     }
-                    _ORetrieveWorkFlowDto.GetResult = "true";
+                    else
+                    {
+                        _ORetrieveWorkFlowDto.GetResult = "false";
+                    }
                 }
                 else _ORetrieveWorkFlowDto.GetResult = "false";
                 _ORetrieveWorkFlowDto.State = MsgState.Success;//200

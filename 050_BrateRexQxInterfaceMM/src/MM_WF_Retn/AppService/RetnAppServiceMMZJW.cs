@@ -541,9 +541,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Retn.AppService
                         }
 
                         UpdateState(nodeName.ToString(), statusname, IFEnd, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
+                        outDto.GetResult = "true";
                     }
-
-                    outDto.GetResult = "true";
+                    else
+                    {
+                        outDto.GetResult = "false";
+                    }
                 }
                 else
                 {
