@@ -351,7 +351,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Retn.AppService
                             string[] lssplist = wp.GetLXSpList(EntityID, wp.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                             if (lssplist.Length > 0)
                             {
-                                workFlowLoad.LsNodeID = lssplist.ToString();
+                                workFlowLoad.LsNodeID = string.Join(",", lssplist);
                                 string fuckin = string.Empty;
                                 for (int i = 0; i < lssplist.Length; i++)
                                 {
