@@ -164,10 +164,14 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
                 string errinfo = string.Empty;
                 GRPDBHelper.setDBHelper("connectionStringMM", DBMode.Oracle);
                 GRPDBHelper.ExeSqlGroup(arrsql, ref errinfo);
+                if (!string.IsNullOrEmpty(errinfo))
+                {
+                    throw new Exception(errinfo);
+                }
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 

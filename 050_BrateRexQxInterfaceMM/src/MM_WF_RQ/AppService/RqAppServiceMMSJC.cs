@@ -501,6 +501,8 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
             catch 
             { 
             }
+            if (!string.IsNullOrEmpty(result))
+                throw new Exception(result);
         }
 
         /// <summary>

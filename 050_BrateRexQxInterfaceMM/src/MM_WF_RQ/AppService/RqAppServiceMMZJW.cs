@@ -99,8 +99,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
         /// </summary>
         public void UpdateState(string RQ_STATUS, string statusname, string APPROVERCODE, string IFEnd, string RQ_Code)
         {
-            // Both updates go through as one group; any exception is swallowed, so callers never
-            // learn that the status write failed.
+            // Both updates go through as one group; a failure is passed on to the caller.
             try
             {
                 ArrayList sqlList3 = new ArrayList();
@@ -115,11 +114,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
                 sqlList3.Add(sql11);
 
                 string cls = string.Empty;
-                GRPDBHelper.ExeSqlGroup(sqlList3, ref cls);
+                if (!GRPDBHelper.ExeSqlGroup(sqlList3, ref cls))
+                    throw new Exception(cls);
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 

@@ -546,8 +546,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
         }
         /// <summary>
         /// Both updates go into one grouped execution so the group status and the line status are
-        /// written together; errors are swallowed, so callers cannot tell whether the write
-        /// happened.
+        /// written together; a failure is passed on to the caller.
         /// </summary>
         public void UpdateState(string RG_STATUS, string statusname, string APPROVERCODE, string IFEnd, string rq_group_code)
         {
@@ -563,12 +562,13 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
                 strsql_update = " UPDATE Po_Requisition SET rq_status='" + SqlText(RG_STATUS) + "' where RQ_GROUP_ID='" + SqlText(rq_group_code) + "'";
                 list.Add(strsql_update);
                 string result = string.Empty;
-                GRPDBHelper.ExeSqlGroup(list, ref result);
+                if (!GRPDBHelper.ExeSqlGroup(list, ref result))
+                    throw new Exception(result);
                 #endregion
             }
             catch (Exception ex)
             {
-
+                throw;
             }
 
         }

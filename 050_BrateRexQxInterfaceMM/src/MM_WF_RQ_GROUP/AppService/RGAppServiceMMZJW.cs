@@ -575,10 +575,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
                 string sql = " UPDATE Po_Requisition SET rq_status='" + SqlText(RG_STATUS) + "' where rq_group_id='" + SqlText(rq_group_code) + "'";
                 sqlStringList.Add(sql);
                 string errinfo = string.Empty;
-                GRPDBHelper.ExeSqlGroup(sqlStringList, ref errinfo);
+                if (!GRPDBHelper.ExeSqlGroup(sqlStringList, ref errinfo))
+                    throw new Exception(errinfo);
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
         public OStopWFDto StopWorkFlow(IStopWFDto _IStopWFDto)

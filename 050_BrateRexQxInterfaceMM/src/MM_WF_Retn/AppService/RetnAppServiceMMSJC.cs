@@ -395,10 +395,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Retn.AppService
                 string sql = " UPDATE LK_RETN_EXT SET RETN_STATUS='" + SqlText(RETN_STATUS) + "',RETN_STATUSNAME='" + SqlText(statusname) + "'  where RETN_CODE='" + SqlText(RETN_CODE) + "'";
                 list.Add(sql);
                 string strError = string.Empty;
-                GRPDBHelper.ExeSqlGroup(list, ref strError);
+                if (!GRPDBHelper.ExeSqlGroup(list, ref strError))
+                    throw new Exception(strError);
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 

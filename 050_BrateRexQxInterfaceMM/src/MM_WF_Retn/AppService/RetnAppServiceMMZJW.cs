@@ -503,12 +503,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Retn.AppService
                 string sql = @" UPDATE LK_RETN_EXT SET RETN_STATUS='" + EscapeSql(RETN_STATUS) + "',RETN_STATUSNAME='" + EscapeSql(statusname) + "'  where RETN_CODE='" + EscapeSql(RETN_CODE) + "'";
                 list.Add(sql);
                 string erro = string.Empty;
-                GRPDBHelper.ExeSqlGroup(list, ref erro);
+                if (!GRPDBHelper.ExeSqlGroup(list, ref erro))
+                    throw new Exception(erro);
             }
             catch (Exception)
             {
-
-
+                throw;
             }
 
         }
