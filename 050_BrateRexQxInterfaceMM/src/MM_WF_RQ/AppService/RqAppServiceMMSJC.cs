@@ -777,10 +777,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
                         SqlXG = " UPDATE PO_REQUISITION SET RQ_STATUS='99' where RQ_REQUISITIONNO_P='" + SqlEscape(_IStopWFDto.BusinessID) + "'";
                         ArrSQL.Add(SqlXG);
                         string result = string.Empty;
-                        GRPDBHelper.ExeSqlGroup(ArrSQL, ref result);
+                        if (!GRPDBHelper.ExeSqlGroup(ArrSQL, ref result))
+                            throw new Exception(result);
                     }
                     catch (Exception err)
                     {
+                        throw;
                     }
                     returndto.State = MsgState.Success;
                     returndto.StopResult = "true";

@@ -411,8 +411,6 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
                 if (StopWorkFlowByReturnString(_IStopWFDto.EntityID, _IStopWFDto.BusinessID, _IStopWFDto.CompanyID, _IStopWFDto.UserID, _IStopWFDto.RealName).ToUpper().Equals("TRUE"))
                 {
                     #region 更新作废状态
-                    // A failure in the status update below is swallowed, so the result still
-                    // reports success after the workflow was stopped.
                     try
                     {
 
@@ -426,12 +424,13 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ.AppService
                         sqlList3.Add(sql11);
 
                         string cls = string.Empty;
-                        GRPDBHelper.ExeSqlGroup(sqlList3, ref cls);
+                        if (!GRPDBHelper.ExeSqlGroup(sqlList3, ref cls))
+                            throw new Exception(cls);
 
                     }
                     catch (Exception)
                     {
-
+                        throw;
                     }
                     #endregion
 

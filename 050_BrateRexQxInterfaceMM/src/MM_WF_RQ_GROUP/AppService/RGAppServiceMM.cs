@@ -443,10 +443,11 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
                         objSQL.Add(strSql);
 
                         string msg = string.Empty;
-                        GRPDBHelper.ExeSqlGroup(objSQL, ref msg);
+                        if (!GRPDBHelper.ExeSqlGroup(objSQL, ref msg))
+                            throw new Exception(msg);
                     }
                     catch (Exception ex)
-                    { }
+                    { throw; }
                     #endregion
                     _OStopWFDto.State = MsgState.Success;
                     _OStopWFDto.StopResult = "true";

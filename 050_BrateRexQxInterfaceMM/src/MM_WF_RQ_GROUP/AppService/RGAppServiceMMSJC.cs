@@ -604,13 +604,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
                         strsql_update = " UPDATE Po_Requisition SET rq_status='99' where RQ_REQUISITIONNO_P='" + SqlText(_IStopWFDto.BusinessID) + "'";
                         list.Add(strsql_update);
                         string result = string.Empty;
-                        // A failure in this write is swallowed, so the call still reports success
-                        // once the workflow itself was stopped.
-                        GRPDBHelper.ExeSqlGroup(list, ref result);
+                        if (!GRPDBHelper.ExeSqlGroup(list, ref result))
+                            throw new Exception(result);
                     }
                     catch (Exception ex)
                     {
-
+                        throw;
                     }
                     #endregion
                     _OStopWFDto.State = (int)MsgState.MsgSuccess;

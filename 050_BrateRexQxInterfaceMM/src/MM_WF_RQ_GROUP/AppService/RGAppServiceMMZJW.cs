@@ -604,11 +604,13 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
                         string sql = " UPDATE Po_Requisition SET rq_status='99' where rq_group_id='" + SqlText(_IStopWFDto.BusinessID) + "'";
                         sqlStringList.Add(sql);
                         string errinfo = string.Empty;
-                        GRPDBHelper.ExeSqlGroup(sqlStringList, ref errinfo);
+                        if (!GRPDBHelper.ExeSqlGroup(sqlStringList, ref errinfo))
+                            throw new Exception(errinfo);
 
                     }
                     catch (Exception ex)
                     {
+                        throw;
                     }
                     #endregion
 

@@ -424,10 +424,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Retn.AppService
                             "',DELETEID='" + SqlText(_IStopWFDto.UserID) + "'  where RETN_CODE='" + SqlText(_IStopWFDto.BusinessID) + "'";
                         list.Add(sql);
                         string strError = string.Empty;
-                        GRPDBHelper.ExeSqlGroup(list, ref strError);
+                        if (!GRPDBHelper.ExeSqlGroup(list, ref strError))
+                            throw new Exception(strError);
                     }
                     catch (Exception ex)
                     {
+                        throw;
                     }
                     rel.State = MsgState.MsgOk;
                     rel.StopResult = "true";

@@ -577,10 +577,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Retn.AppService
                         string sql = @" UPDATE LK_RETN_EXT SET RETN_STATUS='99',RETN_STATUSNAME='已取消',DELETELOG=1,DELETEDATE='" + DateTime.Now + "',DELETEID='" + EscapeSql(_IStopWFDto.UserID) + "'  where RETN_CODE='" + EscapeSql(_IStopWFDto.BusinessID) + "'";
                         list.Add(sql);
                         string erro = string.Empty;
-                        GRPDBHelper.ExeSqlGroup(list, ref erro);
+                        if (!GRPDBHelper.ExeSqlGroup(list, ref erro))
+                            throw new Exception(erro);
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
                     outDto.State = MsgState.成功;
                     outDto.StopResult = "true";
