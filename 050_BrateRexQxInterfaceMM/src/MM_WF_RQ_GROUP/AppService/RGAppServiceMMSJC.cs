@@ -601,7 +601,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_RQ_GROUP.AppService
                         string strsql_update = " UPDATE REQUISITION_GROUP SET RQ_GROUP_STATUS='99',DELETEFLAG=1,DELETEDATE=sysdate  where rq_group_code='" + SqlText(_IStopWFDto.BusinessID) + "'";
                         list.Add(strsql_update);
 
-                        strsql_update = " UPDATE Po_Requisition SET rq_status='99' where RQ_REQUISITIONNO_P='" + SqlText(_IStopWFDto.BusinessID) + "'";
+                        strsql_update = " UPDATE Po_Requisition SET rq_status='99' where RQ_GROUP_ID='" + SqlText(_IStopWFDto.BusinessID) + "'";
                         list.Add(strsql_update);
                         string result = string.Empty;
                         if (!GRPDBHelper.ExeSqlGroup(list, ref result))
