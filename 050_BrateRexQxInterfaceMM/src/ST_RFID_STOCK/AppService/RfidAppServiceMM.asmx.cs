@@ -44,12 +44,11 @@ namespace BrateRex.Qx.Interface.MM.ST_RFID_STOCK.AppService
             QueryResult.State = MsgState.初始化;
             try
             {
-                // The whole DTO is sent as JSON in one form field named JSONDATA. The JSON text is
-                // put into the body without URL encoding.
+                // The whole DTO is sent as JSON in one form field named JSONDATA.
                 string JsonString = JsonTool.ToJson(_IGetMMRfidAddDto);
 
                 string tAddress = string.Format(@"{0}/Unite_MM/WebServiceMgr/HZWebService.asmx/ADDST_RFID_STOCK", strMMContent);
-                JsonString = "JSONDATA=" + JsonString;
+                JsonString = "JSONDATA=" + HttpUtility.UrlEncode(JsonString);
                 QueryResult.GetResult = RequestHelper.HttpPost(tAddress, JsonString, "application/x-www-form-urlencoded");
                 XmlDocument xml = new XmlDocument();
                 // With no resolver, external DTDs and entities in the reply are never fetched.
@@ -170,7 +169,7 @@ namespace BrateRex.Qx.Interface.MM.ST_RFID_STOCK.AppService
                 string JsonString = JsonTool.ToJson(_IGetMMGetRFIDSDto);
 
                 string tAddress = string.Format(@"{0}/Unite_MM/WebServiceMgr/HZWebService.asmx/GETRS_RFIDS", strMMContent);
-                JsonString = "JSONDATA=" + JsonString;
+                JsonString = "JSONDATA=" + HttpUtility.UrlEncode(JsonString);
                 string strresult = RequestHelper.HttpPost(tAddress, JsonString, "application/x-www-form-urlencoded");
                 XmlDocument xml = new XmlDocument();
                 xml.XmlResolver = null;
@@ -262,7 +261,7 @@ namespace BrateRex.Qx.Interface.MM.ST_RFID_STOCK.AppService
                 string JsonString = JsonTool.ToJson(_IGetMMRfidUpdateDto);
 
                 string tAddress = string.Format(@"{0}/Unite_MM/WebServiceMgr/HZWebService.asmx/UpdateST_RFID_STOCK", strMMContent);
-                JsonString = "JSONDATA=" + JsonString;
+                JsonString = "JSONDATA=" + HttpUtility.UrlEncode(JsonString);
                 QueryResult.GetResult = RequestHelper.HttpPost(tAddress, JsonString, "application/x-www-form-urlencoded");
                 XmlDocument xml = new XmlDocument();
                 xml.XmlResolver = null;
@@ -296,7 +295,7 @@ namespace BrateRex.Qx.Interface.MM.ST_RFID_STOCK.AppService
                 string JsonString = JsonTool.ToJson(_IGetMMRfidAddDto);
 
                 string tAddress = string.Format(@"{0}/Unite_MM/WebServiceMgr/HZWebService.asmx/REST_RFID_STOCK", strMMContent);
-                JsonString = "JSONDATA=" + JsonString;
+                JsonString = "JSONDATA=" + HttpUtility.UrlEncode(JsonString);
                 QueryResult.GetResult = RequestHelper.HttpPost(tAddress, JsonString, "application/x-www-form-urlencoded");
                 XmlDocument xml = new XmlDocument();
                 xml.XmlResolver = null;
