@@ -14,6 +14,7 @@ using BrateRex.Qx.Interface.BUDGET.BUDGET_AJDUST;
 using BrateRex.Qx.Interface.MM.MM_WF_LOGIN;
 using BrateRex.Qx.Interface.MM.MM_WF_MaterialManagement;
 using BrateRex.Qx.Interface.MM.MM_WF_RQ;
+using BrateRex.Qx.Workflow;
 using MySql.Data.MySqlClient;
 using Xunit;
 
@@ -84,6 +85,23 @@ namespace BrateRex.Tests
             Assert.Contains(rq, reply.GetResult);
             Assert.Contains("部门审核", reply.GetResult);
             Assert.Contains("检修项目", reply.GetResult);
+        }
+
+        // 050 requisition (DRATALIN): on a step that lets its approver pass the next steps in a row
+        // (lu_gn_st.GN_ST_CD = 1), the approval data name those steps in LsNodeID, which the phone
+        // sends back as LsNodeids.
+        [Fact]
+        public void RequisitionApprovalDataNameTheStepsPassedInARow()
+        {
+            string form = Key("RQ"), bill = Key("RQ"), flow = Site.Flow(form, "C01");
+            Sql("UPDATE lu_gn_st SET GN_ST_CD = '1' WHERE GN_ST_FL = @p0 AND GN_ST_ST_P = 1", flow);
+            Sql("INSERT INTO t_gn_sc (GN_SC_EN, GN_SC_FL, GN_SC_FR, GN_SC_TO) VALUES (@p0, @p1, 1, 2)", form, flow);
+            Assert.True(new WorkFlowPublic().StartNewWorkFlow(form, flow, bill, "C01", "zhangsan", "zhangsan", DateTime.Now, "", "zhangsan", "zhangsan"));
+
+            var reply = Made(new BaseMMRqAppService(), "DRATALIN").LoadWorkFlowData(new ILoadWFDataDto { EntityID = form, BusinessID = bill, CompanyID = "C01", UserID = "zhangsan", ApproveType = 1 });
+
+            Assert.True(MsgState.Success == reply.State, reply.Content);
+            Assert.Contains("\"LsNodeID\":\"2\"", reply.LoadResult);
         }
 
         // 050 requisition of the stores system (SELVAFEN's service): read with its status name there
