@@ -14,6 +14,7 @@ using BrateRex.Qx.Interface.BUDGET.BUDGET_AJDUST;
 using BrateRex.Qx.Interface.MM.MM_WF_LOGIN;
 using BrateRex.Qx.Interface.MM.MM_WF_MaterialManagement;
 using BrateRex.Qx.Interface.MM.MM_WF_RQ;
+using BrateRex.Qx.Interface.MM.MM_WF_Retn;
 using BrateRex.Qx.Workflow;
 using MySql.Data.MySqlClient;
 using Xunit;
@@ -250,6 +251,21 @@ namespace BrateRex.Tests
                 aloc.OutStock(new BrateRex.Qx.GalsaVel.Application.Module.MM.MM_WF_ALOC.Dto.IGetMMAlocAddDto { AlCode = code, AL_PROJECT = "检修 A&B+1" });
 
                 Assert.Contains(mm.Records.Get("OutStock"), r => ((string)r["JsonDATA"]).Contains("\"AlCode\":\"" + code + "\"") && ((string)r["JsonDATA"]).Contains("检修 A&B+1"));
+            }
+        }
+
+        // 050 purchase return (MM_WF_Retn, EVVOTEC): a new return is posted to the MM site at
+        // MMZJWContent as the form field JSONDATA, which reaches it whole when a field holds '&' or '+'.
+        [Fact]
+        public void PurchaseReturnReachesTheMmSiteWhole()
+        {
+            string name = Key("RT");
+            using (var mm = new OutsideSystems.AsmxSiteStandIn(ConfigurationManager.AppSettings["MMZJWContent"] + "/"))
+            {
+                var retn = Made(new BaseMMRetnAppService(), "EVVOTEC");
+                retn.AddRetn(new BrateRex.Qx.GalsaVel.Application.Module.MM.MM_WF_RETN.Dto.IGetMMRetnEXTAddDto { RETN_NAME = name, RETN_REASON = "退货 A&B+1" });
+
+                Assert.Contains(mm.Records.Get("AddRetn"), r => (string)r["RETN_NAME"] == name && (string)r["RETN_REASON"] == "退货 A&B+1");
             }
         }
 
