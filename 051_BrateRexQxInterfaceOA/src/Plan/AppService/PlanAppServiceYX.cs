@@ -496,14 +496,15 @@ namespace BrateRex.Qx.Interface.OA.Plan.AppService
 
         /// <summary>
         /// Maps the step type of the given node to a status: "结束" gives 2, "中间段" gives 1, and
-        /// anything else, including a null column, gives 0. The query throws if no row matches.
+        /// anything else, including a null column or no matching row, gives 0.
         /// </summary>
         public int GetNodeStatus(string RunCode, string NodeID)
         {
             GRPDBHelper.setDBHelper("connectionStringOA_YX", 1);
             String sql = "select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + EscapeSql(RunCode) + "'" +
                          "and gn_st_st_p='" + EscapeSql(NodeID) + "'";
-            string gn_st_ns = GRPDBHelper.QueryToDataSet(sql).Tables[0].Rows[0]["gn_st_ns"] + "" ?? "";
+            DataTable dtNs = GRPDBHelper.QueryToDataSet(sql).Tables[0];
+            string gn_st_ns = dtNs.Rows.Count > 0 ? dtNs.Rows[0]["gn_st_ns"] + "" : "";
             if (gn_st_ns == "结束")
             {
                 return 2;
