@@ -344,8 +344,9 @@ namespace BrateRex.Qx.Interface.OA.Receive.AppService
             public int GetNodeStatus(string RunCode, string NodeID)
             {
                 GRPDBHelper.setDBHelper("connectionString", 1);
-                string gnSt_nst = Convert.ToString(GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + ToSqlLiteral(RunCode) + "'"
-               + "and gn_st_st_p='" + ToSqlLiteral(NodeID) + "'").Tables[0].Rows[0]["gn_st_ns"]) ?? "";
+                DataTable dtNs = GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + ToSqlLiteral(RunCode) + "'"
+               + "and gn_st_st_p='" + ToSqlLiteral(NodeID) + "'").Tables[0];
+                string gnSt_nst = dtNs.Rows.Count > 0 ? Convert.ToString(dtNs.Rows[0]["gn_st_ns"]) : "";
                 if (gnSt_nst == "结束")
                 {
                     return 2; //办结
