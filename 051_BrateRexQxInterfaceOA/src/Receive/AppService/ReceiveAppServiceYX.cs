@@ -410,7 +410,8 @@ namespace BrateRex.Qx.Interface.OA.Receive.AppService
         {
             GRPDBHelper.setDBHelper("connectionStringOA_YX");
 
-            string NodeStatus = (GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + EscapeSql(RunCode) + "'and gn_st_st_p='" + EscapeSql(NodeID) + "'").Tables[0].Rows[0]["gn_st_ns"] + "" ?? "");
+            DataTable dtNs = GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + EscapeSql(RunCode) + "'and gn_st_st_p='" + EscapeSql(NodeID) + "'").Tables[0];
+            string NodeStatus = dtNs.Rows.Count > 0 ? dtNs.Rows[0]["gn_st_ns"] + "" : "";
 
             if (NodeStatus == "结束")
                {return 2;}
