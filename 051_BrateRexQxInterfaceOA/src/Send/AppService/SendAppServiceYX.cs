@@ -388,7 +388,8 @@ namespace BrateRex.Qx.Interface.OA.Send.AppService
 
             GRPDBHelper.setDBHelper("connectionStringOA_YX", 1);
             string sql = "select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + SqlText(RunCode) + "'and gn_st_st_p='" + SqlText(NodeID) + "'";
-            string result = GRPDBHelper.QueryToDataSet(sql).Tables[0].Rows[0]["gn_st_ns"] + "";
+            DataTable dtNs = GRPDBHelper.QueryToDataSet(sql).Tables[0];
+            string result = dtNs.Rows.Count > 0 ? dtNs.Rows[0]["gn_st_ns"] + "" : "";
             if (result=="结束")
             {
                 return 2;
