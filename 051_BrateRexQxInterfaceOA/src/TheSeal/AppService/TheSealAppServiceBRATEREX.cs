@@ -367,7 +367,8 @@ namespace BrateRex.Qx.Interface.OA.TheSeal.AppService
             string _ConnectionString = "connectionString";  //取得数据库连接字符串
             GRPDBHelper.setDBHelper(_ConnectionString, 1);  //初始化数据库连接
             string strSql = "select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + SqlText(RunCode) + "'and gn_st_st_p='" + SqlText(NodeID) + "'";
-            string Status = GRPDBHelper.QueryToDataSet(strSql).Tables[0].Rows[0]["gn_st_ns"] + "" ?? "";
+            DataTable dtNs = GRPDBHelper.QueryToDataSet(strSql).Tables[0];
+            string Status = dtNs.Rows.Count > 0 ? dtNs.Rows[0]["gn_st_ns"] + "" : "";
             if (Status == "结束")
                 return 2;
             else if (Status == "中间段")
