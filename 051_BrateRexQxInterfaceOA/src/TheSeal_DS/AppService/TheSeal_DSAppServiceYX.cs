@@ -405,7 +405,8 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_DS.AppService
         public int GetNodeStatus(string RunCode, string NodeID)
         {
             GRPDBHelper.setDBHelper("connectionStringOA_YX", 1);
-            string ab = String.Concat(GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + SqlText(RunCode) + "'and gn_st_st_p='" + SqlText(NodeID) + "'").Tables[0].Rows[0]["gn_st_ns"]) ?? "";
+            DataTable dtNs = GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + SqlText(RunCode) + "'and gn_st_st_p='" + SqlText(NodeID) + "'").Tables[0];
+            string ab = dtNs.Rows.Count > 0 ? String.Concat(dtNs.Rows[0]["gn_st_ns"]) : "";
             if (ab == "结束")
             {
                 return 2;
