@@ -231,9 +231,9 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_DS.AppService
                             new FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(strNextNodeid), 1); //1为已被打回
                         }
                     }
-                    // "true" means the pull-back was permitted. It is set even when
+                    // "true" means the pull-back was permitted and done. It is "false" when
                     // GetBackWorkFlow returns false and no state is updated.
-                    _OGetFLOW_RUN_DATADto.GetResult = "true";
+                    _OGetFLOW_RUN_DATADto.GetResult = result ? "true" : "false";
                 }
                 else
                 {
