@@ -193,8 +193,8 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_FD.AppService
                 int yyIndex = 0;
                 string yyState = string.Empty;
                 string yyWFIndex = string.Empty;
-                // GetResult is "true" whenever the take-back check passes, even if GetBackWorkFlow
-                // then returns false and no state is updated.
+                // GetResult is "true" only when the take-back check passes and GetBackWorkFlow
+                // succeeds.
                 if (wp.CheckGetBackRespon(_Il.EntityID, _Il.RunCode, _Il.CompanyID, _Il.UserID, out yyIndex, out yyState, out yyWFIndex))
                 {
                     if (wp.GetBackWorkFlow(_Il.EntityID, _Il.RunCode, _Il.CompanyID, _Il.UserID, yyState, yyIndex))
@@ -211,8 +211,12 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_FD.AppService
                         {
                             new FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(yyState), 1);
                         }
+                        outDto.GetResult = "true";
                     }
-                    outDto.GetResult = "true";
+                    else
+                    {
+                        outDto.GetResult = "false";
+                    }
                 }
                 else
                 {
