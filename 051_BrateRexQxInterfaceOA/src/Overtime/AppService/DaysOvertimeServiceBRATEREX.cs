@@ -115,7 +115,7 @@ namespace BrateRex.Qx.Interface.OA.Overtime.AppService
             }
             catch (Exception e)
             {
-                _OGetFLOW_RUNDto.State = MsgState.Success;
+                _OGetFLOW_RUNDto.State = MsgState.Error;
                 _OGetFLOW_RUNDto.Content = e.Message;
             }
             return _OGetFLOW_RUNDto;
@@ -293,7 +293,7 @@ namespace BrateRex.Qx.Interface.OA.Overtime.AppService
             }
             catch (Exception error)
             {
-                _OGetWFLogDto.State = MsgState.Success;
+                _OGetWFLogDto.State = MsgState.Error;
                 _OGetWFLogDto.Content = error.Message;
             }
             return _OGetWFLogDto;
