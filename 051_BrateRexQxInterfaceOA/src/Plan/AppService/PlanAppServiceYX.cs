@@ -345,8 +345,8 @@ namespace BrateRex.Qx.Interface.OA.Plan.AppService
         public OGetWFListDto GetWFList(IGetWFListDto _IGetWFListDto)
         {
             OGetWFListDto result = new OGetWFListDto();
-            // 404 is only a placeholder. Both the success path and the error path overwrite it
-            // with 200.
+            // 404 is only a placeholder. The success path overwrites it with 200 and the error
+            // path with 500.
             result.State = MsgState._404;
             try
             {
@@ -386,9 +386,9 @@ namespace BrateRex.Qx.Interface.OA.Plan.AppService
             }
             catch (Exception ex)
             {
-                // Failures still report state 200. Only Content carries the exception message, and
+                // Failures report state 500. Only Content carries the exception message, and
                 // Result stays unset.
-                result.State = MsgState._200;
+                result.State = MsgState._500;
                 result.Content = ex.Message;
             }
             return result;
@@ -415,8 +415,8 @@ namespace BrateRex.Qx.Interface.OA.Plan.AppService
             }
             catch (Exception ex)
             {
-                // As in GetWFList, errors return state 200 with the message in Content.
-                result.State = MsgState._200;
+                // As in GetWFList, errors return state 500 with the message in Content.
+                result.State = MsgState._500;
                 result.Content = ex.Message;
             }
             return result;
@@ -465,8 +465,8 @@ namespace BrateRex.Qx.Interface.OA.Plan.AppService
             }
             catch (Exception e)
             {
-                // Errors return state 200 with the message and no list.
-                _IDto.State = MsgState._200;
+                // Errors return state 500 with the message and no list.
+                _IDto.State = MsgState._500;
                 _IDto.Content = e.Message;
             }
             return _IDto;
