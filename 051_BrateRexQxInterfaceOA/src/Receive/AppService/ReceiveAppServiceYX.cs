@@ -156,7 +156,7 @@ namespace BrateRex.Qx.Interface.OA.Receive.AppService
             }
             catch (Exception ex)
             {
-                oGetFLOW_RUNDto_Data.State = MsgState.Successed;
+                oGetFLOW_RUNDto_Data.State = MsgState.Error;
                 oGetFLOW_RUNDto_Data.Content = ex.Message;
             }
             return oGetFLOW_RUNDto_Data;
@@ -274,7 +274,7 @@ namespace BrateRex.Qx.Interface.OA.Receive.AppService
             }
             catch (Exception ex)
             {
-                oGetWFListDto.State = MsgState.Successed;
+                oGetWFListDto.State = MsgState.Error;
                 oGetWFListDto.Content = ex.Message;
             }
             return oGetWFListDto;
@@ -361,7 +361,7 @@ namespace BrateRex.Qx.Interface.OA.Receive.AppService
             }
             catch (Exception ex)
             {
-                oGetWorkFlowLogDto.State = MsgState.Successed;
+                oGetWorkFlowLogDto.State = MsgState.Error;
                 oGetWorkFlowLogDto.Content = ex.Message;
             }
             return oGetWorkFlowLogDto;
