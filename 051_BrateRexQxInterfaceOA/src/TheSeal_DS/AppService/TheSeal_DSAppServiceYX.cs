@@ -314,7 +314,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_DS.AppService
             }
             catch (Exception e)
             {
-                _OGetWorkFlowLogDto.State = MsgState.Success;
+                _OGetWorkFlowLogDto.State = MsgState.Err;
                 _OGetWorkFlowLogDto.Content = e.Message;
             }
             return _OGetWorkFlowLogDto;
@@ -353,7 +353,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_DS.AppService
             }
             catch (Exception e)
             {
-                _OGetFLOW_RUNDto.State = MsgState.Success;
+                _OGetFLOW_RUNDto.State = MsgState.Err;
                 _OGetFLOW_RUNDto.Content = e.Message;
             }
             return _OGetFLOW_RUNDto;
