@@ -222,7 +222,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_FD.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFLogDto.State = MsgState.OK;
+                _OGetWFLogDto.State = MsgState.Error;
                 _OGetWFLogDto.Content = ex.Message;
             }
             return _OGetWFLogDto;
@@ -258,7 +258,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_FD.AppService
             }
             catch (Exception ex)
             {
-                _OGetFLOW_RUNDto.State = MsgState.OK;
+                _OGetFLOW_RUNDto.State = MsgState.Error;
                 _OGetFLOW_RUNDto.Content = ex.Message;
 
             }
