@@ -350,7 +350,7 @@ namespace BrateRex.Qx.Interface.OA.Network.AppService
                         {
                             sp_remark += "&nbsp;" +
                                 sp.REALNAME + ":&nbsp;" +
-                                sp.SP_REMARK + "<br>&nbsp;" +
+                                System.Net.WebUtility.HtmlEncode(sp.SP_REMARK) + "<br>&nbsp;" +
                                 sp.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>"
                                 ;
                         }
