@@ -392,7 +392,7 @@ namespace BrateRex.Qx.Interface.OA.Overtime.AppService
                     {
                         foreach (OA_ADDWORKFLOWLOG item in logs.Where(s => s.GN_FR_ST == formControl.NODEID.ToString() && s.APPROVETYPE == 1).OrderBy(s => s.SETTIME).ToList())
                         {
-                            logstr = logstr + "&nbsp;" + item.REALNAME + ":&nbsp;" + item.SP_REMARK + "<br>" + "&nbsp;" + item.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            logstr = logstr + "&nbsp;" + item.REALNAME + ":&nbsp;" + System.Net.WebUtility.HtmlEncode(item.SP_REMARK) + "<br>" + "&nbsp;" + item.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
 
