@@ -586,7 +586,7 @@ namespace BrateRex.Qx.Interface.OA.Send.AppService
                         OA_FORMCONTROL RemarkItem = control;
                         foreach (OA_ADDWORKFLOWLOG n in list.Where(s => s.GN_FR_ST == RemarkItem.NODEID.ToString() && s.APPROVETYPE == 1).ToList().OrderBy(s => s.SETTIME))
                         {
-                            str += "&nbsp;" + n.REALNAME + ":&nbsp;" + n.SP_REMARK + "<br>&nbsp;" + n.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            str += "&nbsp;" + n.REALNAME + ":&nbsp;" + HttpUtility.HtmlEncode(n.SP_REMARK) + "<br>&nbsp;" + n.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
                     if (str != "")
