@@ -550,7 +550,7 @@ namespace BrateRex.Qx.Interface.OA.Send.AppService
                         //筛选出相应的记录
                         foreach (OA_ADDWORKFLOWLOG log in loginfo.Where(s => s.GN_FR_ST == itemSp.NODEID.ToString() && s.APPROVETYPE == 1).OrderBy(s => s.SETTIME).ToList())
                         {
-                            spContent += "&nbsp;" + log.REALNAME + ":&nbsp;" + log.SP_REMARK + "<br>&nbsp;" + log.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            spContent += "&nbsp;" + log.REALNAME + ":&nbsp;" + System.Net.WebUtility.HtmlEncode(log.SP_REMARK) + "<br>&nbsp;" + log.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
                     if (spContent != "")
