@@ -850,9 +850,12 @@ namespace BrateRex.Qx.Interface.OA.Overtime.AppService
                             new FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(IsNodeNext), 1);
                         }
                         new OA_ADDWORKFLOWLOGBLL().DeleteWorkFlowLog(_Il.EntityID, _Il.RunCode, _Il.UserID, IsNodeNext);
-
+                        _OGetFLOW_RUN_DATADto.GetResult = "true";
                     }
-                    _OGetFLOW_RUN_DATADto.GetResult = "true";
+                    else
+                    {
+                        _OGetFLOW_RUN_DATADto.GetResult = "false";
+                    }
                 }
                 else
                 {
