@@ -1049,8 +1049,12 @@ namespace BrateRex.Qx.Interface.OA.Receive.AppService
                         }
 
                         new OA_ADDWORKFLOWLOGBLL().DeleteWorkFlowLog(_Il.EntityID, _Il.RunCode, _Il.UserID, NodeStatus);
+                        _OGetFLOW_RUN_DATADto.GetResult = "true";
                     }
-                    _OGetFLOW_RUN_DATADto.GetResult = "true";
+                    else
+                    {
+                        _OGetFLOW_RUN_DATADto.GetResult = "false";
+                    }
 
                 }
                 else
