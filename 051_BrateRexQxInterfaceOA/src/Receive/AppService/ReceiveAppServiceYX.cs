@@ -624,8 +624,12 @@ namespace BrateRex.Qx.Interface.OA.Receive.AppService
                         }
 
                         new OA_ADDWORKFLOWLOGBLL().DeleteWorkFlowLog(_Il.EntityID, _Il.RunCode, _Il.UserID, GBACT_ST);
+                        oOGetFLOW_RUN_DATADto.GetResult = "true";
                     }
-                    oOGetFLOW_RUN_DATADto.GetResult = "true";
+                    else
+                    {
+                        oOGetFLOW_RUN_DATADto.GetResult = "false";
+                    }
                 }
                 else
                 {
