@@ -702,8 +702,12 @@ namespace BrateRex.Qx.Interface.OA.Send.AppService
                             new BrateRex.Qx.OA.BLL.FlowRunBll().UpdateFlowRunState(_IG.RunCode, Int32.Parse(nodeid), 1);
                         }
                         new OA_ADDWORKFLOWLOGBLL().DeleteWorkFlowLog(_IG.EntityID, _IG.RunCode, _IG.UserID, nodeid);
+                        _OGetFLOW_RUN_DATADto.GetResult = "true";
                     }
-                    _OGetFLOW_RUN_DATADto.GetResult = "true";
+                    else
+                    {
+                        _OGetFLOW_RUN_DATADto.GetResult = "false";
+                    }
                 }
                 else
                 {
