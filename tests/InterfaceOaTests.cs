@@ -173,6 +173,29 @@ namespace BrateRex.Tests
             yield return new object[] { "Meeting", new Func<BaseAppService>(() => new BaseMeetingAppService()) };
         }
 
+        public static IEnumerable<object[]> ListAreas()
+        {
+            yield return new object[] { "Overtime", new Func<BaseAppService>(() => new BaseOvertimeAppService()) };
+            yield return new object[] { "Receive", new Func<BaseAppService>(() => new BaseReceiveAppService()) };
+            yield return new object[] { "Send", new Func<BaseAppService>(() => new BaseSendAppService()) };
+        }
+
+        // A form area's list of the flows its user handled (BRATEREX) reads each flow's title from
+        // the OA's flow_run with Oracle-only SQL (ROWNUM), which this MariaDB refuses: the area
+        // answers Error with the message and no list, not Success.
+        [Theory]
+        [MemberData(nameof(ListAreas))]
+        public void FormAreaListAnswersItsFailedTitleLookup(string area, Func<BaseAppService> make)
+        {
+            string clerk = Key("U"), bill = Started(clerk);
+            IFormAppService service = Area(make(), "BRATEREX");
+            Submit(service, clerk, Key("U"), bill);
+            OGetWFListDto list = service.GetWFList(new IGetWFListDto { AccountID = clerk, EntityID = Form, ModuleID = "", FormTitle = "", SelectMode = "2", PageSize = 10, PageIndex = 1 });
+            Assert.True(MsgState.Error == list.State, area + ": " + list.State);
+            Assert.False(string.IsNullOrEmpty(list.Content));
+            Assert.Null(list.Result);
+        }
+
         // The areas served only for other companies (YX): BRATEREX gets no app service of them.
         [Theory]
         [MemberData(nameof(OtherCompanyAreas))]
