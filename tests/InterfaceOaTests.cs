@@ -20,6 +20,7 @@ using BrateRex.Qx.Interface.OA.Meeting;
 using BrateRex.Qx.Interface.OA.Notify;
 using BrateRex.Qx.Interface.OA.Overtime;
 using BrateRex.Qx.Interface.OA.Plan;
+using BrateRex.Qx.Interface.OA.Public;
 using BrateRex.Qx.Interface.OA.Receive;
 using BrateRex.Qx.Interface.OA.Send;
 using BrateRex.Qx.Interface.OA.TheSeal;
@@ -194,6 +195,21 @@ namespace BrateRex.Tests
             Assert.True(MsgState.Error == list.State, area + ": " + list.State);
             Assert.False(string.IsNullOrEmpty(list.Content));
             Assert.Null(list.Result);
+        }
+
+        // Each file saved in one upload gets its own attachment id, however quickly they follow.
+        [Fact]
+        public void FilesSavedTogetherGetTheirOwnAttachmentIds()
+        {
+            var global = new PublicGlobal();
+            var ids = new HashSet<string>();
+            for (int i = 0; i < 20; i++)
+            {
+                string id;
+                global.GetUniquePath(System.IO.Path.GetTempPath(), out id);
+                ids.Add(id);
+            }
+            Assert.Equal(20, ids.Count);
         }
 
         // The areas served only for other companies (YX): BRATEREX gets no app service of them.
