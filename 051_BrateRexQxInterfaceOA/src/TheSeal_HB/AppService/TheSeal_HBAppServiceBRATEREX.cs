@@ -184,10 +184,12 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HB.AppService
                         {
                             new FlowRunBll().UpdateFlowRunState(_Il.RunCode, Int32.Parse(NodeType), 1);
                         }
+                        oDto.GetResult = "true";
                     }
-                    // GetResult is "true" whenever the check passed, even if GetBackWorkFlow
-                    // returned false and the run state was left unchanged.
-                    oDto.GetResult = "true";
+                    else
+                    {
+                        oDto.GetResult = "false";
+                    }
                 }
                 else
                 {
