@@ -505,9 +505,12 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HT.AppService
                         {
                             new BrateRex.Qx.OA.BLL.FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(prenodeid), 1);
                         }
-
+                        resultDto.GetResult = "true";
                     }
-                    resultDto.GetResult = "true";
+                    else
+                    {
+                        resultDto.GetResult = "false";
+                    }
                 }
                 else
                 {
