@@ -366,13 +366,13 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HB_CW.AppService
         }
         /// <summary>
         /// Maps the node-type text of the node a run is at to a status code: 结束 gives 2, 中间段 gives
-        /// 1, and anything else, including an empty value, gives 0. If no row matches, Rows[0]
-        /// throws.
+        /// 1, and anything else, including an empty value or no matching row, gives 0.
         /// </summary>
         public int GetNodeStatus(string RunCode, string NodeID)
         {
             GRPDBHelper.setDBHelper("connectionStringOA_YX", GRPDBHelper.databaseType.Oracle);//备用数据库
-            string nodestatus = GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + SqlValue(RunCode) + "'and gn_st_st_p='" + SqlValue(NodeID) + "'").Tables[0].Rows[0]["gn_st_ns"] + "" ?? "";
+            DataTable dtNode = GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + SqlValue(RunCode) + "'and gn_st_st_p='" + SqlValue(NodeID) + "'").Tables[0];
+            string nodestatus = dtNode.Rows.Count > 0 ? dtNode.Rows[0]["gn_st_ns"] + "" : "";
             if (nodestatus == "结束")
             {
                 return 2;

@@ -368,8 +368,9 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HH.AppService
             //切换数据库
             GRPDBHelper.setDBHelper("connectionStringOA_YX", 1);
 
-            string NodeState = String.Format("{0}", GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + EscapeSql(RunCode)
-                                                                               + "'and gn_st_st_p='" + EscapeSql(NodeID) + "'").Tables[0].Rows[0]["gn_st_ns"]) ?? "";
+            DataTable dtNode = GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + EscapeSql(RunCode)
+                                                                               + "'and gn_st_st_p='" + EscapeSql(NodeID) + "'").Tables[0];
+            string NodeState = dtNode.Rows.Count > 0 ? String.Format("{0}", dtNode.Rows[0]["gn_st_ns"]) : "";
             if (NodeState == "结束")
             {
                 return 2;

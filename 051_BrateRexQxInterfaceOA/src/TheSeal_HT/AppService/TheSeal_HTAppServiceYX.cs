@@ -360,8 +360,9 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HT.AppService
         public int GetNodeStatus(string RunCode, string NodeID)
         {
             GRPDBHelper.setDBHelper(ConnectionStrings);
-            string Strov = GRPDBHelper.QueryToDataSet(
-                                "select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + SqlText(RunCode) + "'and gn_st_st_p='" + SqlText(NodeID) + "'").Tables[0].Rows[0]["gn_st_ns"] + "";
+            System.Data.DataTable dtNode = GRPDBHelper.QueryToDataSet(
+                                "select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + SqlText(RunCode) + "'and gn_st_st_p='" + SqlText(NodeID) + "'").Tables[0];
+            string Strov = dtNode.Rows.Count > 0 ? dtNode.Rows[0]["gn_st_ns"] + "" : "";
             if (Strov == "结束") { return 2; }
             else if (Strov == "中间段") { return 1; }
             else { return 0; }

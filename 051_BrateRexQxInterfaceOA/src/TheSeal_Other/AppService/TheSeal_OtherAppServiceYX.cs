@@ -359,7 +359,8 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_Other.AppService
         {
             GRPDBHelper.setDBHelper("connectionStringOA_YX", 1);//传入web.config配置文件中连接的key
 
-            string Str = GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + EscapeSql(RunCode) + "'and gn_st_st_p='" + EscapeSql(NodeID) + "'").Tables[0].Rows[0]["gn_st_ns"].ToString() ?? "";
+            DataTable dtNode = GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + EscapeSql(RunCode) + "'and gn_st_st_p='" + EscapeSql(NodeID) + "'").Tables[0];
+            string Str = dtNode.Rows.Count > 0 ? dtNode.Rows[0]["gn_st_ns"].ToString() : "";
             if (Str == "结束")
             {
                 return 2;

@@ -271,7 +271,8 @@ namespace BrateRex.Qx.Interface.OA.Vehicle.AppService
         public int GetNodeStatus(string RunCode, string NodeID)
         {
             GRPDBHelper.setDBHelper("connectionStringOA_YX");
-            string str = (GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + EscapeSql(RunCode) + "'and gn_st_st_p='" + EscapeSql(NodeID) + "'").Tables[0].Rows[0]["gn_st_ns"] ?? "").ToString();
+            DataTable dtNode = GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + EscapeSql(RunCode) + "'and gn_st_st_p='" + EscapeSql(NodeID) + "'").Tables[0];
+            string str = dtNode.Rows.Count > 0 ? (dtNode.Rows[0]["gn_st_ns"] ?? "").ToString() : "";
             if (str == "结束")
             {
                 return 2;
