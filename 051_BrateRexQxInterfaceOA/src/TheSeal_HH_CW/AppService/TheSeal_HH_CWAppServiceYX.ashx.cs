@@ -275,7 +275,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HH_CW.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFLogDto.State = MsgState.Http200;
+                _OGetWFLogDto.State = MsgState.Http500;
                 _OGetWFLogDto.Content = ex.Message;
             }
             return _OGetWFLogDto;
@@ -320,7 +320,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HH_CW.AppService
             }
             catch (Exception ex)
             {
-                _OGetFLOW_RUNDto.State = MsgState.Http200;
+                _OGetFLOW_RUNDto.State = MsgState.Http500;
                 _OGetFLOW_RUNDto.Content = ex.Message;
             }
             return _OGetFLOW_RUNDto;

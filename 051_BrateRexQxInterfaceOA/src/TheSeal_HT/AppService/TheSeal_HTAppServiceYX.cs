@@ -277,7 +277,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HT.AppService
             }
             catch (Exception ex)
             {
-                resultDto.State = GalsaVel.Application.Dto.MsgState.Success;
+                resultDto.State = GalsaVel.Application.Dto.MsgState.Error;
                 resultDto.Content = ex.Message;
             }
             return resultDto;
@@ -318,7 +318,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HT.AppService
             }
             catch (Exception ex)
             {
-                resultDto.State = GalsaVel.Application.Dto.MsgState.Success;
+                resultDto.State = GalsaVel.Application.Dto.MsgState.Error;
                 resultDto.Content = ex.Message;
             }
             return resultDto;

@@ -201,7 +201,7 @@ namespace BrateRex.Qx.Interface.OA.Vehicle.AppService
             }
             catch (Exception exception)
             {
-                dto.State = MsgState.Success;
+                dto.State = MsgState.Exception;
                 dto.Content = exception.Message;
             }
             return dto;
@@ -237,7 +237,7 @@ namespace BrateRex.Qx.Interface.OA.Vehicle.AppService
             }
             catch (Exception exception)
             {
-                dto.State = MsgState.Success;
+                dto.State = MsgState.Exception;
                 dto.Content = exception.Message.ToString();
             }
             return dto;
