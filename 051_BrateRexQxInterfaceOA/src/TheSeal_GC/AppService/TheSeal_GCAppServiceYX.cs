@@ -314,7 +314,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_GC.AppService
                     {
                         foreach (var wf in WorkFlowList.Where((OA_ADDWORKFLOWLOG s) => s.GN_FR_ST == RemarkItems.NODEID.ToString() && s.APPROVETYPE == 1).OrderBy((OA_ADDWORKFLOWLOG s) => s.SETTIME).ToList())
                         {
-                            remarktxt = remarktxt + "&nbsp;" + wf.REALNAME + ":&nbsp;" + wf.SP_REMARK + "<br>" + "&nbsp;" + wf.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            remarktxt = remarktxt + "&nbsp;" + wf.REALNAME + ":&nbsp;" + System.Web.HttpUtility.HtmlEncode(wf.SP_REMARK) + "<br>" + "&nbsp;" + wf.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
                     if (remarktxt != "")

@@ -380,7 +380,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HB.AppService
                         OA_FORMCONTROL RemarkItem2 = model2;
                         foreach (OA_ADDWORKFLOWLOG model3 in spyj_list.Where(s => s.GN_FR_ST == RemarkItem2.NODEID.ToString() && s.APPROVETYPE == 1).ToList().OrderBy(s => s.SETTIME))
                         {
-                            Remark = Remark + "&nbsp;" + model3.REALNAME + ":&nbsp;" + model3.SP_REMARK + "<br>&nbsp;" + model3.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            Remark = Remark + "&nbsp;" + model3.REALNAME + ":&nbsp;" + HttpUtility.HtmlEncode(model3.SP_REMARK) + "<br>&nbsp;" + model3.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
                     if (Remark != "")

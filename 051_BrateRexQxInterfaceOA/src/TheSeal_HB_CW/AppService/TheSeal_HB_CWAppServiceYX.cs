@@ -425,7 +425,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HB_CW.AppService
                             // Each entry is HTML for display. For example, name A, remark "ok",
                             // time 2020-01-02 03:04:05 gives "&nbsp;A:&nbsp;ok<br>&nbsp;2020-01-02
                             // 03:04:05<br>".
-                            remark = remark + "&nbsp;" + data.REALNAME + ":&nbsp;" + data.SP_REMARK + "<br>&nbsp;" + data.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            remark = remark + "&nbsp;" + data.REALNAME + ":&nbsp;" + HttpUtility.HtmlEncode(data.SP_REMARK) + "<br>&nbsp;" + data.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
                     // When no entry matched, the stored item keeps its earlier text.

@@ -399,7 +399,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HH_CW.AppService
                         var SpLog = (from n in AddWorkFlowList where n.GN_FR_ST == item.NODEID.ToString() && n.APPROVETYPE == 1 select n).OrderBy(a=>a.SETTIME).ToList();
                         foreach (var item1 in SpLog)
                         {
-                            RemarkStr = RemarkStr + "&nbsp;" + item1.REALNAME + ":&nbsp;" + item1.SP_REMARK + "<br>&nbsp;" + item1.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            RemarkStr = RemarkStr + "&nbsp;" + item1.REALNAME + ":&nbsp;" + HttpUtility.HtmlEncode(item1.SP_REMARK) + "<br>&nbsp;" + item1.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
                     if (RemarkStr != "")

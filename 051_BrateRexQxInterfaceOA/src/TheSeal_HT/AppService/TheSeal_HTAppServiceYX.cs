@@ -394,7 +394,7 @@ namespace BrateRex.Qx.Interface.OA.TheSeal_HT.AppService
                             {
                                 foreach (Workflow.Domain.OA_ADDWORKFLOWLOG workFlowLog in LogList.Where(s => s.GN_FR_ST == formControl.NODEID.ToString() && s.APPROVETYPE == 1).ToList().OrderBy(s => s.SETTIME))
                                 {
-                                    Remark += "&nbsp;" + workFlowLog.REALNAME + ":&nbsp;" + workFlowLog.SP_REMARK + "<br>&nbsp;" + workFlowLog.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                                    Remark += "&nbsp;" + workFlowLog.REALNAME + ":&nbsp;" + System.Web.HttpUtility.HtmlEncode(workFlowLog.SP_REMARK) + "<br>&nbsp;" + workFlowLog.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                                 }
                             }
                         }
