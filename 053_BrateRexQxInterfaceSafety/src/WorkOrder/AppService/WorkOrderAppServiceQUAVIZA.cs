@@ -362,7 +362,7 @@ namespace BrateRex.Qx.Interface.Safety.WorkOrder.AppService
                         {
                             STRUSERS = STRUSERS + ",";
                         }
-                        STRUSERS = STRUSERS + "{\"WO_SD_NO_P\":\"" + item.WO_SD_NO_P + "\",\"USER_CODE\":\"" + item.USER_CODE + "\",\"USER_NAME\":\"" + item.USER_NAME + "\"}";
+                        STRUSERS = STRUSERS + "{\"WO_SD_NO_P\":\"" + JsonText(item.WO_SD_NO_P) + "\",\"USER_CODE\":\"" + JsonText(item.USER_CODE) + "\",\"USER_NAME\":\"" + JsonText(item.USER_NAME) + "\"}";
                         inum = inum + 1;
                     }
                 }
@@ -460,7 +460,7 @@ namespace BrateRex.Qx.Interface.Safety.WorkOrder.AppService
                         {
                             STRUSERS = STRUSERS + ",";
                         }
-                        STRUSERS = STRUSERS + "{\"WO_SD_NO_P\":\"" + item.WO_SD_NO_P + "\",\"USER_CODE\":\"" + item.USER_CODE + "\",\"USER_NAME\":\"" + item.USER_NAME + "\"}";
+                        STRUSERS = STRUSERS + "{\"WO_SD_NO_P\":\"" + JsonText(item.WO_SD_NO_P) + "\",\"USER_CODE\":\"" + JsonText(item.USER_CODE) + "\",\"USER_NAME\":\"" + JsonText(item.USER_NAME) + "\"}";
                         inum = inum + 1;
                     }
                 }
@@ -494,30 +494,30 @@ namespace BrateRex.Qx.Interface.Safety.WorkOrder.AppService
 
 
                 string STRDATA = "{\"CODE\":\u00A0\"1\",\"MSG\":\u00A0\"获取成功\",\"STATUS\":\u00A0" + STRSTATUS + ",\"DATA\":" +
-                                  "{\"WO_SD_NO_P\":\"" + _IReturnPermitQUAVIZADto.WO_SD_NO_P + "\"," +
-                                  "\"WO_SD_YX_NO_P\":\"" + _IReturnPermitQUAVIZADto.WO_SD_YX_NO_P + "\"," +
-                                  "\"WO_SD_EQ_NO\":\"" + _IReturnPermitQUAVIZADto.WO_SD_EQ_NO + "\"," +
-                                  "\"SA_EQ_DE\":\"" + _IReturnPermitQUAVIZADto.SA_EQ_DE + "\"," +
-                                  "\"WO_SD_TY\":\"" + _IReturnPermitQUAVIZADto.WO_SD_TY + "\"," +
-                                  "\"WO_SD_TY_DESC\":\"" + _IReturnPermitQUAVIZADto.WO_SD_TY_DESC + "\"," +
-                                  "\"WO_SD_ST_NO\":\"" + _IReturnPermitQUAVIZADto.WO_SD_ST_NO + "\"," +
-                                  "\"WO_SD_ST_DESC\":\"" + _IReturnPermitQUAVIZADto.WO_SD_ST_DESC + "\"," +
-                                  "\"WO_SD_IS_ID\":\"" + _IReturnPermitQUAVIZADto.WO_SD_IS_ID + "\"," +
-                                  "\"WO_SD_IS_NAME\":\"" + _IReturnPermitQUAVIZADto.WO_SD_IS_NAME + "\"," +
-                                  "\"WO_SD_AJ_ID\":\"" + _IReturnPermitQUAVIZADto.WO_SD_AJ_ID + "\"," +
-                                  "\"WO_SD_AJ_NAME\":\"" + _IReturnPermitQUAVIZADto.WO_SD_AJ_NAME + "\"," +
-                                  "\"WO_SD_DE\":\"" + _IReturnPermitQUAVIZADto.WO_SD_DE + "\"," +
-                                  "\"WO_SD_LO_DESC\":\"" + _IReturnPermitQUAVIZADto.WO_SD_LO_DESC + "\"," +
-                                  "\"COMPANY_ID\":\"" + _IReturnPermitQUAVIZADto.COMPANY_ID + "\"," +
-                                  "\"WO_SD_VF_TI\":\"" + _IReturnPermitQUAVIZADto.WO_SD_VF_TI + "\"," +
-                                  "\"WO_SD_VT_TI\":\"" + _IReturnPermitQUAVIZADto.WO_SD_VT_TI + "\"," +
-                                  "\"WO_SD_VF_DT\":\"" + strWO_SD_VF_DT + "\"," +
-                                  "\"WO_SD_VT_DT\":\"" + strWO_SD_VT_DT + "\"," +
-                                  "\"WO_SD_YQT_DT\":\"" + strWO_SD_YQT_DT + "\"," +
-                                  "\"WO_SD_CR_DT\":\"" + strWO_SD_CR_DT + "\"," +
-                                  "\"WO_SD_CA_DT\":\"" + strWO_SD_CA_DT + "\"," +
-                                  "\"WO_SD_AR\":\"" + _IReturnPermitQUAVIZADto.WO_SD_AR + "\"," +
-                                  "\"JOBMEMBER\":\"" + _IReturnPermitQUAVIZADto.JOBMEMBER + "\"," +
+                                  "{\"WO_SD_NO_P\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_NO_P) + "\"," +
+                                  "\"WO_SD_YX_NO_P\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_YX_NO_P) + "\"," +
+                                  "\"WO_SD_EQ_NO\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_EQ_NO) + "\"," +
+                                  "\"SA_EQ_DE\":\"" + JsonText(_IReturnPermitQUAVIZADto.SA_EQ_DE) + "\"," +
+                                  "\"WO_SD_TY\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_TY) + "\"," +
+                                  "\"WO_SD_TY_DESC\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_TY_DESC) + "\"," +
+                                  "\"WO_SD_ST_NO\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_ST_NO) + "\"," +
+                                  "\"WO_SD_ST_DESC\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_ST_DESC) + "\"," +
+                                  "\"WO_SD_IS_ID\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_IS_ID) + "\"," +
+                                  "\"WO_SD_IS_NAME\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_IS_NAME) + "\"," +
+                                  "\"WO_SD_AJ_ID\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_AJ_ID) + "\"," +
+                                  "\"WO_SD_AJ_NAME\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_AJ_NAME) + "\"," +
+                                  "\"WO_SD_DE\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_DE) + "\"," +
+                                  "\"WO_SD_LO_DESC\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_LO_DESC) + "\"," +
+                                  "\"COMPANY_ID\":\"" + JsonText(_IReturnPermitQUAVIZADto.COMPANY_ID) + "\"," +
+                                  "\"WO_SD_VF_TI\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_VF_TI) + "\"," +
+                                  "\"WO_SD_VT_TI\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_VT_TI) + "\"," +
+                                  "\"WO_SD_VF_DT\":\"" + JsonText(strWO_SD_VF_DT) + "\"," +
+                                  "\"WO_SD_VT_DT\":\"" + JsonText(strWO_SD_VT_DT) + "\"," +
+                                  "\"WO_SD_YQT_DT\":\"" + JsonText(strWO_SD_YQT_DT) + "\"," +
+                                  "\"WO_SD_CR_DT\":\"" + JsonText(strWO_SD_CR_DT) + "\"," +
+                                  "\"WO_SD_CA_DT\":\"" + JsonText(strWO_SD_CA_DT) + "\"," +
+                                  "\"WO_SD_AR\":\"" + JsonText(_IReturnPermitQUAVIZADto.WO_SD_AR) + "\"," +
+                                  "\"JOBMEMBER\":\"" + JsonText(_IReturnPermitQUAVIZADto.JOBMEMBER) + "\"," +
                                   "\"TEAMMEMBERS\":[" + STRUSERS + "]" +
                                   "}}";
 
