@@ -528,6 +528,10 @@ namespace BrateRex.Qx.Interface.Safety.WorkOrder.AppService
                 request.AddParameter("application/json", STRDATA, ParameterType.RequestBody);
 
                 IRestResponse responses = client.Execute(request);
+                if (responses.ResponseStatus != ResponseStatus.Completed || (int)responses.StatusCode < 200 || (int)responses.StatusCode >= 300)
+                {
+                    throw new Exception(responses.ErrorMessage ?? ((int)responses.StatusCode).ToString());
+                }
 
                 STRMSG = STRMSG + "请求成功，" + responses.Content + "\r\n" + STRDATA;
                 strContent = responses.Content;
