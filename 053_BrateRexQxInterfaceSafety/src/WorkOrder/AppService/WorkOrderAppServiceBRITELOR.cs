@@ -55,9 +55,9 @@ namespace BrateRex.Qx.Interface.Safety.WorkOrder.AppService
                             {
                                 CM_PL_WK_Page _CM_PL_WK_Page = new CM_PL_WK_Page();
                                 _CM_PL_WK_Page.PL_WK_WN_P = item.udwonum;//工单编号
-                                if (!string.IsNullOrEmpty(item.schedstart))
+                                if (!string.IsNullOrEmpty(item.schedstart) && item.schedstart != "null")
                                     _CM_PL_WK_Page.PL_WK_ST_SCS_DA = Convert.ToDateTime(item.schedstart);//要求开始日期
-                                if (!string.IsNullOrEmpty(item.schedfinish))
+                                if (!string.IsNullOrEmpty(item.schedfinish) && item.schedfinish != "null")
                                     _CM_PL_WK_Page.PL_WK_ST_SCF_DA = Convert.ToDateTime(item.schedfinish);//要求结束日期
                                 _CM_PL_WK_Page.PL_WK_TE = item.crew;//工作组
                                 _CM_PL_WK_Page.PL_WK_FD = item.description;//工作描述
