@@ -184,7 +184,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 
                                     if (_CM != null)
                                     {
-                                        if (new LU_SD_IT_Service().GetCount(o => o.LU_CODE == _CM.EQ_MA_TY && o.SD_IT_TY == 0 && o.COMPANYID == _CM.COMPANY_ID) == 0)
+                                        if (new LU_SD_IT_Service().GetCount(o => o.LU_CODE == _CM.EQ_MA_TY && o.SD_IT_TY == 0 && o.COMPANYID == _CM.COMPANY_ID) == 0 && !string.IsNullOrEmpty(_LK_SN_IS_ONE.IC_FR_ST))
                                         {
                                             _CM.EQ_MA_EL_ST = Convert.ToInt32(_LK_SN_IS_ONE.IC_FR_ST);
                                             SC<CM_EQ_MA_Service>.I.Update(_CM, true);
