@@ -183,5 +183,19 @@ namespace BrateRex.Tests
             Assert.Equal(0, new LK_OP_CMD_Service().GetOne(c => c.OP_CMD_ID == op + "-2").OP_OP_FI);
             Assert.Equal(new DateTime(2026, 12, 14, 9, 30, 0), new OP_OP_TK_Service().GetOne(t => t.OP_OP_ID == op).OP_VF_DT);
         }
+
+        // 053's SELLENORPhonegapDBHelper.DownloadSingleOPT: the phone's download of an operation
+        // ticket carries the applicant's name from C_USER (the MySQL form of its one-row subquery).
+        [Fact]
+        public void PhoneDownloadOfAnOperationTicketNamesItsApplicant()
+        {
+            string company = Key("C").Substring(0, 9), op = Key("OP"), user = Key("U");
+            Site.Sql("INSERT INTO c_user (US_CODE, US_NAME, US_COMPANY) VALUES (@p0, '赵六', @p1)", user, company);
+            new OP_OP_TK_Service().Add(new OP_OP_TK { OP_OP_ID = op, OP_OP_NM = "2号主变停电", OP_ST_ID = 2, OP_OP_TY = 0, COMPANY_ID = company, OP_RA_ID = user, OP_RA_DT = DateTime.Now });
+
+            string download = new BrateRex.Qx.Interface.Safety.SELLENORPhonegapDBHelper.SELLENORPhonegapDBHelper().DownloadSingleOPT(op);
+
+            Assert.Contains("\"OP_RA_IDNAME\":\"赵六\"", download);
+        }
     }
 }
