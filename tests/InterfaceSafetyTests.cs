@@ -197,5 +197,20 @@ namespace BrateRex.Tests
 
             Assert.Contains("\"OP_RA_IDNAME\":\"赵六\"", download);
         }
+
+        // 053's SynchroAppServiceJALRIVO.SynchroUser_JALRIVO (what SYNC_C_USER hands JALRIVO's Maximo
+        // people to): a person who is already a user gets the name Maximo sends, also when Maximo
+        // sends no change date.
+        [Fact]
+        public void JalrivoMaximoPersonWithoutChangeDateUpdatesTheUser()
+        {
+            string company = Key("J").Substring(0, 9), code = Key("P");
+            Site.Sql("INSERT INTO c_user (US_CODE, US_NAME, US_COMPANY) VALUES (@p0, '李四', @p1)", code, company);
+
+            BrateRex.Qx.Interface.Safety.Synchronization.SynchroAppServiceJALRIVO.SynchroUser_JALRIVO("{\"code\":\"1\",\"msg\":\"\",\"data\":[{\"US_CODE\":\"" + code
+                + "\",\"US_NAME\":\"李四光\",\"US_DE_NM\":\"D1\",\"US_TM_ID\":\"T1\",\"STATUS\":\"ACTIVE\",\"CHANGEDATE\":\"\"}]}", company);
+
+            Assert.Equal("李四光", Site.Sql("SELECT US_NAME FROM c_user WHERE US_CODE = @p0 AND US_COMPANY = @p1", code, company));
+        }
     }
 }
