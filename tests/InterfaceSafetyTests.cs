@@ -212,5 +212,22 @@ namespace BrateRex.Tests
 
             Assert.Equal("李四光", Site.Sql("SELECT US_NAME FROM c_user WHERE US_CODE = @p0 AND US_COMPANY = @p1", code, company));
         }
+
+        // 031's GRPSBHelper.OnMessage with 053's BaseWorkOrderAppService: for MINOLIO the work-order
+        // service is MINOLIO's, which sends the operation ticket to the platform (MaximoUrl).
+        [Fact]
+        public void MinolioWorkOrderServiceSendsTheOperationTicketToThePlatform()
+        {
+            string op = Key("OP"), id = Key("F");
+            Site.Sql("INSERT INTO t_intfc (INTFC_ID, INTFC_PR_NA, INTFC_PR_CL, INTFC_ME_NA, MODULE_ID, ENTITY_ID, COMPANY_ID) VALUES (@p0, @p1, 'BrateRex.Qx.Interface.Safety.WorkOrder.BaseWorkOrderAppService', 'ReturnOperTicket', 'SAFETY', 'WorkOrder', 'MINOLIO')",
+                id, typeof(Synchronization_JALRIVO_Maximo).Assembly.GetName().Name);
+            new OP_OP_TK_Service().Add(new OP_OP_TK { OP_OP_ID = op, OP_OP_NM = "3号主变停电", OP_ST_ID = 2, OP_OP_TY = 0, COMPANY_ID = "MINOLIO", OP_RA_ID = "u1", OP_RA_DT = DateTime.Now });
+            using (var platform = new OutsideSystems.JalrivoMaximoStandIn(ConfigurationManager.AppSettings["MaximoUrl"] + "/"))
+            {
+                new GRPSBHelper().OnMessage("SAFETY", "WorkOrder", "MINOLIO", "ReturnOperTicket", "{\"num\":\"" + op + "\"}");
+
+                Assert.Contains(platform.Requests, r => r.StartsWith("/api/tickets/create-or-update-action-ticket\n") && r.Contains("\"OP_OP_ID\":\"" + op + "\""));
+            }
+        }
     }
 }
