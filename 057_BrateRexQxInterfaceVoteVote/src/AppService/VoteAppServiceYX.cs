@@ -294,7 +294,7 @@ namespace BrateRex.Qx.Interface.Vote.Vote.AppService
 
                 foreach (string str4 in strliest4)
                 {
-                    if (_IGetVoteListDto.LOGINUSERID.IndexOf(str4.ToString()) >= 0)
+                    if (String.Equals(_IGetVoteListDto.LOGINUSERID, str4.ToString()))
                     {
                         intResult = 3;
                     }
