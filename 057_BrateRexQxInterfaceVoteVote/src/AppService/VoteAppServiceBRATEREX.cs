@@ -429,14 +429,14 @@ namespace BrateRex.Qx.Interface.Vote.Vote.AppService
                 }
                 foreach (string usercode in this.GetUsergroups("JALRINOR", "成本管理小组副组长"))
                 {
-                    if (_IGetVoteListDto.AccountID.IndexOf(usercode.ToString()) >= 0)
+                    if (_IGetVoteListDto.AccountID == usercode)
                     {
                         resultType = 2;
                     }
                 }
                 foreach (string usercode in this.GetUsergroups("JALRINOR", "成本管理小组组长"))
                 {
-                    if (_IGetVoteListDto.AccountID.IndexOf(usercode.ToString()) >= 0)
+                    if (_IGetVoteListDto.AccountID == usercode)
                     {
                         resultType = 3;
                     }
