@@ -284,12 +284,12 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
                                         var remove_group_info = _T_GROUPBLL.GetGroupInfoByGroupID(NewVenderRoleList[0]);
                                         if (remove_group_info != null)
                                         {
-                                            var result = _T_ACCOUNT_GROUPBLL.DeleteUserFromGroup(LoginInfo.UserId, remove_group_info.GROUP_NAME, _IExamEndDto.CompanyID);
+                                            var result = _T_ACCOUNT_GROUPBLL.DeleteUserFromGroup(_IExamEndDto.UserID, remove_group_info.GROUP_NAME, _IExamEndDto.CompanyID);
                                         }
                                         var add_group_info = _T_GROUPBLL.GetGroupInfoByGroupID(NewVenderRoleList[1]);
                                         if (add_group_info != null)
                                         {
-                                            var result = _T_ACCOUNT_GROUPBLL.AssignUserToGroup(LoginInfo.UserId, add_group_info.GROUP_NAME, _IExamEndDto.CompanyID);
+                                            var result = _T_ACCOUNT_GROUPBLL.AssignUserToGroup(_IExamEndDto.UserID, add_group_info.GROUP_NAME, _IExamEndDto.CompanyID);
                                         }
                                     }
                                 }
