@@ -295,7 +295,7 @@ namespace BrateRex.Qx.Interface.Train.Train.AppService
                 var _listTR_TR_PT = SC<TR_TR_PT_Service>.I.GetList(o => o.COMPANY_ID == _IUserPracticeDto.COMPANY && o.TR_TR_US_ID == _IUserPracticeDto.USID && o.TR_PT_TY == 1, null, 10);//1 练习试卷
                 if (_listTR_TR_PT != null && _listTR_TR_PT.Count > 0)
                 {
-                    _listTR_TR_PT = _listTR_TR_PT.Skip(_IUserPracticeDto.PageIndex * _IUserPracticeDto.PageSize).Take(_IUserPracticeDto.PageSize).ToList();
+                    _listTR_TR_PT = _listTR_TR_PT.OrderBy(o => o.TR_PT_ID).ToList();
                     foreach (var _TR_TR_PT in _listTR_TR_PT)
                     {
                         Phone_TR_TR_PT _Phone_TR_TR_PT = GetPhone_TR_TR_PT(_TR_TR_PT, false);
@@ -304,6 +304,7 @@ namespace BrateRex.Qx.Interface.Train.Train.AppService
                             _listPhone_TR_TR_PT.Add(_Phone_TR_TR_PT);
                         }
                     }
+                    _listPhone_TR_TR_PT = _listPhone_TR_TR_PT.Skip(_IUserPracticeDto.PageIndex * _IUserPracticeDto.PageSize).Take(_IUserPracticeDto.PageSize).ToList();
                 }
                 _OUserPracticeDto.listPhone_TR_TR_PT = _listPhone_TR_TR_PT;
                 _OUserPracticeDto.State = GalsaVel.Application.Dto.MsgState._200;
