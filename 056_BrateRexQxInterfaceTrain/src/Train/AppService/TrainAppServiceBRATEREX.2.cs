@@ -45,7 +45,7 @@ namespace BrateRex.Qx.Interface.Train.Train.AppService
             try
             {
                 var listTR_TR_US = SC<LK_TR_US_Service>.I.GetList(o => o.TR_US_US_ID == _IGetUserCODto.AccountID && (o.TR_US_ST_NO == 0 || o.TR_US_ST_NO == 1) && o.TR_US_TY == 1);
-                if (listTR_TR_US != null && listTR_TR_US.Count > 0)
+                if (listTR_TR_US != null)
                 {
                     var listTR_EX_CO = _TR_EX_CO_Service.GetList(a => a.COMPANY_ID == _IGetUserCODto.CompanyID && a.DELETEFLAG == 0);
                     var listTR_TR_SK = _TR_TR_SK_Service.GetList(o => o.COMPANYID == _IGetUserCODto.CompanyID && o.DELETEFLAG == 0);
