@@ -116,6 +116,25 @@ namespace BrateRex.Tests
             Assert.Equal(before + 1, cases());
         }
 
+        // Exam: a practice for one specialty and knowledge point is drawn from that specialty's
+        // questions of the point only.
+        [Fact]
+        public void ExamAppServiceDrawsAPracticeFromTheChosenSpecialtyOnly()
+        {
+            string company = "C" + Key(), q = "E" + Key(), point = "S" + Key();
+            foreach (var root in new[] { "Q_Root_LK_PA_RD", "Q_Root_TR_TR_PT", "Q_Root_LK_PA_EX" })
+                Exec("INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, PRE_LOC, NUMBERFORMAT, LASTCHANGED) VALUES (@p0,@p1,1,@p2,1,'0000',NOW())",
+                    root, company, "X" + Key().Substring(0, 8));
+            Exec("INSERT INTO tr_ex_ex (EX_EX_ID, EX_EX_TY, COMPANY_ID, IS_VISABLE, DELETEFLAG, EX_ZY_ID, EX_TR_SK_ID) VALUES (@p0,'1',@p2,0,0,'Z1',@p3),(@p1,'1',@p2,0,0,'Z2',@p3)",
+                q + "1", q + "2", company, point);
+
+            var reply = Open<BaseExamAppService>(company).CreatePractice(
+                new ICreatePractice { CompanyID = company, AccountID = "u" + Key(), TR_SK_ZY = "Z1", TR_SK_PA_ID = point });
+
+            Assert.True(reply.State == MsgState.Success, reply.Content);
+            Assert.Equal(new[] { q + "1" }, reply._Phone_TR_TR_PT.listPhone_TR_EX_EX.Select(o => o.EX_EX_ID).ToArray());
+        }
+
         // EHS PJO: company 1890's service (PJOAppServiceLL) shows a hidden-danger record on the
         // phone with its area's name.
         [Fact]
