@@ -135,6 +135,28 @@ namespace BrateRex.Tests
             Assert.Equal(new[] { q + "1" }, reply._Phone_TR_TR_PT.listPhone_TR_EX_EX.Select(o => o.EX_EX_ID).ToArray());
         }
 
+        // Train: a user's practice drawn from a paper shows how many of its questions the user has
+        // answered in it.
+        [Fact]
+        public void TrainAppServiceCountsTheAnsweredQuestionsOfAPractice()
+        {
+            string company = "C" + Key(), user = "u" + Key(), practice = "T" + Key(), paper = "P" + Key(), q = "E" + Key();
+            Exec("INSERT INTO tr_tr_pt (TR_PT_ID, EX_CO_ID, TR_TR_US_ID, TR_PT_TY, TR_PT_TYPE, COMPANY_ID) VALUES (@p0,@p1,@p2,1,0,@p3)", practice, paper, user, company);
+            Exec("INSERT INTO tr_ex_ex (EX_EX_ID, EX_EX_TY, COMPANY_ID, DELETEFLAG) VALUES (@p0,'1',@p2,0),(@p1,'1',@p2,0)", q + "1", q + "2", company);
+            Exec("INSERT INTO lk_pa_ex (PA_EX_ID, PA_EX_PA_ID, PA_EX_EX_ID, PA_EX_SC, PA_EX_EX_TY) VALUES (@p0,@p1,@p2,5,'1'),(@p3,@p1,@p4,5,'1')",
+                q + "a", paper, q + "1", q + "b", q + "2");
+            Exec("INSERT INTO lk_us_ex (US_EX_ID, US_EX_ID_INT, US_EX_EX_ID, US_EX_RE, US_EX_US_ID, US_TS_ID) VALUES (@p0,1,@p1,'A',@p2,@p3)", q + "x", q + "1", user, practice);
+
+            var reply = Open<BaseTrainAppService>(company).UserPractice(
+                new IUserPracticeDto { COMPANY = company, USID = user, PageIndex = 0, PageSize = 10 });
+
+            Assert.True(reply.State == MsgState.Success, reply.Content);
+            var shown = Assert.Single(reply.listPhone_TR_TR_PT);
+            Assert.Equal(practice, shown.TR_PT_ID);
+            Assert.Equal(2, shown.TR_PT_EX_ALL);
+            Assert.Equal(1, shown.TR_PT_EX_NOW);
+        }
+
         // EHS PJO: company 1890's service (PJOAppServiceLL) shows a hidden-danger record on the
         // phone with its area's name.
         [Fact]
