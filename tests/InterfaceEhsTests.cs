@@ -157,6 +157,21 @@ namespace BrateRex.Tests
             Assert.Equal(1, shown.TR_PT_EX_NOW);
         }
 
+        // Train: the points ranking of a company ranks its own users' points only.
+        [Fact]
+        public void TrainAppServiceRanksOnlyTheCompanysUsersByPoints()
+        {
+            string company = "C" + Key(), other = "C" + Key(), mine = "u" + Key(), foreign = "u" + Key();
+            Exec("INSERT INTO lk_us_ap (US_CODE, BILLNO, POINT_COUNT, AP_TY_ID, COMPANYID, US_AP_DT) VALUES (@p0,'B1',5,'Train_Exam',@p1,NOW()),(@p2,'B2',9,'Train_Exam',@p3,NOW())",
+                mine, company, foreign, other);
+
+            var reply = Open<BaseTrainAppService>(company).GetUserAP(
+                new IGetUserAPDto { CompanyID = company, TypeID = "ALL", PageIndex = 0, PageSize = 10 });
+
+            Assert.True(reply.State == MsgState.Success, reply.Content);
+            Assert.Equal(new[] { mine + " No.1" }, reply.listPhone_C_USER.Select(o => o.US_CODE + " " + o.ORDER).ToArray());
+        }
+
         // EHS PJO: company 1890's service (PJOAppServiceLL) shows a hidden-danger record on the
         // phone with its area's name.
         [Fact]
