@@ -186,8 +186,8 @@ namespace BrateRex.Qx.Interface.VSM.General.AppService
                 if (!_IGetDocListDto.ApNo.IsNullOrWhiteSpace() && psList.Count == 0)
                 {
                     // Splitting on commas gives the characters passed to Replace with an empty
-                    // replacement when the file name is built: space, ?, 、, ╲, /, *, ", <, >, |.
-                    var chs = " ,?,、,╲,/,*,\",<,>,|".Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+                    // replacement when the file name is built: space, ?, 、, ╲, /, \, *, ", <, >, |.
+                    var chs = " ,?,、,╲,/,\\,*,\",<,>,|".Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
 
                     string virDir = S.sVSMVirDir;
 
