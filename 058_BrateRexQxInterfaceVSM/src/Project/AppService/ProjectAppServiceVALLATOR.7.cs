@@ -120,7 +120,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                     // These characters are stripped from the person code and the description
                     // before they go into a file name. Replace with a string array is an extension
                     // overload here.
-                    var Spath = new[] { " ", "?", "、", "╲", "/", "*", "\"", "<", ">", "|" };
+                    var Spath = new[] { " ", "?", "、", "╲", "/", "\\", "*", "\"", "<", ">", "|" };
                     string basepath = ConfigHelper.GetAppSetting("QxPath");
                     basepath = basepath + "C_PRORESOURCE/" + "VSM_User" + "/";
                     FilesHelper.CreateDirectory(basepath);
