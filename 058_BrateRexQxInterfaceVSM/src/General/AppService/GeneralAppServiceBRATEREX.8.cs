@@ -389,7 +389,7 @@ namespace BrateRex.Qx.Interface.VSM.General.AppService
             return sResult;
         }
 
-        private static bool IsExtInTypes(string _strTypes, string _strExt)
+        internal static bool IsExtInTypes(string _strTypes, string _strExt)
         {
             if (string.IsNullOrEmpty(_strTypes) || string.IsNullOrEmpty(_strExt)) return false;
             string sExt = _strExt.Trim().TrimStart('.');

@@ -264,10 +264,9 @@ namespace BrateRex.Qx.Interface.VSM.General.AppService
             {
                 #region [获取类型文件夹路径]
                 LU_DC_TYPE_Service _LU_DC_TYPE_Service = new LU_DC_TYPE_Service();
-                // DC_TY_TYPE.Contains means the extension is matched as a substring of the stored
-                // type list, so a short extension can match a row whose list only holds a longer
-                // one that contains it.
-                List<LU_DC_TYPE> _LU_DC_TYPE_List = _LU_DC_TYPE_Service.GetList(a => a.DC_TY_CATEGORY == _strCategory && a.DC_TY_CODE == MoudleID && a.DC_TY_TYPE.Contains(_strExt) && a.DC_TY_COMPANY == "SYS", null, 10, null).ToList();
+                // The extension counts as allowed only when it equals a whole entry of the stored
+                // type list.
+                List<LU_DC_TYPE> _LU_DC_TYPE_List = _LU_DC_TYPE_Service.GetList(a => a.DC_TY_CATEGORY == _strCategory && a.DC_TY_CODE == MoudleID && a.DC_TY_COMPANY == "SYS", null, 10, null).Where(a => GeneralAppServiceBRATEREX.IsExtInTypes(a.DC_TY_TYPE, _strExt)).ToList();
                 // Zero rows means the extension is not allowed for this category and module; more
                 // than one row means the setup is ambiguous and the upload is refused.
                 switch (_LU_DC_TYPE_List.Count)
