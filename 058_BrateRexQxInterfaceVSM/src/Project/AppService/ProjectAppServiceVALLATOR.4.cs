@@ -219,14 +219,13 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
 
                 C_APPLICATION cap =
                      SC<C_APPLICATION_Service>.I.GetOne(p => p.AP_NO == _C_APPLICATION.AP_US_NO);
-            // The parent application is loaded by AP_US_NO, and this line assumes it exists; if no
-            // row matches, cap is null and reading AP_TYPE throws before any workflow data is
-            // built.
-            if (cap.AP_TYPE == 0) { 
+            // The parent application is loaded by AP_US_NO; if no row matches, cap is null and
+            // the exam keeps its own workflow.
+            if (cap?.AP_TYPE == 0) { 
                  deftemp = "VSM_Project";
                  formid = _C_APPLICATION.AP_PROJECT;
             }
-                 else if (cap.AP_TYPE == 1) {
+                 else if (cap?.AP_TYPE == 1) {
                  deftemp = "VSM_ProUserApp";
                  formid = _C_APPLICATION.AP_US_NO;
                  }
