@@ -147,12 +147,13 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                 else if (_IGetLkApUsDto.AP_TYPE == "11" || _IGetLkApUsDto.AP_TYPE == "12" || _IGetLkApUsDto.AP_TYPE == "13")
                 {
                     exprLkApUs = exprLkApUs.And(p => (bool)p.AP_US_IFCHECK);
+                    var alTmUsers = (_V_C_APPLICATION.AP_TMUSERS ?? "").Split(new[] { "," }, StringSplitOptions.RemoveEmptyEntries);
                     if (_V_C_APPLICATION.AP_EXMODE == 0)
                     {
                         if (_IGetLkApUsDto.AP_TYPE == "12")
                             exprLkApUs = exprLkApUs.And(p => (bool)p.AP_US_RESIT);
                         else if (_IGetLkApUsDto.AP_TYPE == "13")
-                            exprLkApUs = exprLkApUs.And(p => (bool)p.AP_US_RESIT && (bool)p.AP_US_RESIT2 && p.AP_US_TMUS == _V_C_APPLICATION.AP_TMUSERS);
+                            exprLkApUs = exprLkApUs.And(p => (bool)p.AP_US_RESIT && (bool)p.AP_US_RESIT2 && alTmUsers.Contains(p.AP_US_TMUS));
                     }
                     else
                     {
