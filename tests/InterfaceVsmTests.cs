@@ -198,5 +198,18 @@ namespace BrateRex.Tests
             var users = General().GetUserList(new IGetCuserDto { DE_CODE = dept, RE_TM_CC = code })._Phone_C_User_List;
             Assert.Equal(member, Assert.Single(users).US_CODE);
         }
+
+        // The phone's list of violation standards narrowed by level keeps only the company's
+        // standards of that level.
+        [Fact]
+        public void ViolationStandardsAreNarrowedByTheirLevel()
+        {
+            string company = NewKey("CO");
+            const string standard = "INSERT INTO v_lu_standard (ST_COMPANY, ST_ID, ST_CODE, ST_NAME, ST_TYPE, ST_LEVEL, TY_NO, TY_NAME) VALUES (@p0, @p1, @p2, @p3, '1', @p4, 'T01', '安全防护')";
+            Sql(standard, company, 1, "S1", "未戴安全帽", "一般");
+            Sql(standard, company, 2, "S2", "高处作业未系安全带", "严重");
+            var list = General().GetViTypeList(new IGetLuStandardDto { Company = company, ST_LEVEL = "严重" })._Phone_LU_STANDARD_List;
+            Assert.Equal("严重", Assert.Single(list).ST_LEVEL);
+        }
     }
 }
