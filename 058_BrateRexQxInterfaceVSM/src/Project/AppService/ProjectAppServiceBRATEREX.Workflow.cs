@@ -118,12 +118,13 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                 string prNode = string.Empty;
                 if (_WorkFlowPublic.CheckGetBackRespon(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode, _IRetrieveWorkFlowDto.CompanyID, _IRetrieveWorkFlowDto.UserID, out backRespones, out backResponsPS, out prNode))
                 {
-                    if (_WorkFlowPublic.GetBackWorkFlow(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode, _IRetrieveWorkFlowDto.CompanyID, _IRetrieveWorkFlowDto.UserID, backResponsPS, backRespones))
+                    bool resultGetBack = _WorkFlowPublic.GetBackWorkFlow(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode, _IRetrieveWorkFlowDto.CompanyID, _IRetrieveWorkFlowDto.UserID, backResponsPS, backRespones);
+                    if (resultGetBack)
                     {
                         new OA_ADDWORKFLOWLOGBLL().DeleteWorkFlowLog(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode, _IRetrieveWorkFlowDto.UserID, backResponsPS);
                         ChangeStatue(_IRetrieveWorkFlowDto.EntityID, _IRetrieveWorkFlowDto.RunCode, backResponsPS, _IRetrieveWorkFlowDto.CompanyID);
                     }
-                    _ORetrieveWorkFlowDto.GetResult = "true";
+                    _ORetrieveWorkFlowDto.GetResult = resultGetBack ? "true" : "false";
                 }
                 else
                 {
