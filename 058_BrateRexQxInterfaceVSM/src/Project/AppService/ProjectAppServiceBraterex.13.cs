@@ -122,7 +122,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                 System.Linq.Expressions.Expression<Func<C_APPLICATION, bool>> a = Extend<C_APPLICATION>.TrueExpr;
                 // AP_TYPE 3 selects exit passes. Apart from this, the query follows
                 // GetPassCardList.
-                a = a.And(o => o.AP_TYPE == 3);
+                a = a.And(o => o.DELETEFLAG == 0 && o.AP_TYPE == 3);
                 if (!_IGetExitCardListDto.AP_NO.IsNullOrEmpty())
                 {
                     a = a.And(o => o.AP_NO.Contains(_IGetExitCardListDto.AP_NO));
