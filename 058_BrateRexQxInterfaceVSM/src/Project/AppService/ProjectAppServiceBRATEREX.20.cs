@@ -143,9 +143,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                         _C_VIOLATION.VI_STARTTIME = Convert.ToDateTime(_IUpdateViolationDto.VI_STARTTIME);      //开始时间
                     if (!_IUpdateViolationDto.VI_ACTUALTIME.IsNullOrWhiteSpace())
                         _C_VIOLATION.VI_ACTUALTIME = Convert.ToDateTime(_IUpdateViolationDto.VI_ACTUALTIME);    //实际检查时间
-                    // This always forces rectification on, overriding the value set from the
-                    // request above.
-                    _C_VIOLATION.VI_IFRECTIFY = true; //“下发整改”违章
+                    _C_VIOLATION.VI_IFRECTIFY = string.IsNullOrEmpty(_IUpdateViolationDto.VI_IFRECTIFY) || Convert.ToBoolean(_IUpdateViolationDto.VI_IFRECTIFY); //“下发整改”违章
                     _C_VIOLATION.VI_COMPANY = _IUpdateViolationDto.VI_COMPANY;//供应商编码
                     // The workflow field is read before Update, and the workflow decision further
                     // down depends on this value.
@@ -193,7 +191,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                     vioTmp.VI_STATUS = 1;
                     vioTmp.DELETEFLAG = false;
                     vioTmp.VI_RAISEDATE = DateTime.Now;
-                    vioTmp.VI_IFRECTIFY = true;
+                    vioTmp.VI_IFRECTIFY = string.IsNullOrEmpty(_IUpdateViolationDto.VI_IFRECTIFY) || Convert.ToBoolean(_IUpdateViolationDto.VI_IFRECTIFY);
                     service_C_VIOLATION.Add(vioTmp);
                     dSumScore = vioTmp.VI_ACSCORE;
                 }
