@@ -174,9 +174,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                         string[] alIds = item.StCode.Split(',');
                         var _Expr = Extend<LK_VI_ST>.TrueExpr;
                         if (!string.IsNullOrEmpty(item.StUser)) _Expr = _Expr.And(p => p.VI_ST_USER == item.StUser);
-                        // When ViNo is empty there is no ticket filter, and the entry can delete
-                        // matching links on any ticket.
-                        if (!string.IsNullOrEmpty(_IDeleteViStDto.ViNo)) _Expr = _Expr.And(p => p.VI_ST_NO == _IDeleteViStDto.ViNo);
+                        _Expr = _Expr.And(p => p.VI_ST_NO == _IDeleteViStDto.ViNo);
                         if (!string.IsNullOrEmpty(item.StCode)) _Expr = _Expr.And(p => alIds.Contains(p.VI_ST_CODE));
                         var _LK_VI_ST_List = _LK_VI_ST_Service.GetList(_Expr, null, 10, null);
                         // This only catches a null result. An empty list goes through as a delete
