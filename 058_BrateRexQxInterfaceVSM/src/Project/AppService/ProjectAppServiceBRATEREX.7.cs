@@ -281,7 +281,6 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                         _LK_AP_US.AP_US_ID = User.AP_US_ID;
                         _LK_AP_US.AP_US_NAME = User.AP_US_NAME;
                         _LK_AP_US.AP_US_JOB = User.AP_US_JOB;
-                        _LK_AP_US.AP_US_SDTY = User.AP_US_SDTY;
                         if (!string.IsNullOrEmpty(User.AP_US_AGE))
                             _LK_AP_US.AP_US_AGE = Convert.ToDecimal(User.AP_US_AGE);
                         _LK_AP_US.AP_US_SEX = User.AP_US_SEX;
