@@ -130,7 +130,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
                 if (_V_C_APPLICATION_List.Count > 0)
                 {
                     _Phone_C_Project.AP_IFRES = true;
-                    string[] alUsIds = _V_C_APPLICATION_List[0].AP_TMUSERS.Split(new string[] { "," }, StringSplitOptions.None);
+                    string[] alUsIds = (_V_C_APPLICATION_List[0].AP_TMUSERS ?? "").Split(new string[] { "," }, StringSplitOptions.None);
                     var _V_C_USER_List = SC<Qx.Public.Organization.C_USER_Service>.I.GetList(p => alUsIds.Contains(p.US_CODE), null, 10);
                 }
                 else
