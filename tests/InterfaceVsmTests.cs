@@ -119,16 +119,26 @@ namespace BrateRex.Tests
             Assert.Equal("1", Sql("SELECT PROJECT_STATUS FROM c_project WHERE PROJECT_ID = @p0", project));
         }
 
+        static BaseProjectAppService VallatorProjects()
+        {
+            var service = new BaseProjectAppService { CompanyID = "VALLATOR" };
+            service.CreateAppService();
+            return service;
+        }
+
         // A team's description edited from the phone (UpdatePE) is saved even when no worker row
-        // comes with it.
+        // comes with it, in both companies' project services.
         [Fact]
         public void TeamDescriptionEditedFromThePhoneIsSaved()
         {
-            string application = NewKey("AP");
-            Sql("INSERT INTO c_application (AP_NO, AP_TYPE, AP_STATUS, AP_COMPANY, AP_DESC, DELETEFLAG) VALUES (@p0, 4, 1, @p1, '旧说明', 0)", application, Site);
-            var reply = Projects().UpdatePE(new BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.Dto.IUpdatePEDto { BusinessID = application, AP_DESC = "新说明" });
-            Assert.Equal("true", reply.Result);
-            Assert.Equal("新说明", Sql("SELECT AP_DESC FROM c_application WHERE AP_NO = @p0", application));
+            foreach (var projects in new[] { Projects(), VallatorProjects() })
+            {
+                string application = NewKey("AP");
+                Sql("INSERT INTO c_application (AP_NO, AP_TYPE, AP_STATUS, AP_COMPANY, AP_DESC, DELETEFLAG) VALUES (@p0, 4, 1, @p1, '旧说明', 0)", application, Site);
+                var reply = projects.UpdatePE(new BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.Dto.IUpdatePEDto { BusinessID = application, AP_DESC = "新说明" });
+                Assert.Equal("true", reply.Result);
+                Assert.Equal("新说明", Sql("SELECT AP_DESC FROM c_application WHERE AP_NO = @p0", application));
+            }
         }
 
         static BaseSupplierAppService Suppliers()
