@@ -141,6 +141,18 @@ namespace BrateRex.Tests
             }
         }
 
+        // Removing a standard item from a violation not yet numbered (empty ViNo) leaves the same
+        // standard item of another violation in place.
+        [Fact]
+        public void RemovingAStandardItemWithoutAViolationNumberKeepsOtherViolationsItems()
+        {
+            string violation = NewKey("VI"), user = NewKey("US"), code = NewKey("ST");
+            Sql("INSERT INTO lk_vi_st (VI_ST_NO, VI_ST_ID, VI_ST_CODE, VI_ST_USER, VI_ST_NAME) VALUES (@p0, 1, @p1, @p2, '未戴安全帽')", violation, code, user);
+            var item = new BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.Dto.IDeleteViStDto.DelViSt { StCode = code, StUser = user };
+            VallatorProjects().DeleteViSt(new BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.Dto.IDeleteViStDto { ViNo = "", DelViStList = new System.Collections.Generic.List<BrateRex.Qx.GalsaVel.Application.Module.VSM.Project.Dto.IDeleteViStDto.DelViSt> { item } });
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM lk_vi_st WHERE VI_ST_NO = @p0", violation)));
+        }
+
         static BaseSupplierAppService Suppliers()
         {
             var service = new BaseSupplierAppService { CompanyID = "BRATEREX" };
