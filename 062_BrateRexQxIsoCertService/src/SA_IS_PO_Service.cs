@@ -243,8 +243,8 @@ namespace BrateRex.Qx.IsoCert.Service
             try
             {
                 listCount = 0;
-                var query = GetDBContext().GetAll<SA_IS_PO_>().Where(predicate);
-                var query1 = GetDBContext().GetAll<LU_SD_IT>().Where(predicate2);
+                var query = GetDBContext().GetAll<SA_IS_PO_>().Where(predicate ?? (o => true));
+                var query1 = GetDBContext().GetAll<LU_SD_IT>().Where(predicate2 ?? (o => true));
                 var query3 = query.Join(query1, dx => dx.IS_PO_TY, ty => ty.LU_CODE,
                                         (dx, ty) =>
                                         new SA_IS_PO_join_LU_SD_IT()
