@@ -501,7 +501,7 @@ namespace BrateRex.Qx.Interface.OA.DaysOff
             }
             catch (Exception ex)
             {
-                _OGetFLOW_RUN_DATADto.State = MsgState.Success;
+                _OGetFLOW_RUN_DATADto.State = MsgState.Error;
                 _OGetFLOW_RUN_DATADto.Content = ex.Message;
             }
             return _OGetFLOW_RUN_DATADto;
