@@ -486,11 +486,14 @@ namespace BrateRex.Qx.Interface.OA.Award_GCKH.AppService
                         {
                             new FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(Actmode), 1);
                         }
-                    }
 
-                    // Reports "true" whenever the check passed, even if GetBackWorkFlow itself
-                    // returned false.
-                    _IOFGetFLOW_RUN_DATADto.GetResult = "true";
+                        // Reports "true" only when GetBackWorkFlow itself succeeded.
+                        _IOFGetFLOW_RUN_DATADto.GetResult = "true";
+                    }
+                    else
+                    {
+                        _IOFGetFLOW_RUN_DATADto.GetResult = "false";
+                    }
                 }
                 else
                 {
