@@ -572,11 +572,12 @@ namespace BrateRex.Qx.Interface.OA.Award_JL.AppService
                             //更新成未结束为办理中的状态
                             new BrateRex.Qx.OA.BLL.FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(currentFlowID), 1);
                         }
+                        _OGetFLOW_RUN_DATADto.GetResult = "true";
                     }
-
-
-
-                    _OGetFLOW_RUN_DATADto.GetResult = "true";
+                    else
+                    {
+                        _OGetFLOW_RUN_DATADto.GetResult = "false";
+                    }
                 }
                 else
                 {
