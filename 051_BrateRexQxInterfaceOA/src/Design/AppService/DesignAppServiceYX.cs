@@ -542,10 +542,13 @@ namespace BrateRex.Qx.Interface.OA.Design.AppService
                         {
                             new BrateRex.Qx.OA.BLL.FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(sender), 1);
                         }
+                        // "true" here means GetBackWorkFlow itself succeeded.
+                        _OGetFLOW_RUN_DATADto.GetResult = "true";
                     }
-                    // "true" here means the take-back check passed. It is set whether or not
-                    // GetBackWorkFlow returned true.
-                    _OGetFLOW_RUN_DATADto.GetResult = "true";
+                    else
+                    {
+                        _OGetFLOW_RUN_DATADto.GetResult = "false";
+                    }
                 }
                 else
                 {
