@@ -541,8 +541,12 @@ namespace BrateRex.Qx.Interface.OA.Meeting.AppService
 
                             new FlowRunBll().UpdateFlowRunState(_Il.RunCode, int.Parse(strNodeName), 1);
                         }
+                        _OGetFLOW_RUN_DATADto.GetResult = "true";
                     }
-                    _OGetFLOW_RUN_DATADto.GetResult = "true";
+                    else
+                    {
+                        _OGetFLOW_RUN_DATADto.GetResult = "false";
+                    }
                 }
                 else
                 {
