@@ -219,8 +219,7 @@ namespace BrateRex.Qx.Interface.OA.Award_FK.AppService
             }
             catch (Exception _exc)
             {
-                // Errors still report http200. Callers must check Content to detect a failure.
-                _OGetWFListDto.State = MsgState.http200;
+                _OGetWFListDto.State = MsgState.http500;
                 _OGetWFListDto.Content = _exc.Message;
             }
             return _OGetWFListDto;
@@ -341,8 +340,7 @@ namespace BrateRex.Qx.Interface.OA.Award_FK.AppService
             }
             catch (Exception _exc)
             {
-                // Like GetWFList, a failure is reported as http200 with the message in Content.
-                _OGetWorkFlowLogDto.State = MsgState.http200;
+                _OGetWorkFlowLogDto.State = MsgState.http500;
                 _OGetWorkFlowLogDto.Content = _exc.Message;
             }
             return _OGetWorkFlowLogDto;
