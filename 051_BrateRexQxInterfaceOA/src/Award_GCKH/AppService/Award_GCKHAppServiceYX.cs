@@ -138,9 +138,7 @@ namespace BrateRex.Qx.Interface.OA.Award_GCKH.AppService
                         string fo = GetTitle(_row);
                         if (!string.IsNullOrEmpty(fo))
                         {
-                            // A title lookup failure aborts the whole list, but the catch below
-                            // still reports MsgState.正常 with only the message in Content, so
-                            // callers must check Content as well as State.
+                            // A title lookup failure aborts the whole list.
                             throw new Exception(fo);
                         }
                     }
@@ -153,7 +151,7 @@ namespace BrateRex.Qx.Interface.OA.Award_GCKH.AppService
             }
             catch (Exception _Ex)
             {
-                _OGetWFListDto.State = MsgState.正常;
+                _OGetWFListDto.State = MsgState.操作失败;
                 _OGetWFListDto.Content = _Ex.Message;
             }
             return _OGetWFListDto;
@@ -244,8 +242,7 @@ namespace BrateRex.Qx.Interface.OA.Award_GCKH.AppService
             }
             catch (Exception _Ex)
             {
-                // Errors are reported with State 正常 and the message in Content, as in GetWFList.
-                _OGetWorkFlowLogDto.State = MsgState.正常;
+                _OGetWorkFlowLogDto.State = MsgState.操作失败;
                 _OGetWorkFlowLogDto.Content = _Ex.Message;
             }
             return _OGetWorkFlowLogDto;
