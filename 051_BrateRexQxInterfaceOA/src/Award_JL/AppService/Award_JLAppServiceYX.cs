@@ -218,7 +218,7 @@ namespace BrateRex.Qx.Interface.OA.Award_JL.AppService
             catch (Exception ex)
             {
 
-                _OGetWFListDto.State = MsgState.Success_200;
+                _OGetWFListDto.State = MsgState.Error_500;
                 _OGetWFListDto.Content = ex.Message;
             }
 
@@ -313,7 +313,7 @@ namespace BrateRex.Qx.Interface.OA.Award_JL.AppService
             catch (Exception ex)
             {
 
-                _OGetWFLogDto.State = MsgState.Success_200;
+                _OGetWFLogDto.State = MsgState.Error_500;
                 _OGetWFLogDto.Content = ex.Message;
             }
 
