@@ -402,7 +402,7 @@ namespace BrateRex.Qx.Interface.OA.BusinessTravel.AppService
             }
             catch (Exception ex)
             {
-                oGetWFListDto.State = MsgState.OK;
+                oGetWFListDto.State = MsgState.Err;
 
                 oGetWFListDto.Content = ex.Message;
             }
@@ -463,7 +463,7 @@ namespace BrateRex.Qx.Interface.OA.BusinessTravel.AppService
             }
             catch (Exception ex)
             {
-                _OGetFLOW_RUNDto.State = MsgState.OK;
+                _OGetFLOW_RUNDto.State = MsgState.Err;
 
                 _OGetFLOW_RUNDto.Content = ex.Message;
             }
@@ -496,7 +496,7 @@ namespace BrateRex.Qx.Interface.OA.BusinessTravel.AppService
             }
             catch (Exception ex)
             {
-                oGetWorkFlowLogDto.State = MsgState.OK;
+                oGetWorkFlowLogDto.State = MsgState.Err;
 
                 oGetWorkFlowLogDto.Content = ex.Message;
             }
