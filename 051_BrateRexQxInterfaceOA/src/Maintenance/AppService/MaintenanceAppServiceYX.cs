@@ -500,14 +500,13 @@ namespace BrateRex.Qx.Interface.OA.Maintenance.AppService
             }
             catch (Exception ex)
             {
-                outDto.State = GalsaVel.Application.Dto.MsgState.OK;
+                outDto.State = GalsaVel.Application.Dto.MsgState.Error;
                 outDto.Content = ex.Message;
                 return outDto;
             }
         }
         /// <summary>
-        /// Returns the approval log as the base class's string without changes. An exception still
-        /// returns State OK with only the message in Content, so callers must check Content.
+        /// Returns the approval log as the base class's string without changes.
         /// </summary>
         public GalsaVel.Application.Dto.OGetWorkFlowLogDto GetWorkFlowLog(GalsaVel.Application.Dto.IGetWorkFlowLogDto _IGetWFLogDto)
         {
@@ -524,7 +523,7 @@ namespace BrateRex.Qx.Interface.OA.Maintenance.AppService
             }
             catch (Exception ex)
             {
-                outDto.State = GalsaVel.Application.Dto.MsgState.OK;
+                outDto.State = GalsaVel.Application.Dto.MsgState.Error;
                 outDto.Content = ex.Message;
                 return outDto;
             }
@@ -567,7 +566,7 @@ namespace BrateRex.Qx.Interface.OA.Maintenance.AppService
             }
             catch (Exception ex)
             {
-                outDto.State = GalsaVel.Application.Dto.MsgState.OK;
+                outDto.State = GalsaVel.Application.Dto.MsgState.Error;
                 outDto.Content = ex.Message;
                 return outDto;
             }
@@ -718,8 +717,7 @@ namespace BrateRex.Qx.Interface.OA.Maintenance.AppService
             GalsaVel.Application.GRPDBHelper.ExecuteNonQuery(CommandType.StoredProcedure, "ADDORUPDATEFORMDATA", oraclepar);
         }
         /// <summary>
-        /// Same query and mapping as GetNetworkList. An exception still returns State OK, with the
-        /// message in Content and an empty listFLOW_RUN.
+        /// Same query and mapping as GetNetworkList.
         /// </summary>
         public BrateRex.Qx.GalsaVel.Application.Module.OA.Maintenance.Dto.OGetFLOW_RUNDto GetMaintenanceList(BrateRex.Qx.GalsaVel.Application.Module.OA.Maintenance.Dto.IGetFLOW_RUNDto _IGetFLOW_RUNDto)
         {
@@ -754,7 +752,7 @@ namespace BrateRex.Qx.Interface.OA.Maintenance.AppService
             }
             catch (Exception ex)
             {
-                outDto.State = GalsaVel.Application.Dto.MsgState.OK;
+                outDto.State = GalsaVel.Application.Dto.MsgState.Error;
                 outDto.Content = ex.Message;
                 return outDto;
             }
