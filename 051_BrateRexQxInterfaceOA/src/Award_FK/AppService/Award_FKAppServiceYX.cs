@@ -270,9 +270,7 @@ namespace BrateRex.Qx.Interface.OA.Award_FK.AppService
                 // 修改流程运行状态
                 var nodeIDS = _IApproveDto.NextNodeID.Split(',');
                 // Only the first of a comma-separated NextNodeID list decides the new run state.
-                // Split never yields null elements, so ?? "" has no effect. GetNodeStatus throws
-                // when the node is not found, and the exception is reported as http500 even though
-                // the approval has already been written.
+                // Split never yields null elements, so ?? "" has no effect.
                 UpdateFlowRunState(_IApproveDto.BusinessID, (nodeIDS[0] ?? ""), (GetNodeStatus(_IApproveDto.BusinessID, nodeIDS[0] ?? "")));
 
                 _OApproveDto.ApproveResult = "true";
@@ -392,7 +390,8 @@ namespace BrateRex.Qx.Interface.OA.Award_FK.AppService
         {
             GRPDBHelper.setDBHelper("connectionStringOA_YX", 1);
             string nodeName = "select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + EscapeSql(RunCode) + "'and gn_st_st_p='" + EscapeSql(NodeID) + "'";
-            nodeName = GRPDBHelper.QueryToDataSet(nodeName).Tables[0].Rows[0]["gn_st_ns"] + "" ?? "";
+            var nodeRows = GRPDBHelper.QueryToDataSet(nodeName).Tables[0].Rows;
+            nodeName = nodeRows.Count > 0 ? nodeRows[0]["gn_st_ns"] + "" : "";
             if (nodeName == "结束")
             {
                 return 2;
