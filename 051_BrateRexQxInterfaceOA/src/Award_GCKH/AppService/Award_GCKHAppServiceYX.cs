@@ -288,10 +288,10 @@ namespace BrateRex.Qx.Interface.OA.Award_GCKH.AppService
         public int GetNodeStatus(string RunCode, string NodeID)
         {
             GRPDBHelper.setDBHelper("connectionStringOA_YX", 1);
-            // Rows[0] is read without a check, so a run/node pair with no status row throws. 结束
-            // maps to 2, 中间段 to 1, anything else (including an empty value from the left join) to
-            // 0.
-            string Status = GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + EscapeLiteral(RunCode) + "'and gn_st_st_p='" + EscapeLiteral(NodeID) + "'").Tables[0].Rows[0]["gn_st_ns"] + string.Empty ?? "";
+            // A run/node pair with no status row counts as empty. 结束 maps to 2, 中间段 to 1,
+            // anything else (including an empty value from the left join) to 0.
+            DataTable dtStatus = GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + EscapeLiteral(RunCode) + "'and gn_st_st_p='" + EscapeLiteral(NodeID) + "'").Tables[0];
+            string Status = dtStatus.Rows.Count > 0 ? dtStatus.Rows[0]["gn_st_ns"] + string.Empty : "";
             if (Status == "结束")
             {
                 return 2;
