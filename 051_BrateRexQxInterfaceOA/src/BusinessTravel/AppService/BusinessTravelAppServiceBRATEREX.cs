@@ -530,8 +530,9 @@ namespace BrateRex.Qx.Interface.OA.BusinessTravel.AppService
         public int GetNodeStatus(string RunCode, string NodeID)
         {
             GRPDBHelper.setDBHelper("connectionString");
-            string GN_ST_NS = (GRPDBHelper.QueryToDataSet
-                            ("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + SqlValue(RunCode) + "'and gn_st_st_p='" + SqlValue(NodeID) + "'").Tables[0].Rows[0]["gn_st_ns"] + "" ?? "");
+            DataRowCollection rows = GRPDBHelper.QueryToDataSet
+                            ("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + SqlValue(RunCode) + "'and gn_st_st_p='" + SqlValue(NodeID) + "'").Tables[0].Rows;
+            string GN_ST_NS = rows.Count > 0 ? rows[0]["gn_st_ns"] + "" : "";
             if (GN_ST_NS == "结束")
                 return 2;
             else if (GN_ST_NS == "中间段")
