@@ -341,7 +341,7 @@ namespace BrateRex.Qx.Interface.OA.DaysOff
 " left join  LU_GN_ST t on a.flowid=t.gn_st_fl"+    
 " where a.runcode='" + SqlValue(RunCode) + "'and gn_st_st_p='" + SqlValue(NodeID) + "'";
             DataSet ds = GRPDBHelper.QueryToDataSet(sql);
-            String nodeType = Convert.ToString(ds.Tables[0].Rows[0]["gn_st_ns"]) == null ? "" : Convert.ToString(ds.Tables[0].Rows[0]["gn_st_ns"]);
+            String nodeType = ds.Tables[0].Rows.Count == 0 ? "" : Convert.ToString(ds.Tables[0].Rows[0]["gn_st_ns"]);
             if (nodeType == "结束")//结束节点
             {
                 return 2;
