@@ -385,9 +385,10 @@ namespace BrateRex.Qx.Interface.OA.Design.AppService
         {
             GRPDBHelper.setDBHelper("connectionStringOA_YX");
             // Multiple matching rows are possible, but only the first is read. No row at all
-            // throws on Rows[0].
+            // counts as empty.
             string sql = "select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + SqlText(RunCode) + "'and gn_st_st_p='" + SqlText(NodeID) + "'";
-            string nodeStatus =GRPDBHelper.QueryToDataSet(sql).Tables[0].Rows[0]["gn_st_ns"]+"" ?? "";
+            DataRowCollection rows = GRPDBHelper.QueryToDataSet(sql).Tables[0].Rows;
+            string nodeStatus = rows.Count > 0 ? rows[0]["gn_st_ns"] + "" : "";
             // The mapping is 结束 to 2, 中间段 to 1, and anything else, including an empty value, to 0.
             if (nodeStatus == "结束")
             {
