@@ -282,7 +282,8 @@ namespace BrateRex.Qx.Interface.OA.LXD_A.AppService
         public int GetNodeStatus(string RunCode, string NodeID)
         {
             GRPDBHelper.setDBHelper("connectionStringOA_YX", 1);
-            string Status = GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + SqlText(RunCode) + "'" + "and gn_st_st_p='" + SqlText(NodeID) + "'").Tables[0].Rows[0]["gn_st_ns"] + "" ?? "";
+            DataRowCollection rows = GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + SqlText(RunCode) + "'" + "and gn_st_st_p='" + SqlText(NodeID) + "'").Tables[0].Rows;
+            string Status = rows.Count > 0 ? rows[0]["gn_st_ns"] + "" : "";
             if (Status == "结束")
                 return 2;
             else if (Status == "中间段")
