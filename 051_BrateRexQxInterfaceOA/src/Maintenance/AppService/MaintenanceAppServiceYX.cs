@@ -229,8 +229,7 @@ namespace BrateRex.Qx.Interface.OA.Maintenance.AppService
                 // passed on as "".
                 string[] NodeArr = _IApproveDto.NextNodeID.Split(',');
                 // GetNodeStatus runs before UpdateFlowRunState because the new status depends on
-                // the kind of the target node. If that node has no step row, GetNodeStatus throws
-                // before Flow_Run is touched.
+                // the kind of the target node.
                 UpdateFlowRunState(_IApproveDto.BusinessID, (NodeArr[0] ?? ""), GetNodeStatus(_IApproveDto.BusinessID, (NodeArr[0] ?? "")));
                 outDto.ApproveResult = "true";
                 outDto.State = GalsaVel.Application.Dto.MsgState.OK;
@@ -625,9 +624,9 @@ namespace BrateRex.Qx.Interface.OA.Maintenance.AppService
             GalsaVel.Application.GRPDBHelper.setDBHelper("connectionStringOA_YX", 1);
             string strSql = "select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + SqlText(RunCode) + "'"
                            + "and gn_st_st_p='" + SqlText(NodeID) + "'";
-            // Only the first row is used. If the run and node match no step, Rows[0] throws an
-            // IndexOutOfRangeException instead of returning 0.
-            string gn_st_ns = Convert.ToString(GalsaVel.Application.GRPDBHelper.QueryToDataSet(strSql).Tables[0].Rows[0]["gn_st_ns"]) ?? "";
+            // Only the first row is used. If the run and node match no step, it returns 0.
+            DataRowCollection rows = GalsaVel.Application.GRPDBHelper.QueryToDataSet(strSql).Tables[0].Rows;
+            string gn_st_ns = rows.Count > 0 ? Convert.ToString(rows[0]["gn_st_ns"]) : "";
             if (gn_st_ns == "结束")
                 return 2;
             else if (gn_st_ns == "中间段")
