@@ -381,7 +381,8 @@ namespace BrateRex.Qx.Interface.OA.Meeting.AppService
         public int GetNodeStatus(string RunCode, string NodeID)
         {
             GRPDBHelper.setDBHelper("connectionStringOA_YX", 1);
-            string gn_st_ns = (GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + (RunCode + "").Replace("'", "''") + "'and gn_st_st_p='" + (NodeID + "").Replace("'", "''") + "'").Tables[0].Rows[0]["gn_st_ns"]) + "";
+            DataRowCollection nsRows = GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + (RunCode + "").Replace("'", "''") + "'and gn_st_st_p='" + (NodeID + "").Replace("'", "''") + "'").Tables[0].Rows;
+            string gn_st_ns = nsRows.Count > 0 ? nsRows[0]["gn_st_ns"] + "" : "";
             if (gn_st_ns == "结束")
             {
                 return 2;
