@@ -401,7 +401,7 @@ namespace BrateRex.Qx.Interface.OA.BusinessTravel.AppService
                     {
                         foreach (OA_ADDWORKFLOWLOG spLogItem in new OA_ADDWORKFLOWLOGBLL().GetNewSpLogList((ds.Tables[0].Rows[0]["ENTITYID"]) + "" ?? "", (ds.Tables[0].Rows[0]["RUNCODE"]) + "" ?? "", (ds.Tables[0].Rows[0]["NODEID"]) + "" ?? "").Where<OA_ADDWORKFLOWLOG>(p => p.GN_FR_ST == remarkForm.NODEID.ToString() && p.APPROVETYPE == 1).OrderBy(p => p.SETTIME).ToList())
                         {
-                            remark += "&nbsp;" + spLogItem.REALNAME + ":&nbsp;" + spLogItem.SP_REMARK + "<br>&nbsp;" + spLogItem.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            remark += "&nbsp;" + spLogItem.REALNAME + ":&nbsp;" + System.Web.HttpUtility.HtmlEncode(spLogItem.SP_REMARK) + "<br>&nbsp;" + spLogItem.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
                     if (remark != "")
