@@ -374,7 +374,7 @@ namespace BrateRex.Qx.Interface.OA.DaysOff
 
                         foreach (var log in listlog.Where(s => s.GN_FR_ST == remarkItem.NODEID.ToString() && s.APPROVETYPE == 1).ToList().OrderBy(s => s.SETTIME))
                         {
-                            commentopinion = commentopinion + "&nbsp;" + log.REALNAME + ":&nbsp;" + log.SP_REMARK + "<br>&nbsp;" + log.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            commentopinion = commentopinion + "&nbsp;" + log.REALNAME + ":&nbsp;" + System.Web.HttpUtility.HtmlEncode(log.SP_REMARK) + "<br>&nbsp;" + log.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
                     if (commentopinion != "")
