@@ -431,7 +431,7 @@ namespace BrateRex.Qx.Interface.OA.Design.AppService
                             // Each log adds an HTML fragment. For example, REALNAME A, SP_REMARK
                             // ok and SETTIME 2020-01-02 03:04:05 give
                             // "&nbsp;A:&nbsp;ok<br>&nbsp;2020-01-02 03:04:05<br>".
-                            remark += "&nbsp;" + item.REALNAME + ":&nbsp;" + item.SP_REMARK + "<br>&nbsp;" + item.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            remark += "&nbsp;" + item.REALNAME + ":&nbsp;" + System.Web.HttpUtility.HtmlEncode(item.SP_REMARK) + "<br>&nbsp;" + item.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
                     // The stored remark is only replaced when at least one matching log exists.
