@@ -447,7 +447,7 @@ namespace BrateRex.Qx.Interface.OA.JointlySign.AppService
                         // and the time as HTML.
                         foreach (OA_ADDWORKFLOWLOG dr in olistLog.Where(s => s.GN_FR_ST == RemarkItem.NODEID.ToString() && s.APPROVETYPE == 1).ToList().OrderBy(s => s.SETTIME))
                         {
-                            remark += "&nbsp;" + dr.REALNAME + ":&nbsp;" + dr.SP_REMARK + "<br>&nbsp;" + dr.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            remark += "&nbsp;" + dr.REALNAME + ":&nbsp;" + System.Web.HttpUtility.HtmlEncode(dr.SP_REMARK) + "<br>&nbsp;" + dr.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
                     // An empty remark is not written, so a run with no matching log lines keeps
