@@ -320,7 +320,7 @@ namespace BrateRex.Qx.Interface.OA.LXD_A.AppService
                         foreach (OA_ADDWORKFLOWLOG spsp1 in spsp)
                         {
                             //审批人：审批意见<br>时间<br>
-                            spspAll = spspAll + "&nbsp;" + spsp1.REALNAME + ":&nbsp;" + spsp1.SP_REMARK + "<br>&nbsp;" + spsp1.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            spspAll = spspAll + "&nbsp;" + spsp1.REALNAME + ":&nbsp;" + System.Web.HttpUtility.HtmlEncode(spsp1.SP_REMARK) + "<br>&nbsp;" + spsp1.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
                     if (spspAll != "")
