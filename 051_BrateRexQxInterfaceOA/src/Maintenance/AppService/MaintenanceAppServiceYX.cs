@@ -669,7 +669,7 @@ namespace BrateRex.Qx.Interface.OA.Maintenance.AppService
                             // HH:mm:ss<br>". Example: one remark "同意" saved at 2:05 pm on day 3 of
                             // month 1 gives "&nbsp;name:&nbsp;同意<br>&nbsp;....-01-03
                             // 14:05:09<br>", and later entries are appended after it.
-                            remark += "&nbsp;" + SpList2.REALNAME + ":&nbsp;" + SpList2.SP_REMARK + "<br>&nbsp;" + SpList2.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            remark += "&nbsp;" + SpList2.REALNAME + ":&nbsp;" + HttpUtility.HtmlEncode(SpList2.SP_REMARK) + "<br>&nbsp;" + SpList2.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
                     // If no entry matches, nothing is written, so any remark already on the form
