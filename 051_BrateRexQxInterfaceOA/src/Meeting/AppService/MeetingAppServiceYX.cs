@@ -419,7 +419,7 @@ namespace BrateRex.Qx.Interface.OA.Meeting.AppService
                     {
                         foreach (var item in _OA_ADDWORKFLOWLOGList.Where(s => s.GN_FR_ST == RemarkItem.NODEID.ToString() && s.APPROVETYPE == 1).ToList().OrderBy(s => s.SETTIME))
                         {
-                            strsplog = strsplog + "&nbsp;" + item.REALNAME + ":&nbsp;" + item.SP_REMARK + "<br>&nbsp;" + item.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                            strsplog = strsplog + "&nbsp;" + item.REALNAME + ":&nbsp;" + System.Web.HttpUtility.HtmlEncode(item.SP_REMARK) + "<br>&nbsp;" + item.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                         }
                     }
                     if (strsplog != "")
