@@ -40,6 +40,8 @@ using BrateRex.Qx.Workflow;
 using Xunit;
 using FileListIn = BrateRex.Qx.GalsaVel.Application.Module.OA.GetFile.Dto.IGetAttachListDto;
 using FileListOut = BrateRex.Qx.GalsaVel.Application.Module.OA.GetFile.Dto.OGetAttachListDto;
+using IOAPublicService = BrateRex.Qx.GalsaVel.Application.Module.OA.OAPublic.IOAPublicService;
+using RetrieveIn = BrateRex.Qx.GalsaVel.Application.Module.OA.OAPublic.Dto.IGetFLOW_RUN_DATADto;
 
 namespace BrateRex.Tests
 {
@@ -247,6 +249,26 @@ namespace BrateRex.Tests
         {
             IFormAppService service = Area(make(), "BRATEREX");
             Assert.Throws<NullReferenceException>(() => Submit(service, Key("U"), Key("U"), "OA" + area));
+        }
+
+        public static IEnumerable<object[]> TakeBackAreas()
+        {
+            yield return new object[] { "Design", new Func<BaseAppService>(() => new BaseDesignAppService()) };
+            yield return new object[] { "DaysOff", new Func<BaseAppService>(() => new BaseDaysOffAppService()) };
+        }
+
+        // The clerk takes back a flow he submitted (BRATEREX): the area answers "true" only when
+        // the workflow library really took it back from the next step, and "false" when the
+        // flow stays where it was.
+        [Theory]
+        [MemberData(nameof(TakeBackAreas))]
+        public void TakeBackAnswersTrueOnlyWhenTheFlowWentBack(string area, Func<BaseAppService> make)
+        {
+            string clerk = Key("U"), bill = Started(clerk);
+            Assert.True(MsgState.Success == Submit(Area(new BaseTheSeal_CWAppService(), "BRATEREX"), clerk, Key("U"), bill).State);
+            var taken = ((IOAPublicService)Area(make(), "BRATEREX")).RetrieveWorkFlow(new RetrieveIn { EntityID = Form, RunCode = bill, CompanyID = Company, UserID = clerk });
+            Assert.True(MsgState.Success == taken.State, area + ": " + taken.Content);
+            Assert.Equal(State(bill) == "等待办理@2" ? "false" : "true", taken.GetResult);
         }
 
         // Notices and a flow's attachments are read from the OA's own tables with Oracle-only SQL
