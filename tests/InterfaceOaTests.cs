@@ -271,6 +271,24 @@ namespace BrateRex.Tests
             Assert.Equal(State(bill) == "等待办理@2" ? "false" : "true", taken.GetResult);
         }
 
+        // The leave and travel lists join the OA's flow_run, which this database lacks: both
+        // answer their failure state with the error, not Success.
+        [Fact]
+        public void LeaveAndTravelListsAnswerTheirFailureWithoutTheOaDatabase()
+        {
+            var leave = new BaseDaysOffAppService { CompanyID = "BRATEREX" };
+            leave.CreateAppService();
+            var leaves = leave.GetDaysOffAppList(new BrateRex.Qx.GalsaVel.Application.Module.OA.DaysOff.Dto.IGetFLOW_RUNDto { Entityid = Form, Fqusername = Key("U") });
+            Assert.Equal(MsgState.Error, leaves.State);
+            Assert.False(string.IsNullOrEmpty(leaves.Content));
+
+            var travel = new BaseBusinessTravelAppService { CompanyID = "BRATEREX" };
+            travel.CreateAppService();
+            var travels = travel.GetBusinessTravelList(new BrateRex.Qx.GalsaVel.Application.Module.OA.BusinessTravel.Dto.IGetFLOW_RUNDto { Entityid = Form, Fqusername = Key("U"), pagesize = 10 });
+            Assert.Equal(MsgState.Error, travels.State);
+            Assert.False(string.IsNullOrEmpty(travels.Content));
+        }
+
         // Notices and a flow's attachments are read from the OA's own tables with Oracle-only SQL
         // (ROWNUM, decode, :name parameters); without that database both answer their failure
         // state with the error and no list.
