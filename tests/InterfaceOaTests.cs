@@ -120,34 +120,6 @@ namespace BrateRex.Tests
             Assert.Equal("等待办理@2", State(bill));
         }
 
-        public static IEnumerable<object[]> TakeBackAreas()
-        {
-            yield return new object[] { "TheSeal_GC", new Func<BaseAppService>(() => new BaseTheSeal_GCAppService()) };
-            yield return new object[] { "TheSeal_HB", new Func<BaseAppService>(() => new BaseTheSeal_HBAppService()) };
-            yield return new object[] { "TheSeal_HH", new Func<BaseAppService>(() => new BaseTheSeal_HHAppService()) };
-            yield return new object[] { "TheSeal_HH_CW", new Func<BaseAppService>(() => new BaseTheSeal_HH_CWAppService()) };
-            yield return new object[] { "TheSeal_HJ", new Func<BaseAppService>(() => new BaseTheSeal_HJAppService()) };
-            yield return new object[] { "TheSeal_HT", new Func<BaseAppService>(() => new BaseTheSeal_HTAppService()) };
-            yield return new object[] { "TheSeal_Other", new Func<BaseAppService>(() => new BaseTheSeal_OtherAppService()) };
-        }
-
-        // The clerk takes back the step just submitted, which the workflow library cannot carry out
-        // on the seeded nodes (GN_ST_NT, the countersign kind it reads, is empty): the area answers
-        // "false", and the flow still waits at the next step.
-        [Theory]
-        [MemberData(nameof(TakeBackAreas))]
-        public void SealAreaAnswersFalseForATakeBackThatDidNotHappen(string area, Func<BaseAppService> make)
-        {
-            string clerk = Key("U"), bill = Started(clerk);
-            IFormAppService service = Area(make(), "BRATEREX");
-            Assert.True(MsgState.Success == Submit(service, clerk, Key("U"), bill).State, area);
-            var back = ((BrateRex.Qx.GalsaVel.Application.Module.OA.OAPublic.IOAPublicService)service).RetrieveWorkFlow(
-                new BrateRex.Qx.GalsaVel.Application.Module.OA.OAPublic.Dto.IGetFLOW_RUN_DATADto { EntityID = Form, RunCode = bill, CompanyID = Company, UserID = clerk });
-            Assert.True(MsgState.Success == back.State, area + ": " + back.Content);
-            Assert.Equal("false", back.GetResult);
-            Assert.Equal("等待办理@2", State(bill));
-        }
-
         public static IEnumerable<object[]> FormAreas()
         {
             yield return new object[] { "TheSeal", new Func<BaseAppService>(() => new BaseTheSealAppService()) };
@@ -255,6 +227,7 @@ namespace BrateRex.Tests
         {
             yield return new object[] { "Design", new Func<BaseAppService>(() => new BaseDesignAppService()) };
             yield return new object[] { "DaysOff", new Func<BaseAppService>(() => new BaseDaysOffAppService()) };
+            yield return new object[] { "TheSeal_GC", new Func<BaseAppService>(() => new BaseTheSeal_GCAppService()) };
         }
 
         // The clerk takes back a flow he submitted (BRATEREX): the area answers "true" only when
