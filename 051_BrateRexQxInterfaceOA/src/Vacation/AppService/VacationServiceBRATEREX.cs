@@ -330,7 +330,8 @@ namespace BrateRex.Qx.Interface.OA.Vacation.AppService
         public int GetNodeStatus(string RunCode, string NodeID)
         {
             GRPDBHelper.setDBHelper("connectionString", 1);
-            string GN_NS = (GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + (RunCode + "").Replace("'", "''") + "'and gn_st_st_p='" + (NodeID + "").Replace("'", "''") + "'").Tables[0].Rows[0]["gn_st_ns"] + "" ?? "");
+            DataTable dtNode = GRPDBHelper.QueryToDataSet("select t.gn_st_ns from flow_run a left join  LU_GN_ST t on a.flowid=t.gn_st_fl where a.runcode='" + (RunCode + "").Replace("'", "''") + "'and gn_st_st_p='" + (NodeID + "").Replace("'", "''") + "'").Tables[0];
+            string GN_NS = dtNode.Rows.Count > 0 ? dtNode.Rows[0]["gn_st_ns"] + "" : "";
             if (GN_NS == "结束")
             {
                 return 2;
@@ -364,7 +365,7 @@ namespace BrateRex.Qx.Interface.OA.Vacation.AppService
                 {
                     foreach (OA_ADDWORKFLOWLOG log in datalist.Where(s => s.GN_FR_ST == RemarkItem.NODEID.ToString() && s.APPROVETYPE == 1).OrderBy(s => s.SETTIME).ToList())
                     {
-                        remark = remark + "&nbsp;" + log.REALNAME + ":&nbsp;" + log.SP_REMARK + "<br>&nbsp;" + log.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
+                        remark = remark + "&nbsp;" + log.REALNAME + ":&nbsp;" + System.Web.HttpUtility.HtmlEncode(log.SP_REMARK) + "<br>&nbsp;" + log.SETTIME.ToString("yyyy-MM-dd HH:mm:ss") + "<br>";
                     }
                 }
                 if (remark != "")
@@ -793,8 +794,12 @@ namespace BrateRex.Qx.Interface.OA.Vacation.AppService
                         }
                         //删除操作记录
                         new OA_ADDWORKFLOWLOGBLL().DeleteWorkFlowLog(_Il.EntityID, _Il.RunCode, _Il.UserID, getApproveType);
+                        _OGetFLOW_RUN_DATADto.GetResult = "true";
                     }
-                    _OGetFLOW_RUN_DATADto.GetResult = "true";
+                    else
+                    {
+                        _OGetFLOW_RUN_DATADto.GetResult = "false";
+                    }
                 }
                 else
                 {
