@@ -1768,6 +1768,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
 		/// </summary>
 		public bool GetBackWorkFlow(string EntityID, string BusinessID, string strCompanyID, string Account, string NodeID, int NextOrderByID)
 		{
+			MySql.Data.MySqlClient.MySqlDataReader MySqlDataReader = null;
 			try
 			{
 				OA_ADDWORKFLOWLOGDAL userdal=new OA_ADDWORKFLOWLOGDAL();
@@ -1790,7 +1791,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
 
 					#region 取得流程信息
 					string strNodeSql = "select * from lu_gn_st st where st.gn_st_en='"+SqlEscape(FormID)+"' and st.gn_st_fl='"+SqlEscape(FlowID)+"' and st.GN_ST_ST_P='"+SqlEscape(NodeID)+"'";
-			        MySql.Data.MySqlClient.MySqlDataReader MySqlDataReader = QueryReader(strNodeSql);
+			        MySqlDataReader = QueryReader(strNodeSql);
 					#endregion
 					if (MySqlDataReader.Read())
 					{
@@ -1916,6 +1917,8 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
 			}
 			catch(System.Exception ex)
 			{
+				// A refused take-back must not keep the node reader's connection out of the pool.
+				if (MySqlDataReader != null) MySqlDataReader.Close();
 				PubClass.WriteErrorLog(ex.Message, "", ex.StackTrace);
 				return false;
 			}
