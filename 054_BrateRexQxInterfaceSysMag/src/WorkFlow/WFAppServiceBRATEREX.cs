@@ -218,15 +218,7 @@ ORDER BY
                 if (_listOA_FORMTYPE != null && _listOA_FORMTYPE.Count > 0)
                 {
                     var listType = _listOA_FORMTYPE.Select(a => a.ENTITY_ID).Distinct().ToList();
-                    string str = "count(*)||'' ENTITY_COUNT";
-                    if (ServerModel == "SQLServerDAL")
-                    {
-                        str = "cast(count(*) as varchar(20)) ENTITY_COUNT";
-                    }
-                    else if (ServerModel == "MySqlDAL")
-                    {
-                        str = "CAST(count(*) AS CHAR) ENTITY_COUNT";
-                    }
+                    string str = EntityCountColumn();
                     string strOATaskSql = string.Format(@"select ft.module_id AS ENTITY_ID ," + str + @"
                      from OA_ADDWORKFLOW awf  inner join oa_diyform  dy  
                      on awf.formid=dy.id  inner join oa_formtype ft  on dy.typeid=ft.id   inner join wf_approve  ap  
@@ -339,15 +331,7 @@ ORDER BY
                 if (_listOA_FORMTYPE != null && _listOA_FORMTYPE.Count > 0)
                 {
                     var listType = _listOA_FORMTYPE.Select(a => a.ENTITY_ID).Distinct().ToList();
-                    string str = "count(*)||'' ENTITY_COUNT";
-                    if (ServerModel == "SQLServerDAL")
-                    {
-                        str = "cast(count(*) as varchar(20)) ENTITY_COUNT";
-                    }
-                    else if (ServerModel == "MySqlDAL")
-                    {
-                        str = "CAST(count(*) AS CHAR) ENTITY_COUNT";
-                    }
+                    string str = EntityCountColumn();
                     string strOATaskSql = string.Format(@"select ft.entity_id AS ENTITY_ID ," + str + @"
                      from OA_ADDWORKFLOW awf  inner join oa_diyform  dy  
                      on awf.formid=dy.id  inner join oa_formtype ft  on dy.typeid=ft.id   inner join wf_approve  ap  
@@ -1077,6 +1061,16 @@ cast(awf.ID as decimal)ID ,awf.FORMID,awf.FORMNUMBER,awf.FORMNAME,awf.FLOWID,awf
             // 接收返回的数据
             string strResult = new StreamReader(response.GetResponseStream(), System.Text.Encoding.GetEncoding("UTF-8")).ReadToEnd();
             return strResult;
+        }
+
+        /// <summary>The task count as text, in the configured database's own syntax.</summary>
+        private string EntityCountColumn()
+        {
+            if (ServerModel == "SQLServerDAL")
+                return "cast(count(*) as varchar(20)) ENTITY_COUNT";
+            if (ServerModel == "MySqlDAL")
+                return "CAST(count(*) AS CHAR) ENTITY_COUNT";
+            return "count(*)||'' ENTITY_COUNT";
         }
 
         private static string SqlText(string value)
