@@ -48,11 +48,12 @@ namespace BrateRex.Qx.IsoCert.Service
             OAConnection cn = this.GetDBContext().Connection;
             OACommand cmd = cn.CreateCommand();
             DataTable table = new DataTable();
+            OADataReader r = null;
             try
             {
                 cmd.CommandText = sql;
                 cmd.CommandType = CommandType.Text;
-                OADataReader r = cmd.ExecuteReader();
+                r = cmd.ExecuteReader();
                 object[] objArray = null;
 
                 // Columns come from the reader's schema, so the table keeps the query's column
@@ -74,6 +75,14 @@ namespace BrateRex.Qx.IsoCert.Service
             catch (Exception)
             {
 
+            }
+            finally
+            {
+                if (r != null)
+                {
+                    r.Dispose();
+                }
+                cmd.Dispose();
             }
             return table;
         }
