@@ -8,6 +8,8 @@ namespace BrateRex.Qx.LogicLayer
 {
     public class BaseHelper
     {
+        private static readonly object oCounterLock = new object();
+
         /// <summary>
         /// 取指定表的新记录ID
         /// </summary>
@@ -31,6 +33,7 @@ namespace BrateRex.Qx.LogicLayer
         /// </summary>
         public static Tuple<bool, string> GetNewRecID(string sTableName, int iPrefix)
         {
+            lock (oCounterLock)
             try
             {
                 SelectHelper oSelector = new SelectHelper("GET_COUNTERTABLE", "sTableName=" + sTableName);
