@@ -110,9 +110,9 @@ namespace BrateRex.Qx.LogicLayer
                     rows = new int[DtChart.Rows.Count - execptrows.Length];
 
                     int m = 0;
-                    // This loop stops before the final row, so any slot it leaves unfilled keeps 0
-                    // and row 0 is drawn again.
-                    for (int i = 0; i < DtChart.Rows.Count - 1; i++)
+                    // This loop walks every row, filling one slot for each row that is not
+                    // excluded.
+                    for (int i = 0; i < DtChart.Rows.Count; i++)
                     {
                         if (execptrows.Contains(i))
                             continue;
