@@ -55,11 +55,11 @@ namespace BrateRex.Qx.LogicLayer
                 StringBuilder StringBuilder = new StringBuilder();
                 StringWriter StringWriter = new StringWriter(StringBuilder);
                 HtmlTextWriter HtmlTextWriter = new HtmlTextWriter(StringWriter);
-                // The rendered strings are kept in locals only, so Title and FormHtml keep their
-                // empty defaults.
+                // Title keeps its empty default; FormHtml holds the rendered calendars.
                 page.RenderControl(HtmlTextWriter);
                 String s = StringBuilder.ToString();
                 String st = s1 + s2;
+                _FormHtml = st;
             }
             catch (Exception)
             {
