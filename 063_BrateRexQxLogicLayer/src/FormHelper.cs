@@ -169,6 +169,7 @@ namespace BrateRex.Qx.LogicLayer
 
                 //table表相关信息填充
                 int iMaxColSpan = 1;
+                string sExpHtml = _ExpFormHtml;
                 foreach (TableInfo oTable in oExtend.FormResult.ListTable)
                 {
                     if (!oTable.Export) oTable.Export = isExport;
@@ -335,7 +336,8 @@ namespace BrateRex.Qx.LogicLayer
                         else
                         {
                             sTableHtml = ToolHelper.ReplaceTable(sTableHtml);
-                            _FormHtml = _ExpFormHtml.Replace("<%=" + oTable.TableKey + "%>", sTableHtml);
+                            sExpHtml = sExpHtml.Replace("<%=" + oTable.TableKey + "%>", sTableHtml);
+                            _FormHtml = sExpHtml;
                         }
                     }
                     else
@@ -566,7 +568,7 @@ namespace BrateRex.Qx.LogicLayer
                             ndr["FIELD_USER2"] = sFldWith;
                             ndr["FIELD_ORDER"] = iOrder + i;
                             ndr["FIELD_ROW"] = iRow + i;
-                            ndr["FIELD_ROW"] = iItemRow + i;
+                            ndr["FIELD_ITEM_ROW"] = iItemRow + i;
                             oTable.ListRow.Rows.Add(ndr);
                         }
                     }
