@@ -104,13 +104,13 @@ namespace BrateRex.Qx.LogicLayer
                     _Url = rows[0]["main_link"].ToString();
                 }
 
+                _IsErr = false;
+
                 //获取底部菜单
                 _BottomHtml = GetBottomHtml(sKey, DtMain, sUser);
 
                 //获取主菜单
                 _MenuHtml = GetMenuHtml(sKey, DtMain, sUser);
-
-                _IsErr = false;
             }
             catch (Exception ex)
             {
@@ -238,7 +238,7 @@ namespace BrateRex.Qx.LogicLayer
                                 string[] sArr = sGroup.Split(',');
                                 for (int s = 0; s < sArr.Length; s++)
                                 {
-                                    if (mUser.UserGroup.IndexOf(sArr[s].Trim()) >= 0)
+                                    if (mUser != null && mUser.UserGroup.IndexOf(sArr[s].Trim()) >= 0)
                                     {
                                         bFindGroup = true;
                                         break;
