@@ -69,8 +69,8 @@ namespace BrateRex.Qx.LogicLayer
                 {
                     string id = dtSource.Rows[iLoop]["OBJECTNAME"].ToString().Trim();
                     // Convert.ToInt16 throws on values outside the Int16 range or on non-numeric
-                    // text; the empty catch below then keeps whatever was merged so far with no
-                    // ErrMsg.
+                    // text; the catch below then keeps whatever was merged so far and records the
+                    // message in ErrMsg.
                     int power_value = Convert.ToInt16(dtSource.Rows[iLoop]["PERMISSIONS"].ToString().Trim());
                     SetPower(power_value);
                 }
@@ -78,8 +78,10 @@ namespace BrateRex.Qx.LogicLayer
                 dtSource.Dispose();
                 oSelectHelper.Dispose();
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                _ErrMsg = ex.Message;
+            }
         }/* PowerHelper */
 
         /// <summary>
