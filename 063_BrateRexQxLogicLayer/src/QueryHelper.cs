@@ -452,7 +452,7 @@ namespace BrateRex.Qx.LogicLayer
                                     // Column flag 3 looks for a definition row whose rowspan range
                                     // covers this row index at this column position, to repeat a
                                     // merged label.
-                                    DataRow[] drsTemp = DtRow.Select("(field_rowspan+field_item_row)<" + (iLoop + 1).ToString() + " and field_rowspan>=" + (iLoop + 1).ToString()
+                                    DataRow[] drsTemp = DtRow.Select("field_item_row<=" + (iLoop + 1).ToString() + " and (field_rowspan+field_item_row)>" + (iLoop + 1).ToString()
                                         + " and field_item_col=" + (iCol + 1).ToString());
                                     if (drsTemp.Length > 0)
                                         objRow[field_name] = drsTemp[0][field_col_where].ToString().Trim();
