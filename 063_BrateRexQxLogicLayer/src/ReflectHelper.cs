@@ -63,10 +63,18 @@ namespace BrateRex.Qx.LogicLayer
                     }
                 }
 
+                //有为null的参数时，按方法名称查找
+                if (Array.IndexOf(args1, null) >= 0)
+                    args1 = null;
+
                 //定义调用第一个参数是传入类型的方法
                 MethodInfo method;
                 if (args1 == null)
+                {
                     method = type.GetMethod(sMethodName);
+                    if (method != null && sMethodArgs.Trim() == "" && method.GetParameters().Length == 0)
+                        args = new object[] { };
+                }
                 else
                     method = type.GetMethod(sMethodName, args1);
 
