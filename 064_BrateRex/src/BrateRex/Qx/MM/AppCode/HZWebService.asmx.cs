@@ -78,7 +78,7 @@ namespace BrateRex.Qx.MM.AppCode {
                         decimal quty = Convert.ToDecimal(dr.RS_QUANTITY);
                         data3 = ReStock(LS.MatAccId, quty, dr.RS_SHELFCODE, LS.US_COMPANY, LS.US_Id, dr.RS_LOCALPOLICYNO, oRetnLine);
                         if (data3 != "true") {//其他原因返货失败
-                            break;
+                            return data3;
                         }
                         if (isadd) {
                             sService.Add(Row);
@@ -156,7 +156,7 @@ namespace BrateRex.Qx.MM.AppCode {
                 ST_TRANSACTIONS dr = new ST_TRANSACTIONS();
                 ST_LOCALPOLICY _ST_LOCALPOLICY = SC<ST_LOCALPOLICY_Service>.I.GetOne(o => o.PY_LOCALPOLICYNO == RS_LOCALPOLICYNO);
                 ST_COMMODITYQUANTITY _CommodityQuantity = SC<ST_COMMODITYQUANTITY_Service>.I.GetOne(p => p.CQ_LOCALPOLICYNO == RS_LOCALPOLICYNO);
-                decimal? receQty = oC_RETNLINE.RT_RTQUANTITY;
+                decimal? receQty = qutity;
                 decimal? newaverageUnitCost;
                 double itemCost1 = _ST_LOCALPOLICY.PY_QUANTITY;
                 decimal? newnum = Convert.ToDecimal(_ST_LOCALPOLICY.PY_QUANTITY) + receQty;
