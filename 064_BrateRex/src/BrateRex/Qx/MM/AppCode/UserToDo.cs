@@ -57,15 +57,15 @@ namespace BrateRex.Qx.MM.AppCode
 
         public int GetMatCount(string sType)
         {
-            // The query selects whole rows, not a count. The caller reads the first column of the
-            // first row as the number.
+            // The query selects whole rows, not a count. The number of returned rows is the
+            // count.
             string sql = @" select* from  PO_MATACC_RQ r  left join  PO_MATERIALS_ACCEPTANCE m on m.mataccid = r.matacc_id
                 left join  PO_PURCHASEHEADER p on p.ph_orderno = m.contractid  where r.qualityverify = '3' and  PH_BUYER= '" + SqlValue(LoginInfo.UserId) + "'";
 
             DataTable dt = MMDataHelper.GetDataTable(sql);
 
             if (dt != null && dt.Rows.Count > 0)
-                return Convert.ToInt16(dt.Rows[0][0].ToString());
+                return dt.Rows.Count;
             else
                 return 0;
         }
