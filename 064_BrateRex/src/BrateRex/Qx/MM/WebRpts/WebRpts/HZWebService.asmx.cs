@@ -58,10 +58,10 @@ namespace BrateRex.Qx.MM.WebRpts.WebRpts
                     LoCaString = LocationCode;
                     IList<ST_COMMODITYQUANTITY> commodity = SC<ST_COMMODITYQUANTITY_Service>.I.GetList(p => p.CQ_LOCALPOLICYNO == dr.PY_LOCALPOLICYNO);
                     double? Quantity = commodity.Sum(o => o.CQ_QUANTITY);
-                    decimal CommodityStore = Convert.ToInt32((Quantity + "") != "" ? Convert.ToInt32(commodity.Sum(o => o.CQ_QUANTITY) + "") : 0);
+                    decimal CommodityStore = Convert.ToDecimal(Quantity ?? 0);
 
                     IList<ST_PREALLOCATIONS> PreAllocate = SC<ST_PREALLOCATIONS_Service>.I.GetList(p => p.PA_LOCALPOLICYNO == dr.PY_LOCALPOLICYNO);//申请单已预留的数量
-                    double? Quantity1 = PreAllocate.Sum(p => p.PA_QUANTITYTRANS);
+                    double? Quantity1 = PreAllocate.Where(p => p.PA_STORESISSUENOTENO != AL_CODE).Sum(p => p.PA_QUANTITYTRANS);
                     decimal Quantity5 = Convert.ToDecimal(Quantity1 == null ? 0 : Quantity1);
                     if (_LK_AL_EXT == null || _LK_AL_EXT.AL_ISSSTATUS != "已发出")
                     {
