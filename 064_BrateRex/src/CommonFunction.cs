@@ -184,6 +184,7 @@ public class CommonFunction
             return @"''";
         }
 
+        str = str.Replace("'", "''");
         str = "'" + str + "'";       
         str = str.Replace(",", "','");
         return str;
@@ -227,6 +228,7 @@ public class CommonFunction
         //首先判定该数是不是正整数
         if (!IsPositveDecimal(str))
             return "输入的不是正数字！";
+        str = decimal.Parse(str).ToString(System.Globalization.CultureInfo.InvariantCulture);
 
         //最大数到万亿
         if (double.Parse(str) > 999999999999.99999)
