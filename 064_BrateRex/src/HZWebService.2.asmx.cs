@@ -72,9 +72,8 @@ public partial class HZWebService : System.Web.Services.WebService
                 C_USER cusr = SC<C_USER_Service>.I.GetOne(o => o.US_CODE == UsrCode);
                 int newOrderSign = ordersign;//订单状态
                 var plnos = SC<PO_PURCHASELINE_Service>.I.GetList(p => p.PO_PURCHASEHEADER.PH_ORDERNO == mats.CONTRACTID).ToList();
-                // The order counts as fully received only if every one of its lines already had
-                // status 9 before this call. Lines updated later in this call do not change that
-                // result, which is computed once here.
+                // The order counts as fully received once every one of its lines has status 9.
+                // This is checked here and again after the lines are updated below.
                 if (plnos.Where(p => p.PL_RECEIVEDSTATUS == PoAllStaus).ToList().Count == plnos.Count)
                 {
                     newOrderSign = PoAllStaus;
@@ -174,7 +173,6 @@ public partial class HZWebService : System.Web.Services.WebService
                     ras.RS_SHELFCODE = dr.RS_SHELFCODE;//++
                     ras.RS_SC_NO = dr.RS_SC_NO;//++
                     ras.RS_TYPE = dr.RS_TYPE;//++
-                    ras.RS_QUANTITY = Convert.ToDecimal(dr.RS_QUANTITY);//++
                     ras.DELETEFLAG = 0;//++
                     ras.RS_RFNAME = dr.RS_RFNAME;//++
                     ras.UPDATEDATE = DateTime.Now;//++
@@ -429,14 +427,13 @@ public partial class HZWebService : System.Web.Services.WebService
                             scq.CQ_RAISEDDATE = DateTime.Now;
                             scq.CQ_BINNO = dr.RS_SHELFCODE;
                             scq.CQ_QUANTITY = LQ_QUANTITY;
-                            // This new commodity-quantity record goes through the service directly
-                            // rather than through the transaction T. It is therefore not part of
-                            // the single commit below.
-                            SC<ST_COMMODITYQUANTITY_Service>.I.Add(scq);
+                            // This new commodity-quantity record is queued on the transaction T,
+                            // so it is part of the single commit below.
+                            T.Add(scq);
                         }
                         ////库存项目信息
                         dtspl.PY_LASTUNITCOST = (double)plins1.PL_ITEMCOST;//上次价格
-                        dtspl.PY_TOTALSPEND = dtspl.PY_TOTALSPEND == null ? 0 : dtspl.PY_TOTALSPEND + LQ_QUANTITY * plins1.PL_ITEMCOST;
+                        dtspl.PY_TOTALSPEND = dtspl.PY_TOTALSPEND == null ? LQ_QUANTITY * plins1.PL_ITEMCOST : dtspl.PY_TOTALSPEND + LQ_QUANTITY * plins1.PL_ITEMCOST;
                         dtspl.PY_AVERAGEUNITCOST = dAvePrice;
                         dtspl.PY_AVEALTITEMCOST = dAltAvePrice;
                         // The quantity on order drops by what arrived, and the stock item's
@@ -471,6 +468,11 @@ public partial class HZWebService : System.Web.Services.WebService
                     }
                 }
 
+                if (plnos.Where(p => p.PL_RECEIVEDSTATUS == PoAllStaus).ToList().Count == plnos.Count)
+                {
+                    newOrderSign = PoAllStaus;
+                }
+                grh.GR_ORDERSTATUS = newOrderSign;
                 //订单信息
                 ordhead.PH_ORDERSTATUS = newOrderSign;
                 //申请单号获取验收状态
