@@ -42,13 +42,15 @@ public partial class HZWebService : System.Web.Services.WebService
             var rfids = "";
             var pas2 = _ST_PREALLOCATIONS_Service.GetOne(p => p.PA_STORESISSUENOTENO == _AlData.AlCode && p.PA_PREALLOCNO_P == al.PA_PREALLOCNO_P);
             if (pas2 == null) { var val = "预留" + al.PA_PREALLOCNO_P + "数据不存在或已删除！"; return val; }
+            if (!al.ddRFIDtm.Any())
+                continue;
             var lpq = SC<ST_LOCALPOLICYQUANTITY_Service>.I.GetOne(o => o.LQ_PC_NO == al.LQ_PC_NO && o.LQ_LOCALPOLICYNO == al.ddRFIDtm[0].RS_LOCALPOLICYNO);
            
             foreach (var rf in al.ddRFIDtm)
             {
                 var _St_rfid_Stock = _ST_RFID_STOCK_SERVICE.GetOne(o => o.RS_RFID == rf.RS_RFID && o.RS_LOCALPOLICYNO == rf.RS_LOCALPOLICYNO && o.DELETEFLAG == 0 && o.RS_PC_NO == al.LQ_PC_NO);
                 if (_St_rfid_Stock == null)
-                { break; }
+                { var val = "RFID " + rf.RS_RFID + " 库存不存在或已删除！"; return val; }
                 _St_rfid_Stock.DELETEFLAG = 0;
                 _St_rfid_Stock.RS_QUANTITY = _St_rfid_Stock.RS_QUANTITY - Convert.ToDecimal(rf.OutQuantity) >= 0 ? _St_rfid_Stock.RS_QUANTITY - Convert.ToDecimal(rf.OutQuantity) : 0;
                 if (_St_rfid_Stock.RS_QUANTITY == 0)
@@ -95,6 +97,8 @@ public partial class HZWebService : System.Web.Services.WebService
                 if (lq != null)
                 { lq.LQ_QUANTITY = Convert.ToDouble(lq.LQ_QUANTITY - totalQty); }
                 ST_LOCALPOLICY _ST_LOCALPOLICY = SC<ST_LOCALPOLICY_Service>.I.GetOne(o => o.PY_LOCALPOLICYNO == pas2.PA_LOCALPOLICYNO && o.DELETEFLAG == 0);
+                if (_ST_LOCALPOLICY == null)
+                { var val = "预留" + pas2.PA_PREALLOCNO_P + "物资对应的库存不存在或已删除！"; return val; }
                 if (_ST_LOCALPOLICY != null)
                 {
                     _ST_LOCALPOLICY.PY_CHECKCOST -= Convert.ToDecimal(totalQty * lqUnitCost);
