@@ -517,15 +517,13 @@ namespace BrateRex.Qx.MMORM.Domain
                 {
                     // When a preallocation is linked, the issue quantity is what remains after the
                     // preallocation's transferred quantity. For example, 10 moved with 4 already
-                    // transferred gives 6. If TR_QUANTITY is null, or the subtraction yields null,
-                    // the cast to double throws InvalidOperationException instead of returning
-                    // zero.
-                    return (double)(this.TR_QUANTITY - this.ST_PREALLOCATIONS.PA_QUANTITYTRANS);
+                    // transferred gives 6. A null TR_QUANTITY or transferred quantity is treated
+                    // as zero.
+                    return (this.TR_QUANTITY ?? 0d) - (this.ST_PREALLOCATIONS.PA_QUANTITYTRANS ?? 0d);
                 }
                 // Without a preallocation the issue quantity equals TR_QUANTITY. A null
-                // TR_QUANTITY still makes this cast throw, so callers need a quantity set before
-                // reading it.
-                return (double)(this.TR_QUANTITY);
+                // TR_QUANTITY gives zero.
+                return this.TR_QUANTITY ?? 0d;
             }
         }
         /// <summary>
@@ -536,8 +534,8 @@ namespace BrateRex.Qx.MMORM.Domain
         public double TR_TOTALCOST
         {
             // Lifted multiplication yields null when either operand is null, and the coalesce
-            // turns that into 0. For example, 3 × 2.5 gives 7.5, while 3 × null gives 0. Unlike
-            // TR_ISSUEQUANTITY, this getter never throws on missing values.
+            // turns that into 0. For example, 3 × 2.5 gives 7.5, while 3 × null gives 0. This
+            // getter never throws on missing values.
             get { return (this.TR_QUANTITY * this.TR_UNITCOST) ?? 0d; }
         }
         #endregion    
