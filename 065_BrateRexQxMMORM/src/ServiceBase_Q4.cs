@@ -159,13 +159,14 @@ namespace BrateRex.Qx.MMORM
             var dbConn = GetDBContext().Connection;
             var cmd = dbConn.CreateCommand();
             var dt = new DataTable();
+            DbDataReader myReader = null;
 
             try
             {
                 cmd.CommandText = sql;
                 cmd.CommandType = CommandType.Text;
 
-                var myReader = cmd.ExecuteReader();
+                myReader = cmd.ExecuteReader();
 
                 object[] theArray = null;
 
@@ -188,7 +189,12 @@ namespace BrateRex.Qx.MMORM
             }
             catch (Exception)
             {
-
+                throw;
+            }
+            finally
+            {
+                if (myReader != null) myReader.Dispose();
+                cmd.Dispose();
             }
 
             return dt;
