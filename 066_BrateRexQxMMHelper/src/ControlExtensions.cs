@@ -448,8 +448,8 @@ namespace BrateRex.Qx.MM.Helper
                         if (!string.IsNullOrWhiteSpace(item.COL_ALIGN) && item.COL_ALIGN == "Left") col.ItemStyle.HorizontalAlign = HorizontalAlign.Left;
                         if (!string.IsNullOrWhiteSpace(item.COL_ALIGN) && item.COL_ALIGN == "Right") col.ItemStyle.HorizontalAlign = HorizontalAlign.Right;
                         // "20%" gives 20 percent and "120" gives 120 pixels. A null or empty width
-                        // throws a FormatException, which is rethrown below.
-                        Unit colw = (item.COL_WIDTH ?? "").Contains("%") ? Unit.Percentage(Convert.ToDouble(item.COL_WIDTH.Replace("%", ""))) : Unit.Pixel(Convert.ToInt32(item.COL_WIDTH ?? ""));
+                        // leaves the width unset.
+                        Unit colw = string.IsNullOrWhiteSpace(item.COL_WIDTH) ? Unit.Empty : (item.COL_WIDTH ?? "").Contains("%") ? Unit.Percentage(Convert.ToDouble(item.COL_WIDTH.Replace("%", ""))) : Unit.Pixel(Convert.ToInt32(item.COL_WIDTH ?? ""));
 
                         if (!string.IsNullOrWhiteSpace(item.COL_ALIGN) && item.COL_ALIGN == "Center") col.ItemStyle.HorizontalAlign = HorizontalAlign.Center;
                         if (!string.IsNullOrWhiteSpace(item.COL_ALIGN) && item.COL_ALIGN == "Left") col.ItemStyle.HorizontalAlign = HorizontalAlign.Left;
@@ -469,7 +469,7 @@ namespace BrateRex.Qx.MM.Helper
                         if (!string.IsNullOrWhiteSpace(item.COL_ALIGN) && item.COL_ALIGN == "Center") col.ItemStyle.HorizontalAlign = HorizontalAlign.Center;
                         if (!string.IsNullOrWhiteSpace(item.COL_ALIGN) && item.COL_ALIGN == "Left") col.ItemStyle.HorizontalAlign = HorizontalAlign.Left;
                         if (!string.IsNullOrWhiteSpace(item.COL_ALIGN) && item.COL_ALIGN == "Right") col.ItemStyle.HorizontalAlign = HorizontalAlign.Right;
-                        Unit colw = (item.COL_WIDTH ?? "").Contains("%") ? Unit.Percentage(Convert.ToDouble(item.COL_WIDTH.Replace("%", ""))) : Unit.Pixel(Convert.ToInt32(item.COL_WIDTH ?? ""));
+                        Unit colw = string.IsNullOrWhiteSpace(item.COL_WIDTH) ? Unit.Empty : (item.COL_WIDTH ?? "").Contains("%") ? Unit.Percentage(Convert.ToDouble(item.COL_WIDTH.Replace("%", ""))) : Unit.Pixel(Convert.ToInt32(item.COL_WIDTH ?? ""));
                         col.HeaderStyle.Width = colw; //长度                       
                         if (!item.COL_UNIQUENAME.IsNullOrEmpty()) col.UniqueName = item.COL_UNIQUENAME;
                         if (!string.IsNullOrWhiteSpace(item.COL_ALIGN) && item.COL_ALIGN == "Center") col.ItemStyle.HorizontalAlign = HorizontalAlign.Center;
