@@ -35,7 +35,9 @@ namespace BrateRex.Qx.MM.Helper
             // pixel is the drawn size of one module, so a 25-module symbol at pixel 4 is 100
             // pixels across before any border. Passing null as the icon bitmap means no icon is
             // drawn.
-            Bitmap bit = qrCode.GetGraphic(pixel, Color.Black, Color.White, null, 15, 15, false);
+            Bitmap icon = string.IsNullOrEmpty(icon_path) ? null : new Bitmap(icon_path);
+            Bitmap bit = qrCode.GetGraphic(pixel, Color.Black, Color.White, icon, icon_size, icon_border, white_edge);
+            if (icon != null) icon.Dispose();
             return bit;
         }
         #endregion
