@@ -327,7 +327,7 @@ namespace BrateRex.Qx.MM.Helper
                                         sValueChar += "亿";
                                         bTemp14 = true;
                                     }
-                                if (j > 6)
+                                if (j > 6 && j < 10)
                                     if (!bTemp11)
                                     {
                                         sValueChar += "万";
@@ -361,7 +361,7 @@ namespace BrateRex.Qx.MM.Helper
                                             sValueChar += "亿";
                                             bTemp14 = true;
                                         }
-                                    if (j > 6)
+                                    if (j > 6 && j < 10)
                                         if (!bTemp11)
                                         {
                                             sValueChar += "万";
