@@ -16,7 +16,7 @@ namespace BrateRex.Qx.MM.Helper
         public static void CheckLogin(this Page page)
         {
             //防止未登录提交数据
-            if (page.User == null)
+            if (page.User == null || page.User.Identity == null || !page.User.Identity.IsAuthenticated)
             {
                 page.DisableCache();
                 page.Logout(false);
