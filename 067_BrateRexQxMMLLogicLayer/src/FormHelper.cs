@@ -117,7 +117,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
                             }
                             else
                             {
-                                if (cfgCtl != null)
+                                if (cfgCtl != null && cfgCtl.FM_ATTRIBUTES != null)
                                 {
                                     // The template attribute's table part is swapped for
                                     // tableName. "T_OLD.OLD_NAME" becomes "tableName.OLD_NAME",
@@ -2122,7 +2122,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
                     // A toolbar entry such as "tbMain.Items[\"Save\"]" targets the button with
                     // value Save. Entries without "Items", or with an unknown value, change
                     // nothing.
-                    if (split.Length > 1)
+                    if (split != null && split.Length > 1)
                     {
                         string sCtlToolBar = split[1].Trim();
                         if (sCtlToolBar.IndexOf("Items") < 0) return;
@@ -2160,7 +2160,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
                     }
                     break;
                 case "RadGrid":
-                    if (split.Length > 1)
+                    if (split != null && split.Length > 1)
                     {
 
                         // A grid entry such as "gvList.Columns[\"Amount\"]" targets the column
@@ -2200,7 +2200,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
                     ((HiddenField)oCtl).Value = iMaMo.ToString();
                     break;
                 case "Menu":
-                    if (split.Length > 1)
+                    if (split != null && split.Length > 1)
                     {
                         string sCtlGrid = split[1].Trim();
                         if (sCtlGrid.IndexOf("Items") < 0) return;
