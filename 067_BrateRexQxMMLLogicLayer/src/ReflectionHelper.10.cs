@@ -113,7 +113,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
                             // characters are taken as the section and the first 7 as its parent.
                             // For a 12-character code "ABCDEFGHIJKL", sDepart is {"ABCDEFGHI"} and
                             // sParentDepart is {"ABCDEFG"}.
-                            string sparentdepart = PSI.SI_DEPARTMENT;
+                            string sparentdepart = PSI.SI_DEPARTMENT ?? "";
                             string sparentdepart1 = sparentdepart;
                             // A code of 9 characters or fewer leaves sDepart as its single null
                             // entry, so the section lookup below matches no user and the search
