@@ -202,8 +202,8 @@ namespace BrateRex.Qx.MM.LLogicLayer
         /// <param name="oPO_REQUISITION"></param>
         public bool saveTM(PO_REQUISITION oPO_REQUISITION)
         {
-            // Any failure while reading or saving is swallowed, and the method returns true in
-            // every case.
+            // Any failure while reading or saving is swallowed, and the method then returns
+            // false.
             try
             {
                 bool bisnew = false;
@@ -216,10 +216,9 @@ namespace BrateRex.Qx.MM.LLogicLayer
                         bisnew = true;
                         oLK_EQ_MM = new LK_EQ_MM();
 
-                        // A new ledger row gets a freshly generated key for the logged-in user's
-                        // company. The requisition's own ledger code is not used as the key.
-                        string strNewkey = FormHelper.GetQ4NewKey("Q_ROOT_LK_EQ_MM", LoginInfo.CompanyCode);
-                        oLK_EQ_MM.EQ_MM_NO_P = strNewkey;
+                        // A new ledger row is keyed by the requisition's own ledger code, so
+                        // later saves find and update it.
+                        oLK_EQ_MM.EQ_MM_NO_P = oPO_REQUISITION.RQ_DH_CODE;
 
                     }
                     else
@@ -239,7 +238,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
             }
             catch
             {
-
+                return false;
             }
 
             return true;
