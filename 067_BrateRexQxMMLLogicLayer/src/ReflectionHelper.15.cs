@@ -130,9 +130,8 @@ namespace BrateRex.Qx.MM.LLogicLayer
                                     item.LQ_QUANTITY = item.LQ_QUANTITY - (double)ST_SUM_M;
                                     // Weighted average after a shortage. Example: 10 at 5, short 2
                                     // at cost 8 gives (50 - 16) / 8 = 4.25. If PY_QUANTITY equals
-                                    // the shortage, the divisor is 0 and double division gives
-                                    // Infinity or NaN.
-                                    AUC = _ST_LOCALPOLICY.PY_AVERAGEUNITCOST == 0 ? item.LQ_COST : (_ST_LOCALPOLICY.PY_QUANTITY * _ST_LOCALPOLICY.PY_AVERAGEUNITCOST - (double)ST_SUM_M * item.LQ_COST) / (_ST_LOCALPOLICY.PY_QUANTITY - (double)ST_SUM_M);
+                                    // the shortage, the current average is kept.
+                                    AUC = _ST_LOCALPOLICY.PY_AVERAGEUNITCOST == 0 ? item.LQ_COST : (_ST_LOCALPOLICY.PY_QUANTITY - (double)ST_SUM_M) == 0 ? _ST_LOCALPOLICY.PY_AVERAGEUNITCOST : (_ST_LOCALPOLICY.PY_QUANTITY * _ST_LOCALPOLICY.PY_AVERAGEUNITCOST - (double)ST_SUM_M * item.LQ_COST) / (_ST_LOCALPOLICY.PY_QUANTITY - (double)ST_SUM_M);
                                     _ST_COMMODITYQUANTITY.CQ_QUANTITY = _ST_COMMODITYQUANTITY.CQ_QUANTITY - (double)ST_SUM_M;
                                     _ST_LOCALPOLICY.PY_AVERAGEUNITCOST = AUC;
                                     _ST_LOCALPOLICY.PY_TOTALSPEND = _ST_LOCALPOLICY.PY_TOTALSPEND == null ? 0 : _ST_LOCALPOLICY.PY_TOTALSPEND - (double)ST_SUM_M * item.LQ_COST;
@@ -309,14 +308,14 @@ namespace BrateRex.Qx.MM.LLogicLayer
                         m_ST_TRANSACTIONS.TR_STORESISSUENOTENO = m_ST_REWORK.RW_CODE;
                         m_ST_TRANSACTIONS.COMPANY_ID = CompanyID;
                         tranHelper.Add(m_ST_TRANSACTIONS);//加事务
-                        if (tranHelper.Commit())
-                        {
-                            return;
-                        }
-                        else
-                        {
-                            throw new Exception(tranHelper.ErrMsg);
-                        }
+                    }
+                    if (tranHelper.Commit())
+                    {
+                        return;
+                    }
+                    else
+                    {
+                        throw new Exception(tranHelper.ErrMsg);
                     }
                 }
                 catch (Exception ex)
