@@ -153,10 +153,14 @@ namespace BrateRex.Qx.MM.LLogicLayer
                     {
                         // Only the first requisition linked to the acceptance decides the
                         // originator and the requested-for account.
-                        string rqid = SC<PO_MATACC_RQ_Service>.I.GetOne(p => p.MATACC_ID == Mats.MATACCID).RQ;
-                        PO_REQUISITION Rq = SC<PO_REQUISITION_Service>.I.GetOne(p => p.RQ_REQUISITIONNO_P == rqid && p.COMPANY_ID == CompanyID);
-                        USER = Rq.RQ_ORIGINATOR;
-                        ACCOUNT_NAME = Rq.RQ_REQU_FOR;
+                        PO_MATACC_RQ matAccRq = SC<PO_MATACC_RQ_Service>.I.GetOne(p => p.MATACC_ID == Mats.MATACCID);
+                        if (matAccRq != null)
+                        {
+                            string rqid = matAccRq.RQ;
+                            PO_REQUISITION Rq = SC<PO_REQUISITION_Service>.I.GetOne(p => p.RQ_REQUISITIONNO_P == rqid && p.COMPANY_ID == CompanyID);
+                            USER = Rq.RQ_ORIGINATOR;
+                            ACCOUNT_NAME = Rq.RQ_REQU_FOR;
+                        }
                     }
                     break;
                 case "MM_WF_EJ":
@@ -165,10 +169,13 @@ namespace BrateRex.Qx.MM.LLogicLayer
                     {
                         user = cus.GetOne(o => o.US_CODE == _SECONDARY_INVENTORY.SI_PROPOSER);
                         USER = _SECONDARY_INVENTORY.SI_PROPOSER;
-                        if (user.US_TM_ID.Length > 9)
-                            sDepart = user.US_TM_ID.Remove(9).Split(',');
-                        if (user.US_TM_ID.Length > 7)
-                            sParentDepart = user.US_TM_ID.Remove(7).Split(',');
+                        if (user != null && !string.IsNullOrWhiteSpace(user.US_TM_ID))
+                        {
+                            if (user.US_TM_ID.Length > 9)
+                                sDepart = user.US_TM_ID.Remove(9).Split(',');
+                            if (user.US_TM_ID.Length > 7)
+                                sParentDepart = user.US_TM_ID.Remove(7).Split(',');
+                        }
                     }
                     break;
                 default:
