@@ -32,9 +32,9 @@ namespace BrateRex.Qx.MM.LLogicLayer
             #region 取经办人，经办人的上级审批人从分部主任组里面查找
             Qx.Public.Organization.C_USER _User = _UserService.GetOne(o => o.US_CODE == _OA_ADDWORKFLOW.ADDUSERID);
             sDepart = _User != null ? _User.US_DEPARTID : "";
-            // sParentDepart starts as the user's own department and takes DE_PARENT only when that
-            // is blank. The second lookup therefore differs from the first only in that case.
-            sParentDepart = _User != null ? _User.US_DEPARTID : "";
+            // sParentDepart is the parent of the user's department, so the second lookup searches
+            // one level up.
+            sParentDepart = _User != null && _User.LU_US_DE != null ? _User.LU_US_DE.DE_PARENT : "";
             if (sParentDepart.IsNullOrWhiteSpace() && _User != null && _User.LU_US_DE != null)
                 sParentDepart = _User.LU_US_DE.DE_PARENT;
 
