@@ -266,9 +266,16 @@ namespace BrateRex.Qx.MM.LLogicLayer
                     var macc = SC<PO_MATERIALS_ACCEPTANCE_SERVICE>.I.GetOne(p => p.MATACCID == BusinessID && p.MA_COMPANY == CompanyID);
                     if (macc != null)
                     {
-                        var rqid = SC<PO_MATACC_RQ_Service>.I.GetOne(p => p.MATACC_ID == macc.MATACCID).RQ;
+                        var matrq = SC<PO_MATACC_RQ_Service>.I.GetOne(p => p.MATACC_ID == macc.MATACCID);
+                        if (matrq == null)
+                            return "";
+                        var rqid = matrq.RQ;
                         var RQ = SC<PO_REQUISITION_Service>.I.GetOne(p => p.RQ_REQUISITIONNO_P == rqid && p.COMPANY_ID == CompanyID);
+                        if (RQ == null)
+                            return "";
                         var user = _sc.GetOne(o => o.US_CODE == RQ.RQ_ORIGINATOR);
+                        if (user == null)
+                            return "";
                         sDepart = user.US_DEPARTID.Split(',');
                         // When the originator's department has no parent, its own code is used as
                         // the parent list.
