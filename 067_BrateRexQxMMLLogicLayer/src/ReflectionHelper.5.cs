@@ -172,7 +172,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
                     // The order is found through the acceptance record's contract id; when it
                     // doesn't match an order number, only the requisitions are moved.
                     var ordeInfo = SC<PO_PURCHASEHEADER_Service>.I.GetOne(p => p.PH_ORDERNO == lPO_MATERIALS_ACCEPTANCE.CONTRACTID);
-                    if (ordeInfo != null)
+                    if (ordeInfo != null && ltLogics1 != null)
                     {
                         lu_gn_st = new Workflow.BLL.LU_GN_STBLL();
 
