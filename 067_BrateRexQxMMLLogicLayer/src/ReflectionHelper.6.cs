@@ -79,9 +79,10 @@ namespace BrateRex.Qx.MM.LLogicLayer
                             return;
                         var FORMID = oa.FORMID;
                         var FLOWID = oa.FLOWID;
-                        // When no PO_Status3 option row exists for the company, T_OPTIONSCENTRAL1
-                        // is null here and this line throws, after the requisitions above were
-                        // already moved.
+                        // When no PO_Status3 option row exists for the company, the order step is
+                        // skipped; the requisitions above were already moved.
+                        if (T_OPTIONSCENTRAL1 == null)
+                            return;
                         var GN_ST_ST_P = T_OPTIONSCENTRAL1.STRVALUE;
                         var info = bll.GetWorkFlowInfo(FORMID, FLOWID, GN_ST_ST_P);
                         oa.UPTIMESET = DateTime.Now;
