@@ -120,7 +120,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
                     var _OA_ADDWORKFLOW = SC<OA_ADDWORKFLOW_Service>.I.GetOne(p => p.AD_BI_NO == BusinessID && p.COMPANYID == CompanyID);
                     if (_OA_ADDWORKFLOW == null) return "";
                     var C_USERU = uSERERStaus.GetOne(o => o.US_CODE==_OA_ADDWORKFLOW.FQUSERNAME);
-                    sDepart = C_USERU.US_DEPARTID.Split(',');
+                    if (C_USERU != null) sDepart = C_USERU.US_DEPARTID.Split(',');
                     sParentDepart = _OA_ADDWORKFLOW.UNITID.Split(',');
                     if(sParentDepart.Length<1&&C_USERU!=null&&C_USERU.LU_US_DE!=null)sParentDepart = C_USERU.LU_US_DE.DE_PARENT.Split(',');
                break;
@@ -156,11 +156,13 @@ namespace BrateRex.Qx.MM.LLogicLayer
                     {
                         var PO_MATACC_RQ_ = SC<PO_MATACC_RQ_Service>.I.GetOne(p => p.MATACC_ID == _PO_MATERIALS_ACCEPTANC.MATACCID);
 
+                        if (PO_MATACC_RQ_ == null) return "";
                         string rqid = PO_MATACC_RQ_.RQ;
                         var PO_REQUISITION_ = SC<PO_REQUISITION_Service>.I.GetOne(p => p.RQ_REQUISITIONNO_P == rqid && p.COMPANY_ID == CompanyID);
+                        if (PO_REQUISITION_ == null) return "";
                         var C_USER = uSERERStaus.GetOne(o => o.US_CODE == PO_REQUISITION_.RQ_ORIGINATOR);
                         sDepart = PO_REQUISITION_.RQ_DIVISION.Split(',');
-                        sParentDepart = (C_USER.LU_US_DE.DE_PARENT==null? C_USER.LU_US_DE.DE_CODE: C_USER.LU_US_DE.DE_PARENT).Split(',');
+                        if (C_USER != null) sParentDepart = (C_USER.LU_US_DE.DE_PARENT==null? C_USER.LU_US_DE.DE_CODE: C_USER.LU_US_DE.DE_PARENT).Split(',');
                         if (sParentDepart.Length < 1 && C_USER != null && C_USER.LU_US_DE != null) sParentDepart = C_USER.LU_US_DE.DE_PARENT.Split(',');
                     }
 
