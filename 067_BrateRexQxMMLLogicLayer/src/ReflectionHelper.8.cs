@@ -199,7 +199,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
                 if (cfg == null || string.IsNullOrWhiteSpace(cfg.STRVALUE)) toRes = "";
                 // Matching is a substring test against the configured value, so a location code
                 // that appears inside a longer configured entry also yields "1".
-                if (cfg.STRVALUE.Contains(toRes))
+                if (cfg.STRVALUE.Contains(toRes) && !string.IsNullOrEmpty(toRes))
                     toRes = "1";
                 else
                     toRes = "0";
