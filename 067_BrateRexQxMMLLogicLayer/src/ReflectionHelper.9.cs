@@ -94,13 +94,19 @@ namespace BrateRex.Qx.MM.LLogicLayer
                     var accid = SC<PO_MATERIALS_ACCEPTANCE_SERVICE>.I.GetOne(p => p.MATACCID == BusinessID && p.MA_COMPANY == CompanyID);
                     if (accid != null)
                     {
-                        var rqid = SC<PO_MATACC_RQ_Service>.I.GetOne(p => p.MATACC_ID == accid.MATACCID).RQ;
+                        var marq = SC<PO_MATACC_RQ_Service>.I.GetOne(p => p.MATACC_ID == accid.MATACCID);
+                        if (marq == null)
+                            return "";
+                        var rqid = marq.RQ;
                         var pm = SC<PO_REQUISITION_Service>.I.GetOne(p => p.RQ_REQUISITIONNO_P == rqid && p.COMPANY_ID == CompanyID);
                         var qsuser = srv.GetOne(o => o.US_CODE == pm.RQ_ORIGINATOR);
+                        if (qsuser == null)
+                            return "";
                         sDepart = qsuser.US_DEPARTID.Split(',');
                         // When DE_PARENT is null, the user's own department code stands in as the
                         // parent.
-                        sParentDepart = qsuser.LU_US_DE.DE_PARENT == null ? qsuser.LU_US_DE.DE_CODE.Split(',') : qsuser.LU_US_DE.DE_PARENT.Split(',');
+                        if (qsuser.LU_US_DE != null)
+                            sParentDepart = qsuser.LU_US_DE.DE_PARENT == null ? qsuser.LU_US_DE.DE_CODE.Split(',') : qsuser.LU_US_DE.DE_PARENT.Split(',');
                         if (sParentDepart.Length < 1 && qsuser != null && qsuser.LU_US_DE != null)
                             sParentDepart = qsuser.LU_US_DE.DE_PARENT.Split(',');
                     }
@@ -112,6 +118,8 @@ namespace BrateRex.Qx.MM.LLogicLayer
                         var qsuser = srv.GetOne(o => o.US_CODE == si.SI_PROPOSER);
                         //根据二级库部门权限控制
                         var ssss = qsuser.US_TM_ID;
+                        if (ssss == null)
+                            break;
                         // The secondary-store chain uses three levels: 11 characters for the team,
                         // 9 for the parent and 7 for the grandparent.
                         if (qsuser.US_TM_ID.Length > 11)
@@ -119,9 +127,9 @@ namespace BrateRex.Qx.MM.LLogicLayer
                         else if (qsuser.US_TM_ID.Length == 11)
                             sDepart = qsuser.US_TM_ID.Split(',');
 
-                        // Because of >=, a length of exactly 9 is handled by Remove(9), which
-                        // leaves the whole string. The else branch is never reached.
-                        if (qsuser.US_TM_ID.Length >= 9)
+                        // A length of exactly 9 is handled by the else branch, which keeps the
+                        // whole string.
+                        if (qsuser.US_TM_ID.Length > 9)
                             sParentDepart = qsuser.US_TM_ID.Remove(9).Split(',');
                         else if (qsuser.US_TM_ID.Length == 9)
                             sParentDepart = qsuser.US_TM_ID.Split(',');
@@ -133,6 +141,8 @@ namespace BrateRex.Qx.MM.LLogicLayer
                     break;
                 case "MM_WF_TLPD":
                     var st_s_no = SC<ST_STOCKTAKE_Service>.I.GetOne(o => o.ST_TAKE_NO_P == BusinessID);
+                    if (st_s_no == null)
+                        return "";
                     // Unlike the other branches, this lookup does not filter by CompanyID. It
                     // writes into element 0 of the existing arrays instead of splitting.
                     sUS_TM_ID = st_s_no.C_USER.US_TM_ID;
@@ -231,7 +241,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
                         else if (CDEPART_CODE.Length == 11)
                             sDepart = CDEPART_CODE.Split(',');
 
-                        if (CDEPART_CODE.Length >= 9)
+                        if (CDEPART_CODE.Length > 9)
                             sParentDepart = CDEPART_CODE.Remove(9).Split(',');
                         else if (CDEPART_CODE.Length == 9)
                             sParentDepart = CDEPART_CODE.Split(',');
