@@ -3,6 +3,7 @@ using System.Linq;
 using BrateRex.Qx.MM.LLogicLayer;
 using BrateRex.Qx.MM.WebRpts;
 using System.Data;
+using System.Globalization;
 using BrateRex.Qx.MM.WebRpts.NewCommon;
 using BrateRex.Qx.MMORM.Domain;
 using BrateRex.Qx.MMORM.Service;
@@ -30,17 +31,17 @@ namespace BrateRex.Qx.MM.LLogicLayer
 
             foreach (var item in list)
             {
-                string transunitcost = item.PY_AVERAGEUNITCOST.ToString();
+                string transunitcost = Convert.ToString(item.PY_AVERAGEUNITCOST, CultureInfo.InvariantCulture);
 
                 string qty = "0";
-                // Tests ST_COMMODITYQUANTITY but stores PY_QUANTITY when it is present.
+                // PY_QUANTITY is the linked ST_COMMODITYQUANTITY's CQ_QUANTITY (0 when null).
                 if (item.ST_COMMODITYQUANTITY == null)
                 {
                     qty = "0";
                 }
                 else
                 {
-                    qty = item.PY_QUANTITY.ToString();
+                    qty = item.PY_QUANTITY.ToString(CultureInfo.InvariantCulture);
                 }
                 //计算本月出库金额
                 string strSql1 = " select round(nvl(sum (s.tr_unitcost*s.tr_quantity),0),2)issucost ,nvl(sum(s.tr_quantity),0)tr_quantity from "
@@ -58,7 +59,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
                 else
                 {
                     issucost = ds.Tables[0].Rows[0][0].ToString();
-                    issueqty = ds.Tables[0].Rows[0][1].ToString();
+                    issueqty = Convert.ToString(ds.Tables[0].Rows[0][1], CultureInfo.InvariantCulture);
                 }
 
 
@@ -82,7 +83,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
                 else
                 {
                     inCost = dsloc1.Tables[0].Rows[0][0].ToString();
-                    inQty = dsloc1.Tables[0].Rows[0][1].ToString();
+                    inQty = Convert.ToString(dsloc1.Tables[0].Rows[0][1], CultureInfo.InvariantCulture);
                 }
 
                 string sumcost = string.Empty;
@@ -119,15 +120,17 @@ namespace BrateRex.Qx.MM.LLogicLayer
                     decimal csumno = checkcost + checkin+checkret;
 
 
-                // Numbers are written unquoted from ToString, and the date comes from the current
-                // culture's short date but is parsed as yyyy-mm-dd, so both depend on the server
-                // culture.
+                // Numbers and the yyyy-mm-dd date are written with the invariant culture.
                 strSql1 = "insert into st_local_month "
                        +"   (m_localpolicyno,m_qty,m_sumcost,m_unitcost,m_issuecost,m_incost,m_date,COMPANYID,m_issueqty,m_inqty,m_checkcost,m_checkin,M_CHECKRET,M_SUMNO) "
                        + " values ("
-                       + "'" + SqlText(item.PY_LOCALPOLICYNO) + "'," + qty + "," + dbm + "," + transunitcost + ","
-                       + issucost + "," + inCost + ",to_date('" + DateTime.Now.ToShortDateString() + "','yyyy-mm-dd'),'" + SqlText(LoginInfo.CompanyCode) + "','" + issueqty + "','" + inQty + "','" + checkcost + "','" + checkin + "','"+checkret+"','"+csumno+"') ";
+                       + "'" + SqlText(item.PY_LOCALPOLICYNO) + "'," + qty + "," + dbm.ToString(CultureInfo.InvariantCulture) + "," + transunitcost + ","
+                       + missuecost.ToString(CultureInfo.InvariantCulture) + "," + inrcost.ToString(CultureInfo.InvariantCulture) + ",to_date('" + DateTime.Now.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + "','yyyy-mm-dd'),'" + SqlText(LoginInfo.CompanyCode) + "','" + issueqty + "','" + inQty + "','" + checkcost.ToString(CultureInfo.InvariantCulture) + "','" + checkin.ToString(CultureInfo.InvariantCulture) + "','"+checkret.ToString(CultureInfo.InvariantCulture)+"','"+csumno.ToString(CultureInfo.InvariantCulture)+"') ";
                 rptData.ExeSql(strSql1, ref sqlErr);
+                if (!string.IsNullOrEmpty(sqlErr))
+                {
+                    throw new InvalidOperationException(sqlErr);
+                }
             }
         }
 
