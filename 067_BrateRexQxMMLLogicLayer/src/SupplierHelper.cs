@@ -104,7 +104,8 @@ namespace BrateRex.Qx.MM.LLogicLayer
             request.UseDefaultCredentials = true;
             request.Method = "GET";
             request.Timeout = 2000;
-            System.Net.HttpWebResponse response = (System.Net.HttpWebResponse)request.GetResponse();
+            using (System.Net.HttpWebResponse response = (System.Net.HttpWebResponse)request.GetResponse())
+            {
 
             // Only an OK status with an XML content type counts as reachable; a timeout or HTTP
             // error throws from GetResponse instead of returning false.
@@ -114,6 +115,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
             }
             else
                 return false;
+            }
         }
     }
 }
