@@ -656,7 +656,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
                         // number, local policy, summary, location and unit. SY_TEMPORARY is used
                         // in the lookup below and cleared only after the requisition is saved.
                         // Clearing it first would leave nothing to find the requisition by.
-                        if (node.NodeInfoObj.GN_ST_NS == "结束")
+                        if (node.NodeInfoObj.GN_ST_NS == "结束" && _localPolicy_Model != null)
                         {
                             var _mPORE_Model = SC<PO_REQUISITION_Service>.I.GetOne(R => R.RQ_ITEMREFNO == _RQ_StockType_Model.SY_TEMPORARY);
                             var _StockType_model = SC<ST_COMMODITYTYPE_Service>.I.GetOne(S => S.CT_STOCKNO_P == _localPolicy_Model.PY_STOCKNO);
