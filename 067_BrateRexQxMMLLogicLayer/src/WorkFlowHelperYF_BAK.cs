@@ -391,7 +391,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
                                     // Quantity rows are matched on the staging policy's
                                     // PY_LOCALPOLICYNO in both the staging and the live table.
                                     MM_ST_COMMODITYQUANTITY _MM_ST_COMMODITYQUANTITY = MM_ST_COMMODITYQUANTITY_Service.GetOne(p => p.CQ_LOCALPOLICYNO == _MM_ST_LOCALPOLICY.PY_LOCALPOLICYNO);
-                                    if (_MM_ST_LOCALPOLICY != null)
+                                    if (_MM_ST_COMMODITYQUANTITY != null)
                                     {
 
 
