@@ -37,7 +37,7 @@ namespace BrateRex.Qx.MM.Local
         public virtual int GetCount(string commandText, params DbParameter[] parameterss)
         {
             DBContext context = this.GetDBContext();
-            return context.ExecuteNonQuery(commandText, parameterss);
+            return Convert.ToInt32(context.ExecuteScalar<object>(commandText, parameterss));
         }
 
         public virtual IList<T> GetListBySql(string strSql)
@@ -87,7 +87,7 @@ namespace BrateRex.Qx.MM.Local
             }
             catch (Exception)
             {
-
+                throw;
             }
             return table;
         }
