@@ -22,6 +22,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
     public class MySqlServer
     {
         private string sSqlStr;
+        private static readonly object CounterLock = new object();
         public MySqlServer()
         {
             sSqlStr = ConfigurationSettings.AppSettings["Connectting"];
@@ -302,6 +303,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
         /// </summary>
         public string GetNewRecordID(string sRootQuery, string sFieldName, ref string sErr)
         {
+            lock (CounterLock)
             try
             {
                 string Sql = "SELECT PREFIX,NEXTID,LASTCHANGED,CUSTOMMASK FROM T_COUNTERTABLE WHERE ROOTQUERYNAME LIKE @RootQuery AND FIELDNAME LIKE @FieldName";
@@ -428,6 +430,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
         /// </summary>
         public string GetNewRqNo(string sRootQuery, string sFieldName, ref string sErr)
         {
+            lock (CounterLock)
             try
             {
                 string Sql = "SELECT PREFIX,NEXTID,LASTCHANGED FROM T_COUNTERTABLE WHERE ROOTQUERYNAME LIKE @RootQuery AND FIELDNAME LIKE @FieldName";
