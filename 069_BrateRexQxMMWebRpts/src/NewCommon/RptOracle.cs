@@ -13,6 +13,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
     public class RptOracle
     {
         private string sOracleStr;          //Oracle全局连接串
+        private static readonly object oCounterLock = new object();   //计数器取号同步
 
         /// <summary>
         /// 使用默认配置构造连接
@@ -315,6 +316,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
         /// </summary>
         public string GetNewRecordID(string sRootQuery, string sFieldName, ref string sErr)
         {
+            lock (oCounterLock)
             try
             {
                 string sSql = "SELECT PREFIX,NEXTID,LASTCHANGED,CUSTOMMASK,NUMBERFORMAT,SEPARATINGCHAR FROM T_COUNTERTABLE WHERE ROOTQUERYNAME LIKE '" + SqlQuote(sRootQuery) + "' AND FIELDNAME LIKE '" + SqlQuote(sFieldName) + "'";
@@ -485,6 +487,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
         /// </summary>
         public string GetNewIDForFI(string TableName, ref string sErr)
         {
+            lock (oCounterLock)
             try
             {
                 //获取id序列信息
@@ -509,7 +512,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
 
                     //是否有时间格式，流水号自动清零
                     if (sCodePloicy == "")
-                        sRt = sPrefix + (Convert.ToInt16(sLastCode.Substring(sLastCode.Length - sTailLength.Length)) + 1).ToString().PadLeft(sTailLength.Length, '0');
+                        sRt = sPrefix + (Convert.ToInt64(sLastCode.Substring(sLastCode.Length - sTailLength.Length)) + 1).ToString().PadLeft(sTailLength.Length, '0');
                     //下一次流水号的生成   
                     else
                     {
@@ -517,7 +520,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
                         int test = sRt.CompareTo(sLastCode);
                         if (sRt.CompareTo(sLastCode) <= 0)
                         {
-                            sRt = sLastCode.Substring(0, sLastCode.Length - sTailLength.Length - 1) + "." + (Convert.ToInt16(sLastCode.Substring(sLastCode.Length - sTailLength.Length)) + 1).ToString().PadLeft(sTailLength.Length, '0');
+                            sRt = sLastCode.Substring(0, sLastCode.Length - sTailLength.Length - 1) + "." + (Convert.ToInt64(sLastCode.Substring(sLastCode.Length - sTailLength.Length)) + 1).ToString().PadLeft(sTailLength.Length, '0');
                         }                       
                     }
 
