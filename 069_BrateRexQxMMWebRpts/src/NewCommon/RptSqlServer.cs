@@ -11,6 +11,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
     public class RptSqlServer
     {
         private string sSqlStr;
+        private static readonly object oCounterLock = new object();
 
         public RptSqlServer()
         {
@@ -236,8 +237,10 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
             {
                 sRootQuery = EscapeSqlValue(sRootQuery);
                 sFieldName = EscapeSqlValue(sFieldName);
-                // The counter row is read here and advanced later by a separate ExeSql call, so
-                // the read and the increment are not in one transaction.
+                lock (oCounterLock)
+                {
+                // The counter row is read here and advanced later by a separate ExeSql call; the
+                // lock keeps other callers in this process from reading it in between.
                 string Sql = "SELECT PREFIX,NEXTID,LASTCHANGED,CUSTOMMASK FROM T_COUNTERTABLE WHERE ROOTQUERYNAME LIKE '" + sRootQuery + "' AND FIELDNAME LIKE '" + sFieldName + "'";
                 DataTable DT = GetDataTable(Sql, ref sErr);
 
@@ -346,6 +349,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
                 // and the result is "".
                 if (ExeSql(sqlupdate, ref sErr)) return strOut;
                 else return "";
+                }
             }
             catch
             {
@@ -444,7 +448,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
                             {
                                 int iKXW = Convert.ToInt32(tx);
                                 string sTemp = "";
-                                sTemp = PreFix.PadLeft(iKXW, '0');
+                                sTemp = NextId.PadLeft(iKXW, '0');
                                 sCustomMask = sCustomMask.Replace("%[k" + iKXW.ToString() + "]", sTemp);
                             }
                         }
@@ -515,7 +519,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
 
                     // The counter continues only when LASTCHANGED falls on today's date. Any
                     // earlier day restarts it at 1 and stores 2 for the next call.
-                    if (Convert.ToDateTime(sLastChangedDate).ToString("yyyy-MM-dd") == DateTime.Now.ToString("yyyy-MM-dd"))
+                    if (sLastChangedDate != "" && Convert.ToDateTime(sLastChangedDate).ToString("yyyy-MM-dd") == DateTime.Now.ToString("yyyy-MM-dd"))
                     {
                         sqlupdate = "UPDATE T_COUNTERTABLE SET NEXTID = NEXTID+1,LASTCHANGED = '" + dateNow + "',CM_TIMESTAMP = CM_TIMESTAMP+1 WHERE ROOTQUERYNAME LIKE '" + sRootQuery + "' AND FIELDNAME LIKE '" + sFieldName + "'";
                     }
