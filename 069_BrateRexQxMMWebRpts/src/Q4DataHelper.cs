@@ -75,8 +75,8 @@ namespace BrateRex.Qx.MM.WebRpts
         /// <returns>返回Sql的查询结果，以DataTable的形式</returns>
         public static DataTable GetDataTableSQL(string Sql, string keyName, int pageIndex, int pageSize = 10, string orderBy = null)
         {
-            // Paging by "top N ... not in (top M)". For pageIndex 3 and pageSize 10 this takes the
-            // first 30 rows, excluding the key values of the first 20. pageIndex is 1-based.
+            // Paging by "top N ... not in (top M)". For pageIndex 3 and pageSize 10 this takes 10
+            // rows, excluding the key values of the first 20. pageIndex is 1-based.
             int topIndex = pageIndex * pageSize;
             int notinIndex = (pageIndex - 1) * pageSize;
 
@@ -88,7 +88,7 @@ namespace BrateRex.Qx.MM.WebRpts
             // keyName must identify a row uniquely. Otherwise "not in" also drops later rows that
             // share a key value with an earlier page. Sql is embedded twice, so it must stand
             // alone as a derived table.
-            Sql = "select top " + topIndex + " * from (" + Sql + ") a where a." + keyName + " not in "
+            Sql = "select top " + pageSize + " * from (" + Sql + ") a where a." + keyName + " not in "
                 + "(select top " + notinIndex + " " + keyName + " from (" + Sql + ") b " + orderBy + ") " + orderBy;
 
 
@@ -111,10 +111,10 @@ namespace BrateRex.Qx.MM.WebRpts
             // The initial 15 is always overwritten by the branch below.
             int topIndex = 15;
 
-            // For page 1 with size 10 the range is rm between 0 and 10, which gives rows 1 to 10,
+            // For page 1 with size 10 the range is rm between 1 and 10, which gives rows 1 to 10,
             // because ROWNUM starts at 1.
             if (pageIndex > 1)
-                topIndex = pageIndex * pageSize - 1;
+                topIndex = pageIndex * pageSize;
             else
                 topIndex = pageIndex * pageSize;
 
@@ -127,7 +127,7 @@ namespace BrateRex.Qx.MM.WebRpts
             // query's own ORDER BY. The orderBy appended below only reorders the page that has
             // already been cut.
             Sql = "SELECT * FROM (select rownum as rm,a.* from (" + Sql + ") a ";
-            Sql += ") B where rm  between " + notinIndex + " and " + topIndex + orderBy;
+            Sql += ") B where rm  between " + (notinIndex + 1) + " and " + topIndex + orderBy;
 
             string errorMsg = "";
             BrateRex.Qx.MM.WebRpts.NewCommon.RptData datHp = new BrateRex.Qx.MM.WebRpts.NewCommon.RptData();
@@ -500,13 +500,13 @@ namespace BrateRex.Qx.MM.WebRpts
                 sXMLMaterial += "<Execute";
                 sXMLMaterial += " CK_NO='" + sReNo + "'";
                 sXMLMaterial += " MATERIAL_NO='" + dr["tr_stockno"] + "'";
-                sXMLMaterial += " MATERIAL_NAME='" + dr["ct_stocksummary"] + "'";
+                sXMLMaterial += " MATERIAL_NAME='" + System.Security.SecurityElement.Escape(dr["ct_stocksummary"].ToString()) + "'";
                 sXMLMaterial += " OUTNUMBER='" + dbQuantity.ToString() + "'";
                 sXMLMaterial += " OUTMONEY='" + dbUnitCost.ToString() + "'";
                 sXMLMaterial += " OUTSINGLE='" + (dbQuantity * dbUnitCost).ToString("0.##") + "'";
                 sXMLMaterial += " COMPANY_ID='SELVAFEN'";
                 sXMLMaterial += " BILLUSER='" + sUserId + "'";
-                sXMLMaterial += " REASON='" + dr["tr_reason"] + "'";
+                sXMLMaterial += " REASON='" + System.Security.SecurityElement.Escape(dr["tr_reason"].ToString()) + "'";
                 sXMLMaterial += "/>";
             }
             sXMLMaterial += "</Material>";
@@ -552,13 +552,13 @@ namespace BrateRex.Qx.MM.WebRpts
                 sXMLMaterial += "<Execute";
                 sXMLMaterial += " CK_NO='" + sIssueNo + "'";
                 sXMLMaterial += " MATERIAL_NO='" + dr["tr_stockno"] + "'";
-                sXMLMaterial += " MATERIAL_NAME='" + dr["ct_stocksummary"] + "'";
+                sXMLMaterial += " MATERIAL_NAME='" + System.Security.SecurityElement.Escape(dr["ct_stocksummary"].ToString()) + "'";
                 sXMLMaterial += " OUTNUMBER='" + dbQuantity.ToString() + "'";
                 sXMLMaterial += " OUTMONEY='" + dbUnitCost.ToString() + "'";
                 sXMLMaterial += " OUTSINGLE='" + (dbQuantity * dbUnitCost).ToString("0.##") + "'";
                 sXMLMaterial += " COMPANY_ID='SELVAFEN'";
                 sXMLMaterial += " BILLUSER='" + sUserId + "'";
-                sXMLMaterial += " REASON='" + dr["tr_reason"] + "'";
+                sXMLMaterial += " REASON='" + System.Security.SecurityElement.Escape(dr["tr_reason"].ToString()) + "'";
                 sXMLMaterial += "/>";
             }
             sXMLMaterial += "</Material>";
