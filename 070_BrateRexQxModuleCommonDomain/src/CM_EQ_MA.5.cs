@@ -217,12 +217,22 @@ namespace BrateRex.Qx.Module.Common.Domain
 		#region EQ_ADMIN_NAME
 
 		/// <summary>
-		/// The getter returns the backing field directly and never asks the state manager to load
-		/// it.
+		/// The getter asks the state manager to load the field when it is not yet loaded, like the
+		/// other getters.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static string GetEQ_ADMIN_NAME(CM_EQ_MA owner)
 		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null)
+				{
+					int absoluteIndex = OpenAccessEnhancedInheritedFieldCount + 72;
+					if (!stateManager.IsLoaded(owner, absoluteIndex))
+						return stateManager.GetStringField(owner, absoluteIndex, owner.eqa);
+				}
+			}
 			return owner.eqa;
 		}
 
