@@ -580,8 +580,16 @@ namespace BrateRex.Qx.Module.Common.Domain
 		[System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never )]
 		public static string dmo(CM_EQ_MA_VIEW owner)
 		{
-			// This getter returns the field exactly as it is held. It has no flag test and no
-			// IsLoaded check, so nothing is fetched here, unlike the other getters.
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+				if (sm != null)
+				{
+					int index = 69 + OpenAccessEnhancedInheritedFieldCount;
+					if (!sm.IsLoaded(owner, index))
+						return sm.GetStringField(owner, index, owner.dek);
+				}
+			}
 			return owner.dek;
 		}
 
@@ -608,8 +616,7 @@ namespace BrateRex.Qx.Module.Common.Domain
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 				if (sm != null)
 				{
-					// Slot 70 follows slot 69, the column whose getter skips the state manager
-					// entirely.
+					// Slot 70 follows slot 69.
 					int index = 70 + OpenAccessEnhancedInheritedFieldCount;
 					if (!sm.IsLoaded(owner, index))
 						return sm.GetStringField(owner, index, owner.dej);
