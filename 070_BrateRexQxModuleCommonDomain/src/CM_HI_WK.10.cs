@@ -17,8 +17,17 @@ namespace BrateRex.Qx.Module.Common.Domain
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static string OpenAccessEnhancedGet_hI_WK_WN_P(CM_HI_WK owner)
 		{
-			// Returns the backing field as it stands. This getter never asks the state manager to
-			// load the value.
+			// Only a positive flag value leads to the state manager, which loads the value at
+			// index 187 when it is not yet loaded.
+			if ((owner.OpenAccessEnhancedFlags > 0)) {
+				Telerik.OpenAccess.SPI.dataobjects.StateManager local = owner.OpenAccessEnhancedStateManager;
+				if ((local != null)) {
+					int fieldNumber = 187 + OpenAccessEnhancedInheritedFieldCount;
+					if (!local.IsLoaded(owner, fieldNumber)) {
+						return local.GetStringField(owner, fieldNumber, owner._hI_WK_WN_P);
+					}
+				}
+			}
 			return owner._hI_WK_WN_P;
 		}
 
