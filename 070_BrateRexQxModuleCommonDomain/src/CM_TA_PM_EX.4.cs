@@ -216,13 +216,20 @@ namespace BrateRex.Qx.Module.Common.Domain {
             }
         }
         /// <summary>
-        /// Reader for the string jmw at field 52. It has none of the flag, state-manager or load
+        /// Reader for the string jmw at field 52. It makes the same flag, state-manager and load
         /// checks the other getters make.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static string jtd(CM_TA_PM_EX owner) {
-            // Field 52 never goes through the state manager on read. This getter returns jmw as
-            // the object holds it, whatever the flags or load state.
+            if (owner.OpenAccessEnhancedFlags > 0) {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+                if (sm != null) {
+                    int index = 52 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(owner, index)) {
+                        return sm.GetStringField(owner, index, owner.jmw);
+                    }
+                }
+            }
             return owner.jmw;
         }
         /// <summary>
