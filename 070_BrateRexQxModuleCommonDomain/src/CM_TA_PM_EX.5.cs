@@ -624,12 +624,23 @@ namespace BrateRex.Qx.Module.Common.Domain
         }
         
         /// <summary>
-        /// This reader returns the in-memory field without consulting the state manager, so reading
-        /// it never triggers a load of slot 85.
+        /// This reader loads slot 85 lazily through the state manager, like the other readers.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static string jvr(CM_TA_PM_EX owner)
-            => owner.jpc;
+        {
+            if (owner.OpenAccessEnhancedFlags > 0)
+            {
+                StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+                if (stateManager != null)
+                {
+                    int fieldIndex = 85 + CM_TA_PM_EX.OpenAccessEnhancedInheritedFieldCount;
+                    if (!stateManager.IsLoaded(owner, fieldIndex))
+                        return stateManager.GetStringField(owner, fieldIndex, owner.jpc);
+                }
+            }
+            return owner.jpc;
+        }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static void jvs(CM_TA_PM_EX owner, string value)
