@@ -314,10 +314,10 @@ namespace BrateRex.Qx.Module.Common.Service
             itemCount = 0;
             var context = GetDBContext();
 
-            // Where is applied to predicate as given; no match-all expression is substituted for
+            // Where is applied to predicate as given; a match-all expression is substituted for
             // the default null.
             var result = context.GetAll<C_FAULT>()
-                .Where(predicate);
+                .Where(predicate ?? (a => true));
 
 
             // The projection keeps only four columns, so paging and counting run over this narrow
@@ -686,7 +686,7 @@ namespace BrateRex.Qx.Module.Common.Service
             var context = GetDBContext();
 
             var result = context.GetAll<CM_EQ_LO>()
-                .Where(predicate);
+                .Where(predicate ?? (a => true));
             // Counted before paging so itemCount reflects every row matching predicate; the later
             // reassignment of result does not change it.
             if (result != null) itemCount = result.Count();
