@@ -40,8 +40,8 @@ namespace BrateRex.Qx.Module.Common.Service
         {
             var db = GetDBContext();
             itemCount = 0;
-            var equipments = db.GetAll<CM_EQ_MA>().Where(predicate);
-            var types = db.GetAll<CM_EQ_TY>().Where(predicate_TY);
+            var equipments = db.GetAll<CM_EQ_MA>().Where(predicate ?? (a => true));
+            var types = db.GetAll<CM_EQ_TY>().Where(predicate_TY ?? (a => true));
             var results = from eq in equipments
                           join type in types.Where(a => a.DELETEFLAG == 0 && a.COMPANY_ID == strCompanyID)
                               on eq.EQ_MA_TY equals type.EQ_TY_TY_P into type_temp
@@ -251,7 +251,7 @@ namespace BrateRex.Qx.Module.Common.Service
                 {
                     sql = string.Format(@"select EQ_MA_NO_P,EQ_MA_DE,EQ_MA_ID,EQ_MA_RE,EQ_MA_TY,EQ_MA_HA_CH,COMPANY_ID,
                     (SELECT count(1) FROM LK_EQ_IS a ,SA_IS_PO b 
-                        where a.EQ_IS_PO_NO=B.IS_PO_NO_P And a.EQ_IS_PO_NO is null AND a.EQ_IS_EQ_NO is null And a.DELETEFLAG=0 And  a.COMPANYID='{0}' AND  b.COMPANY_ID='{0}') EQ_MA_EL
+                        where a.EQ_IS_PO_NO=B.IS_PO_NO_P And a.EQ_IS_PO_NO = o.EQ_MA_NO_P AND a.EQ_IS_EQ_NO = o.EQ_MA_NO_P And a.DELETEFLAG=0 And  a.COMPANYID='{0}' AND  b.COMPANY_ID='{0}') EQ_MA_EL
                 from CM_EQ_MA  o where  o.EQ_MA_NP is null and o.COMPANY_ID = '{0}' and o.DELETEFLAG = 0" + strAppendWhere, EscapeSql(companyId));
                 }
                 else
