@@ -15,7 +15,7 @@ namespace BrateRex.Qx.Module.Common.Service
 			listCount=0;
 			var dbConext = GetDBContext();
 			var tt = dbConext
-			.GetAll<CM_EQ_TY>().Where(predicate);
+			.GetAll<CM_EQ_TY>().Where(predicate ?? (ra => true));
 			var q= tt.Select(ra => ra);
 			//取当前数量
 			if (q != null)
