@@ -54,7 +54,7 @@ namespace BrateRex.Qx.Module.Common.Service
             {
 
 
-                var list = GetList(predicate, pageIndex, pageSize, null);
+                var list = GetList(predicate, pageIndex, pageSize, orderBy);
 
                 intAllCount = GetCount(predicate);
 
