@@ -16,7 +16,7 @@ namespace BrateRex.Qx.Module.Common.Service
 			itemCount=0;
 			var dbConext = GetDBContext();
 			var tt = dbConext
-			.GetAll<CM_RE_TM>().Where(predicate);
+			.GetAll<CM_RE_TM>().Where(predicate ?? (ra => true));
 			var q= tt.Select(ra =>new { 
  			  RE_CODE = ra.RE_TM_NO_P,
  			  RE_NAME = ra.RE_TM_DE,
