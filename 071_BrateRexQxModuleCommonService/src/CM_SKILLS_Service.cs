@@ -15,7 +15,7 @@ namespace BrateRex.Qx.Module.Common.Service
 			itemCount=0;
 			var dbConext = GetDBContext();
 			var tt = dbConext
-			.GetAll<CM_SKILLS>().Where(predicate);
+			.GetAll<CM_SKILLS>().Where(predicate ?? (x => true));
 			var q= tt;
 			
 			//取当前数量
