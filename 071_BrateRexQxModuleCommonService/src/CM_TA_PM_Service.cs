@@ -111,8 +111,7 @@ namespace BrateRex.Qx.Module.Common.Service
             DateTime d = DateTime.Now;
             if (string.IsNullOrEmpty(Startfloat) || string.IsNullOrEmpty(Endfloat))
                 return "5";
-            // For selType "1" status "2" needs DateTime.Now to equal the start exactly, so a time
-            // inside the window usually returns an empty string; other types accept the whole
+            // For every selType status "2" is returned when DateTime.Now lies inside the whole
             // closed window.
             if (selType == "1")
             {
@@ -128,7 +127,7 @@ namespace BrateRex.Qx.Module.Common.Service
                 {
                     str = "3";
                 }
-                else if (d == Convert.ToDateTime(Startfloat))
+                else if (d >= Convert.ToDateTime(Startfloat) && d <= Convert.ToDateTime(Endfloat))
                 {
                     str = "2";
                 }
