@@ -32,16 +32,9 @@ namespace BrateRex.Qx.Module.Common.Service
                     return exMessage;
                 }
 
-                //先删除已存在的补充措施
+                //获取已存在的补充措施
                 IList<C_MEMO> list = this.GetList(a => a.MO_EN_ID == strBill && (a.COMPANYID == strCompanyID)
                                           && (a.MO_TY_EN == strEntityID) && a.MO_MO_ID!=null);
-
-                if (list != null && list.FirstOrDefault() != null)
-                {
-                    // Existing memos on the target are deleted before the copy, so if the copy
-                    // then fails the target is left with none.
-                    Delete(list, true);
-                }
               
                 // Loads every memo row so that the new IDs and the source rows come from the same
                 // snapshot; the source lookup does not filter by company.
@@ -52,10 +45,13 @@ namespace BrateRex.Qx.Module.Common.Service
                     //判断改单据是否有补充措施
                     IEnumerable<C_MEMO> enuMemo = listMemo.Where(a => a.MO_EN_ID == strOtherBill && a.MO_TY_EN == strEntityID);
 
-                    // Target memos are already deleted at this point even when the source has
-                    // none.
+                    // Target memos are deleted even when the source has none.
                     if (enuMemo == null || enuMemo.FirstOrDefault() == null)
                     {
+                        if (list != null && list.FirstOrDefault() != null)
+                        {
+                            Delete(list, true);
+                        }
                         return exMessage;
                     }
 
@@ -86,7 +82,12 @@ namespace BrateRex.Qx.Module.Common.Service
 
                     if (SaveMemoEntity != null && SaveMemoEntity.FirstOrDefault() != null)
                     {
-                        // All copies are saved in one call after the IDs have been assigned.
+                        // Existing target memos are deleted only once the copies are built; all
+                        // copies are then saved in one call.
+                        if (list != null && list.FirstOrDefault() != null)
+                        {
+                            Delete(list, true);
+                        }
                         this.Add(SaveMemoEntity, true);
                     }
                 }
