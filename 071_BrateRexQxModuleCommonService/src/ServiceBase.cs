@@ -83,6 +83,7 @@ namespace BrateRex.Qx.Module.Common.Service
             OAConnection conn = GetDBContext().Connection;
 
             OACommand cmd = conn.CreateCommand();
+            OADataReader dr = null;
 
             DataTable dt = new DataTable();
             // Any failure, whether at execution, reading or schema, is swallowed. The caller then
@@ -93,7 +94,7 @@ namespace BrateRex.Qx.Module.Common.Service
 
                 cmd.CommandText = sql;
                 cmd.CommandType = System.Data.CommandType.Text;
-                OADataReader dr = cmd.ExecuteReader();
+                dr = cmd.ExecuteReader();
 
                 object[] records = null;
 
@@ -118,6 +119,11 @@ namespace BrateRex.Qx.Module.Common.Service
             }
             catch (Exception)
             {
+            }
+            finally
+            {
+                if (dr != null) dr.Dispose();
+                cmd.Dispose();
             }
             return dt;
         }
