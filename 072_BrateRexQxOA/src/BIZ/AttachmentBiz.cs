@@ -69,6 +69,17 @@ namespace BrateRex.Qx.OA.BIZ
             if (!attachmentIds.Contains(attachmentId))
             {
                 attachmentIds.Add(attachmentId);
+                Directory.CreateDirectory(AttachmentBiz.AttFileUrl + "/helper/global");
+                formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                stream = new FileStream(serializeIdsPath, FileMode.Create, FileAccess.Write, FileShare.None);
+                try
+                {
+                    formatter.Serialize(stream, attachmentIds);
+                }
+                finally
+                {
+                    stream.Close();
+                }
             }
         }
 
