@@ -67,13 +67,16 @@ namespace BrateRex.Qx.OA.BIZ
             req.ContentType = "application/x-www-form-urlencoded";
             req.Method = "POST";
             req.Timeout = 5000;
-            Byte[] bs = System.Text.Encoding.Default.GetBytes(string.Format("CorpID={0}&LoginName={1}&passwd={4}&send_no={2}&Timer=&msg={3}", CorpId, LoginName, mobileList, content, Password));
+            Byte[] bs = System.Text.Encoding.Default.GetBytes(string.Format("CorpID={0}&LoginName={1}&passwd={4}&send_no={2}&Timer=&msg={3}", CorpId, LoginName, mobileList, HttpUtility.UrlEncode(content, Encoding.Default), Password));
             req.ContentLength = bs.Length;
             req.GetRequestStream().Write(bs, 0, bs.Length);
-            StreamReader sr = new StreamReader(req.GetResponse().GetResponseStream(), Encoding.Default);
-            string back = sr.ReadToEnd();
-            int SMSerialID = int.Parse(back.Split(',')[0]);
-            return SMSerialID;
+            using (WebResponse resp = req.GetResponse())
+            using (StreamReader sr = new StreamReader(resp.GetResponseStream(), Encoding.Default))
+            {
+                string back = sr.ReadToEnd();
+                int SMSerialID = int.Parse(back.Split(',')[0]);
+                return SMSerialID;
+            }
         }
     }
 }
