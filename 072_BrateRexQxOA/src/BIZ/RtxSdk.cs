@@ -214,7 +214,7 @@ namespace BrateRex.Qx.OA.BIZ
                          return false;
                      }
                  }
-                return false;
+                return true;
             }
             catch (Exception ex)
             {
