@@ -98,7 +98,7 @@ namespace BrateRex.Qx.OA.BLL
         /// <returns>DataTableʾָʪ</returns>
         public DataTable SelectPostPriv(bool flag, string postPriv, string PostDept, string DeptId)
         {
-            return depDAL.SelectPostPriv(false, postPriv, PostDept, DeptId);
+            return depDAL.SelectPostPriv(flag, postPriv, PostDept, DeptId);
         }
 
         public DataTable GetLU_US_DEByParent(string parent)
