@@ -79,7 +79,7 @@ namespace BrateRex.Qx.OA.BLL
         /// <returns></returns>
         public DataTable StatisticForEducation()
         {
-            return hrmsDAL.StatisticForAge();
+            return hrmsDAL.StatisticForEducation();
         }
         /// <summary>
         /// 统计人员政治面貌
