@@ -538,7 +538,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 strSql.Append("    Address ");
                 strSql.Append("    WHERE ");
                 strSql.Append("    UserId IS NULL ");
-                strSql.Append("         AND Initial1 <> '' ");
+                strSql.Append("         AND Initial1 IS NOT NULL ");
                 strSql.Append("    GROUP BY ");
                 strSql.Append("    Initial1 ");
                 strSql.Append("    ORDER BY ");
@@ -555,7 +555,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 strSql.Append("    Address ");
                 strSql.Append("    WHERE ");
                 strSql.Append("    UserId  = :UserId ");
-                strSql.Append("         AND Initial1 <> '' ");
+                strSql.Append("         AND Initial1 IS NOT NULL ");
                 strSql.Append("    GROUP BY ");
                 strSql.Append("    Initial1 ");
                 strSql.Append("    ORDER BY ");
@@ -610,9 +610,9 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			// changes the key.
 			parameters[0].Value = data.AddressId;
 
-			// The branch is chosen by InitialIsNull. In the first branch only rows with UserId
+			// The branch is chosen by UserIdIsNull. In the first branch only rows with UserId
 			// NULL can match.
-			if (data.InitialIsNull)
+			if (data.UserIdIsNull)
 			{
 				strSql.Append("UPDATE Address ");
 				strSql.Append("SET ");
@@ -646,7 +646,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 				// touches a row whose owner matches the bound UserId.
 				strSql.Append("AddressId = :AddressId ");
                 strSql.Append("AND UserId IS NULL ");
-                parameters[1].Value = System.DBNull.Value;
+                if (data.InitialIsNull) { parameters[1].Value = System.DBNull.Value; } else { parameters[1].Value = data.Initial; }
 			}
 			else
 			{
@@ -680,7 +680,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 				strSql.Append("    WHERE ");
                 strSql.Append("    AddressId = :AddressId ");
 				strSql.Append("                  AND UserId = :UserId ");
-                parameters[1].Value = data.Initial;
+                if (data.InitialIsNull) { parameters[1].Value = System.DBNull.Value; } else { parameters[1].Value = data.Initial; }
 			}
 
             // UserId is bound both in SET and in the WHERE clause of the second branch, so this
