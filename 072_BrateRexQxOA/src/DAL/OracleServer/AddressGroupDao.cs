@@ -132,9 +132,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 strSql.Append("    UserId IS NULL ");
                 strSql.Append("    ORDER BY ");
                 strSql.Append("    GroupId ASC ");
-                // In this branch the SQL has no :UserId placeholder, yet the parameter is still
-                // passed with a DBNull value.
-                strParam[0].Value = System.DBNull.Value;
+                // In this branch the SQL has no :UserId placeholder, so no parameters are passed.
+                strParam = new OracleParameter[0];
             }
             else
             {
