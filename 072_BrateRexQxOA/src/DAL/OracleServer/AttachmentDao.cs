@@ -503,16 +503,20 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			}
 			
 			
+			dr.Close();
 			// This reuses the parameter array of the main query, and only :OldRunCode appears in
 			// this statement. The chain is followed from OldRunCode, not from RunCode.
 			String sql = "select FLOWRUNCODE,FLOWOLDRUNCODE from flow_relevance where FLOWRUNCODE = :OldRunCode" ;
 			OracleDataReader org = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text,sql.ToString(), parameters);
-			if(org.Read())
+			bool hasOld = org.Read();
+			string oldRun = hasOld ? org["FLOWOLDRUNCODE"].ToString() : null;
+			org.Close();
+			if(hasOld)
 			{
 				// Only the first flow_relevance row for OldRunCode is used. Its FLOWOLDRUNCODE
 				// starts a walk back through earlier linked runs, and their attachments are
 				// appended to the same table.
-				tblDatas = SelectByFlowrelevance( org["FLOWOLDRUNCODE"].ToString() , tblDatas);
+				tblDatas = SelectByFlowrelevance( oldRun , tblDatas);
 			}
 			
 			return tblDatas;
@@ -573,15 +577,19 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 				tblDatas.Rows.Add(newRow);
 			}
 			
+			dr.Close();
 			String sql = "select FLOWRUNCODE,FLOWOLDRUNCODE from flow_relevance where FLOWRUNCODE = :RunCode" ;
 		
 			OracleDataReader org = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text,sql, parameters);
-			if(org.Read())
+			bool hasOld = org.Read();
+			string oldRun = hasOld ? org["FLOWOLDRUNCODE"].ToString() : null;
+			org.Close();
+			if(hasOld)
 			{
 				// This calls itself again for the next older run. The walk stops only when a run
 				// code has no flow_relevance row, so each run in the chain adds its attachments
 				// once per visit.
-				tblDatas = SelectByFlowrelevance( org["FLOWOLDRUNCODE"].ToString() , tblDatas);
+				tblDatas = SelectByFlowrelevance( oldRun , tblDatas);
 			}
 
 			return tblDatas;
