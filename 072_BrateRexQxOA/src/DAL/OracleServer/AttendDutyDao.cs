@@ -3,6 +3,7 @@ using System.Data;
 using Microsoft.ApplicationBlocks.Data;
 using System.Data.OracleClient;
 using System.Text;
+using System.Globalization;
 using BrateRex.Qx.OA.Model;
 using BrateRex.Qx.OA.IDALFactory;
 namespace BrateRex.Qx.OA.DAL.OracleServer
@@ -188,14 +189,14 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 		{
 			string strSql="SELECT DutyId,RegisterType,RegisterTime,RegisterFlag,Remark FROM Attend_Duty WHERE UserId = :UserId AND RegisterTime >=";
 			strSql+="to_date('";
-			// The short date pattern depends on the thread culture, while to_date expects
-			// yyyy-mm-dd, so both must agree for the query to run.
-			strSql+= time.AddDays(j).ToString("d");
+			// The date is written as yyyy-MM-dd in the invariant culture to match to_date's
+			// yyyy-mm-dd format.
+			strSql+= time.AddDays(j).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
 			strSql+=" 00:00:00' ";
 			strSql+=",'yyyy-mm-dd hh24:mi:ss') ";
 			strSql+="AND RegisterTime <= ";
 			strSql+="to_date('";
-			strSql+=time.AddDays(j).ToString("d");
+			strSql+=time.AddDays(j).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
 			// The upper bound stops at 23:59:59, so a time after that second but still on the same
 			// day is not matched.
 			strSql+=" 23:59:59'";
@@ -215,7 +216,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 		/// </summary>
 		public System.Data.DataTable Someday(string userId,string str2)
 		{
-			string strSql="SELECT * FROM Attend_Duty WHERE UserId = :UserId AND RegisterTime >=to_date('" + System.Convert.ToDateTime(str2).ToString("d") + " 00:00:00','yyyy-mm-dd hh24:mi:ss') AND RegisterTime <=to_date('" + System.Convert.ToDateTime(str2).ToString("d") + " 23:59:59','yyyy-mm-dd hh24:mi:ss')";
+			string strSql="SELECT * FROM Attend_Duty WHERE UserId = :UserId AND RegisterTime >=to_date('" + System.Convert.ToDateTime(str2).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + " 00:00:00','yyyy-mm-dd hh24:mi:ss') AND RegisterTime <=to_date('" + System.Convert.ToDateTime(str2).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + " 23:59:59','yyyy-mm-dd hh24:mi:ss')";
 			OracleParameter[] param={
 										new OracleParameter(":UserId", OracleType.VarChar, 20)			};
 			param[0].Value = (object)userId ?? DBNull.Value;
