@@ -94,10 +94,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         {
             StringBuilder strSql = new StringBuilder ();
 
-            strSql.Append ( "IF EXISTS(SELECT HolidayId FROM Attend_Holiday WHERE BeginDate <= :Today AND :Today <= EndDate) " );
-            strSql.Append ( "    SELECT 1 " );
+            strSql.Append ( "SELECT CASE WHEN EXISTS(SELECT HolidayId FROM Attend_Holiday WHERE BeginDate <= :Today AND :Today <= EndDate) " );
+            strSql.Append ( "    THEN 1 " );
             strSql.Append ( "ELSE " );
-            strSql.Append ( "    SELECT 0 " );
+            strSql.Append ( "    0 END FROM DUAL " );
 
             OracleParameter[] parameters = new OracleParameter[]{
                       new OracleParameter ( ":Today", OracleType.DateTime )			};
