@@ -424,7 +424,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             string sqlstr = "SELECT Attend_Out.OutId,Attend_Out.OutType,Attend_Out.OutTime1,Attend_Out.OutTime2,Attend_Out.Status,A.US_Name AS LeaderName,B.US_Name,LU_US_DE.De_Name,A.US_Name as UserName " 
                 +"FROM Attend_Out,c_user A,c_user B,LU_US_DE "
             +"WHERE Attend_Out.Allow = 1 AND Attend_Out.LeaderId = A.US_Code AND Attend_Out.UserId = B.US_Code AND B.US_DepartId = LU_US_DE.De_Code AND " +
-            "((Attend_Out.OutTime1 >= to_date(:Time3,'yyyy-mm-dd hh24:mi:ss') AND Attend_Out.OutTime1 <= to_date(:Time4,'yyyy-mm-dd hh24:mi:ss')) OR (Attend_Out.OutTime2 >= to_date(:Time3,'yyyy-mm-dd hh24:mi:ss') AND Attend_Out.OutTime2 <= to_date(:Time4,'yyyy-mm-dd hh24:mi:ss')))";
+            "((Attend_Out.OutTime1 >= to_date(:Time3,'yyyy-mm-dd hh24:mi:ss') AND Attend_Out.OutTime1 <= to_date(:Time4,'yyyy-mm-dd hh24:mi:ss')) OR (Attend_Out.OutTime2 >= to_date(:Time3,'yyyy-mm-dd hh24:mi:ss') AND Attend_Out.OutTime2 <= to_date(:Time4,'yyyy-mm-dd hh24:mi:ss')) OR (Attend_Out.OutTime1 < to_date(:Time3,'yyyy-mm-dd hh24:mi:ss') AND Attend_Out.OutTime2 > to_date(:Time4,'yyyy-mm-dd hh24:mi:ss')))";
 
             OracleParameter[] parameters = {
                                             new OracleParameter(":Time3", OracleType.VarChar),
