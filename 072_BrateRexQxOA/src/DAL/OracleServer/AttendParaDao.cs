@@ -90,7 +90,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			strSql.Append("FROM ");
 			strSql.Append("c_user ");
 			strSql.Append("WHERE ");
-			strSql.Append("    instr( :AttendManager , US_Code)>0 ");
+			strSql.Append("    regexp_like( :AttendManager , '(^|[^[:alnum:]_])' || US_Code || '([^[:alnum:]_]|$)') ");
 			strSql.Append("ORDER BY ");
 			strSql.Append("UserNo ASC ");
 
