@@ -70,13 +70,16 @@ namespace BrateRex.Qx.OA.DAL.OracleServer {
             strSql.Append("    :Owner, ");
             strSql.Append("    :IsAnonymous ");
             strSql.Append(") ");
+            strSql.Append("RETURNING BoardId INTO :NewBoardId ");
 			OracleParameter[] parameters = {
                     new OracleParameter(":BoardNo", OracleType.Int32,4),
                     new OracleParameter(":BoardName", OracleType.VarChar,100),
                     new OracleParameter(":WelcomeText", OracleType.VarChar,200),
                     new OracleParameter(":DeptId", OracleType.VarChar,2000),
                     new OracleParameter(":Owner", OracleType.VarChar,2000),
-                    new OracleParameter(":IsAnonymous", OracleType.Int32,1)};
+                    new OracleParameter(":IsAnonymous", OracleType.Int32,1),
+                    new OracleParameter(":NewBoardId", OracleType.Int32,4)};
+			parameters[6].Direction = ParameterDirection.Output;
 			parameters[0].Value = data.BoardNo;
 			parameters[1].Value = data.BoardName;
 			// Each "IsNull" flag on the model is sent as DBNull, so the column is stored as NULL
@@ -95,10 +98,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer {
 				parameters[4].Value = data.Owner;
 			parameters[5].Value = data.IsAnonymous;
 			
-			// If the scalar result is null, the caller gets -1. Any other value is converted with
+			// If no new id comes back, the caller gets -1. Any other value is converted with
 			// Convert.ToInt32.
-			object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
-			if (obj != null)
+			OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+			object obj = parameters[6].Value;
+			if (obj != null && obj != DBNull.Value)
 			{
 				return  System.Convert.ToInt32(obj);
 			}
@@ -238,18 +242,18 @@ namespace BrateRex.Qx.OA.DAL.OracleServer {
 		{
 			
 			StringBuilder strSql=new StringBuilder();
-			strSql.Append("SELECT TOP 10 ");
-			strSql.Append("c_user.US_Name ");
+			strSql.Append("SELECT * FROM ( SELECT ");
+			strSql.Append("c_user.US_Name, ");
 			strSql.Append("    COUNT(Bbs_Comment.CommentId) AS PostNums  ");
 			strSql.Append("FROM ");
-			strSql.Append("c_user ");
+			strSql.Append("c_user, ");
 			strSql.Append("Bbs_Comment ");
 			strSql.Append("WHERE ");
             strSql.Append("c_user.US_Code = Bbs_Comment.UserId  ");
 			strSql.Append("GROUP BY ");
             strSql.Append("c_user.US_Name ");
             strSql.Append("ORDER BY ");
-            strSql.Append("PostNums DESC ");
+            strSql.Append("PostNums DESC ) WHERE rownum<=10 ");
 			DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString());
             // Callers find this result under the table name "Users".
             ds.Tables[0].TableName = "Users";
