@@ -18,16 +18,16 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			StringBuilder strSql=new StringBuilder();
 			// The lookup, the branch and both deletion paths all run in one PL/SQL block sent in a
 			// single call, with every :CommentId bound to the one parameter.
-			strSql.Append("begin DECLARE ParentId    int; ");
+			strSql.Append("begin DECLARE v_ParentId    int; ");
             strSql.Append("begin SELECT ");
-            strSql.Append("    ParentId into ParentId ");
+            strSql.Append("    ParentId into v_ParentId ");
             strSql.Append("FROM ");
             strSql.Append("Bbs_Comment ");
             strSql.Append("WHERE ");
             strSql.Append("CommentId = :CommentId; ");
             // A ParentId of 0 marks the opening post of a thread. Deleting it also deletes its
             // direct replies and flags their attachments.
-            strSql.Append("IF ParentId = 0 then ");
+            strSql.Append("IF v_ParentId = 0 then ");
             strSql.Append("    BEGIN ");
             strSql.Append("        UPDATE ");
             strSql.Append("        Attachment ");
@@ -41,7 +41,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("                FROM ");
             strSql.Append("                Bbs_Comment ");
             strSql.Append("                WHERE ");
-            strSql.Append("                    Nvl(AttachmentId , '') <> '' ");
+            strSql.Append("                    AttachmentId IS NOT NULL ");
             strSql.Append("                    AND CommentId = :CommentId ");
             strSql.Append("                    OR ParentId = :CommentId ");
             // Attachments are flagged before the DELETE that follows, because the subquery needs
@@ -69,7 +69,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("                FROM ");
             strSql.Append("                Bbs_Comment ");
             strSql.Append("                WHERE ");
-            strSql.Append("                    Nvl(AttachmentId,'') <> '' ");
+            strSql.Append("                    AttachmentId IS NOT NULL ");
             strSql.Append("                    AND CommentId = :CommentId                     ");
             strSql.Append("            ); \n  ");
             strSql.Append("        DELETE FROM ");
@@ -81,7 +81,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("        SET ");
             strSql.Append("        ReplyCount = ReplyCount - 1 ");
             strSql.Append("        WHERE ");
-            strSql.Append("        CommentId = ParentId ; \n    ");
+            strSql.Append("        CommentId = v_ParentId ; \n    ");
             strSql.Append("end ;  end if;end;  END ; ");
 			OracleParameter[] parameters = {
 					new OracleParameter(":CommentId", OracleType.Int32,4)};
@@ -136,7 +136,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("    :ReplyCount, ");
             strSql.Append("    :ReadCount, ");
             strSql.Append("    :LastReplyTime ");
-            strSql.Append(");end; ");
+            strSql.Append(") RETURNING CommentId INTO :CommentId;end; ");
 			// Content is bound as a Blob. The other sizes cap what can be sent, for example 200
 			// characters for Subject and 50 for AttachmentId.
 			OracleParameter[] parameters = {
@@ -150,7 +150,9 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 					new OracleParameter(":SubmitTime", OracleType.DateTime),
 					new OracleParameter(":ReplyCount", OracleType.Int32,4),
 					new OracleParameter(":ReadCount", OracleType.Int32,4),
-					new OracleParameter(":LastReplyTime", OracleType.DateTime)};
+					new OracleParameter(":LastReplyTime", OracleType.DateTime),
+					new OracleParameter(":CommentId", OracleType.Int32,4)};
+			parameters[11].Direction = ParameterDirection.Output;
 			parameters[0].Value = data.BoardId;
 			parameters[1].Value = data.ParentId;
 			parameters[2].Value = data.UserId;
@@ -171,10 +173,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			parameters[8].Value = data.ReplyCount;
 			parameters[9].Value = data.ReadCount;
 			parameters[10].Value = data.LastReplyTime;
-			// If the scalar result is null, the caller gets -1. Any other value is converted with
+			// If the returned id is null, the caller gets -1. Any other value is converted with
 			// Convert.ToInt32.
-			object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
-			if (obj != null)
+			OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+			object obj = parameters[11].Value;
+			if (obj != null && obj != DBNull.Value)
 			{
 				return  System.Convert.ToInt32(obj);
 			}
@@ -200,12 +203,14 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("SET ");
             strSql.Append("ReadCount = ReadCount+1 ");
             strSql.Append("WHERE ");
-            strSql.Append("CommentId = :CommentId ;");
+            strSql.Append("CommentId = :CommentId ");
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), new OracleParameter[] { new OracleParameter(":CommentId", commendId) });
+            strSql.Length = 0;
             strSql.Append("     ");
             strSql.Append("SELECT ");
             strSql.Append("Bbs_Comment.*, ");
             strSql.Append("c_user.US_Name, ");
-            strSql.Append("c_user.Avatar, ");
+            strSql.Append("c_user.Avatar ");
             strSql.Append("FROM ");
             strSql.Append("Bbs_Comment  , ");
             strSql.Append("c_user ");
@@ -264,7 +269,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         {
 
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("SELECT  ");
+            strSql.Append("SELECT * FROM ( SELECT  ");
             strSql.Append("Bbs_Comment.*, ");
             strSql.Append("c_user.US_Name, ");
             strSql.Append("LU_US_DE.DE_NAME ");
@@ -277,17 +282,17 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("    ( ");
             // A board whose DeptId is 'ALL_DEPT' is visible to every department.
             strSql.Append("        nvl(CAST(Bbs_Board.DeptId AS nvarchar2(2000)),'') = 'ALL_DEPT' ");
-            strSql.Append("        OR instr(',' + CAST(:DeptId AS nvarchar2(20)) + ',',',' + nvl(CAST(Bbs_Board.DeptId AS nvarchar2(2000)),'') + ',') > 0 ");
-            strSql.Append("        AND instr(',' + :UserId + ',',',' + nvl(CAST(Bbs_Board.Owner AS nvarchar2(2000)),'') + ',') > 0 ");
+            strSql.Append("        OR instr(',' || nvl(CAST(Bbs_Board.DeptId AS nvarchar2(2000)),'') || ',',',' || CAST(:DeptId AS nvarchar2(20)) || ',') > 0 ");
+            strSql.Append("        AND instr(',' || nvl(CAST(Bbs_Board.Owner AS nvarchar2(2000)),'') || ',',',' || :UserId || ',') > 0 ");
             strSql.Append("    ) ");
             strSql.Append("    AND Bbs_Board.BoardId = Bbs_Comment.BoardId  ");
             strSql.Append("    AND Bbs_Comment.UserId = c_user.us_code  ");
             strSql.Append("    AND c_user.US_DEPARTID= LU_US_DE.DE_Code  ");
-            // BbsNum is an int, so only digits reach the SQL. rownum < BbsNum yields at most
-            // BbsNum - 1 rows: for example, 11 gives at most 10.
-            strSql.Append("    AND  rownum<" + BbsNum.ToString() + " ");
             strSql.Append(" ORDER BY ");
             strSql.Append("Bbs_Comment.LastReplyTime DESC ");
+            // BbsNum is an int, so only digits reach the SQL. rownum < BbsNum yields at most
+            // BbsNum - 1 rows: for example, 11 gives at most 10.
+            strSql.Append(") WHERE rownum<" + BbsNum.ToString() + " ");
             OracleParameter[] parameters = {
 					new OracleParameter(":UserId", OracleType.VarChar,20),
 					new OracleParameter(":DeptId", OracleType.VarChar,20)};
@@ -312,16 +317,16 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			{
                 strSql.Append("  select t2.* from (");
                 strSql.Append("        SELECT ");
-                strSql.Append("       rownum r, t1.*, ");
+                strSql.Append("       rownum r, t3.* from ( select t1.*, ");
                 strSql.Append("        t2.US_Name ");
                 strSql.Append("        FROM ");
                 strSql.Append("        Bbs_Comment t1, ");
                 strSql.Append("        c_user t2");
                 strSql.Append("        WHERE ");
-                strSql.Append("        t1.UserId = t2.US_Code ");
+                strSql.Append("        t1.UserId = t2.US_Code AND t1.BoardId = :BoardId AND t1.ParentId = 0 ");
                 // pageIndex starts at 1. For pageIndex 3 and pageSize 10, the inner query keeps
-                // rownum < 30 and the outer one keeps r > 20, which gives rows 21 to 29.
-                strSql.Append(" and  rownum<((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + "    ORDER BY t1.LastReplyTime DESC  )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
+                // rownum <= 30 and the outer one keeps r > 20, which gives rows 21 to 30.
+                strSql.Append("    ORDER BY t1.LastReplyTime DESC ) t3 where rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + " )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
 
 			}
             // :BoardId is bound in both branches, so the same parameter array serves the count
