@@ -63,7 +63,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			strSql.Append("    :Content, ");
 			strSql.Append("    :ManagerId ");
 			strSql.Append(") ");
-			OracleParameter[] param = new OracleParameter[6];
+			strSql.Append("RETURNING CalId INTO :CalId ");
+			OracleParameter[] param = new OracleParameter[7];
 			param[0] = new OracleParameter(":UserId", OracleType.VarChar,20);
 			param[0].Value = data.UserId;
 			param[1] = new OracleParameter(":StartTime", OracleType.DateTime);
@@ -83,8 +84,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			{
 				param[5].Value = data.ManagerId;
 			}
-			object result=OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text,strSql.ToString(),param);
-			if(result != null)
+			param[6] = new OracleParameter(":CalId", OracleType.Int32);
+			param[6].Direction = ParameterDirection.Output;
+			OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text,strSql.ToString(),param);
+			object result=param[6].Value;
+			if(result != null && result != DBNull.Value)
 			{
 				return Convert.ToInt32(result);
 
@@ -409,7 +413,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         public DataTable GetList(string userName, string carId, int pageIndex, int pageSize, string startTime, string endTime, ref int itemCount)
         {
             //oracle分页
-            string sql = "select * from (SELECT rownum, d.* ,(d.endmail-d.startmail) as usemail ,cast(to_char(((oilfee/(endmail-startmail))*100)/oilprice) as numeric(5,2)) as price  FROM flowcarfee d WHERE 1=1";
+            string sql = "select * from (SELECT rownum, rownum rn, d.* ,(d.endmail-d.startmail) as usemail ,cast(to_char(((oilfee/(endmail-startmail))*100)/oilprice) as numeric(5,2)) as price  FROM flowcarfee d WHERE 1=1";
             string s = "";
             if (userName != "")
             {
@@ -429,7 +433,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             }
             sql += s;
             //分页标识
-            sql += " ) where rownum>" + (pageIndex * pageSize).ToString() + " and rownum<" + ((pageIndex + 1) * pageSize).ToString();
+            sql += " ) where rn>" + (pageIndex * pageSize).ToString() + " and rn<=" + ((pageIndex + 1) * pageSize).ToString();
             //查询出列表
             DataTable dt = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, sql, CreateFilterParameters(userName, carId, startTime, endTime)).Tables[0];
             //查询出个数
