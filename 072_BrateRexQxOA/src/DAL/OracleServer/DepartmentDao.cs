@@ -39,17 +39,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         public bool Delete(int deptId, bool RtxEnabled)
         {
             StringBuilder oSql = new StringBuilder();
-            oSql.Append("DECLARE :RET bit ");
-            oSql.Append("IF EXISTS(SELECT [UserId] FROM [Users] WHERE [DeptId] = :DeptId)     ");
-            oSql.Append("    SET :RET = 0 ");
-            oSql.Append("ELSE ");
-            oSql.Append("    BEGIN ");
-            oSql.Append("        DELETE FROM [Department] ");
-            oSql.Append("        WHERE ");
-            oSql.Append("        DeptId] = :DeptId ");
-            oSql.Append("        SET :RET = 1 ");
-            oSql.Append("    END ");
-            oSql.Append("SELECT :RET ");
+            oSql.Append("SELECT COUNT(*) FROM Users WHERE DeptId = :DeptId ");
 
             // The department id is bound as text of up to 20 characters even though the method
             // takes an int.
@@ -59,16 +49,17 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             };
             param[0].Value = deptId;
 
-            // A null result is treated as failure; otherwise the first column of the first row is
-            // read as a boolean, so only a true value counts as a successful delete.
+            // A null result is treated as failure; otherwise a non-zero count of users in the
+            // department blocks the delete.
             object retValue = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, oSql.ToString(), param);
 
             if (retValue == null)
                 return false;
-            else if (!Convert.ToBoolean(retValue))
+            else if (Convert.ToInt32(retValue) > 0)
                 return false;
             else
             {
+                OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, "DELETE FROM Department WHERE DeptId = :DeptId", param);
                 // 删除RTX部门缓存
                 if (RtxEnabled)
                 {
@@ -317,12 +308,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         {
             // Returns true when at least one department names this id as its parent.
             StringBuilder oSql = new StringBuilder();
-            oSql.Append("DECLARE :RET bit ");
-            oSql.Append("IF EXISTS(SELECT [DeptId] FROM [Department] WHERE [ParentDept] = :DeptId)     ");
-            oSql.Append("    SET :RET = 1 ");
-            oSql.Append("ELSE ");
-            oSql.Append("    SET :RET = 0 ");
-            oSql.Append("SELECT :RET ");
+            oSql.Append("SELECT COUNT(*) FROM Department WHERE ParentDept = :DeptId ");
 
             OracleParameter[] param = 
             {
