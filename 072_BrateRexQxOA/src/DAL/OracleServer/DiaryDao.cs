@@ -25,8 +25,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         /// <returns></returns>
         public DataTable SelectByDiaryId(int diaryId, string userId)
         {
-            // Returns every diary row of the user; the diaryId argument never reaches the query,
-            // so the result is not narrowed to one entry.
+            // Returns the diary row with the given diaryId, provided it belongs to the user.
             StringBuilder strSql = new StringBuilder();
           strSql.Append("SELECT ");
           strSql.Append("DiaryId ,");
@@ -38,14 +37,16 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
           strSql.Append("FROM ");
           strSql.Append("Diary  ");
           strSql.Append("WHERE ");
-          strSql.Append("  UserId  = :UserId ");
+          strSql.Append("  DiaryId  = :DiaryId AND UserId  = :UserId ");
             
-            // Only :UserId is bound, matching the single placeholder in the statement above.
+            // :UserId and :DiaryId are bound, matching the placeholders in the statement above.
             OracleParameter[] objOracleParameter = { 
                
-                new OracleParameter(":UserId", OracleType.VarChar, 20)
+                new OracleParameter(":UserId", OracleType.VarChar, 20),
+                new OracleParameter(":DiaryId", OracleType.Int32, 4)
             };
             objOracleParameter[0].Value = userId;
+            objOracleParameter[1].Value = diaryId;
             DataSet objDataSet = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text,
                 strSql.ToString(), objOracleParameter);
             // The table is renamed to "Diary" so callers can address it by that name inside a
@@ -65,8 +66,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 
             // Ordering happens in the inner query first because Oracle assigns ROWNUM before an
             // outer ORDER BY; filtering ROWNUM <= 10 on the sorted subquery yields the ten newest
-            // rows. The statement has no :UserId placeholder, so rows of all users are returned.
-            strSql.Append("SELECT DiaryId, UserId,AddDate,Type, AttachmentId, Content FROM  (SELECT DiaryId, UserId,AddDate,Type, AttachmentId, Content FROM  Diary ORDER BY AddDate desc)  WHERE ROWNUM <= 10  ORDER BY ROWNUM ASC ");
+            // rows. Only rows of the given user are returned.
+            strSql.Append("SELECT DiaryId, UserId,AddDate,Type, AttachmentId, Content FROM  (SELECT DiaryId, UserId,AddDate,Type, AttachmentId, Content FROM  Diary WHERE UserId = :UserId ORDER BY AddDate desc)  WHERE ROWNUM <= 10  ORDER BY ROWNUM ASC ");
             OracleParameter[] objOracleParameter = {                
                
                 new OracleParameter(":UserId", OracleType.VarChar, 20)
@@ -143,12 +144,14 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         strSql.Append("    :AttachmentId, ");
         strSql.Append("    :Content ");
         strSql.Append(") ");
+        strSql.Append("RETURNING DiaryId INTO :DiaryId ");
             OracleParameter[] objOracleParameter = { 
                 new OracleParameter(":UserId", OracleType.VarChar, 20),
                 new OracleParameter(":AddDate", OracleType.DateTime),
                 new OracleParameter(":Type", OracleType.Int32,4),
                 new OracleParameter(":AttachmentId", OracleType.VarChar, 50),
-                new OracleParameter(":Content", OracleType.VarChar, 500)
+                new OracleParameter(":Content", OracleType.VarChar, 500),
+                new OracleParameter(":DiaryId", OracleType.Int32, 4)
             };
             
             objOracleParameter[0].Value = data.UserId;
@@ -166,11 +169,12 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             }            
             objOracleParameter[4].Value = data.Content;
 
-            // An INSERT without a RETURNING clause yields no result set, so ExecuteScalar gives
-            // null here and the method returns -1 even when the row was written.
-            object objRes = OracleHelper.ExecuteScalar(OracleHelper.connstr,
+            // The new DiaryId comes back through the RETURNING clause as an output parameter.
+            objOracleParameter[5].Direction = ParameterDirection.Output;
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr,
                 CommandType.Text, strSql.ToString(), objOracleParameter);
-            if (objRes != null)
+            object objRes = objOracleParameter[5].Value;
+            if (objRes != null && objRes != DBNull.Value)
             {
                 return Convert.ToInt32(objRes);
             }
@@ -255,10 +259,9 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
           strSql.Append("                    AttachmentId ");
           strSql.Append("                FROM ");
           strSql.Append("                    Diary ");
-          // The attachment subquery filters on DiaryId only, so attachments are flagged even when
-          // the UserId check in the following DELETE removes nothing.
+          // The attachment subquery filters on DiaryId and UserId, matching the following DELETE.
           strSql.Append("                WHERE ");
-          strSql.Append("                    DiaryId = :DiaryId ");
+          strSql.Append("                    DiaryId = :DiaryId AND UserId = :UserId ");
           strSql.Append("                    AND AttachmentId is not null");
           strSql.Append("            ); ");
           strSql.Append("DELETE FROM Diary ");
@@ -351,11 +354,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         /// </summary>
         public DataSet DiarySelectTop10(string userId)
         {
-            string strSql = "SELECT rownum , Diary.* FROM   Diary ,  c_user  ";
-            // ROWNUM is applied before ORDER BY here, so this takes any ten matching rows and only
-            // then sorts them; they are not guaranteed to be the newest ten. Only entries of Type
-            // 1 whose user exists in c_user are returned.
-            strSql += " WHERE Diary.UserId = :UserId AND Diary.UserId = c_user.US_Code AND Diary.Type = 1  and rownum<=10  ORDER BY Diary.AddDate DESC";
+            string strSql = "SELECT rownum , Diary.* FROM (SELECT Diary.* FROM   Diary ,  c_user  ";
+            // Rows are sorted in the inner query before ROWNUM is applied, so the newest ten are
+            // returned. Only entries of Type 1 whose user exists in c_user are returned.
+            strSql += " WHERE Diary.UserId = :UserId AND Diary.UserId = c_user.US_Code AND Diary.Type = 1  ORDER BY Diary.AddDate DESC) Diary WHERE rownum<=10";
             OracleParameter[] objOracleParameter = {                
                 new OracleParameter(":UserId", OracleType.VarChar, 20)
             };
