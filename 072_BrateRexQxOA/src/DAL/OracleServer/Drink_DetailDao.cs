@@ -104,8 +104,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             };
             parameters[0].Value = (object)RunCode ?? DBNull.Value;
 
-            // The reader is not closed here, so whatever owns it has to release the connection.
-            OracleDataReader reader =OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, strSql, parameters);
+            // The reader is disposed once all rows are read, which releases the connection.
+            using (OracleDataReader reader =OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, strSql, parameters))
 
             while (reader.Read())
             {
