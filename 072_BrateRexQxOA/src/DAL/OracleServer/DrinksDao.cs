@@ -22,9 +22,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                                         new OracleParameter(":runcode",OracleType.NVarChar,100)
                                 };
            objOracleParameter[0].Value = (object)runcode ?? string.Empty;
-           // The reader is not wrapped in a using block, so the caller of this method cannot close
-           // it.
-           OracleDataReader objOracleDataReader = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, sqlwhere, objOracleParameter);
+           // The reader is wrapped in a using block, so it is closed before this method returns.
+           using (OracleDataReader objOracleDataReader = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, sqlwhere, objOracleParameter))
            if (objOracleDataReader.Read())
            {
                obj = new DrinksData();
@@ -225,7 +224,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             // the totals across all pages.
             sqlnew = " select count(*),sum(MenuSum)   from ( " + sqlwhere.ToString() + ")";
 
-           OracleDataReader obj= OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, sqlnew, ToOracleParameters(sqlParams));
+           using (OracleDataReader obj= OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, sqlnew, ToOracleParameters(sqlParams)))
            if (obj.Read())
            { 
                sumitem =Convert.ToInt32(obj[0]); 
