@@ -34,8 +34,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             // This runs before the Email rows are deleted, because it finds the attachments
             // through those rows.
             strSql.Append("UPDATE Attachment SET DeleteFlag = 1 WHERE AttachmentId ");
-            strSql.Append("IN(SELECT AttachmentId FROM Email WHERE BoxId = :BoxId AND ToId = :UserId AND DeleteFlag > 2 AND (AttachmentId) IS NULL ");
-            strSql.Append("AND AttachmentId NOT IN (SELECT AttachmentId FROM Email WHERE   ToId <> :UserId  AND AttachmentId IS NULL)); ");
+            strSql.Append("IN(SELECT AttachmentId FROM Email WHERE BoxId = :BoxId AND ToId = :UserId AND DeleteFlag > 2 AND (AttachmentId) IS NOT NULL ");
+            strSql.Append("AND AttachmentId NOT IN (SELECT AttachmentId FROM Email WHERE   ToId <> :UserId  AND AttachmentId IS NOT NULL)); ");
             // Only mails whose DeleteFlag is above 2 are deleted outright. Mails that end up at 1
             // stay in the table.
             strSql.Append("DELETE FROM Email WHERE BoxId = :BoxId  AND (ToId = :UserId) AND DeleteFlag > 2; ");
@@ -249,11 +249,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 
             strSql.Append(" select BoxId, BoxNo, BoxName, ");
             // Nums and NewNums use the same filter, so both columns always hold the number of
-            // unread mails. Boxes are not filtered by user, so every user's boxes are listed.
+            // unread mails. Only the boxes of the given user are listed.
             strSql.Append("  (SELECT COUNT(EmailId) FROM  Email WHERE  Email.BoxId =Email_Box.BoxId  AND ToId =:UserId AND DeleteFlag IN (0,2) AND ReadFlag = 0) AS Nums, ");
             // ReadFlag 0 marks a mail as unread.
             strSql.Append("  (SELECT COUNT(EmailId) FROM  Email WHERE  Email.BoxId =Email_Box.BoxId  AND ToId =:UserId   AND DeleteFlag IN (0,2) AND ReadFlag = 0 )AS NewNums");
-            strSql.Append(" from Email_Box ORDER BY BoxNo ASC");
+            strSql.Append(" from Email_Box WHERE UserId = :UserId ORDER BY BoxNo ASC");
             OracleParameter[] parameters =  {
 			new OracleParameter(":UserId", OracleType.VarChar)};
             parameters[0].Value = (object)userId ?? DBNull.Value;
