@@ -102,7 +102,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 // or more unchanged.
                 strWhere.Append("     UPDATE   Email SET  DeleteFlag = DeleteFlag + 2  ");
                 strWhere.Append("    WHERE  EmailId= :EmailId  AND FromId = :UserId   AND DeleteFlag IN (0,1) ;");
-                strWhere.Append("     DELETE FROM  Email  WHERE  EmailId = :EmailId   AND FromId = :UserId  AND DeleteFlag >= 2 ; ");
+                strWhere.Append("     DELETE FROM  Email  WHERE  EmailId = :EmailId   AND FromId = :UserId  AND DeleteFlag > 2 ; ");
                 // The attachment is marked only when the mail had one. The count checks that a
                 // matching row is still present before the Attachment row gets DeleteFlag 1.
                 strWhere.Append("     IF AttachmentIds IS NOT NULL then ");
@@ -188,26 +188,25 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             // row. A missing neighbour arrives as DBNull.
             strWhere.Append("SELECT ");
             //上一篇
-            strWhere.Append("(SELECT a.EmailId FROM Email a,Email b WHERE ");
+            strWhere.Append("(SELECT MIN(a.EmailId) FROM Email a,Email b WHERE ");
             // Neighbours are mails in the same folder of the same recipient. "Before" is a larger
             // EmailId, because lists are shown newest first.
             strWhere.Append("    b.EmailId = :EmailId ");
             strWhere.Append("    AND a.BoxId = b.BoxId ");
             strWhere.Append("    AND a.ToId = b.ToId ");
             strWhere.Append("    AND a.DeleteFlag IN (0,2) ");
-            // ROWNUM<=1 takes the first row Oracle returns, with no ORDER BY. It is not
-            // necessarily the nearest id.
-            strWhere.Append("    AND a.EmailId > b.EmailId AND ROWNUM<=1) ");
+            // MIN and MAX pick the nearest id on each side of the current mail.
+            strWhere.Append("    AND a.EmailId > b.EmailId) ");
             strWhere.Append("    AS BeforeId, ");
             //下一篇
-            strWhere.Append("(SELECT a.EmailId FROM Email a,Email b WHERE  ");
+            strWhere.Append("(SELECT MAX(a.EmailId) FROM Email a,Email b WHERE  ");
             strWhere.Append("    b.EmailId = :EmailId ");
             strWhere.Append("    AND a.BoxId = b.BoxId ");
             strWhere.Append("    AND a.ToId = b.ToId ");
             // The "next" side matches the current mail's exact DeleteFlag. The "before" side
             // accepts any flag of 0 or 2.
             strWhere.Append("    AND a.DeleteFlag = b.DeleteFlag ");
-            strWhere.Append("    AND a.EmailId < b.EmailId AND ROWNUM<=1)");
+            strWhere.Append("    AND a.EmailId < b.EmailId)");
             strWhere.Append("    AS NextId ");
             strWhere.Append(" from dual ");
          
@@ -254,7 +253,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             {
                
                 strWhere.Append("  select t2.* from ");
-                strWhere.Append("        (select rownum r, ");
+                strWhere.Append("        (select rownum r, t3.* from (select ");
                 strWhere.Append("        t1.EmailId,");
                 strWhere.Append("        t1.BoxId, ");
                 strWhere.Append("        t1.Subject, ");
@@ -272,7 +271,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 // ROWNUM numbering with a row window. For example, PageIndex 3 and PageSize 10
                 // keep rownum<=30 inside and r>20 outside, which gives rows 21 to 30. PageIndex is
                 // 1-based. A value of 0 or below returns nothing.
-                strWhere.Append(" and  rownum<=((" + PageIndex + "-1)*" + PageSize + ")+" + PageSize + "   AND(ToId=:UserId)    ORDER BY t1.EmailId DESC  )  t2  where t2.r>(" + PageIndex + "-1)*" + PageSize + " ");
+                strWhere.Append("   AND(ToId=:UserId)    ORDER BY t1.EmailId DESC  )  t3  where rownum<=((" + PageIndex + "-1)*" + PageSize + ")+" + PageSize + " )  t2  where t2.r>(" + PageIndex + "-1)*" + PageSize + " ");
             }
             OracleParameter[] parameters = {
                     new OracleParameter(":UserId", OracleType.VarChar, 20)};
@@ -327,6 +326,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strWhere.Append("    :TotalSize, ");
             strWhere.Append("    :Important ");
             strWhere.Append(") ");
+            strWhere.Append("RETURNING EmailId INTO :EmailId ");
 
             // The parameter order must match the index assignments below. SecretToId and Content
             // are NClob, so there is no length limit.
@@ -344,7 +344,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 					new OracleParameter(":ReadFlag", OracleType.Int32,1),
 					new OracleParameter(":DeleteFlag", OracleType.Int32,4),
 					new OracleParameter(":TotalSize", OracleType.Int32,4),
-					new OracleParameter(":Important", OracleType.Int32,4)};
+					new OracleParameter(":Important", OracleType.Int32,4),
+					new OracleParameter(":EmailId", OracleType.Int32,4)};
 
             parameters[0].Value = data.BoxId;
             parameters[1].Value = data.FromId;
@@ -390,11 +391,13 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             parameters[11].Value = data.DeleteFlag;
             parameters[12].Value = data.TotalSize;
             parameters[13].Value = data.Important;
+            parameters[14].Direction = ParameterDirection.Output;
 
-            // The result of ExecuteScalar is turned into an id. A null result returns -1.
-            object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strWhere.ToString(), parameters);
+            // The id returned into the output parameter is the result. A missing value returns -1.
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strWhere.ToString(), parameters);
+            object obj = parameters[14].Value;
 
-            if (obj != null)
+            if (obj != null && obj != DBNull.Value)
             {
                 return Convert.ToInt32(obj);
             }
@@ -476,7 +479,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             else
             {
                 strWhere.Append("      select t2.* from ");
-                strWhere.Append("        (select  rownum r, ");
+                strWhere.Append("        (select  rownum r, t4.* from (select ");
                 strWhere.Append("        t1.EmailId, ");
                 strWhere.Append("       t1.subject, ");
                 strWhere.Append("        t1.SendTime, ");
@@ -498,7 +501,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 strWhere.Append("            AND t2.US_DepartId = t3.DE_CODE ");
                 // Same window as the inbox. PageIndex 2 and PageSize 15 give rownum<=30 and r>15,
                 // so rows 16 to 30.
-                strWhere.Append(" and  rownum<=((" + PageIndex + "-1)*" + PageSize + ")+" + PageSize + "    ORDER BY t1.EmailId DESC  )  t2  where t2.r>(" + PageIndex + "-1)*" + PageSize + " ");
+                strWhere.Append("    ORDER BY t1.EmailId DESC  )  t4  where rownum<=((" + PageIndex + "-1)*" + PageSize + ")+" + PageSize + " )  t2  where t2.r>(" + PageIndex + "-1)*" + PageSize + " ");
             }
             OracleParameter[] parameters = {
                     new OracleParameter(":UserId", OracleType.VarChar, 20)};
@@ -576,7 +579,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         public DataTable SelectMyTable(string userId, int EmailNum)
         {
             StringBuilder strWhere=new StringBuilder(); 
-            strWhere.Append("SELECT ");
+            strWhere.Append("SELECT * FROM (SELECT ");
             strWhere.Append("Email.EmailId, ");
             strWhere.Append("Email.BoxId, ");
             strWhere.Append("Email.Subject, ");
@@ -595,11 +598,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strWhere.Append("    AND (Email.FromId = C_USER.US_CODE)  ");
             strWhere.Append("    AND (C_USER.US_DEPARTID = LU_US_DE.DE_CODE)  ");
             strWhere.Append("    AND (Email.DeleteFlag IN(0,2)) ");
-            // ROWNUM is applied before ORDER BY in this query block. The cap limits the rows
-            // fetched, not the newest ones after sorting.
-            strWhere.Append("    AND RowNum<=" + Convert.ToString(EmailNum));
+            // The cap is applied outside the sorted query, so it keeps the newest rows.
             strWhere.Append("   ORDER BY ");
             strWhere.Append("Email.EmailId DESC ");
+            strWhere.Append(") WHERE RowNum<=" + Convert.ToString(EmailNum));
 
             OracleParameter[] parameters = {
                     new OracleParameter(":UserId", OracleType.VarChar, 20)};
