@@ -44,7 +44,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			strSql.Append("    :AddTime, ");
 			strSql.Append("    :ViewCount, ");
 			strSql.Append("    :ViewUser ");
-			strSql.Append(") ");
+			strSql.Append(") RETURNING EventId INTO :EventId ");
 			OracleParameter[] parameters = {
 					new OracleParameter(":Subject", OracleType.VarChar,200),
 					new OracleParameter(":Content", OracleType.VarChar,200),
@@ -52,8 +52,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 					new OracleParameter(":UserId", OracleType.VarChar,20),
 					new OracleParameter(":AddTime", OracleType.DateTime),
 					new OracleParameter(":ViewCount", OracleType.Int32,4),
-					new OracleParameter(":ViewUser", OracleType.VarChar,200)
+					new OracleParameter(":ViewUser", OracleType.VarChar,200),
+					new OracleParameter(":EventId", OracleType.Int32,4)
 			 };
+			parameters[7].Direction = ParameterDirection.Output;
 			// Subject, UserId, AddTime and ViewCount are always bound as they are. Content,
 			// AttachmentId and ViewUser are sent as DBNull whenever their IsNull flag is set,
 			// whatever the property holds.
@@ -65,9 +67,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			parameters[5].Value = data.ViewCount;
             if (data.ViewUserIsNull) { parameters[6].Value = System.DBNull.Value; } else { parameters[6].Value = data.ViewUser; }
 
-			object obj = Microsoft.ApplicationBlocks.Data.OracleHelper.ExecuteScalar(Microsoft.ApplicationBlocks.Data.OracleHelper.connstr,CommandType.Text,strSql.ToString(),parameters);
-			// A null scalar result maps to -1. Any other result is converted to int and returned.
-			if(obj == null)
+			Microsoft.ApplicationBlocks.Data.OracleHelper.ExecuteNonQuery(Microsoft.ApplicationBlocks.Data.OracleHelper.connstr,CommandType.Text,strSql.ToString(),parameters);
+			object obj = parameters[7].Value;
+			// A null returned id maps to -1. Any other result is converted to int and returned.
+			if(obj == null || obj == System.DBNull.Value)
 			{
 				return -1;
 			}
@@ -156,12 +159,12 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             else
             {
                 strSql.Append("  select t2.* from ");
-                strSql.Append("           (select rownum r,t1.*,t0.US_Name,t2.DE_NAME FROM Event t1,c_user t0,LU_US_DE t2 ");
-                strSql.Append("WHERE t1.UserId = t0.US_Code AND t0.US_DepartId=t2.DE_CODE ");
+                strSql.Append("           (select rownum r,t3.* from (select t1.*,t0.US_Name,t2.DE_NAME FROM Event t1,c_user t0,LU_US_DE t2 ");
+                strSql.Append("WHERE t1.UserId = t0.US_Code AND t0.US_DepartId=t2.DE_CODE ORDER BY t1.EventId DESC) t3 ");
                 // The window is built from pageIndex and pageSize. For pageSize 10 and pageIndex
                 // 3, the inner limit is (3-1)*10+10 = 30 and the outer filter keeps r > 20, which
                 // gives rows 21 to 30. A pageIndex of 1 gives rows 1 to pageSize.
-                strSql.Append(" and  rownum<=((" + pageIndex.ToString() + "-1)*"+pageSize.ToString()+")+"+pageSize.ToString()+"    ORDER BY t1.EventId DESC  )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*"+pageSize.ToString()+" ");
+                strSql.Append(" where  rownum<=((" + pageIndex.ToString() + "-1)*"+pageSize.ToString()+")+"+pageSize.ToString()+"    )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*"+pageSize.ToString()+" ");
             }
 			DataSet dataset = Microsoft.ApplicationBlocks.Data.OracleHelper.ExecuteDataset(Microsoft.ApplicationBlocks.Data.OracleHelper.connstr,CommandType.Text,strSql.ToString(),parameters);
 			// The table is renamed to "Event" so callers can find it by name in a DataSet.
@@ -186,7 +189,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("ViewUser ");  
 			strSql.Append("FROM ");
             // Returns at most five rows.
-            strSql.Append("Event  where rownum<=5 ");
+            strSql.Append("(SELECT * FROM Event ORDER BY EventId DESC) Event  where rownum<=5 ");
 			strSql.Append("ORDER BY ");
 			strSql.Append("EventId DESC ");
 			DataSet dataset = Microsoft.ApplicationBlocks.Data.OracleHelper.ExecuteDataset(Microsoft.ApplicationBlocks.Data.OracleHelper.connstr,CommandType.Text,strSql.ToString());
