@@ -93,9 +93,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			strSql.Append("    SELECT ");
 			strSql.Append("    FormId, ");
 			strSql.Append("    FormName,");
-            // GetFormTypeStates is called with the constant 1, so every row is passed the same
-            // argument.
-            strSql.Append("    GetFormTypeStates(1) As CanDelete");
+            // GetFormTypeStates is called with each row's own FormId.
+            strSql.Append("    GetFormTypeStates(FormId) As CanDelete");
 			strSql.Append("    FROM ");
 			strSql.Append("    Flow_Form_Type ");
 			strSql.Append("    ORDER BY ");
@@ -163,7 +162,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("FormId ,");
             strSql.Append("FormName, ");
             strSql.Append("FormModel, ");
-            strSql.Append("GetFormTypeStates(1) As CanDelete ");
+            strSql.Append("GetFormTypeStates(FormId) As CanDelete ");
             strSql.Append("FROM ");
             strSql.Append("Flow_Form_Type ");
             strSql.Append("WHERE ");
@@ -204,21 +203,15 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         public bool Delete(int formId)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("DECLARE  Ret bit ");
-            strSql.Append("IF EXISTS ( SELECT  Flow_Type.FormId   FROM  Flow_Type   WHERE  Flow_Type.FormId  = :FormId )     ");
-            strSql.Append("    SET Ret := 0 ");
-            strSql.Append("ELSE ");
-            strSql.Append("    BEGIN ");
-            strSql.Append("        DELETE FROM  Flow_Form_Type   WHERE   FormId  = :FormId ");
-            strSql.Append("        SET Ret := 1 ");
-            strSql.Append("    END ");
+            strSql.Append("DELETE FROM  Flow_Form_Type   WHERE   FormId  = :FormId ");
+            strSql.Append("    AND NOT EXISTS ( SELECT  Flow_Type.FormId   FROM  Flow_Type   WHERE  Flow_Type.FormId  = :FormId ) ");
             OracleParameter[] parameters = {
 					new OracleParameter(":FormId", OracleType.Int32,4)};
             parameters[0].Value = formId;
 
-            // The result counts as deleted only when the scalar converts to true. A null result
+            // The result counts as deleted only when the affected row count converts to true. A null result
             // returns false.
-            object obj = Microsoft.ApplicationBlocks.Data.OracleHelper.ExecuteScalar(Microsoft.ApplicationBlocks.Data.OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            object obj = Microsoft.ApplicationBlocks.Data.OracleHelper.ExecuteNonQuery(Microsoft.ApplicationBlocks.Data.OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
             if (obj == null)
             {
                 return false;
