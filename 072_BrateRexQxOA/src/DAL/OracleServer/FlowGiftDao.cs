@@ -74,6 +74,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			myStringBuilder.Append("    sysdate , ");
             myStringBuilder.Append("    :DESCRIPTION ");
 			myStringBuilder.Append(") ");
+			myStringBuilder.Append("RETURNING GiftId INTO :GiftId ");
 
 			// Each parameter is matched to its placeholder by name, and the values below are
 			// assigned by array position, so reordering this list requires reordering those
@@ -86,6 +87,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 					new OracleParameter(":GPRICE",OracleType.Double   ,8),
 					new OracleParameter(":GAMOUNT",OracleType.VarChar  ,20),
 					new OracleParameter(":DESCRIPTION",OracleType.VarChar  ,300),
+					new OracleParameter(":GiftId",OracleType.Int32 ,4),
 				};
 
 			myPara[0].Value = data.GName;
@@ -94,12 +96,14 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			myPara[3].Value = data.GPrice;
 			myPara[4].Value = data.GAmount;
             myPara[5].Value = data.Description;
+            myPara[6].Direction = ParameterDirection.Output;
 
-            // ExecuteScalar on a plain INSERT returns no row value, so the -1 branch is what
-            // callers should expect unless the statement is changed to return the new key.
-            object objResult = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, myStringBuilder.ToString(), myPara);
+            // The new key comes back through the :GiftId output parameter; -1 is returned only
+            // when no key value is reported.
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, myStringBuilder.ToString(), myPara);
+            object objResult = myPara[6].Value;
 			
-			if (objResult != null)
+			if (objResult != null && objResult != DBNull.Value)
 			{
                 return System.Convert.ToInt32(objResult);
             }
