@@ -53,10 +53,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         public int Insert(FlowModuleData data)
         {
             int newId = -1;
-            // CURRVAL is only defined in a session that has already called NEXTVAL, so this relies
-            // on the insert advancing FLOW_MODULE_SEQ on the same connection; if the helper opens
-            // a new connection for the second call, Oracle raises an error instead of returning a
-            // value.
+            // CURRVAL is only defined in a session that has already called NEXTVAL, so it is read
+            // on the connection that ran the insert, which advanced FLOW_MODULE_SEQ.
             string sSql = "select FLOW_MODULE_SEQ.CURRVAL from dual";
 			StringBuilder myStringBuilder = new StringBuilder();
 
@@ -86,17 +84,24 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			myPara[0].Value = data.ModuleNo;
 			myPara[1].Value = data.ModuleName;
             myPara[2].Value = data.CompanyID;
-            int result = OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, myStringBuilder.ToString(), myPara);
+            using (OracleConnection conn = new OracleConnection(OracleHelper.connstr))
+            {
+            conn.Open();
+            OracleCommand insertCmd = new OracleCommand(myStringBuilder.ToString(), conn);
+            foreach (OracleParameter p in myPara)
+                insertCmd.Parameters.Add(p);
+            int result = insertCmd.ExecuteNonQuery();
             // The sequence is read only after a single-row insert succeeds, so a failed insert
             // never reports an id.
             if (result == 1)
             {
-                object objResult = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, sSql);
+                object objResult = new OracleCommand(sSql, conn).ExecuteScalar();
                 if (objResult != null)
                 {
                     newId = System.Convert.ToInt32(objResult);
                 }
 
+            }
             }
             // This check leaves newId as it is; -1 and a real id both pass through unchanged.
             if (newId == -1)
