@@ -308,7 +308,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             // As in GetMaxVersion, a null UserID matches no row.
             parameter[0].Value = (object)UserID ?? DBNull.Value;
             object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, sql, parameter);
-            if (obj != System.DBNull.Value)
+            if (obj != null && obj != System.DBNull.Value)
             {
                 return Convert.ToInt32(obj);
             }
