@@ -609,7 +609,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         {
             // The pattern expects every entry in SECOMPANYID to end with a comma. The company must
             // still be listed there for the run before it can register.
-            string strSql = "select regcompanyId  from flow_run where runcode=:RunCode and  SECOMPANYID like '%'||:CompanyId||',%' ";
+            string strSql = "select regcompanyId  from flow_run where runcode=:RunCode and  instr(','||SECOMPANYID, ','||:CompanyId||',')>0 ";
             OracleParameter[] parameters = {
                     new OracleParameter(":RunCode", OracleType.VarChar),
                     new OracleParameter(":CompanyId", OracleType.VarChar)
@@ -625,11 +625,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 // Moves the company from the sent list to the registered list in one PL/SQL block.
                 // With SeCompanyID "A1,B2," and company B2, B2 plus a comma is appended to
                 // regcompanyId and SeCompanyID becomes "A1,".
-                Sql.Append("   declare  compayid varchar2(50);  compayidlist varchar2(50); ");
+                Sql.Append("   declare  compayid varchar2(50);  compayidlist flow_run.SeCompanyId%TYPE; ");
                 Sql.Append("  begin ");
                 Sql.Append("  update Flow_Run set regcompanyId=regcompanyId||:CompanyId||','  where runcode=:RunCode;  ");
                 Sql.Append("  select SeCompanyID into compayidlist   from flow_run where runcode=:RunCode;   ");
-                Sql.Append("    compayidlist:=REPLACE(compayidlist,:CompanyId||',', '');  ");
+                Sql.Append("    compayidlist:=SUBSTR(REPLACE(','||compayidlist,','||:CompanyId||',', ','), 2);  ");
                 Sql.Append("  update  flow_run set SeCompanyId=compayidlist  where runcode=:RunCode; end; ");
                 OracleParameter[] updateParameters = {
                         new OracleParameter(":RunCode", OracleType.VarChar),
