@@ -112,7 +112,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 					new OracleParameter(":RunId", OracleType.Int32,4),
 					new OracleParameter(":ItemId", OracleType.Int32,4),
 					new OracleParameter(":ItemName", OracleType.VarChar,50),
-					new OracleParameter(":ItemData", OracleType.Blob)};
+					new OracleParameter(":ItemData", OracleType.NClob)};
 			parameters[0].Value = data.RunId;
 			parameters[1].Value = data.ItemId;
 			parameters[2].Value = data.ItemName;
@@ -270,7 +270,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("a.RunTitle, ");
             strSql.Append("a.CreateUserID, ");
             strSql.Append("a.AddTime as PrcsTime, ");
-            strSql.Append("d.US_Name AS CreateUserName, ");
+            strSql.Append("d.US_Name AS CreateUserName ");
             // A null FieldNames or FieldCodes throws here. Splitting an empty string gives a
             // single empty entry, which is then skipped.
             string[] FieldName = FieldNames.Split(',');
@@ -282,13 +282,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 string strfc = FieldCode[i].ToString();
                 if (strfn != "" && strfc != "")
                 {
-                    // The trailing comma is left off only at the final index. Parameter names keep
-                    // the index i, so a skipped position leaves a gap in the names but no two
-                    // names clash.
-                    if (i + 1 == FieldName.Length)
-                        strSql.Append("(select ItemData from Flow_Run_Data where RunID=a.RunID and ItemName=:ItemName" + i + ") as " + QuoteAlias(FieldCode[i]) + "\r\n");
-                    else
-                        strSql.Append("(select ItemData from Flow_Run_Data where RunID=a.RunID and ItemName=:ItemName" + i + ") as " + QuoteAlias(FieldCode[i]) + ",\r\n");
+                    // Each column is preceded by its own comma, so none is left dangling. Parameter
+                    // names keep the index i, so a skipped position leaves a gap in the names but
+                    // no two names clash.
+                    strSql.Append(", (select ItemData from Flow_Run_Data where RunID=a.RunID and ItemName=:ItemName" + i + ") as " + QuoteAlias(FieldCode[i]) + "\r\n");
                     // The field name is bound, not pasted into the SQL. Only the alias, after
                     // QuoteAlias has checked it, is part of the SQL text.
                     parameters.Add(CreateParameter(":ItemName" + i, FieldName[i]));
@@ -1230,17 +1227,17 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             ADD_HR_DATA model = new ADD_HR_DATA();
             if (dr.Read())
             {
-                // These eight reads are not guarded. A NULL in any of them, which happens when the
-                // run lacks that field, makes GetString throw. nvl(itemdata,'') does not help,
+                // These eight reads give "" for a NULL, which happens when the
+                // run lacks that field. nvl(itemdata,'') does not help,
                 // because Oracle treats '' as NULL.
-                model.UserCode = dr.GetString(dr.GetOrdinal("createuserid"));
-                model.UserName = dr.GetString(dr.GetOrdinal("username"));
-                model.DepartName = dr.GetString(dr.GetOrdinal("departname"));
-                model.CreateTime = dr.GetString(dr.GetOrdinal("applyday"));
-                model.BeginTime = dr.GetString(dr.GetOrdinal("BeginTime"));
-                model.EndTime = dr.GetString(dr.GetOrdinal("endtime"));
-                model.DaysNum = dr.GetString(dr.GetOrdinal("daysnum"));
-                model.Reason = dr.GetString(dr.GetOrdinal("reason"));
+                model.UserCode = Convert.ToString(dr["createuserid"]);
+                model.UserName = Convert.ToString(dr["username"]);
+                model.DepartName = Convert.ToString(dr["departname"]);
+                model.CreateTime = Convert.ToString(dr["applyday"]);
+                model.BeginTime = Convert.ToString(dr["BeginTime"]);
+                model.EndTime = Convert.ToString(dr["endtime"]);
+                model.DaysNum = Convert.ToString(dr["daysnum"]);
+                model.Reason = Convert.ToString(dr["reason"]);
                 // The optional fields fall back to "" when GetString throws on a NULL.
                 try
                 {
@@ -1344,6 +1341,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                     model.Type = "";
                 }
             }
+            dr.Close();
             return model;
         }
 
@@ -1365,8 +1363,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             {
                 numbers = Convert.ToInt32(dr["numbers"]);
             }
-            // The reader is never closed here, so its connection is released only when the reader
-            // is collected.
+            // The reader is closed here, which releases its connection.
+            dr.Close();
             return numbers;
         }
 
@@ -1386,6 +1384,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 model.Numbers = Convert.ToInt32(dr["NUMBERS"]);
                 model.CompanyId = Convert.ToString(dr["COMPANYID"]);
             }
+            dr.Close();
             return model;
         }
         /// <summary>
@@ -1398,7 +1397,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             string strsql =
                     " UPDATE   OA_ANNUALLEAVE   SET   numbers  = :numbers    WHERE   id = :id  ";
             OracleParameter[] parameters = { 
-                                               new OracleParameter(":numbers",OracleType.NClob),
+                                               new OracleParameter(":numbers",OracleType.Int32),
                                                new OracleParameter(":id",OracleType.VarChar,50)
                                               
                                            };
@@ -1429,6 +1428,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 // count(*) always returns one row, so Numbers is set even when the count is 0.
                 model.Numbers = Convert.ToInt32(dr["Numbers"]);
             }
+            dr.Close();
             return model;
         }
         #endregion
@@ -1487,8 +1487,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         public void SetAttitude(int RunId, string RunCode, string content, string itemname,string CompanyId)
         {
             // Appends a sign-off comment to a form field, creating the field row first if the run
-            // has none. Every failure is caught and logged, so the caller cannot tell whether the
-            // comment was stored.
+            // has none. Every failure is logged and then passed on to the caller.
             StringBuilder strSql = new StringBuilder();
             try
             {
@@ -1556,6 +1555,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 // comment content is written to the log in full.
                 string param = "content:\n" + content + "\nRunCode:\n" + RunCode + "\nitemname:\n" + itemname + "\nrunid:\ncompanyId:\n" + CompanyId;
                 log.Error(err.Message + "\nsql语句：" + strSql.ToString() + "\n参数" + param);
+                throw;
             }
         }
         #endregion
