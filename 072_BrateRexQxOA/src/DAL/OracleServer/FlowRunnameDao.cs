@@ -335,13 +335,13 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 }
                 else
                 {
-                    // Each padding step appends "0", "-" and the year. With RunLength 4 and
-                    // counter 37, two such groups come before "37".
+                    // Each padding step appends "0"; "-" and the year follow the counter once.
+                    // With RunLength 4 and counter 37, two zeros come before "37".
                     for (int i = 0; i < RunLength - len; i++)
                     {
-                        Id = Id + "0" + "-" + YY;
+                        Id = Id + "0";
                     }
-                    Id = Id + RunNameNo.ToString();
+                    Id = Id + RunNameNo.ToString() + "-" + YY;
                 }
                 // The child counter is advanced by its own AddNum, independently of the parent
                 // rule's counter.
@@ -480,8 +480,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             OracleParameter[] para = { new OracleParameter(":Entity", OracleType.VarChar) };
             // A null entity is sent as an empty string instead of DBNull.
             para[0].Value = (object)Entity ?? string.Empty;
-            // ExecuteScalar yields null when no form matches, so ToString then throws.
-            return OracleHelper.ExecuteScalar(OracleHelper.connstr, System.Data.CommandType.Text, sqlstr, para).ToString();
+            // ExecuteScalar yields null when no form matches, which is returned as an empty string.
+            return Convert.ToString(OracleHelper.ExecuteScalar(OracleHelper.connstr, System.Data.CommandType.Text, sqlstr, para));
         }
     }
 }
