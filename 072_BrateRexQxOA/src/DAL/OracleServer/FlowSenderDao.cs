@@ -80,11 +80,12 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 				stb.Append("    :SendType ");
 			
 			stb.Append(") ");
+			stb.Append("RETURNING SenderId INTO :SenderId ");
 
 			// The array order differs from the SQL order (SendType is index 2 but last in the
 			// statement). OracleClient binds by parameter name, so each name must match its
 			// placeholder exactly.
-			OracleParameter[] param = new OracleParameter[4] ; 
+			OracleParameter[] param = new OracleParameter[5] ; 
 			
             param[0] = new OracleParameter(":SenderNo", OracleType.Int32, 4);
             param[0].Value = data.SenderNo;
@@ -94,6 +95,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             param[2].Value = data.SendType;
 			param[3] = new OracleParameter(":CompanyID", OracleType.VarChar, 50);
 			param[3].Value = data.CompanyID;
+			param[4] = new OracleParameter(":SenderId", OracleType.Int32, 4);
+			param[4].Direction = ParameterDirection.Output;
 
 
 			
@@ -104,9 +107,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			
 			
 
-			object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr,CommandType.Text,stb.ToString(),param);
-			// A null scalar result maps to -1, so callers should treat -1 as "no id returned".
-			if (obj!=null)
+			OracleHelper.ExecuteNonQuery(OracleHelper.connstr,CommandType.Text,stb.ToString(),param);
+			object obj = param[4].Value;
+			// A null returned id maps to -1, so callers should treat -1 as "no id returned".
+			if (obj!=null && obj!=DBNull.Value)
 			{
 				return Convert.ToInt32(obj); 
 			}
@@ -134,7 +138,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			stb.Append("SenderNo  ASC ");
 
             OracleParameter[] param = new OracleParameter[1];
-            param[0] = new OracleParameter(":COMPANYID", OracleType.Int32, 4);
+            param[0] = new OracleParameter(":COMPANYID", OracleType.VarChar, 50);
             param[0].Value = CompanyID;
 
             DataSet DataSet1 = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, stb.ToString(), param);
