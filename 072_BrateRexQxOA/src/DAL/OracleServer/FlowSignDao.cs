@@ -41,8 +41,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 		}
 
 		/// <summary>
-		/// Inserts a sign-off entry and returns an id read back by a second query, not by the
-		/// INSERT itself.
+		/// Inserts a sign-off entry and returns the id handed back by the INSERT itself.
 		/// </summary>
 		public int Insert(Model.FlowSignData data)
 		{
@@ -73,8 +72,9 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 				stb.Append("    :SignMemo ");
 			
 			stb.Append(")");
+			stb.Append(" RETURNING SignId INTO :NewSignId");
 
-			OracleParameter[] param = new OracleParameter[3] ; 
+			OracleParameter[] param = new OracleParameter[4] ; 
 			
 				
 				param[0]=new OracleParameter(":SignNo",OracleType.Int32,4);
@@ -92,15 +92,15 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 				else
 					param[2].Value=data.SignMemo ;
 				
+				param[3]=new OracleParameter(":NewSignId",OracleType.Int32,4);
+				param[3].Direction=ParameterDirection.Output ;
+				
 			OracleHelper.ExecuteNonQuery(OracleHelper.connstr,CommandType.Text,stb.ToString(),param);
 
-            // This reads the highest SignId in the whole table. It is the new row's id only when
-            // no other insert commits between the two statements.
-            string procStr = "  select max(SIGNID) from Flow_Sign";
-            object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, procStr);
-            // The id is read with a second connection, so the earlier insert must already be
-            // committed for it to be visible.
-            if (obj != null)
+            // The new row's SignId comes back through the RETURNING clause of the INSERT.
+            object obj = param[3].Value;
+            // The id belongs to the row this statement inserted, whatever other inserts run.
+            if (obj != null && obj != DBNull.Value)
             {
                 return Convert.ToInt32(obj);
             }
