@@ -19,9 +19,9 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 				new OracleParameter(":userId", OracleType.VarChar,20)};
             parameters[0].Value = usrid;
             object ret = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql, parameters);
-            // ExecuteScalar yields null when no staff row matches, so the ToString call throws on
-            // an unknown id; a database null value gives an empty string.
-            return ret.ToString();
+            // ExecuteScalar yields null when no staff row matches; that case and
+            // a database null value both give an empty string.
+            return ret == null ? string.Empty : ret.ToString();
             
         }
        
