@@ -158,11 +158,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("OAGroup.GroupId =" + groupId.ToString());
             strSql.Append("    AND OAGroup.UserId = :UserId ");
             // Both sides are wrapped in commas so whole codes are compared, and UserStr is cast to
-            // varchar2(2000) so instr can work on the NClob text. As written, the user code is the
-            // string searched in and the whole member list is the string sought, e.g.
-            // instr(',12,', ',12,') > 0 matches. A list of two or more codes, such as '12,15',
-            // never fits inside one code, so such a group returns no rows.
-            strSql.Append("    AND instr(',' ||c_user.US_Code || ',',',' || CAST(OAGroup.UserStr AS varchar2(2000)) || ',') > 0 ");
+            // varchar2(2000) so instr can work on the NClob text. The whole member list is the
+            // string searched in and the user code is the string sought, e.g.
+            // instr(',12,15,', ',12,') > 0 matches.
+            strSql.Append("    AND instr(',' || CAST(OAGroup.UserStr AS varchar2(2000)) || ',',',' ||c_user.US_Code || ',') > 0 ");
             strSql.Append("    AND c_user.US_DepartID = LU_US_DE.DE_CODE ");
             strSql.Append("ORDER BY ");
             strSql.Append("C_user.UserNo ASC ");
