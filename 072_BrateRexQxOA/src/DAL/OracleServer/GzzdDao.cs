@@ -62,6 +62,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("    :NewUser, ");
             strSql.Append("    :ManageUser ");
             strSql.Append(") ");
+            strSql.Append("RETURNING DiskId INTO :DiskId ");
 
             // Parameters are built in a different order from the SQL text. OracleClient binds by
             // name, so the array order only has to agree with the paras[i] assignments below.
@@ -73,7 +74,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                  new OracleParameter(":AccessUser",OracleType.VarChar,4000),
                  new OracleParameter(":NewUser",OracleType.VarChar,4000),
                  new OracleParameter(":ManageUser",OracleType.VarChar,4000),
-                 new OracleParameter(":Name",OracleType.VarChar)
+                 new OracleParameter(":Name",OracleType.VarChar),
+                 new OracleParameter(":DiskId",OracleType.Int32,4)
 			};
             if (data.DiskPathIsNull)
                 paras[0].Value = DBNull.Value;
@@ -97,11 +99,13 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             else
                 paras[5].Value = data.ManageUser;
             paras[6].Value = (object)data.Name ?? DBNull.Value;
-            // The INSERT has no RETURNING clause, so the value ExecuteScalar gives back may not be
-            // the new DiskId. A null result maps to -1.
-            object o = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), paras);
+            paras[7].Direction = ParameterDirection.Output;
+            // The INSERT hands back the new DiskId through its RETURNING clause. A null result
+            // maps to -1.
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), paras);
+            object o = paras[7].Value;
 
-            if (o != null)
+            if (o != null && o != DBNull.Value)
                 return Convert.ToInt32(o);
             else
                 return -1;
