@@ -778,21 +778,21 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             #region SQL语句
 
             StringBuilder strSql = new StringBuilder();
-            // This text uses a table variable, square-bracket identifiers and ISNULL, all of which
-            // follow SQL Server syntax rather than Oracle syntax. It is run as written through the
+            // This text counts each education level with one SELECT and combines the counts with
+            // UNION ALL. It is run as written through the
             // Oracle helper.
-            strSql.Append("DECLARE :StatisticForEducation TABLE(Num int,Title varchar(20)) ");
-            strSql.Append("INSERT INTO :StatisticForEducation SELECT COUNT([UserId]),'小学' FROM [Hrms] WHERE [Education] = '小学' ");
-            strSql.Append("INSERT INTO :StatisticForEducation SELECT COUNT([UserId]),'初中' FROM [Hrms] WHERE [Education] = '初中' ");
-            strSql.Append("INSERT INTO :StatisticForEducation SELECT COUNT([UserId]),'高中' FROM [Hrms] WHERE [Education] = '高中' ");
-            strSql.Append("INSERT INTO :StatisticForEducation SELECT COUNT([UserId]),'中专' FROM [Hrms] WHERE [Education] = '中专' ");
-            strSql.Append("INSERT INTO :StatisticForEducation SELECT COUNT([UserId]),'大专' FROM [Hrms] WHERE [Education] = '大专' ");
-            strSql.Append("INSERT INTO :StatisticForEducation SELECT COUNT([UserId]),'大本' FROM [Hrms] WHERE [Education] = '大本' ");
-            strSql.Append("INSERT INTO :StatisticForEducation SELECT COUNT([UserId]),'硕士' FROM [Hrms] WHERE [Education] = '硕士' ");
-            strSql.Append("INSERT INTO :StatisticForEducation SELECT COUNT([UserId]),'博士' FROM [Hrms] WHERE [Education] = '博士' ");
-            strSql.Append("INSERT INTO :StatisticForEducation SELECT COUNT([UserId]),'博士后' FROM [Hrms] WHERE [Education] = '博士后' ");
-            strSql.Append("INSERT INTO :StatisticForEducation SELECT COUNT([UserId]),'未知' FROM [Hrms] WHERE ISNULL([Education'') = '' ");
-            strSql.Append("SELECT * FROM :StatisticForEducation ");
+            strSql.Append("SELECT Num, Title FROM ( ");
+            strSql.Append("SELECT COUNT(UserId) AS Num,'小学' AS Title FROM Hrms WHERE Education = '小学' UNION ALL ");
+            strSql.Append("SELECT COUNT(UserId) AS Num,'初中' AS Title FROM Hrms WHERE Education = '初中' UNION ALL ");
+            strSql.Append("SELECT COUNT(UserId) AS Num,'高中' AS Title FROM Hrms WHERE Education = '高中' UNION ALL ");
+            strSql.Append("SELECT COUNT(UserId) AS Num,'中专' AS Title FROM Hrms WHERE Education = '中专' UNION ALL ");
+            strSql.Append("SELECT COUNT(UserId) AS Num,'大专' AS Title FROM Hrms WHERE Education = '大专' UNION ALL ");
+            strSql.Append("SELECT COUNT(UserId) AS Num,'大本' AS Title FROM Hrms WHERE Education = '大本' UNION ALL ");
+            strSql.Append("SELECT COUNT(UserId) AS Num,'硕士' AS Title FROM Hrms WHERE Education = '硕士' UNION ALL ");
+            strSql.Append("SELECT COUNT(UserId) AS Num,'博士' AS Title FROM Hrms WHERE Education = '博士' UNION ALL ");
+            strSql.Append("SELECT COUNT(UserId) AS Num,'博士后' AS Title FROM Hrms WHERE Education = '博士后' UNION ALL ");
+            strSql.Append("SELECT COUNT(UserId) AS Num,'未知' AS Title FROM Hrms WHERE Education IS NULL ");
+            strSql.Append(") ");
 
             #endregion
 
@@ -806,13 +806,13 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             #region SQL语句
 
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("DECLARE :StatisticForPolitics TABLE(Num int,Title varchar(20)) ");
-            strSql.Append("INSERT INTO :StatisticForPolitics SELECT COUNT([UserId]),'群众' FROM [Hrms] WHERE [Politics]='群众' ");
-            strSql.Append("INSERT INTO :StatisticForPolitics SELECT COUNT([UserId]),'团员' FROM [Hrms] WHERE [Politics]='团员' ");
-            strSql.Append("INSERT INTO :StatisticForPolitics SELECT COUNT([UserId]),'预备党员' FROM [Hrms] WHERE [Politics]='预备党员' ");
-            strSql.Append("INSERT INTO :StatisticForPolitics SELECT COUNT([UserId]),'党员' FROM [Hrms] WHERE [Politics]='党员' ");
-            strSql.Append("INSERT INTO :StatisticForPolitics SELECT COUNT([UserId]),'未知' FROM [Hrms] WHERE ISNULL([Politics'')='' ");
-            strSql.Append("SELECT * FROM :StatisticForPolitics ");
+            strSql.Append("SELECT Num, Title FROM ( ");
+            strSql.Append("SELECT COUNT(UserId) AS Num,'群众' AS Title FROM Hrms WHERE Politics='群众' UNION ALL ");
+            strSql.Append("SELECT COUNT(UserId) AS Num,'团员' AS Title FROM Hrms WHERE Politics='团员' UNION ALL ");
+            strSql.Append("SELECT COUNT(UserId) AS Num,'预备党员' AS Title FROM Hrms WHERE Politics='预备党员' UNION ALL ");
+            strSql.Append("SELECT COUNT(UserId) AS Num,'党员' AS Title FROM Hrms WHERE Politics='党员' UNION ALL ");
+            strSql.Append("SELECT COUNT(UserId) AS Num,'未知' AS Title FROM Hrms WHERE Politics IS NULL ");
+            strSql.Append(") ");
 
             #endregion
 
@@ -826,12 +826,12 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             #region SQL语句
 
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("DECLARE :StatisticForSex TABLE(Num int,Title varchar(20)) ");
+            strSql.Append("SELECT Num, Title FROM ( ");
             // Sex is stored as an integer flag: 1 is counted under the first title and 0 under the
             // second. Any other value appears in neither row.
-            strSql.Append("INSERT INTO :StatisticForSex SELECT COUNT([UserId]),'男' FROM [Hrms] WHERE [Sex]=1 ");
-            strSql.Append("INSERT INTO :StatisticForSex SELECT COUNT([UserId]),'女' FROM [Hrms] WHERE [Sex]=0 ");
-            strSql.Append("SELECT * FROM :StatisticForSex ");
+            strSql.Append("SELECT COUNT(UserId) AS Num,'男' AS Title FROM Hrms WHERE Sex=1 UNION ALL ");
+            strSql.Append("SELECT COUNT(UserId) AS Num,'女' AS Title FROM Hrms WHERE Sex=0 ");
+            strSql.Append(") ");
 
             #endregion
 
@@ -1334,14 +1334,14 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             }
             if (startTime != string.Empty)
             {
-                // The age range is compared against the difference of two to_date values built
-                // with the 'yyyy' mask, and the result is compared with the bound StartTime text.
-                strSql.Append(" AND ( (to_date(Birthday,'yyyy')-to_date(sysdate,'yyyy')) >= :StartTime) ");
+                // The age in whole years, computed from Birthday and sysdate, is compared with the
+                // bound StartTime text.
+                strSql.Append(" AND ( TRUNC(MONTHS_BETWEEN(sysdate, Birthday) / 12) >= TO_NUMBER(:StartTime)) ");
                 parameters.Add(new OracleParameter(":StartTime", (object)startTime ?? DBNull.Value));
             }
             if (endTime != string.Empty)
             {
-                strSql.Append(" AND ((to_date(Birthday,'yyyy')-to_date(sysdate,'yyyy')) <= :EndTime) ");
+                strSql.Append(" AND (TRUNC(MONTHS_BETWEEN(sysdate, Birthday) / 12) <= TO_NUMBER(:EndTime)) ");
                 parameters.Add(new OracleParameter(":EndTime", (object)endTime ?? DBNull.Value));
             }
             if (data.Nation != string.Empty)
