@@ -66,6 +66,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			sb.Append("    :NewUser, ");
 			sb.Append("    :ManageUser ");
 			sb.Append(") ");
+			sb.Append("RETURNING DiskId INTO :DiskId ");
 
 
 			// Binding is by name, so this order differs from the column list. Every parms index
@@ -77,7 +78,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 													   	   new OracleParameter(":AccessUser", OracleType.NClob),
 													   	   new OracleParameter(":NewUser", OracleType.VarChar, 2000),
 													   	   new OracleParameter(":ManageUser", OracleType.VarChar),
-													   	   new OracleParameter(":Name", OracleType.VarChar)};
+													   	   new OracleParameter(":Name", OracleType.VarChar),
+													   	   new OracleParameter(":DiskId", OracleType.Int32, 4)};
 
 			// Each IsNull flag stores DBNull rather than the property value.
 			if (data.DiskPathIsNull) {
@@ -108,10 +110,12 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			}
 			// A null Name is stored as DBNull.
 			parms[6].Value = (object)data.Name ?? DBNull.Value;
+			parms[7].Direction = ParameterDirection.Output;
 
-			// Returns the scalar result converted to int, or -1 when the call yields null.
-			object returnObject = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, sb.ToString(), parms);
-			if (returnObject != null)
+			// Returns the DiskId given back by the insert converted to int, or -1 when none comes back.
+			OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, sb.ToString(), parms);
+			object returnObject = parms[7].Value;
+			if (returnObject != null && returnObject != DBNull.Value)
 			{
 				return Convert.ToInt32(returnObject);
 			}
