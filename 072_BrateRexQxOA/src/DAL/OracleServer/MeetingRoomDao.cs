@@ -82,6 +82,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             sb.Append("    :Place,     ");
             sb.Append("    :Status     ");
             sb.Append(") ");
+            sb.Append("RETURNING RoomId INTO :RoomId ");
 
             // The order here must match the Value assignments below, which address parameters by
             // index.
@@ -91,7 +92,9 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 					new OracleParameter(":Device", OracleType.Clob),
 					new OracleParameter(":Description", OracleType.VarChar,2000),
 					new OracleParameter(":Place", OracleType.VarChar,50),
-					new OracleParameter(":Status", OracleType.VarChar,50)};
+					new OracleParameter(":Status", OracleType.VarChar,50),
+					new OracleParameter(":RoomId", OracleType.Int32,4)};
+            parameters[6].Direction = ParameterDirection.Output;
             parameters[0].Value = data.Name;
             // Each nullable column is sent as DBNull when its IsNull flag is set, so the flag
             // decides and the property value is ignored.
@@ -132,10 +135,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             // Status has no null check and is written exactly as given.
             parameters[5].Value = data.Staus;
 
-            // Any non-null scalar becomes the returned id; a null result gives -1.
-            object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, sb.ToString(), parameters);
+            // The RoomId returned by the insert becomes the returned id; a missing value gives -1.
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, sb.ToString(), parameters);
+            object obj = parameters[6].Value;
 
-            if (obj != null)
+            if (obj != null && obj != System.DBNull.Value)
             {
                 return Convert.ToInt32(obj);
             }
