@@ -137,7 +137,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 					new OracleParameter(":LISTNAME", OracleType.VarChar,50),
                     new OracleParameter(":ADDUSERID", OracleType.VarChar,50),
                     new OracleParameter(":ADDTIME", OracleType.DateTime,50),
-                    new OracleParameter(":HANDINGUSERID", OracleType.VarChar,50),
+                    new OracleParameter(":HANDINGUSERID", OracleType.VarChar,200),
                     new OracleParameter(":WORKSTATE", OracleType.VarChar,50),
                     new OracleParameter(":ISTOMANAGER", OracleType.VarChar,50),
                     new OracleParameter(":NEXTHANDLERUSERID", OracleType.VarChar,200),
@@ -401,7 +401,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 strSql = strSql + " and addtime<to_date(:ENDTIME,'yyyy-MM-dd')";
                 AddParameter(parameters, ":ENDTIME", OracleType.VarChar, 50, endtime);
             }
-            strSql += "order by addtime desc";
+            strSql += " order by addtime desc";
             // The count wraps the full ordered query, so it is the total for all pages, not the
             // size of this page.
             string cntSql = "select count(*) from ( " + strSql + " )";
