@@ -110,7 +110,12 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             else
             {
                 sql.Append("  select t2.* from");
-                sql.Append(" (SELECT rownum r,t1.* FROM Mobile t1,c_user t2 WHERE  ");
+                sql.Append(" (SELECT rownum r,t1.* FROM Mobile t1,c_user t2 WHERE t1.FromId = t2.US_Code AND t1.FromId = :UserId AND ");
+                parms = new OracleParameter[]
+                {
+                    new OracleParameter(":UserId", OracleType.VarChar,20)
+                };
+                parms[0].Value = (object)userId ?? DBNull.Value;
               
                 // Page bounds: for pageIndex 3 and pageSize 10, rownum<=(3-1)*10+10=30 and r>20,
                 // which keeps rows 21 to 30. Both values are ints, so only digits reach the SQL.
@@ -151,8 +156,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             sql.Append("WHERE ");
             // The CAST gives the bound text a fixed varchar type before it is concatenated with
             // the commas.
-            sql.Append("    instr(',' || US_Code || ',', ',' || CAST(:ToId AS varchar(4000)) || ',') > 0");
-            sql.Append("    AND NVL(Mobile,'') <> '';");
+            sql.Append("    instr(',' || CAST(:ToId AS varchar(4000)) || ',', ',' || US_Code || ',') > 0");
+            sql.Append("    AND Mobile IS NOT NULL");
 
             OracleParameter[] parms = new OracleParameter[]
             {
@@ -171,6 +176,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             parms[5].Value = data.SendFlag;
 
             DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, sql.ToString(),parms);
+            if (ds.Tables.Count == 0)
+            {
+                ds.Tables.Add();
+            }
             ds.Tables[0].TableName = "Users";
             return ds.Tables[0];
            }
