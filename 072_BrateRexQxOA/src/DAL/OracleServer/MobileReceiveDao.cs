@@ -63,15 +63,15 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			else
 			{
 				strSql.Append("  select t2.* from");
-                strSql.Append(" (SELECT rownum r,t1.*,t0.US_Name,t2.DE_NAME FROM Mobile_Receive t1,c_user t0,LU_US_DE t2 WHERE  ");
+                strSql.Append(" (SELECT rownum r,t3.* FROM (SELECT t1.*,t0.US_Name,t2.DE_NAME FROM Mobile_Receive t1,c_user t0,LU_US_DE t2 WHERE  ");
                 strSql.Append("  t1.FromId=t0.US_Code and t0.US_DepartId=t2.DE_CODE and t1.ToId = :UserId  "); 
                 // pageIndex and pageSize are written into the SQL text, since both are ints. For
                 // example, pageIndex=3 and pageSize=10 keep rownum up to 30 and then r>20, giving
-                // rows 21–30. rownum is assigned before ORDER BY is applied, so the numbering
-                // follows fetch order.
-                strSql.Append(" and rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + "    ORDER BY t1.MobileId DESC  )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
+                // rows 21–30. rownum is assigned after the inner ORDER BY, so the numbering
+                // follows newest-first order.
+                strSql.Append("    ORDER BY t1.MobileId DESC ) t3 WHERE rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + "  )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
             }
-			// Only :UserId appears in either query; the other three parameters are also supplied.
+			// Only :UserId appears in either query, so only that parameter is bound.
 			OracleParameter[] parameters ={
 				new OracleParameter(":pagesize",OracleType.Int32,4),
     						 new OracleParameter(":pageindex",OracleType.Int32,4),
@@ -81,7 +81,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			parameters[1].Value = pageIndex;
 			parameters[2].Value = docount;
             parameters[3].Value = userId;
-			DataSet ds= OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text,strSql.ToString(),parameters);
+			DataSet ds= OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text,strSql.ToString(),new OracleParameter[] { parameters[3] });
 			ds.Tables[0].TableName = "Mobile_Receive";
 			return ds.Tables[0];
 		}
