@@ -166,9 +166,9 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
       // SELECT INTO raises NO_DATA_FOUND for an unknown sessionId, so the call throws.
       strSql.Append("SELECT BeginTime,State INTO BeginTime,State FROM NetMeeting_Sessions WHERE SessionId = :SessionId ;");
       strSql.Append(" IF BeginTime > sysdate THEN ");
-      // After this branch sets State to 1, the final ABS(State-1) flips it back to 0. A future
-      // session therefore ends up stopped, with BeginTime set to now.
-      strSql.Append(" UPDATE NetMeeting_Sessions SET State = 1,BeginTime = sysdate WHERE  SessionId = :SessionId; ");
+      // This branch sets State to 0, so the final ABS(State-1) turns it into 1. A future
+      // session therefore ends up started, with BeginTime set to now.
+      strSql.Append(" UPDATE NetMeeting_Sessions SET State = 0,BeginTime = sysdate WHERE  SessionId = :SessionId; ");
       strSql.Append(" ELSE ");
       strSql.Append(" BEGIN ");
       strSql.Append(" IF State = 1 THEN  ");
