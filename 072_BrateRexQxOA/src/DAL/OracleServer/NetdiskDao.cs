@@ -39,8 +39,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         }
 
         /// <summary>
-        /// Creates a folder row and returns the scalar result as an int, or -1 when the command
-        /// yields no value.
+        /// Creates a folder row and returns the new DiskId as an int, or -1 when no id is
+        /// returned.
         /// </summary>
         public int Insert(NetdiskData data)
         {
@@ -65,6 +65,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             sql.Append("    :NewUser, ");
             sql.Append("    :ManageUser ");
             sql.Append(") ");
+            sql.Append("RETURNING DiskId INTO :DiskId ");
             OracleParameter[] parms = new OracleParameter[]
             {
                 new OracleParameter(":DiskPath", OracleType.NClob),
@@ -73,7 +74,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 new OracleParameter(":AccessUser", OracleType.VarChar,2000),
                 new OracleParameter(":NewUser", OracleType.VarChar,2000),
                 new OracleParameter(":ManageUser", OracleType.VarChar,2000),
-                new OracleParameter(":Name", OracleType.VarChar)
+                new OracleParameter(":Name", OracleType.VarChar),
+                new OracleParameter(":DiskId", OracleType.Int32,4)
             };
             parms[0].Value = data.DiskPath;
             parms[1].Value = data.Type;
@@ -113,9 +115,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             }
             // A null Name is stored as DBNull.
             parms[6].Value = (object)data.Name ?? DBNull.Value;
+            parms[7].Direction = ParameterDirection.Output;
 
-            object rs = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, sql.ToString(),parms);
-            if (rs != null)
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, sql.ToString(),parms);
+            object rs = parms[7].Value;
+            if (rs != null && rs != DBNull.Value)
             {
                 return Convert.ToInt32(rs);
             }
