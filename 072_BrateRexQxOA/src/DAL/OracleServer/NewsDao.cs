@@ -637,11 +637,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             {
                 if (rblActions == "query")
                 {
-                    strSql.Append(" AND INSTR(','  || News.FromId   || ',',','  || CAST(:UserIds AS varchar2(2000))  || ',') > 0 ");
+                    strSql.Append(" AND INSTR(','  || CAST(:UserIds AS varchar2(2000))  || ',',','  || News.FromId   || ',') > 0 ");
                 }
                 else
                 {
-                    strSql.Append("  INSTR(','  ||  News.FromId   || ',',','  || CAST(:UserIds AS varchar2(2000))  || ',') > 0 ");
+                    strSql.Append(" AND INSTR(','  || CAST(:UserIds AS varchar2(2000))  || ',',','  ||  News.FromId   || ',') > 0 ");
                 }
                 aList.Add(new object[] { ":UserIds", data.ToUser });
             }
@@ -682,11 +682,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 }
                 aList.Add(new object[] { ":Content", data.Content });
             }
-            // The joins to c_user and LU_US_DE are only added in "query" mode.
+            // The joins to c_user and LU_US_DE are always added; the ordering only in "query" mode.
+            strSql.Append("AND News.FromId = c_user.US_Code ");
+            strSql.Append("AND c_user.US_DepartId = LU_US_DE.DE_CODE ");
             if (rblActions == "query")
             {
-                strSql.Append("AND News.FromId = c_user.US_Code ");
-                strSql.Append("AND c_user.US_DepartId = LU_US_DE.DE_CODE ");
 
                 strSql.Append("ORDER BY ");
                 strSql.Append("News.NewsId DESC ");
@@ -725,7 +725,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             }
             if (data.ToUser != string.Empty)
             {
-                strSql.Append(" AND (instr(','||FromId||',',','||:UserIds||',')>0) ");
+                strSql.Append(" AND (instr(','||:UserIds||',',','||FromId||',')>0) ");
                 aList.Add(new object[] { ":UserIds", (object)data.ToUser ?? DBNull.Value });
             }
             if (starttime != string.Empty)
@@ -760,9 +760,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             // Comments are deleted first, then the matching attachments are flagged, and the news
             // rows are deleted last. The attachment subquery still needs the News rows to exist
             // when it runs.
+            strSql1.Append("Begin ");
             strSql1.Append("DELETE FROM News_Comment WHERE NewsId IN (SELECT NewsId FROM News WHERE 1=1 ");
             strSql1.Append(strSql.ToString());
-            strSql1.Append(") ");
+            strSql1.Append("); ");
             strSql1.Append("UPDATE ");
             strSql1.Append("Attachment ");
             strSql1.Append("SET ");
@@ -777,10 +778,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql1.Append("WHERE ");
             strSql1.Append("AttachmentId is not null ");
             strSql1.Append(strSql.ToString());
-            strSql1.Append(") ");
+            strSql1.Append("); ");
             strSql1.Append("DELETE FROM News WHERE 1=1 ");
 
             strSql1.Append(strSql.ToString());
+            strSql1.Append("; End; ");
             // The number of affected rows is returned as a string.
             return OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql1.ToString(), parameters).ToString();
         }
