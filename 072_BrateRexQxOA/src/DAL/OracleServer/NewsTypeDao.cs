@@ -65,19 +65,23 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("    :CompanyId, ");
             strSql.Append("    :TypeName ");
             strSql.Append(") ");
+            strSql.Append("RETURNING TypeId INTO :TypeId ");
             // Parameter order differs from the column order in the statement; Oracle matches by
             // name, so TypeName and CompanyId still land in the right columns.
             OracleParameter[] parameters = {                                           
 					  new OracleParameter(":TypeNo", OracleType.Int32, 4),
                       new OracleParameter(":TypeName", OracleType.VarChar, 50),
-                      new OracleParameter(":CompanyId", OracleType.VarChar, 50) };
+                      new OracleParameter(":CompanyId", OracleType.VarChar, 50),
+                      new OracleParameter(":TypeId", OracleType.Int32, 4) };
             parameters[0].Value = data.TypeNo;
             parameters[1].Value = data.TypeName;
             parameters[2].Value = data.CompanyID;
-            // A plain INSERT returns no result set, so the value read here depends on what
-            // ExecuteScalar yields for it; when it is null the method returns -1.
-            object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
-            if (obj != null)
+            parameters[3].Direction = ParameterDirection.Output;
+            // The new key comes back through the :TypeId output parameter of the RETURNING
+            // clause; when it is null the method returns -1.
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            object obj = parameters[3].Value;
+            if (obj != null && obj != DBNull.Value)
             {
                 return Convert.ToInt32(obj);
             }
