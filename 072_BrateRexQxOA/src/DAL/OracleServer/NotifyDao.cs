@@ -893,11 +893,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql2.Append(" FROM ");
             strSql2.Append(" Notify ");
             strSql2.Append(" WHERE ");
-            strSql2.Append(" nvl(AttachmentId,'') <> ''; ");
+            strSql2.Append(" nvl(AttachmentId,'') <> '' ");
             strSql2.Append(strSql.ToString());
-            strSql2.Append(" DELETE FROM Notify WHERE 1=1 ;");
-            strSql2.Append("end; s");
+            strSql2.Append(" ); DELETE FROM Notify WHERE 1=1 ");
             strSql2.Append(strSql.ToString());
+            strSql2.Append(" ;end; ");
 
             object o = OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql2.ToString(), prams);
             return o.ToString();
@@ -971,7 +971,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 
             strSql.Append(" and ( ((  ( ");
             strSql.Append(" instr(','||cast(a.ToId as varchar2(2000))||',',','||cast(:CompanyId as varchar2(40))||',')>0)  ");
-            strSql.Append("  OR (instr(','||cast(a.ToId as varchar2(2000))||',',','||:DeptIds||',')>0 ");
+            strSql.Append("  OR (instr(','||cast(a.ToId as varchar2(2000))||',',','||:DeptIds||',')>0) ");
             strSql.Append("  OR   (instr(','||cast(a.ToId as varchar2(2000))||',',','||'ALL_DEPT'||',')>0)  ");
             strSql.Append("    ) ");
             strSql.Append("  and  instr(decode(ToId,'ALL_DEPT',a.companyId,TOID),:CompanyId)>0  ");
