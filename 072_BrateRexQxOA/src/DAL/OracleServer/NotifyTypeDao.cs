@@ -48,7 +48,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("                Notify ");
             strSql.Append("                WHERE ");
             strSql.Append("                TypeId = :TypeId " );
-            strSql.Append("                    AND nvl(AttachmentId,'') <> '' ");
+            strSql.Append("                    AND AttachmentId IS NOT NULL ");
             strSql.Append("            ); ");
             // Notices are removed before their category so no notice is left pointing at a deleted
             // type.
