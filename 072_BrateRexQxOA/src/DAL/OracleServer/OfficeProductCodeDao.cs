@@ -135,7 +135,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             OracleParameter[] sqlparams = new OracleParameter[1];
             sqlparams[0] = new OracleParameter(":sid", (object)sid ?? DBNull.Value);
 
-            OracleDataReader dr = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, sql, sqlparams);
+            using (OracleDataReader dr = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, sql, sqlparams))
             if (dr.Read())
             {
                 // SID is parsed from its text form, so a non-numeric value throws here.
