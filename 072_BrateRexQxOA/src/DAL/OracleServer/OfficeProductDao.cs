@@ -235,11 +235,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             else
             {
                 strSql.Append("  select t2.* from " );
-                strSql.Append("( select rownum r,t1.*, t2.typename from  " +
+                strSql.Append("( select rownum r,t0.* from ( select t1.*, t2.typename from  " +
                      "Office_Product t1, Office_Type t2  where  t1.TypeId = t2.TypeId " );
               
                  // pageIndex and pageSize are ints, so only digits go into the SQL text.
-                 strSql.Append(" and  rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + "    ORDER BY t1.ProductId DESC  )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
+                 strSql.Append("    ORDER BY t1.ProductId DESC ) t0 where rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + "  )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
             }
             ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString(), null);
             ds.Tables[0].TableName = "Office_Product";
@@ -350,7 +350,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             }
             else
             {
-                strSql.Append(" select * from ( select rownum r,");
+                strSql.Append(" select * from ( select rownum r, t0.* from ( select ");
                 strSql.Append("\t\t\t t1.*, ");
                 // The page rows carry an extra counts column computed per product by
                 // GetRunproduction.
@@ -402,7 +402,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             // filters.
             if (!docount)
             {
-                strSql.Append("  ORDER BY t1.ProductId DESC ) where   r>" +( pageSize*pageIndex).ToString() + "    and r<=" +( (pageIndex+1) *pageSize).ToString() + "   ");
+                strSql.Append("  ORDER BY t1.ProductId DESC ) t0 ) where   r>" +( pageSize*pageIndex).ToString() + "    and r<=" +( (pageIndex+1) *pageSize).ToString() + "   ");
             }
 
             DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters.ToArray());
@@ -499,10 +499,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("t.lowstock, ");
             strSql.Append("t.stock, ");
             strSql.Append("t.productcode, ");
-            strSql.Append("t.STORAG, ");
+            strSql.Append("t.STORAGE, ");
             strSql.Append("t.Standard, ");
             strSql.Append("t.productid ");
-            strSql.Append("  from office_product t where TypeID = :TypeID Order by " );
+            strSql.Append("  from office_product t where TypeID = :TypeID Order by t.productid " );
             OracleParameter[] parameters = {
 					new OracleParameter(":TypeID", OracleType.Int32,4)
 			};
@@ -513,22 +513,22 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             while (dr.Read())
             {
                 BrateRex.Qx.OA.Model.OfficeProductData o = new BrateRex.Qx.OA.Model.OfficeProductData();
-                o.TypeId = Convert.ToInt32(dr.GetString(0));
+                o.TypeId = Convert.ToInt32(dr.GetValue(0));
                 o.Name = dr.GetString(1);
-                // Description is read only when the new object's null flag is not set.
-                if (!o.DescriptionIsNull)
+                // Description is read only when the column is not null.
+                if (!dr.IsDBNull(2))
                 {
                     o.Description = dr.GetString(2);
                 }
                 o.Unit =dr.GetString(3);
-                o.Price =Convert.ToDouble (dr.GetString(4));
-                o.Supplier =  dr.GetString(5);
-                o.LowStock = Convert.ToInt32(dr.GetString(6));
-                o.Stock = Convert.ToInt32(dr.GetString(7));
+                if (!dr.IsDBNull(4)) o.Price =Convert.ToDouble (dr.GetValue(4));
+                if (!dr.IsDBNull(5)) o.Supplier =  dr.GetString(5);
+                o.LowStock = Convert.ToInt32(dr.GetValue(6));
+                o.Stock = Convert.ToInt32(dr.GetValue(7));
                 o.ProductCode = dr.GetString(8);
                 o.Storag = dr.GetString(9);
                 o.Standard = dr.GetString(10);
-                o.ProductId = Convert.ToInt32(dr.GetString(11));
+                o.ProductId = Convert.ToInt32(dr.GetValue(11));
                 list.Add(o);
             }
             dr.Close();
