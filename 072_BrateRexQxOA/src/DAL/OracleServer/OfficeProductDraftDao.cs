@@ -145,9 +145,9 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                     };
             parameters[0].Value = CodeId;
 
-            // The reader is never closed in this method, so the returned list is complete only
-            // after the loop has read every row.
-            OracleDataReader dr = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            // The reader is disposed once the loop ends or a row fails to convert, so the returned
+            // list is complete only after the loop has read every row.
+            using (OracleDataReader dr = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters))
             while (dr.Read())
             {
                 data = new OfficeProductDraftData();
