@@ -75,7 +75,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 					new OracleParameter(":TransFlag", OracleType.Int32,4),
 					new OracleParameter(":ProcessFlag", OracleType.Int32,1),
 					new OracleParameter(":Quantity", OracleType.Int32,4),
-					new OracleParameter(":Price", OracleType.Int32),
+					new OracleParameter(":Price", OracleType.Number),
 
 					new OracleParameter(":Remark", OracleType.VarChar,2000),
 					new OracleParameter(":AddDate", OracleType.NVarChar,300),
@@ -93,8 +93,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			parameters[2].Value = data.TransFlag;
 			parameters[3].Value = data.ProcessFlag;
 			parameters[4].Value = data.Quantity;
-			// Precision and scale are set on an Int32 parameter, so any fractional part of the
-			// price is not carried through.
+			// Precision and scale are set on a Number parameter, so the price keeps its
+			// fractional part.
 			parameters[5].Precision=10;
 			parameters[5].Scale=2;
 			if(data.PriceIsNull)
@@ -242,7 +242,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 
 
                 strSql.Append("   select t2.* from  ");
-                strSql.Append("  (  SELECT rownum r, ");
+                strSql.Append("  (  SELECT rownum r, t3.* FROM ( SELECT ");
                 strSql.Append("         t1.*,        ");
                 strSql.Append("            GetUserName(t1.Borrower) AS BorrowerName,  ");
                 strSql.Append("         t2.Name,  ");
@@ -261,10 +261,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 // count and the pages can differ.
                 strSql.Append("             AND t1.Operator = t0.US_Code  ");
 
-                // Paging values are concatenated into the SQL. rownum is assigned before ORDER BY,
-                // so rows are cut first and sorted afterwards; page 2 of size 10 keeps rownum up
-                // to 20 and then r greater than 10.
-                strSql.Append("              and  rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + " ORDER BY  t1.TransId DESC  )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
+                // Paging values are concatenated into the SQL. Rows are sorted in an inner query
+                // before rownum is assigned; page 2 of size 10 keeps rownum up to 20 and then r
+                // greater than 10.
+                strSql.Append("              ORDER BY  t1.TransId DESC  )  t3  where  rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + " )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
             }
             DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString());
 
@@ -316,9 +316,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("            WHERE ");
             strSql.Append("            TransId = :TransId); ");
 
-            // The first test reads OldTransFlag while the second reads the new :TransFlag, so the
-            // direction follows the old flag for 0 and the new flag for 3.
-            strSql.Append("IF OldTransFlag = 0  then ");
+            // Both tests read the new :TransFlag, so the direction follows the new flag.
+            strSql.Append("IF :TransFlag = 0  then ");
             strSql.Append("    EffectQuantity := :Quantity ;");
             strSql.Append("ELSE IF :TransFlag = 3 then");
             strSql.Append("    EffectQuantity := :Quantity ;");
@@ -355,7 +354,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 					new OracleParameter(":TransFlag", OracleType.Int32,4),
 					new OracleParameter(":ProcessFlag", OracleType.Int32,1),
 					new OracleParameter(":Quantity", OracleType.Int32,4),
-					new OracleParameter(":Price", OracleType.Int32),
+					new OracleParameter(":Price", OracleType.Number),
 					new OracleParameter(":Remark", OracleType.VarChar,2000),
 					new OracleParameter(":AddDate", OracleType.VarChar,100),
 					new OracleParameter(":Operator", OracleType.VarChar,20)			};
@@ -419,7 +418,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             else
             {
                 strSql.Append("   select t2.* from  ");
-                strSql.Append("  (  SELECT rownum r, ");
+                strSql.Append("  (  SELECT rownum r, t3.* FROM ( SELECT ");
                 strSql.Append("                ");
                 strSql.Append(" t1.*,");
                 strSql.Append(" GetUserName(t1.Borrower) AS BorrowerName,");
@@ -471,9 +470,9 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 
             if (!docount)
             {
-                // Pages are sorted by ProductId, unlike SelectPaged, and as there, rownum is cut
-                // before the ordering takes effect.
-                strSql.Append(" and  rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + "    ORDER BY t2.ProductId DESC  )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
+                // Pages are sorted by ProductId, unlike SelectPaged, and as there, rownum is
+                // assigned after the ordering.
+                strSql.Append("    ORDER BY t2.ProductId DESC  )  t3  where  rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + " )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
             }
             DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
             return ds.Tables[0];
