@@ -19,8 +19,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 		/// </summary>
 		public int Insert( OfficeTypeData data )
 		{
-			// The insert returns no result set, so ExecuteScalar gives null and the method returns
-			// -1, not the new TypeId.
+			// The insert hands back the new TypeId through the output parameter; -1 means no id
+			// was returned.
 			StringBuilder strSql=new StringBuilder();
             strSql.Append(" INSERT INTO Office_Type ");
             strSql.Append("( ");
@@ -32,15 +32,19 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append(":TypeName, ");
             strSql.Append(":TypeNumber");
             strSql.Append(") ");
+            strSql.Append("RETURNING TypeId INTO :TypeId ");
 
 			OracleParameter[] parameters = {
 					new OracleParameter(":TypeName", OracleType.VarChar,50),					
-					new OracleParameter(":TypeNumber", OracleType.VarChar,50)
+					new OracleParameter(":TypeNumber", OracleType.VarChar,50),
+					new OracleParameter(":TypeId", OracleType.Int32,4)
 					};
 			parameters[0].Value = data.TypeName;
 			parameters[1].Value = data.TypeNumber;
+			parameters[2].Direction = ParameterDirection.Output;
 						
-			object result=OracleHelper.ExecuteScalar(OracleHelper.connstr,CommandType.Text,strSql.ToString(),parameters);
+			OracleHelper.ExecuteNonQuery(OracleHelper.connstr,CommandType.Text,strSql.ToString(),parameters);
+			object result=parameters[2].Value;
 			if(result!=null)
 			{
 				return Convert.ToInt32(result);
