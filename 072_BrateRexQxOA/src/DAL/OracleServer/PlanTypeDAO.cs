@@ -47,13 +47,15 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("    :TypeNo, ");
             strSql.Append("    :Disabled , ");
             strSql.Append(" :TypeDate ) ");
+            strSql.Append("RETURNING TypeId INTO :TypeId ");
             OracleParameter[] paraArray = new OracleParameter[]
             {
                 
                 new OracleParameter(":TypeName", OracleType.VarChar, 200),
                 new OracleParameter(":TypeNo", OracleType.Int32, 4),
                 new OracleParameter(":Disabled", OracleType.Int32, 4),
-                new OracleParameter(":TypeDate", OracleType.Int32, 4)
+                new OracleParameter(":TypeDate", OracleType.Int32, 4),
+                new OracleParameter(":TypeId", OracleType.Int32, 4)
 
             };
 
@@ -61,10 +63,12 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             paraArray[1].Value = data.TypeNo;
             paraArray[2].Value = data.Disabled;
             paraArray[3].Value = data.TypeDate;
+            paraArray[4].Direction = ParameterDirection.Output;
 
-            object val = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(),
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(),
                 paraArray);
-            if (val != null)
+            object val = paraArray[4].Value;
+            if (val != null && val != DBNull.Value)
             {
                 return Convert.ToInt32(val);
             }
