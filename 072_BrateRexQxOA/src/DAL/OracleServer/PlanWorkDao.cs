@@ -112,6 +112,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer{
             strSql.Append("    :SoLution , ");
             strSql.Append("    :PlanType ");
             strSql.Append(") ");
+            strSql.Append("RETURNING PlanId INTO :PlanId ");
 
             System.Data.OracleClient.OracleParameter[] parameters = {					
 																		new System.Data.OracleClient.OracleParameter(":Name", System.Data.OracleClient.OracleType.VarChar,200),
@@ -219,9 +220,13 @@ namespace BrateRex.Qx.OA.DAL.OracleServer{
             parameters[18].Value = data.UnFinished;
             parameters[19].Value = data.SoLution;
             parameters[20].Value = data.PlanType;
+            System.Array.Resize(ref parameters, 22);
+            parameters[21] = new System.Data.OracleClient.OracleParameter(":PlanId", System.Data.OracleClient.OracleType.Int32, 4);
+            parameters[21].Direction = System.Data.ParameterDirection.Output;
 
-            object obj = Microsoft.ApplicationBlocks.Data.OracleHelper.ExecuteScalar(Microsoft.ApplicationBlocks.Data.OracleHelper.connstr, System.Data.CommandType.Text, strSql.ToString(),parameters);
-            if (obj == null)
+            Microsoft.ApplicationBlocks.Data.OracleHelper.ExecuteNonQuery(Microsoft.ApplicationBlocks.Data.OracleHelper.connstr, System.Data.CommandType.Text, strSql.ToString(),parameters);
+            object obj = parameters[21].Value;
+            if (obj == null || obj == System.DBNull.Value)
             {
                 return -1;
             }
@@ -328,7 +333,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer{
             }
             else{                            
                 strSql.Append("  select * from");
-                strSql.Append("       ( SELECT rownum r,  ");
+                strSql.Append("       ( SELECT rownum r, t.* FROM ( SELECT ");
                 strSql.Append(" t1.PlanId,t1.Name,t1.BeginDate,t1.EndDate,t2.TypeName,t1.Creator,t1.Content,t1.CompletedPercent,t1.participator,t1.Status,t0.US_Name,t1.Emergency,t1.Coordination,t1.CompLetion,t1.UnFinished,t1.SoLution,t1.PlanType,");
                 strSql.Append("  GetUserNames(CAST(t1.manager AS varchar(2000))) AS ManagerName, ");
                 strSql.Append("  GetDeptNames(CAST(t1.ToId AS varchar(2000))) AS ToName ");
@@ -347,7 +352,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer{
                 {
                     strSql.Append("  AND (t1.PlanType = " + PlanType.ToString() + "  or t1.Status = 2) ");
                 }
-                strSql.Append("  ORDER BY t1.status,t1.emergency desc ) ");
+                strSql.Append("  ORDER BY t1.status,t1.emergency desc ) t ) ");
+                strSql.Append("  WHERE r > " + ((pageIndex - 1) * pageSize).ToString() + " AND r <= " + (pageIndex * pageSize).ToString() + " ");
             }           
             System.Data.DataSet ds = Microsoft.ApplicationBlocks.Data.OracleHelper.ExecuteDataset(Microsoft.ApplicationBlocks.Data.OracleHelper.connstr, System.Data.CommandType.Text, strSql.ToString(), parameters);
 
@@ -364,10 +370,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer{
         public System.Data.DataTable Today(string deptId)
         {
             System.Text.StringBuilder strSql = new System.Text.StringBuilder();
-            strSql.Append("SELECT [PlanId],[Name] FROM [Plan_Work] ");
-            strSql.Append("WHERE((ISNULL([BeginDate],'1900-1-1') <= '" + System.DateTime.Now.ToString("d") + "') AND (ISNULL([EndDate],'2100-1-1') >= '" + System.DateTime.Now.ToString("d") + "')) ");
-            strSql.Append("AND ((CAST([ToId] AS varchar) = 'All_DEPT') OR (CHARINDEX(',' + :DeptId + ',',',' + CAST([ToId] AS varchar) + ',') > 0)) ");
-            strSql.Append("ORDER BY [PlanId] DESC");
+            strSql.Append("SELECT PlanId,Name FROM Plan_Work ");
+            strSql.Append("WHERE((NVL(BeginDate,TO_DATE('1900-01-01','yyyy-mm-dd')) <= TO_DATE('" + System.DateTime.Now.ToString("yyyy-MM-dd") + "','yyyy-mm-dd')) AND (NVL(EndDate,TO_DATE('2100-01-01','yyyy-mm-dd')) >= TO_DATE('" + System.DateTime.Now.ToString("yyyy-MM-dd") + "','yyyy-mm-dd'))) ");
+            strSql.Append("AND ((CAST(ToId AS varchar(2000)) = 'All_DEPT') OR (INSTR(',' || CAST(ToId AS varchar(2000)) || ',', ',' || :DeptId || ',') > 0)) ");
+            strSql.Append("ORDER BY PlanId DESC");
             System.Data.OracleClient.OracleParameter[] parameters = {
                                                                         new System.Data.OracleClient.OracleParameter(":DeptId", System.Data.OracleClient.OracleType.VarChar)};
             parameters[0].Value = deptId.ToString();
@@ -420,7 +426,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer{
 																		new System.Data.OracleClient.OracleParameter(":BeginDate", System.Data.OracleClient.OracleType.DateTime),
 																		new System.Data.OracleClient.OracleParameter(":EndDate", System.Data.OracleClient.OracleType.DateTime),
 																		new System.Data.OracleClient.OracleParameter(":TypeId", System.Data.OracleClient.OracleType.Int32,4),
-																		new System.Data.OracleClient.OracleParameter(":ToId", System.Data.OracleClient.OracleType.VarChar,20),
+																		new System.Data.OracleClient.OracleParameter(":ToId", System.Data.OracleClient.OracleType.VarChar,200),
 																		new System.Data.OracleClient.OracleParameter(":Participator", System.Data.OracleClient.OracleType.VarChar,200),
 																		new System.Data.OracleClient.OracleParameter(":Manager", System.Data.OracleClient.OracleType.VarChar,200),
 																		new System.Data.OracleClient.OracleParameter(":Creator", System.Data.OracleClient.OracleType.VarChar,20),
