@@ -92,7 +92,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             string sql = "select * from reception_car where runcode=:runcode";
             OracleParameter[] sqlparams = new OracleParameter[1];
             sqlparams[0] = new OracleParameter(":runcode", (object)runcode ?? DBNull.Value);
-            OracleDataReader reader = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, sql, sqlparams);
+            using (OracleDataReader reader = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, sql, sqlparams))
+            {
             while (reader.Read())
             {
                 ReceptionCarData model = new ReceptionCarData();
@@ -109,6 +110,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 model.Carroad = reader["CARROAD"].ToString();
                 model.Carusertype = reader["Carusertype"].ToString();
                 list.Add(model);
+            }
             }
             return list;
         }
