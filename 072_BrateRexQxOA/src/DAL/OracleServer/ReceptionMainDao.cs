@@ -242,12 +242,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 StrSql += " AND lu.de_code like :departname  ";
             if (userName != "")
                 StrSql += " AND c.us_Name like :username ";
-            // Dates must be 'yyyy-MM-dd' text. The end date means midnight at the start of that
-            // day, so rows later on that day are left out.
+            // Dates must be 'yyyy-MM-dd' text. The end date includes the whole of that day.
             if (beginDate != "")
                 StrSql += "    AND (f.ADDtime>= to_date(:begindate,'yyyy-MM-dd')) ";
             if (endDate != "")
-                StrSql += "    AND (f.ADDtime <= to_date(:enddate,'yyyy-MM-dd')) ";
+                StrSql += "    AND (f.ADDtime < to_date(:enddate,'yyyy-MM-dd') + 1) ";
 
 
 
