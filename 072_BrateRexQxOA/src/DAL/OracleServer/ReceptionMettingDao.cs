@@ -71,7 +71,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             string sql = "select * from reception_metting where runcode=:runcode";
             OracleParameter[] sqlparams = new OracleParameter[1];
             sqlparams[0] = new OracleParameter(":runcode", (object)runcode ?? DBNull.Value);
-            OracleDataReader reader = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, sql, sqlparams);
+            using (OracleDataReader reader = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, sql, sqlparams))
+            {
             if (reader.Read())
             {
                 model = new ReceptionMettingData();
@@ -84,6 +85,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 model.IsTea = reader["ISTEA"].ToString();
                 model.IsMicroPhone = reader["ISMICROPHONE"].ToString();
                 model.MettingRoom = reader["METTINGROOM"].ToString();
+            }
             }
             return model;
         }
