@@ -129,8 +129,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
            // A null run code is sent as DBNull, so the comparison RUNCODE = NULL matches nothing
            // and the method returns null.
            parameters[0].Value = (object)runcode ?? DBNull.Value;
-           OracleDataReader odr = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, strSql, parameters);
            ReceptionOtherData model = null;
+           using (OracleDataReader odr = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, strSql, parameters))
            if (odr.Read())
            {
                model = new ReceptionOtherData();
