@@ -61,18 +61,22 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("    :Content, ");
             strSql.Append("    :SendTime ");
             strSql.Append(") ");
+            strSql.Append("RETURNING CommentId INTO :CommentId ");
         	 OracleParameter[] parameters = {
 					new OracleParameter(":ReportId", OracleType.Int32,4),
 					new OracleParameter(":UserId", OracleType.VarChar,20),
 					new OracleParameter(":Content", OracleType.VarChar,500),
-					new OracleParameter(":SendTime", OracleType.DateTime)};
+					new OracleParameter(":SendTime", OracleType.DateTime),
+					new OracleParameter(":CommentId", OracleType.Int32,4)};
             parameters[0].Value = data.ReportId;
             parameters[1].Value = data.UserId;
             parameters[2].Value = data.Content;
             parameters[3].Value = data.SendTime;
-            // The statement is a plain INSERT with no RETURNING clause, so the scalar result
-            // decides which branch below runs; -1 is returned whenever it is null.
-            object identity = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            parameters[4].Direction = ParameterDirection.Output;
+            // The new id comes back through the RETURNING output parameter; -1 is returned
+            // whenever it is null.
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            object identity = parameters[4].Value == DBNull.Value ? null : parameters[4].Value;
             if (identity != null) 
             {
                 return Convert.ToInt32(identity);
