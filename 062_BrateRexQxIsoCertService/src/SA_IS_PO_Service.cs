@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
+using System.Globalization;
 using BrateRex.Qx.IsoCert.Domain;
 using Telerik.OpenAccess.Exceptions;
 using System.Data.Common;
@@ -46,6 +47,15 @@ namespace BrateRex.Qx.IsoCert.Service
         private static string EscapeSql(object value)
         {
             return value == null ? null : EscapeSql(Convert.ToString(value));
+        }
+
+        private static string ToDateSql(object value)
+        {
+            if (value is DateTime)
+            {
+                return "to_date('" + ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "','yyyy-mm-dd hh24:mi:ss')";
+            }
+            return "'" + EscapeSql(value) + "'";
         }
 
         private string GetAddSql(SA_IS_PO entities)
@@ -113,7 +123,7 @@ namespace BrateRex.Qx.IsoCert.Service
             else
             {
                 string desc = entities.IS_PO_DE;
-                if (desc.Contains("'"))
+                if (desc != null && desc.Contains("'"))
                 {
                     desc = desc.Replace("'", "''");
                 }
@@ -134,18 +144,18 @@ namespace BrateRex.Qx.IsoCert.Service
                       EscapeSql(entities.IS_PO_NP) + "','" +
                       EscapeSql(entities.IS_PO_CO) + "','" +
                       EscapeSql(entities.IS_PO_AC) + "','" +
-                      EscapeSql(entities.IS_PO_AC_ID) + "','" +
-                      EscapeSql(entities.IS_PO_AC_DT) + "','" +
+                      EscapeSql(entities.IS_PO_AC_ID) + "'," +
+                      ToDateSql(entities.IS_PO_AC_DT) + ",'" +
                       EscapeSql(entities.SY_IB) + "'," +
-                      "to_date('" + EscapeSql(entities.SY_IS) + "','yyyy-mm-dd hh24:mi:ss')," +
+                      ToDateSql(entities.SY_IS) + "," +
                       "'" + EscapeSql(entities.SY_UB) + "'," +
-                      "'" + EscapeSql(entities.SY_US) + "'," +
+                      ToDateSql(entities.SY_US) + "," +
                       "'" + EscapeSql(entities.DELETEID) + "'," +
                       "'" + EscapeSql(entities.DELETEFLAG) + "'," +
-                      "'" + EscapeSql(entities.DELETEDATE) + "'," +
+                      ToDateSql(entities.DELETEDATE) + "," +
                       "'" + EscapeSql(entities.CM_TIMESTAMP) + "'," +
                       "'" + EscapeSql(entities.SY_AS) + "'," +
-                      "'" + EscapeSql(entities.SY_FI_DA) + "'," +
+                      ToDateSql(entities.SY_FI_DA) + "," +
                       "'" + EscapeSql(entities.COMPANY_ID) + "'," +
                       "'" + EscapeSql(entities.IS_PO_NO_ST) + "'," +
                       "'" + EscapeSql(entities.IS_PO_IS_ST) + "'," +
@@ -158,7 +168,7 @@ namespace BrateRex.Qx.IsoCert.Service
                       "'" + EscapeSql(entities.IS_PO_ZY) + "'," +
                       "'" + EscapeSql(entities.SA_IS_LS) + "'," +
                       "'" + EscapeSql(entities.HASLD) + "'," +
-                      "'" + EscapeSql(entities.SEC_TIME) + "'," +
+                      ToDateSql(entities.SEC_TIME) + "," +
                       "'" + EscapeSql(entities.NOTICE_DAY) + "'," +
                       "'" + EscapeSql(entities.HA_DX_ID) + "'," +
                       "'" + EscapeSql(entities.IS_PO_C_NO) + "')";
