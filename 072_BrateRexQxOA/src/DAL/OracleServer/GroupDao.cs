@@ -38,8 +38,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             return true;
         }
         /// <summary>
-        /// The INSERT has no RETURNING clause, so the value ExecuteScalar gives back may not be the
-        /// new GroupId. A null result maps to -1.
+        /// The INSERT hands back the new GroupId through its RETURNING clause. A null result maps
+        /// to -1.
         /// </summary>
         public int Insert(GroupData data)
         {
@@ -59,13 +59,15 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
               strSql.Append("    :GroupNo, ");
               strSql.Append("    :UserStr ");
             strSql.Append(") ");
+            strSql.Append("RETURNING GroupId INTO :GroupId ");
 
             OracleParameter[] paras = 
 			{
 				 new OracleParameter(":UserId",OracleType.VarChar,20),
                          new OracleParameter(":GroupName",OracleType.VarChar,50),
                          new OracleParameter(":GroupNo",OracleType.VarChar,20),
-                         new OracleParameter(":UserStr",OracleType.NClob)
+                         new OracleParameter(":UserStr",OracleType.NClob),
+                         new OracleParameter(":GroupId",OracleType.Int32,4)
 			};
             paras[0].Value = data.UserId;
             paras[1].Value = data.Name;
@@ -76,8 +78,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 paras[3].Value = DBNull.Value;
             else
                 paras[3].Value = data.UserStr;
-            object o = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), paras);
-            if (o != null)
+            paras[4].Direction = ParameterDirection.Output;
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), paras);
+            object o = paras[4].Value;
+            if (o != null && o != DBNull.Value)
                 return Convert.ToInt32(o);
             else
                 return -1;

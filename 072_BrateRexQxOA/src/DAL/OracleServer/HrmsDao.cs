@@ -166,14 +166,16 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("    :Photo, ");
             strSql.Append("    :AttachmentId ");
             strSql.Append(") ");
+            strSql.Append("RETURNING HrmsId INTO :HrmsId ");
             #endregion
 
             #region 赋参数值
 
-            // There are 41 parameters, indexed 0 to 40, one per placeholder in the VALUES list.
+            // There are 42 parameters: 0 to 40, one per placeholder in the VALUES list, and 41 for
+            // the :HrmsId that the RETURNING clause gives back.
             // Adding a column means growing the array and adding both a placeholder and a
             // parameter, keeping the names identical.
-            var parameterArray = new OracleParameter[41];
+            var parameterArray = new OracleParameter[42];
             parameterArray[0] = new OracleParameter(":UserId", OracleType.VarChar, 20);
             if (data.UserIdIsNull)
             {
@@ -538,10 +540,12 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 
             #region 执行语句返回结果
 
-            // The INSERT statement has no RETURNING clause. The scalar result is therefore
-            // whatever the helper yields for a non-query, and a null result maps to -1.
-            object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameterArray);
-            if (obj == null)
+            // The new HrmsId comes back through the RETURNING clause, and a null result maps to -1.
+            parameterArray[41] = new OracleParameter(":HrmsId", OracleType.Int32, 4);
+            parameterArray[41].Direction = ParameterDirection.Output;
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameterArray);
+            object obj = parameterArray[41].Value;
+            if (obj == null || obj == DBNull.Value)
             {
                 return -1;
             }

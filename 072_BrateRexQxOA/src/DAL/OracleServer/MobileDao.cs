@@ -43,8 +43,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         }
 
         /// <summary>
-        /// Queues one message. It returns the scalar result as an int, or -1 when the command
-        /// yields no value.
+        /// Queues one message. It returns the new MobileId as an int, or -1 when no id is
+        /// returned.
         /// </summary>
         public int Insert(MobileData data)
         {
@@ -65,6 +65,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             sql.Append("    :SendTime, ");
             sql.Append("    :SendFlag ");
             sql.Append(") ");
+            sql.Append("RETURNING MobileId INTO :MobileId ");
 
             OracleParameter[] parms = new OracleParameter[]
             {
@@ -72,16 +73,19 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 new OracleParameter(":Phone", OracleType.VarChar,20),
                 new OracleParameter(":Content", OracleType.Blob),
                 new OracleParameter(":SendTime", OracleType.DateTime),
-                new OracleParameter(":SendFlag", OracleType.Int32,4)
+                new OracleParameter(":SendFlag", OracleType.Int32,4),
+                new OracleParameter(":MobileId", OracleType.Int32,4)
             };
             parms[0].Value = data.FromId;
             parms[1].Value = data.Phone;
             parms[2].Value = data.Content;
             parms[3].Value = data.SendTime;
             parms[4].Value = data.SendFlag;
+            parms[5].Direction = ParameterDirection.Output;
 
-            object rs = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, sql.ToString(), parms);
-            if (rs != null)
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, sql.ToString(), parms);
+            object rs = parms[5].Value;
+            if (rs != null && rs != DBNull.Value)
             {
                 return Convert.ToInt32(rs);
             }

@@ -95,18 +95,22 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			strSql.Append("    :CompanyID, ");
 			strSql.Append("    :TypeName ");
 			strSql.Append(") " );
+			strSql.Append("RETURNING TypeId INTO :TypeId ");
 
 
 			OracleParameter[] parameters = {
 				new OracleParameter(":TypeNo", OracleType.Int32,4),
 				new OracleParameter(":TypeName", OracleType.VarChar,50),
-				new OracleParameter(":CompanyID", OracleType.VarChar,50)};
+				new OracleParameter(":CompanyID", OracleType.VarChar,50),
+				new OracleParameter(":TypeId", OracleType.Int32,4)};
 			parameters[0].Value = data.TypeNo;
 			parameters[1].Value = data.TypeName;
 			parameters[2].Value = data.CompanyID;
+			parameters[3].Direction = ParameterDirection.Output;
 
-            object obj= OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
-            if (obj != null)
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            object obj = parameters[3].Value;
+            if (obj != null && obj != DBNull.Value)
             {
                 return Convert.ToInt32(obj);
             }

@@ -86,6 +86,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			strSql.Append(" :STORAGE, ");
             strSql.Append(" :Standard ");
 			strSql.Append(") " );
+			strSql.Append("RETURNING ProductId INTO :ProductId ");
 
 
 			OracleParameter[] parameters = {
@@ -99,7 +100,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 					new OracleParameter(":Stock", OracleType.Int32,4),
                     new OracleParameter(":Productcode",OracleType.NVarChar,100),
                     new OracleParameter(":STORAGE",OracleType.NVarChar,100),
-                    new OracleParameter(":Standard",OracleType.NVarChar,100)
+                    new OracleParameter(":Standard",OracleType.NVarChar,100),
+                    new OracleParameter(":ProductId",OracleType.Int32,4)
                     
                     };
 			parameters[0].Value = data.TypeId;
@@ -140,9 +142,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             parameters[8].Value = data.ProductCode;
             parameters[9].Value = data.Storag;
             parameters[10].Value = data.Standard;
+            parameters[11].Direction = ParameterDirection.Output;
 
-            object obj= OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
-            if (obj != null)
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            object obj = parameters[11].Value;
+            if (obj != null && obj != System.DBNull.Value)
             {
                 return Convert.ToInt32(obj);
             }
