@@ -316,7 +316,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 // = 30 and the outer query keeps r > 20, which gives rows 21 to 30. pageIndex
                 // starts at 1.
                 sqlCmdText.Append("  select t2.* from");
-                sqlCmdText.Append("       ( SELECT rownum r,  ");
+                sqlCmdText.Append("       ( SELECT rownum r, t4.* FROM ( SELECT ");
                 sqlCmdText.Append("            t1.MeetingId,             ");
                 sqlCmdText.Append("            t1.Name, ");
                 sqlCmdText.Append("            t1.Topic,             ");
@@ -335,7 +335,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 sqlCmdText.Append("            AND t1.Status = 1 ");
                 // pageIndex and pageSize are ints written into the SQL as text, so only integer
                 // values can appear here.
-                sqlCmdText.Append(" and  rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + "    ORDER BY t1.MeetingId DESC  )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
+                sqlCmdText.Append("    ORDER BY t1.MeetingId DESC ) t4 where rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + "  )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
             }
             OracleParameter[] parameters = new OracleParameter[] {
                 new OracleParameter(":UserId",OracleType.VarChar,20)
@@ -537,7 +537,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             else
             {
                 sqlCmdText.Append("  select t2.* from ");
-                sqlCmdText.Append("           (select rownum r, ");
+                sqlCmdText.Append("           (select rownum r, t4.* from ( select ");
                 sqlCmdText.Append("        t1.MeetingId  ,           ");
                 sqlCmdText.Append("        t1.Name ,");
                 sqlCmdText.Append("        t1.Topic  ,           ");
@@ -555,7 +555,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 sqlCmdText.Append("            AND t1.Status = 1 ");
                 // The page window is the same as in SelectApplyPaged. With pageIndex 2 and
                 // pageSize 20, rows 21 to 40 are kept.
-                sqlCmdText.Append(" and  rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + "    ORDER BY t1.MeetingId DESC  )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
+                sqlCmdText.Append("    ORDER BY t1.MeetingId DESC ) t4 where rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + "  )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
                 
             }
             OracleParameter[] parameters = new OracleParameter[2];
@@ -785,7 +785,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             else
             {
                 sqlCmdText.Append(" select t2.* from (");
-                sqlCmdText.Append("\t\tSELECT rownum r, ");
+                sqlCmdText.Append("\t\tSELECT rownum r, t4.* FROM ( SELECT ");
                 sqlCmdText.Append("\t\t\t t1.MeetingId,\t\t\t ");
                 sqlCmdText.Append("\t\t\t t1.Name, ");
                 sqlCmdText.Append("\t\t\t t1.Topic,\t\t\t ");
@@ -801,7 +801,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 sqlCmdText.Append("\t\t\tAND t1.Proposer = t0.US_Code ");
                 sqlCmdText.Append("\t\t\tAND t0.US_DepartId = t3.DE_CODE ");
                 sqlCmdText.Append("\t\t\tAND t1.Status = 1 ");
-                sqlCmdText.Append(" and  rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + "    ORDER BY t1.MeetingId DESC  )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
+                sqlCmdText.Append("    ORDER BY t1.MeetingId DESC ) t4 where rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + "  )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
                 
             }
             

@@ -114,7 +114,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             else
             {
                 sql.Append("  select t2.* from");
-                sql.Append(" (SELECT rownum r,t1.* FROM Mobile t1,c_user t2 WHERE t1.FromId = t2.US_Code AND t1.FromId = :UserId AND ");
+                sql.Append(" (SELECT rownum r,t3.* FROM (SELECT t1.* FROM Mobile t1,c_user t2 WHERE t1.FromId = t2.US_Code AND t1.FromId = :UserId ");
                 parms = new OracleParameter[]
                 {
                     new OracleParameter(":UserId", OracleType.VarChar,20)
@@ -123,7 +123,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
               
                 // Page bounds: for pageIndex 3 and pageSize 10, rownum<=(3-1)*10+10=30 and r>20,
                 // which keeps rows 21 to 30. Both values are ints, so only digits reach the SQL.
-                sql.Append(" rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + "    ORDER BY t1.MobileId DESC  )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
+                sql.Append("    ORDER BY t1.MobileId DESC ) t3 WHERE rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + "  )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
 
     
             }
