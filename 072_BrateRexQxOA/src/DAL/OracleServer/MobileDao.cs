@@ -179,7 +179,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             parms[4].Value = data.SendTime;
             parms[5].Value = data.SendFlag;
 
-            DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, sql.ToString(),parms);
+            DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, sql.ToString(),new OracleParameter[] { parms[0], parms[1], parms[3], parms[4], parms[5] });
             if (ds.Tables.Count == 0)
             {
                 ds.Tables.Add();
