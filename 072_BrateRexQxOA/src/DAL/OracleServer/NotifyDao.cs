@@ -893,7 +893,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql2.Append(" FROM ");
             strSql2.Append(" Notify ");
             strSql2.Append(" WHERE ");
-            strSql2.Append(" nvl(AttachmentId,'') <> '' ");
+            strSql2.Append(" AttachmentId IS NOT NULL ");
             strSql2.Append(strSql.ToString());
             strSql2.Append(" ); DELETE FROM Notify WHERE 1=1 ");
             strSql2.Append(strSql.ToString());
