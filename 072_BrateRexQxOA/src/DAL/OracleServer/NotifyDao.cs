@@ -701,11 +701,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             {
                 if (rblAction == "query")
                 {
-                    strSql.Append(" AND INSTR(','  || n.FromId   || ',',','  || CAST(:UserIds AS varchar2(2000))  || ',') > 0 ");
+                    strSql.Append(" AND INSTR(','  || CAST(:UserIds AS varchar2(2000))  || ',',','  || n.FromId   || ',') > 0 ");
                 }
                 else
                 {
-                    strSql.Append(" AND INSTR(','  ||  n.FromId   || ',',','  || CAST(:UserIds AS varchar2(2000))  || ',') > 0 ");
+                    strSql.Append(" AND INSTR(','  || CAST(:UserIds AS varchar2(2000))  || ',',','  ||  n.FromId   || ',') > 0 ");
                 }
                 parms.Add(new object[] { ":UserIds", notify.ToUser });
             }
@@ -826,11 +826,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             {
                 if (rblAction == "query")
                 {
-                    strSql.Append(" AND INSTR(','  || FromId  || ',',','  || CAST(:UserIds AS varchar2(4000))  || ',') > 0 ");
+                    strSql.Append(" AND INSTR(','  || CAST(:UserIds AS varchar2(4000))  || ',',','  || FromId  || ',') > 0 ");
                 }
                 else
                 {
-                    strSql.Append(" AND INSTR(','  || FromId  || ',',','  || CAST(:UserIds AS varchar2(4000))  || ',') > 0 ");
+                    strSql.Append(" AND INSTR(','  || CAST(:UserIds AS varchar2(4000))  || ',',','  || FromId  || ',') > 0 ");
                 }
                 parms.Add(new object[] { ":UserIds", notify.ToUser });
             }
@@ -950,7 +950,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             }
             if (Notify.ToUser != string.Empty)
             {
-                strSql.Append(" AND  INSTR(','  || a.FromId  || ',',',' || CAST(:UserIds AS nvarchar2(2000)) || ',') > 0 ");
+                strSql.Append(" AND  INSTR(',' || CAST(:UserIds AS nvarchar2(2000)) || ',',','  || a.FromId  || ',') > 0 ");
                 parms.Add(new object[] { ":UserIds", Notify.ToUser });
             }
             if (startTime != string.Empty)
