@@ -119,7 +119,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             SqlParameter[] parameter = new SqlParameter[]{
                 new SqlParameter("@sid", sid ?? "")
             };
-            SqlDataReader dr = SqlHelper.ExecuteReader(SqlHelper.connstr, CommandType.Text,sql, parameter);
+            using (SqlDataReader dr = SqlHelper.ExecuteReader(SqlHelper.connstr, CommandType.Text,sql, parameter))
             if (dr != null && dr.Read())
             {
                 // SID goes through ToString first, so a DBNull value becomes "" and
