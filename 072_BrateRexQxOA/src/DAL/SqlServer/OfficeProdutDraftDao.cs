@@ -145,7 +145,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             // The string CodeId is bound to a parameter typed as SqlDbType.Int. The value has to
             // convert to an integer when the command runs.
             paras[0].Value = CodeId;
-            SqlDataReader reader = SqlHelper.ExecuteReader(SqlHelper.connstr, CommandType.Text, sb.ToString(), paras);
+            using (SqlDataReader reader = SqlHelper.ExecuteReader(SqlHelper.connstr, CommandType.Text, sb.ToString(), paras))
             
 
              // One OfficeProductDraftData is built per row. Every column except SID and SUMMONERY
