@@ -727,10 +727,10 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
                 }
                 list.Add(new object[] { "@Content", data.Content });
             }   
+            strSql.Append("		AND [News].[FromId] = [c_user].[US_Code] ");
+            strSql.Append("		AND [c_user].[US_DepartId] = [LU_US_DE].[DE_CODE] ");
             if (rblActions == "query")
             {
-                strSql.Append("		AND [News].[FromId] = [c_user].[US_Code] ");
-                strSql.Append("		AND [c_user].[US_DepartId] = [LU_US_DE].[DE_CODE] ");
                 strSql.Append("	ORDER BY ");
                 strSql.Append("		[News].[NewsId] DESC ");
             }
