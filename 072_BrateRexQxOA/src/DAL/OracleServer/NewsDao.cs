@@ -521,7 +521,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 {
                     // ToUser is read here as a comma-separated list of sender ids. The FromId must
                     // appear as a whole entry in that list.
-                    strSql.Append(" AND  INSTR(','  || a.FromId  || ',',',' || CAST(:UserIds AS nvarchar2(2000)) || ',') > 0 ");
+                    strSql.Append(" AND  INSTR(',' || CAST(:UserIds AS nvarchar2(2000)) || ',',','  || a.FromId  || ',') > 0 ");
                     aList.Add(new object[] { ":UserIds", data.ToUser });
                 }
                 if (begintime != string.Empty)
