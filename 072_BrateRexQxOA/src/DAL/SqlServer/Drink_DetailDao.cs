@@ -86,7 +86,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             Drinks_detailData data = null;
             //sql
             string strSql = "select * from drinks_detail where RunCode=@runcode";
-            SqlDataReader dr = SqlHelper.ExecuteReader(SqlHelper.connstr, CommandType.Text, strSql, new SqlParameter("@runcode", RunCode ?? string.Empty));
+            using (SqlDataReader dr = SqlHelper.ExecuteReader(SqlHelper.connstr, CommandType.Text, strSql, new SqlParameter("@runcode", RunCode ?? string.Empty)))
             while(dr.Read())
             {
                 data = new Drinks_detailData();
