@@ -31,7 +31,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             //sql
             DrinksData data = null;
             string strSql = @"select * from drinks where runcode=@runcode";
-            SqlDataReader dr=SqlHelper.ExecuteReader(SqlHelper.connstr, CommandType.Text, strSql, new SqlParameter("@runcode", runcode ?? string.Empty));
+            using (SqlDataReader dr=SqlHelper.ExecuteReader(SqlHelper.connstr, CommandType.Text, strSql, new SqlParameter("@runcode", runcode ?? string.Empty)))
             if (dr.Read())
             {
                 data = new DrinksData();
