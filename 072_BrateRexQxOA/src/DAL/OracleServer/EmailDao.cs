@@ -420,22 +420,22 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
            
             strWhere.Append("SELECT ");
             //上一篇
-            strWhere.Append("(SELECT a.EmailId FROM Email a,Email b WHERE ");
+            strWhere.Append("(SELECT MIN(a.EmailId) FROM Email a,Email b WHERE ");
             strWhere.Append("    b.EmailId = :EmailId ");
             strWhere.Append("    AND a.BoxId = b.BoxId ");
             strWhere.Append("    AND a.FromId = b.FromId ");
             // Here "before" matches the exact DeleteFlag and "next" accepts flags 0 and 1. This is
             // the reverse of the inbox method.
             strWhere.Append("    AND a.DeleteFlag = b.DeleteFlag ");
-            strWhere.Append("    AND a.EmailId > b.EmailId AND ROWNUM<=1) ");
+            strWhere.Append("    AND a.EmailId > b.EmailId) ");
             strWhere.Append("    AS BeforeId, ");
             //下一篇
-            strWhere.Append("(SELECT a.EmailId FROM Email a,Email b WHERE  ");
+            strWhere.Append("(SELECT MAX(a.EmailId) FROM Email a,Email b WHERE  ");
             strWhere.Append("    b.EmailId = :EmailId ");
             strWhere.Append("    AND a.BoxId = b.BoxId ");
             strWhere.Append("    AND a.FromId = b.FromId ");
             strWhere.Append("    AND  a.DeleteFlag IN(0,1) ");
-            strWhere.Append("    AND a.EmailId < b.EmailId AND ROWNUM<=1)");
+            strWhere.Append("    AND a.EmailId < b.EmailId)");
             strWhere.Append("    AS NextId ");
             strWhere.Append(" from dual ");
             
