@@ -1287,6 +1287,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                     model.Whether = "";
                 }
             }
+            dr.Close();
             return model;
         }
 
