@@ -1317,14 +1317,14 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             ADD_HR_DATA model = new ADD_HR_DATA();
             if (dr.Read())
             {
-                model.UserCode = dr.GetString(dr.GetOrdinal("createuserid"));
-                model.UserName = dr.GetString(dr.GetOrdinal("username"));
-                model.DepartName = dr.GetString(dr.GetOrdinal("departname"));
-                model.CreateTime = dr.GetString(dr.GetOrdinal("applyday"));
-                model.BeginTime = dr.GetString(dr.GetOrdinal("BeginTime"));
-                model.EndTime = dr.GetString(dr.GetOrdinal("endtime"));
-                model.DaysNum = dr.GetString(dr.GetOrdinal("daysnum"));
-                model.Reason = dr.GetString(dr.GetOrdinal("reason"));
+                model.UserCode = Convert.ToString(dr["createuserid"]);
+                model.UserName = Convert.ToString(dr["username"]);
+                model.DepartName = Convert.ToString(dr["departname"]);
+                model.CreateTime = Convert.ToString(dr["applyday"]);
+                model.BeginTime = Convert.ToString(dr["BeginTime"]);
+                model.EndTime = Convert.ToString(dr["endtime"]);
+                model.DaysNum = Convert.ToString(dr["daysnum"]);
+                model.Reason = Convert.ToString(dr["reason"]);
                 try
                 {
                     model.Remark = dr.GetString(dr.GetOrdinal("remark"));
