@@ -99,21 +99,24 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("    :BoxName, ");
             strSql.Append("    :UserId ");
             strSql.Append(") ");
+            strSql.Append("RETURNING BoxId INTO :BoxId ");
 
 
             OracleParameter[] parameters ={
 			new OracleParameter(":BoxNo", OracleType.Int32, 4),
 			new OracleParameter(":BoxName", OracleType.VarChar, 50),
-			new OracleParameter(":UserId", OracleType.VarChar, 20)};
+			new OracleParameter(":UserId", OracleType.VarChar, 20),
+			new OracleParameter(":BoxId", OracleType.Int32, 4)};
 
             parameters[0].Value = data.BoxNo;
             parameters[1].Value = data.BoxName;
             parameters[2].Value = data.UserId;
-            // A plain INSERT returns no result set, so ExecuteScalar may give null and this method
-            // then returns -1. The caller should not take the return value as the new BoxId.
-            object result = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            parameters[3].Direction = ParameterDirection.Output;
+            // The new BoxId comes back through the RETURNING clause as an output parameter.
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            object result = parameters[3].Value;
 
-            if (result != null)
+            if (result != null && result != DBNull.Value)
             {
                 // The value is only used when the provider returns something other than null.
                 return (int)Convert.ToInt32(result);
