@@ -23,30 +23,20 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         public bool Delete(int sortId)
         {
                 string sqlStr = @"
-            DECLARE @RET bit 
-            IF EXISTS(SELECT [FlowId] FROM [Flow_Type] WHERE [FlowSort] = @SortId) 
-                SET @RET = 0 
-            ELSE 
-                BEGIN 
-                    DELETE FROM [Flow_Sort] WHERE [SortId] = @SortId 
-                    SET @RET = 1 
-                END 
-            SELECT @RET 
+            DELETE FROM Flow_Sort WHERE SortId = :SortId 
+                AND NOT EXISTS(SELECT FlowId FROM Flow_Type WHERE FlowSort = :SortId) 
             ";
 
                 OracleParameter[] parameters = new OracleParameter[]{
-                    new OracleParameter("@SortId", OracleType.Int32,4)};
+                    new OracleParameter(":SortId", OracleType.Int32,4)};
 
                 parameters[0].Value = sortId;
 
-                object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, sqlStr, parameters);
-                // A category is deleted only when no Flow_Type row refers to it. The batch then
-                // returns 1 and this method returns true. If any flow type still uses the
-                // category, the batch returns 0 and nothing is removed. A null scalar is also
-                // treated as false.
-                if (obj != null && Convert.ToBoolean(obj))
-                    return true;
-                return false;
+                int rows = OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, sqlStr, parameters);
+                // A category is deleted only when no Flow_Type row refers to it; one row is then
+                // removed and this method returns true. If any flow type still uses the category,
+                // nothing is removed and it returns false.
+                return rows > 0;
         }
         /// <summary>
         /// Adds a category from SortNo, SortName and SortType. SortId is not written here. The
