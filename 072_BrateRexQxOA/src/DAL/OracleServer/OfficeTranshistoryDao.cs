@@ -67,7 +67,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             // step with that format string.
             strSql.Append("    to_Date(:AddDate, 'YYYY-MM-DD HH24:MI:SS '), ");
             strSql.Append("    :Operator ");
-            strSql.Append(");end; ");
+            strSql.Append(") RETURNING TransId INTO :TransId;end; ");
 
 			OracleParameter[] parameters = {
 					new OracleParameter(":ProductId", OracleType.Int32,4),
@@ -79,7 +79,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 
 					new OracleParameter(":Remark", OracleType.VarChar,2000),
 					new OracleParameter(":AddDate", OracleType.NVarChar,300),
-					new OracleParameter(":Operator", OracleType.VarChar,20)
+					new OracleParameter(":Operator", OracleType.VarChar,20),
+					new OracleParameter(":TransId", OracleType.Int32,4)
 					};
 			parameters[0].Value = data.ProductId;
 			if(data.BorrowerIsNull)
@@ -118,11 +119,12 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			// separator, so a culture using another separator would break the to_Date mask.
 			parameters[7].Value = data.AddDate.ToString("yyyy-MM-dd HH:mm:ss");
 			parameters[8].Value = data.Operator;
+			parameters[9].Direction = ParameterDirection.Output;
 						
-			// An anonymous block returns no result set, so ExecuteScalar most likely gives null
-			// and the method then returns -1 even on success.
-			object result=OracleHelper.ExecuteScalar(OracleHelper.connstr,CommandType.Text,strSql.ToString(),parameters);
-			if(result!=null)
+			// The new TransId comes back through the RETURNING output parameter; -1 when it is null.
+			OracleHelper.ExecuteNonQuery(OracleHelper.connstr,CommandType.Text,strSql.ToString(),parameters);
+			object result=parameters[9].Value;
+			if(result!=null && result!=DBNull.Value)
 			{
 				return Convert.ToInt32(result);
 			}

@@ -119,6 +119,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("    :AttachmentId, ");
             strSql.Append("    :AddTime ");
             strSql.Append(") ");
+            strSql.Append("RETURNING ReportId INTO :ReportId ");
             OracleParameter[] parameters = {
 					new OracleParameter(":Title", OracleType.VarChar,200),
 					new OracleParameter(":Type", OracleType.Int32,4),
@@ -130,7 +131,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 					new OracleParameter(":Note4", OracleType.VarChar,200),
 					new OracleParameter(":Managers", OracleType.VarChar,200),
 					new OracleParameter(":AttachmentId", OracleType.VarChar,50),
-					new OracleParameter(":AddTime", OracleType.DateTime)};
+					new OracleParameter(":AddTime", OracleType.DateTime),
+					new OracleParameter(":ReportId", OracleType.Int32,4)};
             parameters[0].Value = data.Title;
             parameters[1].Value = data.Type;
             parameters[2].Value = data.ReportTime;
@@ -184,10 +186,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 parameters[9].Value = data.AttachmentId;
             }
             parameters[10].Value = data.AddTime;
-            // The INSERT returns no result set, so the scalar result decides whether the caller
-            // sees a converted value or -1.
-            object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
-            if (obj != null)
+            parameters[11].Direction = ParameterDirection.Output;
+            // The new ReportId comes back through the RETURNING output parameter; -1 when it is null.
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            object obj = parameters[11].Value;
+            if (obj != null && obj != DBNull.Value)
             {
                 return Convert.ToInt32(obj);
             }

@@ -176,7 +176,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 
 
    strSql.Append(") ");
-   OracleParameter[] parameters = new OracleParameter[25];
+   strSql.Append("RETURNING FileId INTO :FileId ");
+   OracleParameter[] parameters = new OracleParameter[26];
    parameters[0] = new OracleParameter(":RollId",OracleType.Int32,4);
    if(data.RollIdIsNull)
    {
@@ -358,11 +359,13 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
    }
    parameters[24] = new OracleParameter(":ConfirmStatus",OracleType.Int32,4);
    parameters[24].Value = data.ConfirmStatus;
+   parameters[25] = new OracleParameter(":FileId",OracleType.Int32,4);
+   parameters[25].Direction = ParameterDirection.Output;
 
-   // Returns -1 whenever the scalar result is null; otherwise the first column of the result
-   // converted to int.
-   object obj=OracleHelper.ExecuteScalar(OracleHelper.connstr,CommandType.Text,strSql.ToString(),parameters);
-   if(obj !=null)
+   // Returns -1 whenever the new FileId from the RETURNING output parameter is null.
+   OracleHelper.ExecuteNonQuery(OracleHelper.connstr,CommandType.Text,strSql.ToString(),parameters);
+   object obj=parameters[25].Value;
+   if(obj !=null && obj != DBNull.Value)
    {
     return Convert.ToInt32(obj);
    }

@@ -83,6 +83,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("    :DelUser, ");
             strSql.Append("    to_date(:DelTime, 'yyyy-MM-dd hh24:mi:ss') ");
 			strSql.Append(") ");
+			strSql.Append("RETURNING RoomId INTO :RoomId ");
 
 			OracleParameter[] parameters = {
 					new OracleParameter(":RoomCode", OracleType.VarChar,200),
@@ -97,7 +98,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 					new OracleParameter(":ModUser", OracleType.VarChar,20),
 					new OracleParameter(":ModTime", OracleType.VarChar,50),
 					new OracleParameter(":DelUser", OracleType.VarChar,20),
-					new OracleParameter(":DelTime", OracleType.VarChar,50)};
+					new OracleParameter(":DelTime", OracleType.VarChar,50),
+					new OracleParameter(":RoomId", OracleType.Int32,4)};
 			parameters[0].Value = data.RoomCode;
 			parameters[1].Value = data.RoomName;
             if (data.DeptIdIsNull)
@@ -178,9 +180,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             {
                 parameters[12].Value = data.DelTime.ToString("yyyy-MM-dd HH:mm:ss");
             }
-            // ExecuteScalar on a plain INSERT returns no row, so the result is checked against
-            // DBNull to give -1; any other value is converted to an int.
-            object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            parameters[13].Direction = ParameterDirection.Output;
+            // The new RoomId comes back through the RETURNING output parameter; DBNull gives -1.
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            object obj = parameters[13].Value;
             if (obj == DBNull.Value)
             {
                 return -1;

@@ -102,6 +102,7 @@ strSQL += "    :UrlNo, " ;
 strSQL += "    :UrlDesc, " ; 
 strSQL += "    :Url " ; 
 strSQL += ") " ; 
+strSQL += "RETURNING UrlId INTO :UrlId " ; 
 			
 			OracleParameter[] parms = new OracleParameter[] {
 			new OracleParameter(":UserId", OracleType.VarChar , 20)
@@ -111,6 +112,8 @@ strSQL += ") " ;
 			new OracleParameter(":UrlDesc", OracleType.NClob)
 			,
 			new OracleParameter(":Url", OracleType.VarChar , 200)
+			,
+			new OracleParameter(":UrlId", OracleType.Int32 , 4)
 			} ;
 			
 			// Each IsNull flag turns its field into a database null; UrlDesc is bound as NClob, so
@@ -147,12 +150,14 @@ strSQL += ") " ;
 			{
 				parms[3].Value = data.Url ;
 			}
+			parms[4].Direction = ParameterDirection.Output ;
 			
-			// ExecuteScalar on a plain INSERT hands back whatever the helper returns; a null
-			// result gives -1.
-			object ret = OracleHelper.ExecuteScalar(OracleHelper.connstr , CommandType.Text, strSQL, parms );
+			// The new UrlId comes back through the RETURNING output parameter; a null result
+			// gives -1.
+			OracleHelper.ExecuteNonQuery(OracleHelper.connstr , CommandType.Text, strSQL, parms );
+			object ret = parms[4].Value ;
 			
-			if (ret != null)
+			if (ret != null && ret != System.DBNull.Value)
 			{
 				return Convert.ToInt32(ret) ;
 			}

@@ -90,6 +90,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("    :Capacity, ");
             strSql.Append("    :Allow ");
             strSql.Append(") ");
+            strSql.Append("RETURNING VehicleId INTO :VehicleId ");
 			// Values are assigned by array index below, so this order must match those indexes.
 			// Binding to the SQL is by name.
 			OracleParameter[] parameters = {
@@ -104,7 +105,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 					new OracleParameter(":Remark", OracleType.NClob),
 					new OracleParameter(":Photo", OracleType.Blob),
 					new OracleParameter(":Capacity", OracleType.Int32),
-					new OracleParameter(":Allow", OracleType.Int32)};
+					new OracleParameter(":Allow", OracleType.Int32),
+					new OracleParameter(":VehicleId", OracleType.Int32,4)};
 			// Number, Type, Status, Capacity and Allow are always bound as given, with no null
 			// check.
 			parameters[0].Value = data.Number;
@@ -168,11 +170,13 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			}
 			parameters[10].Value = data.Capacity;
 			parameters[11].Value = data.Allow;
+			parameters[12].Direction = ParameterDirection.Output;
 
-			 // Returns the first column of any result the command yields, or -1 when there is
-			 // none.
-			 object obj= OracleHelper.ExecuteScalar(OracleHelper.connstr,CommandType.Text,strSql.ToString(),parameters);
-             if (obj != null)
+			 // Returns the new VehicleId from the RETURNING output parameter, or -1 when it is
+			 // null.
+			 OracleHelper.ExecuteNonQuery(OracleHelper.connstr,CommandType.Text,strSql.ToString(),parameters);
+			 object obj= parameters[12].Value;
+             if (obj != null && obj != DBNull.Value)
              {
 
                  return Convert.ToInt32(obj);

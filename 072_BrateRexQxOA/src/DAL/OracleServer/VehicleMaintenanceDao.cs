@@ -58,6 +58,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			strSql.Append("    :Fee, ");
 			strSql.Append("    :Remark ");
 			strSql.Append(") ");
+			strSql.Append("RETURNING MaintenanceId INTO :MaintenanceId ");
 			OracleParameter[] parameters = {
 					new OracleParameter(":VehicleId", OracleType.Int32,4),
 					new OracleParameter(":RequestDate", OracleType.VarChar,50),
@@ -65,7 +66,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 					new OracleParameter(":Reason", OracleType.VarChar,2000),
 					new OracleParameter(":Person", OracleType.VarChar,20),
 					new OracleParameter(":Fee", OracleType.Int32),
-					new OracleParameter(":Remark", OracleType.VarChar,2000)};
+					new OracleParameter(":Remark", OracleType.VarChar,2000),
+					new OracleParameter(":MaintenanceId", OracleType.Int32,4)};
 			parameters[0].Value = data.VehicleId;
 			if (data.RequestDateIsNull)
 			{
@@ -112,10 +114,12 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			{
 				parameters[6].Value = data.Remark + "  ";
 			}
+			parameters[7].Direction = ParameterDirection.Output;
 
-			// Returns the first column of any result the command yields, or -1 when there is none.
-			object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr,CommandType.Text,strSql.ToString(),parameters);
-            if (obj != null)
+			// Returns the new MaintenanceId from the RETURNING output parameter, or -1 when it is null.
+			OracleHelper.ExecuteNonQuery(OracleHelper.connstr,CommandType.Text,strSql.ToString(),parameters);
+			object obj = parameters[7].Value;
+            if (obj != null && obj != DBNull.Value)
 			{
 				return Convert.ToInt32(obj);
 			}

@@ -99,6 +99,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("    :MobileRemind, ");
             strSql.Append("    :Status ");
             strSql.Append(") ");
+            strSql.Append("RETURNING UsageId INTO :UsageId ");
             OracleParameter[] parameters = {					
 						new OracleParameter(":VehicleId",OracleType.Int32,4),
 						new OracleParameter(":Driver",OracleType.VarChar,20),
@@ -115,7 +116,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 						new OracleParameter(":RequestTime",OracleType.VarChar,100),
 						new OracleParameter(":SmsRemind",OracleType.Int32,1),
 						new OracleParameter(":MobileRemind",OracleType.Int32,1),
-						new OracleParameter(":Status",OracleType.Int32,4)
+						new OracleParameter(":Status",OracleType.Int32,4),
+						new OracleParameter(":UsageId",OracleType.Int32,4)
 						};
             parameters[0].Value = data.VehicleId;
             if (data.DriverIsNull) { parameters[1].Value = DBNull.Value; }
@@ -149,11 +151,13 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             parameters[13].Value = data.SmsRemind;
             parameters[14].Value = data.MobileRemind;
             parameters[15].Value = data.Status;
+            parameters[16].Direction = ParameterDirection.Output;
           
-            // The id comes back only if the scalar call returns a value. A null result makes the
-            // method return -1, so callers should treat -1 as "no id" rather than as a row.
-            object contractId = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
-            if (contractId != null)
+            // The new UsageId comes back through the RETURNING output parameter. A null result
+            // makes the method return -1, so callers should treat -1 as "no id" rather than as a row.
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            object contractId = parameters[16].Value;
+            if (contractId != null && contractId != DBNull.Value)
             {
                 return Convert.ToInt32(contractId);
             }

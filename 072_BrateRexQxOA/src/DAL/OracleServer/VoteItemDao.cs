@@ -56,13 +56,15 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("    :VoteCount, ");
             strSql.Append("    :VoteUser ");
             strSql.Append(") ");
+            strSql.Append("RETURNING ItemId INTO :ItemId ");
             
             OracleParameter[] parameters =
 			{
                     new OracleParameter(":VoteId", OracleType.Int32, 4),
                     new OracleParameter(":ItemName", OracleType.VarChar, 200),
                     new OracleParameter(":VoteCount", OracleType.Int32, 4),
-                    new OracleParameter(":VoteUser", OracleType.NClob)
+                    new OracleParameter(":VoteUser", OracleType.NClob),
+                    new OracleParameter(":ItemId", OracleType.Int32, 4)
 };
 			parameters[0].Value = data.VoteId;
 			parameters[1].Value = data.ItemName;
@@ -77,10 +79,12 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			{
 			    parameters[3].Value = data.VoteUser;
 			}
+            parameters[4].Direction = ParameterDirection.Output;
             // 执行SQL
-            object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(),parameters);
-            // Returns -1 when the command gives back no scalar value.
-            if (obj != null)
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(),parameters);
+            object obj = parameters[4].Value;
+            // Returns -1 when the RETURNING output parameter gives back no new ItemId.
+            if (obj != null && obj != DBNull.Value)
             {
                 return Convert.ToInt32(obj); 
             }

@@ -25,11 +25,13 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
 					new OracleParameter(":TypeName", OracleType.NVarChar,20),
 					new OracleParameter(":TypeDescribe", OracleType.NVarChar,100), 
                     new OracleParameter(":ParentId", OracleType.Int32),
-                    new OracleParameter(":Sort", OracleType.Int32)};
+                    new OracleParameter(":Sort", OracleType.Int32),
+                    new OracleParameter(":TypeId", OracleType.Int32)};
                 parameters[0].Value = type.TypeName;
                 parameters[1].Value = type.TypeDescribe;
                 parameters[2].Value = type.ParentId;
                 parameters[3].Value = type.Sort;
+                parameters[4].Direction = System.Data.ParameterDirection.Output;
 
 
                 strSql.Append("INSERT INTO ZH_WZ_BASICTYPE ");
@@ -46,9 +48,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
                 strSql.Append(":ParentId, ");
                 strSql.Append(":Sort ");
                 strSql.Append(") ");
+                strSql.Append("RETURNING TypeId INTO :TypeId ");
        
-            object obj= OracleHelper.ExecuteScalar(OracleHelper.connstr, System.Data.CommandType.Text, strSql.ToString(), parameters);
-            if (obj != null)
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, System.Data.CommandType.Text, strSql.ToString(), parameters);
+            object obj= parameters[4].Value;
+            if (obj != null && obj != System.DBNull.Value)
             {
                 return Convert.ToInt32(obj);
             }

@@ -40,6 +40,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
                     new OracleParameter(":CONSUMETYPE", OracleType.Int32),
                     new OracleParameter(":SPECIALITY", OracleType.NVarChar,50)
                     ,new OracleParameter(":PRINTHTML", OracleType.NClob)
+                    ,new OracleParameter(":ID", OracleType.Int32)
 					};
             
 			parameters[0].Value = data.NO;
@@ -55,6 +56,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
             parameters[10].Value = data.CONSUMETYPE;
             parameters[11].Value = data.SPECIALITY;
             parameters[12].Value = data.PRINTHTML;
+            parameters[13].Direction = ParameterDirection.Output;
             strSql.Append("INSERT INTO ZH_WZ_REQUIREMATERIAL ");
             strSql.Append("( ");
             strSql.Append("NO, ");
@@ -87,8 +89,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
             strSql.Append(":PRINTHTML, ");
             strSql.Append(":CONSUMETYPE ");
             strSql.Append(") ");
-            object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
-            if (obj != null)
+            strSql.Append("RETURNING ID INTO :ID ");
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            object obj = parameters[13].Value;
+            if (obj != null && obj != DBNull.Value)
             {
                 return Convert.ToInt32(obj);
             }

@@ -24,13 +24,15 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
 					new OracleParameter(":ADMIN_REMARKS", OracleType.NVarChar,50),
 					new OracleParameter(":ADMIN_NAME", OracleType.NVarChar,20),
 					new OracleParameter(":ADMIN_SORT", OracleType.Int32),
-					new OracleParameter(":STOREHOUSE_ID", OracleType.Int32)
+					new OracleParameter(":STOREHOUSE_ID", OracleType.Int32),
+					new OracleParameter(":ADMIN_ID", OracleType.Int32)
 			};
 
             parameters[0].Value = data.ADMIN_REMARKS;
             parameters[1].Value = data.ADMIN_NAME;
             parameters[2].Value = data.ADMIN_SORT;
             parameters[3].Value = data.STOREHOUSE_ID;
+            parameters[4].Direction = ParameterDirection.Output;
             
 		
 
@@ -51,8 +53,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
             strSql.Append(":STOREHOUSE_ID");
          
             strSql.Append(") ");
-            object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
-            if (obj != null)
+            strSql.Append("RETURNING ADMIN_ID INTO :ADMIN_ID ");
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            object obj = parameters[4].Value;
+            if (obj != null && obj != DBNull.Value)
             {
                 return Convert.ToInt32(obj);
             }

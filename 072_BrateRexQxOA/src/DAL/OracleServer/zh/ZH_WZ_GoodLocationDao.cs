@@ -29,13 +29,15 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
                     new OracleParameter(":SORT", OracleType.Int32),
                     new OracleParameter(":STOREHOUSE_ID", OracleType.Int32),
                     new OracleParameter(":PLACE", OracleType.NVarChar,20),
-                     new OracleParameter(":NO", OracleType.NVarChar,20)};
+                     new OracleParameter(":NO", OracleType.NVarChar,20),
+                     new OracleParameter(":ID", OracleType.Int32)};
                 parameters[0].Value = data.REMARKS;
                 parameters[1].Value = data.NAME;
                 parameters[2].Value = data.SORT;
                 parameters[3].Value = data.STOREHOUSE_ID;
                 parameters[4].Value = data.PLACE;
                 parameters[5].Value = data.NO;
+                parameters[6].Direction = ParameterDirection.Output;
                 strSql.Append("INSERT INTO ZH_WZ_GOODLOCATION ");
                 strSql.Append("( ");
                 strSql.Append("REMARKS, ");
@@ -54,10 +56,12 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
                 strSql.Append(":PLACE, ");
                 strSql.Append(":STOREHOUSE_ID");
                 strSql.Append(") ");
+                strSql.Append("RETURNING ID INTO :ID ");
               
-            object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            object obj = parameters[6].Value;
 
-             if (obj != null)
+             if (obj != null && obj != DBNull.Value)
             {
                 return Convert.ToInt32(obj);
             }
