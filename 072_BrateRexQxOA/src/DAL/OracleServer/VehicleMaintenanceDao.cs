@@ -65,7 +65,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 					new OracleParameter(":Type", OracleType.VarChar,20),
 					new OracleParameter(":Reason", OracleType.VarChar,2000),
 					new OracleParameter(":Person", OracleType.VarChar,20),
-					new OracleParameter(":Fee", OracleType.Int32),
+					new OracleParameter(":Fee", OracleType.Number),
 					new OracleParameter(":Remark", OracleType.VarChar,2000),
 					new OracleParameter(":MaintenanceId", OracleType.Int32,4)};
 			parameters[0].Value = data.VehicleId;
@@ -183,7 +183,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 					new OracleParameter(":Type", OracleType.VarChar,20),
 					new OracleParameter(":Reason", OracleType.VarChar,500),
 					new OracleParameter(":Person", OracleType.VarChar,20),
-					new OracleParameter(":Fee", OracleType.Int32),
+					new OracleParameter(":Fee", OracleType.Number),
 					new OracleParameter(":Remark", OracleType.VarChar,500)};
 			parameters[0].Value = data.MaintenanceId;
 			parameters[1].Value = data.VehicleId;

@@ -108,7 +108,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 						new OracleParameter(":StartTime",OracleType.VarChar,100),
 						new OracleParameter(":EndTime",OracleType.VarChar,100),
 						new OracleParameter(":Destination",OracleType.VarChar,200),
-						new OracleParameter(":Mileage",OracleType.Int32),
+						new OracleParameter(":Mileage",OracleType.Number),
 						new OracleParameter(":Proposer",OracleType.VarChar,20),
 						new OracleParameter(":Operator",OracleType.VarChar,20),
 						new OracleParameter(":Reason",OracleType.Clob),
@@ -133,7 +133,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             if (data.DestinationIsNull) { parameters[6].Value = DBNull.Value; }
             else { parameters[6].Value = data.Destination; }
             // Precision and scale are set on the Mileage parameter before its value is assigned;
-            // the value itself is bound as Int32.
+            // it is bound as Number, so the fractional part is kept.
             parameters[7].Precision = 10;
             parameters[7].Scale = 2;
             
@@ -524,7 +524,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 						new OracleParameter(":StartTime",OracleType.VarChar,100),
 						new OracleParameter(":EndTime",OracleType.VarChar,100),
 						new OracleParameter(":Destination",OracleType.VarChar,200),
-						new OracleParameter(":Mileage",OracleType.Int32),
+						new OracleParameter(":Mileage",OracleType.Number),
 						new OracleParameter(":Proposer",OracleType.VarChar,20),
 						new OracleParameter(":Operator",OracleType.VarChar,20),
 						new OracleParameter(":Reason",OracleType.Clob),
