@@ -249,7 +249,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             else
             {
                 strSql.Append("  select * from");
-                strSql.Append("       ( SELECT rownum r,  ");
+                strSql.Append("       ( SELECT rownum r, t.* FROM ( SELECT ");
                 strSql.Append(" t1.ReportId,t1.Title,t1.Type,t1.ReportTime,t0.US_Name,t2.DE_NAME ");
                 strSql.Append(" FROM Report t1,c_user t0,LU_US_DE t2 ");
                 strSql.Append(" WHERE ");
@@ -257,7 +257,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 strSql.Append("  AND t0.US_DepartId = t2.DE_CODE AND instr(MANAGERS,:UserId)>0 and MANAGERS is not  null  ");
                 // rownum is numbered inside the ordered subquery, so r follows ReportId DESC.
                 // pageIndex is zero-based: pageSize 10 and pageIndex 2 give r in 21..30.
-                strSql.Append("     ORDER BY t1.ReportId DESC  )  where r>" + (pageIndex * pageSize).ToString() + " and r<=" + ((pageIndex + 1) * pageSize).ToString());
+                strSql.Append("     ORDER BY t1.ReportId DESC ) t )  where r>" + (pageIndex * pageSize).ToString() + " and r<=" + ((pageIndex + 1) * pageSize).ToString());
             }
 
             OracleParameter[] parameters ={
@@ -287,11 +287,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             else
             {
                 strSql.Append(" select * from  ( ");
-                strSql.Append(" SELECT rownum r,t1.ReportId,t1.Title,t1.Type,t1.ReportTime,t1.Managers,t0.US_Name,t2.DE_NAME     from Report t1,LU_US_DE t2,c_user t0   ");
+                strSql.Append(" SELECT rownum r, t.* FROM ( SELECT t1.ReportId,t1.Title,t1.Type,t1.ReportTime,t1.Managers,t0.US_Name,t2.DE_NAME     from Report t1,LU_US_DE t2,c_user t0   ");
                 // The same zero-based window applies here, for example pageSize 20 and pageIndex 0
                 // give r in 1..20. The lower bound is written as a quoted literal, so Oracle
                 // compares r with it after an implicit conversion.
-                strSql.Append("  where t1.UserId=t0.US_Code and  t0.US_CODE=:UserId and t0.US_DepartId=t2.DE_CODE    ORDER BY t1.ReportId DESC  ) where r>'" + (pageIndex * pageSize).ToString() + "' and r<=" + ((pageIndex + 1) * pageSize).ToString());
+                strSql.Append("  where t1.UserId=t0.US_Code and  t0.US_CODE=:UserId and t0.US_DepartId=t2.DE_CODE    ORDER BY t1.ReportId DESC ) t ) where r>'" + (pageIndex * pageSize).ToString() + "' and r<=" + ((pageIndex + 1) * pageSize).ToString());
             }
 
             OracleParameter[] parameters ={
@@ -495,9 +495,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             parameters[4] = new OracleParameter(":UserId", OracleType.VarChar, 20);
             parameters[4].Value = userId;
 
-            // ROWNUM is applied before ORDER BY, so ten matching rows are picked first and only
-            // those ten are then sorted by ReportTime.
-            strSql.Append(" ) where  ROWNUM <= 10 ORDER BY ReportTime DESC");
+            // The inner query is sorted by ReportTime first, so ROWNUM keeps the ten latest.
+            strSql.Append(" ORDER BY ReportTime DESC ) where  ROWNUM <= 10");
             return OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters).Tables[0];
         }
         #endregion  BasicMethod

@@ -461,7 +461,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
    else
    {
     strSql.Append("  select * from ");
-    strSql.Append("  ( select rownum r,");
+    strSql.Append("  ( select rownum r, t3.* FROM ( SELECT ");
     strSql.Append("        Rms_File.FileId, ");
     strSql.Append("        Rms_File.RollId, ");
     strSql.Append("        Rms_File.FileCode, ");
@@ -471,11 +471,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
     strSql.Append("        Rms_File.Secret ");
     strSql.Append("        FROM ");
     strSql.Append("        Rms_File");
-    strSql.Append("        WHERE     DelUser IS NOT NULL and        ");
+    strSql.Append("        WHERE     DelUser IS NOT NULL        ");
     // The window keeps rows whose rownum falls in ((pageIndex-1)*pageSize, pageIndex*pageSize];
     // for pageSize 10 and pageIndex 3 the inner query stops at rownum 30 and the outer filter
     // keeps r 21 to 30, so pageIndex starts at 1.
-    strSql.Append("  rownum<=(("+pageIndex.ToString()+"-1)*"+pageSize.ToString()+")+"+pageSize.ToString()+"    ORDER BY  Rms_File.FileId DESC   )  t2  where t2.r>("+pageIndex.ToString()+"-1)*"+pageSize.ToString()+" ");
+    strSql.Append("    ORDER BY  Rms_File.FileId DESC ) t3 where rownum<=(("+pageIndex.ToString()+"-1)*"+pageSize.ToString()+")+"+pageSize.ToString()+"   )  t2  where t2.r>("+pageIndex.ToString()+"-1)*"+pageSize.ToString()+" ");
    }
    
    DataSet temp2=OracleHelper.ExecuteDataset(OracleHelper.connstr,CommandType.Text,strSql.ToString());
@@ -500,7 +500,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
    else
    {
     strSql.Append("  select * from ");
-    strSql.Append("  ( select rownum r,");
+    strSql.Append("  ( select rownum r, t3.* FROM ( SELECT ");
     strSql.Append("        Rms_File.FileId, ");
     strSql.Append("        Rms_File.RollId, ");
     strSql.Append("        Rms_File.FileCode, ");
@@ -512,7 +512,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
     strSql.Append("        Rms_File ");
     // Same page window as the deleted list: pageSize 20, pageIndex 2 keeps r 21 to 40. The count
     // branch adds a roll Status filter that this branch does not have.
-    strSql.Append(" where DelUser IS NULL and  rownum<=(("+pageIndex.ToString()+"-1)*"+pageSize.ToString()+")+"+pageSize.ToString()+"    ORDER BY    Rms_File.FileId DESC   )  t2  where t2.r>("+pageIndex.ToString()+"-1)*"+pageSize.ToString()+" ");
+    strSql.Append(" where DelUser IS NULL    ORDER BY    Rms_File.FileId DESC ) t3 where rownum<=(("+pageIndex.ToString()+"-1)*"+pageSize.ToString()+")+"+pageSize.ToString()+"   )  t2  where t2.r>("+pageIndex.ToString()+"-1)*"+pageSize.ToString()+" ");
    }
    
    DataSet temp2=OracleHelper.ExecuteDataset(OracleHelper.connstr,CommandType.Text,strSql.ToString());
@@ -534,7 +534,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
    else
    {
     strSql.Append("  select * from ");
-    strSql.Append("  ( select rownum r,");
+    strSql.Append("  ( select rownum r, t3.* FROM ( SELECT ");
     strSql.Append("        Rms_File.FileId, ");
     strSql.Append("        Rms_File.RollId, ");
     strSql.Append("        Rms_File.FileCode, ");
@@ -546,7 +546,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
     strSql.Append("        Rms_File ");
     // Page window as in SelectPaged, pageSize 15, pageIndex 1 gives r 1 to 15. Only the count
     // branch above filters on rollId.
-    strSql.Append(" where DelUser IS NULL and  rownum<=(("+pageIndex.ToString()+"-1)*"+pageSize.ToString()+")+"+pageSize.ToString()+"    ORDER BY    Rms_File.FileId DESC   )  t2  where t2.r>("+pageIndex.ToString()+"-1)*"+pageSize.ToString()+" ");
+    strSql.Append(" where DelUser IS NULL    ORDER BY    Rms_File.FileId DESC ) t3 where rownum<=(("+pageIndex.ToString()+"-1)*"+pageSize.ToString()+")+"+pageSize.ToString()+"   )  t2  where t2.r>("+pageIndex.ToString()+"-1)*"+pageSize.ToString()+" ");
    }
    
    DataSet temp2=OracleHelper.ExecuteDataset(OracleHelper.connstr,CommandType.Text,strSql.ToString());

@@ -252,7 +252,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             else
             {
                 strSql.Append("  select * from ");
-                strSql.Append("  ( select rownum r,");
+                strSql.Append("  ( select rownum r, t3.* FROM ( SELECT ");
                 strSql.Append("            Rms_Room.RoomId, ");
                 strSql.Append("            Rms_Room.RoomCode, ");
                 strSql.Append("            Rms_Room.RoomName, ");
@@ -264,10 +264,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 strSql.Append("            LU_US_DE");
                 // Pages are 1-based: the inner query keeps rows with rownum up to
                 // pageIndex*pageSize and the outer one keeps r above (pageIndex-1)*pageSize, so
-                // pageSize 10, pageIndex 3 gives rows 21 to 30. Rownum is assigned before ORDER BY
-                // is applied in the same query block. The join to LU_US_DE drops rooms whose
+                // pageSize 10, pageIndex 3 gives rows 21 to 30. Rownum is assigned after the ORDER
+                // BY of the inner query. The join to LU_US_DE drops rooms whose
                 // DeptId has no match there.
-                strSql.Append(" where  rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + "  AND Rms_Room.DeptId = LU_US_DE.DE_CODE   ORDER BY    RoomId DESC   )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
+                strSql.Append(" where  Rms_Room.DeptId = LU_US_DE.DE_CODE   ORDER BY    RoomId DESC ) t3 where rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + "   )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
             }
 			DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString());
             ds.Tables[0].TableName = "Rms_Room";

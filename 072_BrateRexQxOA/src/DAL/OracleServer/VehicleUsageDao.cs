@@ -367,7 +367,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 // The list branch binds no parameters and filters on no user: every caller sees
                 // the same page of Status 1 requests. The empty parameters array set above is what
                 // gets passed for it.
-                strSql.Append("        select t2.* from    (  SELECT rownum r,         ");
+                strSql.Append("        select t2.* from    (  SELECT rownum r, t3.* FROM ( SELECT ");
 
             strSql.Append("        t1.UsageId, ");
             strSql.Append("        t1.VehicleId, ");
@@ -388,13 +388,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
              // Page numbers start at 1. With pageIndex 3 and pageSize 10 this becomes
              // rownum<=((3-1)*10)+10, that is 30, and the outer filter r>(3-1)*10 keeps r 21 to
              // 30. So each call yields at most pageSize rows.
-             strSql.Append(" and  rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + "");
-
-           
             // The outer query is also aliased t2, the same name as the Vehicle table inside.
             // Oracle scopes each alias to its own level, so t2.* here means the numbered row set,
             // r included.
-            strSql.Append("    ORDER BY t1.UsageId  DESC  )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
+            strSql.Append("    ORDER BY t1.UsageId  DESC ) t3 where rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + " )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
             }
             DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
             ds.Tables[0].TableName = "Vehicle_Usage";
@@ -418,7 +415,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             }
             else
             {
-            strSql.Append("        select t2.* from (SELECT rownum r, ");
+            strSql.Append("        select t2.* from (SELECT rownum r, t3.* FROM ( SELECT ");
             strSql.Append("        UsageId, ");
             strSql.Append("        VehicleId,             ");
             strSql.Append("        Person, ");
@@ -429,13 +426,13 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("        Status ");
             strSql.Append("        FROM ");
             strSql.Append("        Vehicle_Usage            ");
-            strSql.Append("   WHERE   VehicleId =" + vehicleId.ToString() + " and   rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + "");
+            strSql.Append("   WHERE   VehicleId =" + vehicleId.ToString());
 
 
             // This uses the same window as SelectPaged. Page 2 of size 15 keeps r 16 to 30. The
             // vehicle id and page numbers are ints written into the text, so each different value
             // gives a different statement text.
-            strSql.Append("    ORDER BY UsageId DESC  )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString());
+            strSql.Append("    ORDER BY UsageId DESC ) t3 where rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + " )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString());
             }
             DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString());
             ds.Tables[0].TableName = "Vehicle_Usage";

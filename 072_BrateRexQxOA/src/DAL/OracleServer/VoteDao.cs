@@ -238,7 +238,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             else
             {
                 strSql.Append("  select t2.* from");
-                strSql.Append("       ( SELECT rownum r,  ");
+                strSql.Append("       ( SELECT rownum r, t3.* FROM ( SELECT ");
                 strSql.Append(" t1.VoteId,t1.ToId,t1.UserId,t1.Subject,t1.Content,t1.Type,t1.MaxNum,t1.ViewPriv,");
                 strSql.Append(" t1.IsAnonymity,t1.AddTime,t1.BeginDate,t1.EndDate,t1.Readers,t0.US_Name,t2.DE_NAME,");
                 strSql.Append(" GetDeptNames(CAST(t1.ToId AS varchar(2000))) AS ToName,GetStatus(t1.BeginDate,t1.EndDate,sysdate) AS Status ");
@@ -249,7 +249,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 // The page bounds are written into the SQL text, while DeptId is bound as a
                 // parameter. With pageIndex 3 and pageSize 10, the inner query keeps rownum <= 30
                 // and the outer query keeps r > 20, which gives rows 21–30.
-                strSql.Append(" and  rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + "    ORDER BY t1.VoteId DESC  )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
+                strSql.Append("    ORDER BY t1.VoteId DESC ) t3 where rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + " )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
 
             }
             OracleParameter[] parameter = {
@@ -289,7 +289,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             else
             {
                 strSql.Append("  select t2.* from");
-                strSql.Append("       ( SELECT rownum r,  ");
+                strSql.Append("       ( SELECT rownum r, t3.* FROM ( SELECT ");
                 strSql.Append(" t1.VoteId,t1.ToId,t1.UserId,t1.Subject,t1.Content,t1.Type,t1.MaxNum,t1.ViewPriv,");
                 strSql.Append(" t1.IsAnonymity,t1.AddTime,t1.BeginDate,t1.EndDate,t1.Readers,t0.US_Name,t2.DE_NAME,");
                 strSql.Append(" GetDeptNames(CAST(t1.ToId AS varchar(2000))) AS ToName,GetStatus(t1.BeginDate,t1.EndDate,sysdate) AS Status ");
@@ -304,7 +304,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 
                 // The paging arithmetic is the same as in SelectCurrentPaged. For example,
                 // pageIndex 2 with pageSize 5 gives rows 6–10.
-                strSql.Append(" and  rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + "    ORDER BY t1.VoteId DESC  )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
+                strSql.Append("    ORDER BY t1.VoteId DESC ) t3 where rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + " )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
 
             }
             OracleParameter[] parameter = {
@@ -373,7 +373,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             else
             {
                 strSql.Append("  select t2.* from");
-                strSql.Append("       ( SELECT rownum r,  ");
+                strSql.Append("       ( SELECT rownum r, t3.* FROM ( SELECT ");
                 strSql.Append(" t1.VoteId,t1.ToId,t1.UserId,t1.Subject,t1.Content,t1.Type,t1.MaxNum,t1.ViewPriv,");
                 strSql.Append(" t1.IsAnonymity,t1.AddTime,t1.BeginDate,t1.EndDate,t1.Readers,t0.US_Name,t2.DE_NAME,");
                 strSql.Append(" GetDeptNames(CAST(t1.ToId AS varchar(2000))) AS ToName,GetStatus(t1.BeginDate,t1.EndDate,sysdate) AS Status ");
@@ -381,7 +381,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 strSql.Append("  WHERE t1.UserId = t0.US_Code AND t0.US_DepartId = t2.DE_CODE");
                 // The page bounds follow the same formula as the other paged lists, for example
                 // pageIndex 1 and pageSize 20 give rows 1–20. No parameters are bound here.
-                strSql.Append(" and  rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + "    ORDER BY t1.VoteId DESC  )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
+                strSql.Append("    ORDER BY t1.VoteId DESC ) t3 where rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + " )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
             }
             ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString(), null);
             ds.Tables[0].TableName = "Vote";
@@ -464,18 +464,18 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 // Rows are numbered rn, and the outer query keeps those with rn >
                 // (pageIndex-1)*pageSize and rn <= pageIndex*pageSize. With pageIndex 2 and
                 // pageSize 15, that is rows 16–30.
-                sql = "select * from ( select rownum rn,  subject ,voteid,addtime from vote where STATES=1 " + Contentsql + " and   instr(toid,:UsCode)>0  and  instr(readers ,:UsCode)<1 order by addtime desc ) where rn>(" + ((pageIndex - 1) * pageSize).ToString() + ") and rn<=" + (pageIndex * pageSize).ToString() + " order by rn";
+                sql = "select * from ( select rownum rn, t.* from ( select subject ,voteid,addtime from vote where STATES=1 " + Contentsql + " and   instr(toid,:UsCode)>0  and  instr(readers ,:UsCode)<1 order by addtime desc ) t ) where rn>(" + ((pageIndex - 1) * pageSize).ToString() + ") and rn<=" + (pageIndex * pageSize).ToString() + " order by rn";
                 sql2 = "select count(*)  from vote where STATES=1  " + Contentsql + " and  instr(toid,:UsCode)>0 and  instr(readers ,:UsCode)<1 ";
             }
             if (status == "2")
             {
-                sql = "select * from ( select rownum rn, subject ,voteid,addtime from vote where STATES=2   " + Contentsql + "  and   instr(toid,:UsCode)>0  and  instr(readers ,:UsCode)>0  order by addtime desc ) where rn>(" + ((pageIndex - 1) * pageSize).ToString() + ") and rn<=" + (pageIndex * pageSize).ToString() + " order by rn";
+                sql = "select * from ( select rownum rn, t.* from ( select subject ,voteid,addtime from vote where STATES=2   " + Contentsql + "  and   instr(toid,:UsCode)>0  and  instr(readers ,:UsCode)>0  order by addtime desc ) t ) where rn>(" + ((pageIndex - 1) * pageSize).ToString() + ") and rn<=" + (pageIndex * pageSize).ToString() + " order by rn";
                 sql2 = "select count(*)  from vote where STATES=2   " + Contentsql + "   and   instr(toid,:UsCode)>0  and  instr(readers ,:UsCode)>0  ";
 
             }
             if (status == "3")
             {
-                sql = "select * from ( select rownum rn, subject ,voteid,addtime from vote where  （STATES=3 or STATES=6）  " + Contentsql + " and  instr(toid,:UsCode)>0  and  instr(readers ,:UsCode)>0 order by addtime desc ) where rn>(" + ((pageIndex - 1) * pageSize).ToString() + ") and rn<=" + (pageIndex * pageSize).ToString() + " order by rn";
+                sql = "select * from ( select rownum rn, t.* from ( select subject ,voteid,addtime from vote where  （STATES=3 or STATES=6）  " + Contentsql + " and  instr(toid,:UsCode)>0  and  instr(readers ,:UsCode)>0 order by addtime desc ) t ) where rn>(" + ((pageIndex - 1) * pageSize).ToString() + ") and rn<=" + (pageIndex * pageSize).ToString() + " order by rn";
                 sql2 = "select count(*)  from vote where （STATES=3 or STATES=6） " + Contentsql + " and  instr(toid,:UsCode)>0   and instr(readers ,:UsCode)>0 ";
 
 

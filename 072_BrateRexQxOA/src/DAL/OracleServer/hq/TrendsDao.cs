@@ -116,11 +116,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.hq
             {
                 strSql.Append(" OR GROUPNAME like '%" + groupname + "%'");
             }
+            strSql.Append(" Order by " + orderby +") t");
             if (topcount != 0)
             {
-                strSql.Append(" AND rownum <=" + topcount.ToString());
+                strSql.Append(" WHERE rownum <=" + topcount.ToString());
             }
-            strSql.Append(" Order by " + orderby +") t");
             DataSet dataSet = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString());
             dataSet.Tables[0].TableName = "HQ_Trends";
             return dataSet.Tables[0];
