@@ -27,7 +27,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                     queryParms[1].Value = (object)ItemName ?? DBNull.Value;
 
                     // Only the first row matching the form and item is used.
-                    OracleDataReader reader = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, sqlText, queryParms);
+                    using (OracleDataReader reader = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, sqlText, queryParms))
 
                     if (reader.Read())
                     {

@@ -253,8 +253,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 parameters.Add(flagParam);
             }
             strSql.Append("     order  by  t.typeid ,d.ordernum   ");
-            // The reader is not closed here.
-            OracleDataReader dr = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters.ToArray());
+            using (OracleDataReader dr = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters.ToArray()))
+            {
             // Every row gets a new instance below, so no list entries share an object.
             Workplan_detailData wp = new Workplan_detailData();
             while (dr.Read())
@@ -280,6 +280,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 // isnew alone is allowed to be null and reads as 0.
                 wp.IsNew = dr["isnew"] == DBNull.Value ? 0 : Convert.ToInt32(dr["isnew"]);
                 list.Add(wp);
+            }
             }
             return list;
         }

@@ -251,7 +251,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 
              string sqlstr = " select wid, departname,wbegindate,wenddate,wadduser,waddtime ,wtype,state,manageuser,getuser,isupload,isweek,uwid,getusernames(manageuser)  as username from workplan where wid=:WID";
 
-             OracleDataReader odr = OracleHelper.ExecuteReader(OracleHelper.connstr,CommandType.Text,sqlstr, NewParam(":WID", wid));
+             using (OracleDataReader odr = OracleHelper.ExecuteReader(OracleHelper.connstr,CommandType.Text,sqlstr, NewParam(":WID", wid)))
 
              if (odr.Read())
              {
@@ -675,7 +675,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
          {
              Work_PlanData data=null;
              string strsql = "select * from workplan where runcode=:RUNCODE";
-             OracleDataReader odr = OracleHelper.ExecuteReader(OracleHelper.connstr,CommandType.Text,strsql,NewParam(":RUNCODE", runcode));
+             using (OracleDataReader odr = OracleHelper.ExecuteReader(OracleHelper.connstr,CommandType.Text,strsql,NewParam(":RUNCODE", runcode)))
              // Only the first matching row is read. If no plan has this run code, null is
              // returned.
              if (odr.Read())

@@ -629,7 +629,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             // itemCount.
             itemCount = Convert.ToInt32(SqlHelper.ExecuteScalar(SqlHelper.connstr, CommandType.Text, sqlCount, countParameters));
             SqlParameter[] parameters = { new SqlParameter("@us_Code", us_Code) };
-            SqlDataReader dr = SqlHelper.ExecuteReader(SqlHelper.connstr, CommandType.Text, sql, parameters);
+            using (SqlDataReader dr = SqlHelper.ExecuteReader(SqlHelper.connstr, CommandType.Text, sql, parameters))
             while (dr.Read())
             {
                 VoteData data = new VoteData();
@@ -740,7 +740,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             // object are left as they were.
             string sql = " select states,subject,toid,tcode from vote  where voteid= " + voteId.ToString();
 
-            OracleDataReader dr = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, sql);
+            using (OracleDataReader dr = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, sql))
             if (dr.Read())
             {
                 data.STATES = dr["states"].ToString();
@@ -754,7 +754,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             // from the raw column.
             string sql2 = "select d.*,getnovoteusernames(d.voteuser) getusrname from vote_item  d where d.voteid= " + voteId.ToString();
 
-            OracleDataReader dr2 = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, sql2);
+            using (OracleDataReader dr2 = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, sql2))
             while (dr2.Read())
             {
                 VoteItemData model = new VoteItemData();

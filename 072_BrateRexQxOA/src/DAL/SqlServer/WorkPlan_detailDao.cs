@@ -150,7 +150,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
            sb.Append("  left join workplan w  ");
            sb.Append("    on(w.wid=d.wid) ");
            sb.Append("   where w.wid=@wid  ");
-           SqlDataReader dr = SqlHelper.ExecuteReader(SqlHelper.connstr, CommandType.Text, sb.ToString(), new SqlParameter("@wid", wid ?? ""));
+           using (SqlDataReader dr = SqlHelper.ExecuteReader(SqlHelper.connstr, CommandType.Text, sb.ToString(), new SqlParameter("@wid", wid ?? "")))
            while (dr.Read())
            {
                Workplan_detailData data = new Workplan_detailData();

@@ -312,7 +312,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
        {
            Work_PlanData data = null;
            string sql = "select * from workplan where runcode=@runcode";
-           SqlDataReader dr = SqlHelper.ExecuteReader(SqlHelper.connstr, CommandType.Text, sql, new SqlParameter("@runcode", runcode ?? ""));
+           using (SqlDataReader dr = SqlHelper.ExecuteReader(SqlHelper.connstr, CommandType.Text, sql, new SqlParameter("@runcode", runcode ?? "")))
            if (dr.Read())
            {
                data = new Work_PlanData();
