@@ -217,7 +217,7 @@ parms[2].Value = data.Image ;
 		{
             // Function rows are grouped under a menu by the first two characters of their MenuId,
             // and FuncIdStr is matched as a comma-wrapped list, e.g. ",3,17," finds FuncId 17.
-            string strSQL = "SELECT * FROM Sys_Menu WHERE MenuId IN(SELECT DISTINCT left(MenuId,2) FROM Sys_Function WHERE CHARINDEX(','+ CAST(FuncId as nvarchar(20)) + ',',:FuncIdStr)>0)";
+            string strSQL = "SELECT * FROM Sys_Menu WHERE MenuId IN(SELECT DISTINCT SUBSTR(MenuId,1,2) FROM Sys_Function WHERE INSTR(:FuncIdStr, ','|| CAST(FuncId as varchar2(20)) ||',')>0)";
 
             OracleParameter[] parms = new OracleParameter[] {
             new OracleParameter(":FuncIdStr", OracleType.VarChar)} ;
