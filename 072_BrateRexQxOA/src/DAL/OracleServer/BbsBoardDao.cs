@@ -28,7 +28,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer {
             // The attachments are flagged before the posts are deleted because the subquery reads
             // Bbs_Comment. Run after the DELETE, it would find no rows and leave the files
             // unflagged.
-            strSql.Append("AttachmentId IN(SELECT DISTINCT AttachmentId FROM Bbs_Comment WHERE NVL(AttachmentId,'')<>'' AND BoardId = :BoardId)  ;\n ");
+            strSql.Append("AttachmentId IN(SELECT DISTINCT AttachmentId FROM Bbs_Comment WHERE AttachmentId IS NOT NULL AND BoardId = :BoardId)  ;\n ");
             strSql.Append("DELETE FROM ");
             strSql.Append("Bbs_Comment ");
             strSql.Append("WHERE ");
