@@ -46,8 +46,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 strSql.Append("WHERE ");
                 strSql.Append("AddressId = :AddressId ");
                 strSql.Append("AND UserId IS NULL ");
-                // This parameter is not named in the public-branch SQL, but it is still passed.
-                parameters[1].Value = System.DBNull.Value;
+                // :UserId is not named in the public-branch SQL, so only :AddressId is passed.
+                parameters = new OracleParameter[] { parameters[0] };
             }
             else { strSql.Append("DELETE FROM Address ");
                 strSql.Append("WHERE ");
@@ -259,9 +259,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 // converts the quoted number to compare it with AddressId.
                 strSql.Append("AddressId = '" + addressId.ToString() + "' ");
                 strSql.Append("AND UserId IS NULL ");
-                // The public branch does not name :UserId, but the parameter is still passed with
-                // DBNull.
-                parameters[0].Value = System.DBNull.Value;
+                // The public branch does not name :UserId, so no parameters are passed.
+                parameters = new OracleParameter[0];
             }
             else
             {
@@ -365,7 +364,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 // Rows are ordered by AddressId, so entries appear in the order their ids were
                 // assigned.
                 strSql.Append("AddressId ASC ");
-                parameters[0].Value = System.DBNull.Value;
+                parameters = new OracleParameter[0];
             }
             else
             {
@@ -468,7 +467,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 // character, including a non-ASCII one.
                 strSql.Append("Initial1 = :Initial1 ");
                 strSql.Append("AND UserId IS NULL ");
-                parameters[1].Value = System.DBNull.Value;
+                parameters = new OracleParameter[] { parameters[0] };
             }
             else
             {
@@ -544,7 +543,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 strSql.Append("    ORDER BY ");
                 // Rows are ordered by Initial1, for example A:3, B:1, Z:5.
                 strSql.Append("    Initial1 ASC ");
-                parameters[0].Value = System.DBNull.Value;
+                parameters = new OracleParameter[0];
             }
             else
             {

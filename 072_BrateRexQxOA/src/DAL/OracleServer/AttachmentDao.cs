@@ -504,10 +504,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			
 			
 			dr.Close();
-			// This reuses the parameter array of the main query, and only :OldRunCode appears in
-			// this statement. The chain is followed from OldRunCode, not from RunCode.
+			// Only :OldRunCode appears in this statement, so only that parameter of the main query
+			// is passed. The chain is followed from OldRunCode, not from RunCode.
 			String sql = "select FLOWRUNCODE,FLOWOLDRUNCODE from flow_relevance where FLOWRUNCODE = :OldRunCode" ;
-			OracleDataReader org = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text,sql.ToString(), parameters);
+			OracleDataReader org = OracleHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text,sql.ToString(), parameters[1]);
 			bool hasOld = org.Read();
 			string oldRun = hasOld ? org["FLOWOLDRUNCODE"].ToString() : null;
 			org.Close();
