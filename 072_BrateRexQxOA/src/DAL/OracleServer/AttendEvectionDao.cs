@@ -405,9 +405,9 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         /// </summary>
         public DataTable ExpjortSbx ( string userId, DateTime time, string DutyTime, int j )
         {
-            // Both bounds are the same instant, so only an exact start match is found. The current
-            // culture's short date pattern must produce yyyy-mm-dd for to_date to accept it.
-            string strSql = "SELECT EvectionId FROM Attend_Evection WHERE Allow = 1" + " AND UserId = :UserId" + " AND EvectionDate1 <=to_date('" + time.AddDays ( j ).ToString ( "d" ) + " " + Convert.ToDateTime ( DutyTime ).ToString ( "HH:mm:ss" ) + "','yyyy-mm-dd hh24:mi:ss') " + " AND EvectionDate1>=to_date('" + time.AddDays ( j ).ToString ( "d" ) + " " + System.Convert.ToDateTime ( DutyTime ).ToString ( "HH:mm:ss" ) + "','yyyy-mm-dd hh24:mi:ss') ";
+            // Both bounds are the same instant, so only an exact start match is found. The date is
+            // written as yyyy-MM-dd to match the to_date mask.
+            string strSql = "SELECT EvectionId FROM Attend_Evection WHERE Allow = 1" + " AND UserId = :UserId" + " AND EvectionDate1 <=to_date('" + time.AddDays ( j ).ToString ( "yyyy-MM-dd" ) + " " + Convert.ToDateTime ( DutyTime ).ToString ( "HH:mm:ss" ) + "','yyyy-mm-dd hh24:mi:ss') " + " AND EvectionDate1>=to_date('" + time.AddDays ( j ).ToString ( "yyyy-MM-dd" ) + " " + System.Convert.ToDateTime ( DutyTime ).ToString ( "HH:mm:ss" ) + "','yyyy-mm-dd hh24:mi:ss') ";
             OracleParameter[] parameters = new OracleParameter[]{
                       new OracleParameter ( ":UserId", OracleType.VarChar, 20 )			};
             parameters[0].Value = userId;
@@ -426,9 +426,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         /// </summary>
         public DataTable AttendEvctionOrderTime ( string userId, DateTime time5, DateTime time6 )
         {
-            // time5 and time6 are formatted with the current culture's default pattern, which must
-            // match the to_date mask.
-            string strSql = "SELECT Attend_Evection.EvectionDest,Attend_Evection.EvectionDate1,Attend_Evection.EvectionDate2,Attend_Evection.Status,c_user.US_Name,c_user.US_Name as UserName FROM Attend_Evection,c_user WHERE Attend_Evection.Allow = 1 " + "AND Attend_Evection.LeaderId = c_user.US_Code AND Attend_Evection.UserId = :UserId AND ((Attend_Evection.EvectionDate1 >= to_date('" + time5.ToString () + "','yyyy-mm-dd hh24:mi:ss') AND Attend_Evection.EvectionDate1 <= to_date('" + time6.ToString () + "','yyyy-mm-dd hh24:mi:ss')) OR " + "(Attend_Evection.EvectionDate2 >= to_date('" + time5.ToString () + "','yyyy-mm-dd hh24:mi:ss') AND Attend_Evection.EvectionDate2 <= to_date('" + time6.ToString () + "','yyyy-mm-dd hh24:mi:ss'))) ORDER BY Attend_Evection.EvectionId ASC";
+            // time5 and time6 are written as yyyy-MM-dd HH:mm:ss to match the to_date mask.
+            string strSql = "SELECT Attend_Evection.EvectionDest,Attend_Evection.EvectionDate1,Attend_Evection.EvectionDate2,Attend_Evection.Status,c_user.US_Name,c_user.US_Name as UserName FROM Attend_Evection,c_user WHERE Attend_Evection.Allow = 1 " + "AND Attend_Evection.LeaderId = c_user.US_Code AND Attend_Evection.UserId = :UserId AND ((Attend_Evection.EvectionDate1 >= to_date('" + time5.ToString ( "yyyy-MM-dd HH:mm:ss" ) + "','yyyy-mm-dd hh24:mi:ss') AND Attend_Evection.EvectionDate1 <= to_date('" + time6.ToString ( "yyyy-MM-dd HH:mm:ss" ) + "','yyyy-mm-dd hh24:mi:ss')) OR " + "(Attend_Evection.EvectionDate2 >= to_date('" + time5.ToString ( "yyyy-MM-dd HH:mm:ss" ) + "','yyyy-mm-dd hh24:mi:ss') AND Attend_Evection.EvectionDate2 <= to_date('" + time6.ToString ( "yyyy-MM-dd HH:mm:ss" ) + "','yyyy-mm-dd hh24:mi:ss'))) ORDER BY Attend_Evection.EvectionId ASC";
             OracleParameter[] parameters = new OracleParameter[]{
                       new OracleParameter ( ":UserId", OracleType.VarChar, 20 )			};
             parameters[0].Value = userId;
@@ -442,7 +441,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         /// </summary>
         public DataTable AttendEvctionSomeday ( string userId, string DutyTime )
         {
-            string strSql = "SELECT EvectionId FROM Attend_Evection WHERE Allow = 1" + " AND UserId = :UserId" + " AND EvectionDate1 <=to_date('" + System.Convert.ToDateTime ( DutyTime ).ToString ( "d" ) + "','yyyy-mm-dd') AND EvectionDate1>=to_date('" + System.Convert.ToDateTime ( DutyTime ).ToString ( "d" ) + "','yyyy-mm-dd')";
+            string strSql = "SELECT EvectionId FROM Attend_Evection WHERE Allow = 1" + " AND UserId = :UserId" + " AND EvectionDate1 <=to_date('" + System.Convert.ToDateTime ( DutyTime ).ToString ( "yyyy-MM-dd" ) + "','yyyy-mm-dd') AND EvectionDate1>=to_date('" + System.Convert.ToDateTime ( DutyTime ).ToString ( "yyyy-MM-dd" ) + "','yyyy-mm-dd')";
             OracleParameter[] parameters = new OracleParameter[]{
                       new OracleParameter ( ":UserId", OracleType.VarChar, 20 )			};
             parameters[0].Value = userId;

@@ -183,8 +183,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         public Object Sbx ( DateTime time, int num )
         {
             // Returns the first matching HolidayId, or null when time plus num days is not inside
-            // any period. The short date pattern must yield yyyy-mm-dd.
-            string strSql = "SELECT HolidayId FROM Attend_Holiday WHERE BeginDate <=to_date('" + time.AddDays ( num ).ToString ( "d" ) + "','yyyy-mm-dd') AND EndDate>= to_date('" + time.AddDays ( num ).ToString ( "d" ) + "','yyyy-mm-dd')";
+            // any period. The date is written as yyyy-MM-dd to match the to_date mask.
+            string strSql = "SELECT HolidayId FROM Attend_Holiday WHERE BeginDate <=to_date('" + time.AddDays ( num ).ToString ( "yyyy-MM-dd" ) + "','yyyy-mm-dd') AND EndDate>= to_date('" + time.AddDays ( num ).ToString ( "yyyy-MM-dd" ) + "','yyyy-mm-dd')";
             object OBJ = OracleHelper.ExecuteScalar ( OracleHelper.connstr, CommandType.Text, strSql );
             return OBJ;
         }
@@ -199,7 +199,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         /// </summary>
         public object Someday ( string str2 )
         {
-            string strSql = "SELECT HolidayId FROM Attend_Holiday WHERE BeginDate <=to_date('" + Convert.ToDateTime ( str2 ).ToString ( "d" ) + "','yyyy-mm-dd') AND to_date('" + Convert.ToDateTime ( str2 ).ToString ( "d" ) + "','yyyy-mm-dd') <= EndDate";
+            string strSql = "SELECT HolidayId FROM Attend_Holiday WHERE BeginDate <=to_date('" + Convert.ToDateTime ( str2 ).ToString ( "yyyy-MM-dd" ) + "','yyyy-mm-dd') AND to_date('" + Convert.ToDateTime ( str2 ).ToString ( "yyyy-MM-dd" ) + "','yyyy-mm-dd') <= EndDate";
             object OBJ = OracleHelper.ExecuteScalar ( OracleHelper.connstr, CommandType.Text, strSql );
             return OBJ;
         }

@@ -488,10 +488,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 new OracleParameter(":DutyDate", OracleType.VarChar, 50) };
             parameters[0].Value = userId;
             // The date part is time moved by j days, e.g. j = 2 gives two days after time, and j =
-            // 0 keeps it. The "d" pattern follows the current culture's short date. DutyTime keeps
+            // 0 keeps it, written as yyyy-MM-dd. DutyTime keeps
             // only its clock time, e.g. "8:30" becomes "08:30:00". The joined string must parse
             // under the 'yyyy-mm-dd hh24:mi:ss' mask in the query.
-            parameters[1].Value = time.AddDays(j).ToString("d") + " " + Convert.ToDateTime(DutyTime.ToString()).ToString("HH:mm:ss");
+            parameters[1].Value = time.AddDays(j).ToString("yyyy-MM-dd") + " " + Convert.ToDateTime(DutyTime.ToString()).ToString("HH:mm:ss");
             return OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, str, parameters).Tables[0];
         }
         #endregion	

@@ -432,8 +432,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             // to_date must be able to parse this text with the 'yyyy-mm-dd hh24:mi:ss' mask. Only
             // the date is sent, so both bounds fall at midnight and trips starting later on
             // time4's day are not matched.
-            parameters[0].Value = time3.ToString("d");
-            parameters[1].Value = time4.ToString("d");
+            parameters[0].Value = time3.ToString("yyyy-MM-dd");
+            parameters[1].Value = time4.ToString("yyyy-MM-dd");
 		
 			DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, sqlstr, parameters);
             System.Data.DataTable MyData = ds.Tables[0];
@@ -462,7 +462,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             parameters[0].Value = (object)userId ?? DBNull.Value;
             // For example, i = 1 with DutyTime "8:30" builds the next day's date followed by
             // "08:30:00". DutyTime must parse as a DateTime or Convert throws.
-            parameters[1].Value = time.AddDays(i).ToString("d") + " " + Convert.ToDateTime(DutyTime).ToString("HH:mm:ss");
+            parameters[1].Value = time.AddDays(i).ToString("yyyy-MM-dd") + " " + Convert.ToDateTime(DutyTime).ToString("HH:mm:ss");
 
             DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, sqlStr, parameters);
             System.Data.DataTable dt = ds.Tables[0];

@@ -235,7 +235,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         public DataTable selectBydate(DateTime startDate, DateTime endDate, string userId)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("Select Calendar.*,GetUserName(ManagerId) AS ManagerUserName From Calendar Where StartTime >= to_date('" + startDate.ToString("d") + " 00:00:00','yyyy-mm-dd hh24:mi:ss') And StartTime <= to_date('" + endDate.ToString("d") + " 00:00:00','yyyy-mm-dd hh24:mi:ss') and UserId=:UserId Order by StartTime ASC");
+            strSql.Append("Select Calendar.*,GetUserName(ManagerId) AS ManagerUserName From Calendar Where StartTime >= to_date('" + startDate.ToString("yyyy-MM-dd") + " 00:00:00','yyyy-mm-dd hh24:mi:ss') And StartTime <= to_date('" + endDate.ToString("yyyy-MM-dd") + " 00:00:00','yyyy-mm-dd hh24:mi:ss') and UserId=:UserId Order by StartTime ASC");
             OracleParameter[] param = new OracleParameter[1];
             param[0] = new OracleParameter(":UserId", OracleType.VarChar, 20);
             param[0].Value = (object)userId ?? DBNull.Value;
