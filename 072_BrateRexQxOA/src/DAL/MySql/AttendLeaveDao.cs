@@ -133,7 +133,7 @@ namespace BrateRex.Qx.OA.DAL.MySql
             return MySqlDb.Table(null, "SELECT Attend_Leave.LeaveId, Attend_Leave.LeaveType, Attend_Leave.LeaveDate1, Attend_Leave.LeaveDate2, Attend_Leave.Status, " +
                 "A.US_Name AS LeaderName, B.US_Name, LU_US_DE.De_Name FROM Attend_Leave, c_user AS A, c_user AS B, LU_US_DE " +
                 "WHERE Attend_Leave.Allow IN (1,3) AND Attend_Leave.LeaderId = A.US_Code AND Attend_Leave.UserId = B.US_Code AND B.US_DepartId = LU_US_DE.De_Code " +
-                "AND ((Attend_Leave.LeaveDate1 >= @Time3 AND Attend_Leave.LeaveDate1 <= @Time4) OR (Attend_Leave.LeaveDate2 >= @Time3 AND Attend_Leave.LeaveDate2 <= @Time4)) " +
+                "AND ((Attend_Leave.LeaveDate1 >= @Time3 AND Attend_Leave.LeaveDate1 <= @Time4) OR (Attend_Leave.LeaveDate2 >= @Time3 AND Attend_Leave.LeaveDate2 <= @Time4) OR (Attend_Leave.LeaveDate1 < @Time3 AND Attend_Leave.LeaveDate2 > @Time4)) " +
                 "ORDER BY Attend_Leave.LeaveId ASC", MySqlDb.P("@Time3", time3), MySqlDb.P("@Time4", time4));
         }
 
@@ -150,7 +150,7 @@ namespace BrateRex.Qx.OA.DAL.MySql
         {
             return MySqlDb.Table(null, "SELECT Attend_Leave.LeaveType, Attend_Leave.LeaveDate1, Attend_Leave.LeaveDate2, Attend_Leave.Status, c_user.US_Name " +
                 "FROM Attend_Leave, c_user WHERE Attend_Leave.Allow = 1 AND Attend_Leave.LeaderId = c_user.US_Code AND Attend_Leave.UserId = @UserId " +
-                "AND ((Attend_Leave.LeaveDate1 >= @Time5 AND Attend_Leave.LeaveDate1 <= @Time6) OR (Attend_Leave.LeaveDate2 >= @Time5 AND Attend_Leave.LeaveDate2 <= @Time6)) " +
+                "AND ((Attend_Leave.LeaveDate1 >= @Time5 AND Attend_Leave.LeaveDate1 <= @Time6) OR (Attend_Leave.LeaveDate2 >= @Time5 AND Attend_Leave.LeaveDate2 <= @Time6) OR (Attend_Leave.LeaveDate1 < @Time5 AND Attend_Leave.LeaveDate2 > @Time6)) " +
                 "ORDER BY Attend_Leave.LeaveId ASC", MySqlDb.P("@UserId", userId), MySqlDb.P("@Time5", time5), MySqlDb.P("@Time6", time6));
         }
 

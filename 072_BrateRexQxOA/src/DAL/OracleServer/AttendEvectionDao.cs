@@ -421,13 +421,13 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         #region 智能服务
 
         /// <summary>
-        /// Lists the user's approved trips whose start or end lies between time5 and time6
+        /// Lists the user's approved trips that overlap time5 to time6
         /// inclusive, oldest first. US_Name is the leader's name.
         /// </summary>
         public DataTable AttendEvctionOrderTime ( string userId, DateTime time5, DateTime time6 )
         {
             // time5 and time6 are written as yyyy-MM-dd HH:mm:ss to match the to_date mask.
-            string strSql = "SELECT Attend_Evection.EvectionDest,Attend_Evection.EvectionDate1,Attend_Evection.EvectionDate2,Attend_Evection.Status,c_user.US_Name,c_user.US_Name as UserName FROM Attend_Evection,c_user WHERE Attend_Evection.Allow = 1 " + "AND Attend_Evection.LeaderId = c_user.US_Code AND Attend_Evection.UserId = :UserId AND ((Attend_Evection.EvectionDate1 >= to_date('" + time5.ToString ( "yyyy-MM-dd HH:mm:ss" ) + "','yyyy-mm-dd hh24:mi:ss') AND Attend_Evection.EvectionDate1 <= to_date('" + time6.ToString ( "yyyy-MM-dd HH:mm:ss" ) + "','yyyy-mm-dd hh24:mi:ss')) OR " + "(Attend_Evection.EvectionDate2 >= to_date('" + time5.ToString ( "yyyy-MM-dd HH:mm:ss" ) + "','yyyy-mm-dd hh24:mi:ss') AND Attend_Evection.EvectionDate2 <= to_date('" + time6.ToString ( "yyyy-MM-dd HH:mm:ss" ) + "','yyyy-mm-dd hh24:mi:ss'))) ORDER BY Attend_Evection.EvectionId ASC";
+            string strSql = "SELECT Attend_Evection.EvectionDest,Attend_Evection.EvectionDate1,Attend_Evection.EvectionDate2,Attend_Evection.Status,c_user.US_Name,c_user.US_Name as UserName FROM Attend_Evection,c_user WHERE Attend_Evection.Allow = 1 " + "AND Attend_Evection.LeaderId = c_user.US_Code AND Attend_Evection.UserId = :UserId AND ((Attend_Evection.EvectionDate1 >= to_date('" + time5.ToString ( "yyyy-MM-dd HH:mm:ss" ) + "','yyyy-mm-dd hh24:mi:ss') AND Attend_Evection.EvectionDate1 <= to_date('" + time6.ToString ( "yyyy-MM-dd HH:mm:ss" ) + "','yyyy-mm-dd hh24:mi:ss')) OR " + "(Attend_Evection.EvectionDate2 >= to_date('" + time5.ToString ( "yyyy-MM-dd HH:mm:ss" ) + "','yyyy-mm-dd hh24:mi:ss') AND Attend_Evection.EvectionDate2 <= to_date('" + time6.ToString ( "yyyy-MM-dd HH:mm:ss" ) + "','yyyy-mm-dd hh24:mi:ss')) OR (Attend_Evection.EvectionDate1 < to_date('" + time5.ToString ( "yyyy-MM-dd HH:mm:ss" ) + "','yyyy-mm-dd hh24:mi:ss') AND Attend_Evection.EvectionDate2 > to_date('" + time6.ToString ( "yyyy-MM-dd HH:mm:ss" ) + "','yyyy-mm-dd hh24:mi:ss'))) ORDER BY Attend_Evection.EvectionId ASC";
             OracleParameter[] parameters = new OracleParameter[]{
                       new OracleParameter ( ":UserId", OracleType.VarChar, 20 )			};
             parameters[0].Value = userId;
@@ -454,14 +454,14 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         #region 导出
 
         /// <summary>
-        /// Export of approved trips whose start or end lies between time1 and time2. Both strings
+        /// Export of approved trips that overlap time1 to time2. Both strings
         /// must follow yyyy-MM-dd hh24:mi:ss.
         /// </summary>
         public DataTable ExpjortQj ( string time1, string time2 )
         {
             // c_user is joined twice: A gives the leader's name and B gives the traveller's name
             // and department.
-            string strSql = "SELECT Attend_Evection.EvectionId,Attend_Evection.EvectionDest,Attend_Evection.EvectionDate1,Attend_Evection.EvectionDate2,Attend_Evection.Status,A.US_Name AS LeaderName,B.US_Name,LU_US_DE.DE_NAME , b.US_Name as UserName" + " FROM Attend_Evection,c_user  A,c_user  B,LU_US_DE WHERE Attend_Evection.Allow = 1 AND Attend_Evection.LeaderId = A.US_Code AND Attend_Evection.UserId = B.US_Code AND B.US_DepartId = LU_US_DE.DE_CODE AND ((Attend_Evection.EvectionDate1 >= to_date(:Time1,'yyyy-MM-dd hh24:mi:ss') AND Attend_Evection.EvectionDate1 <= to_Date(:Time2,'yyyy-MM-dd hh24:mi:ss')) OR (Attend_Evection.EvectionDate2 >=to_date(:Time1,'yyyy-MM-dd hh24:mi:ss') AND Attend_Evection.EvectionDate2 <= to_Date(:Time2,'yyyy-MM-dd hh24:mi:ss'))) ORDER BY Attend_Evection.EvectionId ASC";
+            string strSql = "SELECT Attend_Evection.EvectionId,Attend_Evection.EvectionDest,Attend_Evection.EvectionDate1,Attend_Evection.EvectionDate2,Attend_Evection.Status,A.US_Name AS LeaderName,B.US_Name,LU_US_DE.DE_NAME , b.US_Name as UserName" + " FROM Attend_Evection,c_user  A,c_user  B,LU_US_DE WHERE Attend_Evection.Allow = 1 AND Attend_Evection.LeaderId = A.US_Code AND Attend_Evection.UserId = B.US_Code AND B.US_DepartId = LU_US_DE.DE_CODE AND ((Attend_Evection.EvectionDate1 >= to_date(:Time1,'yyyy-MM-dd hh24:mi:ss') AND Attend_Evection.EvectionDate1 <= to_Date(:Time2,'yyyy-MM-dd hh24:mi:ss')) OR (Attend_Evection.EvectionDate2 >=to_date(:Time1,'yyyy-MM-dd hh24:mi:ss') AND Attend_Evection.EvectionDate2 <= to_Date(:Time2,'yyyy-MM-dd hh24:mi:ss')) OR (Attend_Evection.EvectionDate1 < to_date(:Time1,'yyyy-MM-dd hh24:mi:ss') AND Attend_Evection.EvectionDate2 > to_Date(:Time2,'yyyy-MM-dd hh24:mi:ss'))) ORDER BY Attend_Evection.EvectionId ASC";
             OracleParameter[] parameters = new OracleParameter[]{
                       new OracleParameter ( ":Time1", OracleType.VarChar ),
                       new OracleParameter ( ":Time2", OracleType.VarChar )			};

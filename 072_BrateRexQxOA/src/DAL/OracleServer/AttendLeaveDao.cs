@@ -465,9 +465,9 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         public DataTable ExpjortQj(string time3, string time4)
         {
             // Records with Allow 1 or 3 count as approved leave for statistics. A record is
-            // included when its start or end falls between Time3 and Time4, inclusive. Both
+            // included when it overlaps Time3 to Time4, inclusive. Both
             // strings must match the 'yyyy-mm-dd hh24:mi:ss' mask, or the query fails.
-            string str = "SELECT Attend_Leave.LeaveId,Attend_Leave.LeaveType,Attend_Leave.LeaveDate1,Attend_Leave.LeaveDate2,Attend_Leave.Status,A.US_Name AS LeaderName,B.US_Name,LU_US_DE.De_Name FROM Attend_Leave,c_user A,c_user B,LU_US_DE WHERE Attend_Leave.Allow IN(1,3) AND Attend_Leave.LeaderId = A.US_Code AND Attend_Leave.UserId = B.US_Code AND B.US_Code = LU_US_DE.De_Code AND ((Attend_Leave.LeaveDate1 >= to_date(:Time3,'yyyy-mm-dd hh24:mi:ss') AND Attend_Leave.LeaveDate1 <= to_date(:Time4,'yyyy-mm-dd hh24:mi:ss')) OR (Attend_Leave.LeaveDate2 >= to_date(:Time3,'yyyy-mm-dd hh24:mi:ss') AND Attend_Leave.LeaveDate2 <= to_date(:Time4,'yyyy-mm-dd hh24:mi:ss'))) ORDER BY Attend_Leave.LeaveId ASC";
+            string str = "SELECT Attend_Leave.LeaveId,Attend_Leave.LeaveType,Attend_Leave.LeaveDate1,Attend_Leave.LeaveDate2,Attend_Leave.Status,A.US_Name AS LeaderName,B.US_Name,LU_US_DE.De_Name FROM Attend_Leave,c_user A,c_user B,LU_US_DE WHERE Attend_Leave.Allow IN(1,3) AND Attend_Leave.LeaderId = A.US_Code AND Attend_Leave.UserId = B.US_Code AND B.US_Code = LU_US_DE.De_Code AND ((Attend_Leave.LeaveDate1 >= to_date(:Time3,'yyyy-mm-dd hh24:mi:ss') AND Attend_Leave.LeaveDate1 <= to_date(:Time4,'yyyy-mm-dd hh24:mi:ss')) OR (Attend_Leave.LeaveDate2 >= to_date(:Time3,'yyyy-mm-dd hh24:mi:ss') AND Attend_Leave.LeaveDate2 <= to_date(:Time4,'yyyy-mm-dd hh24:mi:ss')) OR (Attend_Leave.LeaveDate1 < to_date(:Time3,'yyyy-mm-dd hh24:mi:ss') AND Attend_Leave.LeaveDate2 > to_date(:Time4,'yyyy-mm-dd hh24:mi:ss'))) ORDER BY Attend_Leave.LeaveId ASC";
             OracleParameter[] parameters = new OracleParameter[] { 
                 new OracleParameter(":Time3", OracleType.VarChar, 50),
                 new OracleParameter(":Time4", OracleType.VarChar, 50) };
@@ -501,7 +501,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         {
             // Only Allow = 1 records of one user are included. The range test is the same as in
             // ExpjortQj. The leader's name is returned twice, as US_Name and as UserName.
-            string str = "SELECT Attend_Leave.LeaveType,Attend_Leave.LeaveDate1,Attend_Leave.LeaveDate2,Attend_Leave.Status,c_user.US_Name,c_user.US_Name as UserName FROM Attend_Leave,c_user WHERE Attend_Leave.Allow = 1 AND Attend_Leave.LeaderId = c_user.US_Code AND Attend_Leave.UserId = :UserId AND ((Attend_Leave.LeaveDate1 >= to_date(:Time5,'yyyy-mm-dd hh24:mi:ss') AND Attend_Leave.LeaveDate1 <= to_date(:Time6,'yyyy-mm-dd hh24:mi:ss')) OR (Attend_Leave.LeaveDate2 >= to_date(:Time5,'yyyy-mm-dd hh24:mi:ss') AND Attend_Leave.LeaveDate2 <= to_date(:Time6,'yyyy-mm-dd hh24:mi:ss'))) ORDER BY Attend_Leave.LeaveId ASC";
+            string str = "SELECT Attend_Leave.LeaveType,Attend_Leave.LeaveDate1,Attend_Leave.LeaveDate2,Attend_Leave.Status,c_user.US_Name,c_user.US_Name as UserName FROM Attend_Leave,c_user WHERE Attend_Leave.Allow = 1 AND Attend_Leave.LeaderId = c_user.US_Code AND Attend_Leave.UserId = :UserId AND ((Attend_Leave.LeaveDate1 >= to_date(:Time5,'yyyy-mm-dd hh24:mi:ss') AND Attend_Leave.LeaveDate1 <= to_date(:Time6,'yyyy-mm-dd hh24:mi:ss')) OR (Attend_Leave.LeaveDate2 >= to_date(:Time5,'yyyy-mm-dd hh24:mi:ss') AND Attend_Leave.LeaveDate2 <= to_date(:Time6,'yyyy-mm-dd hh24:mi:ss')) OR (Attend_Leave.LeaveDate1 < to_date(:Time5,'yyyy-mm-dd hh24:mi:ss') AND Attend_Leave.LeaveDate2 > to_date(:Time6,'yyyy-mm-dd hh24:mi:ss'))) ORDER BY Attend_Leave.LeaveId ASC";
             OracleParameter[] parameters = new OracleParameter[] { 
                 new OracleParameter(":UserId", OracleType.VarChar, 20),
                 new OracleParameter(":Time5", OracleType.VarChar, 50),

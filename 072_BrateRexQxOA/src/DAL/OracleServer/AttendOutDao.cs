@@ -483,7 +483,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             string sqlStr = "SELECT Attend_Out.OutType,Attend_Out.OutTime1,Attend_Out.OutTime2,Attend_Out.Status," +
                 "c_user.US_Name,c_user.US_Name as UserName FROM Attend_Out,c_user WHERE Attend_Out.Allow = 1 AND Attend_Out.LeaderId = c_user.US_Code " +
                 "AND Attend_Out.UserId = :UserId" +
-                " AND ((Attend_Out.OutTime1 >=to_date(:Time5,'yyyy-mm-dd hh24:mi:ss') AND Attend_Out.OutTime1 <= to_date(:Time6,'yyyy-mm-dd hh24:mi:ss')) OR (Attend_Out.OutTime2 >=to_date(:Time5,'yyyy-mm-dd hh24:mi:ss') AND Attend_Out.OutTime2 <= to_date(:Time6,'yyyy-mm-dd hh24:mi:ss') ))"
+                " AND ((Attend_Out.OutTime1 >=to_date(:Time5,'yyyy-mm-dd hh24:mi:ss') AND Attend_Out.OutTime1 <= to_date(:Time6,'yyyy-mm-dd hh24:mi:ss')) OR (Attend_Out.OutTime2 >=to_date(:Time5,'yyyy-mm-dd hh24:mi:ss') AND Attend_Out.OutTime2 <= to_date(:Time6,'yyyy-mm-dd hh24:mi:ss') ) OR (Attend_Out.OutTime1 < to_date(:Time5,'yyyy-mm-dd hh24:mi:ss') AND Attend_Out.OutTime2 > to_date(:Time6,'yyyy-mm-dd hh24:mi:ss')))"
                 +" ORDER BY Attend_Out.OutId ASC";
 
             OracleParameter[] parameters = {

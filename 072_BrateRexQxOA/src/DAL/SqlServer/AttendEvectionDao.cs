@@ -419,12 +419,12 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         }
 
         /// <summary>
-        /// Approved trips that start or end inside the time5 to time6 range, oldest id first, with
+        /// Approved trips that overlap the time5 to time6 range, oldest id first, with
         /// the leader's name.
         /// </summary>
         public DataTable AttendEvctionOrderTime(string userId, DateTime time5, DateTime time6)
         {
-            string sql = "SELECT [Attend_Evection].[EvectionDest],[Attend_Evection].[EvectionDate1],[Attend_Evection].[EvectionDate2],[Attend_Evection].[Status],[c_user].[US_Name] FROM [dbo].[Attend_Evection],[dbo].[c_user] WHERE [Attend_Evection].[Allow] = 1 AND [Attend_Evection].[LeaderId] = [c_user].[US_Code] AND [Attend_Evection].[UserId] = @UserId AND (([Attend_Evection].[EvectionDate1] >= @Time5 AND [Attend_Evection].[EvectionDate1] <= @Time6) OR ([Attend_Evection].[EvectionDate2] >= @Time5 AND [Attend_Evection].[EvectionDate2] <= @Time6)) ORDER BY [Attend_Evection].[EvectionId] ASC";
+            string sql = "SELECT [Attend_Evection].[EvectionDest],[Attend_Evection].[EvectionDate1],[Attend_Evection].[EvectionDate2],[Attend_Evection].[Status],[c_user].[US_Name] FROM [dbo].[Attend_Evection],[dbo].[c_user] WHERE [Attend_Evection].[Allow] = 1 AND [Attend_Evection].[LeaderId] = [c_user].[US_Code] AND [Attend_Evection].[UserId] = @UserId AND (([Attend_Evection].[EvectionDate1] >= @Time5 AND [Attend_Evection].[EvectionDate1] <= @Time6) OR ([Attend_Evection].[EvectionDate2] >= @Time5 AND [Attend_Evection].[EvectionDate2] <= @Time6) OR ([Attend_Evection].[EvectionDate1] < @Time5 AND [Attend_Evection].[EvectionDate2] > @Time6)) ORDER BY [Attend_Evection].[EvectionId] ASC";
             SqlParameter[] parameters =
             {
                 new SqlParameter("@UserId", SqlDbType.NVarChar, 20),
@@ -462,7 +462,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         /// </summary>
         public DataTable ExpjortQj(string time1, string time2)
         {
-            string sql = "SELECT [Attend_Evection].[EvectionId],[Attend_Evection].[EvectionDest],[Attend_Evection].[EvectionDate1],[Attend_Evection].[EvectionDate2],[Attend_Evection].[Status],A.[US_Name] AS [LeaderName],B.[US_Name],[LU_US_DE].[DE_NAME] FROM [dbo].[Attend_Evection],[dbo].[c_user] AS A,[dbo].[c_user] AS B,[dbo].[LU_US_DE] WHERE [Attend_Evection].[Allow] = 1 AND [Attend_Evection].[LeaderId] = A.[US_Code] AND [Attend_Evection].[UserId] = B.[US_Code] AND B.[US_DepartId] = [LU_US_DE].[DE_CODE] AND (([Attend_Evection].[EvectionDate1] >= @Time1 AND [Attend_Evection].[EvectionDate1] <= @Time2) OR ([Attend_Evection].[EvectionDate2] >= @Time1 AND [Attend_Evection].[EvectionDate2] <= @Time2)) ORDER BY [Attend_Evection].[EvectionId] ASC";
+            string sql = "SELECT [Attend_Evection].[EvectionId],[Attend_Evection].[EvectionDest],[Attend_Evection].[EvectionDate1],[Attend_Evection].[EvectionDate2],[Attend_Evection].[Status],A.[US_Name] AS [LeaderName],B.[US_Name],[LU_US_DE].[DE_NAME] FROM [dbo].[Attend_Evection],[dbo].[c_user] AS A,[dbo].[c_user] AS B,[dbo].[LU_US_DE] WHERE [Attend_Evection].[Allow] = 1 AND [Attend_Evection].[LeaderId] = A.[US_Code] AND [Attend_Evection].[UserId] = B.[US_Code] AND B.[US_DepartId] = [LU_US_DE].[DE_CODE] AND (([Attend_Evection].[EvectionDate1] >= @Time1 AND [Attend_Evection].[EvectionDate1] <= @Time2) OR ([Attend_Evection].[EvectionDate2] >= @Time1 AND [Attend_Evection].[EvectionDate2] <= @Time2) OR ([Attend_Evection].[EvectionDate1] < @Time1 AND [Attend_Evection].[EvectionDate2] > @Time2)) ORDER BY [Attend_Evection].[EvectionId] ASC";
             SqlParameter[] parameters =
             {
                 new SqlParameter("@Time1", SqlDbType.NVarChar, 50),

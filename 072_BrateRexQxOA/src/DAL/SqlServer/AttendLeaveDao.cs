@@ -528,10 +528,9 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         /// <returns>请假信息列表</returns>
         public DataTable ExpjortQj(string time3, string time4)
         {
-            // A request is listed when its start or its end falls inside the range; a leave that
-            // starts before @Time3 and ends after @Time4 matches neither test and is left out of
-            // the export.
-            string sqlstr = "SELECT [Attend_Leave].[LeaveId],[Attend_Leave].[LeaveType],[Attend_Leave].[LeaveDate1],[Attend_Leave].[LeaveDate2],[Attend_Leave].[Status],A.[US_Name] AS [LeaderName],B.[US_Name],[LU_US_DE].[De_Name] FROM [dbo].[Attend_Leave],[dbo].[c_user] AS A,[dbo].[c_user] AS B,[dbo].[LU_US_DE] WHERE [Attend_Leave].[Allow] IN(1,3) AND [Attend_Leave].[LeaderId] = A.[US_Code] AND [Attend_Leave].[UserId] = B.[US_Code] AND B.[US_Code] = [LU_US_DE].[De_Code] AND (([Attend_Leave].[LeaveDate1] >= @Time3 AND [Attend_Leave].[LeaveDate1] <= @Time4) OR ([Attend_Leave].[LeaveDate2] >= @Time3 AND [Attend_Leave].[LeaveDate2] <= @Time4)) ORDER BY [Attend_Leave].[LeaveId] ASC";
+            // A request is listed when its start or its end falls inside the range, or when it
+            // starts before @Time3 and ends after @Time4.
+            string sqlstr = "SELECT [Attend_Leave].[LeaveId],[Attend_Leave].[LeaveType],[Attend_Leave].[LeaveDate1],[Attend_Leave].[LeaveDate2],[Attend_Leave].[Status],A.[US_Name] AS [LeaderName],B.[US_Name],[LU_US_DE].[De_Name] FROM [dbo].[Attend_Leave],[dbo].[c_user] AS A,[dbo].[c_user] AS B,[dbo].[LU_US_DE] WHERE [Attend_Leave].[Allow] IN(1,3) AND [Attend_Leave].[LeaderId] = A.[US_Code] AND [Attend_Leave].[UserId] = B.[US_Code] AND B.[US_Code] = [LU_US_DE].[De_Code] AND (([Attend_Leave].[LeaveDate1] >= @Time3 AND [Attend_Leave].[LeaveDate1] <= @Time4) OR ([Attend_Leave].[LeaveDate2] >= @Time3 AND [Attend_Leave].[LeaveDate2] <= @Time4) OR ([Attend_Leave].[LeaveDate1] < @Time3 AND [Attend_Leave].[LeaveDate2] > @Time4)) ORDER BY [Attend_Leave].[LeaveId] ASC";
             SqlParameter[] prams = new SqlParameter[2];
             // Both bounds are sent as text and compared to date columns, so the server converts
             // them; callers must pass strings the server reads as dates, or the query fails or
@@ -579,9 +578,8 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         /// <returns>请假信息列表</returns>
         public DataTable AttendLeaveSearch(string userId, DateTime time5, DateTime time6)
         {
-            // Same start-or-end overlap rule as the export, with typed DateTime bounds, so a leave
-            // spanning the whole period is not returned.
-            string sqlstr = "SELECT [Attend_Leave].[LeaveType],[Attend_Leave].[LeaveDate1],[Attend_Leave].[LeaveDate2],[Attend_Leave].[Status],[c_user].[US_Name] FROM [dbo].[Attend_Leave],[dbo].[c_user] WHERE [Attend_Leave].[Allow] = 1 AND [Attend_Leave].[LeaderId] = [c_user].[US_Code] AND [Attend_Leave].[UserId] = @UserId AND (([Attend_Leave].[LeaveDate1] >= @Time5 AND [Attend_Leave].[LeaveDate1] <= @Time6) OR ([Attend_Leave].[LeaveDate2] >= @Time5 AND [Attend_Leave].[LeaveDate2] <= @Time6)) ORDER BY [Attend_Leave].[LeaveId] ASC";
+            // Same overlap rule as the export, with typed DateTime bounds.
+            string sqlstr = "SELECT [Attend_Leave].[LeaveType],[Attend_Leave].[LeaveDate1],[Attend_Leave].[LeaveDate2],[Attend_Leave].[Status],[c_user].[US_Name] FROM [dbo].[Attend_Leave],[dbo].[c_user] WHERE [Attend_Leave].[Allow] = 1 AND [Attend_Leave].[LeaderId] = [c_user].[US_Code] AND [Attend_Leave].[UserId] = @UserId AND (([Attend_Leave].[LeaveDate1] >= @Time5 AND [Attend_Leave].[LeaveDate1] <= @Time6) OR ([Attend_Leave].[LeaveDate2] >= @Time5 AND [Attend_Leave].[LeaveDate2] <= @Time6) OR ([Attend_Leave].[LeaveDate1] < @Time5 AND [Attend_Leave].[LeaveDate2] > @Time6)) ORDER BY [Attend_Leave].[LeaveId] ASC";
             SqlParameter[] prams = new SqlParameter[3];
             prams[0] = new SqlParameter("@UserId", SqlDbType.NVarChar, 20);
             prams[0].Value = userId;

@@ -357,7 +357,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         }
 
         /// <summary>
-        /// Approved requests starting or ending within time3..time4, with leader and applicant
+        /// Approved requests overlapping time3..time4, with leader and applicant
         /// names. Dates are put into the text by the thread's culture, so the server must read that
         /// format.
         /// </summary>
@@ -365,7 +365,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         {
             string sqlStr = "SELECT [Attend_Out].[OutId],[Attend_Out].[OutType],[Attend_Out].[OutTime1],[Attend_Out].[OutTime2],[Attend_Out].[Status],A.[US_Name] AS [LeaderName],B.[US_Name],[LU_US_DE].[De_Name] " + 
             "FROM [dbo].[Attend_Out],[dbo].[c_user] AS A,[dbo].[c_user] AS B,[dbo].[LU_US_DE] " + 
-            "WHERE [Attend_Out].[Allow] = 1 AND [Attend_Out].[LeaderId] = A.[US_Code] AND [Attend_Out].[UserId] = B.[US_Code] AND B.[US_DepartId] = [LU_US_DE].[De_Code] AND (([Attend_Out].[OutTime1] >= '" + time3.ToString() + "' AND [Attend_Out].[OutTime1] <= '" + time4.ToString() + "') OR ([Attend_Out].[OutTime2] >= '" + time3.ToString() + "' AND [Attend_Out].[OutTime2] <= '" + time4.ToString() + "')) ORDER BY [Attend_Out].[OutId] ASC";
+            "WHERE [Attend_Out].[Allow] = 1 AND [Attend_Out].[LeaderId] = A.[US_Code] AND [Attend_Out].[UserId] = B.[US_Code] AND B.[US_DepartId] = [LU_US_DE].[De_Code] AND (([Attend_Out].[OutTime1] >= '" + time3.ToString() + "' AND [Attend_Out].[OutTime1] <= '" + time4.ToString() + "') OR ([Attend_Out].[OutTime2] >= '" + time3.ToString() + "' AND [Attend_Out].[OutTime2] <= '" + time4.ToString() + "') OR ([Attend_Out].[OutTime1] < '" + time3.ToString() + "' AND [Attend_Out].[OutTime2] > '" + time4.ToString() + "')) ORDER BY [Attend_Out].[OutId] ASC";
             DataSet ds = SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, sqlStr);
             return ds.Tables[0];
         }
@@ -388,12 +388,12 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         }
 
         /// <summary>
-        /// Approved requests of one user starting or ending within time5..time6, with the leader's
+        /// Approved requests of one user overlapping time5..time6, with the leader's
         /// name, oldest first.
         /// </summary>
         public DataTable AttendOutSearchAll(string userId, DateTime time5, DateTime time6)
         {
-            string sqlStr = "SELECT [Attend_Out].[OutType],[Attend_Out].[OutTime1],[Attend_Out].[OutTime2],[Attend_Out].[Status],[c_user].[US_Name] FROM [dbo].[Attend_Out],[dbo].[c_user] WHERE [Attend_Out].[Allow] = 1 AND [Attend_Out].[LeaderId] = [c_user].[US_Code] AND [Attend_Out].[UserId] = @UserId AND (([Attend_Out].[OutTime1] >= '" + time5.ToString() + "' AND [Attend_Out].[OutTime1] <= '" + time6.ToString() + "') OR ([Attend_Out].[OutTime2] >= '" + time5.ToString() + "' AND [Attend_Out].[OutTime2] <= '" + time6.ToString() + "')) ORDER BY [Attend_Out].[OutId] ASC";
+            string sqlStr = "SELECT [Attend_Out].[OutType],[Attend_Out].[OutTime1],[Attend_Out].[OutTime2],[Attend_Out].[Status],[c_user].[US_Name] FROM [dbo].[Attend_Out],[dbo].[c_user] WHERE [Attend_Out].[Allow] = 1 AND [Attend_Out].[LeaderId] = [c_user].[US_Code] AND [Attend_Out].[UserId] = @UserId AND (([Attend_Out].[OutTime1] >= '" + time5.ToString() + "' AND [Attend_Out].[OutTime1] <= '" + time6.ToString() + "') OR ([Attend_Out].[OutTime2] >= '" + time5.ToString() + "' AND [Attend_Out].[OutTime2] <= '" + time6.ToString() + "') OR ([Attend_Out].[OutTime1] < '" + time5.ToString() + "' AND [Attend_Out].[OutTime2] > '" + time6.ToString() + "')) ORDER BY [Attend_Out].[OutId] ASC";
             SqlParameter[] para = new SqlParameter[] {
 				new SqlParameter("@UserId", SqlDbType.NVarChar)
 			};
