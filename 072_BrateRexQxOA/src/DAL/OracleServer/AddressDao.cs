@@ -129,6 +129,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			strSql.Append(":Msn, ");
 			strSql.Append(":Note ");
 			strSql.Append(") ");
+			strSql.Append("RETURNING AddressId INTO :AddressId ");
 			// Index order here is relied on by the assignments below: 0 is Initial1, 1 is UserId,
 			// and 24 is Note.
 			OracleParameter[] parameters = {
@@ -156,7 +157,9 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 					new OracleParameter(":Oicq", OracleType.VarChar,50),
 					new OracleParameter(":Icq", OracleType.VarChar,50),
 					new OracleParameter(":Msn", OracleType.VarChar,50),
-                    new OracleParameter(":Note", OracleType.NClob)};
+                    new OracleParameter(":Note", OracleType.NClob),
+                    new OracleParameter(":AddressId", OracleType.Int32,4)};
+            parameters[25].Direction = ParameterDirection.Output;
             // Each nullable field is sent as DBNull when its IsNull flag is set, so the column is
             // stored as NULL rather than as a default value of the property.
             if (data.InitialIsNull) { parameters[0].Value = DBNull.Value; } else { parameters[0].Value = data.Initial; }
@@ -190,10 +193,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			// not limited to the 50 to 200 character sizes of the other fields.
 			if (data.NoteIsNull || data.Note == null || data.Note == "") {parameters[24].Value = DBNull.Value;} else {parameters[24].Value = data.Note;}
 
-            // The statement is an INSERT, which returns no result set. A null scalar therefore
-            // gives -1, and callers should not treat the result as the new AddressId.
-            object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(),parameters);
-   	        if (obj != null)
+            // The new AddressId comes back through the RETURNING clause; none gives -1.
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(),parameters);
+            object obj = parameters[25].Value;
+   	        if (obj != null && obj != DBNull.Value)
 	            {
 		        return Convert.ToInt32(obj);
 	            }

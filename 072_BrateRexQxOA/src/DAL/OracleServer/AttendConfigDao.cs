@@ -117,6 +117,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			strSql.Append("    :DutyType5, ");
 			strSql.Append("    :DutyType6 ");
 			strSql.Append(") ");
+			strSql.Append("RETURNING DutyTypeId INTO :DutyTypeId ");
 			#endregion
 			OracleParameter[] param={
 										new OracleParameter(":DutyName", OracleType.VarChar, 100),
@@ -132,8 +133,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 										new OracleParameter(":DutyType3", OracleType.Int32,4),
 										new OracleParameter(":DutyType4", OracleType.Int32,4),
 										new OracleParameter(":DutyType5", OracleType.Int32,4),
-										new OracleParameter(":DutyType6", OracleType.Int32,4)
+										new OracleParameter(":DutyType6", OracleType.Int32,4),
+										new OracleParameter(":DutyTypeId", OracleType.Int32,4)
 										};
+			param[14].Direction = ParameterDirection.Output;
 			// DutyName is bound as it is, with no null check, unlike General and the six times.
 			param[0].Value  = data.DutyName;
 			// Each IsNull flag sends DBNull so the column is stored as NULL rather than as the
@@ -201,10 +204,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			param[11].Value  = data.DutyType4;
 			param[12].Value  = data.DutyType5;
 			param[13].Value  = data.DutyType6;
-			// An INSERT returns no result set, so the scalar comes back null and this method
-			// returns -1 whether or not the row was inserted.
-			object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(),param);
-			if (obj != null)
+			// The new DutyTypeId comes back through the RETURNING clause; none gives -1.
+			OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(),param);
+			object obj = param[14].Value;
+			if (obj != null && obj != DBNull.Value)
 			{
 				return Convert.ToInt32(obj);
 			}

@@ -92,6 +92,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			strSql.Append("    :RegisterFlag, ");
 			strSql.Append("    :Remark ");
 			strSql.Append(") ");
+			strSql.Append("RETURNING DutyId INTO :DutyId ");
 			#endregion
 			OracleParameter[] param={
 										new OracleParameter(":UserId", OracleType.VarChar, 20),
@@ -99,8 +100,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 										new OracleParameter(":RegisterTime", OracleType.DateTime),
 										new OracleParameter(":RegisterIp", OracleType.VarChar),
 										new OracleParameter(":RegisterFlag", OracleType.Int32,4),
-										new OracleParameter(":Remark", OracleType.NClob, 500)
+										new OracleParameter(":Remark", OracleType.NClob, 500),
+										new OracleParameter(":DutyId", OracleType.Int32,4)
 										};
+			param[6].Direction = ParameterDirection.Output;
 			param[0].Value  = data.UserId;
 			param[1].Value  = data.RegisterType;
 			param[2].Value  = data.RegisterTime;
@@ -114,10 +117,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			{
 				param[5].Value = data.Remark;
 			}
-			// An INSERT yields no scalar, so this usually returns -1 and the new DutyId is not
-			// returned.
-			object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(),param);
-			if (obj != null)
+			// The new DutyId comes back through the RETURNING clause; none gives -1.
+			OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(),param);
+			object obj = param[6].Value;
+			if (obj != null && obj != DBNull.Value)
 			{
 				return Convert.ToInt32(obj);
 			}

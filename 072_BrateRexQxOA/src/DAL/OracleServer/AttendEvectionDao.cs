@@ -159,6 +159,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append ( "    :Reason, " );
             strSql.Append ( "    :NotReason " );
             strSql.Append ( ") " );
+            strSql.Append ( "RETURNING EvectionId INTO :EvectionId " );
             OracleParameter[] parameters = new OracleParameter[]{
                       new OracleParameter ( ":UserId", OracleType.VarChar, 20 ),
                       new OracleParameter ( ":LeaderId", OracleType.VarChar, 50 ),
@@ -168,7 +169,9 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                       new OracleParameter ( ":Status", OracleType.Int32, 4 ),
                       new OracleParameter ( ":Allow", OracleType.Int32, 4 ),
                       new OracleParameter ( ":Reason", OracleType.VarChar, 200 ),
-                      new OracleParameter ( ":NotReason", OracleType.NClob )             };
+                      new OracleParameter ( ":NotReason", OracleType.NClob ),
+                      new OracleParameter ( ":EvectionId", OracleType.Int32, 4 )             };
+            parameters[9].Direction = ParameterDirection.Output;
             parameters[0].Value = data.UserId;
             parameters[1].Value = data.LeaderId;
             // The IsNull flags decide the stored null, so an empty string that is not flagged is
@@ -204,9 +207,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 parameters[8].Value = data.NotReason;
             }
 
-            object obj = OracleHelper.ExecuteScalar ( OracleHelper.connstr, CommandType.Text, strSql.ToString (), parameters );
-            // -1 marks that the scalar call gave back no value.
-            if ( obj != null )
+            OracleHelper.ExecuteNonQuery ( OracleHelper.connstr, CommandType.Text, strSql.ToString (), parameters );
+            object obj = parameters[9].Value;
+            // -1 marks that no new EvectionId came back.
+            if ( obj != null && obj != DBNull.Value )
             {
                 return Convert.ToInt32 ( obj );
             }

@@ -70,15 +70,19 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append ( "    to_date(:BeginDate,'yyyy-MM-dd' )," );
             strSql.Append ( "    to_date(:EndDate,'yyyy-MM-dd') " );
             strSql.Append ( ") " );
+            strSql.Append ( "RETURNING HolidayId INTO :HolidayId " );
             OracleParameter[] parameters = new OracleParameter[]{
                       new OracleParameter ( ":BeginDate", OracleType.NVarChar ,100),
-                      new OracleParameter ( ":EndDate", OracleType.NVarChar ,100)             };
+                      new OracleParameter ( ":EndDate", OracleType.NVarChar ,100),
+                      new OracleParameter ( ":HolidayId", OracleType.Int32, 4 )             };
+            parameters[2].Direction = ParameterDirection.Output;
             parameters[0].Value = data.BeginDate.ToString ( "yyyy-MM-dd" );
             parameters[1].Value = data.EndDate.ToString ( "yyyy-MM-dd" );
 
-            object obj = OracleHelper.ExecuteScalar ( OracleHelper.connstr, CommandType.Text, strSql.ToString (), parameters );
-            // -1 marks that the scalar call gave back no value.
-            if ( obj != null )
+            OracleHelper.ExecuteNonQuery ( OracleHelper.connstr, CommandType.Text, strSql.ToString (), parameters );
+            object obj = parameters[2].Value;
+            // -1 marks that no new HolidayId came back.
+            if ( obj != null && obj != DBNull.Value )
             {
                 return Convert.ToInt32 ( obj );
             }

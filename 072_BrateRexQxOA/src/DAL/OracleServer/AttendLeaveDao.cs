@@ -199,6 +199,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             str.Append("    :Reason, ");
             str.Append("    :DestroyTime ");
             str.Append(") ");
+            str.Append("RETURNING LeaveId INTO :LeaveId ");
             OracleParameter[] parameters = {
 					new OracleParameter(":UserId",OracleType.VarChar,20),
 					new OracleParameter(":LeaderId",OracleType.VarChar,20),
@@ -208,8 +209,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 					new OracleParameter(":Status",OracleType.Int32,4),
 					new OracleParameter(":Allow",OracleType.Int32,4),
 					new OracleParameter(":Reason",OracleType.NClob),
-					new OracleParameter(":DestroyTime",OracleType.DateTime)						
+					new OracleParameter(":DestroyTime",OracleType.DateTime),
+					new OracleParameter(":LeaveId",OracleType.Int32,4)
                     };
+            parameters[9].Direction = ParameterDirection.Output;
             parameters[0].Value = data.UserId;
             parameters[1].Value = data.LeaderId;
             // Nullable fields are sent as DBNull when their IsNull flag is set, so the column
@@ -242,10 +245,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             {
                 parameters[8].Value = data.DestroyTime;
             }
-            // ExecuteScalar on a plain INSERT yields the first column of a result set. When it
-            // returns null, the method returns -1 rather than a LeaveId.
-            object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, str.ToString(), parameters);
-            if (obj != null)
+            // The new LeaveId comes back through the RETURNING clause; none gives -1.
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, str.ToString(), parameters);
+            object obj = parameters[9].Value;
+            if (obj != null && obj != DBNull.Value)
             {
                 return Convert.ToInt32(obj);
             }

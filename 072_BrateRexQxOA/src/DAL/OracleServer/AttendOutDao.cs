@@ -192,8 +192,9 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("    :Status, ");
             strSql.Append("    :Reason ");
             strSql.Append(") ");
+            strSql.Append("RETURNING OutId INTO :OutId ");
 
-            OracleParameter[] parameters = new OracleParameter[10];
+            OracleParameter[] parameters = new OracleParameter[11];
             parameters[0] = new OracleParameter(":UserId", OracleType.VarChar, 20);
             parameters[0].Value = data.UserId;
             parameters[1] = new OracleParameter(":LeaderId", OracleType.VarChar, 20);
@@ -231,9 +232,12 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 parameters[9].Value = data.Reason;
             }
 
-            object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
-            // A null scalar is mapped to -1; any other result is converted to int.
-            if (obj != null)
+            parameters[10] = new OracleParameter(":OutId", OracleType.Int32, 4);
+            parameters[10].Direction = ParameterDirection.Output;
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            object obj = parameters[10].Value;
+            // No new OutId gives -1; any other result is converted to int.
+            if (obj != null && obj != DBNull.Value)
             {
                 return Convert.ToInt32(obj);
             }
