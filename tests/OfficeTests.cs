@@ -209,6 +209,19 @@ namespace BrateRex.Tests
             Assert.Single(bll.AttendLeaveSearch(user, new DateTime(2024, 4, 1), new DateTime(2024, 4, 30)).Rows);
         }
 
+        // Leave export: a leave that starts before the period and ends after it is listed too.
+        [Fact]
+        public void LeaveSpanningThePeriodIsExported()
+        {
+            string user = NewUser("请假人", "生产部"), leader = NewUser("部门经理", "生产部");
+            var bll = new AttendLeaveBll();
+            int id = bll.Insert(Leave(user, leader, new DateTime(2024, 7, 1, 8, 0, 0), new DateTime(2024, 7, 19, 17, 0, 0)));
+            bll.Confim(id);
+
+            Assert.Contains(bll.ExpjortQj("2024-07-08 00:00:00", "2024-07-12 23:59:59").Rows.Cast<DataRow>(), r => (int)r["LeaveId"] == id);
+            Assert.Single(bll.AttendLeaveSearch(user, new DateTime(2024, 7, 8), new DateTime(2024, 7, 12)).Rows);
+        }
+
         // Calendar: an event arranged by a manager is saved and read back with the manager's name.
         [Fact]
         public void CalendarEventIsSavedAndReadBack()
