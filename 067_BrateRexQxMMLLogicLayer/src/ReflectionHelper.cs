@@ -320,6 +320,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
                     if (_PO_MATERIALS_ACCEPTANCE != null)
                     {
                         var _PO_RQ = SC<PO_MATACC_RQ_Service>.I.GetOne(o => o.MATACC_ID == _PO_MATERIALS_ACCEPTANCE.MATACCID);
+                        if (_PO_RQ == null) break;
                         var _PO_REQUISITION = SC<PO_REQUISITION_Service>.I.GetOne(o => o.RQ_REQUISITIONNO_P == _PO_RQ.RQ);
                         result = _PO_REQUISITION.LK_RQ_EXT.RQ_PR_YQ;
                     }
