@@ -594,7 +594,7 @@ namespace BrateRex.EHS.Together
                     break;
                 case "RadToolBar":
                     //如果配置有子控件：RadToolBar[Items["0"]]方式
-                    if (split.Length > 1)
+                    if (split != null && split.Length > 1)
                     {
                         string sToolBarItemValue = split[1].Trim();
                         if (sToolBarItemValue.IndexOf("Items") < 0)
@@ -640,7 +640,7 @@ namespace BrateRex.EHS.Together
                     break;
                 case "RadGrid":
                     //如果配置有子控件：RadGrid[Columns["0"]]方式
-                    if (split.Length > 1)
+                    if (split != null && split.Length > 1)
                     {
                         string sGridColumn = split[1].Trim();
                         if (sGridColumn.IndexOf("Columns") < 0)
@@ -680,7 +680,7 @@ namespace BrateRex.EHS.Together
                     break;
                 case "RadPanelBar":
                     //如果配置有子控件：RadPanelBar[Items["0"]]方式
-                    if (split.Length > 1)
+                    if (split != null && split.Length > 1)
                     {
                         string sPanelBarItemValue = split[1].Trim();
                         if (sPanelBarItemValue.IndexOf("Items") < 0)
@@ -726,7 +726,7 @@ namespace BrateRex.EHS.Together
                     break;
                 case "Menu":
                     //如果配置有子控件：Menu[Items["0"]]方式
-                    if (split.Length > 1)
+                    if (split != null && split.Length > 1)
                     {
                         string sMenuIndex = split[1].Trim();
                         if (sMenuIndex.IndexOf("Items") < 0)
