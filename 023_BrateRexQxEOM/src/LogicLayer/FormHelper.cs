@@ -113,7 +113,7 @@ namespace BrateRex.Qx.EOM.LogicLayer
                         // IndexOf on the full replace string, not on each fragment, decides
                         // whether a source form setting is copied. The source attribute's table
                         // part is swapped for tableName, and replacePrefix is swapped for prefix.
-                        if (oCtl.ID.IndexOf(replace) < 0 && SFormCL != null)
+                        if (oCtl.ID.IndexOf(replace) < 0 && SFormCL != null && SFormCL.FM_ATTRIBUTES != null)
                         {
                             int dotIndex = SFormCL.FM_ATTRIBUTES.IndexOf(".");
                             string attrib = tableName + "." + SFormCL.FM_ATTRIBUTES;
