@@ -233,7 +233,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
                     var si = SC<SECONDARY_INVENTORY_Service>.I.GetOne(p => p.SI_CODE == BusinessID && p.COMPANY_ID == CompanyID);
                     if (si != null)
                     {
-                        String CDEPART_CODE = si.SI_DEPARTMENT;
+                        String CDEPART_CODE = si.SI_DEPARTMENT ?? "";
                         //根据二级库部门权限控制
 
                         if (CDEPART_CODE.Length > 11)
