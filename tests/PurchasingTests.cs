@@ -213,6 +213,21 @@ namespace BrateRex.Tests
             Assert.Equal("已经盘点完成！", As(keeper, "孙库管", () => service.FinishST_STOCKTAKE(count)));
         }
 
+        // 067 ReflectionHelper.FinishRW, run when a rework is finished: each line with a rework quantity books its own
+        // REWO stock transaction.
+        [Fact]
+        public void FinishedReworkBooksAStockTransactionForEachLine()
+        {
+            string keeper = User("周库管"), store = Key("LO"), rework = Key("RW");
+            Sql("INSERT INTO st_rework (RW_CODE, RW_NAME, RW_RAISE, RW_DEPART, COMPANY_ID) VALUES (@p0, '返工', @p1, 'D01', @p2)", rework, keeper, Company);
+            foreach (string policy in new[] { Stocked(store, 10, 5, Key("PC"), Key("RF")), Stocked(store, 4, 2, Key("PC"), Key("RF")) })
+                Sql("INSERT INTO st_reworkline (RI_CODE, RI_RW_CODE, RI_LOCALPOLICYNO, RI_ITEMREFNO, RI_RWQUANTITY, RI_RWCOST, RI_QUANTITY, RI_ITEMCOST, COMPANY_ID) VALUES (@p0, @p1, @p2, 'CT', 1, 5, 1, 5, @p3)",
+                    Key("RI"), rework, policy, Company);
+
+            As(keeper, "周库管", () => { new ReflectionHelper().FinishRW("ST_REWORK", "", Company, rework); return true; });
+            Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM st_transactions WHERE TR_STORESISSUENOTENO = @p0 AND TR_TYPECODE = 'REWO'", rework)));
+        }
+
         [Fact]
         public void PurchaseOrderIsApprovedThroughItsFlowAndItsStatusStored()
         {
