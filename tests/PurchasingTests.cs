@@ -228,6 +228,16 @@ namespace BrateRex.Tests
             Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM st_transactions WHERE TR_STORESISSUENOTENO = @p0 AND TR_TYPECODE = 'REWO'", rework)));
         }
 
+        // 067 ReflectionHelper.GetLocationType, the issue flow's store condition: an issue note with no pre-allocation
+        // names no store, so it is not in the company's LB_LOCATION stores.
+        [Fact]
+        public void IssueWithoutPreAllocationIsNotInTheLocationOption()
+        {
+            string company = Key("C");
+            Sql("INSERT INTO t_optionscentral (STROPTION, STRVALUE, COMPANYID) VALUES ('LB_LOCATION', 'LO01,LO02', @p0)", company);
+            Assert.Equal("0", new ReflectionHelper().GetLocationType("MM_WF_ALOC", "", company, Key("AL")));
+        }
+
         [Fact]
         public void PurchaseOrderIsApprovedThroughItsFlowAndItsStatusStored()
         {
