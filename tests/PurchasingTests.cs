@@ -238,6 +238,19 @@ namespace BrateRex.Tests
             Assert.Equal("0", new ReflectionHelper().GetLocationType("MM_WF_ALOC", "", company, Key("AL")));
         }
 
+        // 067 ReflectionHelper.GetWZFBZR, the acceptance flow's director: a starter whose own department has no director
+        // in the group MM-分部主任组 gets the director of the department above.
+        [Fact]
+        public void AcceptanceGoesToTheDirectorOfTheDepartmentAbove()
+        {
+            string starter = User("吴经办"), director = User("郑主任"), parent = Key("D"), bill = Key("MA");
+            Sql("UPDATE lu_us_de SET DE_PARENT = @p0 WHERE DE_CODE = (SELECT US_DEPARTID FROM c_user WHERE US_CODE = @p1)", parent, starter);
+            Sql("UPDATE c_user SET US_DEPARTID = @p0 WHERE US_CODE = @p1", parent, director);
+            Sql("INSERT INTO t_account_group (ACCOUNT_NAME, GROUP_NAME, GROUP_COMPANY) VALUES (@p0, 'MM-分部主任组', @p1)", director, Company);
+            Sql("INSERT INTO wf_approve (FORMID, AD_BI_NO, ADDUSERID) VALUES ('MM_WF_CompletePrj', @p0, @p1)", bill, starter);
+            Assert.Equal(director, new ReflectionHelper().GetWZFBZR("MM_WF_CompletePrj", "", Company, bill));
+        }
+
         [Fact]
         public void PurchaseOrderIsApprovedThroughItsFlowAndItsStatusStored()
         {
