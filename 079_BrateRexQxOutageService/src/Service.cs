@@ -113,13 +113,12 @@ namespace BrateRex.Qx.Outage.Service
             OAConnection conn = ((OpenAccessContextBase)context).Connection;
             OACommand cmd = conn.CreateCommand();
             DataTable tb = new DataTable();
+            OADataReader dr = null;
             try
             {
                 cmd.CommandText = sql;
                 cmd.CommandType = CommandType.Text;
-                // The reader is never closed or disposed here, so the connection stays busy with
-                // it until it is cleaned up elsewhere.
-                OADataReader dr = cmd.ExecuteReader();
+                dr = cmd.ExecuteReader();
                 object[] r = null;
                 
                 //根据查询结果集的Schema表，还原DataReader的数据到DataTable
@@ -145,6 +144,11 @@ namespace BrateRex.Qx.Outage.Service
             catch (Exception)
             {
 
+            }
+            finally
+            {
+                if (dr != null) dr.Dispose();
+                cmd.Dispose();
             }
 
             return tb;

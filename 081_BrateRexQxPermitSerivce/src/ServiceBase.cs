@@ -59,11 +59,12 @@ namespace BrateRex.Qx.Permit.Serivce
             var conn = GetDBContext().Connection;
             var cmd = conn.CreateCommand();
             DataTable db = new DataTable();
+            OADataReader dr = null;
             try
             {
                 cmd.CommandText = sql;
                 cmd.CommandType = CommandType.Text;
-                OADataReader dr = cmd.ExecuteReader();
+                dr = cmd.ExecuteReader();
                 object[] rowParamStr = null;
                 // Columns are built from the reader schema before any row is read, so a query with
                 // no rows still returns its columns.
@@ -83,6 +84,11 @@ namespace BrateRex.Qx.Permit.Serivce
             }
             catch (Exception)
             {
+            }
+            finally
+            {
+                if (dr != null) dr.Dispose();
+                cmd.Dispose();
             }
             // Any exception is caught above, so a failed query returns the empty or partly filled
             // table rather than throwing.

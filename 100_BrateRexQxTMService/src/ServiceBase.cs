@@ -54,11 +54,12 @@ namespace BrateRex.Qx.TM.Service
             OAConnection conn = GetDBContext().Connection;
             OACommand command = conn.CreateCommand();
             DataTable pDataTable = new DataTable();
+            OADataReader reader = null;
             try
             {
                 command.CommandText = sql;
                 command.CommandType = CommandType.Text;
-                var reader = command.ExecuteReader();
+                reader = command.ExecuteReader();
                 object[] values = null;
                 // Columns come from the reader's schema so the table mirrors the query's result
                 // shape.
@@ -78,6 +79,11 @@ namespace BrateRex.Qx.TM.Service
             }
             catch (Exception oE)
             {
+            }
+            finally
+            {
+                if (reader != null) reader.Dispose();
+                command.Dispose();
             }
             return pDataTable;
         }

@@ -126,11 +126,12 @@ namespace BrateRex.Qx.VPP.Service
             OAConnection connection = GetDBContext().Connection;
             OACommand command = connection.CreateCommand();
             DataTable table = new DataTable();
+            OADataReader reader = null;
             try
             {
                 command.CommandText = sql;
                 command.CommandType = CommandType.Text;
-                OADataReader reader = command.ExecuteReader();
+                reader = command.ExecuteReader();
                 object[] values = null;
                 // Columns come from the reader schema so each column keeps its name and .NET type.
                 table = CreateTableBySchemaTable(reader.GetSchemaTable());
@@ -148,6 +149,11 @@ namespace BrateRex.Qx.VPP.Service
             }
             catch (Exception)
             {
+            }
+            finally
+            {
+                if (reader != null) reader.Dispose();
+                command.Dispose();
             }
             return table;
         }

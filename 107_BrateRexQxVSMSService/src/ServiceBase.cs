@@ -89,12 +89,13 @@ namespace BrateRex.Qx.VSMS.Service
 			OAConnection openConn = this.GetDBContext().Connection;
 			OACommand command = openConn.CreateCommand() as OACommand;
 			DataTable dt = new DataTable();
+			OADataReader myReader = null;
 			try
 			{
 				command.CommandText = sql;
 				command.CommandType = CommandType.Text;
 
-				OADataReader myReader = command.ExecuteReader() as OADataReader;
+				myReader = command.ExecuteReader() as OADataReader;
 				object[] c_values = null;
 				// Columns are built from the reader's schema first, so a query with no rows still
 				// yields a table with the right columns.
@@ -115,6 +116,11 @@ namespace BrateRex.Qx.VSMS.Service
 			}
 			catch (Exception)
 			{
+			}
+			finally
+			{
+				if (myReader != null) myReader.Dispose();
+				command.Dispose();
 			}
 			// Any exception is swallowed here, so an empty or partly filled table can mean either
 			// no rows or a failure.

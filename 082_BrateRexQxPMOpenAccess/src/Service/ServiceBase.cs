@@ -98,6 +98,7 @@ namespace BrateRex.Qx.PM.OpenAccess.Service
             // context holds.
             var cmd = this.GetDBContext().Connection.CreateCommand();
             DataTable pResultTable = new DataTable();
+            OADataReader oaReader = null;
 
             // Any error returns the table as built so far, possibly with no columns or only some
             // rows.
@@ -105,7 +106,7 @@ namespace BrateRex.Qx.PM.OpenAccess.Service
             {
                 cmd.CommandText = sql;
                 cmd.CommandType = CommandType.Text;
-                OADataReader oaReader = cmd.ExecuteReader();
+                oaReader = cmd.ExecuteReader();
 
                 // One buffer is reused for every row; LoadDataRow copies its values, so reuse is
                 // fine.
@@ -133,6 +134,11 @@ namespace BrateRex.Qx.PM.OpenAccess.Service
             }
             catch (Exception)
             {
+            }
+            finally
+            {
+                if (oaReader != null) oaReader.Dispose();
+                cmd.Dispose();
             }
 
             return pResultTable;
