@@ -132,9 +132,9 @@ namespace BrateRex.Qx.Extensions
                         column.Visible = col.COL_DISPLAY == "1" && col.COMPANY_ID == companyId;
                         column.DataFormatString = col.COL_DATAFORMAT;
                         // "20%" becomes a 20 percent width and "120" a 120 pixel width; an empty
-                        // or non-numeric width throws a FormatException, which the catch below
-                        // rethrows.
-                        column.HeaderStyle.Width = (col.COL_WIDTH ?? "").Contains("%")? Unit.Percentage(Convert.ToDouble(col.COL_WIDTH.Replace("%", ""))):(Unit)Convert.ToInt32(col.COL_WIDTH??"");
+                        // width leaves it unset; a non-numeric width throws a FormatException,
+                        // which the catch below rethrows.
+                        column.HeaderStyle.Width = string.IsNullOrWhiteSpace(col.COL_WIDTH) ? Unit.Empty : (col.COL_WIDTH ?? "").Contains("%")? Unit.Percentage(Convert.ToDouble(col.COL_WIDTH.Replace("%", ""))):(Unit)Convert.ToInt32(col.COL_WIDTH??"");
 
                         if (!col.COL_UNIQUENAME.IsNullOrEmpty())
                             column.UniqueName = col.COL_UNIQUENAME;
@@ -145,7 +145,7 @@ namespace BrateRex.Qx.Extensions
                         var column = new GridTemplateColumn();
                         column.HeaderText = col.COL_NAME;
                         column.Visible = col.COL_DISPLAY == "1" && col.COMPANY_ID == companyId;
-                        column.HeaderStyle.Width = (col.COL_WIDTH ?? "").Contains("%") ? Unit.Percentage(Convert.ToDouble(col.COL_WIDTH.Replace("%", ""))) : (Unit)Convert.ToInt32(col.COL_WIDTH ?? "");
+                        column.HeaderStyle.Width = string.IsNullOrWhiteSpace(col.COL_WIDTH) ? Unit.Empty : (col.COL_WIDTH ?? "").Contains("%") ? Unit.Percentage(Convert.ToDouble(col.COL_WIDTH.Replace("%", ""))) : (Unit)Convert.ToInt32(col.COL_WIDTH ?? "");
                         if (!col.COL_UNIQUENAME.IsNullOrEmpty())
                             column.UniqueName = col.COL_UNIQUENAME;
                         column.ItemTemplate = new CustomTemplate(col.COL_CODE, col.PAGE_METHOD, col.COL_EXP, page, col.COL_LABEL);
