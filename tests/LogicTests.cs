@@ -113,6 +113,32 @@ namespace BrateRex.Tests
             }
         }
 
+        // With no user signed in and none given, the bottom items open to all are still shown.
+        [Fact]
+        public void MainMenuWithoutUserShowsTheOpenBottomItems()
+        {
+            string key = NewKey();
+            Sql("DELETE FROM ext_main_table");
+            Sql("INSERT INTO ext_main_table (MAIN_KEY, MAIN_TYPE, MAIN_DESC, MAIN_LINK, MAIN_GROUP, MAIN_ORDER) VALUES " +
+                "(@p0, 'BOTTOM', '安全', 'Safety.aspx', '', 1), ('B2', 'BOTTOM', '管理', 'Admin.aspx', 'SiteAdmins', 2)", key);
+            var context = new HttpContext(new HttpRequest("", "http://127.0.0.1/", ""), new HttpResponse(new StringWriter()));
+            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("logic", new SessionStateItemCollection(),
+                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+            HttpContext.Current = context;
+            try
+            {
+                var main = new MainHelper(key, "");
+
+                Assert.False(main.IsErr, main.ErrMsg);
+                Assert.Contains("安全", main.BottomHtml);
+                Assert.DoesNotContain("管理", main.BottomHtml);
+            }
+            finally
+            {
+                HttpContext.Current = null;
+            }
+        }
+
         // A query view: its statement runs with the view's arguments, sorted, one page kept, the
         // total over all rows; its controls are put into the view's HTML.
         [Fact]
