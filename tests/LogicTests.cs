@@ -166,5 +166,24 @@ namespace BrateRex.Tests
 
             Assert.Contains("不存在", new FormHelper(NewKey()).ErrMsg);
         }
+
+        // An export puts every table of the view into the export template.
+        [Fact]
+        public void QueryViewExportHoldsEveryTable()
+        {
+            string form = NewKey();
+            Sql("INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX) VALUES (@p0, 'A', 10, 'x')", form);
+            Sql("INSERT INTO ext_statement (STAT_ID, TABLE_NAME, STAT_SQL) VALUES (@p0, 'LIST', 'SELECT FIELDNAME, NEXTID FROM t_countertable WHERE ROOTQUERYNAME = @sKey')", form);
+            Sql("INSERT INTO ext_form (FORM_KEY, FORM_TITLE, FORM_HTML, EXP_FORM_HTML) VALUES (@p0, '计数', '<%=T1%><%=T2%>', '<%=T1%>|<%=T2%>')", form);
+            Sql("INSERT INTO ext_table (FORM_KEY, TABLE_KEY, TABLE_ORDER, TABLE_TYPE, STAT_ID, PAGE_SIZE) VALUES (@p0, 'T1', 1, 'QUERY', @p0, 10), (@p0, 'T2', 2, 'QUERY', @p0, 10)", form);
+            Sql("INSERT INTO ext_field (FORM_KEY, TABLE_KEY, FIELD_AXIS, FIELD_NAME, FIELD_DESC, FIELD_TYPE, FIELD_ORDER, FIELD_ROW) VALUES " +
+                "(@p0, 'T1', 'COL', 'FIELDNAME', '名称', 'String', 1, 1), (@p0, 'T2', 'COL', 'NEXTID', '下一个', 'Int32', 1, 1)", form);
+
+            var view = new FormHelper(form, "sKey=" + form, 1, "", "ASC", true);
+
+            Assert.Equal("", view.ErrMsg);
+            Assert.Contains("名称", view.FormHtml);
+            Assert.Contains("下一个", view.FormHtml);
+        }
     }
 }
