@@ -438,6 +438,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
         /// </summary>
         public string GetNewRqNo(string sRootQuery, string sFieldName, ref string sErr)
         {
+            lock (oCounterLock)
             try
             {
                 //获取id序列信息

@@ -363,6 +363,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
         /// </summary>
         public string GetNewRecordID(string sRootQuery, string sFieldName, ref string sErr)
         {
+            lock (oCounterLock)
             try
             {
                 sRootQuery = EscapeSqlValue(sRootQuery);
@@ -497,6 +498,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
         /// </summary>
         public string GetNewRqNo(string sRootQuery, string sFieldName, ref string sErr)
         {
+            lock (oCounterLock)
             try
             {
                 sRootQuery = EscapeSqlValue(sRootQuery);
