@@ -389,7 +389,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
                                 Int32 rulelength = Convert.ToInt32(krule);
 
                                 string ReplaceOldChar = "";
-                                ReplaceOldChar = sPrefix.PadLeft(rulelength, '0');
+                                ReplaceOldChar = sNextID.PadLeft(rulelength, '0');
                                 sCustomMask = sCustomMask.Replace("%[k" + rulelength.ToString() + "]", ReplaceOldChar);
                             }
                         }
