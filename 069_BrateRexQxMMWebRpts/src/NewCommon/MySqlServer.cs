@@ -446,8 +446,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
                     sNextID = DtRst.Rows[0]["NEXTID"].ToString();
                     sPreID = DtRst.Rows[0]["PREFIX"].ToString();
                     sLastDate = DtRst.Rows[0]["LASTCHANGED"].ToString();
-                    // A blank LASTCHANGED fails to parse here and the method returns "".
-                    if (System.Convert.ToDateTime(sLastDate).ToString("yyyy-MM-dd") == System.DateTime.Now.ToString("yyyy-MM-dd"))
+                    if (sLastDate != "" && System.Convert.ToDateTime(sLastDate).ToString("yyyy-MM-dd") == System.DateTime.Now.ToString("yyyy-MM-dd"))
                     {
                         //更新计数表
                         sUpdate = "UPDATE T_COUNTERTABLE SET NEXTID = NEXTID+1,LASTCHANGED = '" + sToday + "',CM_TIMESTAMP = CM_TIMESTAMP+1 WHERE ROOTQUERYNAME LIKE @RootQuery AND FIELDNAME LIKE @FieldName";

@@ -459,7 +459,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
                     sPrefix = DtTemp.Rows[0]["PREFIX"].ToString();
                     sLastchanged = DtTemp.Rows[0]["LASTCHANGED"].ToString();
 
-                    if (Convert.ToDateTime(sLastchanged).ToString("yyyy-MM-dd") == System.DateTime.Now.ToString("yyyy-MM-dd"))
+                    if (sLastchanged != "" && Convert.ToDateTime(sLastchanged).ToString("yyyy-MM-dd") == System.DateTime.Now.ToString("yyyy-MM-dd"))
                     {
                         sSql1 = "UPDATE T_COUNTERTABLE SET NEXTID = NEXTID+1,LASTCHANGED = to_date('" + sTimeTemp + "','yyyy-mm-dd') ,CM_TIMESTAMP = CM_TIMESTAMP+1" +
                         " WHERE ROOTQUERYNAME LIKE '" + SqlQuote(sRootQuery) + "' AND FIELDNAME LIKE '" + SqlQuote(sFieldName) + "'";
