@@ -22,7 +22,7 @@ namespace BrateRex.Qx.Module.Common.Service
         {
             var context = GetDBContext();
             // The caller's filter is applied to the link rows, not to the permits they point at.
-            var dx_pe = context.GetAll<LK_DX_PE>().Where(predicate);
+            var dx_pe = context.GetAll<LK_DX_PE>().Where(predicate ?? (a => true));
             var sa_wo_sd = context.GetAll<SA_WO_SD>();
 
             //服务开始许可证数据

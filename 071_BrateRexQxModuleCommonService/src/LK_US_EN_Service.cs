@@ -23,7 +23,7 @@ namespace BrateRex.Qx.Module.Common.Service
             itemCount = 0;
 
             var context = GetDBContext();
-            var query = context.GetAll<LK_US_EN>().Where(predicate);
+            var query = context.GetAll<LK_US_EN>().Where(predicate ?? (a => true));
      
             // The projection keeps the selected columns only, which narrows what the database
             // query reads.
