@@ -14,6 +14,7 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
 	public class RptOracle
 	{
 		private string sOracleStr;
+		private static readonly object oCounterLock = new object();
 
         public RptOracle()
         {
@@ -212,6 +213,7 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
         }
         public string GetNewRecordID(string sRootQuery, string sFieldName,ref string sErr)
         {
+            lock (oCounterLock)
             try
             {
                 sRootQuery = (sRootQuery ?? "").Replace("'", "''");
@@ -353,6 +355,7 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
         }
         public string GetNewRqNo(string sRootQuery, string sFieldName, ref string sErr)
         {
+            lock (oCounterLock)
             try
             {
                 sRootQuery = (sRootQuery ?? "").Replace("'", "''");
