@@ -377,7 +377,7 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
                     sTmpNextId = DtRq.Rows[0]["NEXTID"].ToString();
                     sTmpPrefix = DtRq.Rows[0]["PREFIX"].ToString();
                     sTmpLastChanged = DtRq.Rows[0]["LASTCHANGED"].ToString();
-                    if (Convert.ToDateTime(sTmpLastChanged).ToString("yyyy-MM-dd") == DateTime.Now.ToString("yyyy-MM-dd"))
+                    if (sTmpLastChanged != "" && Convert.ToDateTime(sTmpLastChanged).ToString("yyyy-MM-dd") == DateTime.Now.ToString("yyyy-MM-dd"))
                     {
                         sSqlU = "UPDATE T_COUNTERTABLE "
                                 + "SET NEXTID = NEXTID+1,"

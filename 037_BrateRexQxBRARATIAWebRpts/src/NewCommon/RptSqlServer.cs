@@ -253,7 +253,7 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
                     sNextID = dt.Rows[0]["NEXTID"].ToString();
                     sPrefix = dt.Rows[0]["PREFIX"].ToString();
                     sLastChg = dt.Rows[0]["LASTCHANGED"].ToString();
-                    if (Convert.ToDateTime(sLastChg).ToString("yyyy-MM-dd") == DateTime.Now.ToString("yyyy-MM-dd"))
+                    if (sLastChg != "" && Convert.ToDateTime(sLastChg).ToString("yyyy-MM-dd") == DateTime.Now.ToString("yyyy-MM-dd"))
                     {
                         sUpd = "UPDATE T_COUNTERTABLE SET NEXTID = NEXTID+1,LASTCHANGED = '" + sNow + "' ,CM_TIMESTAMP = CM_TIMESTAMP+1 WHERE ROOTQUERYNAME LIKE '" + SqlValue(sRootQuery) + "' AND FIELDNAME LIKE '" + SqlValue(sFieldName) + "'";
                     }
@@ -300,7 +300,7 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
                     sNextID = dt.Rows[0]["NEXTID"].ToString();
                     sPrefix = dt.Rows[0]["PREFIX"].ToString();
                     sLastChg = dt.Rows[0]["LASTCHANGED"].ToString();
-                    if (Convert.ToDateTime(sLastChg).ToString("yyyy-MM-dd") == DateTime.Now.ToString("yyyy-MM-dd"))
+                    if (sLastChg != "" && Convert.ToDateTime(sLastChg).ToString("yyyy-MM-dd") == DateTime.Now.ToString("yyyy-MM-dd"))
                     {
                         sUpd = "UPDATE T_COUNTERTABLE SET NEXTID = NEXTID+1,LASTCHANGED = '" + sNow + "',CM_TIMESTAMP = CM_TIMESTAMP+1 WHERE ROOTQUERYNAME LIKE '" + SqlValue(sRootQuery) + "' AND FIELDNAME LIKE '" + SqlValue(sFieldName) + "'";
                     }
