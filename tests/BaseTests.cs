@@ -173,6 +173,19 @@ namespace BrateRex.Tests
             Assert.Contains(rows, r => (string)Field(r, "RE_NAME") == "班组1" && (string)Field(r, "RE_CODE") == co + "1");
         }
 
+        // Module common: with no filter given, every crew is listed.
+        [Fact]
+        public void CrewsAreListedWithoutAFilter()
+        {
+            string co = NewCompany();
+            Sql("INSERT INTO cm_re_tm (RE_TM_NO_P, RE_TM_DE, RE_TM_BU, COMPANY_ID) VALUES (@p0, '班组', 'B1', @p1)", co + "1", co);
+
+            int count;
+            var rows = new CM_RE_TM_Service().GetListWithPage(out count).Cast<object>().ToList();
+
+            Assert.Contains(rows, r => (string)Field(r, "RE_CODE") == co + "1");
+        }
+
         static void InRequest(Action action)
         {
             HttpContext.Current = new HttpContext(new HttpRequest("", "http://127.0.0.1/", ""), new HttpResponse(new StringWriter()));
