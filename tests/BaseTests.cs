@@ -186,6 +186,15 @@ namespace BrateRex.Tests
             Assert.Contains(rows, r => (string)Field(r, "RE_CODE") == co + "1");
         }
 
+        // Module common: a maintenance plan whose window holds the present time is in status "2".
+        [Fact]
+        public void PlanInsideItsWindowIsDue()
+        {
+            string start = DateTime.Now.AddDays(-1).ToString(), end = DateTime.Now.AddDays(1).ToString();
+
+            Assert.Equal("2", new CM_TA_PM_Service().GetPMStatus("1", "Days", start, end));
+        }
+
         static void InRequest(Action action)
         {
             HttpContext.Current = new HttpContext(new HttpRequest("", "http://127.0.0.1/", ""), new HttpResponse(new StringWriter()));
