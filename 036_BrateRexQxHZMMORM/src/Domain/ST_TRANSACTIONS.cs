@@ -744,21 +744,17 @@ namespace BrateRex.Qx.HZMMORM.Domain
 				// instance this check can load the linked row.
 				if (this.ST_PREALLOCATIONS != null)
 				{
-					// The transferred quantity is turned into text and parsed back, so it is read
-					// with the current culture's number format; a null or empty value gives "" and
-					// double.Parse throws FormatException instead of treating it as zero.
-					double? ISSU = double.Parse(this.ST_PREALLOCATIONS.PA_QUANTITYTRANS + "");
+					// A null transferred quantity counts as zero.
+					double? ISSU = (double?)this.ST_PREALLOCATIONS.PA_QUANTITYTRANS;
 					double? QUANTITY = TR_QUANTITY; 
 					// This is the quantity minus what the pre-allocation has already transferred.
-					// For example, 10 - 4 gives 6. A null TR_QUANTITY makes the difference null,
-					// and the cast then throws InvalidOperationException.
-					return (double)(QUANTITY - ISSU);
+					// For example, 10 - 4 gives 6. A null TR_QUANTITY counts as zero.
+					return (QUANTITY ?? 0) - (ISSU ?? 0);
 				}
 				else
 				{
-					// Without a pre-allocation, the full TR_QUANTITY is returned; the cast throws
-					// InvalidOperationException when TR_QUANTITY is null.
-					return (double)TR_QUANTITY; 
+					// Without a pre-allocation, the full TR_QUANTITY is returned; null gives zero.
+					return TR_QUANTITY ?? 0; 
 				}
 			}
 		}
@@ -771,8 +767,7 @@ namespace BrateRex.Qx.HZMMORM.Domain
 				// A null on either side makes the product null. For example, 5 * 2.5 gives 12.5,
 				// while 5 * null gives null.
 				double? COST = TR_QUANTITY * TR_UNITCOST; 
-				// A missing quantity or unit cost reports zero cost instead of throwing, unlike
-				// TR_ISSUEQUANTITY.
+				// A missing quantity or unit cost reports zero cost instead of throwing.
 				return COST.HasValue ? COST.Value : 0.0;
 			}
 		}
