@@ -252,6 +252,15 @@ namespace BrateRex.Tests
         }
 
         [Fact]
+        public void IssueIsRequestedFromAStockOfAFractionalQuantity()
+        {
+            string keeper = User("王库管"), store = Key("LO"), note = Key("AL");
+            string cable = Stocked(store, 10.5, 5, Key("PC"), Key("RF")), project = Project(1000);
+
+            Assert.Equal("true", Request(() => new StoreService().AddALocline(note, Request(keeper, store, project, Tuple.Create(cable, "3")))));
+        }
+
+        [Fact]
         public void PurchaseOrderIsApprovedThroughItsFlowAndItsStatusStored()
         {
             string buyer = User("赵采购"), manager = User("钱经理"), order = Order(buyer);
