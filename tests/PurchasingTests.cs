@@ -261,6 +261,24 @@ namespace BrateRex.Tests
         }
 
         [Fact]
+        public void ReturnedTagsPutBackTheirOwnQuantities()
+        {
+            string keeper = User("王库管"), store = Key("LO"), batch = Key("PC"), retn = Key("RT"), issue = Key("TR");
+            string bolts = Stocked(store, 10, 5, batch, Key("RF"));
+            new ST_TRANSACTIONS_Service().Add(new ST_TRANSACTIONS { TR_TRANSACTIONNO_P = issue, TR_TYPECODE = "Issu", TR_PC_NO = batch, TR_LOCALPOLICYNO = bolts, TR_QUANTITY = 3, TR_UNITCOST = 5, TR_ALTITEMCOST = 5, COMPANY_ID = Company });
+            new LK_RETN_EXT_Service().Add(new LK_RETN_EXT { RETN_CODE = retn, COMPANY_ID = Company });
+            new C_RETNLINE_SERVICE().Add(new C_RETNLINE { RT_CODE = Key("RL"), RT_RETN_CODE = retn, RT_LOCALPOLICYNO = bolts, RT_USERDEF2 = issue, RT_RTQUANTITY = 3, RT_ITEMCOST = 5, RT_ALTITEMCOST = 5 });
+
+            // the 3 returned come back on two tags, 1 and 2
+            string json = "{\"MatAccId\":\"" + retn + "\",\"US_COMPANY\":\"" + Company + "\",\"US_Id\":\"" + keeper + "\",\"ddtm\":[" +
+                "{\"RS_LOCALPOLICYNO\":\"" + bolts + "\",\"RS_RFID\":\"" + Key("RF") + "\",\"RS_QUANTITY\":1,\"RS_SHELFCODE\":\"A-01\"}," +
+                "{\"RS_LOCALPOLICYNO\":\"" + bolts + "\",\"RS_RFID\":\"" + Key("RF") + "\",\"RS_QUANTITY\":2,\"RS_SHELFCODE\":\"A-01\"}]}";
+            Assert.Equal("true", Request(() => new BrateRex.Qx.MM.AppCode.HZWebService().REST_RFID_STOCK(json)));
+            Assert.Equal(13.0, Convert.ToDouble(Sql("SELECT CQ_QUANTITY FROM st_commodityquantity WHERE CQ_LOCALPOLICYNO = @p0", bolts)));
+            Assert.Equal(13.0, Convert.ToDouble(Sql("SELECT LQ_QUANTITY FROM st_localpolicyquantity WHERE LQ_LOCALPOLICYNO = @p0", bolts)));
+        }
+
+        [Fact]
         public void PurchaseOrderIsApprovedThroughItsFlowAndItsStatusStored()
         {
             string buyer = User("赵采购"), manager = User("钱经理"), order = Order(buyer);
