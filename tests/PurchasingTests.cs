@@ -279,6 +279,27 @@ namespace BrateRex.Tests
         }
 
         [Fact]
+        public void ReceivingAllOfAnOrderFinishesItAndAddsToTheTagsStock()
+        {
+            string keeper = User("李库管"), store = Key("LO"), tag = Key("RF"), acceptance = Key("MA"), grn = Key("GR");
+            string bolts = Stocked(store, 10, 5, Key("PC"), tag), order = Order(keeper);
+            string item = Convert.ToString(Sql("SELECT PY_STOCKNO FROM st_localpolicy WHERE PY_LOCALPOLICYNO = @p0", bolts));
+            string rq = Convert.ToString(Sql("SELECT l.PL_REQUISITIONNO FROM po_purchaseline l JOIN po_purchaseheader h ON l.PL_HEADERCONNECTNO = h.PH_LINECONNECTNO_P WHERE h.PH_ORDERNO = @p0", order));
+            Sql("UPDATE po_purchaseline SET PL_LOCALPOLICYNO = @p0 WHERE PL_REQUISITIONNO = @p1", bolts, rq);
+            Sql("UPDATE st_commoditytype SET DELETEFLAG = 0 WHERE CT_STOCKNO_P = @p0", item);
+            Sql("INSERT INTO po_requisition (RQ_REQUISITIONNO_P, RQ_ITEMREFNO, DELETEFLAG) VALUES (@p0, @p1, 0)", rq, item);
+            Sql("INSERT INTO po_materials_acceptance (MATACCID, CONTRACTID) VALUES (@p0, @p1)", acceptance, order);
+            Sql("INSERT INTO po_matacc_rq (ACCRQID, RQ, MATACC_ID) VALUES (@p0, @p1, @p2)", Key("AR"), rq, acceptance);
+            Sql("INSERT IGNORE INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, CM_TIMESTAMP) VALUES ('Q_Root_PREC_NO', @p0, 1, 'PC', '', 0), ('Q_Root_st_localpolicyquantity', @p0, 1, 'LQ', '', 0)", Company);
+
+            // all 3 ordered arrive on the tag that holds 10
+            var rows = new List<global::TEMP> { new global::TEMP { RS_RFID = tag, RS_LOCALPOLICYNO = bolts, PL_REQUISITIONNO = rq, RS_QUANTITY = "3", RS_SHELFCODE = "A-01" } };
+            Assert.Equal("true", Request(() => new BrateRex.Qx.MM.AppCode.HZWebService().ADDPO_GRN(rows, acceptance, Company, keeper, grn, "")));
+            Assert.Equal(9, Convert.ToInt32(Sql("SELECT PH_ORDERSTATUS FROM po_purchaseheader WHERE PH_ORDERNO = @p0", order)));
+            Assert.Equal(13m, Convert.ToDecimal(Sql("SELECT RS_QUANTITY FROM st_rfid_stock WHERE RS_RFID = @p0", tag)));
+        }
+
+        [Fact]
         public void PurchaseOrderIsApprovedThroughItsFlowAndItsStatusStored()
         {
             string buyer = User("赵采购"), manager = User("钱经理"), order = Order(buyer);
