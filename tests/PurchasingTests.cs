@@ -300,6 +300,24 @@ namespace BrateRex.Tests
         }
 
         [Fact]
+        public void IssueNamingATagNotInStockIsRefusedWhole()
+        {
+            string keeper = User("王库管"), store = Key("LO"), note = Key("AL"), batch = Key("PC"), tag = Key("RF");
+            string bolts = Stocked(store, 10, 5, batch, tag), project = Project(1000);
+            Assert.Equal("true", Request(() => new StoreService().AddALocline(note, Request(keeper, store, project, Tuple.Create(bolts, "3")))));
+            Assert.True(Request(() => WorkFlowHelper.WebApproveWorkFlow("MM_WF_ALOC", note, keeper, "王库管", Company, "2")));
+            string allocation = Convert.ToString(Sql("SELECT PA_PREALLOCNO_P FROM st_preallocations WHERE PA_STORESISSUENOTENO = @p0", note));
+
+            // 2 from the stocked tag, 1 from a tag the store does not hold
+            string json = "{\"AlCode\":\"" + note + "\",\"AL_PROJECT\":\"" + project + "\",\"AL_RAISE\":\"" + keeper + "\",\"US_COMPANY\":\"" + Company +
+                "\",\"US_CODE\":\"" + keeper + "\",\"ddtm\":[{\"LQ_PC_NO\":\"" + batch + "\",\"PA_PREALLOCNO_P\":\"" + allocation + "\",\"ddRFIDtm\":[" +
+                "{\"RS_LOCALPOLICYNO\":\"" + bolts + "\",\"RS_RFID\":\"" + tag + "\",\"OutQuantity\":\"2\"}," +
+                "{\"RS_LOCALPOLICYNO\":\"" + bolts + "\",\"RS_RFID\":\"" + Key("RF") + "\",\"OutQuantity\":\"1\"}]}]}";
+            Assert.NotEqual("true", Request(() => new StoreService().OutStock(json)));
+            Assert.Equal(10.0, Convert.ToDouble(Sql("SELECT CQ_QUANTITY FROM st_commodityquantity WHERE CQ_LOCALPOLICYNO = @p0", bolts)));
+        }
+
+        [Fact]
         public void PurchaseOrderIsApprovedThroughItsFlowAndItsStatusStored()
         {
             string buyer = User("赵采购"), manager = User("钱经理"), order = Order(buyer);
