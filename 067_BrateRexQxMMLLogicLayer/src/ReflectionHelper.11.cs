@@ -306,7 +306,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
               //变更物料管理上次库存价格为最近一次购入单价
               position.PY_LASTUNITCOST = (double)(plItem1.PL_ITEMCOST);
               //累计采购总金额增加        
-              position.PY_TOTALSPEND = position.PY_TOTALSPEND==null ? 0 : position.PY_TOTALSPEND + _receiptNum * plItem1.PL_ITEMCOST;
+              position.PY_TOTALSPEND = position.PY_TOTALSPEND==null ? _receiptNum * plItem1.PL_ITEMCOST : position.PY_TOTALSPEND + _receiptNum * plItem1.PL_ITEMCOST;
               position.PY_AVERAGEUNITCOST = newCost;
               position.PY_ONORDERQTY -= _receiptNum;
               position.SY_UB = wa.ADDUSERID;

@@ -257,7 +257,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
                                 }
                                 //调整预算单价为总单价
                                 entityERow.PY_LASTUNITCOST = (double)itemPL.PL_ITEMCOST;
-                                entityERow.PY_TOTALSPEND = entityERow.PY_TOTALSPEND.HasValue ? entityERow.PY_TOTALSPEND + (enableReceiveQty * itemPL.PL_ITEMCOST) : 0;
+                                entityERow.PY_TOTALSPEND = entityERow.PY_TOTALSPEND.HasValue ? entityERow.PY_TOTALSPEND + (enableReceiveQty * itemPL.PL_ITEMCOST) : enableReceiveQty * itemPL.PL_ITEMCOST;
                                 entityERow.PY_AVERAGEUNITCOST = newAverageCost;
                                 entityERow.PY_ONORDERQTY = entityERow.PY_ONORDERQTY - enableReceiveQty;
                                 entityERow.SY_UB = _PO_MATERIALS_ACCEPTANCE.ADDUSERID;
