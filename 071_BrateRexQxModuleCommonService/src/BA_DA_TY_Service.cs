@@ -314,8 +314,7 @@ namespace BrateRex.Qx.Module.Common.Service
             itemCount = 0;
             var context = GetDBContext();
 
-            // Where is applied to predicate as given; a match-all expression is substituted for
-            // the default null.
+            // Where takes the predicate, or a match-all expression for the default null.
             var result = context.GetAll<C_FAULT>()
                 .Where(predicate ?? (a => true));
 

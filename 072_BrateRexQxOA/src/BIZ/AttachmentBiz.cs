@@ -72,14 +72,8 @@ namespace BrateRex.Qx.OA.BIZ
                 Directory.CreateDirectory(AttachmentBiz.AttFileUrl + "/helper/global");
                 formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
                 stream = new FileStream(serializeIdsPath, FileMode.Create, FileAccess.Write, FileShare.None);
-                try
-                {
-                    formatter.Serialize(stream, attachmentIds);
-                }
-                finally
-                {
-                    stream.Close();
-                }
+                formatter.Serialize(stream, attachmentIds);
+                stream.Close();
             }
         }
 

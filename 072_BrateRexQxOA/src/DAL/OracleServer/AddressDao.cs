@@ -648,7 +648,6 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 				// touches a row whose owner matches the bound UserId.
 				strSql.Append("AddressId = :AddressId ");
                 strSql.Append("AND UserId IS NULL ");
-                if (data.InitialIsNull) { parameters[1].Value = System.DBNull.Value; } else { parameters[1].Value = data.Initial; }
 			}
 			else
 			{
@@ -682,9 +681,9 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 				strSql.Append("    WHERE ");
                 strSql.Append("    AddressId = :AddressId ");
 				strSql.Append("                  AND UserId = :UserId ");
-                if (data.InitialIsNull) { parameters[1].Value = System.DBNull.Value; } else { parameters[1].Value = data.Initial; }
 			}
 
+            if (data.InitialIsNull) { parameters[1].Value = System.DBNull.Value; } else { parameters[1].Value = data.Initial; }
             // UserId is bound both in SET and in the WHERE clause of the second branch, so this
             // value decides which row matches and what owner it keeps.
             if (data.UserIdIsNull) { parameters[2].Value = System.DBNull.Value; } else { parameters[2].Value = data.UserId; } 
