@@ -20,11 +20,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         /// <param name="allow"></param>
         public void Allow(int lendId, int allow)
         {
-            // Sets the state to the caller's value. The block that follows stamps AllowTime with
+            // Sets the state to the caller's value. The IF that follows stamps AllowTime with
             // sysdate when the value is nonzero, and clears it to NULL when it is 0, so a request
             // sent back to waiting keeps no approval time.
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("UPDATE Rms_Lend ");
+            strSql.Append("begin UPDATE Rms_Lend ");
             strSql.Append("SET ");
             strSql.Append("Allow = :Allow ");
             strSql.Append("WHERE ");
@@ -32,7 +32,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 
             // :Allow and :LendId appear more than once in the text. OracleClient binds by name, so
             // each parameter below is supplied once.
-            strSql.Append("begin IF :Allow <> 0 then ");
+            strSql.Append("IF :Allow <> 0 then ");
             strSql.Append("BEGIN ");
             strSql.Append("    UPDATE Rms_Lend ");
             strSql.Append("    SET ");
