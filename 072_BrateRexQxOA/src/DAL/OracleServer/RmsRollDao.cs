@@ -424,6 +424,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("    :Borrow, ");
             strSql.Append("    :Status");
             strSql.Append(") ");
+            strSql.Append("RETURNING RollId INTO :RollId ");
             // The order of this array must match the index assignments below, which go from 0 for
             // RoomId to 29 for Status. Oracle binds by name, but the code sets values by position.
             // Dates are passed as strings and parsed by to_date, so the .NET format strings must
@@ -459,7 +460,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 					new OracleParameter(":DelUser", OracleType.VarChar,20),
 					new OracleParameter(":DelTime", OracleType.VarChar,50),
 					new OracleParameter(":Borrow", OracleType.Int32,4),
-					new OracleParameter(":Status", OracleType.Int32,4)};
+					new OracleParameter(":Status", OracleType.Int32,4),
+					new OracleParameter(":RollId", OracleType.Int32,4)};
 
             parameters[0].Value = data.RoomId;
             parameters[1].Value = data.RollCode;
@@ -657,13 +659,13 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             }
             parameters[28].Value = data.Borrow;
             parameters[29].Value = data.Status;
+            parameters[30].Direction = ParameterDirection.Output;
 
 
-            // A plain INSERT returns no result set, so the return value depends on what
-            // ExecuteScalar gives back when there is no row. Callers should not read the result as
-            // the new RollId without checking for -1.
-            object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
-            if (obj != DBNull.Value)
+            // The new RollId comes back through the RETURNING output parameter; null gives -1.
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            object obj = parameters[30].Value;
+            if (obj != null && obj != DBNull.Value)
                 return Convert.ToInt32(obj);
             return -1;
         }
