@@ -23,10 +23,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         public bool Delete(int funcId)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("DECLARE MenuId nvarchar(50); ");
-            strSql.Append("begin SELECT MenuId as MenuId FROM Sys_Function WHERE FuncId = :FuncId ; \n ");
-            strSql.Append("IF(length(ISNULL(:MenuId, ''))) = 4 then \n");
-            strSql.Append("    DELETE FROM Sys_Function WHERE LEFT(MenuId,4) = :MenuId;end if;\n ");
+            strSql.Append("DECLARE v_MenuId nvarchar2(50); ");
+            strSql.Append("begin SELECT MAX(MenuId) INTO v_MenuId FROM Sys_Function WHERE FuncId = :FuncId ; \n ");
+            strSql.Append("IF length(v_MenuId) = 4 then \n");
+            strSql.Append("    DELETE FROM Sys_Function WHERE SUBSTR(MenuId,1,4) = v_MenuId;end if;\n ");
             strSql.Append("DELETE FROM Sys_Function WHERE FuncId = :FuncId;\n end; ");
             // The one :FuncId parameter is bound by name, so it serves every place the block uses
             // it.
@@ -263,10 +263,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         public DataTable SelectTop1()
         {
             string strSql = @"
-            SELECT top 1  left(MenuId,2)+right(MenuId+1,2) AS MenuId
-                FROM Sys_Function 
-                WHERE left(MenuId,2) =  (select menuid from sys_menu where image = 'workflow') 
-                ORDER by MenuId desc 
+            SELECT SUBSTR(MenuId,1,2) || SUBSTR(TO_CHAR(TO_NUMBER(MenuId)+1), -LEAST(2, LENGTH(TO_CHAR(TO_NUMBER(MenuId)+1)))) AS MenuId
+                FROM (SELECT MenuId FROM Sys_Function 
+                WHERE SUBSTR(MenuId,1,2) =  (select menuid from sys_menu where image = 'workflow') 
+                ORDER by MenuId desc) 
+                WHERE ROWNUM = 1
             ";
 
 
