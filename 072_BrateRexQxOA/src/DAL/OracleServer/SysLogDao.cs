@@ -95,7 +95,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         {
             StringBuilder strSql = new StringBuilder();
          
-            strSql.Append("SELECT ");
+            strSql.Append("SELECT * FROM (SELECT ");
             strSql.Append("Sys_Log.UserId, ");
             strSql.Append("Sys_Log.LogTime, ");
             strSql.Append("Sys_Log.Ip, ");
@@ -108,10 +108,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             // Type is numeric while CodeNo is text, so Type is cast before the two are compared.
             strSql.Append("    LEFT OUTER JOIN Sys_Code ON CAST(Sys_Log.Type AS nvarchar2(20)) = Sys_Code.CodeNo ");
             strSql.Append("WHERE ");
-            strSql.Append("Sys_Code.CodeFlag = 'SYS_LOG' and rownum<=20 ");
+            strSql.Append("Sys_Code.CodeFlag = 'SYS_LOG' ");
             strSql.Append("     ");
             strSql.Append("ORDER BY ");
-            strSql.Append("LogId DESC ");
+            strSql.Append("LogId DESC) WHERE rownum<=20 ");
 
             DataSet ds = Microsoft.ApplicationBlocks.Data.OracleHelper.ExecuteDataset(Microsoft.ApplicationBlocks.Data.OracleHelper.connstr,
                 CommandType.Text, strSql.ToString());
