@@ -436,8 +436,11 @@ else
                 parms[0].Value = TelNo;
             }
 
-            // If every argument is empty, strSQL stays empty and parms[0] stays null, and the
-            // helper is still called with them.
+            // If every argument is empty, no filter is set and every row is returned.
+            if (strSQL == string.Empty)
+            {
+                return OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, "SELECT * FROM Post_Tel").Tables[0];
+            }
             return OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSQL, parms).Tables[0];
                
         }
