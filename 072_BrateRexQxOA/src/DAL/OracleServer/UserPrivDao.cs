@@ -210,12 +210,11 @@ strSQL += "PrivId  = :PrivId " ;
 		{
 			string strSQL = "" ; 
 			
-strSQL += "SET NOCOUNT ON " ; 
 strSQL += "UPDATE " ; 
 strSQL += "User_Priv  " ; 
 strSQL += "SET " ; 
 strSQL += "PrivName  = :PrivName, " ; 
-strSQL += "PrivNo] = :PrivNo, " ; 
+strSQL += "PrivNo  = :PrivNo, " ; 
 strSQL += "FuncIdStr  = :FuncIdStr,";
 strSQL += "UserIdStr  = :UserIdStr " ; 
 strSQL += "WHERE " ; 
