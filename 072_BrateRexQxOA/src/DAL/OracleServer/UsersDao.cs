@@ -656,7 +656,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("    LU_US_DE ");
             strSql.Append("WHERE ");
             strSql.Append("Us_DepartId = DE_CODE ");
-            strSql.Append("    AND Us_DepartId <> '' ");
+            strSql.Append("    AND Us_DepartId IS NOT NULL ");
             strSql.Append("ORDER BY ");
             strSql.Append("DE_ORDER ASC, ");
             strSql.Append("UserNo ASC ");
@@ -700,7 +700,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("WHERE ");
             strSql.Append("  US_Code in  (select ACCOUNT_NAME from T_ACCOUNT_GROUP where GROUP_NAME=:PrivId)");
             strSql.Append("    AND US_DepartID = DE_CODE ");
-            strSql.Append("    AND US_DepartID <> '' ");
+            strSql.Append("    AND US_DepartID IS NOT NULL ");
             strSql.Append("ORDER BY ");
             strSql.Append("DE_ORDER ASC, ");
             strSql.Append("UserNo ASC ");
@@ -923,7 +923,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("FROM ");
             strSql.Append("    c_user ");
             strSql.Append("WHERE ");
-            strSql.Append("US_DepartID = '' ");
+            strSql.Append("US_DepartID IS NULL ");
             strSql.Append("ORDER BY ");
             strSql.Append("UserNo ASC ");
 
@@ -1002,10 +1002,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         public DataTable SelectOnlineTimeTop(string companyId)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("  SELECT rownum  US_Code  ,    US_Name , OnlineTime , DE_NAME   ");
-            strSql.Append("FROM   c_user,  LU_US_DE  WHERE   US_DepartID  =  DE_CODE   AND  US_DepartID  <> '' ");
-            strSql.Append("AND  OnlineTime  > 0   AND rownum<21 AND c_user.US_Company=:CompanyId ");
-            strSql.Append(" ORDER BY  OnlineTime  DESC  ");
+            strSql.Append("  SELECT US_Code  ,    US_Name , OnlineTime , DE_NAME  FROM ( SELECT US_Code, US_Name, OnlineTime, DE_NAME ");
+            strSql.Append("FROM   c_user,  LU_US_DE  WHERE   US_DepartID  =  DE_CODE   AND  US_DepartID IS NOT NULL ");
+            strSql.Append("AND  OnlineTime  > 0   AND c_user.US_Company=:CompanyId ");
+            strSql.Append(" ORDER BY  OnlineTime  DESC ) WHERE rownum<21 ");
 
             OracleParameter[] parameters = {
 					new OracleParameter(":CompanyId", OracleType.VarChar)};
@@ -1020,7 +1020,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         public bool SetUserId2(string userId, string userId2)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("IF NOT EXISTS( ");
+            strSql.Append("SELECT CASE WHEN NOT EXISTS( ");
             strSql.Append("        SELECT ");
             strSql.Append("        US_Code  ");
             strSql.Append("        FROM ");
@@ -1034,12 +1034,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("                US_Account  = :UserId2 ");
             strSql.Append("            ) ");
             strSql.Append("        ) ");
-            strSql.Append("OR :US_Account IS NULL ");
-            strSql.Append("BEGIN ");
-            strSql.Append("    SELECT 1 ");
+            strSql.Append("OR :UserId2 IS NULL ");
+            strSql.Append("THEN 1 ");
+            strSql.Append("ELSE 0 ");
             strSql.Append("END ");
-            strSql.Append("ELSE ");
-            strSql.Append("    SELECT 0 ");
+            strSql.Append("FROM dual ");
 
             OracleParameter[] parameters = {
 					new OracleParameter(":UserId", OracleType.VarChar,20),         
@@ -1884,7 +1883,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("FROM ");
             strSql.Append("    c_user ");
             strSql.Append("WHERE 1=1 ");
-            if (DE_CODE != null)
+            if (!string.IsNullOrEmpty(DE_CODE))
             {
                 strSql.Append("AND Us_DepartId = :DE_CODE  ");
             }
@@ -1909,6 +1908,12 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 parameters = new OracleParameter[] {
                     new OracleParameter(":DE_CODE", OracleType.NVarChar, 50) };
                 parameters[0].Value = DE_CODE;
+            }
+            else if (!string.IsNullOrEmpty(CompanyID))
+            {
+                parameters = new OracleParameter[] {
+                    new OracleParameter(":CompanyID", OracleType.NVarChar, 50) };
+                parameters[0].Value = CompanyID;
             }
             else
             {
