@@ -181,10 +181,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 					new OracleParameter(":VehicleId", OracleType.Int32,4),
 					new OracleParameter(":RequestDate", OracleType.VarChar,50),
 					new OracleParameter(":Type", OracleType.VarChar,20),
-					new OracleParameter(":Reason", OracleType.VarChar,500),
+					new OracleParameter(":Reason", OracleType.VarChar,2000),
 					new OracleParameter(":Person", OracleType.VarChar,20),
 					new OracleParameter(":Fee", OracleType.Number),
-					new OracleParameter(":Remark", OracleType.VarChar,500)};
+					new OracleParameter(":Remark", OracleType.VarChar,2000)};
 			parameters[0].Value = data.MaintenanceId;
 			parameters[1].Value = data.VehicleId;
 			if (data.RequestDateIsNull)
