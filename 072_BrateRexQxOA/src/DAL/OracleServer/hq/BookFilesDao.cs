@@ -154,6 +154,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.hq
             param[0].Value = runcode;
             DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString(), param);
             ds.Tables[0].TableName = "HQ_BookFiles";
+            count = ds.Tables[0].Rows.Count;
             return ds.Tables[0];
 
         }
