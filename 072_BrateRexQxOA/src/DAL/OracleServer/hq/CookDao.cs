@@ -52,19 +52,19 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.hq
             }
             if (cook.Cookname != null && cook.Cookname != "")
             {
-                strSql.Append(" AND COOKNAME like '%" + cook.Cookname + "%'");
+                strSql.Append(" AND COOKNAME like '%" + cook.Cookname.Replace("'", "''") + "%'");
             }
             if (cook.Cookpost != null && cook.Cookpost != "")
             {
-                strSql.Append(" AND Cookpost like '%" + cook.Cookpost + "%'");
+                strSql.Append(" AND Cookpost like '%" + cook.Cookpost.Replace("'", "''") + "%'");
             }
             if (cook.Cookintro != null && cook.Cookintro != "")
             {
-                strSql.Append(" AND COOKINTRO like '%" + cook.Cookintro + "%'");
+                strSql.Append(" AND COOKINTRO like '%" + cook.Cookintro.Replace("'", "''") + "%'");
             }
             if (cook.Inserttime != null && cook.Inserttime != "")
             {
-                strSql.Append(" AND INSERTTIME like '%" + cook.Inserttime + "%'");
+                strSql.Append(" AND INSERTTIME like '%" + cook.Inserttime.Replace("'", "''") + "%'");
             }
             strSql.Append("Order by " + orderby);
             DataSet dataSet = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString());
@@ -264,7 +264,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.hq
             strSql.Append("WHERE 1=1 ");
             if (!string.IsNullOrEmpty(mname))
             {
-                strSql.Append("AND COOKNAME like '%" + mname + "%'");
+                strSql.Append("AND COOKNAME like '%" + mname.Replace("'", "''") + "%'");
             }
             DataSet dataSet = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString());
             dataSet.Tables[0].TableName = "HQ_COOK";
