@@ -204,7 +204,18 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.hq
             {
                 if (electric.Departno.Contains("OR"))
                 {
-                    strSql.Append("AND ( DEPARTNO = " + electric.Departno + " )");
+                    string[] departnos = electric.Departno.Split(new string[] { " OR " }, StringSplitOptions.RemoveEmptyEntries);
+                    strSql.Append("AND ( ");
+                    for (int i = 0; i < departnos.Length; i++)
+                    {
+                        string departno = departnos[i].Trim();
+                        if (departno.StartsWith("DEPARTNO"))
+                            departno = departno.Substring("DEPARTNO".Length).Trim();
+                        departno = departno.TrimStart('=').Trim().Trim('\'');
+                        strSql.Append((i > 0 ? "OR " : "") + "DEPARTNO = :DEPARTNO" + i + " ");
+                        parameters.Add(new OracleParameter(":DEPARTNO" + i, departno));
+                    }
+                    strSql.Append(")");
                 }
                 else
                 {
