@@ -600,6 +600,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.hq
             s.Append("Order by " + CheckOrderBy(orderby) +") t");
             DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, s.ToString(), paras.ToArray());
             ds.Tables[0].TableName = "HQ_SNACK";
+            count = ds.Tables[0].Rows.Count;
             return ds.Tables[0];
         }
         #endregion
