@@ -287,6 +287,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.hq
             }
             strSql.Append(" Order By " + orderby + ") t");
             DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters.ToArray());
+            count = ds.Tables[0].Rows.Count;
             ds.Tables[0].TableName = "HQ_MealRun";
             return ds.Tables[0];
         }
@@ -337,6 +338,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.hq
             }
             strSql.Append(" AND State !='0' Order By " + orderby + ") t");
             DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters.ToArray());
+            count = ds.Tables[0].Rows.Count;
             ds.Tables[0].TableName = "HQ_MealRun";
             return ds.Tables[0];
         }
