@@ -81,8 +81,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.hq
             if (rep.Iid != 0)
             {
                 // No blank is needed before AND here because the previous fragment ends in a
-                // space. The ORDER BY below relies on this fragment having no trailing text.
-                sbFromWhere.Append("AND IID =" + rep.Iid.ToString());
+                // space. The trailing space keeps the ORDER BY below apart from the IID value.
+                sbFromWhere.Append("AND IID =" + rep.Iid.ToString() + " ");
             }
 
             // With no filters set, the statement is "... WHERE 1=1 Order by ..." and returns every
