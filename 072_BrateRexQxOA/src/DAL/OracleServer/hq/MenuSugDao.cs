@@ -66,6 +66,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.hq
             sbFromWhere.Append("Order by " + CheckOrderBy(orderby) + ") t");
             DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, sbFromWhere.ToString());
             ds.Tables[0].TableName = "HQ_MenuSug";
+            count = ds.Tables[0].Rows.Count;
             return ds.Tables[0];
         }
 
@@ -142,6 +143,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.hq
             sbFromWhere.Append("Order by " + CheckOrderBy(orderby) + ") t");
             DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, sbFromWhere.ToString(), parameters.ToArray());
             ds.Tables[0].TableName = "HQ_MenuSug";
+            count = ds.Tables[0].Rows.Count;
             return ds.Tables[0];
         }
 
