@@ -52,6 +52,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.hq
 
             DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString());
             ds.Tables[0].TableName = "HQ_SNACK";
+            count = ds.Tables[0].Rows.Count;
             return ds.Tables[0];
         }
         /// <summary>
