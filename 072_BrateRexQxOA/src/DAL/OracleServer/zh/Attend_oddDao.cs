@@ -34,11 +34,19 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
             parameter[2].Value = model.timekeeperType_userid;
             parameter[3].Value = model.run_code;
             parameter[4].Value = model.timekeeperType_id;
-            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql, parameter);
-            // currval gives the value last drawn by this session. This only holds if the insert
-            // and this query share a session and the insert drew from Attend_odd_SEQ.
-            string strSql1 = "select Attend_odd_SEQ.currval from dual";
-            id = Convert.ToInt32(OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql1));
+            using (OracleConnection conn = new OracleConnection(OracleHelper.connstr))
+            {
+                conn.Open();
+                OracleCommand cmd = new OracleCommand(strSql, conn);
+                foreach (OracleParameter p in parameter)
+                    cmd.Parameters.Add(p);
+                cmd.ExecuteNonQuery();
+                // currval gives the value last drawn by this session, so it is read on the connection
+                // that ran the insert, which drew from Attend_odd_SEQ.
+                string strSql1 = "select Attend_odd_SEQ.currval from dual";
+                OracleCommand cmd1 = new OracleCommand(strSql1, conn);
+                id = Convert.ToInt32(cmd1.ExecuteScalar());
+            }
             return true;
         }
 
