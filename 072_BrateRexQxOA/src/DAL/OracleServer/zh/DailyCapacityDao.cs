@@ -248,10 +248,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
             strSql.Append(":adduser ");
             strSql.Append(") ");
            
-            object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
-            if (obj != null)
+            int rows = OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            if (rows > 0)
             {
-                return System.Convert.ToInt32(obj);
+                return rows;
             }
             else return -1;
         }
