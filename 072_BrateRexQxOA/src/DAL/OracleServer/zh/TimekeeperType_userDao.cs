@@ -145,6 +145,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
                     user_codes = user_codes.Substring(0,user_codes.Length-1);
                     sqlStr += " and userid in("+user_codes+")"; 
                 }
+                else
+                    return true;
             }
             OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, sqlStr, parameters.ToArray());
             return true;
