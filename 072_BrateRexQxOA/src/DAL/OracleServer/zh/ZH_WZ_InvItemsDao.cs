@@ -104,10 +104,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
             strSql.Append(":REAL_QTY, ");
             strSql.Append(":REAL_AMOUNT ");
             strSql.Append(") ");
-            object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
-            if (obj != null)
+            int rows = OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            if (rows > 0)
             {
-                return Convert.ToInt32(obj);
+                return data.ID;
             }
             else {
                 return -1;
