@@ -53,7 +53,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
 					new OracleParameter(":ENTITYID", OracleType.NVarChar,50),
 					new OracleParameter(":BUSINESSID", OracleType.NVarChar,50),
 					new OracleParameter(":PRINTHTML", OracleType.NClob),
-					new OracleParameter(":CATEGROYID", OracleType.Int32)			};
+					new OracleParameter(":CATEGROYID", OracleType.Int32),
+					new OracleParameter(":ID", OracleType.Int32)			};
             parameters[0].Value = data.NO;
             parameters[1].Value = data.NAME;
             parameters[2].Value = data.INV_DATE;
@@ -94,8 +95,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
             strSql.Append(":PRINTHTML, ");
             strSql.Append(":CATEGROYID ");
             strSql.Append(") ");
-            object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
-            if (obj != null)
+            strSql.Append("RETURNING ID INTO :ID ");
+            parameters[11].Direction = ParameterDirection.Output;
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            object obj = parameters[11].Value;
+            if (obj != null && obj != DBNull.Value)
             {
                 return Convert.ToInt32(obj);
             }
