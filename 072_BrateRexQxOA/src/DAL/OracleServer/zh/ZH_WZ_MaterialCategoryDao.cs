@@ -28,7 +28,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
                                                new OracleParameter(":NAME",OracleType.NVarChar,20),
                                                new OracleParameter(":REMARKS",OracleType.NVarChar,50),
                                                 new OracleParameter(":PARENT_ID",OracleType.Int32),
-                                                 new OracleParameter(":STOREHOUSE_ID",OracleType.Int32)
+                                                 new OracleParameter(":STOREHOUSE_ID",OracleType.Int32),
+                                                 new OracleParameter(":ID",OracleType.Int32)
                                            };
             para[0].Value = data.GOODLOCATION_ID;
             para[1].Value = data.NO;
@@ -36,6 +37,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
             para[3].Value = data.REMARKS;
             para[4].Value = data.PARENT_ID;
             para[5].Value = data.STOREHOUSE_ID;
+            para[6].Direction = ParameterDirection.Output;
 
             strSql.Append("INSERT INTO ZH_WZ_MATERIALCATEGORY ");
             strSql.Append("( ");
@@ -55,8 +57,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
             strSql.Append(":STOREHOUSE_ID, ");
             strSql.Append(":REMARKS");
             strSql.Append(") ");
-            object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), para);
-            if (obj != null)
+            strSql.Append("RETURNING ID INTO :ID ");
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), para);
+            object obj = para[6].Value;
+            if (obj != null && obj != DBNull.Value)
             {
                 return Convert.ToInt32(obj);
             }
