@@ -37,7 +37,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
                                 new OracleParameter(":AMOUNTINITIAL",OracleType.Double),
                                 new OracleParameter(":STOREHOUSE_ID",OracleType.Int32),
                                 new OracleParameter(":GOODLOCATION_ID",OracleType.Int32),
-                                new OracleParameter(":SPECIALITY",OracleType.NVarChar,100)
+                                new OracleParameter(":SPECIALITY",OracleType.NVarChar,100),
+                                new OracleParameter(":ID",OracleType.Int32)
                                           };        
             parameters[0].Value = data.NO;
             parameters[1].Value = data.NAME;
@@ -62,6 +63,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
             parameters[21].Value = data.GOODLOCATION_ID;
             parameters[22].Value = data.SPECIALITY;
             parameters[11].Value = data.STOREEXPLAIN;
+            parameters[23].Direction = ParameterDirection.Output;
             strSql.Append("INSERT INTO ZH_WZ_MATERIAL ");
             strSql.Append("( ");
             strSql.Append("NO, ");
@@ -114,8 +116,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
             strSql.Append(":SPECIALITY, ");
             strSql.Append(":STOREEXPLAIN ");
             strSql.Append(") ");
-            object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
-            if (obj != null)
+            strSql.Append("RETURNING ID INTO :ID ");
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            object obj = parameters[23].Value;
+            if (obj != null && obj != DBNull.Value)
             {
                 return Convert.ToInt32(obj);
             }
