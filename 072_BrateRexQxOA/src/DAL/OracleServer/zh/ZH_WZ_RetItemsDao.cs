@@ -68,10 +68,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
             strSql.Append(":RET_QTYAFTER, ");
             strSql.Append(":RET_QTY ");
             strSql.Append(") ");
-            object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), para);
-            if (obj != null)
+            int rows = OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), para);
+            if (rows > 0)
             {
-                return Convert.ToInt32(obj);
+                return rows;
             }
             else
                 return -1;
