@@ -25,7 +25,8 @@ new OracleParameter(":ENTITYID", OracleType.NVarChar,50),
 new OracleParameter(":BUSINESSID", OracleType.NVarChar,100),
 new OracleParameter(":REMARK", OracleType.NVarChar,100),
 new OracleParameter(":PRINTHTML", OracleType.NClob),
-new OracleParameter(":SPECIALITY", OracleType.NVarChar,50)
+new OracleParameter(":SPECIALITY", OracleType.NVarChar,50),
+new OracleParameter(":ID", OracleType.Int32)
 	                                           };
 			parameters[0].Value = data.NO;
 			parameters[1].Value = data.NAME;
@@ -37,6 +38,7 @@ new OracleParameter(":SPECIALITY", OracleType.NVarChar,50)
 			parameters[7].Value = data.REMARK;
 			parameters[8].Value = data.PRINTHTML;
 			parameters[9].Value = data.SPECIALITY;
+			parameters[10].Direction = ParameterDirection.Output;
 
 			strSql.Append("INSERT INTO ZH_WZ_RETURNMATERIAL ");
 			strSql.Append("( ");
@@ -64,9 +66,11 @@ new OracleParameter(":SPECIALITY", OracleType.NVarChar,50)
 			strSql.Append(":SPECIALITY, ");
 			strSql.Append(":PRINTHTML ");
 			strSql.Append(") ");
+			strSql.Append("RETURNING ID INTO :ID ");
 
-			object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr,CommandType.Text,strSql.ToString(),parameters);
-			if(obj!=null)
+			OracleHelper.ExecuteNonQuery(OracleHelper.connstr,CommandType.Text,strSql.ToString(),parameters);
+			object obj = parameters[10].Value;
+			if(obj!=null && obj!=DBNull.Value)
 			{
 				return Convert.ToInt32(obj);
 			}
