@@ -135,11 +135,11 @@ namespace OracleServer
                     {
                         sb.Append("US_Code <> :FromId AND ");
                     }
-                    sb.Append("        (US_Code = NVL(:ToId,''))");
+                    sb.Append("        ((US_Code = NVL(:ToId,''))");
                     sb.Append("        OR (instr(NVL(:ToIdList,''),US_Code) >0)");
                     // The literal 'ALL_DEPT' in the department list selects every user in c_user.
                     sb.Append("        OR (NVL(:ToDeptList,'') = 'ALL_DEPT')");
-                    sb.Append("        OR (instr(NVL(:ToDeptList,''),CAST(US_DepartId AS varchar(20))) > 0);");
+                    sb.Append("        OR (instr(NVL(:ToDeptList,''),CAST(US_DepartId AS varchar(20))) > 0));");
                 }
                 if (isMobile)
                 {
@@ -209,7 +209,7 @@ namespace OracleServer
                     sb.Append("        OR (instr(NVL(:ToIdList,''),US_Code) >0)");
                     sb.Append("            OR (NVL(:ToDeptList,'') = 'ALL_DEPT') ");
                     sb.Append("        )");
-                    sb.Append("        AND (length(nvl(US_EMail,'')) >= 11);");
+                    sb.Append("        AND (length(nvl(US_Mobile,'')) >= 11);");
                 }
                 // The block is closed only after both optional statements have been appended; with
                 // neither flag set, this method returns early and nothing is executed.
@@ -364,7 +364,7 @@ namespace OracleServer
                     {
                         string retTest = string.Empty;
                         #region  手机短信提醒
-                        string[] sValue = param.Split(',');
+                        string[] sValue = param.Split(new char[] { ',', ';' });
                         for (int i = 0; i < sValue.Length; i++)
                         {
                             string sUserMobile = new BrateRex.Qx.OA.BIZ.RtxSdk().GetUserMobile(sValue[i], out retTest);
@@ -444,7 +444,8 @@ namespace OracleServer
                 { }
                 sb.Append("  END; ");
 
-                OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, sb.ToString(), paramsOS);
+                if (isSms)
+                    OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, sb.ToString(), paramsOS);
 
             }
             return true;
@@ -606,7 +607,7 @@ namespace OracleServer
             else
             {
                 sb.Append("  select t2.* from");
-                sb.Append("       ( SELECT rownum r,  ");
+                sb.Append("       ( SELECT rownum r, t3.* FROM ( SELECT ");
                 // Url is returned under the column name Avatar, and Type aliases SMSTYPE, for the
                 // callers that read these columns.
                 sb.Append(" t1.SmsId,t1.url as Avatar,t1.FromId,t1.ToId,t1.SMSTYPE AS Type,t1.Content,t1.SendTime,t1.RemindFlag,t0.US_Name,t0.US_Name AS UserName,t2.CodeName ");
@@ -617,7 +618,7 @@ namespace OracleServer
                 // outer filter r > (pageIndex-1)*pageSize skips the earlier pages, so pageIndex
                 // starts at 1. Both numbers are put into the SQL text as integers, so only int
                 // values reach it.
-                sb.Append(" and  rownum<((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + "  ORDER BY t1.SmsId DESC,SendTime DESC  )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
+                sb.Append("  ORDER BY t1.SmsId DESC,SendTime DESC ) t3 where rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + " )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
 
 
             }
@@ -657,13 +658,13 @@ namespace OracleServer
             else
             {
                 sb.Append("  select t2.* from");
-                sb.Append("       ( SELECT rownum r,  ");
+                sb.Append("       ( SELECT rownum r, t3.* FROM ( SELECT ");
 
                 sb.Append(" t1.SmsId,t1.FromId,t1.ToId,t1.SMSTYPE AS Type,t1.Url As Avatar,t1.Content,t1.SendTime,t1.RemindFlag,t0.US_Name,t2.CodeName ");
                 sb.Append(" FROM Sms t1,c_user t0,Sys_Code t2  ");
                 sb.Append("where  t1.ToId=t0.US_Code AND t2.CodeFlag = 'SMS_REMIND' AND CAST(t1.SMSTYPE AS varchar(10)) = t2.CodeNo ");
                 sb.Append(" and t1.FromId=:UserId ");
-                sb.Append(" and  rownum<((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + "    ORDER BY t1.SmsId DESC,SendTime DESC  )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
+                sb.Append("    ORDER BY t1.SmsId DESC,SendTime DESC ) t3 where rownum<=((" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + ")+" + pageSize.ToString() + " )  t2  where t2.r>(" + pageIndex.ToString() + "-1)*" + pageSize.ToString() + " ");
             }
             OracleParameter[] paramsOS = new OracleParameter[]{
             new OracleParameter(":UserId",OracleType.VarChar, 20) };
@@ -925,7 +926,7 @@ namespace OracleServer
 
                 // Attachments are flagged before the Email rows are deleted, because the subquery
                 // finds the attachment ids through those Email rows.
-                strSql += "UPDATE Attachment SET DeleteFlag=1 WHERE AttachmentId IN(SELECT AttachmentId FROM Email WHERE nvl(AttachmentId,'') <> '' ";
+                strSql += "UPDATE Attachment SET DeleteFlag=1 WHERE AttachmentId IN(SELECT AttachmentId FROM Email WHERE AttachmentId IS NOT NULL ";
                 if (beginTime != string.Empty)
                 {
                     strSql += " AND SendTime >= to_date(:BeginTime,'yyyy-MM-dd hh24:mi:ss') ";
@@ -979,7 +980,7 @@ namespace OracleServer
                     // Attachments are flagged before the Email delete for the same reason: the
                     // subquery reads the Email rows that the next statement removes.
                     sb.Append("  UPDATE Attachment SET DeleteFlag=1 WHERE AttachmentId IN(");
-                    sb.Append("SELECT AttachmentId FROM Email WHERE nvl(AttachmentId,'') <> '' AND FromId = :UserId OR ToId = :UserId) ; \n ");
+                    sb.Append("SELECT AttachmentId FROM Email WHERE AttachmentId IS NOT NULL AND (FromId = :UserId OR ToId = :UserId)) ; \n ");
 
                     sb.Append("DELETE FROM Email WHERE FromId = :UserId OR ToId = :UserId ;  ");
 
@@ -1028,7 +1029,7 @@ namespace OracleServer
 			  new OracleParameter(":FORMID", OracleType.NChar, 20),
 			  new OracleParameter(":TOTD", OracleType.NChar, 20),
 			  new OracleParameter(":SMSTYPE", OracleType.NChar, 20),
-			  new OracleParameter(":CONTENT", OracleType.NChar, 20),
+			  new OracleParameter(":CONTENT", OracleType.NChar),
 			  new OracleParameter(":SENDTIME", OracleType.DateTime),
 			  new OracleParameter(":RELATEID", OracleType.NChar, 20),
 			  new OracleParameter(":URL", OracleType.NChar, 200)
