@@ -1006,8 +1006,8 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             if (data.Note != string.Empty)
             {
                 sqlStr += " AND Note LIKE '%' + @Note + '%' ";
-                // NText is passed into a LIKE pattern built on the server.
-                sqlparam[7] = new SqlParameter("@Note", SqlDbType.NText);
+                // NVarChar is passed into a LIKE pattern built on the server.
+                sqlparam[7] = new SqlParameter("@Note", SqlDbType.NVarChar);
                 sqlparam[7].Value = data.Note;
             }
             return SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, sqlStr, sqlparam).Tables[0];
