@@ -262,8 +262,8 @@ namespace  BrateRex.Qx.OA.DAL.SqlServer
         {
                 StringBuilder strSql = new StringBuilder();
                 strSql.Append("SELECT ");
-                strSql.Append("[wf_approve.FORMID], ");
-                strSql.Append("[wf_approve.APPREALNAME], ");
+                strSql.Append("[wf_approve].[FORMID], ");
+                strSql.Append("[wf_approve].[APPREALNAME], ");
                 strSql.Append("[APPROVETYPE]  ");
                 strSql.Append("FROM ");
                 strSql.Append("[dbo].[wf_approve] ");
