@@ -409,12 +409,13 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             SqlParameter[] parameters =
             {
                 new SqlParameter("@UserId", SqlDbType.NVarChar, 20),
-                new SqlParameter("@DutyTime", SqlDbType.NVarChar, 50)
+                new SqlParameter("@DutyTime", SqlDbType.DateTime)
             };
             parameters[0].Value = (object)userId ?? DBNull.Value;
-            // The date goes as text in the current culture's short-date format and SQL Server
-            // parses it, so the server language setting has to read that format the same way.
-            parameters[1].Value = time.AddDays(j).ToString("d") + " " + Convert.ToDateTime(DutyTime).ToString("HH:mm:ss");
+            // The day and the clock time of DutyTime, cut to whole seconds, go as one DateTime
+            // parameter, so no text conversion happens on the server.
+            DateTime dutyClock = Convert.ToDateTime(DutyTime);
+            parameters[1].Value = time.AddDays(j).Date.Add(new TimeSpan(dutyClock.Hour, dutyClock.Minute, dutyClock.Second));
             return SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, sql, parameters).Tables[0];
         }
 
@@ -428,14 +429,14 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             SqlParameter[] parameters =
             {
                 new SqlParameter("@UserId", SqlDbType.NVarChar, 20),
-                new SqlParameter("@Time5", SqlDbType.NVarChar, 50),
-                new SqlParameter("@Time6", SqlDbType.NVarChar, 50)
+                new SqlParameter("@Time5", SqlDbType.DateTime),
+                new SqlParameter("@Time6", SqlDbType.DateTime)
             };
             parameters[0].Value = (object)userId ?? DBNull.Value;
-            // DateTime.ToString() gives culture-dependent text that SQL Server has to convert
-            // back; a mismatch in day and month order changes the range.
-            parameters[1].Value = time5.ToString();
-            parameters[2].Value = time6.ToString();
+            // Both bounds go as DateTime parameters, so the range does not depend on any
+            // culture or server date format.
+            parameters[1].Value = time5;
+            parameters[2].Value = time6;
             return SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, sql, parameters).Tables[0];
         }
 
@@ -449,10 +450,10 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             SqlParameter[] parameters =
             {
                 new SqlParameter("@UserId", SqlDbType.NVarChar, 20),
-                new SqlParameter("@Day", SqlDbType.NVarChar, 50)
+                new SqlParameter("@Day", SqlDbType.DateTime)
             };
             parameters[0].Value = (object)userId ?? DBNull.Value;
-            parameters[1].Value = Convert.ToDateTime(DutyTime).ToString("d");
+            parameters[1].Value = Convert.ToDateTime(DutyTime).Date;
             return SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, sql, parameters).Tables[0];
         }
 
