@@ -188,11 +188,10 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             string sql = "SELECT [HolidayId] FROM [dbo].[Attend_Holiday] WHERE [BeginDate] <= @Day AND @Day <= [EndDate]";
             SqlParameter[] parameters =
             {
-                new SqlParameter("@Day", SqlDbType.NVarChar, 50)
+                new SqlParameter("@Day", SqlDbType.DateTime)
             };
-            // Sent as short-date text, which SQL Server parses back to midnight of that day; the
-            // server has to use the same day and month order.
-            parameters[0].Value = time.AddDays(num).ToString("d");
+            // Sent as midnight of that day.
+            parameters[0].Value = time.AddDays(num).Date;
             return SqlHelper.ExecuteScalar(SqlHelper.connstr, CommandType.Text, sql, parameters);
         }
 
@@ -205,9 +204,9 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             string sql = "SELECT [HolidayId] FROM [dbo].[Attend_Holiday] WHERE [BeginDate] <= @Day AND @Day <= [EndDate]";
             SqlParameter[] parameters =
             {
-                new SqlParameter("@Day", SqlDbType.NVarChar, 50)
+                new SqlParameter("@Day", SqlDbType.DateTime)
             };
-            parameters[0].Value = Convert.ToDateTime(str2).ToString("d");
+            parameters[0].Value = Convert.ToDateTime(str2).Date;
             return SqlHelper.ExecuteScalar(SqlHelper.connstr, CommandType.Text, sql, parameters);
         }
     }
