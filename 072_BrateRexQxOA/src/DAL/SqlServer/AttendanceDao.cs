@@ -142,7 +142,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             SqlParam[8] = new SqlParameter("@C_YEARS", SqlDbType.Decimal);
             SqlParam[8].Value = _OA_VacationData.C_YEARS;
 
-            object resultObj = Microsoft.ApplicationBlocks.Data.OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, sql);
+            object resultObj = Microsoft.ApplicationBlocks.Data.SqlHelper.ExecuteScalar(SqlHelper.connstr, CommandType.Text, sql, SqlParam);
             if (resultObj != null)
             {
                 return Convert.ToInt32(resultObj);
@@ -181,7 +181,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             SqlParam[8] = new SqlParameter("@C_YEARS", SqlDbType.Int);
             SqlParam[8].Value = _OA_VacationData.C_YEARS;
 
-            object resultObj = Microsoft.ApplicationBlocks.Data.OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, sql);
+            object resultObj = Microsoft.ApplicationBlocks.Data.SqlHelper.ExecuteScalar(SqlHelper.connstr, CommandType.Text, sql, SqlParam);
             if (resultObj != null)
             {
                 return Convert.ToInt32(resultObj);
@@ -221,15 +221,15 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             // that is missing from the final text is not referenced by the statement.
             SqlParameter[] SqlParam = new SqlParameter[3];
             SqlParam[0] = new SqlParameter("@C_USCODE", SqlDbType.VarChar, 200);
-            SqlParam[0].Value = _OA_VacationData.C_USCODE;
+            SqlParam[0].Value = _OA_VacationData != null ? (object)_OA_VacationData.C_USCODE : DBNull.Value;
             SqlParam[1] = new SqlParameter("@C_ID", SqlDbType.Int);
-            SqlParam[1].Value = _OA_VacationData.C_ID;
+            SqlParam[1].Value = _OA_VacationData != null ? (object)_OA_VacationData.C_ID : DBNull.Value;
             SqlParam[2] = new SqlParameter("@C_YEARS", SqlDbType.Int);
-            SqlParam[2].Value = _OA_VacationData.C_YEARS;
+            SqlParam[2].Value = _OA_VacationData != null ? (object)_OA_VacationData.C_YEARS : DBNull.Value;
 
             // Only the first table of the result set is returned. Its columns are whatever "select
             // *" yields, so callers depend on the table's current column names.
-            DataTable Dt = Microsoft.ApplicationBlocks.Data.OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, sql.ToString()).Tables[0];
+            DataTable Dt = Microsoft.ApplicationBlocks.Data.SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, sql.ToString(), SqlParam).Tables[0];
 
             return Dt;
         }
