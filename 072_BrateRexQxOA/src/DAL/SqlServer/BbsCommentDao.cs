@@ -310,6 +310,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             strSql.Append("    [dbo].[Bbs_Board], ");
             strSql.Append("    [dbo].[Bbs_Comment], ");
             strSql.Append("    [dbo].[C_User], ");
+            strSql.Append("    [dbo].[Users], ");
             strSql.Append("    [dbo].[LU_US_DE]     ");
             strSql.Append("WHERE ");
             strSql.Append("    ( ");
@@ -324,7 +325,8 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             strSql.Append("    ) ");
             strSql.Append("    AND [Bbs_Board].[BoardId] = [Bbs_Comment].[BoardId] ");
             strSql.Append("    AND [Bbs_Comment].[UserId] = [C_User].[US_CODE] ");
-            // Users is referenced here but does not appear in the FROM list.
+            // Users is joined on the post's UserId to give the author's department.
+            strSql.Append("    AND [Bbs_Comment].[UserId] = [Users].[UserId] ");
             strSql.Append("    AND [Users].[DeptId] = [LU_US_DE].[DE_Code] ");
             strSql.Append(" ORDER BY ");
             strSql.Append("    [Bbs_Comment].[LastReplyTime] DESC ");
