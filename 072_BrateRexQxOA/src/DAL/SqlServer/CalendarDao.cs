@@ -267,8 +267,8 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         public System.Data.DataTable selectBydate(DateTime startDate, DateTime endDate, string userId)
         {
             System.Text.StringBuilder str = new StringBuilder();
-            str.Append("Select *,GetUserName(ManagerId) AS ManagerUserName From Calendar Where StartTime >= '" + startDate.ToString() + "' And StartTime <= '" + endDate.ToString() + "' and UserId=:UserId Order by StartTime ASC");
-            OracleParameter[] parameters = { CreateParameter("UserId", userId) };
+            str.Append("Select Calendar.*,GetUserName(ManagerId) AS ManagerUserName From Calendar Where StartTime >= :StartDate And StartTime <= :EndDate and UserId=:UserId Order by StartTime ASC");
+            OracleParameter[] parameters = { CreateParameter("UserId", userId), new OracleParameter("StartDate", startDate), new OracleParameter("EndDate", endDate) };
             System.Data.DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, str.ToString(), parameters);
             ds.Tables[0].TableName = "Calendar";
             return ds.Tables[0];
@@ -277,7 +277,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         public System.Data.DataTable selectAll(string userId, string str)
         {
             System.Text.StringBuilder sql = new StringBuilder();
-            sql.Append("SELECT *,dbo.GetUserName(ManagerId) AS ManagerUserName FROM Calendar WHERE UserId =:UserId ");
+            sql.Append("SELECT Calendar.*,dbo.GetUserName(ManagerId) AS ManagerUserName FROM Calendar WHERE UserId =:UserId ");
             sql.Append(str);
             OracleParameter[] parameters = { CreateParameter("UserId", userId) };
             System.Data.DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, sql.ToString(), parameters);
@@ -288,7 +288,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         public System.Data.DataTable CalenderQuery(string CalType, string SendTimeMin, string SendTimeMAX, string Content, string US_Code)
         {
             List<OracleParameter> parameters = new List<OracleParameter>();
-            string Str = "SELECT *,GetUserName(ManagerId) AS ManagerUserName FROM Calendar WHERE UserId = :UserId ";
+            string Str = "SELECT Calendar.*,GetUserName(ManagerId) AS ManagerUserName FROM Calendar WHERE UserId = :UserId ";
             parameters.Add(CreateParameter("UserId", US_Code));
             if (CalType != String.Empty) { Str = Str + " AND CalType =:CalType "; parameters.Add(CreateParameter("CalType", CalType)); }
             if (SendTimeMin != String.Empty) { Str = Str + " AND StartTime >= '" + System.Convert.ToDateTime(SendTimeMin + " 00:00:00").ToString() + "' "; }
