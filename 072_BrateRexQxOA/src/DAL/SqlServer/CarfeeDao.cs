@@ -61,7 +61,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
                                            new SqlParameter("@startmail",SqlDbType.Int),
                                            new SqlParameter("@endmail",SqlDbType.Int),
                                            new SqlParameter("@nowmail",SqlDbType.Int),
-                                           new SqlParameter("@userName",SqlDbType.Int),
+                                           new SqlParameter("@userName",SqlDbType.NVarChar,100),
                                            new SqlParameter("@parkfee",SqlDbType.Int),
                                            new SqlParameter("@roadfee",SqlDbType.Int),
                                            new SqlParameter("@oilfee",SqlDbType.Int),
@@ -97,21 +97,25 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             {
                 condstr += " AND userName LIKE '%' || :userName || '%'";
             }
+            if (carId != "")
+            {
+                condstr += " AND carId=:carId";
+            }
             if (startTime != "")
             {
-                condstr += " AND rundate>=:startTime";
+                condstr += " AND rundate>=to_date(:startTime,'yyyy-MM-dd HH24:mi:ss')";
             }
             if (endTime != "")
             {
-                condstr += " AND rundate<=:endTime ";
+                condstr += " AND rundate<=to_date(:endTime,'yyyy-MM-dd HH24:mi:ss') ";
             }
             sqlstr += condstr;
             sqlstr += " ) where rn>" + (pageIndex * pageSize).ToString() + " and rn<=" + ((pageIndex + 1) * pageSize).ToString();
-            DataTable dt = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, sqlstr, CreateConditionParameters(userName, startTime, endTime)).Tables[0];
+            DataTable dt = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, sqlstr, CreateConditionParameters(userName, carId, startTime, endTime)).Tables[0];
 
             string sumsqlstr = "SELECT count(*) FROM flowcarfee d WHERE 1=1 ";
             sumsqlstr += condstr;
-            object objsumsqlstr = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, sumsqlstr, CreateConditionParameters(userName, startTime, endTime));
+            object objsumsqlstr = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, sumsqlstr, CreateConditionParameters(userName, carId, startTime, endTime));
             itemCount = Convert.ToInt32(objsumsqlstr);
 
             return dt;
@@ -146,12 +150,16 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             return dt;
         }
 
-        private static OracleParameter[] CreateConditionParameters(string userName, string startTime, string endTime)
+        private static OracleParameter[] CreateConditionParameters(string userName, string carId, string startTime, string endTime)
         {
             List<OracleParameter> parameters = new List<OracleParameter>();
             if (userName != "")
             {
                 parameters.Add(CreateParameter("userName", userName));
+            }
+            if (carId != "")
+            {
+                parameters.Add(CreateParameter("carId", carId));
             }
             if (startTime != "")
             {
