@@ -413,7 +413,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             if (key != string.Empty)
             {
                 strSql += " AND Diary.Content LIKE '%' + @Key + '%' ";
-                para[2] = new SqlParameter("@Key", SqlDbType.NText);
+                para[2] = new SqlParameter("@Key", SqlDbType.NVarChar);
                 para[2].Value = key;
 
             }
