@@ -194,8 +194,8 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             SqlString.Append("                @AttachmentIdTable ");
             SqlString.Append("            WHERE ");
             // An attachment is kept while any live mail still references it. If any [Email] row
-            // with flag at most 2 has a NULL AttachmentId, NOT IN over that subquery matches
-            // nothing, and no attachment is marked.
+            // with flag at most 2 has a NULL AttachmentId, it is left out of the subquery, because
+            // NOT IN over a set containing NULL would match nothing.
             SqlString.Append("                [AttachmentId] NOT IN ( ");
             SqlString.Append("                            SELECT ");
             SqlString.Append("                                [AttachmentId] ");
@@ -203,6 +203,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             SqlString.Append("                                [dbo].[Email] ");
             SqlString.Append("                            WHERE ");
             SqlString.Append("                                [DeleteFlag] <= 2 ");
+            SqlString.Append("                                AND [AttachmentId] IS NOT NULL ");
             SqlString.Append("                            ) ");
             SqlString.Append("            ) ");
             SqlParameter[] parameters = {
@@ -854,19 +855,19 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
                 // All three keywords must appear in Content, since the conditions are joined with
                 // AND. An empty key adds no condition.
                 SqlString += " AND Email.Content LIKE '%' + @Key1 + '%' ";
-                parameters[6] = new SqlParameter("@Key1", SqlDbType.NText);
+                parameters[6] = new SqlParameter("@Key1", SqlDbType.NVarChar);
                 parameters[6].Value = key1;
             }
             if (key2 != string.Empty)
             {
                 SqlString += " AND Email.Content LIKE '%' + @Key2 + '%' ";
-                parameters[7] = new SqlParameter("@Key2", SqlDbType.NText);
+                parameters[7] = new SqlParameter("@Key2", SqlDbType.NVarChar);
                 parameters[7].Value = key2;
             }
             if (key3 != string.Empty)
             {
                 SqlString += " AND Email.Content LIKE '%' + @Key3 + '%' ";
-                parameters[8] = new SqlParameter("@Key3", SqlDbType.NText);
+                parameters[8] = new SqlParameter("@Key3", SqlDbType.NVarChar);
                 parameters[8].Value = key3;
             }
             if (AttachmentName != string.Empty)
