@@ -108,9 +108,9 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             // A null code becomes DBNull, which matches no rows under "=", so the list comes back
             // empty.
             parameters[0].Value = (object)RunCode ?? DBNull.Value;
-            // The reader is never closed here, so its connection stays open until the reader is
-            // collected.
-            SqlDataReader data = SqlHelper.ExecuteReader(SqlHelper.connstr, CommandType.Text, strsql.ToString(), parameters);
+            // The reader is disposed after the loop, which also closes its connection.
+            using (SqlDataReader data = SqlHelper.ExecuteReader(SqlHelper.connstr, CommandType.Text, strsql.ToString(), parameters))
+            {
             while (data.Read())
             {
                 FlowContactData Contactdata = new FlowContactData();
@@ -120,6 +120,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
                 Contactdata.FlowContact = data["FLOWCONTACT"].ToString();
                 Contactdata.EntityID = data["ENTITYID"].ToString() ;
                 list.Add(Contactdata);
+            }
             }
             return list;  
         }
