@@ -133,12 +133,12 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         }
         public void UpdateFlowRunName(string RunCode, string FlowID, string EntityID, string RunName)
         {
-            string sql = "Update Flow_Run set RunName=:RunName where RunCode=:RunCode and FlowID =:FlowID and EntityID =: EntityID ";
+            string sql = "Update Flow_Run set RunName=@RunName where RunCode=@RunCode and FlowID =@FlowID and EntityID =@EntityID ";
             SqlParameter[] param = new SqlParameter[]{
-				new SqlParameter(":RunCode",SqlDbType.NVarChar,50),
-				new SqlParameter(":FlowID",SqlDbType.Int,4),
-				new SqlParameter(":EntityID",SqlDbType.NVarChar,30),
-				new SqlParameter(":RunName",SqlDbType.NVarChar, 30)};
+				new SqlParameter("@RunCode",SqlDbType.NVarChar,50),
+				new SqlParameter("@FlowID",SqlDbType.Int,4),
+				new SqlParameter("@EntityID",SqlDbType.NVarChar,30),
+				new SqlParameter("@RunName",SqlDbType.NVarChar, 30)};
             param[0].Value = RunCode;
             param[1].Value = FlowID;
             param[2].Value = EntityID;
@@ -148,12 +148,12 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
 
         public void InSertCompany(string RunCode, string EntityID, string CompanyID, string US_CODE)
         {
-            string sql = "Update Flow_Run set SECOMPANYID=:CompanyID, Send_Name = :US_CODE where RunCode=:RunCode and EntityID =: EntityID ";
+            string sql = "Update Flow_Run set SECOMPANYID=@CompanyID, Send_Name = @US_CODE where RunCode=@RunCode and EntityID =@EntityID ";
             SqlParameter[] param = new SqlParameter[]{
-				new SqlParameter(":RunCode",SqlDbType.NVarChar,50),
-				new SqlParameter(":EntityID",SqlDbType.NVarChar,30),
-				new SqlParameter(":CompanyID",SqlDbType.NVarChar,200),
-				new SqlParameter(":US_CODE",SqlDbType.NVarChar,30)
+				new SqlParameter("@RunCode",SqlDbType.NVarChar,50),
+				new SqlParameter("@EntityID",SqlDbType.NVarChar,30),
+				new SqlParameter("@CompanyID",SqlDbType.NVarChar,200),
+				new SqlParameter("@US_CODE",SqlDbType.NVarChar,30)
 			};
             param[0].Value = RunCode;
             param[1].Value = EntityID;
@@ -266,16 +266,16 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
 
         public bool Update(string CompanyId, string RUNCODE)
         {
-            var sbSql = "update flow_run set regcompanyId=regcompanyId||:companyId where runcode=:runcode";
+            var sbSql = "update flow_run set regcompanyId=ISNULL(regcompanyId,'')+@companyId where runcode=@runcode";
 
             SqlParameter[] parameters = new SqlParameter[2];
 
 
-            parameters[0] = new SqlParameter(":companyId", SqlDbType.VarChar, 40);
+            parameters[0] = new SqlParameter("@companyId", SqlDbType.VarChar, 40);
             // A comma is appended after each company id. Repeated calls therefore build a list
             // such as "A,B,", which GetCompanyNames reads back in SelectCompanyByRunCode.
             parameters[0].Value = CompanyId + ",";
-            parameters[1] = new SqlParameter(":runcode", SqlDbType.VarChar, 100);
+            parameters[1] = new SqlParameter("@runcode", SqlDbType.VarChar, 100);
             parameters[1].Value = RUNCODE;
             SqlHelper.ExecuteNonQuery(SqlHelper.connstr, CommandType.Text, sbSql, parameters);
             return false;
@@ -296,12 +296,12 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         public void SetFlowRunCarStaut(string RunCode, int ISEND)
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append("update flow_run set isend=:IsEnd where runcode=:RunCode ");
+            sb.Append("update flow_run set isend=@IsEnd where runcode=@RunCode ");
 
             SqlParameter[] parameters = new SqlParameter[2];
-            parameters[0] = new SqlParameter(":IsEnd", SqlDbType.Int);
+            parameters[0] = new SqlParameter("@IsEnd", SqlDbType.Int);
             parameters[0].Value = ISEND;
-            parameters[1] = new SqlParameter(":RunCode", SqlDbType.NVarChar, 100);
+            parameters[1] = new SqlParameter("@RunCode", SqlDbType.NVarChar, 100);
             parameters[1].Value = RunCode;
             SqlHelper.ExecuteNonQuery(SqlHelper.connstr, CommandType.Text, sb.ToString(), parameters);
         }
@@ -316,7 +316,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             // The allowed-company list is wrapped in commas, and the search value is wrapped the
             // same way, so only whole entries match. For example, CompanyID "12" becomes ",12,",
             // which does not match inside ",112,". FormID is matched as a prefix.
-            string sql = "select * from OA_WorkFlowName where FormID like @FormID and instr(','||ALLOWACCESSCOMPANYID||',',@CompanyID)> 0";
+            string sql = "select * from OA_WorkFlowName where FormID like @FormID and CHARINDEX(@CompanyID, ','+ISNULL(ALLOWACCESSCOMPANYID,'')+',')> 0";
             SqlParameter[] parameters = new SqlParameter[]{
                 new SqlParameter("@FormID", FormID + "%"),
                 new SqlParameter("@CompanyID", "," + CompanyID + ",")};
@@ -333,7 +333,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
 
             // Uses the same whole-entry comma match on the allowed-company list as
             // GetWorkFlowData.
-            string sql = "select FormID from OA_WorkFlowName where ID = @FlowID and instr(','||ALLOWACCESSCOMPANYID||',',@CompanyID)> 0";
+            string sql = "select FormID from OA_WorkFlowName where ID = @FlowID and CHARINDEX(@CompanyID, ','+ISNULL(ALLOWACCESSCOMPANYID,'')+',')> 0";
             SqlParameter[] parameters = new SqlParameter[]{
                 new SqlParameter("@FlowID", (object)FlowID ?? string.Empty),
                 new SqlParameter("@CompanyID", "," + CompanyID + ",")};
@@ -366,22 +366,22 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             string sql = " select rn ,runid,nodeid ,runcode ,runtitle,createuserid,addtime , status,entityid,formname,nodename, menu " +
                 "from " +
                 "(  " +
-                "  select rownum rn, f.* ,w.* ,getdrinkmenu(runcode) as menu from flow_run f  " +
+                "  select ROW_NUMBER() OVER (ORDER BY (SELECT NULL)) rn, f.* ,w.* ,dbo.getdrinkmenu(runcode) as menu from flow_run f  " +
                 "inner join "+
                 "  oa_addworkflow w on(f.runcode=w.ad_bi_no)"+
                 "where (f.entityid ='OA_Reception_Gift' or f.entityid ='OA_Reception') and (w.state='等待办理' or w.state='等待送审') " +
-                ")  ";
+                ") t ";
             StringBuilder sb2 = new StringBuilder();
             // pageIndex is zero-based. Rows with rn in (pageIndex*pageSize,
             // (pageIndex+1)*pageSize] are returned. For example, pageIndex 2 and pageSize 10 give
             // rn 21 to 30. Both numbers are concatenated into the SQL text as integers.
-            sb2.Append("select * from ( " + sql + ") where  rn>" + (pageIndex * pageSize) + " and rn<=" + ((pageIndex + 1) * pageSize) + " ");
+            sb2.Append("select * from ( " + sql + ") p where  rn>" + (pageIndex * pageSize) + " and rn<=" + ((pageIndex + 1) * pageSize) + " ");
 
             DataTable dt = SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, sb2.ToString()).Tables[0];
 
             StringBuilder sb1 = new StringBuilder();
             sb1.Append(" select count(*)  " +
-                " from ( " + sql + ")");
+                " from ( " + sql + ") c");
             // The total is counted by running the same inner query a second time. The page and the
             // count therefore come from two separate queries and can differ if rows change between
             // them.
