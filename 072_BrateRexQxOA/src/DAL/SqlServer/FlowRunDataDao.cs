@@ -36,6 +36,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             sbSql.Append("( ");
             sbSql.Append("    [RunId], ");
             sbSql.Append("    [ItemId], ");
+            sbSql.Append("    [RunCode], ");
             sbSql.Append("    [ItemName], ");
             sbSql.Append("    [CompanyID], ");
             sbSql.Append("    [ItemData] ");
@@ -44,6 +45,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             sbSql.Append("( ");
             sbSql.Append("    @RunId, ");
             sbSql.Append("    @ItemId, ");
+            sbSql.Append("    @RunCode, ");
             sbSql.Append("    @ItemName, ");
             sbSql.Append("    @CompanyID, ");
             sbSql.Append("    @ItemData ");
@@ -58,7 +60,8 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
 				new SqlParameter("@ItemId", SqlDbType.Int), 
 				new SqlParameter("@ItemName", SqlDbType.NVarChar, 50), 
 				new SqlParameter("@CompanyID", SqlDbType.NVarChar, 20), 
-				new SqlParameter("@ItemData", SqlDbType.NText) 
+				new SqlParameter("@ItemData", SqlDbType.NText), 
+				new SqlParameter("@RunCode", SqlDbType.NVarChar, 100) 
 			};
             parameterArray[0].Value = data.RunId;
             parameterArray[1].Value = data.ItemId;
@@ -68,6 +71,8 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             // string ItemData holds.
             if (data.ItemDataIsNull) parameterArray[4].Value = DBNull.Value;
             else parameterArray[4].Value = data.ItemData;
+
+            parameterArray[5].Value = (object)data.RunCode ?? DBNull.Value;
 
             object obj = SqlHelper.ExecuteScalar(SqlHelper.connstr, CommandType.Text, sbSql.ToString(), parameterArray);
             // ExecuteScalar returns null only when no row comes back. In that case the caller gets
@@ -384,11 +389,11 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         public System.Data.DataTable GetCarRunData(string RunCode)
         {
             string sql = " select runcode, ";
-            sql += " select nvl(itemdata,'') from flow_run_data where itemname='申请人' and runcode=@RunCode , ";
-            sql += " select nvl(itemdata,'') from flow_run_data where itemname='出车时间' and runcode=@RunCode , ";
-            sql += " select nvl(itemdata,'') from flow_run_data where itemname='出车里程' and runcode=@RunCode , ";
-            sql += " select nvl(itemdata,'') from flow_run_data where itemname='收车里程' and runcode=@RunCode , ";
-            sql += " select nvl(itemdata,'') from flow_run_data where itemname='派遣车辆' and runcode=@RunCode  ";
+            sql += " (select isnull(itemdata,'') from flow_run_data where itemname='申请人' and runcode=@RunCode) , ";
+            sql += " (select isnull(itemdata,'') from flow_run_data where itemname='出车时间' and runcode=@RunCode) , ";
+            sql += " (select isnull(itemdata,'') from flow_run_data where itemname='出车里程' and runcode=@RunCode) , ";
+            sql += " (select isnull(itemdata,'') from flow_run_data where itemname='收车里程' and runcode=@RunCode) , ";
+            sql += " (select isnull(itemdata,'') from flow_run_data where itemname='派遣车辆' and runcode=@RunCode)  ";
             sql += " from flow_run_data where runcode=@RunCode  ";
             Dictionary<string, object> values = new Dictionary<string, object>();
             values.Add("@RunCode", RunCode);
@@ -406,23 +411,23 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             StringBuilder builder = new StringBuilder();
             Dictionary<string, object> values = new Dictionary<string, object>();
             // The inner query pivots the field rows of each run into one row. Each
-            // max(decode(itemName, ...)) picks the ItemData of one named field.
-            builder.Append("   select *from (   ");
+            // max(case when itemName ...) picks the ItemData of one named field.
+            builder.Append("   select * from ( select row_number() over (order by run) rn, * from (   ");
             builder.Append("   select run ,numbers, chaptertype,userNames,DeptName,part ,f.isend , ADDTIME from ( ");
             builder.Append("   select * from (     ");
-            builder.Append("   select     max(to_char(decode(runcode,runcode,runcode))) run,  ");
-            builder.Append("   max(to_char(decode(itemName, '文号', itemdata))) numbers,  ");
-            builder.Append("   max(to_char(decode(itemName, ' 用章类型', itemdata))) Chaptertype,  ");
-            builder.Append("   max(to_char(decode(itemName, ' 申请部门', itemdata))) DeptName,  ");
-            builder.Append("   max(to_char(decode(itemName, '经办人', itemdata))) userNames, ");
-            builder.Append("   max(to_char(decode(itemName, '份数', itemdata))) part ");
+            builder.Append("   select     max(runcode) run,  ");
+            builder.Append("   max(case when itemName = '文号' then cast(itemdata as nvarchar(max)) end) numbers,  ");
+            builder.Append("   max(case when itemName = ' 用章类型' then cast(itemdata as nvarchar(max)) end) Chaptertype,  ");
+            builder.Append("   max(case when itemName = ' 申请部门' then cast(itemdata as nvarchar(max)) end) DeptName,  ");
+            builder.Append("   max(case when itemName = '经办人' then cast(itemdata as nvarchar(max)) end) userNames, ");
+            builder.Append("   max(case when itemName = '份数' then cast(itemdata as nvarchar(max)) end) part ");
             builder.Append("    from    flow_run_data  ");
             builder.Append("    where runid in (  ");
-            builder.Append("   select runid from flow_run where (entityid like '%OA_Chapter%')  group by runid ))) ");
+            builder.Append("   select runid from flow_run where (entityid like '%OA_Chapter%')  group by runid ) group by runid ) p ) q ");
             builder.Append("  inner join oa_addworkflow af on(af.ad_bi_no=run) ");
             // Runs whose workflow state is '强制结束' are left out before any optional filter is
             // applied.
-            builder.Append(" inner join flow_run  f on(f.runcode=run) where   af.state<>'强制结束'   ) where 1=1 ");
+            builder.Append(" inner join flow_run  f on(f.runcode=run) where   af.state<>'强制结束'   ) t where 1=1 ");
             // Each optional filter adds its SQL text and its parameter in the same branch, so the
             // text and the parameter list always match. An empty string means the filter is not
             // applied.
@@ -458,13 +463,13 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             }
             builder.Append("  ) d ");
             // The page window is built from the arguments. For example, pageIndex 2 and pageSize
-            // 10 give rownum>20 and rownum<30.
-            string sql = builder.ToString() + " where rownum>" + (pageIndex * pageSize) + " and rownum<" + ((pageIndex + 1) * pageSize);
+            // 10 give rn>20 and rn<30.
+            string sql = builder.ToString() + " where rn>" + (pageIndex * pageSize) + " and rn<" + ((pageIndex + 1) * pageSize);
 
             DataTable dt = SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, sql, CreateParameters(values)).Tables[0];
             // The count reuses the filtered text without the page window, so count is the total
             // number of matches, not the size of this page.
-            string str2 = "select count(*) from (" + builder.ToString() + ")";
+            string str2 = "select count(*) from (" + builder.ToString() + ") c";
             // CreateParameters is called again because a SqlParameter cannot belong to two
             // commands at once.
             count = Convert.ToInt32(SqlHelper.ExecuteScalar(SqlHelper.connstr, CommandType.Text, str2, CreateParameters(values)));
@@ -618,7 +623,10 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
                 sqlBuilder.Append(" (select a.fqusername from OA_ADDWORKFLOW a where a.ad_bi_no = @BusinessID and a.formid = @FormID and a.companyid =  @CompanyID ))) ");
                 sqlBuilder.Append("and c.us_code in (select t.account_name from t_account_group t where t.group_name like '%上级主管' or t.group_name like '%经理') and c.disabled = 0 ");
                 object obj = SqlHelper.ExecuteScalar(SqlHelper.connstr, CommandType.Text, sqlBuilder.ToString(), CreateParameters(values));
-                return obj.ToString();
+                if (obj != null)
+                    return obj.ToString();
+                else
+                    return "";
             }
         }
 
@@ -637,11 +645,11 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             sbSql.Append("FROM ");
             sbSql.Append("Flow_Run_Data ");
             sbSql.Append("WHERE ");
-            sbSql.Append("RunCode = :RunCode  ");
+            sbSql.Append("RunCode = @RunCode  ");
             sbSql.Append("ORDER BY ");
             sbSql.Append("ItemId ASC ");
             SqlParameter[] parameterArray = new SqlParameter[] {
-				new SqlParameter(":RunCode", SqlDbType.NVarChar,100)};
+				new SqlParameter("@RunCode", SqlDbType.NVarChar,100)};
 
             parameterArray[0].Value = RunCode;
 
@@ -669,23 +677,23 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         {
             StringBuilder sbSql = new StringBuilder();
             sbSql.Append("    begin        "); 
-            sbSql.Append(" declare dataitem   nvarchar2(1000);   ");
+            sbSql.Append(" declare @dataitem   nvarchar(max);   ");
             sbSql.Append("      begin "); 
-            sbSql.Append("           select itemdata into  dataitem from flow_run_data   ");
-            sbSql.Append("            where runcode=:RunCode  and itemname=:itemname ; ");
+            sbSql.Append("           select @dataitem = cast(itemdata as nvarchar(max)) from flow_run_data   ");
+            sbSql.Append("            where runcode=@RunCode  and itemname=@itemname ; ");
             // The content is appended to the field's current value rather than replacing it.
-            sbSql.Append("                        dataitem:=dataitem||:content;    ");
-            sbSql.Append("             update flow_run_data  set itemdata=dataitem    where runcode=:RunCode  and itemname=:itemname ;   "); 
+            sbSql.Append("                        set @dataitem = isnull(@dataitem, N'') + @content;    ");
+            sbSql.Append("             update flow_run_data  set itemdata=@dataitem    where runcode=@RunCode  and itemname=@itemname ;   "); 
             sbSql.Append("       end;    ");
             sbSql.Append(" end; ");
             // The three parameters share their names with the placeholders in the block. RunCode
             // and itemname are used twice there: once for the read and once for the update.
             SqlParameter[] parameterArray = new SqlParameter[3];
-            parameterArray[0] = new SqlParameter(":content", SqlDbType.NChar, 1000);
+            parameterArray[0] = new SqlParameter("@content", SqlDbType.NVarChar, 1000);
             parameterArray[0].Value = content;
-            parameterArray[1] = new SqlParameter(":RunCode", SqlDbType.NChar, 100);
+            parameterArray[1] = new SqlParameter("@RunCode", SqlDbType.NChar, 100);
             parameterArray[1].Value = RunCode;
-            parameterArray[2] = new SqlParameter(":itemname", SqlDbType.NChar, 100);
+            parameterArray[2] = new SqlParameter("@itemname", SqlDbType.NChar, 100);
             parameterArray[2].Value = itemname;
 
             SqlHelper.ExecuteNonQuery(SqlHelper.connstr, CommandType.Text, sbSql.ToString(), parameterArray);
