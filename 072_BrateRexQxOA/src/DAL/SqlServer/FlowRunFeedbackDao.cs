@@ -77,10 +77,11 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             strSql.Append("            [Flow_Run_Feedback] ");
             strSql.Append("        SET ");
             strSql.Append("            [AttachmentId] = @AttachmentId ");
-            // This filter has no PrcsId, so the attachment is written to every feedback row of
-            // this user in this run, across all steps.
+            // This filter matches the row key, so the attachment is written only to this user's
+            // feedback row for this step of the run.
             strSql.Append("        WHERE ");
             strSql.Append("            [RunId] = @RunId ");
+            strSql.Append("            AND [PrcsId] = @PrcsId ");
             strSql.Append("            AND [UserId] = @UserId ");
             SqlParameter[] parms = new SqlParameter[] 
 			{
