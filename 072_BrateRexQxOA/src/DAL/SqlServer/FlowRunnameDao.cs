@@ -139,7 +139,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
 			{
 				new SqlParameter("@EntityID", SqlDbType.VarChar,100),
                 new SqlParameter("@CompanyId",SqlDbType.VarChar,20),
-                new SqlParameter("@RunName",SqlDbType.VarChar,20),			};
+                new SqlParameter("@RunName",SqlDbType.NVarChar,40),			};
             parms[0].Value = EntityID;
             parms[1].Value = CompanyId;
             parms[2].Value = runName;
@@ -190,7 +190,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             strSql.Append("FROM ");
             strSql.Append("    [dbo].[Flow_Runname] ");
             strSql.Append("WHERE ");
-            strSql.Append("    [Id] = @RunnameId ");
+            strSql.Append("    [RunnameId] = @RunnameId ");
             SqlParameter[] parms = new SqlParameter[] 
 			{
 				new SqlParameter("@RunnameId", SqlDbType.Int)
@@ -342,7 +342,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             // A null entity is sent as DBNull, so the comparison matches no row.
             parms[0].Value = (object)Entity ?? DBNull.Value;
 
-            return SqlHelper.ExecuteScalar(SqlHelper.connstr, CommandType.Text, strSql, parms).ToString();
+            return Convert.ToString(SqlHelper.ExecuteScalar(SqlHelper.connstr, CommandType.Text, strSql, parms));
         }
 
         #endregion
