@@ -779,13 +779,13 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             if (data.Name != string.Empty)
             {
                 sql +=" AND [Meeting].[Name] LIKE '%' + @Name + '%' ";
-                paras[0] = new SqlParameter("@Name", SqlDbType.NChar, 50);
+                paras[0] = new SqlParameter("@Name", SqlDbType.NVarChar, 50);
                 paras[0].Value = data.Name;
             }
             if (data.Topic != string.Empty)
             {
                 sql +=" AND [Meeting].[Topic] LIKE '%' + @Topic + '%' ";
-                paras[1] = new SqlParameter("@Topic", SqlDbType.NChar, 50);  
+                paras[1] = new SqlParameter("@Topic", SqlDbType.NVarChar, 50);  
                 paras[1].Value = data.Topic;
             }
             if (data.Proposer != string.Empty)
