@@ -26,19 +26,22 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             // meeting is left referring to a room that is gone. Keep this order if that reference
             // is a foreign key.
             string sqlStr = "SET NOCOUNT ON " +
+                    "SET XACT_ABORT ON " +
+                    "BEGIN TRAN " +
                     "DELETE FROM [dbo].[Meeting] " +
                     "WHERE " +
                     "    [RoomId] = @RoomId " ;
       
             sqlStr += "DELETE FROM [dbo].[Meeting_Room] " +
                      "WHERE " +
-                     "    [RoomId] = @RoomId " ;
+                     "    [RoomId] = @RoomId " +
+                     "COMMIT TRAN " ;
       
             SqlParameter[] parameters = {
 					new SqlParameter("@RoomId",SqlDbType.Int)};
             parameters[0].Value = roomId;
-            // The two DELETE statements are not wrapped in a transaction. If the second one fails,
-            // the meetings are already gone.
+            // The two DELETE statements run in one transaction. If the second one fails,
+            // the meetings are restored.
             SqlHelper.ExecuteNonQuery(SqlHelper.connstr, CommandType.Text, sqlStr, parameters);
             // This always returns true, even when no room had this id. A SQL error surfaces as an
             // exception, not as false.
