@@ -155,9 +155,9 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         /// <returns>会议议定事项列表</returns>
         public DataTable GetResolveByLIDAndVisi(int lid, int visi)
         {
-            // The documented visi value of -1 meaning "all" is not special-cased here. It is
-            // compared literally, so it only matches rows whose ISVISI is -1.
-            string sql = "SELECT * FROM Meeting_Resolve WHERE MEETING_RESOLVE_LIST_ID=" + lid.ToString() + " and ISVISI=" + visi.ToString();
+            // The documented visi value of -1 means "all", so the ISVISI filter is then left
+            // out.
+            string sql = "SELECT * FROM Meeting_Resolve WHERE MEETING_RESOLVE_LIST_ID=" + lid.ToString() + (visi != -1 ? " and ISVISI=" + visi.ToString() : "");
             return SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, sql).Tables[0];
         }
         /// <summary>
@@ -223,12 +223,11 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         /// <returns>会议议定事项列表</returns>
         public DataTable GetResolveByLIDVisiState(int lid, string workstate, int visi)
         {
-            // Here visi is always applied, even when it is -1. Only workstate has the "-1 means
-            // all" rule.
-            string sql = "SELECT * FROM Meeting_Resolve WHERE MEETING_RESOLVE_LIST_ID=" + lid.ToString() + " AND ISVISI=" + visi.ToString();
+            // Both visi and workstate follow the "-1 means all" rule.
+            string sql = "SELECT * FROM Meeting_Resolve WHERE MEETING_RESOLVE_LIST_ID=" + lid.ToString() + (visi != -1 ? " AND ISVISI=" + visi.ToString() : "");
             if (workstate != "-1")
             {
-                sql = "SELECT * FROM Meeting_Resolve WHERE MEETING_RESOLVE_LIST_ID=" + lid.ToString() + " AND WORKSTATE=@WORKSTATE AND ISVISI=" + visi.ToString();
+                sql = "SELECT * FROM Meeting_Resolve WHERE MEETING_RESOLVE_LIST_ID=" + lid.ToString() + " AND WORKSTATE=@WORKSTATE" + (visi != -1 ? " AND ISVISI=" + visi.ToString() : "");
             }
             return SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, sql, TextParam("@WORKSTATE", workstate)).Tables[0];
         }
@@ -243,10 +242,10 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         {
             // This query has the same logic as GetResolveByLIDVisiState, but keyed on
             // DEPARTTASK_ID.
-            string sql = "SELECT * FROM Meeting_Resolve WHERE ISVISI=" + visi.ToString() + " AND DEPARTTASK_ID=" + did.ToString();
+            string sql = "SELECT * FROM Meeting_Resolve WHERE DEPARTTASK_ID=" + did.ToString() + (visi != -1 ? " AND ISVISI=" + visi.ToString() : "");
             if (workstate != "-1")
             {
-                sql = "SELECT * FROM Meeting_Resolve WHERE DEPARTTASK_ID=" + did.ToString() + " AND WORKSTATE=@WORKSTATE AND ISVISI=" + visi.ToString();
+                sql = "SELECT * FROM Meeting_Resolve WHERE DEPARTTASK_ID=" + did.ToString() + " AND WORKSTATE=@WORKSTATE" + (visi != -1 ? " AND ISVISI=" + visi.ToString() : "");
             }
             return SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, sql, TextParam("@WORKSTATE", workstate)).Tables[0];
         }
