@@ -180,7 +180,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             sb.Append("SELECT ");
             sb.Append("    @FromId, ");
             sb.Append("    [US_Code], ");
-            sb.Append("    [Mobile],     ");
+            sb.Append("    [US_Mobile],     ");
             sb.Append("    @Content, ");
             sb.Append("    @SendTime, ");
             sb.Append("    @SendFlag ");
@@ -192,7 +192,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             sb.Append("    CHARINDEX(',' + [US_Code] + ',', ',' + CAST(@ToIds AS nvarchar(4000)) + ',') > 0 ");
             // Only recipients with a non-empty mobile number get a row queued; the insert returns
             // no rows.
-            sb.Append("    AND ISNULL([Mobile],'') <> '' ");
+            sb.Append("    AND ISNULL([US_Mobile],'') <> '' ");
             sb.Append("SELECT ");
             sb.Append("    [US_Code], ");
             sb.Append("    [US_Name] ");
@@ -268,10 +268,10 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         {
             SqlParameter[] pams = { new SqlParameter("@Prive", SqlDbType.NVarChar, 20)};
             pams[0].Value = Priv;
-            // @Prive is a value rather than a column, so this returns the passed string (or '' for
-            // null) once per Mobile_Priv row, and ExecuteScalar takes the first.
-            string sql1 = "SELECT ISNULL(@Prive,'') FROM Mobile_Priv"; 
-            return SqlHelper.ExecuteScalar(SqlHelper.connstr, CommandType.Text, sql1, pams).ToString();
+            // @Prive names the column; it returns that column's value (or '' for null) from the
+            // first Mobile_Priv row, and '' when the table is empty.
+            string sql1 = "DECLARE @sql nvarchar(400); SET @sql = N'SELECT ISNULL(' + QUOTENAME(@Prive) + N','''') FROM Mobile_Priv'; EXEC sp_executesql @sql"; 
+            return Convert.ToString(SqlHelper.ExecuteScalar(SqlHelper.connstr, CommandType.Text, sql1, pams));
         }
 
         public void UpdateMobile_Prive(string Priv, string str)
@@ -284,9 +284,8 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
 
             pams[0].Value = Priv;
             pams[1].Value = str;
-            // Assigning to @Prive sets only the local variable and leaves the table columns as
-            // they are.
-            string sql1 = "UPDATE Mobile_Priv SET @Prive =@str ";
+            // @Prive names the column of Mobile_Priv that is set to @str.
+            string sql1 = "DECLARE @sql nvarchar(400); SET @sql = N'UPDATE Mobile_Priv SET ' + QUOTENAME(@Prive) + N' = @str'; EXEC sp_executesql @sql, N'@str nvarchar(20)', @str";
             SqlHelper.ExecuteNonQuery(SqlHelper.connstr, CommandType.Text, sql1, pams).ToString();
 
         }
