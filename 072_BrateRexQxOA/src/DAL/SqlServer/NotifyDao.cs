@@ -434,7 +434,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             StringBuilder strSql = new StringBuilder();
             strSql.Append("SET NOCOUNT ON ");
 			strSql.Append("IF(@docount=1) ");
-			strSql.Append("    SELECT COUNT([NotifyId]) FROM [dbo].[Notify] WHERE([TypeId] = @TypeId) OR (@TypeId = 0) ");
+			strSql.Append("    SELECT COUNT([NotifyId]) FROM [dbo].[Notify] WHERE(([TypeId] = @TypeId) OR (@TypeId = 0)) AND [CompanyId] = @CompanyId ");
 			strSql.Append("ELSE ");
 			strSql.Append("    BEGIN ");
 			// The identity column numbers the ordered ids from 1, and that number gives each id
@@ -452,7 +452,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
 			strSql.Append("     ");
 			// The id list uses the same ordering as the final select, so page boundaries follow
 			// important-first, newest-first.
-			strSql.Append("        INSERT INTO @indextable(PK) SELECT [NotifyId] FROM [dbo].[Notify] WHERE([TypeId] = @TypeId) OR (@TypeId = 0) ORDER BY [Important] DESC,[NotifyId] DESC ");
+			strSql.Append("        INSERT INTO @indextable(PK) SELECT [NotifyId] FROM [dbo].[Notify] WHERE(([TypeId] = @TypeId) OR (@TypeId = 0)) AND [CompanyId] = @CompanyId ORDER BY [Important] DESC,[NotifyId] DESC ");
 			strSql.Append("     ");
 			strSql.Append("        SELECT ");
 			strSql.Append("            [Notify].[NotifyId], ");
@@ -494,10 +494,14 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             param[0].Value = PageSize;
             param[1] = new SqlParameter("@pageindex", SqlDbType.Int);
             param[1].Value = PageIndex;
+            param[2] = new SqlParameter("@docount", SqlDbType.Int);
+            param[2].Value = 1;
             param[3] = new SqlParameter("@TypeId", SqlDbType.Int);
             param[3].Value = typeId;
             param[4] = new SqlParameter("@CompanyId", SqlDbType.NVarChar, 50);
             param[4].Value = companyId;
+            ItemCount = Convert.ToInt32(SqlHelper.ExecuteScalar(SqlHelper.connstr, CommandType.Text, strSql.ToString(), param));
+            param[2].Value = 0;
             DataSet ds = SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, strSql.ToString(), param);
             ds.Tables[0].TableName = "Notify";
             return ds.Tables[0];
@@ -603,6 +607,8 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             param[0].Value = PageSize;
             param[1] = new SqlParameter("@pageindex", SqlDbType.Int);
             param[1].Value = PageIndex;
+            param[2] = new SqlParameter("@docount", SqlDbType.Int);
+            param[2].Value = 1;
             param[3] = new SqlParameter("@DeptId", SqlDbType.NVarChar, 20);
             param[3].Value = deptId;
             param[4] = new SqlParameter("@PrivId", SqlDbType.NVarChar, 100);
@@ -614,6 +620,8 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             param[7] = new SqlParameter("@CompanyID", SqlDbType.NVarChar, 50);
             param[7].Value = companyId;
 
+            ItemCount = Convert.ToInt32(SqlHelper.ExecuteScalar(SqlHelper.connstr, CommandType.Text, strSql.ToString(), param));
+            param[2].Value = 0;
             DataSet ds = SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, strSql.ToString(), param);
             ds.Tables[0].TableName = "Notify";
             return ds.Tables[0];
@@ -933,7 +941,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
                 }
                 Params.Add(new object[] { "@Subject", notify.Subject });
             }
-            if ((notify.TypeId.ToString()) != string.Empty)
+            if ((notify.TypeId.ToString()) != "0")
             {
                 if (rblAction == "query")
                 {
@@ -1152,15 +1160,15 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
                 TOID = TOID + dt2.Rows[i]["us_departid"].ToString() + ",";
             }
             param = new SqlParameter[4];
-            sql = "select top @rownum  * from notify where  instr(TOUSER ,@us_code)>0 or instr(TOID,@TOID)>0 or instr(TOPRIV,@TOPRIV)>0 or TOID='ALL_DEPT'  ";
+            sql = "select top (@rownum)  * from notify where  CHARINDEX(',' + @us_code + ',', ',' + CAST(TOUSER AS nvarchar(4000)) + ',')>0 or exists (select 1 from c_user where us_code=@us_code and CHARINDEX(',' + CAST(us_departid AS nvarchar(20)) + ',', ',' + CAST(notify.TOID AS nvarchar(2000)) + ',')>0) or exists (select 1 from t_account_group inner join t_group on t_account_group.Group_Name=t_group.Group_Name where ACCOUNT_NAME=@us_code and CHARINDEX(',' + CAST(GROUP_ID AS nvarchar(20)) + ',', ',' + CAST(notify.TOPRIV AS nvarchar(2000)) + ',')>0) or CAST(TOID AS nvarchar(20))='ALL_DEPT'  ";
 
-            param[0] = new SqlParameter("@us_code", SqlDbType.NChar, 50);
+            param[0] = new SqlParameter("@us_code", SqlDbType.NVarChar, 50);
             param[0].Value = us_code;
             param[1] = new SqlParameter("@TOID", SqlDbType.NChar, 50);
             param[1].Value = TOID;
             param[2] = new SqlParameter("@TOPRIV", SqlDbType.NChar, 50);
             param[2].Value = TOPRIV;
-            param[3] = new SqlParameter("@rownum", SqlDbType.NChar, 50);
+            param[3] = new SqlParameter("@rownum", SqlDbType.Int);
             param[3].Value = rownum;
 
             dt = SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, sql, param).Tables[0];
