@@ -468,13 +468,13 @@ new SqlParameter("@Stock", System.Data.SqlDbType.Int)};
             sbsql.Append("  office_product ");
             sbsql.Append(" set ");
             // Adds number to the current stock, so a negative number takes stock away.
-            sbsql.Append(" stock=stock+:number  ");
+            sbsql.Append(" stock=stock+@number  ");
             sbsql.Append("  where  ");
-            sbsql.Append("  productId=:productId ");
+            sbsql.Append("  productId=@productId ");
 
             SqlParameter[] parameters = new SqlParameter[] {
-            new SqlParameter(":number", SqlDbType.Int,4),
-            new SqlParameter(":productId", SqlDbType.Int,4)};
+            new SqlParameter("@number", SqlDbType.Int,4),
+            new SqlParameter("@productId", SqlDbType.Int,4)};
             // The string values are converted to int when the command runs and must hold integers.
             parameters[0].Value = number;
             parameters[1].Value = productId;
