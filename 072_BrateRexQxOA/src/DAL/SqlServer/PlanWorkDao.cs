@@ -348,15 +348,14 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             strSql.Append("WHERE((ISNULL([BeginDate],'1900-1-1') <= @Today) AND (ISNULL([EndDate],'2100-1-1') >= @Today)) ");
             // Putting commas around both the id and the list makes only whole ids match. For
             // example, dept 1 matches ",1,5," but not ",11,".
-            strSql.Append("AND ((CAST([ToId] AS varchar) = 'All_DEPT') OR (CHARINDEX(',' + @DeptId + ',',',' + CAST([ToId] AS varchar) + ',') > 0)) ");
+            strSql.Append("AND ((CAST([ToId] AS nvarchar(2000)) = 'All_DEPT') OR (CHARINDEX(',' + @DeptId + ',',',' + CAST([ToId] AS nvarchar(2000)) + ',') > 0)) ");
             strSql.Append("ORDER BY [PlanId] DESC");
 
 			SqlParameter[] parameters = {
-					new SqlParameter("@Today", SqlDbType.NVarChar, 50),
+					new SqlParameter("@Today", SqlDbType.DateTime),
 					new SqlParameter("@DeptId", SqlDbType.NVarChar, 2000)};
-			// Today is sent as a short date string in the current culture, and the server turns it
-			// into a datetime for the comparison.
-			parameters[0].Value = DateTime.Now.ToString("d");
+			// Today is sent as a datetime at midnight of the current date for the comparison.
+			parameters[0].Value = DateTime.Today;
 			parameters[1].Value = deptId.ToString();
 
 			DataSet ds = SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, strSql.ToString(), parameters);			
@@ -490,6 +489,12 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
                 p[4] = new SqlParameter("@TypeId", SqlDbType.Int);
                 // TypeId is given as a string to an Int parameter, so the server converts it.
                 p[4].Value = TypeId;
+            }
+            if (ManagerId != string.Empty)
+            {
+                strSql += " AND (CHARINDEX(',' + @ManagerId + ',',',' + CAST([Plan_Work].[Manager] AS nvarchar(2000)) + ',') > 0) ";
+                p[5] = new SqlParameter("@ManagerId", SqlDbType.NVarChar, 2000);
+                p[5].Value = ManagerId;
             }
 			if(ToId!=string.Empty)
             {
