@@ -34,29 +34,29 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             sb.Append(" ) ");
             sb.Append("values ");
             sb.Append( "( ");
-            sb.Append(" :runcode, ");
-            sb.Append(" :deparment, ");
-            sb.Append(" :responsible, ");
-            sb.Append(" :adddate, ");
-            sb.Append(" :title, ");
-            sb.Append(" :userdate, ");
-            sb.Append(" :joindeparment, ");
-            sb.Append(" :runit, ");
-            sb.Append(" :joinnumber, ");
-            sb.Append(" :remark ");
+            sb.Append(" @runcode, ");
+            sb.Append(" @deparment, ");
+            sb.Append(" @responsible, ");
+            sb.Append(" @adddate, ");
+            sb.Append(" @title, ");
+            sb.Append(" @userdate, ");
+            sb.Append(" @joindeparment, ");
+            sb.Append(" @runit, ");
+            sb.Append(" @joinnumber, ");
+            sb.Append(" @remark ");
             sb.Append(") ");
 
             SqlParameter[] parameter = new SqlParameter[]{
-                 new SqlParameter(":runcode",SqlDbType.VarChar,50),
-                 new SqlParameter(":deparment",SqlDbType.VarChar,50),
-                 new SqlParameter(":responsible",SqlDbType.VarChar,50),
-                 new SqlParameter(":adddate",SqlDbType.VarChar,50),
-                 new SqlParameter(":title",SqlDbType.Int,100),
-                 new SqlParameter(":userdate",SqlDbType.Int,50),
-                 new SqlParameter(":joindeparment",SqlDbType.VarChar,50),
-                 new SqlParameter(":runit",SqlDbType.VarChar,50),
-                 new SqlParameter(":joinnumber",SqlDbType.VarChar,50),
-                 new SqlParameter(":remark",SqlDbType.VarChar,50)
+                 new SqlParameter("@runcode",SqlDbType.VarChar,50),
+                 new SqlParameter("@deparment",SqlDbType.VarChar,50),
+                 new SqlParameter("@responsible",SqlDbType.VarChar,50),
+                 new SqlParameter("@adddate",SqlDbType.VarChar,50),
+                 new SqlParameter("@title",SqlDbType.Int,100),
+                 new SqlParameter("@userdate",SqlDbType.Int,50),
+                 new SqlParameter("@joindeparment",SqlDbType.VarChar,50),
+                 new SqlParameter("@runit",SqlDbType.VarChar,50),
+                 new SqlParameter("@joinnumber",SqlDbType.VarChar,50),
+                 new SqlParameter("@remark",SqlDbType.VarChar,50)
 
             };
             // Each value goes to the parameter at the same index, so this list and the array above
