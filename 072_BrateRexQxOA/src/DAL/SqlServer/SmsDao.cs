@@ -100,7 +100,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
                 strSql.Append("            OR (ISNULL(@ToDeptList,'') = 'ALL_DEPT') ");
                 strSql.Append("            OR (CHARINDEX(',' + CAST([US_DepartId] AS nvarchar(20)) + ',',',' + ISNULL(@ToDeptList,'') + ',') > 0) ");
                 strSql.Append("        ) ");
-                strSql.Append("        AND (LEN(ISNULL([US_EMail],'')) >= 11) ");
+                strSql.Append("        AND (LEN(ISNULL([US_Mobile],'')) >= 11) ");
 
                 SqlParameter[] parameters = { 
                    new SqlParameter("@Type", SqlDbType.Int),
