@@ -262,7 +262,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             // for '0307' the sum is 308 and right(...,2) gives '08', so the result is '0308'. If
             // the highest is '0399', 400 gives '00', so a parent past 99 children wraps to '0300'.
             // An empty table means no row is returned.
-            sql = "\r\n            SELECT top 1  left([MenuId],2)+right([MenuId]+1,2) AS MenuId\r\n                FROM [dbo].[Sys_Function] \r\n                WHERE left([MenuId],2) =  (select menuid from [sys_menu] where image = 'workflow') \r\n                ORDER by [MenuId] desc \r\n            ";
+            sql = "\r\n            SELECT top 1  left([MenuId],2)+right([MenuId]+1,2) AS MenuId\r\n                FROM [dbo].[Sys_Function] \r\n                WHERE len([MenuId])=4 and left([MenuId],2) =  (select menuid from [sys_menu] where image = 'workflow') \r\n                ORDER by [MenuId] desc \r\n            ";
             DataSet ds = SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, sql);
             ds.Tables[0].TableName = "Sys_Function";
             return ds.Tables[0];
@@ -287,9 +287,9 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             {
                 strSql = "select * from sys_function where len(MenuID)=6 and left(MenuID,4) ='" + safeMenuId + "' order by MenuID asc, FuncID asc";
             }
-            // This query goes through OracleHelper with its own connection string, while every
-            // other method here uses SqlHelper.connstr.
-            System.Data.DataTable re = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql).Tables[0];            
+            // This query goes through SqlHelper with SqlHelper.connstr, like every other method
+            // here.
+            System.Data.DataTable re = SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, strSql).Tables[0];            
             return re;
         }
 
