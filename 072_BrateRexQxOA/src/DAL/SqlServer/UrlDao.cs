@@ -408,7 +408,11 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
                 parameters[0].Value = TelNo;
             }
 
-			// If every argument is empty, SQLString stays empty and parameters[0] stays null.
+			// If every argument is empty, no filter is set and every row is returned.
+			if (SQLString == "")
+			{
+				return SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, "SELECT * FROM Post_Tel").Tables[0];
+			}
 			DataSet ds=SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, SQLString,parameters);
 			return ds.Tables[0];
 		}
