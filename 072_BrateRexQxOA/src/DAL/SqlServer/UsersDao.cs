@@ -1043,7 +1043,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
 			strSql.Append( "    [c_user].[US_DepartID] = [LU_US_DE].[DE_CODE]  AND [c_user].[US_Company]=@CompanyId " );
 			strSql.Append( "    AND [c_user].[US_DepartID] <> '' " );
 			strSql.Append( "    AND DATEDIFF(s,[c_user].[LastPassTime],GETDATE()) < 360  " );	
-            strSql.Append("    AND c_supplier. SU_CODE =(select US_COMPANY form c_user where US_CODE=@UserId )     ");
+            strSql.Append("    AND [c_user].[US_Company] =(select US_COMPANY from c_user where US_CODE=@UserId )     ");
 			strSql.Append( "    AND [c_user].[State] > 0     " );
 			strSql.Append( "ORDER BY " );
 			strSql.Append( "    [LU_US_DE].[DE_ORDER] ASC, " );
@@ -2056,17 +2056,17 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             strSql.Append("FROM ");
             strSql.Append("    c_user ");
             strSql.Append("WHERE ");
-            strSql.Append("Us_DepartId = :DE_CODE ");
-            strSql.Append("AND Us_Company = :CompanyID ");
-            strSql.Append("AND Us_PrePare = :Prepare ");
+            strSql.Append("Us_DepartId = @DE_CODE ");
+            strSql.Append("AND Us_Company = @CompanyID ");
+            strSql.Append("AND Us_PrePare = @Prepare ");
             strSql.Append("ORDER BY ");
             strSql.Append("UserNo ASC ");
 
 
             SqlParameter[] parameters = new SqlParameter[]{
-					new SqlParameter(":CompanyID", SqlDbType.NVarChar, 50) ,
-					new SqlParameter(":DE_CODE", SqlDbType.NVarChar, 50) ,
-					new SqlParameter(":Prepare",SqlDbType.Int)
+					new SqlParameter("@CompanyID", SqlDbType.NVarChar, 50) ,
+					new SqlParameter("@DE_CODE", SqlDbType.NVarChar, 50) ,
+					new SqlParameter("@Prepare",SqlDbType.Int)
 			};
 
             parameters[0].Value = CompanyID;
