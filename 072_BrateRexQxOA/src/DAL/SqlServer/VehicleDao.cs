@@ -374,7 +374,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
 		public void SetVehicleStatus(string CarId,string Status)
 		{
 		    StringBuilder strSql=new StringBuilder();
-		    strSql.Append(" update  vehicle set carid=@CarId where status=@Status ");
+		    strSql.Append(" update  vehicle set status=@Status where [Number]=@CarId ");
 		    SqlParameter[] parameters = {
 		            new SqlParameter("@CarId", (object)CarId ?? string.Empty),
 		            new SqlParameter("@Status", (object)Status ?? DBNull.Value)
