@@ -302,7 +302,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
              if(Remark !=string.Empty)
             {
                 strSql.Append(" AND [Vehicle_Maintenance].[Remark] LIKE '%' + @Remark + '%' " ); 
-                parameters[8] = new SqlParameter("@Remark", SqlDbType.NText);
+                parameters[8] = new SqlParameter("@Remark", SqlDbType.NVarChar);
                 parameters[8].Value = Remark;
             }
 		
