@@ -2041,12 +2041,12 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
 		{
 			// Inserts the run and its first step in one batch. The first step gets PrcsId 1, state
 			// 0, FlowPrcs 1 and OpFlag 1, so the run appears in the creator's drafts. Version is
-			// stored as 0; the Version argument is sent but not used.
+			// stored from the Version argument.
 			int runId = -1;
 			System.Text.StringBuilder strSQL = new System.Text.StringBuilder();
 			strSQL.Append("DECLARE @RunId	int ");
 			strSQL.Append("BEGIN ");
-			strSQL.Append("	INSERT INTO [dbo].[Flow_Run](FlowId,CompanyID,RunCode,RunName,RunTitle,CreateUserID,AddTime,Status,FlowType,Version,SortId,EntityID) VALUES( @FlowId,@CompanyID,@RunCode,@RunName,@RunTitle,@UserId,GETDATE(),0,@FlowType,0,@SortId,@EntityID)");
+			strSQL.Append("	INSERT INTO [dbo].[Flow_Run](FlowId,CompanyID,RunCode,RunName,RunTitle,CreateUserID,AddTime,Status,FlowType,Version,SortId,EntityID) VALUES( @FlowId,@CompanyID,@RunCode,@RunName,@RunTitle,@UserId,GETDATE(),0,@FlowType,@Version,@SortId,@EntityID)");
 			// @@IDENTITY returns the last identity in the session, so a trigger on Flow_Run
 			// inserting elsewhere would change it; SCOPE_IDENTITY() is limited to this batch.
 			strSQL.Append("	SET @RunId = @@IDENTITY ");
