@@ -128,8 +128,8 @@ namespace BrateRex.Qx.OperTicket.Service
             try
             {
                 listCount = 0;
-                var OrderedListCMD = GetDBContext().GetAll<LK_OP_CMD>().Where(predicate).OrderBy(o => o.CMD_ORDER);
-                var list2 = GetDBContext().GetAll<CM_EQ_MA>().Where(predicate2);
+                var OrderedListCMD = GetDBContext().GetAll<LK_OP_CMD>().Where(predicate ?? (o => true)).OrderBy(o => o.CMD_ORDER);
+                var list2 = GetDBContext().GetAll<CM_EQ_MA>().Where(predicate2 ?? (e => true));
 
                 // Keeps only steps whose expected from-state differs from the equipment's current
                 // state, e.g. EQ_FR_ST "1" against a current state of 0 is kept, against 1 it is
@@ -174,7 +174,7 @@ namespace BrateRex.Qx.OperTicket.Service
         {
             try
             {
-                var cc = from cmd in GetDBContext().GetAll<LK_OP_CMD>().Where(predicate)
+                var cc = from cmd in GetDBContext().GetAll<LK_OP_CMD>().Where(predicate ?? (o => true))
                          join eq in GetDBContext().GetAll<CM_EQ_MA>()
                          on cmd.EQ_MA_NO_P equals eq.EQ_MA_NO_P
                          select new CMD_join_EQ
