@@ -92,9 +92,9 @@ namespace BrateRex.Qx.OPSORM
                     string Sql = alSql[i].ToString().Trim();
                     using (OracleDataAdapter cmd = new OracleDataAdapter(Sql, myConnection))
                     {
-                        // With no table name, later fills can merge into the same default table
-                        // instead of adding new ones.
-                        cmd.Fill(ds);
+                        // Each statement fills its own table, named in the default sequence
+                        // Table, Table1, Table2 and so on.
+                        cmd.Fill(ds, i == 0 ? "Table" : "Table" + i);
                     }
                 }
                 myConnection.Close();
