@@ -34,11 +34,11 @@ namespace BrateRex.Qx.Organization.BLL
         }
 
         /// <summary>
-        /// Calls itself rather than the data layer, so this overload never reaches the database.
+        /// Reads the title list from the data layer without an SU code.
         /// </summary>
         public IList<LU_US_TITLE> GetLU_US_TitleList()
         {
-            return GetLU_US_TitleList();
+            return dal.GetLU_US_TitleList();
         }
 
         public void AddLU_US_Title(LU_US_TITLE obj)
