@@ -141,8 +141,8 @@ namespace BrateRex.Qx.Organization.OracleDAL
             strSql += "'" + QuoteSql(obj.US_TI_CODE) + "'";
             strSql += ",'" + QuoteSql(obj.US_TI_DESCRIPTION) + "'";
             strSql += ",'" + QuoteSql(obj.US_TI_COMPANY) + "'";
-            // US_TI_REMARK must be non-null because ToString is called on it.
-            strSql += ",'" + QuoteSql(obj.US_TI_REMARK.ToString()) + "'";
+            // A null US_TI_REMARK ends up as an empty literal.
+            strSql += ",'" + QuoteSql(obj.US_TI_REMARK) + "'";
             strSql += ")";
 
             al.Add(strSql);
