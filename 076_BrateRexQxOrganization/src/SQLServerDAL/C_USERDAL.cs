@@ -293,13 +293,13 @@ namespace BrateRex.Qx.Organization.SQLServerDAL
         {
             al.Clear();
             string strSQL = "Update ";
-            // Uses the alias form "Update c_user cu set cu.col", so the statement depends on the
-            // database accepting that syntax.
-            strSQL += " c_user cu";
+            // Names the table without an alias, the form "Update c_user set col" that SQL Server
+            // accepts.
+            strSQL += " c_user";
             strSQL += " set";
-            strSQL += " cu.us_account='" + EscapeSql(sAccount) + "'";
+            strSQL += " us_account='" + EscapeSql(sAccount) + "'";
             strSQL += " where";
-            strSQL += " cu.us_code='" + EscapeSql(sCode) + "'";
+            strSQL += " us_code='" + EscapeSql(sCode) + "'";
             al.Add(strSQL);
             if (DbHelperSQL.ExecuteArraySql(al)=="")
             {
