@@ -233,7 +233,7 @@ namespace BrateRex.Qx.Organization.SQLServerDAL
             string strSQL = "";
             al.Clear();
             //先从表中删除此记录,然后再插入一条
-            strSQLDelete = "DELETE FROM LU_US_DE de WHERE de.de_company='" + EscapeSql(_lu_us_de.DE_COMPANY) + "'";
+            strSQLDelete = "DELETE de FROM LU_US_DE de WHERE de.de_company='" + EscapeSql(_lu_us_de.DE_COMPANY) + "'";
             strSQLDelete += " and de.de_code='" + EscapeSql(_lu_us_de.DE_CODE) + "'";
             al.Add(strSQLDelete);
             strSQL = "Insert Into LU_US_DE(";
@@ -271,7 +271,7 @@ namespace BrateRex.Qx.Organization.SQLServerDAL
             string strSQLDelete = "";
             al.Clear();
             //先从表中删除此记录
-            strSQLDelete = "DELETE FROM LU_US_DE de WHERE de.de_company='" + EscapeSql(strCompanyID) + "'";
+            strSQLDelete = "DELETE de FROM LU_US_DE de WHERE de.de_company='" + EscapeSql(strCompanyID) + "'";
             strSQLDelete += " and de.de_code='" + EscapeSql(strDepartID) + "'";
             al.Add(strSQLDelete);
             DbHelperSQL.ExecuteArraySql(al);
