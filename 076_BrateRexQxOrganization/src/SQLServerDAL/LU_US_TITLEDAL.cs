@@ -93,7 +93,7 @@ namespace BrateRex.Qx.Organization.SQLServerDAL
             string strSql = "";
             string strInsertSql = "";
             al.Clear();            
-            strSql = "DELETE FROM LU_US_TITLE ti WHERE ti.us_ti_company='" + SqlText(obj.US_TI_COMPANY) + "'";
+            strSql = "DELETE ti FROM LU_US_TITLE ti WHERE ti.us_ti_company='" + SqlText(obj.US_TI_COMPANY) + "'";
             strSql = strSql + " and ti.us_ti_code='" + SqlText(obj.US_TI_CODE) + "'";
             al.Add(strSql);
             strInsertSql = "Insert Into LU_US_TITLE(";
@@ -123,7 +123,7 @@ namespace BrateRex.Qx.Organization.SQLServerDAL
         {
             string strSql = "";
             al.Clear();
-            strSql = "DELETE FROM LU_US_TITLE ti WHERE ti.us_ti_company='" + SqlText(SU_Code) + "'";
+            strSql = "DELETE ti FROM LU_US_TITLE ti WHERE ti.us_ti_company='" + SqlText(SU_Code) + "'";
             strSql = strSql + " and ti.us_ti_code='" + SqlText(US_TI_Code) + "'";
             al.Add(strSql);
             DbHelperSQL.ExecuteArraySql(al);
