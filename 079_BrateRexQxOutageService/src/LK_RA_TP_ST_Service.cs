@@ -13,10 +13,17 @@ namespace BrateRex.Qx.Outage.Service
         public void UpdateList(string ra_ra_no, IList<LK_RA_TP_ST> newList) { 
             DBContext dbCtx = this.GetDBContext();
             var oldList = GetList(o => o.RA_TP_RA_NO == ra_ra_no);
-            dbCtx.Delete(oldList);
-            dbCtx.SaveChanges();
-            dbCtx.Add(newList);
-            dbCtx.SaveChanges();
+            try
+            {
+                dbCtx.Delete(oldList);
+                dbCtx.Add(newList);
+                dbCtx.SaveChanges();
+            }
+            catch
+            {
+                dbCtx.ClearChanges();
+                throw;
+            }
         }
     }
 }
