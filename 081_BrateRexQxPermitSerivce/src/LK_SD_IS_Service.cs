@@ -19,7 +19,7 @@ namespace BrateRex.Qx.Permit.Serivce
             // loaded to count them.
             listCount = 0;
             var context = this.GetDBContext();
-            var query = context.GetAll<LK_SD_IS>().Where<LK_SD_IS>(predicate);
+            var query = context.GetAll<LK_SD_IS>().Where<LK_SD_IS>(predicate ?? (sd => true));
             var queryResult = query.Select(sd => sd);
 
             if (queryResult != null)
