@@ -47,6 +47,8 @@ namespace BrateRex.Qx.Permit.Serivce
             // pager.
             listCount = 0;
             var context = this.GetDBContext();
+            if (predicate == null)
+                predicate = p => true;
             var query = context.GetAll<LU_BH_TY>().Where<LU_BH_TY>(predicate);
             var queryResult = context.GetAll<LU_BH_TY>().Where<LU_BH_TY>(predicate)
                 .Select(ra => ra);
