@@ -48,6 +48,8 @@ namespace BrateRex.Qx.Permit.Serivce
             // pager.
             listCount = 0;
             var context = this.GetDBContext();
+            if (predicate == null)
+                predicate = p => true;
             var query = context.GetAll<LU_PE_RO>().Where<LU_PE_RO>(predicate);
             var queryResult = context.GetAll<LU_PE_RO>().Where<LU_PE_RO>(predicate)
                 .Select(ra => ra);
