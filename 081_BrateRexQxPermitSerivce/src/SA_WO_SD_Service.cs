@@ -100,10 +100,10 @@ namespace BrateRex.Qx.Permit.Serivce
             allCount = 0;
             var ctx = this.GetDBContext();
             var queryProvider = ctx.GetAll<SA_WO_SD>();
-            var query = queryProvider.Where(predicate);
+            var query = queryProvider.Where(predicate ?? (a => true));
 
             // Only equipment rows of this company that are not deleted (DELETEFLAG 0) are joined.
-            var queryEQ = ctx.GetAll<CM_EQ_MA>().Where(predicateEQ).Where(a => a.COMPANY_ID == strCompanyID && a.DELETEFLAG == 0);//查询条件添加1级设备Predicate
+            var queryEQ = ctx.GetAll<CM_EQ_MA>().Where(predicateEQ ?? (a => true)).Where(a => a.COMPANY_ID == strCompanyID && a.DELETEFLAG == 0);//查询条件添加1级设备Predicate
 
             // This is a left join that selects only the permit. A permit with no matching
             // equipment is still returned, and one matching two equipment rows is returned twice.
@@ -111,12 +111,12 @@ namespace BrateRex.Qx.Permit.Serivce
                          join eq in queryEQ on a.WO_SD_EQ_NO equals eq.EQ_MA_NO_P into g
                          from e in g.DefaultIfEmpty()
                          select a;
-            // allCount is taken after this call, so it counts the query as paging has shaped it.
-            querys = ServiceExtensions.PreparePagingAndOrdering(querys, pageIndex, pageSize, orderBy);
+            // allCount is taken before paging, so it counts every matching row rather than one page.
             if (querys != null)
             {
                 allCount = querys.Count();
             }
+            querys = ServiceExtensions.PreparePagingAndOrdering(querys, pageIndex, pageSize, orderBy);
             return querys.ToList();
 
         }
@@ -126,15 +126,15 @@ namespace BrateRex.Qx.Permit.Serivce
             allCount = 0;
             var ctx = this.GetDBContext();
             var queryProvider = ctx.GetAll<SA_WO_SD>();
-            var query = queryProvider.Where(predicate);
+            var query = queryProvider.Where(predicate ?? (a => true));
 
             var querys = from a in query
                          select a;
-            querys = ServiceExtensions.PreparePagingAndOrdering(querys, pageIndex, pageSize, orderBy);
             if (querys != null)
             {
                 allCount = querys.Count();
             }
+            querys = ServiceExtensions.PreparePagingAndOrdering(querys, pageIndex, pageSize, orderBy);
             return querys.ToList();
 
         }
@@ -146,8 +146,8 @@ namespace BrateRex.Qx.Permit.Serivce
         {
             var ctx = this.GetDBContext();
             var queryProvider = ctx.GetAll<SA_WO_SD>();
-            var query = queryProvider.Where(predicate);
-            var queryEQ = ctx.GetAll<CM_EQ_MA>().Where(predicateEQ).Where(a => a.COMPANY_ID == strCompanyID && a.DELETEFLAG == 0);//查询条件添加1级设备Predicate
+            var query = queryProvider.Where(predicate ?? (a => true));
+            var queryEQ = ctx.GetAll<CM_EQ_MA>().Where(predicateEQ ?? (a => true)).Where(a => a.COMPANY_ID == strCompanyID && a.DELETEFLAG == 0);//查询条件添加1级设备Predicate
 
             var querys = from a in query
                          join eq in queryEQ on a.WO_SD_EQ_NO equals eq.EQ_MA_NO_P into g
@@ -162,7 +162,7 @@ namespace BrateRex.Qx.Permit.Serivce
         {
             var ctx = this.GetDBContext();
             var queryProvider = ctx.GetAll<SA_WO_SD>();
-            var query = queryProvider.Where(predicate);
+            var query = queryProvider.Where(predicate ?? (a => true));
 
             var querys = from a in query
                          select a;
