@@ -372,8 +372,7 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		}
 		
 		/// <summary>
-		/// Part of the composite key and not nullable; see the association on PM_PRO_LIST below,
-		/// which reuses this column.
+		/// Part of the composite key and not nullable.
 		/// </summary>
 		[DataMemberAttribute()]
 		[Telerik.OpenAccess.ColumnAttribute(Length=20, IsNullable=false, IsPrimaryKey=true, Name="PO_LINE_NO" )]
@@ -434,11 +433,10 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 		
     	
     	/// <summary>
-    	/// This association maps the line's own PO_LINE_NO column onto the project's PROJECT_ID, so
-    	/// the key field doubles as the foreign key. Changing PO_LINE_NO therefore also changes
-    	/// which PM_PRO_LIST row this line points at.
+    	/// This association maps the line's PL_PROJECT column onto the project's PROJECT_ID.
+    	/// Changing PL_PROJECT therefore also changes which PM_PRO_LIST row this line points at.
     	/// </summary>
-    	[Telerik.OpenAccess.ForeignKeyAssociation(SharedFields = "PO_LINE_NO", TargetFields = "PROJECT_ID")]
+    	[Telerik.OpenAccess.ForeignKeyAssociation(SharedFields = "PL_PROJECT", TargetFields = "PROJECT_ID")]
 		public virtual PM_PRO_LIST PM_PRO_LIST {
 			get
 			{
