@@ -22,9 +22,8 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
     public class PM_PRO_BIDORG_DEFAULTFILTER : IEntity
     {
         /// <summary>
-        /// The ID has no DataMember attribute, so a WCF data contract never carries it. A client
-        /// copy therefore comes back with a null key and cannot by itself identify which row to
-        /// update.
+        /// The ID has a DataMember attribute, so a WCF data contract carries it. A client copy
+        /// therefore comes back with its key and can identify which row to update.
         /// </summary>
         private string id;
 
@@ -32,6 +31,7 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         /// 主键
         /// </summary>
         [Telerik.OpenAccess.ColumnAttribute("ID", IsNullable = false, Length = 10, IsPrimaryKey = true)]
+        [DataMemberAttribute()]
         public string ID
         {
             get
