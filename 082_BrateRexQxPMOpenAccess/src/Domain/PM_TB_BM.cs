@@ -30,12 +30,14 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
 
         #region 属性
         [Telerik.OpenAccess.Column("BM_COMPANY_ID", Length = 60, IsNullable = true)]
+        [DataMember]
         public string BM_COMPANY_ID
         {
             get;
             set;
         }
         [Telerik.OpenAccess.Column("BM_DLDW", Length = 400, IsNullable = true)]
+        [DataMember]
         public string BM_DLDW
         {
             get;
@@ -46,24 +48,28 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         /// value.
         /// </summary>
         [Telerik.OpenAccess.Column("BM_ETIME", IsNullable = true)]
+        [DataMember]
         public DateTime? BM_ETIME
         {
             get;
             set;
         }
         [Telerik.OpenAccess.Column("BM_ID", Length = 100, IsNullable = false, IsPrimaryKey = true)]
+        [DataMember]
         public string BM_ID
         {
             get;
             set;
         }
         [Telerik.OpenAccess.Column("BM_NAME", Length = 600, IsNullable = true)]
+        [DataMember]
         public string BM_NAME
         {
             get;
             set;
         }
         [Telerik.OpenAccess.Column("BM_NO", Length = 160, IsNullable = true)]
+        [DataMember]
         public string BM_NO
         {
             get;
@@ -74,66 +80,77 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         /// int? or decimal?.
         /// </summary>
         [Telerik.OpenAccess.Column("BM_NUM", Length = 22, IsNullable = true)]
+        [DataMember]
         public int? BM_NUM
         {
             get;
             set;
         }
         [Telerik.OpenAccess.Column("BM_RGCB", Length = 19, IsNullable = true)]
+        [DataMember]
         public decimal? BM_RGCB
         {
             get;
             set;
         }
         [Telerik.OpenAccess.Column("BM_RGCBBZ", Length = 2000, IsNullable = true)]
+        [DataMember]
         public string BM_RGCBBZ
         {
             get;
             set;
         }
         [Telerik.OpenAccess.Column("BM_RGCBSUBMITUSER", Length = 30, IsNullable = true)]
+        [DataMember]
         public string BM_RGCBSUBMITUSER
         {
             get;
             set;
         }
         [Telerik.OpenAccess.Column("BM_RGCBTIME", IsNullable = true)]
+        [DataMember]
         public DateTime? BM_RGCBTIME
         {
             get;
             set;
         }
         [Telerik.OpenAccess.Column("BM_SFBM", Length = 20, IsNullable = true)]
+        [DataMember]
         public string BM_SFBM
         {
             get;
             set;
         }
         [Telerik.OpenAccess.Column("BM_STATE", Length = 10, IsNullable = true)]
+        [DataMember]
         public string BM_STATE
         {
             get;
             set;
         }
         [Telerik.OpenAccess.Column("BM_STIME", IsNullable = true)]
+        [DataMember]
         public DateTime? BM_STIME
         {
             get;
             set;
         }
         [Telerik.OpenAccess.Column("BM_SUBMITDEP", Length = 200, IsNullable = true)]
+        [DataMember]
         public string BM_SUBMITDEP
         {
             get;
             set;
         }
         [Telerik.OpenAccess.Column("BM_SUBMITUSER", Length = 60, IsNullable = true)]
+        [DataMember]
         public string BM_SUBMITUSER
         {
             get;
             set;
         }
         [Telerik.OpenAccess.Column("BM_XMNR", Length = 4000, IsNullable = true)]
+        [DataMember]
         public string BM_XMNR
         {
             get;
@@ -144,27 +161,29 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         /// fixed limit like the other text columns.
         /// </summary>
         [Telerik.OpenAccess.Column("BM_XQHT", IsNullable = true)]
+        [DataMember]
         public string BM_XQHT
         {
             get;
             set;
         }
         [Telerik.OpenAccess.Column("BM_XXLY", Length = 400, IsNullable = true)]
+        [DataMember]
         public string BM_XXLY
         {
             get;
             set;
         }
         [Telerik.OpenAccess.Column("BM_XZ", Length = 30, IsNullable = true)]
+        [DataMember]
         public string BM_XZ
         {
             get;
             set;
         }
         /// <summary>
-        /// BM_YEAR is the only member marked [DataMember]. Because the class carries
-        /// [DataContract], a DataContractSerializer writes just this value and leaves every other
-        /// column out.
+        /// Every column is marked [DataMember]. Because the class carries [DataContract], a
+        /// DataContractSerializer writes only members marked this way.
         /// </summary>
         [Telerik.OpenAccess.Column("BM_YEAR", Length = 4, IsNullable = true)]
         [DataMember]
@@ -174,12 +193,14 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
             set;
         }
         [Telerik.OpenAccess.Column("BM_ZBBH", Length = 400, IsNullable = true)]
+        [DataMember]
         public string BM_ZBBH
         {
             get;
             set;
         }
         [Telerik.OpenAccess.Column("BM_ZBDW", Length = 400, IsNullable = true)]
+        [DataMember]
         public string BM_ZBDW
         {
             get;
