@@ -24,12 +24,12 @@ namespace BrateRex.Qx.PM.OpenAccess.Domain
         public string FEM_ID { get; set; }
 
         /// <summary>
-        /// The primary key has no DataMember, so DataContractSerializer leaves it out and a line
-        /// received from another service arrives with LINE_ID null. Binary serialization through
-        /// Serializable still carries it. Set the key again before an update, or add DataMember if
-        /// services must see it.
+        /// The primary key carries DataMember, so DataContractSerializer includes it and a line
+        /// received from another service keeps its LINE_ID. Binary serialization through
+        /// Serializable also carries it.
         /// </summary>
         [Telerik.OpenAccess.Column("LINE_ID", IsNullable = true, Length = 2048, IsPrimaryKey = true)]
+        [DataMember]
         public string LINE_ID { get; set; }
 
         [Telerik.OpenAccess.Column("PROJECT_ID", IsNullable = true, Length = 200)]
