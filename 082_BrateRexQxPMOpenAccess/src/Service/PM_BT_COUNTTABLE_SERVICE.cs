@@ -45,7 +45,7 @@ namespace BrateRex.Qx.PM.OpenAccess.Service
             {
                 // The part of the last code before the sequence digits, compared below to today's
                 // prefix.
-                var oldPrefix = last.Substring(0, last.Length - tail.Length);
+                var oldPrefix = last.Length >= tail.Length ? last.Substring(0, last.Length - tail.Length) : "";
                 var prefixScale = string.Empty ;
                 if (!string.IsNullOrEmpty(policy))    
                 {
