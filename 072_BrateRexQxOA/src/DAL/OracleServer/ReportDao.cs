@@ -318,9 +318,9 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("FROM Report inner join c_user on (Report.Userid=c_user.us_code) ");
             strSql.Append("inner join LU_US_DE on ( LU_US_DE.DE_CODE=c_user.us_departid) ");
             strSql.Append("WHERE  ");
-            // ROWNUM <= 10 is applied to the unordered inner query, so the result is ten matching
-            // rows in no set order, not necessarily the ten most recent.
-            strSql.Append("Report.Userid=:UserId  ) where ROWNUM <= 10 ORDER BY ROWNUM ASC");
+            // ROWNUM <= 10 is applied to the inner query ordered by ReportTime descending, so the
+            // result is the ten most recent matching rows.
+            strSql.Append("Report.Userid=:UserId ORDER BY Report.ReportTime DESC ) where ROWNUM <= 10 ORDER BY ROWNUM ASC");
 
             // With System.Data.OracleClient, parameters bind by name, so this array order does not
             // need to match the order in the SQL text.
