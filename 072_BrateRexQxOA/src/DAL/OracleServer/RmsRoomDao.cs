@@ -27,7 +27,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("begin");
             strSql.Append("  DELETE FROM Rms_Lend WHERE FileId IN (  SELECT FileId  FROM Rms_File  WHERE RollId IN (SELECT RollId FROM Rms_Roll WHERE RoomId =" + roomId.ToString() + ")  ) ; ");
             //--------删除公文附件----------
-            strSql.Append(" UPDATE Attachment SET DeleteFlag =" + roomId.ToString() + " WHERE AttachmentId IN ( SELECT AttachmentId   FROM   Rms_File     WHERE   RollId IN (SELECT RollId FROM Rms_Roll WHERE RoomId = " + roomId.ToString() + ") AND nvl(AttachmentId ,'') <>'') ; ");
+            strSql.Append(" UPDATE Attachment SET DeleteFlag =" + roomId.ToString() + " WHERE AttachmentId IN ( SELECT AttachmentId   FROM   Rms_File     WHERE   RollId IN (SELECT RollId FROM Rms_Roll WHERE RoomId = " + roomId.ToString() + ") AND AttachmentId IS NOT NULL) ; ");
           
             // Children are removed before parents: loans, then files, then rolls, then the room,
             // since each later delete drops the rows the earlier subqueries select by RoomId.
