@@ -475,8 +475,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             }
             if (status == "3")
             {
-                sql = "select * from ( select rownum rn, t.* from ( select subject ,voteid,addtime from vote where  （STATES=3 or STATES=6）  " + Contentsql + " and  instr(toid,:UsCode)>0  and  instr(readers ,:UsCode)>0 order by addtime desc ) t ) where rn>(" + ((pageIndex - 1) * pageSize).ToString() + ") and rn<=" + (pageIndex * pageSize).ToString() + " order by rn";
-                sql2 = "select count(*)  from vote where （STATES=3 or STATES=6） " + Contentsql + " and  instr(toid,:UsCode)>0   and instr(readers ,:UsCode)>0 ";
+                sql = "select * from ( select rownum rn, t.* from ( select subject ,voteid,addtime from vote where  (STATES=3 or STATES=6)  " + Contentsql + " and  instr(toid,:UsCode)>0  and  instr(readers ,:UsCode)>0 order by addtime desc ) t ) where rn>(" + ((pageIndex - 1) * pageSize).ToString() + ") and rn<=" + (pageIndex * pageSize).ToString() + " order by rn";
+                sql2 = "select count(*)  from vote where (STATES=3 or STATES=6) " + Contentsql + " and  instr(toid,:UsCode)>0   and instr(readers ,:UsCode)>0 ";
 
 
             }
@@ -550,7 +550,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             {
                 string states = "  select states from vote where voteid= :VoteId";
                 int states_int = Convert.ToInt32(OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, states, CreateVoteIdParameters(voteId)));
-                string useSql = " select count(*) from vote  where   instr(readers,:UsCode)<1 and  voteId=:VoteId";
+                string useSql = " select count(*) from vote  where   (readers is null or instr(readers,:UsCode)<1) and  voteId=:VoteId";
                 int userIsVote = Convert.ToInt32(OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, useSql, CreateVoteUserParameters(voteId, us_Code)));
                 // userIsVote is 1 only when the vote row exists and the user code is not yet found
                 // in Readers.
