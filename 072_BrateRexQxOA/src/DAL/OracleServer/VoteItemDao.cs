@@ -191,7 +191,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("SET ");
             // Readers and VoteUser are read as text of at most 4000 characters so that NVL and
             // INSTR can work on them.
-            strSql.Append("Readers = NVL(CAST(Readers AS varchar(4000)),:UserId) ");
+            strSql.Append("Readers = NVL(CAST(Readers AS varchar(4000)),'') || :UserId || ',' ");
             strSql.Append("WHERE ");
             strSql.Append("VoteId = :VoteId ");
             // Matches the vote only while the user id is not found in Readers. A null Readers is
@@ -210,7 +210,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 strSql.Append("    UPDATE ");
                 strSql.Append("    Vote_Item ");
                 strSql.Append("    SET     ");
-                strSql.Append("    VoteUser = NVL(CAST(VoteUser AS varchar(4000)),:UserId) ");
+                strSql.Append("    VoteUser = NVL(CAST(VoteUser AS varchar(4000)),'') || :UserId || ',' ");
                 strSql.Append("    WHERE ");
                 strSql.Append("    ItemId = :ItemId;");
             }
