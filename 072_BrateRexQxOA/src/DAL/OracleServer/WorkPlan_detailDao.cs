@@ -202,10 +202,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append(" where");
             strSql.Append(" did=:did ");
 
-            // These are declared with size 500 while Insert allows 1000 for the same columns.
-            param[0] = new OracleParameter(":finishcondition", OracleType.NVarChar, 500);
-            param[1] = new OracleParameter(":unfinishcondition", OracleType.NVarChar, 500);
-            param[2] = new OracleParameter(":solution", OracleType.NVarChar, 500);           
+            // These are declared with size 1000, the same as Insert allows for these columns.
+            param[0] = new OracleParameter(":finishcondition", OracleType.NVarChar, 1000);
+            param[1] = new OracleParameter(":unfinishcondition", OracleType.NVarChar, 1000);
+            param[2] = new OracleParameter(":solution", OracleType.NVarChar, 1000);           
             // did is bound after solution in the array but used last in the SQL; binding is by
             // name, so the array order does not matter.
             param[3] = new OracleParameter(":did", OracleType.Int32);
