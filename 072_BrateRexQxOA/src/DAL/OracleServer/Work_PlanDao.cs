@@ -506,9 +506,9 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
              }
 
 
-             // Paging uses the rn from the inner query, and the count below uses the same filtered
-             // SQL.
-             string getdataStr = " select * from ("+sql+") tab where    rn>"+(PageIndex*PageSize).ToString()+" and rn<="+((PageIndex+1)*PageSize).ToString()+" ";
+             // Paging numbers the rows again after the filters apply, and the count below uses the
+             // same filtered SQL.
+             string getdataStr = " select * from (select rownum rn,Wid, wbegindate ,wenddate ,waddtime,userName ,ManageUserName ,getuserName ,departname  , departid, wtype from ("+sql+") tab) where    rn>"+(PageIndex*PageSize).ToString()+" and rn<="+((PageIndex+1)*PageSize).ToString()+" ";
 
              string getcountStr = "select count(*)  from ( "+sql+") ";
 
@@ -739,7 +739,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 
                  // The month filter goes into the inner join condition. A user with no plan for
                  // that month is still listed, with null plan columns.
-                 sqlstr = sqlstr + "  and YMDATE=:YMDATE";
+                 sqlstr = sqlstr + "  and YMDATE=:YMDATE ";
                  oparams.Add(NewParam(":YMDATE", month));
              }
 
