@@ -47,7 +47,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.hq
             strSql.Append("WHERE 1=1 ");
             if (!string.IsNullOrEmpty(trends.Runcode))
             {
-                strSql.Append(" AND Runcode = '" + trends.Runcode + "'");
+                strSql.Append(" AND Runcode = '" + trends.Runcode.Replace("'", "''") + "'");
             }
             if (trends.Tid != 0)
             {
@@ -55,16 +55,16 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.hq
             }
             if (!string.IsNullOrEmpty(trends.Entityid))
             {
-                strSql.Append(" AND Entityid = '" + trends.Entityid + "'");
+                strSql.Append(" AND Entityid = '" + trends.Entityid.Replace("'", "''") + "'");
             }
             if (!string.IsNullOrEmpty(trends.Tourl))
             {
-                strSql.Append(" AND Tourl = '" + trends.Tourl + "'");
+                strSql.Append(" AND Tourl = '" + trends.Tourl.Replace("'", "''") + "'");
             }
           
             if (!string.IsNullOrEmpty(trends.Touser))
             {
-                strSql.Append(" AND (ToUser IS NULL OR Touser like '%"+ trends.Touser+"%') ");
+                strSql.Append(" AND (ToUser IS NULL OR Touser like '%"+ trends.Touser.Replace("'", "''")+"%') ");
             }
             strSql.Append("Order by " + orderby);
             DataSet dataSet = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString());
@@ -82,11 +82,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.hq
             strSql.Append("AND ToUser IS NULL");
             if (!string.IsNullOrEmpty(username))
             {
-                strSql.Append(" OR TOUSER like '%" + username + "%'");
+                strSql.Append(" OR TOUSER like '%" + username.Replace("'", "''") + "%'");
             }
             if (!string.IsNullOrEmpty(groupname))
             {
-                strSql.Append(" OR GROUPNAME like '%" + groupname + "%'");
+                strSql.Append(" OR GROUPNAME like '%" + groupname.Replace("'", "''") + "%'");
             }
             strSql.Append(" Order by " + orderby + ")  WHERE 1=1");
             if (topcount != 0)
@@ -107,16 +107,16 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.hq
             strSql.Append("FROM ");
             strSql.Append("HQ_Trends ");
             strSql.Append("WHERE 1=1 ");
-            strSql.Append("AND ToUser IS NULL");
+            strSql.Append("AND ( ToUser IS NULL");
             if (!string.IsNullOrEmpty(username))
             {
-                strSql.Append(" OR TOUSER like '%" + username + "%'");
+                strSql.Append(" OR TOUSER like '%" + username.Replace("'", "''") + "%'");
             }
             if (!string.IsNullOrEmpty(groupname))
             {
-                strSql.Append(" OR GROUPNAME like '%" + groupname + "%'");
+                strSql.Append(" OR GROUPNAME like '%" + groupname.Replace("'", "''") + "%'");
             }
-            strSql.Append(" Order by " + orderby +") t");
+            strSql.Append(" ) Order by " + orderby +") t");
             if (topcount != 0)
             {
                 strSql.Append(" WHERE rownum <=" + topcount.ToString());
@@ -315,11 +315,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.hq
             strSql.Append("AND ( ToUser IS NULL");
             if (!string.IsNullOrEmpty(username))
             {
-                strSql.Append(" OR TOUSER like '%" + username + "%'");
+                strSql.Append(" OR TOUSER like '%" + username.Replace("'", "''") + "%'");
             }
             if (!string.IsNullOrEmpty(groupname))
             {
-                strSql.Append(" OR GROUPNAME like '%" + groupname + "%'");
+                strSql.Append(" OR GROUPNAME like '%" + groupname.Replace("'", "''") + "%'");
             }
             strSql.Append(") AND ISNEW=0");//第一个条件 用户是空或者用户名包含当前用户名 ，第二个条件，还没有更新过
             DataSet dataSet = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString());
