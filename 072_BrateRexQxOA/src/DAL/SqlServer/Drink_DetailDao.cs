@@ -33,38 +33,38 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             strSql.Append(" dremark ,  ");
             strSql.Append(" runcode)  ");
             strSql.Append(" values(  ");
-            strSql.Append(" :dtnumber, ");
-            strSql.Append(" :dproductid , ");
-            strSql.Append(" :dtname, ");
-            strSql.Append(" :dstandards ,");
-            strSql.Append(" :dunit,  ");
-            strSql.Append(" :dstock,  ");
-            strSql.Append(" :dprice, ");
-            strSql.Append(" :dsummonery, ");
-            strSql.Append(" :dremark, ");
-            strSql.Append(" :runcode ");
+            strSql.Append(" @dtnumber, ");
+            strSql.Append(" @dproductid , ");
+            strSql.Append(" @dtname, ");
+            strSql.Append(" @dstandards ,");
+            strSql.Append(" @dunit,  ");
+            strSql.Append(" @dstock,  ");
+            strSql.Append(" @dprice, ");
+            strSql.Append(" @dsummonery, ");
+            strSql.Append(" @dremark, ");
+            strSql.Append(" @runcode ");
             strSql.Append("  )");
             //data
             SqlParameter[] parameters = new SqlParameter[10];
-            parameters[0] = new SqlParameter(":dtnumber", SqlDbType.NChar, 100);
+            parameters[0] = new SqlParameter("@dtnumber", SqlDbType.NChar, 100);
             parameters[0].Value = data.Dnumber;
-            parameters[1] = new SqlParameter(":dproductid", SqlDbType.Int);
+            parameters[1] = new SqlParameter("@dproductid", SqlDbType.Int);
             parameters[1].Value = data.Dproductid;
-            parameters[2] = new SqlParameter(":dtname", SqlDbType.NChar, 100);
+            parameters[2] = new SqlParameter("@dtname", SqlDbType.NChar, 100);
             parameters[2].Value = data.Dtname;
-            parameters[3] = new SqlParameter(":dstandards", SqlDbType.NChar, 100);
+            parameters[3] = new SqlParameter("@dstandards", SqlDbType.NChar, 100);
             parameters[3].Value = data.Dstandards;
-            parameters[4] = new SqlParameter(":dunit", SqlDbType.NChar, 100);
+            parameters[4] = new SqlParameter("@dunit", SqlDbType.NChar, 100);
             parameters[4].Value = data.Dunit;
-            parameters[5] = new SqlParameter(":dstock", SqlDbType.NChar, 100);
+            parameters[5] = new SqlParameter("@dstock", SqlDbType.NChar, 100);
             parameters[5].Value = data.Dstock;
-            parameters[6] = new SqlParameter(":dprice", SqlDbType.NChar, 100);
+            parameters[6] = new SqlParameter("@dprice", SqlDbType.NChar, 100);
             parameters[6].Value = data.Dprice;
-            parameters[7] = new SqlParameter(":dsummonery", SqlDbType.NChar, 100);
+            parameters[7] = new SqlParameter("@dsummonery", SqlDbType.NChar, 100);
             parameters[7].Value = data.Dsummonery;
-            parameters[8] = new SqlParameter(":dremark", SqlDbType.NChar, 100);
+            parameters[8] = new SqlParameter("@dremark", SqlDbType.NChar, 100);
             parameters[8].Value = data.Dremark;
-            parameters[9] = new SqlParameter(":runcode", SqlDbType.NChar, 100);
+            parameters[9] = new SqlParameter("@runcode", SqlDbType.NChar, 100);
             parameters[9].Value = data.Runcode;
             SqlHelper.ExecuteNonQuery(SqlHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
         }
@@ -127,12 +127,12 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             StringBuilder strSql = new StringBuilder();
 
             strSql.Append(" select * from (  ");
-            strSql.Append("  select  NAME , price ,unit, standard, (stock-dstock) stock from Office_Product p ");
+            strSql.Append("  select  NAME , price ,unit, standard, (stock-isnull(dstock,0)) stock from Office_Product p ");
             strSql.Append(" left join  ");
             strSql.Append("  ( ");
             strSql.Append("   select dproductid ,sum(dstock) dstock from drinks_detail   ");
             strSql.Append("  where  (runcode=@runcode or status is null) group by (dproductid) ");
-            strSql.Append(" ) tab   on (tab.dproductid=p.productid))  where stock>0 ");
+            strSql.Append(" ) tab   on (tab.dproductid=p.productid)) t  where stock>0 ");
 
             DataTable dt = SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, strSql.ToString(), new SqlParameter("@runcode", runcode ?? string.Empty)).Tables[0];
             return dt;
@@ -159,8 +159,8 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         public void UpdateByCode(string flowruncode,string flowcontact)
         {
             SqlParameter[] param = new SqlParameter[2];
-            param[0] = new SqlParameter(":flowruncode", SqlDbType.NVarChar,100);
-            param[1] = new SqlParameter(":flowcontact", SqlDbType.NVarChar,100);
+            param[0] = new SqlParameter("@flowruncode", SqlDbType.NVarChar,100);
+            param[1] = new SqlParameter("@flowcontact", SqlDbType.NVarChar,100);
             param[0].Value = flowruncode;
             param[1].Value = flowcontact;
             SqlHelper.ExecuteNonQuery(SqlHelper.connstr, CommandType.StoredProcedure, "insert_drink",param);
