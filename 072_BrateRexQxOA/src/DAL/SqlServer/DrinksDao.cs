@@ -61,25 +61,25 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             strSql.Append("  )  ");
             strSql.Append(" values ");
             strSql.Append(" ( ");
-            strSql.Append(" :dnumber ");
-            strSql.Append("  :userdep ");
-            strSql.Append(" :ddate ");
-            strSql.Append(" :dtitle ");
-            strSql.Append(" :adduserName ");
-            strSql.Append(" :runcode ");
+            strSql.Append(" @dnumber, ");
+            strSql.Append("  @userdep, ");
+            strSql.Append(" @ddate, ");
+            strSql.Append(" @dtitle, ");
+            strSql.Append(" @adduserName, ");
+            strSql.Append(" @runcode ");
             strSql.Append(" ) ");
             SqlParameter[] parameters = new SqlParameter[6];
-            parameters[0] = new SqlParameter(":dnumber", SqlDbType.NChar, 100);
+            parameters[0] = new SqlParameter("@dnumber", SqlDbType.NChar, 100);
             parameters[0].Value = data.Number;
-            parameters[1] = new SqlParameter(":userdep", SqlDbType.NChar, 100);
+            parameters[1] = new SqlParameter("@userdep", SqlDbType.NChar, 100);
             parameters[1].Value = data.Userdep;
-            parameters[2] = new SqlParameter(":ddate", SqlDbType.Date);
+            parameters[2] = new SqlParameter("@ddate", SqlDbType.Date);
             parameters[2].Value = data.Date;
-            parameters[3] = new SqlParameter(":dtitle", SqlDbType.NChar, 100);
+            parameters[3] = new SqlParameter("@dtitle", SqlDbType.NChar, 100);
             parameters[3].Value = data.Title;
-            parameters[4] = new SqlParameter(":adduserName", SqlDbType.NChar, 100);
+            parameters[4] = new SqlParameter("@adduserName", SqlDbType.NChar, 100);
             parameters[4].Value = data.AdduserName;
-            parameters[5] = new SqlParameter(":runcode", SqlDbType.NChar, 100);
+            parameters[5] = new SqlParameter("@runcode", SqlDbType.NChar, 100);
             parameters[5].Value = data.Runcode;
             SqlHelper.ExecuteNonQuery(SqlHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
             return true; 
@@ -105,27 +105,27 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             strSql.Append(" drinks ");
             strSql.Append(" SET ");
            
-            strSql.Append("DNUMBER=:Number, ");
-            strSql.Append("USERDEP=:userdep, ");
-            strSql.Append("DDATE=:ddate, ");
-            strSql.Append("DTITLE=Dtitle, ");
-            strSql.Append(" Addusername=:addusername ");
+            strSql.Append("DNUMBER=@Number, ");
+            strSql.Append("USERDEP=@userdep, ");
+            strSql.Append("DDATE=@ddate, ");
+            strSql.Append("DTITLE=@dtitle, ");
+            strSql.Append(" Addusername=@adduserName ");
 
             strSql.Append(" WHERE ");
-            strSql.Append(" RunCODE=:runcode ");
+            strSql.Append(" RunCODE=@runcode ");
             //data
             SqlParameter[] parameters = new SqlParameter[6];
-            parameters[0] = new SqlParameter(":Number", SqlDbType.NChar, 100);
+            parameters[0] = new SqlParameter("@Number", SqlDbType.NChar, 100);
             parameters[0].Value = data.Number;
-            parameters[1] = new SqlParameter(":userdep", SqlDbType.NChar, 100);
+            parameters[1] = new SqlParameter("@userdep", SqlDbType.NChar, 100);
             parameters[1].Value = data.Userdep;
-            parameters[2] = new SqlParameter(":ddate", SqlDbType.Date);
+            parameters[2] = new SqlParameter("@ddate", SqlDbType.Date);
             parameters[2].Value = data.Date;
-            parameters[3] = new SqlParameter(":dtitle", SqlDbType.NChar, 100);
+            parameters[3] = new SqlParameter("@dtitle", SqlDbType.NChar, 100);
             parameters[3].Value = data.Title;
-            parameters[4] = new SqlParameter(":adduserName", SqlDbType.NChar, 100);
+            parameters[4] = new SqlParameter("@adduserName", SqlDbType.NChar, 100);
             parameters[4].Value = data.AdduserName;
-            parameters[5] = new SqlParameter(":runcode", SqlDbType.NChar, 100);
+            parameters[5] = new SqlParameter("@runcode", SqlDbType.NChar, 100);
             parameters[5].Value = data.Runcode;
             SqlHelper.ExecuteNonQuery(SqlHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
             return true; 
@@ -151,7 +151,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             summonery = "";
             //sql
             StringBuilder strSql = new StringBuilder();
-            strSql.Append(" select rownum rn,ddate, ");
+            strSql.Append(" select ROW_NUMBER() OVER (ORDER BY (SELECT NULL)) rn,ddate, ");
             strSql.Append(" GetDrinkMenu(d.runcode) menu, ");
             strSql.Append(" runtitle, ");
             strSql.Append(" f.runcode as RUN,   ");
@@ -214,8 +214,8 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             StringBuilder strSql = new StringBuilder();
             strSql.Append(" select  numbers from ");
             strSql.Append(" ( ");
-            strSql.Append("  select * from drinks where d_id=(select max(d_id) from  drinks )) ");
-            strSql.Append("  where to_char(sysdate,'YYYY-MM')=to_char(ddate,'yyyy-MM')   ");
+            strSql.Append("  select * from drinks where d_id=(select max(d_id) from  drinks )) t ");
+            strSql.Append("  where CONVERT(char(7), GETDATE(), 120)=CONVERT(char(7), ddate, 120)   ");
             object o=SqlHelper.ExecuteScalar(SqlHelper.connstr, CommandType.Text, strSql.ToString());
 
             return o == null ? 1 : Convert.ToInt32(o) + 1;
