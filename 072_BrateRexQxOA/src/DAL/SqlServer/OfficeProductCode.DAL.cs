@@ -26,7 +26,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         {
 
             StringBuilder sb = new StringBuilder();
-            sb.Append("  insert into office_procuntCcode(  ");
+            sb.Append("  insert into office_product_code(  ");
             sb.Append("  companyName , ");
             sb.Append(" codeNumber, ");
             sb.Append("   setDate,  ");
@@ -34,17 +34,17 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             sb.Append("  adduserId  ");
             sb.Append("   ) ");
             sb.Append("  values( ");
-            sb.Append(" :companyName, ");
-            sb.Append(" :codeNumber,  ");
-            sb.Append(" (:setDate,  ");
-            sb.Append(" :adddate,  ");
-            sb.Append(" :adduserId ");
+            sb.Append(" @companyName, ");
+            sb.Append(" @codeNumber,  ");
+            sb.Append(" @setDate,  ");
+            sb.Append(" @adddate,  ");
+            sb.Append(" @adduserId ");
             sb.Append(" ) ");
 
             SqlParameter[] parameter = new SqlParameter[]{
-                new SqlParameter("@companyName",SqlDbType.Int,4),
+                new SqlParameter("@companyName",SqlDbType.NVarChar,100),
                 new SqlParameter("@codeNumber",SqlDbType.VarChar,20),
-                new SqlParameter("@setDate",SqlDbType.Int,4),
+                new SqlParameter("@setDate",SqlDbType.DateTime),
                 new SqlParameter("@adddate",SqlDbType.VarChar,20),
                 new SqlParameter("@adduserId",SqlDbType.Int,4)
             };
@@ -59,7 +59,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             SqlHelper.ExecuteNonQuery(SqlHelper.connstr, CommandType.Text, sb.ToString(),parameter);
             // The maximum is read in a separate call after the insert, so it is the table's
             // highest sid at that moment and not necessarily this row's.
-            string str = "select max(sid) form from  Office_Procunt_Code";
+            string str = "select max(sid) from office_product_code";
             object o=SqlHelper.ExecuteScalar(SqlHelper.connstr, CommandType.Text, str);
             if (o != null)
                 return Convert.ToInt32(o);
@@ -143,19 +143,19 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             StringBuilder sb = new StringBuilder();
             sb.Append("    update office_product_code  ");
             sb.Append("  set ");
-            sb.Append("  companyname=:companyname, ");
-            sb.Append("  codenumber=:codenumber , ");
-            sb.Append("  setdate=:setdate, ");
-            sb.Append("  state=:state ");
+            sb.Append("  companyname=@companyName, ");
+            sb.Append("  codenumber=@codeNumber , ");
+            sb.Append("  setdate=@setDate, ");
+            sb.Append("  state=@state ");
             sb.Append("  where ");
-            sb.Append("  sid=:sid; ");
+            sb.Append("  sid=@sid; ");
 
             SqlParameter[] parameter = new SqlParameter[]{
-                new SqlParameter(":companyName",SqlDbType.NVarChar,100),
-                new SqlParameter(":codeNumber",SqlDbType.NVarChar,100),
-                new SqlParameter(":setDate",SqlDbType.Date),
-                new SqlParameter(":state",SqlDbType.Int),
-                new SqlParameter(":sid",SqlDbType.Int),
+                new SqlParameter("@companyName",SqlDbType.NVarChar,100),
+                new SqlParameter("@codeNumber",SqlDbType.NVarChar,100),
+                new SqlParameter("@setDate",SqlDbType.Date),
+                new SqlParameter("@state",SqlDbType.Int),
+                new SqlParameter("@sid",SqlDbType.Int),
 
             };
             parameter[0].Value = data.CompanyName;
