@@ -25,9 +25,9 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("  insert into office_product_draft(  ");
-            sb.Append("  companySId  , ");                      
+            sb.Append("  codeid  , ");                      
             sb.Append(" productCode , ");                    
-            sb.Append("   productType ,  ");                   
+            sb.Append("   productid ,  ");                   
             sb.Append("  productname , ");                      
             sb.Append("  standards ,   ");                      
             sb.Append("  unit ,   ");                                  
@@ -38,16 +38,17 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             sb.Append("  summonery       ");                       
             sb.Append("   ) ");                  
             sb.Append("  values( ");            
-            sb.Append(" :companySId, ");
-            sb.Append(" :productCode,  ");
-            sb.Append(" (:productType,  ");
-            sb.Append(" :productname,  ");
-            sb.Append(" :standards, ");
-            sb.Append(" :unit,  ");
-            sb.Append(" :storag,  ");
-            sb.Append(" :price,  ");
-            sb.Append(" :tariff,  ");
-            sb.Append(" :summonery ");
+            sb.Append(" @codeId, ");
+            sb.Append(" @productCode,  ");
+            sb.Append(" @productId,  ");
+            sb.Append(" @productname,  ");
+            sb.Append(" @standards, ");
+            sb.Append(" @unit,  ");
+            sb.Append(" @storag,  ");
+            sb.Append(" @stock,  ");
+            sb.Append(" @price,  ");
+            sb.Append(" @tariff,  ");
+            sb.Append(" @summonery ");
             sb.Append(" ) ");            
 
             // Parameters are matched to the statement by name, and they are filled by array
@@ -55,20 +56,21 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             // aligned.
             SqlParameter[] paras = new SqlParameter[]
             {
-             new SqlParameter(":companySId", SqlDbType.Int,4),
-             new SqlParameter(":productCode", SqlDbType.NVarChar,20),
-             new SqlParameter(":productType", SqlDbType.Int,4),
-             new SqlParameter(":productname", SqlDbType.NVarChar,20),
-             new SqlParameter(":standards", SqlDbType.Int,4),
-             new SqlParameter(":unit", SqlDbType.Int,4),
-             new SqlParameter(":storag", SqlDbType.Int,4),
-             new SqlParameter(":price", SqlDbType.Int,4),
-             new SqlParameter(":tariff", SqlDbType.Int,4),
-             new SqlParameter(":summonery", SqlDbType.Int, 4)
+             new SqlParameter("@codeId", SqlDbType.Int,4),
+             new SqlParameter("@productCode", SqlDbType.NVarChar,20),
+             new SqlParameter("@productId", SqlDbType.Int,4),
+             new SqlParameter("@productname", SqlDbType.NVarChar,20),
+             new SqlParameter("@standards", SqlDbType.Int,4),
+             new SqlParameter("@unit", SqlDbType.Int,4),
+             new SqlParameter("@storag", SqlDbType.Int,4),
+             new SqlParameter("@price", SqlDbType.Decimal),
+             new SqlParameter("@tariff", SqlDbType.Int,4),
+             new SqlParameter("@summonery", SqlDbType.Float),
+             new SqlParameter("@stock", SqlDbType.Int,4)
 
             };
             
-            // The companySId slot is filled from CodeId, and the productType slot from ProductID.
+            // The codeid slot is filled from CodeId, and the productid slot from ProductID.
             paras[0].Value = data.CodeId;
             paras[1].Value = data.ProductCode;
             paras[2].Value = data.ProductID;
@@ -79,6 +81,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             paras[7].Value = data.Price;
             paras[8].Value = data.Tariff;
             paras[9].Value = data.Summonery;
+            paras[10].Value = data.Stock;
             SqlHelper.ExecuteNonQuery(SqlHelper.connstr, CommandType.Text, sb.ToString(), paras);
             return true;
         }
@@ -119,7 +122,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             sb.Append(" SID , ");
             sb.Append(" CODEID, ");
             sb.Append("  PRODUCTCODE,  ");
-            sb.Append(" t d.productID， ");
+            sb.Append(" d.productID, ");
             sb.Append(" productName , ");
             sb.Append(" standards, ");
             sb.Append(" d.unit , ");
@@ -127,7 +130,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             sb.Append("  stock, ");
             sb.Append("d.price,  ");
             sb.Append(" tariff,  ");
-            sb.Append(" dsummonery ,  ");
+            sb.Append(" d.summonery ,  ");
             sb.Append(" typeid,  ");
             sb.Append(" typename  ");
             sb.Append("  from office_product_draft d  ");
@@ -136,10 +139,10 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             sb.Append("  inner join  office_type t ");
             sb.Append("  on (p.typeid=t.typeid) ");
             sb.Append("   where ");
-            sb.Append(" codeid=:codeid )");
+            sb.Append(" codeid=@codeId ) x ");
             SqlParameter[] paras = new SqlParameter[]
             {
-               new SqlParameter(":codeId", SqlDbType.Int,4)
+               new SqlParameter("@codeId", SqlDbType.Int,4)
             };
 
             // The string CodeId is bound to a parameter typed as SqlDbType.Int. The value has to
