@@ -598,15 +598,15 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             {
                 // Rows per page are fixed at 10 whatever pageSize is. For example, pageIndex 2
                 // keeps rn 11 to 20.
-                sql = "select * from ( select subject ,voteid,addtime from vote where STATES=1 and   instr(toid,@us_Code)>0 and  instr(readers ,@us_Code)<1 rder by addtime desc ) where rn>(" + ((pageIndex - 1) * 10).ToString() + ") and rn<=" + (pageIndex * 10).ToString();
-                sqlCount = "select count(*)  from vote where STATES " +
+                sql = "select * from ( select subject ,voteid,addtime, row_number() over (order by addtime desc) rn from vote where STATES=1 and   instr(toid,@us_Code)>0 and  instr(readers ,@us_Code)<1 ) t where rn>(" + ((pageIndex - 1) * 10).ToString() + ") and rn<=" + (pageIndex * 10).ToString() + " order by rn";
+                sqlCount = "select count(*)  from vote where STATES=1 and " +
               " instr(toid,@us_Code)>0 and  instr(readers ,@us_Code)<1 ";
             }
 
             if (status == "2")
             {
-                sql = "select * from ( select subject ,voteid,addtime from vote where STATES=2" +
-                 "   instr(readers ,@us_Code)>0 rder by addtime desc ) where rn>(" + ((pageIndex - 1) * 10).ToString() + ") and rn<=" + (pageIndex * 10).ToString();
+                sql = "select * from ( select subject ,voteid,addtime, row_number() over (order by addtime desc) rn from vote where STATES=2" +
+                 "  and  instr(readers ,@us_Code)>0 ) t where rn>(" + ((pageIndex - 1) * 10).ToString() + ") and rn<=" + (pageIndex * 10).ToString() + " order by rn";
                 sqlCount = "select count(*)  from vote where STATES=2 " +
                   "  and  instr(readers ,@us_Code)>0 ";
             
@@ -616,10 +616,10 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             if (status == "3")
             {
 
-                sql = "select * from ( select subject ,voteid,addtime from vote where STATES=3"+
-                 "  instr(toid,@us_Code)>0 and  instr(readers ,@us_Code)<1 rder by addtime desc ) where rn>(" + ((pageIndex - 1) * 10).ToString() + ") and rn<=" + (pageIndex * 10).ToString();
+                sql = "select * from ( select subject ,voteid,addtime, row_number() over (order by addtime desc) rn from vote where STATES=3"+
+                 "  and  instr(toid,@us_Code)>0 and  instr(readers ,@us_Code)<1 ) t where rn>(" + ((pageIndex - 1) * 10).ToString() + ") and rn<=" + (pageIndex * 10).ToString() + " order by rn";
                 sqlCount = "select count(*)  from vote where STATES=3" +
-                "  instr(toid,@us_Code)>0 and  instr(readers ,@us_Code)<1 ";
+                "  and  instr(toid,@us_Code)>0 and  instr(readers ,@us_Code)<1 ";
             
             }
 
@@ -712,18 +712,19 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             {
 
 
-                // Each side counts the commas in its column plus the one appended. For example,
+                // ToId counts its commas plus the one appended, while readers already ends with one
+                // comma per voter and is counted as it is. For example,
                 // ToId 'a,b,c' gives length('a,b,c,') 6 minus length('abc') 3, which is 3. The row
-                // is counted, and the poll closed as passed, only when the ToId count equals the
+                // is counted, and the poll closed, only when the ToId count equals the
                 // readers count.
-                sql = " select count(*) from vote  where   length (ToId||',') - length(replace(ToId,',', '')) = length(readers||',') - length(replace(readers, ',', ''))  and voteid = :voteId";
+                sql = " select count(*) from vote  where   length (ToId||',') - length(replace(ToId,',', '')) = length(readers) - length(replace(readers, ',', ''))  and voteid = :voteId";
                 int i = Convert.ToInt32(OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, sql, new OracleParameter[] { new OracleParameter(":voteId", voteId) }));
                 // A count of 1 means this poll's recipient count and reader count are equal. The
-                // poll is then marked finished (states = 2) and passed (ispass = 1) in one
-                // statement.
+                // poll is then marked finished (states = 2) in one statement, and passed
+                // (ispass = 1) unless more than two disagree votes were cast.
                 if (i == 1)
                 {
-                    sql = " update vote  set states = 2, ispass = 1  where voteid =:voteId";
+                    sql = " update vote  set states = 2, ispass = case when (select votecount from vote_item where itemname='不同意' and voteid=:voteId) > 2 then 0 else 1 end  where voteid =:voteId";
                     OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, sql, new OracleParameter[] { new OracleParameter(":voteId", voteId) });
                 }
 
