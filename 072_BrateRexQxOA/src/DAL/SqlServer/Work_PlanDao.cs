@@ -96,7 +96,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
        public DataTable GetWorkPlanList(int PageIndex,int PageSize,string userid ,string type ,ref int pagesum)
        {
            string sql = "select * from ( ";// rn=>wbegindate=>开始时间=>wenddate=>结束时间=>wtype=>类型=>manageuser=>被监督人=>State=>状态=>wid=>主键";
-               sql+="select rownum rn, wbegindate,wenddate,waddtime wtype,getusernames(manageuser),getusernames(getuser) ,decode(getuser,'',0,1) ,waddtime,wid ";
+               sql+="select rownum rn, wbegindate,wenddate,wtype,getusernames(manageuser),getusernames(getuser) ,decode(getuser,'',0,1) ,waddtime,wid ";
                sql+=" from workplan d where  d.wtype=@type and d.wadduser=@userid  ) ";
                // The bounds are built from ints, so concatenating them cannot inject text into the
                // SQL. rownum is assigned in the inner select, which is why the page filter has to
@@ -147,7 +147,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
        public void Update(Work_PlanData data)
        {
            //修改数值
-           SqlParameter[] sqlparam = { new SqlParameter(":WEBGINDATE", SqlDbType.Date) { Value = data.Begindate },
+           SqlParameter[] sqlparam = { new SqlParameter(":WBEGINDATE", SqlDbType.Date) { Value = data.Begindate },
                                         new SqlParameter(":WENDDATE", SqlDbType.Date) { Value = data.Enddate },
                                          new SqlParameter(":MANAGEUSER", SqlDbType.NVarChar,500) { Value = data.Manageuser },
                                          new SqlParameter(":wid", SqlDbType.Int) { Value = data.Wid }
@@ -159,7 +159,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
            sb.Append("   SET ");//webgindate ，wenddate， manageuser， where wid
            sb.Append("  WBEGINDATE=:WBEGINDATE,  ");
            sb.Append(" WENDDATE=:WENDDATE,   ");
-           sb.Append(" MANAGEUSER=:MANAGEUSER ,  ");
+           sb.Append(" MANAGEUSER=:MANAGEUSER   ");
            sb.Append("  where WID=:wid ");
            SqlHelper.ExecuteNonQuery(SqlHelper.connstr, CommandType.Text, sb.ToString(), sqlparam);
        }
@@ -229,7 +229,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
            string sqlCount = " select count(*)  from ( "+sql+")";
            object ret = SqlHelper.ExecuteScalar(SqlHelper.connstr, CommandType.Text, sqlCount, sqlparam.ToArray());
            count = Convert.ToInt32(ret);
-           string pagesql = " select * from ( select  rownum rn,us_name wbegindate ,wenddate, waddtime ,wid, state   from ( " + sql + ")0 where rn>" + (pageIndex*pageSize).ToString() + " and rn<" + ((pageIndex + 1) * pageSize).ToString() + " ";
+           string pagesql = " select * from ( select  rownum rn,us_name, wbegindate ,wenddate, waddtime ,wid, state   from ( " + sql + ") ) where rn>" + (pageIndex*pageSize).ToString() + " and rn<" + ((pageIndex + 1) * pageSize).ToString() + " ";
            // The page query gets fresh copies of the parameters, because the originals are already
            // attached to the count command and a SqlParameter can only belong to one command's
            // collection at a time.
@@ -257,7 +257,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
            string sql = " select instr(getuser,@userid) from workplan where  wid=@wid ";
            object ret= SqlHelper.ExecuteScalar(SqlHelper.connstr, CommandType.Text, sql, new SqlParameter("@userid", userid ?? ""), new SqlParameter("@wid", wid ?? ""));
             //传进去的和字段heji比是否有相 同的，（如果不存在才修改）
-           if (ret.ToString()=="0")
+           if (ret == null || ret == DBNull.Value || ret.ToString()=="0")
            {
                sql = " update workplan set getuser=getuser||@userid||',' where wid=@wid";
                SqlHelper.ExecuteNonQuery(SqlHelper.connstr, CommandType.Text, sql, new SqlParameter("@userid", userid ?? ""), new SqlParameter("@wid", wid ?? ""));
@@ -364,8 +364,8 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
            // still appear. Status 1 or 2 needs a run and uses an inner join.
            sql += (status == 3 || status == 0 ? " LEFT  join " : "inner join ");
            sql += "  flow_run f   on(c.us_code=f.createuserid) ";
-           sql += " inner join  workplan w on (f.runcode=w.runcode)   ";
-           sql +="　 inner join　oa_addworkflow wf on (w.runcode=wf.ad_bi_no)    ";
+           sql += (status == 3 || status == 0 ? " LEFT  join " : " inner join ") + " workplan w on (f.runcode=w.runcode)   ";
+           sql += (status == 3 || status == 0 ? " LEFT  join " : " inner join ") + " oa_addworkflow wf on (w.runcode=wf.ad_bi_no)    ";
            sql += "  where　1=1     ";
            if (deparment != "") {
                sql = sql + " and c.us_departid like @deparment";
@@ -392,7 +392,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
            sumitem = Convert.ToInt32(ret);
            // The page condition is applied outside the inner query because rn is numbered inside
            // it.
-           string pagesql = "SELECT * FROM (" + sql + ") where rn>" + (pageIndex * pageSize).ToString() + "  and rn<" + ((pageIndex + 1) * pageSize).ToString()+" ";
+           string pagesql = "SELECT * FROM (" + sql + ") where rn>" + (pageIndex * pageSize).ToString() + "  and rn<=" + ((pageIndex + 1) * pageSize).ToString()+" ";
            
            // The parameters are cloned for the same reason as in Getworkplan: the originals still
            // belong to the count command.
@@ -415,13 +415,13 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
        public DataTable SelWorkAll(int PageIndex, int PageSize, string depId, string userName,string type,string islook, string beginTime, string endTime, out int itemcount)
        {
            List<SqlParameter> sqlparam = new List<SqlParameter>();
-           string sql = " select rownum rn, webgindate ,wenddate ,waddtime,getusername(Wadduser) userName ,getusernames(Manageuser) ManageUserName ,getusernames(getuser) getuserName ,getdeptnames(departid) as deptname  , departid, wtype from workplan where wtype<>3 and isupload=1   ";
+           string sql = " select rownum rn, wbegindate ,wenddate ,waddtime,getusername(Wadduser) userName ,getusernames(Manageuser) ManageUserName ,getusernames(getuser) getuserName ,getdeptnames(departid) as deptname  , departid, wtype from workplan where wtype<>3 and isupload=1   ";
            if (depId != "") {
                sql = sql + " and departid like @depId";
                sqlparam.Add(new SqlParameter("@depId", "%" + depId + "%"));
            }
            if (userName != "") {
-               sql = sql + " and userName like @userName   ";
+               sql = sql + " and getusername(Wadduser) like @userName   ";
                sqlparam.Add(new SqlParameter("@userName", "%" + userName + "%"));
            }
            if (beginTime!=null)
