@@ -143,7 +143,7 @@ namespace BrateRex.Qx.Outage.Service
             }
             catch (Exception)
             {
-
+                throw;
             }
             finally
             {
