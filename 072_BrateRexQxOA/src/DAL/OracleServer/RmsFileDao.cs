@@ -511,8 +511,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
     strSql.Append("        FROM ");
     strSql.Append("        Rms_File ");
     // Same page window as the deleted list: pageSize 20, pageIndex 2 keeps r 21 to 40. The count
-    // branch adds a roll Status filter that this branch does not have.
-    strSql.Append(" where DelUser IS NULL    ORDER BY    Rms_File.FileId DESC ) t3 where rownum<=(("+pageIndex.ToString()+"-1)*"+pageSize.ToString()+")+"+pageSize.ToString()+"   )  t2  where t2.r>("+pageIndex.ToString()+"-1)*"+pageSize.ToString()+" ");
+    // branch uses the same roll Status filter as this branch.
+    strSql.Append(" where DelUser IS NULL AND (RollId IS NULL OR RollId IN(SELECT RollId FROM Rms_Roll WHERE Status = 0))    ORDER BY    Rms_File.FileId DESC ) t3 where rownum<=(("+pageIndex.ToString()+"-1)*"+pageSize.ToString()+")+"+pageSize.ToString()+"   )  t2  where t2.r>("+pageIndex.ToString()+"-1)*"+pageSize.ToString()+" ");
    }
    
    DataSet temp2=OracleHelper.ExecuteDataset(OracleHelper.connstr,CommandType.Text,strSql.ToString());
@@ -526,6 +526,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
   public DataTable SelectPagedByRollId(int pageSize, int pageIndex, bool docount,int rollId)
   {
    StringBuilder strSql=new StringBuilder();
+   OracleParameter[] parameters=null;
    //判断是否统计
    if (docount)
    {
@@ -544,12 +545,14 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
     strSql.Append("        Rms_File.Secret ");
     strSql.Append("        FROM ");
     strSql.Append("        Rms_File ");
-    // Page window as in SelectPaged, pageSize 15, pageIndex 1 gives r 1 to 15. Only the count
-    // branch above filters on rollId.
-    strSql.Append(" where DelUser IS NULL    ORDER BY    Rms_File.FileId DESC ) t3 where rownum<=(("+pageIndex.ToString()+"-1)*"+pageSize.ToString()+")+"+pageSize.ToString()+"   )  t2  where t2.r>("+pageIndex.ToString()+"-1)*"+pageSize.ToString()+" ");
+    // Page window as in SelectPaged, pageSize 15, pageIndex 1 gives r 1 to 15. The count
+    // branch above and this branch both filter on rollId.
+    strSql.Append(" where DelUser IS NULL AND RollId = :RollId    ORDER BY    Rms_File.FileId DESC ) t3 where rownum<=(("+pageIndex.ToString()+"-1)*"+pageSize.ToString()+")+"+pageSize.ToString()+"   )  t2  where t2.r>("+pageIndex.ToString()+"-1)*"+pageSize.ToString()+" ");
+    parameters=new OracleParameter[]{new OracleParameter(":RollId",OracleType.Int32,4)};
+    parameters[0].Value=rollId;
    }
    
-   DataSet temp2=OracleHelper.ExecuteDataset(OracleHelper.connstr,CommandType.Text,strSql.ToString());
+   DataSet temp2=OracleHelper.ExecuteDataset(OracleHelper.connstr,CommandType.Text,strSql.ToString(),parameters);
    temp2.Tables[0].TableName="Rms_File";
    return temp2.Tables[0];
   }
