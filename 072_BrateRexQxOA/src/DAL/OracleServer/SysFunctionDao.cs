@@ -257,15 +257,15 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 
         
         /// <summary>
-        /// Meant to return the next MenuId for the menu whose image is 'workflow', taken from the
-        /// highest MenuId that shares its two-character prefix.
+        /// Returns the next MenuId for the menu whose image is 'workflow', taken from the highest
+        /// 4-character MenuId that shares its two-character prefix.
         /// </summary>
         public DataTable SelectTop1()
         {
             string strSql = @"
             SELECT SUBSTR(MenuId,1,2) || SUBSTR(TO_CHAR(TO_NUMBER(MenuId)+1), -LEAST(2, LENGTH(TO_CHAR(TO_NUMBER(MenuId)+1)))) AS MenuId
                 FROM (SELECT MenuId FROM Sys_Function 
-                WHERE SUBSTR(MenuId,1,2) =  (select menuid from sys_menu where image = 'workflow') 
+                WHERE LENGTH(MenuId)=4 and SUBSTR(MenuId,1,2) =  (select menuid from sys_menu where image = 'workflow') 
                 ORDER by MenuId desc) 
                 WHERE ROWNUM = 1
             ";
