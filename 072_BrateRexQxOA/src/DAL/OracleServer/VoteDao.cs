@@ -464,8 +464,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 // Rows are numbered rn, and the outer query keeps those with rn >
                 // (pageIndex-1)*pageSize and rn <= pageIndex*pageSize. With pageIndex 2 and
                 // pageSize 15, that is rows 16–30.
-                sql = "select * from ( select rownum rn, t.* from ( select subject ,voteid,addtime from vote where STATES=1 " + Contentsql + " and   instr(toid,:UsCode)>0  and  instr(readers ,:UsCode)<1 order by addtime desc ) t ) where rn>(" + ((pageIndex - 1) * pageSize).ToString() + ") and rn<=" + (pageIndex * pageSize).ToString() + " order by rn";
-                sql2 = "select count(*)  from vote where STATES=1  " + Contentsql + " and  instr(toid,:UsCode)>0 and  instr(readers ,:UsCode)<1 ";
+                sql = "select * from ( select rownum rn, t.* from ( select subject ,voteid,addtime from vote where STATES=1 " + Contentsql + " and   instr(toid,:UsCode)>0  and  (readers is null or instr(readers ,:UsCode)<1) order by addtime desc ) t ) where rn>(" + ((pageIndex - 1) * pageSize).ToString() + ") and rn<=" + (pageIndex * pageSize).ToString() + " order by rn";
+                sql2 = "select count(*)  from vote where STATES=1  " + Contentsql + " and  instr(toid,:UsCode)>0 and  (readers is null or instr(readers ,:UsCode)<1) ";
             }
             if (status == "2")
             {
