@@ -621,7 +621,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                         // This compares a count derived from the commas in ToId with one derived
                         // from the commas in Readers. One matching row is taken to mean every
                         // recipient has voted.
-                        states = "   select count(*) from vote  where   length (ToId||',') - length(replace(ToId, ',', '')) = length(readers||',') - length(replace(readers, ',', ''))  and voteid = :VoteId";
+                        states = "   select count(*) from vote  where   length (ToId||',') - length(replace(ToId, ',', '')) = length(readers) - length(replace(readers, ',', ''))  and voteid = :VoteId";
                         int rt2 = Convert.ToInt32(OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, states, CreateVoteIdParameters(voteId)));
                         if (rt2 == 1)
                         {//所有人都已投票
