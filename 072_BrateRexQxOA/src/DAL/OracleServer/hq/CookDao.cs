@@ -290,6 +290,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.hq
             DataSet dataSet = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString());
             //将数据集返回
             dataSet.Tables[0].TableName = "HQ_COOK";
+            count = dataSet.Tables[0].Rows.Count;
             return dataSet.Tables[0];
         }
     }

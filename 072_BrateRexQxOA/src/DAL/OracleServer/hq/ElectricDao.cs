@@ -284,6 +284,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.hq
             strSql.Append(" Order By " + orderby + ") t");
             DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters.ToArray());
             ds.Tables[0].TableName = "HQ_Electric";
+            count = ds.Tables[0].Rows.Count;
             return ds.Tables[0];
         }
      

@@ -494,8 +494,7 @@ parameters[26].Value = Rc.Signname;
             List<OracleParameter> parameters = new List<OracleParameter>();
             // ROWNUM is assigned in the outer query, after the inner query has sorted its rows. As
             // a result, rn runs 1, 2, 3 in the requested sort order; assigning it inside the
-            // sorted query would number rows before sorting. The count argument is not touched
-            // here.
+            // sorted query would number rows before sorting.
             strSql.Append("select rownum rn,t.* from (");
             strSql.Append("SELECT ");
             strSql.Append(" * ");
@@ -581,6 +580,7 @@ parameters[26].Value = Rc.Signname;
 
             DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters.ToArray());
             ds.Tables[0].TableName = "HQ_RoomChange";
+            count = ds.Tables[0].Rows.Count;
             return ds.Tables[0];
         }
         #endregion

@@ -517,6 +517,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.hq
 
             DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parms.ToArray());
             ds.Tables[0].TableName = "HQ_RoomExit";
+            count = ds.Tables[0].Rows.Count;
             return ds.Tables[0];
         }
 

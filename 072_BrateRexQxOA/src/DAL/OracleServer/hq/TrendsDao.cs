@@ -123,6 +123,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.hq
             }
             DataSet dataSet = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSql.ToString());
             dataSet.Tables[0].TableName = "HQ_Trends";
+            count = dataSet.Tables[0].Rows.Count;
             return dataSet.Tables[0];
         }
 
