@@ -32,7 +32,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
         public int Insert(ZH_WZ_ReqItems data)
         {
             StringBuilder strSql = new StringBuilder();
-            OracleParameter[] parameters = new OracleParameter[9];
+            OracleParameter[] parameters = new OracleParameter[10];
 			parameters[0] = new OracleParameter( ":MATERIAL_ID",OracleType.Int32);
 			parameters[0].Value = data.MATERIAL_ID;
 			parameters[1] = new OracleParameter( ":REQMATERIAL_ID",OracleType.Int32);
@@ -51,6 +51,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
             parameters[7].Value = data.REQ_QTYBEFORE;
             parameters[8] = new OracleParameter(":REQ_QTYAFTER", OracleType.Double);
             parameters[8].Value = data.REQ_QTYAFTER;
+            parameters[9] = new OracleParameter(":ID", OracleType.Int32);
+            parameters[9].Direction = ParameterDirection.Output;
 
             strSql.Append("INSERT INTO ZH_WZ_REQITEMS ");
             strSql.Append("( ");
@@ -76,9 +78,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
             strSql.Append(":REQ_QTYAFTER, ");
             strSql.Append(":REQ_AMOUNT");
             strSql.Append(") ");
+            strSql.Append("RETURNING ID INTO :ID ");
          
-            object result = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
-            if (result != null)
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            object result = parameters[9].Value;
+            if (result != null && result != DBNull.Value)
             {
                 return Convert.ToInt32(result);
             }
