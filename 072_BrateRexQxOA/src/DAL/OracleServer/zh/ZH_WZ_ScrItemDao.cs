@@ -57,10 +57,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
             strSql.Append(":SRC_QTYAFTER, ");
             strSql.Append(":SCR_QTY ");
             strSql.Append(") ");
-            object result = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
-            if (result != null)
+            int rows = OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            if (rows > 0)
             {
-                return Convert.ToInt32(result);
+                return data.ID;
             }
             return -1;
         }
