@@ -25,7 +25,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
                                                new OracleParameter(":REMARK", OracleType.NVarChar,100),
                                                new OracleParameter(":PRINTHTML", OracleType.NClob),
                                                new OracleParameter(":SPECIALITY", OracleType.NVarChar,50),
-                                               new OracleParameter(":REASON", OracleType.NVarChar,100)
+                                               new OracleParameter(":REASON", OracleType.NVarChar,100),
+                                               new OracleParameter(":ID", OracleType.Int32)
 	                                           };
             parameters[0].Value = data.NO;
             parameters[1].Value = data.NAME;
@@ -38,6 +39,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
             parameters[8].Value = data.PRINTHTML;
 			parameters[9].Value = data.SPECIALITY;
 			parameters[10].Value = data.REASON;
+			parameters[11].Direction = ParameterDirection.Output;
 
 			strSql.Append("INSERT INTO ZH_WZ_SCRAPMATERIAL ");
 			strSql.Append("( ");
@@ -67,9 +69,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
 			strSql.Append(":REASON, ");
 			strSql.Append(":PRINTHTML ");
 			strSql.Append(") ");
+			strSql.Append("RETURNING ID INTO :ID ");
 
-			object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr,CommandType.Text,strSql.ToString(),parameters);
-			if(obj!=null)
+			OracleHelper.ExecuteNonQuery(OracleHelper.connstr,CommandType.Text,strSql.ToString(),parameters);
+			object obj = parameters[11].Value;
+			if(obj!=null && obj!=DBNull.Value)
 			{
 				return Convert.ToInt32(obj);
 			}
