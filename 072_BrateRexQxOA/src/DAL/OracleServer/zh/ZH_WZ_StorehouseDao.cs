@@ -22,7 +22,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
 		{
 			StringBuilder strSql=new StringBuilder();
 
-            OracleParameter[] parameters = new OracleParameter[6];
+            OracleParameter[] parameters = new OracleParameter[7];
             parameters[1] = new OracleParameter(":STOREHOUSE_NO", OracleType.NVarChar, 20);
             parameters[1].Value = storehouse.STOREHOUSE_NO;
             parameters[2] = new OracleParameter(":STOREHOUSE_NAME", OracleType.NVarChar, 20);
@@ -35,6 +35,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
             parameters[5].Value = storehouse.STOREHOUSE_REMARKS;
             parameters[0] = new OracleParameter(":STOREHOUSE_PHONE", OracleType.Int32);
             parameters[0].Value = storehouse.STOREHOUSE_PHONE;
+            parameters[6] = new OracleParameter(":STOREHOUSE_ID", OracleType.Int32);
+            parameters[6].Direction = ParameterDirection.Output;
             strSql.Append("INSERT INTO ZH_WZ_STOREHOUSE ");
 			strSql.Append("( ");
             strSql.Append("STOREHOUSE_NO, ");
@@ -53,10 +55,12 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
             strSql.Append(":STOREHOUSE_REMARKS, ");
             strSql.Append(":STOREHOUSE_PHONE");	
 			strSql.Append(") ");
+			strSql.Append("RETURNING STOREHOUSE_ID INTO :STOREHOUSE_ID ");
 
-            object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            object obj = parameters[6].Value;
 
-			if (obj != null)
+			if (obj != null && obj != DBNull.Value)
 			{
 				return Convert.ToInt32(obj);
 			}
