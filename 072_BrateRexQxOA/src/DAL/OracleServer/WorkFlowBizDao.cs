@@ -2291,8 +2291,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
         {
             int RowCount = -1;
             // The sequence's CURRVAL is read after the insert to recover the new RunId; CURRVAL is
-            // session-scoped, so it only reflects this insert if the second call runs on the same
-            // session as the INSERT.
+            // session-scoped, so it is read on the connection that ran the INSERT.
             string sSQL = "select FLOW_RUN_SEQ.CURRVAL from dual";
             StringBuilder strSql = new StringBuilder();
 
@@ -2316,13 +2315,20 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 					};
             // ExecuteNonQuery returns the affected row count, so 1 means the Flow_Run row was
             // written; any other count leaves the result at -1.
-            int insertID = OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
-            if (insertID == 1)
+            using (OracleConnection conn = new OracleConnection(OracleHelper.connstr))
             {
-                object obj = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, sSQL);
-                if (obj != null)
+                conn.Open();
+                OracleCommand insertCmd = new OracleCommand(strSql.ToString(), conn);
+                foreach (OracleParameter p in parameters)
+                    insertCmd.Parameters.Add(p);
+                int insertID = insertCmd.ExecuteNonQuery();
+                if (insertID == 1)
                 {
-                    RowCount = Convert.ToInt32(obj);
+                    object obj = OracleHelper.ExecuteScalar(conn, CommandType.Text, sSQL);
+                    if (obj != null)
+                    {
+                        RowCount = Convert.ToInt32(obj);
+                    }
                 }
             }
             // Callers get -1 when the insert affected no row or the sequence read returned null;
