@@ -559,13 +559,10 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             SqlParameter[] prams = new SqlParameter[2];
             prams[0] = new SqlParameter("@UserId", SqlDbType.NVarChar, 20);
             prams[0].Value = userId;
-            prams[1] = new SqlParameter("@DutyTime", SqlDbType.NVarChar);
-            // The probe string is the day offset by j, formatted with the current culture's short
-            // date pattern, plus the clock part of DutyTime in 24-hour form; for example a start
-            // of the 1st, j = 2 and DutyTime "8:30" give the 3rd at "08:30:00". The server
-            // converts this text to a date for the comparison, so it must be in a form the server
-            // parses the same way.
-            prams[1].Value = time.AddDays(j).ToString("d") + " " + Convert.ToDateTime(DutyTime.ToString()).ToString("HH:mm:ss");
+            prams[1] = new SqlParameter("@DutyTime", SqlDbType.DateTime);
+            // The probe moment is the day offset by j plus the clock part of DutyTime; for example
+            // a start of the 1st, j = 2 and DutyTime "8:30" give the 3rd at 08:30:00.
+            prams[1].Value = time.AddDays(j).Date + Convert.ToDateTime(DutyTime.ToString()).TimeOfDay;
             return SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, sqlstr, prams).Tables[0];
         }
 

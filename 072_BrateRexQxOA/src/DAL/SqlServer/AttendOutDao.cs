@@ -358,15 +358,14 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
 
         /// <summary>
         /// Approved requests overlapping time3..time4, with leader and applicant
-        /// names. Dates are put into the text by the thread's culture, so the server must read that
-        /// format.
+        /// names.
         /// </summary>
         public DataTable AttendSW(DateTime time3, DateTime time4) 
         {
             string sqlStr = "SELECT [Attend_Out].[OutId],[Attend_Out].[OutType],[Attend_Out].[OutTime1],[Attend_Out].[OutTime2],[Attend_Out].[Status],A.[US_Name] AS [LeaderName],B.[US_Name],[LU_US_DE].[De_Name] " + 
             "FROM [dbo].[Attend_Out],[dbo].[c_user] AS A,[dbo].[c_user] AS B,[dbo].[LU_US_DE] " + 
-            "WHERE [Attend_Out].[Allow] = 1 AND [Attend_Out].[LeaderId] = A.[US_Code] AND [Attend_Out].[UserId] = B.[US_Code] AND B.[US_DepartId] = [LU_US_DE].[De_Code] AND (([Attend_Out].[OutTime1] >= '" + time3.ToString() + "' AND [Attend_Out].[OutTime1] <= '" + time4.ToString() + "') OR ([Attend_Out].[OutTime2] >= '" + time3.ToString() + "' AND [Attend_Out].[OutTime2] <= '" + time4.ToString() + "') OR ([Attend_Out].[OutTime1] < '" + time3.ToString() + "' AND [Attend_Out].[OutTime2] > '" + time4.ToString() + "')) ORDER BY [Attend_Out].[OutId] ASC";
-            DataSet ds = SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, sqlStr);
+            "WHERE [Attend_Out].[Allow] = 1 AND [Attend_Out].[LeaderId] = A.[US_Code] AND [Attend_Out].[UserId] = B.[US_Code] AND B.[US_DepartId] = [LU_US_DE].[De_Code] AND (([Attend_Out].[OutTime1] >= @Time3 AND [Attend_Out].[OutTime1] <= @Time4) OR ([Attend_Out].[OutTime2] >= @Time3 AND [Attend_Out].[OutTime2] <= @Time4) OR ([Attend_Out].[OutTime1] < @Time3 AND [Attend_Out].[OutTime2] > @Time4)) ORDER BY [Attend_Out].[OutId] ASC";
+            DataSet ds = SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, sqlStr, new SqlParameter("@Time3", time3), new SqlParameter("@Time4", time4));
             return ds.Tables[0];
         }
 
@@ -377,9 +376,10 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         /// </summary>
         public DataTable AttendOutSearch(string userId, DateTime time, string DutyTime, int i)
         {
-            string sqlStr = "SELECT [OutId] FROM [dbo].[Attend_Out] WHERE [Allow] = 1 AND [UserId] = @UserId AND [OutTime1] <='" + time.AddDays((double)i).ToString("d") + " " + Convert.ToDateTime(DutyTime).ToString("HH:mm:ss") + "' AND [OutTime2]>='" + time.AddDays((double)i).ToString("d") + " " + Convert.ToDateTime(DutyTime).ToString("HH:mm:ss") + "'";
+            string sqlStr = "SELECT [OutId] FROM [dbo].[Attend_Out] WHERE [Allow] = 1 AND [UserId] = @UserId AND [OutTime1] <= @DutyTime AND [OutTime2] >= @DutyTime";
             SqlParameter[] para = new SqlParameter[] {
-				new SqlParameter("@UserId", SqlDbType.NVarChar)
+				new SqlParameter("@UserId", SqlDbType.NVarChar),
+				new SqlParameter("@DutyTime", time.AddDays((double)i).Date + Convert.ToDateTime(DutyTime).TimeOfDay)
 			};
             // A null userId goes as DBNull, which matches no row because NULL never equals.
             para[0].Value = (object)userId ?? DBNull.Value;
@@ -393,9 +393,11 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         /// </summary>
         public DataTable AttendOutSearchAll(string userId, DateTime time5, DateTime time6)
         {
-            string sqlStr = "SELECT [Attend_Out].[OutType],[Attend_Out].[OutTime1],[Attend_Out].[OutTime2],[Attend_Out].[Status],[c_user].[US_Name] FROM [dbo].[Attend_Out],[dbo].[c_user] WHERE [Attend_Out].[Allow] = 1 AND [Attend_Out].[LeaderId] = [c_user].[US_Code] AND [Attend_Out].[UserId] = @UserId AND (([Attend_Out].[OutTime1] >= '" + time5.ToString() + "' AND [Attend_Out].[OutTime1] <= '" + time6.ToString() + "') OR ([Attend_Out].[OutTime2] >= '" + time5.ToString() + "' AND [Attend_Out].[OutTime2] <= '" + time6.ToString() + "') OR ([Attend_Out].[OutTime1] < '" + time5.ToString() + "' AND [Attend_Out].[OutTime2] > '" + time6.ToString() + "')) ORDER BY [Attend_Out].[OutId] ASC";
+            string sqlStr = "SELECT [Attend_Out].[OutType],[Attend_Out].[OutTime1],[Attend_Out].[OutTime2],[Attend_Out].[Status],[c_user].[US_Name] FROM [dbo].[Attend_Out],[dbo].[c_user] WHERE [Attend_Out].[Allow] = 1 AND [Attend_Out].[LeaderId] = [c_user].[US_Code] AND [Attend_Out].[UserId] = @UserId AND (([Attend_Out].[OutTime1] >= @Time5 AND [Attend_Out].[OutTime1] <= @Time6) OR ([Attend_Out].[OutTime2] >= @Time5 AND [Attend_Out].[OutTime2] <= @Time6) OR ([Attend_Out].[OutTime1] < @Time5 AND [Attend_Out].[OutTime2] > @Time6)) ORDER BY [Attend_Out].[OutId] ASC";
             SqlParameter[] para = new SqlParameter[] {
-				new SqlParameter("@UserId", SqlDbType.NVarChar)
+				new SqlParameter("@UserId", SqlDbType.NVarChar),
+				new SqlParameter("@Time5", time5),
+				new SqlParameter("@Time6", time6)
 			};
             para[0].Value = (object)userId ?? DBNull.Value;
             DataSet ds = SqlHelper.ExecuteDataset(SqlHelper.connstr,CommandType.Text,sqlStr, para);
