@@ -285,11 +285,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             }
             if(SendTimeMin != string.Empty)
             {
-                str += " AND StartTime >= to_date('"+Convert.ToDateTime(SendTimeMin+" 00:00:00")+"','yyyy-MM-dd hh24:mi:ss') " ;
+                str += " AND StartTime >= to_date('"+Convert.ToDateTime(SendTimeMin+" 00:00:00").ToString("yyyy-MM-dd HH:mm:ss")+"','yyyy-MM-dd hh24:mi:ss') " ;
             }
             if(SendTimeMAX != string.Empty)
             {
-                str += " AND StartTime <=to_date('"+ Convert.ToDateTime( SendTimeMAX + " 23:59:59") +"', 'yyyy-MM-dd hh24:mi:ss')  ";
+                str += " AND StartTime <=to_date('"+ Convert.ToDateTime( SendTimeMAX + " 23:59:59").ToString("yyyy-MM-dd HH:mm:ss") +"', 'yyyy-MM-dd hh24:mi:ss')  ";
             }
             if (Content != string.Empty)
             {

@@ -706,11 +706,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             {
                // The dates are widened to whole days. Start gets 00:00:00 and end gets 23:59:59,
                // so both end dates are included.
-               selectString= selectString+" AND Email.SendTime >=to_date('"+Convert.ToDateTime(startTime).ToString("d")+ " 00:00:00','yyyy-mm-dd hh24:mi:ss')";
+               selectString= selectString+" AND Email.SendTime >=to_date('"+Convert.ToDateTime(startTime).ToString("yyyy-MM-dd")+ " 00:00:00','yyyy-mm-dd hh24:mi:ss')";
             }
             if (endTime != string.Empty)
             {
-               selectString= selectString+" AND Email.SendTime <=to_date('"+Convert.ToDateTime(endTime).ToString("d")+" 23:59:59','yyyy-mm-dd hh24:mi:ss')";
+               selectString= selectString+" AND Email.SendTime <=to_date('"+Convert.ToDateTime(endTime).ToString("yyyy-MM-dd")+" 23:59:59','yyyy-mm-dd hh24:mi:ss')";
             }
             if (txtuserName != string.Empty)
             {

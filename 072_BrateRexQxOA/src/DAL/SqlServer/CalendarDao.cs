@@ -291,8 +291,8 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             string Str = "SELECT Calendar.*,GetUserName(ManagerId) AS ManagerUserName FROM Calendar WHERE UserId = :UserId ";
             parameters.Add(CreateParameter("UserId", US_Code));
             if (CalType != String.Empty) { Str = Str + " AND CalType =:CalType "; parameters.Add(CreateParameter("CalType", CalType)); }
-            if (SendTimeMin != String.Empty) { Str = Str + " AND StartTime >= '" + System.Convert.ToDateTime(SendTimeMin + " 00:00:00").ToString() + "' "; }
-            if (SendTimeMAX != String.Empty) { Str = Str + " AND StartTime <='" + System.Convert.ToDateTime(SendTimeMAX + " 23:59:59").ToString() + "'  "; }
+            if (SendTimeMin != String.Empty) { Str = Str + " AND StartTime >= :SendTimeMin "; parameters.Add(new OracleParameter("SendTimeMin", System.Convert.ToDateTime(SendTimeMin + " 00:00:00"))); }
+            if (SendTimeMAX != String.Empty) { Str = Str + " AND StartTime <= :SendTimeMax "; parameters.Add(new OracleParameter("SendTimeMax", System.Convert.ToDateTime(SendTimeMAX + " 23:59:59"))); }
             if (Content != String.Empty) { Str = Str + " AND Content LIKE '%' || :Content || '%' "; parameters.Add(CreateParameter("Content", Content)); }
             Str = Str + " ORDER BY StartTime DESC";
             System.Data.DataSet ds = OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, Str, parameters.ToArray());
