@@ -160,7 +160,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             // just removed those rows.
             strWhere.Append("    SELECT AttachmentId FROM (SELECT AttachmentId  FROM Email WHERE ToId = :UserId AND DeleteFlag > 2) Email  ");
             strWhere.Append("            WHERE  ");
-            strWhere.Append("     AttachmentId NOT IN ( SELECT AttachmentId FROM Email WHERE DeleteFlag <= 2) ");
+            strWhere.Append("     AttachmentId NOT IN ( SELECT AttachmentId FROM Email WHERE DeleteFlag <= 2 AND AttachmentId IS NOT NULL) ");
             strWhere.Append("            ); ");
             strWhere.Append(" END; ");
 
