@@ -98,6 +98,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			strSql.Append("( ");
 			strSql.Append("RunId, ");
 			strSql.Append("ItemId, ");
+			strSql.Append("RunCode, ");
 			strSql.Append("ItemName, ");
 			strSql.Append("ItemData ");
             strSql.Append(") ");
@@ -105,6 +106,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("( ");
 			strSql.Append("    :RunId, ");
 			strSql.Append("    :ItemId, ");
+			strSql.Append("    :RunCode, ");
 			strSql.Append("    :ItemName, ");
 			strSql.Append("    :ItemData ");
             strSql.Append(") ");
@@ -112,7 +114,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 					new OracleParameter(":RunId", OracleType.Int32,4),
 					new OracleParameter(":ItemId", OracleType.Int32,4),
 					new OracleParameter(":ItemName", OracleType.VarChar,50),
-					new OracleParameter(":ItemData", OracleType.NClob)};
+					new OracleParameter(":ItemData", OracleType.NClob),
+					new OracleParameter(":RunCode", OracleType.VarChar,100)};
 			parameters[0].Value = data.RunId;
 			parameters[1].Value = data.ItemId;
 			parameters[2].Value = data.ItemName;
@@ -126,6 +129,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			{
 				parameters[3].Value = data.ItemData;
 			}
+			parameters[4].Value = (object)data.RunCode ?? DBNull.Value;
             object obj = OracleHelper.ExecuteNonQuery(OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
             if (obj != null)
             {
