@@ -1152,9 +1152,9 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 i = OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strSql2.ToString(), BuildParameters(values));
 
             }
-            // If the parent department also has no match, ExecuteScalar returns null and this line
-            // throws NullReferenceException.
-            return i.ToString();
+            // If the parent department also has no match, ExecuteScalar returns null and this
+            // returns an empty string.
+            return Convert.ToString(i);
         }
         #endregion
 
