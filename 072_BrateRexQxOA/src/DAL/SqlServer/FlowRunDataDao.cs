@@ -481,20 +481,20 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
 
             StringBuilder builder = new StringBuilder();
             Dictionary<string, object> values = new Dictionary<string, object>();
-            builder.Append("   select *from (   ");
+            builder.Append("   select * from ( select row_number() over (order by run) rn, * from (   ");
             builder.Append("   select run ,numbers, chaptertype,userNames,DeptName,part ,f.isend , ADDTIME from ( ");
             builder.Append("   select * from (     ");
-            builder.Append("   select     max(to_char(decode(runcode,runcode,runcode))) run,  ");
-            builder.Append("   max(to_char(decode(itemName, '文号', itemdata))) numbers,  ");
-            builder.Append("   max(to_char(decode(itemName, ' 用章类型', itemdata))) Chaptertype,  ");
-            builder.Append("   max(to_char(decode(itemName, ' 申请部门', itemdata))) DeptName,  ");
-            builder.Append("   max(to_char(decode(itemName, '经办人', itemdata))) userNames, ");
-            builder.Append("   max(to_char(decode(itemName, '份数', itemdata))) part ");
+            builder.Append("   select     max(runcode) run,  ");
+            builder.Append("   max(case when itemName = '文号' then cast(itemdata as nvarchar(max)) end) numbers,  ");
+            builder.Append("   max(case when itemName = ' 用章类型' then cast(itemdata as nvarchar(max)) end) Chaptertype,  ");
+            builder.Append("   max(case when itemName = ' 申请部门' then cast(itemdata as nvarchar(max)) end) DeptName,  ");
+            builder.Append("   max(case when itemName = '经办人' then cast(itemdata as nvarchar(max)) end) userNames, ");
+            builder.Append("   max(case when itemName = '份数' then cast(itemdata as nvarchar(max)) end) part ");
             builder.Append("    from    flow_run_data  ");
             builder.Append("    where runid in (  ");
-            builder.Append("   select runid from flow_run where (entityid like '%OA_Chapter%')  group by runid ))) ");
+            builder.Append("   select runid from flow_run where (entityid like '%OA_Chapter%')  group by runid ) group by runid ) p ) q ");
             builder.Append("  inner join oa_addworkflow af on(af.ad_bi_no=run) ");
-            builder.Append(" inner join flow_run  f on(f.runcode=run) where   af.state<>'强制结束'   ) where 1=1 ");
+            builder.Append(" inner join flow_run  f on(f.runcode=run) where   af.state<>'强制结束'   ) t where 1=1 ");
             if (userName != "")
             {
                 builder.Append(" and  UserNames like '%' + @UserName + '%'");
@@ -535,10 +535,10 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
                 values.Add("@State", state);
             }
             builder.Append("  ) d ");
-            string sql = builder.ToString() + " where rownum>" + (pageIndex * pageSize) + " and rownum<" + ((pageIndex + 1) * pageSize);
+            string sql = builder.ToString() + " where rn>" + (pageIndex * pageSize) + " and rn<" + ((pageIndex + 1) * pageSize);
 
             DataTable dt = SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, sql, CreateParameters(values)).Tables[0];
-            string str2 = "select count(*) from (" + builder.ToString() + ")";
+            string str2 = "select count(*) from (" + builder.ToString() + ") c";
             count = Convert.ToInt32(SqlHelper.ExecuteScalar(SqlHelper.connstr, CommandType.Text, str2, CreateParameters(values)));
             return dt;
         }
