@@ -63,8 +63,8 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			strSql.Append(@"    RunId] = :RunId ");
 			strSql.Append(@"        AND [PrcsId] = :PrcsId ");
 			strSql.Append(@"        AND [UserId] = :UserId ");
-			// The attachment update matches on RunId and UserId only, not PrcsId. A new attachment
-			// therefore reaches every step row this user has in the run.
+			// The attachment update matches on RunId, PrcsId and UserId, so a new attachment
+			// reaches only this user's row for this step of the run.
 			strSql.Append(@"    IF ISNULL(:AttachmentId,'') <> '' ");
 			strSql.Append(@"        UPDATE ");
 			strSql.Append(@"        Flow_Run_Feedback] ");
@@ -72,6 +72,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 			strSql.Append(@"        AttachmentId] = :AttachmentId ");
 			strSql.Append(@"        WHERE ");
 			strSql.Append(@"        RunId] = :RunId ");
+			strSql.Append(@"            AND [PrcsId] = :PrcsId ");
 			strSql.Append(@"            AND [UserId] = :UserId ");
 			OracleParameter[] parameters = {     		
 					new OracleParameter(":RunId", OracleType.Int32,4),
