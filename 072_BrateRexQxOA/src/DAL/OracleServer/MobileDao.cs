@@ -134,7 +134,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 
         /// <summary>
         /// Inserts one message row per c_user row picked by the instr test against :ToId. ToId and
-        /// the phone number come from c_user (US_Code, Mobile), not from data.
+        /// the phone number come from c_user (US_Code, US_Mobile), not from data.
         /// </summary>
         public DataTable SendToIds(string toIds, MobileData data)
         {
@@ -151,7 +151,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             sql.Append("SELECT ");
             sql.Append("    :FromId, ");
             sql.Append("US_Code, ");
-            sql.Append("Mobile,    ");
+            sql.Append("US_Mobile,    ");
             sql.Append("    :Content, ");
             sql.Append("    :SendTime, ");
             sql.Append("    :SendFlag ");
@@ -161,7 +161,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             // The CAST gives the bound text a fixed varchar type before it is concatenated with
             // the commas.
             sql.Append("    instr(',' || CAST(:ToId AS varchar(4000)) || ',', ',' || US_Code || ',') > 0");
-            sql.Append("    AND Mobile IS NOT NULL");
+            sql.Append("    AND US_Mobile IS NOT NULL");
 
             OracleParameter[] parms = new OracleParameter[]
             {
