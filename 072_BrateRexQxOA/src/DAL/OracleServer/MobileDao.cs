@@ -227,13 +227,12 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 
         /// <summary>
         /// Priv is a column name and is spliced into the SQL, so CheckColumnName validates it
-        /// first. The call reads the first row's value, and ToString throws if the scalar comes
-        /// back null.
+        /// first. The call reads the first row's value, or "" when the table has no row.
         /// </summary>
         public string Mobile_PrivByPriv(string Priv)
         {
             string strsql = "SELECT Nvl("+ CheckColumnName(Priv) + ",'') FROM Mobile_Priv";
-            return OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strsql).ToString();
+            return Convert.ToString(OracleHelper.ExecuteScalar(OracleHelper.connstr, CommandType.Text, strsql));
         }
 
         public void UpdateMobile_Prive(string Priv, string str)
