@@ -598,9 +598,9 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
             {
                 // Rows per page are fixed at 10 whatever pageSize is. For example, pageIndex 2
                 // keeps rn 11 to 20.
-                sql = "select * from ( select subject ,voteid,addtime, row_number() over (order by addtime desc) rn from vote where STATES=1 and   instr(toid,@us_Code)>0 and  instr(readers ,@us_Code)<1 ) t where rn>(" + ((pageIndex - 1) * 10).ToString() + ") and rn<=" + (pageIndex * 10).ToString() + " order by rn";
+                sql = "select * from ( select subject ,voteid,addtime, row_number() over (order by addtime desc) rn from vote where STATES=1 and   instr(toid,@us_Code)>0 and  (readers is null or instr(readers ,@us_Code)<1) ) t where rn>(" + ((pageIndex - 1) * 10).ToString() + ") and rn<=" + (pageIndex * 10).ToString() + " order by rn";
                 sqlCount = "select count(*)  from vote where STATES=1 and " +
-              " instr(toid,@us_Code)>0 and  instr(readers ,@us_Code)<1 ";
+              " instr(toid,@us_Code)>0 and  (readers is null or instr(readers ,@us_Code)<1) ";
             }
 
             if (status == "2")
