@@ -229,7 +229,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
            string sqlCount = " select count(*)  from ( "+sql+")";
            object ret = SqlHelper.ExecuteScalar(SqlHelper.connstr, CommandType.Text, sqlCount, sqlparam.ToArray());
            count = Convert.ToInt32(ret);
-           string pagesql = " select * from ( select  rownum rn,us_name, wbegindate ,wenddate, waddtime ,wid, state   from ( " + sql + ") ) where rn>" + (pageIndex*pageSize).ToString() + " and rn<" + ((pageIndex + 1) * pageSize).ToString() + " ";
+           string pagesql = " select * from ( select  rownum rn,us_name, wbegindate ,wenddate, waddtime ,wid, state   from ( " + sql + ") ) where rn>" + (pageIndex*pageSize).ToString() + " and rn<=" + ((pageIndex + 1) * pageSize).ToString() + " ";
            // The page query gets fresh copies of the parameters, because the originals are already
            // attached to the count command and a SqlParameter can only belong to one command's
            // collection at a time.
