@@ -2297,7 +2297,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 
             #region AddFlowRun
 
-            strSql.Append("INSERT INTO Flow_Run(FlowId,RunCode,RunName,RunTitle,CreateUserID,AddTime,Status,FlowType,Version,SortId,CompanyID,EntityID)VALUES(:FlowId,:RunCode,:RunName,:RunTitle,:UserId,sysdate,0,:FlowType,0,:SortId,:CompanyID,:EntityID)");
+            strSql.Append("INSERT INTO Flow_Run(FlowId,RunCode,RunName,RunTitle,CreateUserID,AddTime,Status,FlowType,Version,SortId,CompanyID,EntityID)VALUES(:FlowId,:RunCode,:RunName,:RunTitle,:UserId,sysdate,0,:FlowType,:Version,:SortId,:CompanyID,:EntityID)");
 
             #endregion
 
@@ -2306,6 +2306,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 						new OracleParameter(":FlowId", OracleType.Int32, 4){Value = flowId},
                         new OracleParameter(":UserId", OracleType.VarChar, 20){Value = userId},
                         new OracleParameter(":FlowType", OracleType.Int32, 4){Value = FlowType},
+                        new OracleParameter(":Version", OracleType.Int32, 4){Value = Version},
                         new OracleParameter(":RunCode", OracleType.VarChar, 50){Value = RunCode},
                         new OracleParameter(":RunName", OracleType.VarChar, 200){Value = RunName},
                         new OracleParameter(":RunTitle", OracleType.VarChar, 250){Value = RunTitle},
