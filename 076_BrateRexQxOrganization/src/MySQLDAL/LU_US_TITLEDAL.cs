@@ -151,7 +151,7 @@ namespace BrateRex.Qx.Organization.MySQLDAL
             strSql = strSql + "'" + EscapeSql(obj.US_TI_CODE) + "'";
             strSql = strSql + ",'" + EscapeSql(obj.US_TI_DESCRIPTION) + "'";
             strSql = strSql + ",'" + EscapeSql(obj.US_TI_COMPANY) + "'";
-            strSql = strSql + ",'" + EscapeSql(obj.US_TI_REMARK.ToString()) + "'";
+            strSql = strSql + ",'" + EscapeSql(obj.US_TI_REMARK) + "'";
             strSql += ")";
             al.Add(strSql);
 

@@ -105,7 +105,7 @@ namespace BrateRex.Qx.Organization.SQLServerDAL
             strInsertSql = strInsertSql + "'" + SqlText(obj.US_TI_CODE) + "'";
             strInsertSql = strInsertSql + ",'" + SqlText(obj.US_TI_DESCRIPTION) + "'";
             strInsertSql = strInsertSql + ",'" + SqlText(obj.US_TI_COMPANY) + "'";
-            strInsertSql = strInsertSql + ",'" + SqlText(obj.US_TI_REMARK.ToString()) + "'";
+            strInsertSql = strInsertSql + ",'" + SqlText(obj.US_TI_REMARK) + "'";
             strInsertSql += ")";
             al.Add(strInsertSql);
             DbHelperSQL.ExecuteArraySql(al);
