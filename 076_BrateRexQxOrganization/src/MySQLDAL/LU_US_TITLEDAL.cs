@@ -138,7 +138,7 @@ namespace BrateRex.Qx.Organization.MySQLDAL
             // replaces the row instead of adding a second one.
             al.Clear();
 
-            strDelete = "DELETE FROM LU_US_TITLE ti WHERE ti.us_ti_company='" + EscapeSql(obj.US_TI_COMPANY) + "'";
+            strDelete = "DELETE ti FROM LU_US_TITLE ti WHERE ti.us_ti_company='" + EscapeSql(obj.US_TI_COMPANY) + "'";
             strDelete = strDelete + " and ti.us_ti_code='" + EscapeSql(obj.US_TI_CODE) + "'";
             al.Add(strDelete);
 
@@ -185,7 +185,7 @@ namespace BrateRex.Qx.Organization.MySQLDAL
 
             // Only the row matching both company and code is removed, so the same code under other
             // companies is kept.
-            strDelete = "DELETE FROM LU_US_TITLE ti WHERE ti.us_ti_company='" + EscapeSql(SU_Code) + "'";
+            strDelete = "DELETE ti FROM LU_US_TITLE ti WHERE ti.us_ti_company='" + EscapeSql(SU_Code) + "'";
             strDelete = strDelete + " and ti.us_ti_code='" + EscapeSql(US_TI_Code) + "'";
             al.Add(strDelete);
 
