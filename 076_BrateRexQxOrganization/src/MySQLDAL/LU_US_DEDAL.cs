@@ -245,7 +245,7 @@ namespace BrateRex.Qx.Organization.MySQLDAL
 				al.Clear() ; 
 				// Adding is delete-then-insert on company plus code, so adding an existing
 				// department replaces it instead of failing on a duplicate.
-				sql="DELETE FROM LU_US_DE de WHERE de.de_company='"+EscapeSql(_lu_us_de.DE_COMPANY)+"'" ; 
+				sql="DELETE de FROM LU_US_DE de WHERE de.de_company='"+EscapeSql(_lu_us_de.DE_COMPANY)+"'" ; 
 				sql+=" and de.de_code='"+EscapeSql(_lu_us_de.DE_CODE)+"'" ; 
 				al.Add(sql) ; 
 				// Only code, name, parent, company and remark are written. On replacement, level,
@@ -292,7 +292,7 @@ namespace BrateRex.Qx.Organization.MySQLDAL
 				string sql="" ; 
 				// The department row is removed by company and code. Users or child departments
 				// that point to it are not touched.
-				sql="DELETE FROM LU_US_DE de WHERE de.de_company='"+EscapeSql(strCompanyID)+"'" ; 
+				sql="DELETE de FROM LU_US_DE de WHERE de.de_company='"+EscapeSql(strCompanyID)+"'" ; 
 				sql+=" and de.de_code='"+EscapeSql(strDepartID)+"'" ; 
 				al.Add(sql) ; 
 				DbHelperSQL.ExecuteArraySql(al) ; 
