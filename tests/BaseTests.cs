@@ -284,6 +284,22 @@ namespace BrateRex.Tests
             Assert.Equal(new[] { a }, tree.Where(x => !x.BAccess).Select(x => x.DE_CODE).ToArray());
         }
 
+        // Organization titles: a title with no remark is saved, saved again under its code in place
+        // of the old one, and deleted by code and company.
+        [Fact]
+        public void TitleWithoutRemarkIsSavedReplacedAndDeleted()
+        {
+            string co = NewCompany();
+            var bll = new BrateRex.Qx.Organization.BLL.LU_US_TITLEBLL();
+
+            bll.AddLU_US_Title(new BrateRex.Qx.Organization.Domain.LU_US_TITLE { US_TI_CODE = "T1", US_TI_DESCRIPTION = "班长", US_TI_COMPANY = co });
+            bll.UpdateLU_US_Title(new BrateRex.Qx.Organization.Domain.LU_US_TITLE { US_TI_CODE = "T1", US_TI_DESCRIPTION = "值长", US_TI_COMPANY = co });
+            Assert.Equal(new[] { "值长" }, bll.GetLU_US_TitleList(co).Select(t => t.US_TI_DESCRIPTION).ToArray());
+
+            bll.DeleteLU_US_TitleObj("T1", co);
+            Assert.Empty(bll.GetLU_US_TitleList(co));
+        }
+
         // Module common lookups: an equipment type's isolation methods are its non-VPP links to a
         // live method of the asked company, named by the method's description.
         [Fact]
