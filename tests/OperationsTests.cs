@@ -150,6 +150,22 @@ namespace BrateRex.Tests
             Assert.Equal("u2", saved.PE_OT_USERDEF1);
         }
 
+        // An outage template's steps are replaced as a whole: when the new steps cannot be stored
+        // (here two share a number), the old ones stay.
+        [Fact]
+        public void OutageTemplateStepsStayWhenTheirReplacementCannotBeSaved()
+        {
+            string ra = New("RA");
+            var service = new LK_RA_TP_ST_Service();
+            service.UpdateList(ra, new List<LK_RA_TP_ST> { new LK_RA_TP_ST { RA_TP_RA_NO = ra, WK_ST_NO = 1, WK_ST_DE = "断开开关" } });
+
+            Assert.ThrowsAny<Exception>(() => service.UpdateList(ra, new List<LK_RA_TP_ST> {
+                new LK_RA_TP_ST { RA_TP_RA_NO = ra, WK_ST_NO = 1, WK_ST_DE = "拉开刀闸" },
+                new LK_RA_TP_ST { RA_TP_RA_NO = ra, WK_ST_NO = 1, WK_ST_DE = "验电" } }));
+
+            Assert.Equal(new[] { "断开开关" }, new LK_RA_TP_ST_Service().GetList(o => o.RA_TP_RA_NO == ra).Select(o => o.WK_ST_DE));
+        }
+
         [Fact]
         public void ShiftServiceGivesTheCrewOfARoleOnACycleDay()
         {
