@@ -67,12 +67,12 @@ namespace BrateRex.Tests
             service.Add(new SA_WO_SD { WO_SD_NO_P = b, COMPANY_ID = company, WO_SD_DE = "a", WO_SD_ST_NO = 2 });
             service.Add(new SA_WO_SD { WO_SD_NO_P = c, COMPANY_ID = company, WO_SD_DE = null, WO_SD_ST_NO = 3 });
 
-            // Ordering with the null descriptions first, then by description; the count is the page's.
+            // Ordering with the null descriptions first, then by description; the count is of every match, not of the page.
             int count;
             var page = service.GetPermitList(out count, p => p.COMPANY_ID == company, 0, 2,
                 OrderBy.FromExpression<SA_WO_SD>(p => p.WO_SD_DE, false, NullsOrder.First));
             Assert.Equal(new[] { c, b }, page.Select(p => p.WO_SD_NO_P).ToArray());
-            Assert.Equal(2, count);
+            Assert.Equal(3, count);
             var last = service.GetPermitListAll(p => p.COMPANY_ID == company, OrderBy.FromExpression<SA_WO_SD>(p => p.WO_SD_DE, true, NullsOrder.Last));
             Assert.Equal(new[] { a, b, c }, last.Select(p => p.WO_SD_NO_P).ToArray());
 
