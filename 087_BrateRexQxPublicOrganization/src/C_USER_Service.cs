@@ -20,7 +20,7 @@ namespace BrateRex.Qx.Public.Organization
         public System.Collections.IEnumerable GetListWithPage(out int itemCount, System.Linq.Expressions.Expression<Func<C_USER, bool>> predicate = null, int? pageIndex = null, int pageSize = 10, OrderBy orderBy = null)
         {
             var context = this.GetDBContext();
-            IQueryable<C_USER> list = context.GetAll<C_USER>().Where(predicate);
+            IQueryable<C_USER> list = context.GetAll<C_USER>().Where(predicate ?? (u => true));
             
             // Left join, so staff whose US_DEPARTID matches no DE_CODE are still listed, with
             // DE_NAME null.
@@ -104,7 +104,7 @@ namespace BrateRex.Qx.Public.Organization
         public System.Collections.IEnumerable GetAllUserList(Expression<Func<C_USER, bool>> predicate = null)
         {
              var context = this.GetDBContext();
-            IQueryable<C_USER> Userlist = context.GetAll<C_USER>().Where(predicate);
+            IQueryable<C_USER> Userlist = context.GetAll<C_USER>().Where(predicate ?? (u => true));
             var VUGlist = context.GetAll<T_ACCOUNT>();
                 // Inner join, so only staff whose US_CODE matches a T_ACCOUNT ACCOUNT_NAME are
                 // returned, once for each matching account.

@@ -20,7 +20,7 @@ namespace BrateRex.Qx.VSMS.Service
 		{
 			listCount = 0;
 			var context = GetDBContext();
-			var vpunishInfo = context.GetAll<C_PUNISH>().Where(predicate);
+			var vpunishInfo = context.GetAll<C_PUNISH>().Where(predicate ?? (tk => true));
 			var vsupplierInfo = context.GetAll<C_SUPPLIER>();
 
 			// This is an inner join, so a penalty whose PU_SUCODE matches no SU_CODE is left out

@@ -18,7 +18,7 @@ namespace BrateRex.Qx.VSMS.Service
 		{
 			listCount = 0;
 			var context = GetDBContext();
-			var vtrainInfo = context.GetAll<C_TRAIN>().Where(predicate);
+			var vtrainInfo = context.GetAll<C_TRAIN>().Where(predicate ?? (tk => true));
 
 			var queryable = from tk in vtrainInfo
 											select new
