@@ -168,5 +168,15 @@ namespace BrateRex.Tests
             Assert.Equal("2", Sql("SELECT SYNEAM_STATUS FROM pm_pro_tech WHERE TECHID = @p0", tech));
             Assert.Equal(DBNull.Value, Sql("SELECT SYNEAM_DATE FROM pm_pro_tech WHERE TECHID = @p0", tech));
         }
+
+        // A counter with a policy that has issued no number yet starts today's sequence at 1.
+        [Fact]
+        public void NewCounterIssuesTheFirstNumberOfTheDay()
+        {
+            string table = NewKey("T");
+            var counters = new PM_BT_COUNTTABLE_SERVICE();
+            counters.Add(new PM_BT_COUNTTABLE { TABLE_NAME = table, COMPANY_ID = Company, PREFIX_CODE = "PO", CODE_POLICY = "1", TAIL_CODE = "000" });
+            Assert.Equal("PO" + DateTime.Now.ToString("yyyyMMdd") + "001", counters.GetNewID(c => c.TABLE_NAME == table));
+        }
     }
 }
