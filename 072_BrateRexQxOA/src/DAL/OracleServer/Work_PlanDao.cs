@@ -585,7 +585,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                  object o = OracleHelper.ExecuteScalar(OracleHelper.connstr,CommandType.Text,sql,NewParam(":GETUSER", userid),NewParam(":WID", wid));
                  // The DBNull case covers a plan with no readers yet. A missing wid also ends in
                  // the insert branch and updates nothing.
-                 if (o.ToString()=="0" || o==DBNull.Value)
+                 if (o == null || o==DBNull.Value || o.ToString()=="0")
                  {
 
                      // Appends the id followed by a comma. Concatenating onto a NULL getuser
