@@ -17,8 +17,13 @@ namespace Microsoft.ApplicationBlocks.Data
         {
             using (OracleConnection cn = new OracleConnection(connectionString))
             {
-                return CommandRunner.ExecuteNonQuery(cn, commandType, commandText, commandParameters);
+                return ExecuteNonQuery(cn, commandType, commandText, commandParameters);
             }
+        }
+
+        public static int ExecuteNonQuery(OracleConnection connection, CommandType commandType, string commandText, params OracleParameter[] commandParameters)
+        {
+            return CommandRunner.ExecuteNonQuery(connection, commandType, commandText, commandParameters);
         }
 
         public static DataSet ExecuteDataset(string connectionString, CommandType commandType, string commandText, params OracleParameter[] commandParameters)

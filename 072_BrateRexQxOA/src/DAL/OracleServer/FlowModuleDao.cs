@@ -86,22 +86,19 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             myPara[2].Value = data.CompanyID;
             using (OracleConnection conn = new OracleConnection(OracleHelper.connstr))
             {
-            conn.Open();
-            OracleCommand insertCmd = new OracleCommand(myStringBuilder.ToString(), conn);
-            foreach (OracleParameter p in myPara)
-                insertCmd.Parameters.Add(p);
-            int result = insertCmd.ExecuteNonQuery();
-            // The sequence is read only after a single-row insert succeeds, so a failed insert
-            // never reports an id.
-            if (result == 1)
-            {
-                object objResult = new OracleCommand(sSql, conn).ExecuteScalar();
-                if (objResult != null)
+                conn.Open();
+                int result = OracleHelper.ExecuteNonQuery(conn, CommandType.Text, myStringBuilder.ToString(), myPara);
+                // The sequence is read only after a single-row insert succeeds, so a failed insert
+                // never reports an id.
+                if (result == 1)
                 {
-                    newId = System.Convert.ToInt32(objResult);
-                }
+                    object objResult = OracleHelper.ExecuteScalar(conn, CommandType.Text, sSql);
+                    if (objResult != null)
+                    {
+                        newId = System.Convert.ToInt32(objResult);
+                    }
 
-            }
+                }
             }
             // This check leaves newId as it is; -1 and a real id both pass through unchanged.
             if (newId == -1)

@@ -2319,10 +2319,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             using (OracleConnection conn = new OracleConnection(OracleHelper.connstr))
             {
                 conn.Open();
-                OracleCommand insertCmd = new OracleCommand(strSql.ToString(), conn);
-                foreach (OracleParameter p in parameters)
-                    insertCmd.Parameters.Add(p);
-                int insertID = insertCmd.ExecuteNonQuery();
+                int insertID = OracleHelper.ExecuteNonQuery(conn, CommandType.Text, strSql.ToString(), parameters);
                 if (insertID == 1)
                 {
                     object obj = OracleHelper.ExecuteScalar(conn, CommandType.Text, sSQL);

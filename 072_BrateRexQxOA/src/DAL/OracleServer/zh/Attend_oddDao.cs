@@ -37,15 +37,11 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.zh
             using (OracleConnection conn = new OracleConnection(OracleHelper.connstr))
             {
                 conn.Open();
-                OracleCommand cmd = new OracleCommand(strSql, conn);
-                foreach (OracleParameter p in parameter)
-                    cmd.Parameters.Add(p);
-                cmd.ExecuteNonQuery();
+                OracleHelper.ExecuteNonQuery(conn, CommandType.Text, strSql, parameter);
                 // currval gives the value last drawn by this session, so it is read on the connection
                 // that ran the insert, which drew from Attend_odd_SEQ.
                 string strSql1 = "select Attend_odd_SEQ.currval from dual";
-                OracleCommand cmd1 = new OracleCommand(strSql1, conn);
-                id = Convert.ToInt32(cmd1.ExecuteScalar());
+                id = Convert.ToInt32(OracleHelper.ExecuteScalar(conn, CommandType.Text, strSql1));
             }
             return true;
         }
