@@ -122,11 +122,6 @@ namespace BrateRex.Qx.IsoCert.Service
             }
             else
             {
-                string desc = entities.IS_PO_DE;
-                if (desc != null && desc.Contains("'"))
-                {
-                    desc = desc.Replace("'", "''");
-                }
                 sql = "insert into SA_IS_PO (DESCRIPTION, SITEID, ORGID, IS_PO_NO_P, IS_PO_EQ, IS_PO_TY, " +
                       "IS_PO_DE, IS_PO_NP, IS_PO_CO, IS_PO_AC, IS_PO_AC_ID, IS_PO_AC_DT, SY_IB, SY_IS, " +
                       "SY_UB, SY_US, DELETEID, DELETEFLAG, DELETEDATE, CM_TIMESTAMP, SY_AS, SY_FI_DA, " +
@@ -140,7 +135,7 @@ namespace BrateRex.Qx.IsoCert.Service
                       EscapeSql(entities.IS_PO_NO_P) + "','" +
                       EscapeSql(entities.IS_PO_EQ) + "','" +
                       EscapeSql(entities.IS_PO_TY) + "','" +
-                      desc + "','" +
+                      EscapeSql(entities.IS_PO_DE) + "','" +
                       EscapeSql(entities.IS_PO_NP) + "','" +
                       EscapeSql(entities.IS_PO_CO) + "','" +
                       EscapeSql(entities.IS_PO_AC) + "','" +

@@ -187,10 +187,6 @@ namespace BrateRex.Qx.MMORM
                 }
 
             }
-            catch (Exception)
-            {
-                throw;
-            }
             finally
             {
                 if (myReader != null) myReader.Dispose();

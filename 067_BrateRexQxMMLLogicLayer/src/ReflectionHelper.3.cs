@@ -35,8 +35,6 @@ namespace BrateRex.Qx.MM.LLogicLayer
             // sParentDepart is the parent of the user's department, so the second lookup searches
             // one level up.
             sParentDepart = _User != null && _User.LU_US_DE != null ? _User.LU_US_DE.DE_PARENT : "";
-            if (sParentDepart.IsNullOrWhiteSpace() && _User != null && _User.LU_US_DE != null)
-                sParentDepart = _User.LU_US_DE.DE_PARENT;
 
             IList<Qx.Public.Organization.T_ACCOUNT_GROUP> GR = new List<Qx.Public.Organization.T_ACCOUNT_GROUP>();
             var _GR = Qx.Public.Organization.T_ACCOUNT_GROUP_Service.I.GetList(p => p.GROUP_NAME == "MM-分部主任组");

@@ -77,7 +77,6 @@ namespace BrateRex.Qx.MM.WebRpts
         {
             // Paging by "top N ... not in (top M)". For pageIndex 3 and pageSize 10 this takes 10
             // rows, excluding the key values of the first 20. pageIndex is 1-based.
-            int topIndex = pageIndex * pageSize;
             int notinIndex = (pageIndex - 1) * pageSize;
 
             // The same order clause is applied to the inner "not in" set and to the outer query.
@@ -108,15 +107,9 @@ namespace BrateRex.Qx.MM.WebRpts
         public static DataTable GetDataTable(string Sql, string keyName, int pageIndex, int pageSize = 10, string orderBy = null)
         {            
 
-            // The initial 15 is always overwritten by the branch below.
-            int topIndex = 15;
-
             // For page 1 with size 10 the range is rm between 1 and 10, which gives rows 1 to 10,
             // because ROWNUM starts at 1.
-            if (pageIndex > 1)
-                topIndex = pageIndex * pageSize;
-            else
-                topIndex = pageIndex * pageSize;
+            int topIndex = pageIndex * pageSize;
 
             int notinIndex = (pageIndex - 1) * pageSize;
 

@@ -141,10 +141,6 @@ namespace BrateRex.Qx.Outage.Service
                     r = null;
                 }
             }
-            catch (Exception)
-            {
-                throw;
-            }
             finally
             {
                 if (dr != null) dr.Dispose();

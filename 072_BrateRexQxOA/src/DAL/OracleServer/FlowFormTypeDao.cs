@@ -209,17 +209,9 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 					new OracleParameter(":FormId", OracleType.Int32,4)};
             parameters[0].Value = formId;
 
-            // The result counts as deleted only when the affected row count converts to true. A null result
-            // returns false.
-            object obj = Microsoft.ApplicationBlocks.Data.OracleHelper.ExecuteNonQuery(Microsoft.ApplicationBlocks.Data.OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
-            if (obj == null)
-            {
-                return false;
-            }
-            else
-            {
-                return Convert.ToBoolean(obj);
-            }
+            // The result counts as deleted only when a row was deleted.
+            int rows = Microsoft.ApplicationBlocks.Data.OracleHelper.ExecuteNonQuery(Microsoft.ApplicationBlocks.Data.OracleHelper.connstr, CommandType.Text, strSql.ToString(), parameters);
+            return rows != 0;
         }
         /// <summary>
         /// 根据流程运行实例得到表单类型

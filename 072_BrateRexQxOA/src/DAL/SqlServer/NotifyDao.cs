@@ -1134,42 +1134,13 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         public DataTable showNotifyByUserId(string us_code, string rownum)
         {
             DataTable dt = null;
-            string TOPRIV = "";
-            string TOID = "";
-            SqlParameter[] param = null;
-            param = new SqlParameter[1];
-
-            string sql = "select GROUP_ID from t_account_group inner join t_group on t_account_group.Group_Name=t_group.Group_Name where ACCOUNT_NAME=@us_code";
-
-            param[0] = new SqlParameter("@us_code", SqlDbType.NChar, 50);
-            param[0].Value = us_code;
-            DataTable dt3 = SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, sql, param).Tables[0];
-
-            for (int i = 0; i < dt3.Rows.Count; i++)
-            {
-                // The caller's group ids are joined into a comma-ended list, such as "4,7,".
-                TOPRIV = TOPRIV + dt3.Rows[i]["GROUP_ID"]?.ToString() + ",";
-            }
-            sql = "select us_departid from c_user where us_code=@us_code";
-
-            // The same @us_code parameter is reused for the department lookup.
-            DataTable dt2 = SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, sql, param).Tables[0];
-
-            for (int i = 0; i < dt2.Rows.Count; i++)
-            {
-                TOID = TOID + dt2.Rows[i]["us_departid"].ToString() + ",";
-            }
-            param = new SqlParameter[4];
-            sql = "select top (@rownum)  * from notify where  CHARINDEX(',' + @us_code + ',', ',' + CAST(TOUSER AS nvarchar(4000)) + ',')>0 or exists (select 1 from c_user where us_code=@us_code and CHARINDEX(',' + CAST(us_departid AS nvarchar(20)) + ',', ',' + CAST(notify.TOID AS nvarchar(2000)) + ',')>0) or exists (select 1 from t_account_group inner join t_group on t_account_group.Group_Name=t_group.Group_Name where ACCOUNT_NAME=@us_code and CHARINDEX(',' + CAST(GROUP_ID AS nvarchar(20)) + ',', ',' + CAST(notify.TOPRIV AS nvarchar(2000)) + ',')>0) or CAST(TOID AS nvarchar(20))='ALL_DEPT'  ";
+            SqlParameter[] param = new SqlParameter[2];
+            string sql = "select top (@rownum)  * from notify where  CHARINDEX(',' + @us_code + ',', ',' + CAST(TOUSER AS nvarchar(4000)) + ',')>0 or exists (select 1 from c_user where us_code=@us_code and CHARINDEX(',' + CAST(us_departid AS nvarchar(20)) + ',', ',' + CAST(notify.TOID AS nvarchar(2000)) + ',')>0) or exists (select 1 from t_account_group inner join t_group on t_account_group.Group_Name=t_group.Group_Name where ACCOUNT_NAME=@us_code and CHARINDEX(',' + CAST(GROUP_ID AS nvarchar(20)) + ',', ',' + CAST(notify.TOPRIV AS nvarchar(2000)) + ',')>0) or CAST(TOID AS nvarchar(20))='ALL_DEPT'  ";
 
             param[0] = new SqlParameter("@us_code", SqlDbType.NVarChar, 50);
             param[0].Value = us_code;
-            param[1] = new SqlParameter("@TOID", SqlDbType.NChar, 50);
-            param[1].Value = TOID;
-            param[2] = new SqlParameter("@TOPRIV", SqlDbType.NChar, 50);
-            param[2].Value = TOPRIV;
-            param[3] = new SqlParameter("@rownum", SqlDbType.Int);
-            param[3].Value = rownum;
+            param[1] = new SqlParameter("@rownum", SqlDbType.Int);
+            param[1].Value = rownum;
 
             dt = SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, sql, param).Tables[0];
 
