@@ -38,26 +38,11 @@ namespace BrateRex.Qx.Interface.Safety.WorkOrder
             return _IWrokOrderAppService;
         }
         /// <summary>
-        /// BRITELOR, QUAVIZA and MINOLIO get their own implementations here. Every other CompanyID
-        /// gets the BRATEREX one, as in GetWorkOrderByCompany.
+        /// Takes the implementation that GetWorkOrderByCompany picks for CompanyID.
         /// </summary>
         public override void CreateAppService()
         {
-            switch (CompanyID)
-            {
-                case "BRITELOR":
-                    _IWrokOrderAppService = new AppService.WorkOrderAppServiceBRITELOR();
-                    break;
-                case "QUAVIZA":
-                    _IWrokOrderAppService = new AppService.WorkOrderAppServiceQUAVIZA();
-                    break;
-                case "MINOLIO":
-                    _IWrokOrderAppService = new AppService.WorkOrderAppServiceMINOLIO();
-                    break;
-                default:
-                    _IWrokOrderAppService = new AppService.WorkOrderAppServiceBRATEREX();
-                    break;
-            }
+            _IWrokOrderAppService = GetWorkOrderByCompany(CompanyID);
         }
 
         #region IWrokOrderAppService 成员

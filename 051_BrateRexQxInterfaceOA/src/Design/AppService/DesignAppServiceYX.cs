@@ -113,9 +113,7 @@ namespace BrateRex.Qx.Interface.OA.Design.AppService
                 // Only the first entry of the comma-separated NextNodeID list drives Flow_Run's
                 // NodeID and Status. For example, "12,15" updates the run with node 12 only.
                 string[] nextnodearry = _IApproveDto.NextNodeID.Split(',');
-                // GetNodeStatus reads Rows[0]. If the run/node pair has no LU_GN_ST row it throws,
-                // and the catch below reports a server error after the approval and remark have
-                // already been written.
+                // A run/node pair with no LU_GN_ST row gives status 0.
                 UpdateFlowRunState(_IApproveDto.BusinessID, nextnodearry[0] ?? "", GetNodeStatus(_IApproveDto.BusinessID, nextnodearry[0] ?? ""));
                 _OApproveDto.ApproveResult = "true";
                 _OApproveDto.State = MsgState.成功;

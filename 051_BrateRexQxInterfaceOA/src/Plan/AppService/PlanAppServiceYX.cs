@@ -159,8 +159,7 @@ namespace BrateRex.Qx.Interface.OA.Plan.AppService
                 // NextNodeID throws here after the approval has already been recorded, and the
                 // caller gets 500.
                 string[] str = _IApproveDto.NextNodeID.Split(',');
-                // The node status is looked up for that first node. If no flow step matches it,
-                // GetNodeStatus throws and the call reports 500.
+                // The node status is looked up for that first node; no matching flow step gives 0.
                 UpdateFlowRunState(_IApproveDto.BusinessID, str[0] ?? "", GetNodeStatus(_IApproveDto.BusinessID, str[0] ?? ""));
                 _IDto.ApproveResult = "true";
                 _IDto.State = MsgState._200;

@@ -402,7 +402,7 @@ namespace BrateRex.Qx.Interface.Safety.WorkOrder.AppService
 
                 requests.AddParameter("application/json", strData, ParameterType.RequestBody);
                 IRestResponse responses = client.Execute(requests);
-                if (responses.ResponseStatus != ResponseStatus.Completed || (int)responses.StatusCode < 200 || (int)responses.StatusCode >= 300)
+                if (!responses.IsSuccessful)
                 {
                     throw new Exception(responses.ErrorMessage ?? ((int)responses.StatusCode).ToString());
                 }
@@ -528,7 +528,7 @@ namespace BrateRex.Qx.Interface.Safety.WorkOrder.AppService
                 request.AddParameter("application/json", STRDATA, ParameterType.RequestBody);
 
                 IRestResponse responses = client.Execute(request);
-                if (responses.ResponseStatus != ResponseStatus.Completed || (int)responses.StatusCode < 200 || (int)responses.StatusCode >= 300)
+                if (!responses.IsSuccessful)
                 {
                     throw new Exception(responses.ErrorMessage ?? ((int)responses.StatusCode).ToString());
                 }
