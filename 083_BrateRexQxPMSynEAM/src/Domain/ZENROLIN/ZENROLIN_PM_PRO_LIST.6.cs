@@ -123,8 +123,17 @@ namespace BrateRex.Qx.PM.SynEAM.Domain.ZENROLIN
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
 			get{
-				// This getter never consults the state manager and always returns the backing
-				// field as it currently stands.
+				// The state manager is asked for the value only when the field is not yet loaded.
+				if (this.OpenAccessEnhancedFlags > (short)0)
+				{
+					StateManager sm = this.OpenAccessEnhancedStateManager;
+					if (sm != null)
+					{
+						int fieldIndex = 58 + OpenAccessEnhancedInheritedFieldCount;
+						if(!sm.IsLoaded(this, fieldIndex))
+							return sm.GetStringField(this, fieldIndex, this.kuu);
+					}
+				}
 				return this.kuu;
 			}
 			
