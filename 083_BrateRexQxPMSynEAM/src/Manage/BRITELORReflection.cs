@@ -786,8 +786,8 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                                             if (dtbbb.Rows[iai]["item_dep"].ToString() != "BRITELOR-JXGS")
                                             {
                                                 // Builds a quoted, comma-separated list such as
-                                                // 'P1','P2'. It is passed to UpdateQ4ProStateYS as
-                                                // is.
+                                                // 'P1','P2'. A trailing comma is trimmed before it
+                                                // is passed to UpdateQ4ProStateYS.
                                                 if (dtbbb.Rows.Count == iai + 1)
                                                     cc = cc + "'" + dtbbb.Rows[iai]["project_id"] + "'";
                                                 else
@@ -795,6 +795,7 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                                             }
                                         }
                                     }
+                                    cc = cc.TrimEnd(',');
                                     if (!string.IsNullOrWhiteSpace(cc))
                                     {
                                         try
@@ -959,6 +960,7 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                                             ssdd = ssdd + "'" + tdt.Rows[i]["project_id"] + "'";
                                     }
                                 }
+                                ssdd = ssdd.TrimEnd(',');
                                 if (!string.IsNullOrWhiteSpace(ssdd))
                                 {
                                     try
