@@ -544,8 +544,8 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                                         Project_Id = DtOrderPro.Rows[0]["po_year"] + "_" + DtorderProBRITELORTech.Rows[0]["techprojectcode"] + "_" + DtOrderPro.Rows[0]["Company_id"]; //预算项目ID（传业务系统项目ID）
                                         Item_Id = string.IsNullOrWhiteSpace(DtorderProBRITELORTech.Rows[0]["pl_item_id"] + "") ? DtorderProBRITELORTech.Rows[0]["item_id"] + "" : DtorderProBRITELORTech.Rows[0]["pl_item_id"] + ""; //预算科目ID（YQC生成，第一次传空）
                                         // The contract amount is po_amount plus po_adjust_amount.
-                                        // If either one fails to convert, the amount becomes 0.
-                                        try { Budget_Value = Convert.ToDecimal(DtOrderPro.Rows[0]["po_amount"]) + Convert.ToDecimal(DtOrderPro.Rows[0]["po_adjust_amount"]) + ""; }
+                                        // A null adjustment counts as 0. If either one otherwise fails to convert, the amount becomes 0.
+                                        try { Budget_Value = Convert.ToDecimal(DtOrderPro.Rows[0]["po_amount"]) + (Convert.IsDBNull(DtOrderPro.Rows[0]["po_adjust_amount"]) ? 0 : Convert.ToDecimal(DtOrderPro.Rows[0]["po_adjust_amount"])) + ""; }
                                         catch { Budget_Value = 0 + ""; } //合同金额
                                         PM_Type = "2"; //处理类型
                                         Year = DtorderProBRITELORTech.Rows[0]["project_year"] + ""; //年份
