@@ -129,6 +129,7 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                                 // The project is found through the order line, whose PO_LINE_NO
                                 // holds the PROJECT_ID.
                                 prol = proservice.GetOne(o => o.PROJECT_ID == poline.PO_LINE_NO);
+                                if (prol == null) break;
                                 
                                     budget_dep = prol.PROJECT_NO;
                                     PM_Id = string.IsNullOrWhiteSpace(prol.YEAR_ID ?? "") ? "" : (prol.PROJECT_YEAR + "_" + prol.YEAR_ID);
@@ -257,6 +258,7 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                             {
                                 prol = proservice.GetOne(o => o.PROJECT_ID == poline.PO_LINE_NO);
 
+                                if (prol == null) break;
                                 budget_dep = prol.PROJECT_NO;
                                 PM_Id = string.IsNullOrWhiteSpace(prol.YEAR_ID ?? "") ? "" : (prol.PROJECT_YEAR + "_" + prol.YEAR_ID);
                                 Item_Id = prol.ITEM_ID;
