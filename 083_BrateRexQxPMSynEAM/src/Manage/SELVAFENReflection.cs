@@ -536,9 +536,9 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                         DataTable check2 = helper.Query("select t.*,t.rowid  from cm_eq_cc_cc t where t.cm_eq_cc_no_p='" + yearCode + "'").Tables[0];
                         if (check2 == null || check2.Rows.Count <= 0)
                         {
-                            // The cost-center number written here is yearCode plus type, but the
-                            // existence check above uses yearCode alone.
-                            string sqlyear5 = "insert into CM_EQ_CC_CC (CM_EQ_CC_NO_P, CM_EQ_CC_DE,CM_EQ_CC_BD) values ('" + yearCode+type + "','" + yearName + "','" + yearCode + "')";
+                            // The cost-center number written here is yearCode, the same code the
+                            // existence check above uses.
+                            string sqlyear5 = "insert into CM_EQ_CC_CC (CM_EQ_CC_NO_P, CM_EQ_CC_DE,CM_EQ_CC_BD) values ('" + yearCode + "','" + yearName + "','" + yearCode + "')";
                             helper.ExecuteSql(sqlyear5);
                         }
                     }
