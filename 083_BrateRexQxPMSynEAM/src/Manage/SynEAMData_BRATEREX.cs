@@ -470,8 +470,8 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                                    and yp.pm_yf_work_status >= 1000
                                    and yp.pro_principal is not null
                                    and pwk.pm_yf_wkid is null 
-                                   and yp.pm_yf_wk_st_no not in ({2})
-                                   and yp.org_id = '{3}'", weekStart.ToString("yyyy-MM-dd"), weekEnd.ToString("yyyy-MM-dd"), DayOfWeekNotstr,sCompany);
+                                   {2}
+                                   and yp.org_id = '{3}'", weekStart.ToString("yyyy-MM-dd"), weekEnd.ToString("yyyy-MM-dd"), string.IsNullOrWhiteSpace(DayOfWeekNotstr) ? "" : "and yp.pm_yf_wk_st_no not in (" + DayOfWeekNotstr + ")",sCompany);
                     System.Data.DataTable dt = Orl.GetDataTable(PMcontection, strSql);
                     if (dt != null && dt.Rows.Count > 0)
                     {
