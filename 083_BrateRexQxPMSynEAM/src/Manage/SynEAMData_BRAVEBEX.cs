@@ -396,10 +396,10 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                         bravebexPmEvaluate = ConvertObject<BRAVEBEX_PM_PRO_EVALUATE>(oComplete.PM_PRO_EVALUATE, "BrateRex.Qx.PM.SynEAM.Domain.BRAVEBEX.BRAVEBEX_PM_PRO_EVALUATE,BrateRex.Qx.PM.SynEAM");
 
                         bravebexPmEvaluateSvc.Add(bravebexPmEvaluate);
-                        if (oComplete.PM_PRO_EVALUATE.PM_PRO_SUPPLIERS != null)
+                        if (oComplete.PM_PRO_EVALUATE.PM_PRO_SUPPLIERS != null && oComplete.PM_PRO_EVALUATE.PM_PRO_SUPPLIERS.Count > 0)
                         {
-                            // Only the first supplier of the evaluation is copied; an empty but
-                            // non-null list throws here and the record is logged as failed.
+                            // Only the first supplier of the evaluation is copied; an empty list
+                            // adds no supplier row.
                             bravebexPmSup = ConvertObject<BRAVEBEX_PM_PRO_SUPPLIER>(oComplete.PM_PRO_EVALUATE.PM_PRO_SUPPLIERS[0], "BrateRex.Qx.PM.SynEAM.Domain.BRAVEBEX.BRAVEBEX_PM_PRO_SUPPLIER,BrateRex.Qx.PM.SynEAM");
                             bravebexPmSupSvc.Add(bravebexPmSup);
                         }
