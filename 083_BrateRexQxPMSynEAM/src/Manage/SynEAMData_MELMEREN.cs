@@ -257,7 +257,7 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                         newMelmerenTech = this.ConvertObject<MELMEREN_PM_PRO_EVALUATE>(oComplete.PM_PRO_EVALUATE, "BrateRex.Qx.PM.SynEAM.Domain.MELMEREN.MELMEREN_PM_PRO_EVALUATE,BrateRex.Qx.PM.SynEAM");
                         serviceMELMERENTech.Add(newMelmerenTech, true);
 
-                        if (oComplete.PM_PRO_EVALUATE.PM_PRO_SUPPLIERS != null)
+                        if (oComplete.PM_PRO_EVALUATE.PM_PRO_SUPPLIERS != null && oComplete.PM_PRO_EVALUATE.PM_PRO_SUPPLIERS.Count > 0)
                         {
                             // Only the first supplier of the evaluation is copied.
                             newMelmerenPurch = this.ConvertObject<MELMEREN_PM_PRO_SUPPLIER>(oComplete.PM_PRO_EVALUATE.PM_PRO_SUPPLIERS[0], "BrateRex.Qx.PM.SynEAM.Domain.MELMEREN.MELMEREN_PM_PRO_SUPPLIER,BrateRex.Qx.PM.SynEAM");
