@@ -62,8 +62,7 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                 StreamReader var_Sql = new StreamReader(varFileName, System.Text.Encoding.Default);
                 string varSqlTemp = "";
                 string varSqlLine = "";
-                // Lines are joined with no separator, so a statement's text must not depend on
-                // line breaks between tokens.
+                // Lines are joined with a line break, so tokens on consecutive lines stay apart.
                 while (var_Sql.Peek() > -1)
                 {
 
@@ -78,7 +77,7 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                         varSqlTemp = "";
                     }
                     else
-                        varSqlTemp = varSqlTemp + varSqlLine.Replace("\n", string.Empty);
+                        varSqlTemp = varSqlTemp + varSqlLine.Replace("\n", string.Empty) + "\n";
                 }
                 var_Sql.Close();
                 return arraylistSql;
