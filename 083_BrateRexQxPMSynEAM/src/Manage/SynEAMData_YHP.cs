@@ -66,9 +66,9 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
                         // Rows whose transaction number is already stored for this company are
-                        // skipped. The cast to string throws if the column holds a DBNull, and the
-                        // catch then abandons the whole batch.
-                        if (service.GetCount(o => (o.M_COMPANYID == sCompany) && (o.EAM_ID == (string)(dt.Rows[i]["TR_TRANSACTIONNO_P"]))) > 0)
+                        // skipped. A DBNull transaction number is compared as an empty string.
+                        string sEamId = dt.Rows[i]["TR_TRANSACTIONNO_P"] == DBNull.Value ? "" : dt.Rows[i]["TR_TRANSACTIONNO_P"].ToString();
+                        if (service.GetCount(o => (o.M_COMPANYID == sCompany) && (o.EAM_ID == sEamId)) > 0)
                         {
                             continue;
                         }
@@ -177,8 +177,9 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
                         // Deduplication key is MATACCID per company; a DBNull in that column
-                        // throws on the cast and aborts the batch.
-                        if (service.GetCount(o => (o.M_COMPANYID == sCompany) && (o.EAM_ID == (string)(dt.Rows[i]["MATACCID"]))) > 0)
+                        // is compared as an empty string.
+                        string sEamId = dt.Rows[i]["MATACCID"] == DBNull.Value ? "" : dt.Rows[i]["MATACCID"].ToString();
+                        if (service.GetCount(o => (o.M_COMPANYID == sCompany) && (o.EAM_ID == sEamId)) > 0)
                         {
                             continue;
                         }
