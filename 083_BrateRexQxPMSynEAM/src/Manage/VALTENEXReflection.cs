@@ -869,8 +869,8 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                             {
                                 Sysnlog += MyGongSql.ForPMupdate(
                                              CompanyID,//企业
-                                             ITEM_ID,//预算科目
-                                             BudgetCompany,//预算所属公司
+                                             itemName,//预算科目
+                                             source,//预算所属公司
                                              ActualValue,//支付金额
                                              System.DateTime.Now,//日期
                                              "+",//操作方式加减
@@ -1161,7 +1161,7 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
             {
                 BrateRex.Oracle.COracleData DataHelper = new BrateRex.Oracle.COracleData();
                 VALTENEXYxDatat MyGongSql = new VALTENEXYxDatat();
-                string strWhere11 = string.Format(@"select pl.*,pl.c.name as submae from pm_pro_list pl   left join pm_c_subject c on c.code = pl.PROJECT_PROFESSION  and c.company_id=pl.company_id where pl.project_id='{0}'  ",SafeSql(BusinessID));
+                string strWhere11 = string.Format(@"select pl.*,c.name as submae from pm_pro_list pl   left join pm_c_subject c on c.code = pl.PROJECT_PROFESSION  and c.company_id=pl.company_id where pl.project_id='{0}'  ",SafeSql(BusinessID));
                 System.Data.DataTable sqdts = DataHelper.GetDataTable(DataHelper.SysConnectString, strWhere11);
                 if (sqdts != null && sqdts.Rows.Count > 0)
                 {
@@ -1650,7 +1650,7 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                     foreach (DataRow row in dt.Rows)
                     {
 
-                        projectamount = Convert.ToDecimal(row["PL_AMOUNT"]) / 10000;
+                        projectamount += Convert.ToDecimal(row["PL_AMOUNT"]) / 10000;
                     }
                 }
                 return projectamount;
