@@ -45,13 +45,17 @@ namespace BrateRex.Qx.PMWorkFlow.BLL
                         // For every row after the first, the project is looked up again and only
                         // its first row is copied across.
                         DataTable MessageBak = ProjectList.GetProjectlistyproID(dr["PL_PROJECT"].ToString());
+                        if (MessageBak.Rows.Count == 0)
+                        {
+                            continue;
+                        }
                         // Copying is done by column position, so each lookup must return the same
                         // columns in the same order as the first.
                         DataRow newdr = Message.NewRow();
                         for (int j = 0; j < MessageBak.Columns.Count; j++)
                         {
-                            // Reads Rows[0] directly, so a project with no matching row fails here
-                            // with an exception. Example: with lines for projects A, B and A, the
+                            // Reads Rows[0] directly; a project with no matching row is skipped
+                            // above and adds nothing. Example: with lines for projects A, B and A, the
                             // result has three rows and A appears twice, because duplicates are
                             // not removed.
                             newdr[j] = MessageBak.Rows[0][j];
@@ -61,7 +65,8 @@ namespace BrateRex.Qx.PMWorkFlow.BLL
                     i++;
                 }
             }
-            // Holds one row per purchase line, in the order the data layer returned them.
+            // Holds one row per purchase line whose project was found, in the order the data
+            // layer returned them.
             return Message;
         }
 
