@@ -105,6 +105,7 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
                         else if (len >= 11)
                         {
                             sx = "";
+                            tempchar = d.Substring(i, 1);
                             istemp = istemp + 1;
                         }
                         else
