@@ -63,19 +63,19 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
                 // A DBNull or empty amount becomes "0", so a missing value and a real zero look
                 // the same to callers; a non-numeric value still throws FormatException.
                 pph.BILL_AMOUNT = decimal.Parse(string.IsNullOrEmpty(dr["BILL_AMOUNT"].ToString()) ? "0" : dr["BILL_AMOUNT"].ToString());
-                // DateTime.Now - DateTime.Now is a TimeSpan of about zero, whose ToString gives a
-                // string like "00:00:00"; DateTime.Parse reads it as midnight of today, so a
-                // missing date becomes today at 00:00, not DateTime.MinValue.
-                pph.BILL_DATE = DateTime.Parse(string.IsNullOrEmpty(dr["BILL_DATE"].ToString()) ? (DateTime.Now - DateTime.Now).ToString() : dr["BILL_DATE"].ToString());
+                // TimeSpan.Zero.ToString gives the string "00:00:00"; DateTime.Parse reads it as
+                // midnight of today, so a missing date becomes today at 00:00, not
+                // DateTime.MinValue.
+                pph.BILL_DATE = DateTime.Parse(string.IsNullOrEmpty(dr["BILL_DATE"].ToString()) ? TimeSpan.Zero.ToString() : dr["BILL_DATE"].ToString());
                 pph.BUDGET_ID = dr["BUDGET_ID"].ToString();
                 pph.BUYER_DELE_ID = dr["BUYER_DELE_ID"].ToString();
                 pph.BUYER_DELE_NM = dr["BUYER_DELE_NM"].ToString();
                 pph.BUYER_MAT = dr["BUYER_MAT"].ToString();
                 pph.COMPANY_ID = dr["COMPANY_ID"].ToString();
                 pph.CONTROL_AMOUNT = decimal.Parse(string.IsNullOrEmpty(dr["CONTROL_AMOUNT"].ToString()) ? "0" : dr["CONTROL_AMOUNT"].ToString());
-                pph.Create_Date = DateTime.Parse(string.IsNullOrEmpty(dr["Create_Date"].ToString()) ? (DateTime.Now - DateTime.Now).ToString() : dr["Create_Date"].ToString());
+                pph.Create_Date = DateTime.Parse(string.IsNullOrEmpty(dr["Create_Date"].ToString()) ? TimeSpan.Zero.ToString() : dr["Create_Date"].ToString());
                 pph.DEPT_PROPERTY = dr["DEPT_PROPERTY"].ToString();
-                pph.FINISHED_DATE = DateTime.Parse(string.IsNullOrEmpty(dr["FINISHED_DATE"].ToString()) ? (DateTime.Now - DateTime.Now).ToString() : dr["FINISHED_DATE"].ToString());
+                pph.FINISHED_DATE = DateTime.Parse(string.IsNullOrEmpty(dr["FINISHED_DATE"].ToString()) ? TimeSpan.Zero.ToString() : dr["FINISHED_DATE"].ToString());
                 pph.IS_BILLED = dr["IS_BILLED"].ToString();
                 // Null or empty IS_PREBILLED maps to 0; int.Parse throws on a value with a decimal
                 // point such as "1.0".
@@ -83,7 +83,7 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
                 pph.PERFORM_TIME_LIMIT = dr["PERFORM_TIME_LIMIT"].ToString();
                 pph.PO_ADJUST_AMOUNT = decimal.Parse(string.IsNullOrEmpty(dr["PO_ADJUST_AMOUNT"].ToString()) ? "0" : dr["PO_ADJUST_AMOUNT"].ToString());
                 pph.PO_AMOUNT = decimal.Parse(string.IsNullOrEmpty(dr["PO_AMOUNT"].ToString()) ? "0" : dr["PO_AMOUNT"].ToString());
-                pph.PO_BEGIN_DATE = DateTime.Parse(string.IsNullOrEmpty(dr["PO_BEGIN_DATE"].ToString()) ? (DateTime.Now - DateTime.Now).ToString() : dr["PO_BEGIN_DATE"].ToString());
+                pph.PO_BEGIN_DATE = DateTime.Parse(string.IsNullOrEmpty(dr["PO_BEGIN_DATE"].ToString()) ? TimeSpan.Zero.ToString() : dr["PO_BEGIN_DATE"].ToString());
                 pph.PO_BUYER = dr["PO_BUYER"].ToString();
                 pph.PO_CATEGORY = dr["PO_CATEGORY"].ToString();
                 pph.PO_COMMENTS = dr["PO_COMMENTS"].ToString();
@@ -100,7 +100,7 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
                 pph.PO_DELIVERYPOSTCODE = dr["PO_DELIVERYPOSTCODE"].ToString();
                 pph.PO_DELIVERYTELEPHONE = dr["PO_DELIVERYTELEPHONE"].ToString();
                 pph.PO_DEPARTMENT = dr["PO_DEPARTMENT"].ToString();
-                pph.PO_END_DATE = DateTime.Parse(string.IsNullOrEmpty(dr["PO_END_DATE"].ToString()) ? (DateTime.Now - DateTime.Now).ToString() : dr["PO_END_DATE"].ToString());
+                pph.PO_END_DATE = DateTime.Parse(string.IsNullOrEmpty(dr["PO_END_DATE"].ToString()) ? TimeSpan.Zero.ToString() : dr["PO_END_DATE"].ToString());
                 pph.PO_INIT_AMOUNT = decimal.Parse(string.IsNullOrEmpty(dr["PO_INIT_AMOUNT"].ToString()) ? "0" : dr["PO_INIT_AMOUNT"].ToString());
                 pph.PO_NAME = dr["PO_NAME"].ToString();
                 pph.PO_NO = dr["PO_NO"].ToString();
@@ -109,13 +109,13 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
                 pph.PO_PAYED = decimal.Parse(string.IsNullOrEmpty(dr["PO_PAYED"].ToString()) ? "0" : dr["PO_PAYED"].ToString());
                 pph.PO_PRINTCOUNT = int.Parse(string.IsNullOrEmpty(dr["PO_PRINTCOUNT"].ToString()) ? "0" : dr["PO_PRINTCOUNT"].ToString());
                 pph.PO_PRIORITY = dr["PO_PRIORITY"].ToString();
-                pph.PO_RAISE_DATE = DateTime.Parse(string.IsNullOrEmpty(dr["PO_RAISE_DATE"].ToString()) ? (DateTime.Now - DateTime.Now).ToString() : dr["PO_RAISE_DATE"].ToString());
+                pph.PO_RAISE_DATE = DateTime.Parse(string.IsNullOrEmpty(dr["PO_RAISE_DATE"].ToString()) ? TimeSpan.Zero.ToString() : dr["PO_RAISE_DATE"].ToString());
                 pph.PO_RATE = decimal.Parse(string.IsNullOrEmpty(dr["PO_RATE"].ToString()) ? "0" : dr["PO_RATE"].ToString());
                 pph.PO_RATE_CODE = dr["PO_RATE_CODE"].ToString();
                 pph.PO_SU_CH_CO = dr["PO_SU_CH_CO"].ToString();
                 pph.PO_SUPPLIER_CODE = dr["PO_SUPPLIER_CODE"].ToString();
                 pph.PO_TYPE = dr["PO_TYPE"].ToString();
-                pph.PREBILLED_DATE = DateTime.Parse(string.IsNullOrEmpty(dr["PREBILLED_DATE"].ToString()) ? (DateTime.Now - DateTime.Now).ToString() : dr["PREBILLED_DATE"].ToString());
+                pph.PREBILLED_DATE = DateTime.Parse(string.IsNullOrEmpty(dr["PREBILLED_DATE"].ToString()) ? TimeSpan.Zero.ToString() : dr["PREBILLED_DATE"].ToString());
                 pph.PROJECT_ID = dr["PROJECT_ID"].ToString();
                 pph.SALE_NM = dr["SALE_NM"].ToString();
                 pph.SALE_TEL = dr["SALE_TEL"].ToString();
