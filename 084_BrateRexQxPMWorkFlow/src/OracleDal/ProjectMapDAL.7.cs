@@ -546,7 +546,7 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
                 user = System.Web.HttpContext.Current.Session["User_ID"].ToString();
             }
             // truename is read from the session when present, but no update statement uses it.
-            if (System.Web.HttpContext.Current.Session["UserName"] != null)
+            if (System.Web.HttpContext.Current != null && System.Web.HttpContext.Current.Session != null && System.Web.HttpContext.Current.Session["UserName"] != null)
                 truename = System.Web.HttpContext.Current.Session["UserName"].ToString();
 
             // EntityID is trimmed, so surrounding spaces still match. Only PM_WF_Project produces
