@@ -206,10 +206,9 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
                         {
                             if (Convert.ToDecimal(dt3.Rows[0]["pj_approvalfell"]) != 0)
                             {
-                                // The ratio uses the amounts stored before this update, not the
-                                // new totals computed above. Only this path rounds, to three
-                                // decimals; inserted ratios keep full precision.
-                                pj_overspend = (Convert.ToDecimal(dt3.Rows[0]["pj_realityfell"]) + Convert.ToDecimal(dt3.Rows[0]["pj_balancefell"]) - Convert.ToDecimal(dt3.Rows[0]["pj_approvalfell"])) / Convert.ToDecimal(dt3.Rows[0]["pj_approvalfell"]);//修改估超支比例
+                                // The ratio uses the new totals computed above. Only this path
+                                // rounds, to three decimals; inserted ratios keep full precision.
+                                pj_overspend = (pj_realityfell + pj_balancefell - Convert.ToDecimal(dt3.Rows[0]["pj_approvalfell"])) / Convert.ToDecimal(dt3.Rows[0]["pj_approvalfell"]);//修改估超支比例
                                 pj_overspend = Math.Round(pj_overspend, 3);//取小数点后三位
                             }
                             else
