@@ -348,7 +348,8 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
                     Guids = "SITEADMIN";
                     break;
             }
-            Guids = DbHelperSQL.ReturnValue(Sql);
+            if (!string.IsNullOrEmpty(Sql))
+                Guids = DbHelperSQL.ReturnValue(Sql);
             return Guids;
         }
         /// <summary>
@@ -453,6 +454,7 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
                         DataTable Dep = DbHelperSQL.Query(SqlCheckDep).Tables[0];
                         if (Dep != null && Dep.Rows.Count > 0)//找到了要所找部门
                         {
+                            Guids = string.Empty;
                             foreach (DataRow dr in Dep.Rows)
                             {
                                 Guids += dr["ACCOUNT_NAME"].ToString() + ",";
