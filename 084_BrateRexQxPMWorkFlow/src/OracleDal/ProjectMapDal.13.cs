@@ -616,7 +616,8 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
  where pt.techlucode = 'PW' 
    and pt.techyeah = '{1}' 
    and pt.techcompanyid = '{2}' 
-   and   nvl(d.de_parent,d.de_code)='{3}'", "sb", prjtech.Rows[0]["techyeah"], SqlValue(CompanyID), SqlValue(getDepValue(prjtech.Rows[0]["techdepid"].ToString())));
+   and   nvl(d.de_parent,d.de_code)='{3}'
+   and pt.techid <> '{0}'", SqlValue(BusinessID), prjtech.Rows[0]["techyeah"], SqlValue(CompanyID), SqlValue(getDepValue(prjtech.Rows[0]["techdepid"].ToString())));
                                 // The current item's techbudget is added on top of the department
                                 // total for the year, e.g. a total of 800 plus 300 for this item
                                 // gives 1100. Against a plan of 1000 that is over budget and
@@ -668,7 +669,7 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
 
                         case "PM_WF_Project":
                             //技审单(立项流程)
-                            cmdText = string.Format("select s.state  from  pm_pro_tech pl left join  pm_workflow_set s on pl.techprojectcode=s.condition_id where pl.techprojectcode='{0}' and pl.techcompanyid='{1}'", SqlValue(BusinessID), SqlValue(CompanyID));
+                            cmdText = string.Format("select s.state  from  pm_pro_tech pl left join  pm_workflow_set s on pl.techprojectcode=s.condition_id where pl.techid='{0}' and pl.techcompanyid='{1}'", SqlValue(BusinessID), SqlValue(CompanyID));
                             break;
                         case "PM_WF_ProjectList":
                             //采购单流程
