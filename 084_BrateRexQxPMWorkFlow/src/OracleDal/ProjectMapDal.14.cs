@@ -406,7 +406,7 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
             {
                 for (int i = 0; i < tabusers.Rows.Count; i++)
                 {
-                    if (!string.IsNullOrWhiteSpace(tabusers.Rows[i]["US_EMAIL"] + ""))//收件人不为空
+                    if (sendemailbll != null && !string.IsNullOrWhiteSpace(tabusers.Rows[i]["US_EMAIL"] + ""))//收件人不为空
                     {
                         bool flag = sendemailbll.SendEmail(tabusers.Rows[i]["US_EMAIL"] + ""/*收件箱地址*/
                                                          , title/*邮件标题*/
