@@ -28,6 +28,8 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
             string headerSql = string.Empty;
             string batchSql = string.Empty;
             int iwStateValue = 0;
+            string rawBusinessID = BusinessID;
+            BusinessID = BusinessID == null ? null : BusinessID.Replace("'", "''");
             switch (EntityID.Trim())
             {
                 case "PM_WF_Project":
@@ -538,7 +540,7 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
                 case "PM_REBID_FSC":
                     {
                         PM_REBID_SERVICE prebidservice = new PM_REBID_SERVICE();
-                        PM_REBID pm_rebid = prebidservice.GetOne(x => x.PRB_ID == BusinessID);
+                        PM_REBID pm_rebid = prebidservice.GetOne(x => x.PRB_ID == rawBusinessID);
                         pm_rebid.PRB_STATE = "1";
                         prebidservice.Update(pm_rebid);
                         break;
@@ -639,7 +641,7 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
                         PM_FSC_TENDERACCOUNT_SERVICE pm_fsc_tenderaccount_service = new PM_FSC_TENDERACCOUNT_SERVICE();
                         updateSql = string.Format("update PM_FSC_TENDERACCOUNT s set s.FSCT_STATUS='226' where s.FSCT_ACCID='{0}'", BusinessID);
                         DbHelperSQL.ExecuteSql(updateSql);
-                        PM_FSC_TENDERACCOUNT pm_fsc_tenderaccount = pm_fsc_tenderaccount_service.GetOne(o => o.FSCT_ACCID == BusinessID);
+                        PM_FSC_TENDERACCOUNT pm_fsc_tenderaccount = pm_fsc_tenderaccount_service.GetOne(o => o.FSCT_ACCID == rawBusinessID);
                         if (pm_fsc_tenderaccount != null)
                         {
                             settlementId = pm_fsc_tenderaccount.SE_ID;
@@ -683,7 +685,7 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
                 case "PM_CwInventoryFsc":
                     {
                         PM_COUNTPAYMONEY_F_SERVICE pm_countpaymoney_f_service = new PM_COUNTPAYMONEY_F_SERVICE();
-                        PM_COUNTPAYMONEY_F pm_countpaymoney_f = pm_countpaymoney_f_service.GetOne(o => o.PCF_ID == BusinessID);
+                        PM_COUNTPAYMONEY_F pm_countpaymoney_f = pm_countpaymoney_f_service.GetOne(o => o.PCF_ID == rawBusinessID);
                         if (pm_countpaymoney_f != null)
                         {
                             pm_countpaymoney_f.PCF_STATE = "1";
