@@ -498,10 +498,9 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
                     if (pb != null && !string.IsNullOrWhiteSpace(pb.BID_COMPANY))
                     {
                         string str = "";
-                        // Only the supervision field is split here. A null value would throw on
-                        // Split, unlike the concatenated committee fields, where null fields
-                        // become empty strings.
-                        string StrUs = pb.BID_SUPERVISION;
+                        // Only the supervision field is split here. A null value is treated as
+                        // an empty string, as with the concatenated committee fields.
+                        string StrUs = pb.BID_SUPERVISION ?? "";
                         string[] usList = StrUs.Split(new char[] { ',' });
 
                         BrateRex.Qx.Public.Organization.C_USER_Service Cuservice = new BrateRex.Qx.Public.Organization.C_USER_Service();
@@ -546,9 +545,9 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
             if (pff != null && !string.IsNullOrWhiteSpace(pff.FEM_COMPANY))
             {
                 string str = "";
-                // Same null sensitivity as BID_SUPERVISION, since FEM_JDCY is split without first
-                // being concatenated.
-                string StrUs = pff.FEM_JDCY;
+                // As with BID_SUPERVISION, a null FEM_JDCY is treated as an empty string before
+                // it is split.
+                string StrUs = pff.FEM_JDCY ?? "";
                 string[] usList = StrUs.Split(new char[] { ',' });
 
                 BrateRex.Qx.Public.Organization.C_USER_Service Cuservice = new BrateRex.Qx.Public.Organization.C_USER_Service();
