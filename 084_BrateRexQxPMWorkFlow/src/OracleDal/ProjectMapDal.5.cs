@@ -374,6 +374,8 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
                 else
                     GroupIDs_sql = string.Format(@"select gn_ap_rl from lu_gn_st tt where sys_id='{0}' and gn_st_en='PM_ProgressChange' and gn_st_de='相关部长会签' and cur_ver='1'", SafeSql(CompanyID));
                 GroupIDs_sql = DbHelperSQL.ReturnValue(GroupIDs_sql);
+                if (string.IsNullOrEmpty(GroupIDs_sql))
+                    return result + ",330129";
 
                 //去除','
                 GroupIDs_sql = GroupIDs_sql.Substring(0, GroupIDs_sql.Length - 1);
@@ -427,6 +429,8 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
                 else
                     GroupIDs_sql = string.Format(@"select gn_ap_rl from lu_gn_st tt where sys_id='{0}' and gn_st_en='PM_ProgressChange' and gn_st_de like '%相关分部主任%' and cur_ver='1'", SafeSql(CompanyID));
                 GroupIDs_sql = DbHelperSQL.ReturnValue(GroupIDs_sql);
+                if (string.IsNullOrEmpty(GroupIDs_sql))
+                    return result + ",200557,290024";
                 //去除','
                 GroupIDs_sql = GroupIDs_sql.Substring(0, GroupIDs_sql.Length - 1);
                 // The same trailing-comma trim as in GetAppUserByHandIn applies here. The group id
