@@ -77,7 +77,7 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
                 pj.ADVICE_NAME = dr["ADVICE_NAME"].ToString();
                 // An empty date becomes today at midnight, because the zero TimeSpan's text
                 // "00:00:00" parses as a time on the current date.
-                pj.BEGIN_TIME = DateTime.Parse(string.IsNullOrEmpty(dr["BEGIN_TIME"].ToString()) ? (DateTime.Now - DateTime.Now).ToString() : dr["BEGIN_TIME"].ToString());
+                pj.BEGIN_TIME = DateTime.Parse(string.IsNullOrEmpty(dr["BEGIN_TIME"].ToString()) ? TimeSpan.Zero.ToString() : dr["BEGIN_TIME"].ToString());
                 // Null or empty amounts become 0, so a missing budget can't be told apart from a
                 // zero one.
                 pj.BUDGET_COUNT = decimal.Parse(string.IsNullOrEmpty(dr["BUDGET_COUNT"].ToString()) ? "0" : dr["BUDGET_COUNT"].ToString());
@@ -85,7 +85,7 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
                 pj.CARD_NO = dr["CARD_NO"].ToString();
                 pj.COMPANY_ID = dr["COMPANY_ID"].ToString();
                 pj.DISCUSE_TYPE = dr["DISCUSE_TYPE"].ToString();
-                pj.END_TIME = DateTime.Parse(string.IsNullOrEmpty(dr["END_TIME"].ToString()) ? (DateTime.Now - DateTime.Now).ToString() : dr["END_TIME"].ToString());
+                pj.END_TIME = DateTime.Parse(string.IsNullOrEmpty(dr["END_TIME"].ToString()) ? TimeSpan.Zero.ToString() : dr["END_TIME"].ToString());
                 pj.EVALUTE_BUSINESS = dr["EVALUTE_BUSINESS"].ToString();
                 pj.EVALUTE_CAPTAIN = dr["EVALUTE_CAPTAIN"].ToString();
                 pj.EVALUTE_METHOD = dr["EVALUTE_METHOD"].ToString();
@@ -103,8 +103,8 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
                 pj.PROJECT_CREATER_ID = dr["PROJECT_CREATER_ID"].ToString();
                 pj.PROJECT_CREATER_NAME = dr["PROJECT_CREATER_NAME"].ToString();
                 pj.PROJECT_CUSTOM_ID = dr["PROJECT_CUSTOM_ID"].ToString();
-                pj.PROJECT_DO_TIME = DateTime.Parse(string.IsNullOrEmpty(dr["PROJECT_DO_TIME"].ToString()) ? (DateTime.Now - DateTime.Now).ToString() : dr["PROJECT_DO_TIME"].ToString());
-                pj.PROJECT_END_TIME = DateTime.Parse(string.IsNullOrEmpty(dr["PROJECT_END_TIME"].ToString()) ? (DateTime.Now - DateTime.Now).ToString() : dr["PROJECT_END_TIME"].ToString());
+                pj.PROJECT_DO_TIME = DateTime.Parse(string.IsNullOrEmpty(dr["PROJECT_DO_TIME"].ToString()) ? TimeSpan.Zero.ToString() : dr["PROJECT_DO_TIME"].ToString());
+                pj.PROJECT_END_TIME = DateTime.Parse(string.IsNullOrEmpty(dr["PROJECT_END_TIME"].ToString()) ? TimeSpan.Zero.ToString() : dr["PROJECT_END_TIME"].ToString());
                 pj.PROJECT_EQUIPMENT = dr["PROJECT_EQUIPMENT"].ToString();
                 pj.PROJECT_FACTORY_ID = dr["PROJECT_FACTORY_ID"].ToString();
                 pj.PROJECT_FEENOTE = dr["PROJECT_FEENOTE"].ToString();
@@ -127,7 +127,7 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
                 pj.PROJECT_RELATION_DATA = dr["PROJECT_RELATION_DATA"].ToString();
                 pj.PROJECT_STATUS = dr["PROJECT_STATUS"].ToString();
                 pj.PROJECT_SUBMITER = dr["PROJECT_SUBMITER"].ToString();
-                pj.PROJECT_TENDER_DATE = DateTime.Parse(string.IsNullOrEmpty(dr["PROJECT_TENDER_DATE"].ToString()) ? (DateTime.Now - DateTime.Now).ToString() : dr["PROJECT_TENDER_DATE"].ToString());
+                pj.PROJECT_TENDER_DATE = DateTime.Parse(string.IsNullOrEmpty(dr["PROJECT_TENDER_DATE"].ToString()) ? TimeSpan.Zero.ToString() : dr["PROJECT_TENDER_DATE"].ToString());
                 pj.PROJECT_TENDER_TYPE = dr["PROJECT_TENDER_TYPE"].ToString();
                 pj.PROJECT_TYPE = dr["PROJECT_TYPE"].ToString();
                 pj.PROJECT_UNIT = dr["PROJECT_UNIT"].ToString();
