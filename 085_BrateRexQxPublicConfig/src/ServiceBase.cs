@@ -68,9 +68,8 @@ namespace BrateRex.Qx.Public.Config
             OAConnection connection = GetDBContext().Connection;
             OACommand cmd = connection.CreateCommand();
             DataTable DT = new DataTable();
-            // Any failure is swallowed and DT is returned as it stands: an empty table, or the
-            // columns and the rows read before the error. Callers cannot tell a failed query from
-            // an empty result.
+            // Any failure is passed on to the caller, so a failed query is never returned as an
+            // empty or partial table.
             try
             {
                 cmd.CommandText = sql;
@@ -98,6 +97,7 @@ namespace BrateRex.Qx.Public.Config
             }
             catch (Exception)
             {
+                throw;
             }
             return DT;
         }
