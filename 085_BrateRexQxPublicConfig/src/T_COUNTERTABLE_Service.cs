@@ -9,6 +9,7 @@ namespace BrateRex.Qx.Public.Config
     /// </summary>
     public class T_COUNTERTABLE_Service : ServiceBase<T_COUNTERTABLE>
     {
+        private static readonly object _counterLock = new object();
 
         /// <summary>
         /// 根据enCode生成规则，得到下一编码
@@ -21,8 +22,10 @@ namespace BrateRex.Qx.Public.Config
             // Result layout: PREFIX, then the current date in CUSTOMMASK, then SEPARATINGCHAR,
             // then NEXTID padded with zeros.
             string iRes = string.Empty;
-            // Read, increment and save happen in separate steps with no lock, so two callers at
-            // the same time can get the same number.
+            // Read, increment and save happen in separate steps, so they run under a lock within
+            // this process.
+            lock (_counterLock)
+            {
             T_COUNTERTABLE ctNext = GetOne(o => o.ROOTQUERYNAME == sEnCode && o.FIELDNAME == sCompany);
 
             if (ctNext != null)
@@ -73,6 +76,7 @@ namespace BrateRex.Qx.Public.Config
                 // same second get the same value, and nothing is saved.
                 iRes = DateTime.Now.ToString("yyMMddHHmmss");
             }
+            }
             return iRes;
         }
 
@@ -88,6 +92,10 @@ namespace BrateRex.Qx.Public.Config
             T_COUNTERTABLE tCountEntityByTable = new T_COUNTERTABLE();
             //从表里读取对象:定义了自动增加的规则
             tCountEntityByTable = base.GetOne(o => o.ROOTQUERYNAME.Equals(TableName) && o.FIELDNAME.Equals(strSysID));
+            if (tCountEntityByTable == null)
+            {
+                return DateTime.Now.ToString("yyMMddHHmmss");
+            }
 
             long intNewID = 1;
             string newID = "";
