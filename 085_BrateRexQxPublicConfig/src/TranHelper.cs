@@ -90,6 +90,7 @@ namespace BrateRex.Qx.Public.Config
             }
             catch (Exception ex)
             {
+                context.ClearChanges();
                 ErrMsg = ex.Message;
                 return false;
             }
