@@ -67,8 +67,7 @@ namespace BrateRex.Qx.Public.Module
             {
                 cmd.CommandText = sql;
                 cmd.CommandType = CommandType.Text;
-                // Any failure is swallowed, so the caller gets an empty or partly filled table
-                // with no error.
+                // Any failure is passed on to the caller.
                 OADataReader dr = cmd.ExecuteReader();
                 object[] values = null;
                 // Columns come from the reader schema, keeping the names and CLR types of the
@@ -89,7 +88,7 @@ namespace BrateRex.Qx.Public.Module
                 dr.Close();
             }
             catch (Exception)
-            { }
+            { throw; }
 
             return dt;
         }
