@@ -17,7 +17,7 @@ namespace BrateRex.Qx.Public.Organization
         /// pair of codes may appear once per CO_CODE, and a change to any of the three is a change
         /// of identity rather than an update.
         /// </summary>
-        [ColumnAttribute("CO_CODE", IsPrimaryKey = true, Length = 40, IsNullable = true)]
+        [ColumnAttribute("CO_CODE", IsPrimaryKey = true, Length = 40, IsNullable = false)]
         public string CO_CODE
         {
             get;
