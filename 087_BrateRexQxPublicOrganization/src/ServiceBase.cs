@@ -93,6 +93,7 @@ namespace BrateRex.Qx.Public.Organization
             }
             catch (Exception)
             {
+                throw;
             }
             return dataTable;
         }
