@@ -17,7 +17,9 @@ namespace BrateRex.Qx.Public.Organization
         public IList<C_USER> GetUserListForGroup(System.Linq.Expressions.Expression<Func<T_ACCOUNT_GROUP, bool>> predicate = null)
         {
             var context = this.GetDBContext();
-            IQueryable<T_ACCOUNT_GROUP> mgroup = context.GetAll<T_ACCOUNT_GROUP>().Where(predicate);
+            IQueryable<T_ACCOUNT_GROUP> mgroup = context.GetAll<T_ACCOUNT_GROUP>();
+            if (predicate != null)
+                mgroup = mgroup.Where(predicate);
 
             // Left join on ACCOUNT_NAME to US_CODE, so a group row with no matching staff member
             // adds a null entry to the list.
