@@ -81,6 +81,7 @@ namespace BrateRex.Qx.Public.Organization
                 // unusable after a failure.
                 if (!string.IsNullOrWhiteSpace(this.ErrMsg))
                 {
+                    context.ClearChanges();
                     return false;
                 }
 
@@ -91,6 +92,7 @@ namespace BrateRex.Qx.Public.Organization
             catch (Exception ex)
             {
                 
+                context.ClearChanges();
                 this.ErrMsg = ex.Message;
                 return false;
             }
