@@ -54,8 +54,14 @@ namespace BrateRex.Qx.Public.Workflow
             ds.Tables.Add(td);
 
             OADataReader dreader = cmd.ExecuteReader();
-            // Only td is passed, so the first result set loads into it.
-            ds.Load(dreader, LoadOption.OverwriteChanges, new DataTable[] { td });
+            // The first result set loads into td; each later result set goes into a new table.
+            td.Load(dreader, LoadOption.OverwriteChanges);
+            while (!dreader.IsClosed)
+            {
+                DataTable next = new DataTable();
+                ds.Tables.Add(next);
+                next.Load(dreader, LoadOption.OverwriteChanges);
+            }
             dreader.Close();
 
             return ds;
