@@ -11,7 +11,7 @@ namespace BrateRex.Qx.Public.Workflow
         {
             DBContext DbContext = GetDBContext();
 
-            decimal result = ExtensionMethods.SQL<decimal>("oa_notify_seq.nextval");
+            decimal result = DbContext.ExecuteScalar<decimal>("SELECT oa_notify_seq.nextval FROM dual");
 
             return result;
         }
