@@ -77,6 +77,8 @@ namespace BrateRex.Qx.Public.Workflow
                 dt = AdoHelper.dataSet(AdoHelper.ConnectionString, CommandType.StoredProcedure, "PRC_QUERY", parameters).Tables[0]; //返回记录集
 
                 RecordCount = int.Parse(parameters[7].Value.ToString());
+
+                if (PageSize > 0) PageCount = (RecordCount + PageSize - 1) / PageSize;
             }
             else if (DAL == "MYSQLDAL")
             {
