@@ -86,12 +86,13 @@ namespace BrateRex.Qx.Public.Workflow
         {
             OAConnection conn = GetDBContext().Connection;
             OACommand cmd = conn.CreateCommand();
+            OADataReader objComD = null;
             DataTable results = new DataTable();
             try
             {
                 cmd.CommandText = sql;
                 cmd.CommandType = CommandType.Text;
-                OADataReader objComD = cmd.ExecuteReader();
+                objComD = cmd.ExecuteReader();
                 object[] objRecords = null;
                 // Columns come from the reader's schema table, so their names and types follow the
                 // result set. With no rows, the table still has its columns.
@@ -112,6 +113,15 @@ namespace BrateRex.Qx.Public.Workflow
             }
             catch (Exception ex)
             {
+                throw;
+            }
+            finally
+            {
+                if (objComD != null)
+                {
+                    objComD.Close();
+                }
+                cmd.Dispose();
             }
             return results;
         }
