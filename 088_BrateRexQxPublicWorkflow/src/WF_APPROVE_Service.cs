@@ -138,7 +138,7 @@ namespace BrateRex.Qx.Public.Workflow
                     foreach (var approveModel in approveNodeGroupList)
                     {
                         //查询委托者是否已经有审核记录
-                        if (context.GetAll<WF_APPROVE>().Where(o => o.AD_BI_NO == approveModel.Key.AD_BI_NO && o.ADDUSERID == EntrustUserName && o.NODEID == approveModel.Key.NODEID).Count() == 0)
+                        if (context.GetAll<WF_APPROVE>().Where(o => o.AD_BI_NO == approveModel.Key.AD_BI_NO && o.APPUSERID == EntrustUserName && o.NODEID == approveModel.Key.NODEID).Count() == 0)
                         {
                             // Copies type and state from any delegated row in the group; a group
                             // only exists if it has one, so firstModel is not null.
@@ -182,7 +182,7 @@ namespace BrateRex.Qx.Public.Workflow
                         var FormID = AdoHelper.ExecuteScalar(AdoHelper.ConnectionString, System.Data.CommandType.Text, sqltext);
                         if (FormID != null)
                         {
-                            var flow = context.GetAll<OA_ADDWORKFLOW>().Where(o => o.FORMID == FormID.ToString() && o.JBROBJECTID.Contains(EntrustUserName));
+                            var flow = context.GetAll<OA_ADDWORKFLOW>().Where(o => o.FORMID == FormID.ToString() && o.JBROBJECTID.Contains(ByEntrustUserName));
                             foreach (var f in flow)
                             {
                                 f.JBROBJECTNAME = f.JBROBJECTNAME.Replace(ByEntrustRealName, EntrustRealName);
