@@ -11,7 +11,7 @@ namespace BrateRex.Qx.Public.Workflow {
         public System.Collections.IEnumerable GetChildFlows(Expression<Func<WF_CHILDFLOW, bool>> predicate = null)
         {
             var context = this.GetDBContext();
-            return (from a in context.GetAll<WF_CHILDFLOW>().Where(predicate)
+            return (from a in context.GetAll<WF_CHILDFLOW>().Where(predicate ?? (x => true))
                    join b in context.GetAll<LU_GN_ST>()
                    on new { ChildFlowID = a.FLOWCHILDID, ChildNodeID = a.CHILDNODEID } equals new { ChildFlowID = b.GN_ST_FL, ChildNodeID = b.GN_ST_ST_P }
                    select new
