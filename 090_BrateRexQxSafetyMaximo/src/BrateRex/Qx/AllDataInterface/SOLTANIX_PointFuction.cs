@@ -111,12 +111,16 @@ namespace BrateRex.Qx.AllDataInterface
                     }
                     // The time of the first point stands for the whole group, since all points
                     // carry the same date.
-                    sbSaveHis.AppendFormat(" insert into real_{0}(ACQTIME,{1}) values (to_date({2},'yyyy-mm-dd hh24:mi:ss') ,{3})", item, point, "'" + listPointTemp[0].date + "'", value);
+                    sbSaveHis.AppendFormat(" insert into real_{0}(ACQTIME,{1}) values (to_date({2},'yyyy-mm-dd hh24:mi:ss') ,{3})", item, point, "'" + listPointTemp[0].date.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'", value);
                     StringBuilder sblit = new StringBuilder();
                     bool iss = SC<V_POINT_Service>.I.ExecuteNonQuery(sblit.ToString());
 
                     //insert到Real表
                     bool issHis = SC<V_POINT_Service>.I.ExecuteNonQuery(sbSaveHis.ToString());
+                    if (!issHis)
+                    {
+                        throw new Exception("insert into real_" + item + " failed");
+                    }
 
 
                 }
