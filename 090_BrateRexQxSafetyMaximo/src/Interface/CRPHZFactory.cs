@@ -47,10 +47,9 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
             string _COMPANY_ID = string.IsNullOrEmpty(CM_PL_WK_Model.COMPANY_ID) ? ("") : CM_PL_WK_Model.COMPANY_ID;
 
            
-            // Any pageIndex below 10, including 0, forces pageSize to 10, so the caller's pageSize
-            // only takes effect from pageIndex 10 upward. A null pageIndex skips this, and
-            // Convert.ToInt32 later sends 0.
-            if (pageIndex < 10) { pageSize = 10; }
+            // A pageSize of 0 or less falls back to 10; otherwise the caller's pageSize is used.
+            // A null pageIndex is sent as 0 by Convert.ToInt32 later.
+            if (pageSize <= 0) { pageSize = 10; }
             string _PL_WK_WN_P = string.IsNullOrEmpty(CM_PL_WK_Model.PL_WK_WN_P) ? ("") : CM_PL_WK_Model.PL_WK_WN_P;
             string _PL_WK_ST_RE_ID = string.IsNullOrEmpty(CM_PL_WK_Model.PL_WK_ST_RE_ID) ? ("") : CM_PL_WK_Model.PL_WK_ST_RE_ID;
             string _PL_WK_TE = string.IsNullOrEmpty(CM_PL_WK_Model.PL_WK_TE) ? ("") : CM_PL_WK_Model.PL_WK_TE;
