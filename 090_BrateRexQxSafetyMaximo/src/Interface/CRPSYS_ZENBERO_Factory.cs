@@ -183,9 +183,8 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
             catch(Exception ex)
             {
                 new Workflow.BLL.OA_SYSTEMLOGBLL().addLog("Maximo_Interface", 500, "调用接口CommonResult方法查询工单" + "3:" + ex.Message.ToString(), "");
-                // On error this returns a new empty object instead of null, so callers cannot tell
-                // a failure from a found order by a null check.
-                return new CM_PL_WK_Page();
+                // On error this returns null, the same as when no matching order is found.
+                return null;
             }
         }
         public override int GetWorkOrderCount(BrateRex.Qx.Module.Common.Domain.CM_PL_WK_Page CM_PL_WK_Model, string UserId, string CompanyCode)
