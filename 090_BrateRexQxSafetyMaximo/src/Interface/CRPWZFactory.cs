@@ -31,7 +31,7 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
             // because the service reply itself may be null.
             string xml = "";
             string GSDM = string.IsNullOrEmpty(CM_PL_WK_Model.COMPANY_ID) ? "" : CM_PL_WK_Model.COMPANY_ID;
-            pageSize = pageIndex < 10 ? 10 : pageSize;
+            pageSize = pageSize < 10 ? 10 : pageSize;
             string WO_FZR = string.IsNullOrEmpty(CM_PL_WK_Model.PL_WK_WN_P) ? "" : CM_PL_WK_Model.PL_WK_WN_P;
             string ZYLX = string.IsNullOrEmpty(CM_PL_WK_Model.PL_WK_ST_RE_ID) ? "" : CM_PL_WK_Model.PL_WK_ST_RE_ID;
             string ZYZT = string.IsNullOrEmpty(CM_PL_WK_Model.PL_WK_TE) ? "" : CM_PL_WK_Model.PL_WK_TE;
