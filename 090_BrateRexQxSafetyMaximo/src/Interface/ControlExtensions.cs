@@ -174,7 +174,7 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
         {
             if (!succeed)
                 sec = "6";
-            ClientJS(ctrl, "<script>AlterTempDiv('" + contentC + "','" + titleC + "','" + widthC + "','" + heightC + "','" + sec + "','" + succeed.ToString() + "');</script>", aferContent);
+            ClientJS(ctrl, "<script>AlterTempDiv('" + HttpUtility.JavaScriptStringEncode(contentC) + "','" + HttpUtility.JavaScriptStringEncode(titleC) + "','" + widthC + "','" + heightC + "','" + sec + "','" + succeed.ToString() + "');</script>", aferContent);
         }
 
         /// <summary>
@@ -201,7 +201,7 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
                             if (!string.IsNullOrEmpty(text))
                             {
                                 text = text.Replace("\r\n", "<br/>").Replace("\n", "<br/>");
-                                text = text.Replace("'", "'");
+                                text = HttpUtility.JavaScriptStringEncode(text);
                             }
                             ctrl.ClientJS("openRadNotification('" + RadNotification.ClientID + "',\"" + text + "\",'" + ci + "');");
                         }
@@ -216,7 +216,7 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
                     if (!string.IsNullOrEmpty(text))
                     {
                         text = text.Replace("\r\n", "<br/>").Replace("\n", "<br/>");
-                        text = text.Replace("'", "'");
+                        text = HttpUtility.JavaScriptStringEncode(text);
                     }
                     ctrl.ClientJS("if(top.openRadNotification){ top.openRadNotification('',\"" + text + "\",'" + ci + "'); } else { alert(\"" + text + "\");}");
                 }
