@@ -33,8 +33,8 @@ namespace BrateRex.Qx.SafetyMaximo.Interface {
                     DataSet dataSetCount = new DataSet();
                     string SqlCount = "select count(*) from eam_work_orders_v";
                     string counts = DBHelper.QueryToDataSet(_connectionString, SqlCount, dataSetCount);
-                    // The out count is the row total of the whole view, taken before any user
-                    // filter, so it does not match the number of items returned after filtering.
+                    // The row total of the whole view bounds the loop below. The out count is
+                    // set to the number of items left after filtering before returning.
                     count = Convert.ToInt32(dataSetCount.Tables[0].Rows[0][0]);
 
                     DataSet ds = new DataSet();
@@ -140,6 +140,7 @@ namespace BrateRex.Qx.SafetyMaximo.Interface {
                     {
                         listWorkOrder = listWorkOrder.Where(p => p.PL_WK_ST_RE_NM == CM_PL_WK_Model.PL_WK_ST_RE_NM).ToList();
                     }
+                    count = listWorkOrder.Count;
                     return listWorkOrder;
                 } 
                 catch (Exception ex)
