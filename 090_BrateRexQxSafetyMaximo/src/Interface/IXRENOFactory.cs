@@ -74,8 +74,8 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
                 // Row-number window for the requested page, taking rows pageIndex*pageSize+1
                 // through (pageIndex+1)*pageSize. For example, pageIndex 2 and pageSize 10 gives
                 // rows 21 to 30, so pageIndex counts from zero. pageIndex and pageSize are pasted
-                // into the SQL text, so a null pageIndex becomes an empty piece of the expression.
-                string sql = "select ROWNUM NUM,* from CM_PL_WK WHERE NUM >=" + pageIndex + "*" + pageSize + "+1 and num<=(" + pageIndex + "+1)*" + pageSize;
+                // into the SQL text, and a null pageIndex is taken as page zero.
+                string sql = "select * from (select ROWNUM NUM, t.* from CM_PL_WK t) WHERE NUM >=" + (pageIndex ?? 0) + "*" + pageSize + "+1 and NUM<=(" + (pageIndex ?? 0) + "+1)*" + pageSize;
                 var connectionString_sql = _connectionString;
                 var sqlRe = DBHelper.QueryToDataSet(connectionString_sql, sql, dssql);
                 // The timestamps are taken after both queries have run, so the logged duration
@@ -112,6 +112,7 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
                     pGETBY.PL_WK_WN = dssql.Tables[0].Rows[i]["PL_WK_WN"].ToString();
                     pGETBY.PL_WK_JZ = dssql.Tables[0].Rows[i]["PL_WK_JZ"].ToString();
                     pGETBY.PL_WK_EQ_MA_NO_P = dssql.Tables[0].Rows[i]["PL_WK_EQ_MA_NO_P"].ToString();
+                    pGETBY.PL_WK_EQ_MA_AS_NO_P = dssql.Tables[0].Rows[i]["PL_WK_EQ_MA_AS_NO_P"].ToString();
                     pGETBY.PL_WK_DE = dssql.Tables[0].Rows[i]["PL_WK_DE"].ToString();
                     pGETBY.PL_WK_NO_P = dssql.Tables[0].Rows[i]["PL_WK_NO_P"].ToString();
                     pGETBY.PL_WK_ST_CR_ID = dssql.Tables[0].Rows[i]["PL_WK_ST_CR_ID"].ToString();
@@ -512,13 +513,15 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
             byte[] bytes = Default.GetBytes(sValue);
             byte[] unicodeBytes
             = Encoding.Convert(Default, Unicode, bytes);
-            // Each UTF-8 byte becomes one char in the range 0 to 255. A character encoded as three
-            // UTF-8 bytes therefore turns into three chars, which the request layer later writes
-            // back as those bytes.
-            char[] unicodeChars = new char[unicodeBytes.Length];
+            // Each UTF-8 byte at or above 0x80 becomes a %XX escape. A character encoded as three
+            // UTF-8 bytes therefore turns into three escapes, which the request layer sends as is.
+            StringBuilder unicodeChars = new StringBuilder(unicodeBytes.Length);
             for (int i = 0; i < unicodeBytes.Length; i++)
-                unicodeChars[i] = (char)unicodeBytes[i];
-            return new string(unicodeChars);
+                if (unicodeBytes[i] < 0x80)
+                    unicodeChars.Append((char)unicodeBytes[i]);
+                else
+                    unicodeChars.Append('%').Append(unicodeBytes[i].ToString("X2"));
+            return unicodeChars.ToString();
         }
 
         /// <summary>
