@@ -18,17 +18,18 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
             if(UserId == null)
             {
                 page.DisableCache();
+                bool showTimeout = page.Session["ShowTimeout"] == null;
                 page.Logout(false);
                 string js;
-                if (page.Session["ShowTimeout"] == null)
+                if (showTimeout)
                 {
                     js = "<script>alert('登录超时！');location.href=location.href;</script>";
-                    page.Session["ShowTimeout"] = 1;
                 }
                 else
                 {
                     js = "<script>location.href=location.href;</script>";
                 }
+                page.Session["ShowTimeout"] = 1;
                 page.Response.Write(js);
                 page.Response.End();
             }
