@@ -82,13 +82,14 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
             {
                 DataSet countDs = new DataSet();
                 sql = "select count(*) from ifsapp.ACTIVE_SEPARATE_OVERVIEW";
+                sql += GetWhereSQLQD(CM_PL_WK_Model);
                 string dbLink = _connectionString;
                 DBHelper.QueryToDataSet(dbLink, sql, countDs);
               
                 count = Convert.ToInt32(countDs.Tables[0].Rows[0][0]);
             
                 DataSet ds = new DataSet() ;
-                sqlT = "select * from(select ROWNUM NUM,a.* from (select ";
+                sqlT = "select * from(select ROWNUM NUM,a.* from (select * from (select ";
                 sqlT += " t.wo_no,";
                 sqlT += " t.STATE, ";
                 sqlT += " t.ERR_DESCR,  ";
@@ -118,7 +119,8 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
                 sqlT += " ifsapp.Organization_Api.Get_Description(t.CONTRACT, t.ORG_CODE) ORG_CODE_NAME ";
                 sqlT += " from ifsapp.ACTIVE_SEPARATE_OVERVIEW t";
                 sqlT += " left join ifsapp.JSA_CARD_MAIN a";
-                sqlT += " on t.wo_no = a.wo_no";
+                sqlT += " on t.wo_no = a.wo_no)";
+                sqlT += GetWhereSQLQD(CM_PL_WK_Model);
                 sqlT += " order by reg_date desc) a) WHERE NUM >=" + (pageIndex ?? 0) + "*" + pageSize + "+1 and num<=(" + (pageIndex ?? 0) + "+1)*"+ pageSize;
                 string dbLink2 = _connectionString;
                 DBHelper.QueryToDataSet(dbLink2, sqlT, ds);
