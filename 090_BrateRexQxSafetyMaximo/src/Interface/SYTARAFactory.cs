@@ -34,9 +34,9 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
         {
             string xml = "";
             string GSDM = string.IsNullOrEmpty(CM_PL_WK_Model.COMPANY_ID) ? "" : CM_PL_WK_Model.COMPANY_ID;
-            // With the default pageIndex of 0 this always sends 10, whatever pageSize the caller
+            // A pageSize below 10 is raised to 10; larger sizes are sent as the caller
             // asked for.
-            pageSize = pageIndex < 10 ? 10 : pageSize;
+            pageSize = pageSize < 10 ? 10 : pageSize;
             // The field named WO_FZR is filled from PL_WK_WN_P, so the service filters on whatever
             // that field holds.
             string WO_FZR = string.IsNullOrEmpty(CM_PL_WK_Model.PL_WK_WN_P) ? "" : CM_PL_WK_Model.PL_WK_WN_P;   //责任人
