@@ -105,6 +105,7 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
                                     {
                                         if (p1.Name == p2.Name
                                             && p1.Name != "DELETEFLAG"
+                                            && p1.GetValue(item, null) != null
                                              )//不需要赋值
                                         {
                                             p2.SetValue(model, p1.GetValue(item, null).ChangeType(p1.PropertyType), null);
@@ -320,7 +321,7 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
                                 {
                                     foreach (var p2 in target_T_ACCOUNT)
                                     {
-                                        if (p1.Name == p2.Name )
+                                        if (p1.Name == p2.Name && p1.GetValue(item, null) != null)
                                         {
                                             p2.SetValue(model, p1.GetValue(item, null).ChangeType(p1.PropertyType), null);
                                         }
