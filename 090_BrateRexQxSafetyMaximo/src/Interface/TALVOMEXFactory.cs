@@ -68,7 +68,9 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
                         }
                     }
                 }
-                List<CM_PL_WK_Page> model = cM_PL.Select(o => new CM_PL_WK_Page() { PL_WK_WN_P = o.PL_WK_WN_P, PL_WK_EQ_MA_NO_P = o.PL_WK_EQ_MA_NO_P, PL_WK_EQ_MA_NM = GetCM_EQ_MA(o.PL_WK_EQ_MA_NO_P, CompanyCode), PL_WK_FD = o.PL_WK_FD, PL_WK_DE = o.PL_WK_DE, PL_WK_ST_DE = o.PL_WK_ST_DE, PL_WK_DO_NM = GetPL_WK_DO(o.PL_WK_DO, CompanyCode), PL_WK_ST_RE_NM = GetPL_WK_DO(o.PL_WK_ST_RE_ID, CompanyCode), PL_WK_ST_RE_TI = o.PL_WK_ST_RE_TI, PL_WK_NO_P = o.PL_WK_NO_P, PL_WK_PI_NA = o.PL_WK_PI + "" }).OrderByDescending(c => c.PL_WK_WN_P).ToList();
+                List<CM_PL_WK_Page> model = cM_PL.Select(o => new CM_PL_WK_Page() { PL_WK_WN_P = o.PL_WK_WN_P, PL_WK_EQ_MA_NO_P = o.PL_WK_EQ_MA_NO_P, PL_WK_EQ_MA_NM = GetCM_EQ_MA(o.PL_WK_EQ_MA_NO_P, CompanyCode), PL_WK_FD = o.PL_WK_FD, PL_WK_DE = o.PL_WK_DE, PL_WK_ST_DE = o.PL_WK_ST_DE, PL_WK_DO_NM = GetPL_WK_DO(o.PL_WK_DO, CompanyCode), PL_WK_ST_RE_NM = GetPL_WK_DO(o.PL_WK_ST_RE_ID, CompanyCode), PL_WK_ST_RE_TI = o.PL_WK_ST_RE_TI, PL_WK_NO_P = o.PL_WK_NO_P, PL_WK_PI_NA = o.PL_WK_PI + "" }).ToList();
+                if (orderBy == null || string.IsNullOrEmpty(orderBy.String))
+                    model = model.OrderByDescending(c => c.PL_WK_WN_P).ToList();
 
                 count = GetWorkOrderCount(CM_PL_WK_Model, UserId, CompanyCode);
                 return model;
