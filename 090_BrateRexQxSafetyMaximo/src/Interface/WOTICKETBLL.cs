@@ -108,10 +108,10 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
             returnObjWELVEFEN.wkt_rkdez_jsgzfzr = GetUsId(SaWoSd.WO_SD_CR_ID);
             if (SaWoSd.WO_SD_AP_DT.HasValue)
                 returnObjWELVEFEN.wkt_rkdez_qfsj = Convert.ToDateTime(SaWoSd.WO_SD_AP_DT).ToString("yyyy-MM-dd HH:mm:ss");
-            // This overwrites the planned end time set from WO_SD_VT_TI whenever WO_CW_DT has a
-            // value, so the receipt time wins when both are present.
+            // The receipt time from WO_CW_DT is sent as the ticket receipt time when it has a
+            // value, leaving the planned end time from WO_SD_VT_TI in place.
             if (SaWoSd.WO_CW_DT.HasValue)
-                returnObjWELVEFEN.wkt_rkdez_jhgzjssj = Convert.ToDateTime(SaWoSd.WO_CW_DT).ToString("yyyy-MM-dd HH:mm:ss");
+                returnObjWELVEFEN.wkt_rkdez_gzpjssj = Convert.ToDateTime(SaWoSd.WO_CW_DT).ToString("yyyy-MM-dd HH:mm:ss");
             if (SaWoSd.WO_SD_VT_DT.HasValue)
                 returnObjWELVEFEN.wkt_rkdez_pzgzjssj = Convert.ToDateTime(SaWoSd.WO_SD_VT_DT).ToString("yyyy-MM-dd HH:mm:ss");
             if (SaWoSd.WO_SD_CS_TI.HasValue)
@@ -334,12 +334,12 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
             returnObjYJDH.wkt_yjdh_jsgzfzr = SaWoSd.WO_SD_CR_ID;
             returnObjYJDH.wkt_yjdh_bz = SaWoSd.WO_SD_JX_DE;
             returnObjYJDH.wkt_yjdh_dhzxr1 = SaWoSd.WO_SD_EX_ID;
-            // The approved start and the end time both come from WO_SD_VT_DT, and the approved end
+            // The approved end and the end time both come from WO_SD_VT_DT, and the approved start
             // and the run time both come from WO_SD_VF_DT.
             if (SaWoSd.WO_SD_VT_DT.HasValue)
-                returnObjYJDH.wkt_yjdh_pzdhkssj = Convert.ToDateTime(SaWoSd.WO_SD_VT_DT).ToString("yyyy-MM-dd HH:mm:ss");
+                returnObjYJDH.wkt_yjdh_pzdhjssj = Convert.ToDateTime(SaWoSd.WO_SD_VT_DT).ToString("yyyy-MM-dd HH:mm:ss");
             if (SaWoSd.WO_SD_VF_DT.HasValue)
-                returnObjYJDH.wkt_yjdh_pzdhjssj = Convert.ToDateTime(SaWoSd.WO_SD_VF_DT).ToString("yyyy-MM-dd HH:mm:ss");
+                returnObjYJDH.wkt_yjdh_pzdhkssj = Convert.ToDateTime(SaWoSd.WO_SD_VF_DT).ToString("yyyy-MM-dd HH:mm:ss");
             if (SaWoSd.WO_SD_CS_TI.HasValue)
                 returnObjYJDH.wkt_yjdh_yxxkdhsj = Convert.ToDateTime(SaWoSd.WO_SD_CS_TI).ToString("yyyy-MM-dd HH:mm:ss");
             if (SaWoSd.WO_SD_VT_DT.HasValue)
