@@ -14,6 +14,7 @@ using BrateRex.Qx.OperTicket.Domain;
 using BrateRex.Qx.VPP.Service;
 using BrateRex.Qx.VPP.Domain;
 using System.Data;
+using System.Globalization;
 using BrateRex.Qx.Resource.Domain;
 using RestSharp;
 using C_USER_Service = BrateRex.Qx.Public.Organization.C_USER_Service;
@@ -70,13 +71,16 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
             if (value == null || value == (object)"") return value;
 
 
-            // The match is by substring of FullName, so System.Int16, Int32 and Int64 all take the
-            // Int32.Parse branch. A value above Int32.MaxValue throws OverflowException instead of
-            // widening.
+            // The match is by substring of FullName, so System.Int64 and System.Int16 are checked
+            // before the general System.Int branch, which parses as Int32.
             if (conversionType.FullName.Contains("System.String"))
                 value = value.ToString().Replace("^TSZFSAFETY_1^", "<").Replace("^TSZFSAFETY_2^", ">").Replace("^TSZFSAFETY_3^", "&");
             else if (conversionType.FullName.Contains("System.Boolean"))
                 value = Boolean.Parse(value.ToString());
+            else if (conversionType.FullName.Contains("System.Int64"))
+                value = Int64.Parse(value.ToString());
+            else if (conversionType.FullName.Contains("System.Int16"))
+                value = Int16.Parse(value.ToString());
             else if (conversionType.FullName.Contains("System.Int"))
                 value = Int32.Parse(value.ToString());
             else if (conversionType.FullName.Contains("System.Double"))
@@ -205,11 +209,11 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
             if (!string.IsNullOrEmpty(CM_PL_WK_Model.PL_WK_PI + "")) sql += " and o.PL_WK_PI ='" + CM_PL_WK_Model.PL_WK_PI.ToString() + "'";
             if (!string.IsNullOrEmpty(CM_PL_WK_Model.PL_WK_ST_RE_ID ?? "")) sql += " and o.PL_WK_ST_RE_ID='" + EscapeSql(CM_PL_WK_Model.PL_WK_ST_RE_ID.Trim()) + "'";
             if (!string.IsNullOrEmpty(CM_PL_WK_Model.PL_WK_DO ?? "")) sql += " and o.PL_WK_DO='" + EscapeSql(CM_PL_WK_Model.PL_WK_DO.Trim()) + "'";
-            // Both bounds use the same PL_WK_ST_RE_TI value with strict > and <, so no row can
-            // satisfy both once this filter is set. The date text comes from ToShortDateString,
-            // which follows the server culture, while the to_date mask expects YYYY-MM-DD.
-            if (!string.IsNullOrEmpty(CM_PL_WK_Model.PL_WK_ST_RE_TI + ""))sql += " and o.PL_WK_ST_RE_TI >to_date('"+ Convert.ToDateTime(CM_PL_WK_Model.PL_WK_ST_RE_TI).ToShortDateString()+"','YYYY-MM-DD')";
-            if (!string.IsNullOrEmpty(CM_PL_WK_Model.PL_WK_ST_RE_TI + ""))sql += " and o.PL_WK_ST_RE_TI <to_date('" + Convert.ToDateTime(CM_PL_WK_Model.PL_WK_ST_RE_TI).ToShortDateString() + "','YYYY-MM-DD')";
+            // Both bounds use the same PL_WK_ST_RE_TI date, from its start up to the start of the
+            // next day, so every row of that day is kept. The date text is written as yyyy-MM-dd
+            // to fit the to_date mask.
+            if (!string.IsNullOrEmpty(CM_PL_WK_Model.PL_WK_ST_RE_TI + ""))sql += " and o.PL_WK_ST_RE_TI >=to_date('"+ Convert.ToDateTime(CM_PL_WK_Model.PL_WK_ST_RE_TI).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)+"','YYYY-MM-DD')";
+            if (!string.IsNullOrEmpty(CM_PL_WK_Model.PL_WK_ST_RE_TI + ""))sql += " and o.PL_WK_ST_RE_TI <to_date('" + Convert.ToDateTime(CM_PL_WK_Model.PL_WK_ST_RE_TI).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + "','YYYY-MM-DD')+1";
       #endregion
 
             return sql;
