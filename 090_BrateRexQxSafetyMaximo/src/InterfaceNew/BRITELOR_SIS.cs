@@ -184,6 +184,8 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 }
                 //循环
                 StringBuilder strSql2 = new StringBuilder();
+                strfield1 = "";
+                strfield1_value = "";
                 foreach (BrateRex.Qx.VPP.Domain.V_POINT items in modelss)
                 {
                     string iid = string.Empty;
