@@ -26,10 +26,10 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
             //安全缺陷
             CM_PL_WK_Service PL_WK = new CM_PL_WK_Service();
             EAM_RA_EW_Service EWAPP = new EAM_RA_EW_Service();
-            // Hard-deletes every EquipmentDefect warning entry whose BATCH is null or empty.
+            // Hard-deletes this company's EquipmentDefect warning entries whose BATCH is null or empty.
             // Entries that are still in the feed are then added again by GetXML_Info, since it
             // only matches by ticket id and description.
-            SC<EAM_RA_EW_Service>.I.Delete(o => string.IsNullOrEmpty(o.BATCH) && o.ENTITY_ID == "EquipmentDefect", true);
+            SC<EAM_RA_EW_Service>.I.Delete(o => string.IsNullOrEmpty(o.BATCH) && o.ENTITY_ID == "EquipmentDefect" && o.COMPANYID == companyid, true);
 
             System.Threading.Thread TH = new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(GENERATE_XJList));
             // As a background thread it does not keep the process alive. If the host exits
@@ -49,7 +49,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 // The first call fetches the requested page and also reports the total record
                 // count. Only this first total drives the paging.
                 string msg = GetXML_Info(out count, result.pagenum, result.pagesize, result.companyid, result.StrDate);
-                int pagecount = 1;
+                int pagecount = result.pagenum;
                 int s_count = 0;
                 // Fetches the following pages until the total is covered. Example: pagenum 1,
                 // pagesize 50, count 120 gives i = 49 and 99, so pages 2 and 3 are fetched; at i =
@@ -57,7 +57,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 // page is read.
                 for (int i = result.pagenum * result.pagesize - 1; i < count; i += result.pagesize)
                 {
-                    // Page numbers go on from 2 whatever pagenum was passed in.
+                    // Page numbers go on from the page after pagenum.
                     pagecount++;
                     // The totals from later pages go into s_count and are ignored, as is the
                     // returned XML.
@@ -341,10 +341,10 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                                         if (LU_EW_LV_ONE.ID.ToString() != null)
                                         {
                                             var LK_ONE = SC<LK_LV_NM_Service>.I.GetOne(a => a.ID.ToString("0.####") == LU_EW_LV_ONE.ID);
-                                            if (LK_ONE != null)
+                                            if (LK_ONE != null && LK_ONE.FRACTION.HasValue)
                                             {
                                                 // FRACTION is nullable. A level row without a score
-                                                // throws here, and the catch leaves EW_NUM unset.
+                                                // leaves EW_NUM unset.
                                                 model.EW_NUM = (double)LK_ONE.FRACTION.Value;
                                             }
                                         }
@@ -361,10 +361,12 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                                 model.EW_LO = nodes.Element("location").Value;//位置
                                 model.ENTITY_ID = "EquipmentDefect";//实体ID
                                 model.COMPANYID = companyid;
-                                // Unlike the work item, this date is not checked for empty text.
-                                // An empty or unparsable date throws into the silent catch,
-                                // leaving EW_DT and US_ID unset.
-                                model.EW_DT = Convert.ToDateTime(nodes.Element("createdate").Value);//日期
+                                // An empty or unparsable date leaves EW_DT unset.
+                                DateTime CR_DT;
+                                if (DateTime.TryParse(nodes.Element("createdate").Value, out CR_DT))
+                                {
+                                    model.EW_DT = CR_DT;//日期
+                                }
                                 model.US_ID = nodes.Element("createperson").Value;
                             }
                             catch (Exception)
