@@ -245,9 +245,8 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         if (SD == null)
                         {
                             // Date fields are parsed with Convert.ToDateTime under the server's
-                            // current culture. A parse failure is swallowed here, leaving the
-                            // remaining fields unset, and the partly filled record is still added
-                            // below.
+                            // current culture. A parse failure is logged and the ticket is
+                            // skipped, so no partly filled record is added below.
                             try
                             {
                                 SD = new SA_WO_SD();
@@ -348,8 +347,10 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                                     SD.WO_SD_CA_DT = Convert.ToDateTime(WO_SD_CA_DT);
                                 }
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
+                                txtErr("工作票同步接口错误：" + WO_SD_NO_P + " " + ex.Message, "EHS_PEPermit" + companyid);
+                                continue;
                             }
                             SC<SA_WO_SD_Service>.I.Add(SD);
                         }
