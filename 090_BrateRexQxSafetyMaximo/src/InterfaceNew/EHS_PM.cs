@@ -22,7 +22,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
     public class EHS_PM : ZALTAZO_EAM_Service
     {
         /// <summary>
-        /// Runs on the caller's thread: removes every PE_PM risk entry with no BATCH before the
+        /// Runs on the caller's thread: removes every PE_PM risk entry of the company with no BATCH before the
         /// background sync starts, so entries not seen again in this run stay deleted.
         /// </summary>
         public static void GENERATE_XJThread(int pagenum, int pagesize, string companyid, DateTime? StrDate)
@@ -31,7 +31,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
             EAM_RA_EW_Service ra_Service = new EAM_RA_EW_Service();
             // Rows with a BATCH value are kept; only unbatched PE_PM entries are rebuilt by the
             // sync.
-            SC<EAM_RA_EW_Service>.I.Delete(o => String.IsNullOrEmpty(o.BATCH) && o.ENTITY_ID == "PE_PM", true);
+            SC<EAM_RA_EW_Service>.I.Delete(o => String.IsNullOrEmpty(o.BATCH) && o.ENTITY_ID == "PE_PM" && o.COMPANYID == companyid, true);
             Thread trd = new Thread(new ParameterizedThreadStart(GENERATE_XJList));
             // A background thread does not keep the process alive, so a sync still running at
             // shutdown is cut off partway.
@@ -51,11 +51,11 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 // sets how many further pages are requested.
                 string result = GetXML_Info(out count,M.pagenum,M.pagesize,M.companyid, M.StrDate);
 
-                int j = 1;//执行次数
+                int j = M.pagenum;//执行次数
                 int count1 = 0;
                 // Example: pagenum 1, pagesize 100, count 250 gives i = 99 and 199, so pages 2 and
-                // 3 are fetched; at i = 299 the loop stops. j always starts from 1, whatever
-                // pagenum was.
+                // 3 are fetched; at i = 299 the loop stops. j starts from the requested
+                // pagenum.
                 for (int i = M.pagenum * M.pagesize-1; i < count; i = i + M.pagesize)
                 {
                     j++;
