@@ -174,6 +174,10 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
         [WebMethod(Description = "修改组织信息")]
         public string updateDepartment(string reqKey, string departmentId, string departmentName, string owner, string org_type, string operation_type, string state)
         {
+            if (!isAuth())
+            {
+                return ReturnCode(1);
+            }
             string responseData = string.Empty;
             string fileName = AppDomain.CurrentDomain.BaseDirectory.ToString() + "\\logabc.txt";
             string s = File.ReadAllText(fileName);
