@@ -215,6 +215,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.PRIVITIA_TS
             catch (Exception ex)
             {
                 exceptionContent = ex.Message.ToString();
+                ncontent = ncontent + "\r\n work_num：" + work_num + "\r\n operation：" + operation + "\r\n 异常：" + exceptionContent;
             }
             finally
             {
