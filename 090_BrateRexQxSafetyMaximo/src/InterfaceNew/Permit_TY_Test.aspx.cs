@@ -176,7 +176,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                                         //分页处理
                                         for (int i = 0; i < iPage; i++)
                                         {
-                                            List<CM_EQ_MA_VIEW> list = _CM_EQ_MA_VIEW_Service.GetList(a => a.CHANGEDATE > DateTime.Now.AddDays(-1), i, 100, OrderBy.FromExpression<CM_EQ_MA_VIEW>(a => a.EQ_MA_NO_P, false)).ToList();
+                                            List<CM_EQ_MA_VIEW> list = _CM_EQ_MA_VIEW_Service.GetList(a => a.CHANGEDATE > DateTime.Now.AddDays(-1) && a.COMPANY_ID.Equals(strCompany), i, 100, OrderBy.FromExpression<CM_EQ_MA_VIEW>(a => a.EQ_MA_NO_P, false)).ToList();
 
                                             // Each Contains here is a linear scan of strlistOldId.
                                             // With 100 rows per page and n known keys, one page
