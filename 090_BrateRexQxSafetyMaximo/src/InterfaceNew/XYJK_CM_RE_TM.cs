@@ -30,15 +30,17 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
         #region   多线程同步班组信息
         public static void GENERATE_XJThread(int pagenum, int pagesize, string companyid, DateTime? StrDate)
         {
-            // Only companyid is copied into the thread argument; pagenum, pagesize and StrDate are
-            // dropped, so the worker sees the model's defaults for them.
+            // companyid, pagenum, pagesize and StrDate are all copied into the thread argument.
             Thread gcjl_th = new Thread(GENERATE_XJList);
             // A background thread does not keep the process alive, so a sync still running at
             // shutdown is cut off.
             gcjl_th.IsBackground = true;
             gcjl_th.Start(new ZALTAZO_EAM_Temp_Model()
             {
-                companyid = companyid
+                companyid = companyid,
+                pagenum = pagenum,
+                pagesize = pagesize,
+                StrDate = StrDate
             });
         }
         #endregion
