@@ -131,11 +131,10 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 ZALTAZO_EAM_Temp_Model m = (ZALTAZO_EAM_Temp_Model)sender;
                 int totalcount = 0;
                 string result = GetXML_Info(out totalcount, m.pagenum, m.pagesize, m.companyid, m.StrDate);
-                int serpage = 1;              
+                int serpage = m.pagenum;              
                 // The first call already fetched page pagenum; each step requests the next page
                 // until totalcount is covered. Example: pagenum 1, pagesize 100, totalcount 250
-                // gives i = 99 and 199, fetching pages 2 and 3. The counter starts at 1 regardless
-                // of pagenum.
+                // gives i = 99 and 199, fetching pages 2 and 3. The counter starts at pagenum.
                 for (int i = (m.pagenum * m.pagesize)-1; i < totalcount; i += m.pagesize)
                 {
                     serpage++;
