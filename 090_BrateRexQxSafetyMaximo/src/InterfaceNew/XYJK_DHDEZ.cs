@@ -319,6 +319,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         // DELETEFLAG is set to 0 on every sync, so a permit that was marked
                         // deleted becomes active again once it shows up in the view.
                         SaWoSdOne.DELETEFLAG = 0;
+                        getById.Update(SaWoSdOne, true);
 
                         UpdateCount += 1;
                         // One callback link is appended per updated permit, with no separator
