@@ -650,8 +650,8 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                                     LkPeWoOne.PE_WO_BZ = WKT_YCDQ_ZYRY_PHPZ;
                                     LkPeWoOne.PE_WO_FZ = WKT_YCDQ_ZYRY_PHGZFZR;
                                     LkPeWoOne.PE_WO_US_ID = WKT_YCDQ_ZYRY_PHGZFZR;
-                                    LkPeWoOne.PE_WO_BG_DT = Convert.ToDateTime(WKT_YCDQ_ZYRY_PHZYXKKSJJ);
-                                    LkPeWoOne.PE_WO_ED_DT = Convert.ToDateTime(WKT_YCDQ_ZYRY_PHZYSJJSJJ);
+                                    if (!string.IsNullOrEmpty(WKT_YCDQ_ZYRY_PHZYXKKSJJ)) LkPeWoOne.PE_WO_BG_DT = Convert.ToDateTime(WKT_YCDQ_ZYRY_PHZYXKKSJJ);
+                                    if (!string.IsNullOrEmpty(WKT_YCDQ_ZYRY_PHZYSJJSJJ)) LkPeWoOne.PE_WO_ED_DT = Convert.ToDateTime(WKT_YCDQ_ZYRY_PHZYSJJSJJ);
                                     LK_PE_WO_Service.Update(LkPeWoOne, true);
                                 }
                                 else
@@ -663,8 +663,8 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                                     LkPeWoNew.PE_WO_BZ = WKT_YCDQ_ZYRY_PHPZ;
                                     LkPeWoNew.PE_WO_FZ = WKT_YCDQ_ZYRY_PHGZFZR;
                                     LkPeWoNew.PE_WO_US_ID = WKT_YCDQ_ZYRY_PHGZFZR;
-                                    LkPeWoNew.PE_WO_BG_DT = Convert.ToDateTime(WKT_YCDQ_ZYRY_PHZYXKKSJJ);
-                                    LkPeWoNew.PE_WO_ED_DT = Convert.ToDateTime(WKT_YCDQ_ZYRY_PHZYSJJSJJ);
+                                    if (!string.IsNullOrEmpty(WKT_YCDQ_ZYRY_PHZYXKKSJJ)) LkPeWoNew.PE_WO_BG_DT = Convert.ToDateTime(WKT_YCDQ_ZYRY_PHZYXKKSJJ);
+                                    if (!string.IsNullOrEmpty(WKT_YCDQ_ZYRY_PHZYSJJSJJ)) LkPeWoNew.PE_WO_ED_DT = Convert.ToDateTime(WKT_YCDQ_ZYRY_PHZYSJJSJJ);
                                     LK_PE_WO_Service.Add(LkPeWoNew, true);
                                 }
                         }
