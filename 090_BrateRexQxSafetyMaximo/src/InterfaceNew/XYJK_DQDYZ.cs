@@ -595,6 +595,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                             }
                         }
                         #endregion
+                        sa_wo_sd_Service.Update(SaWoSdOne);
                         UpdateCount++;
                         recpetId = recpetId + SafetyPath + "?UserId=" + UserId + "&PWD=" + PWD + "&EntityID=PE_Permit&BillNo=" + BillNo;
                     }
@@ -648,8 +649,8 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         if (!string.IsNullOrEmpty(wkt_dqdyz_qfsj))
                             SaWoSdNew.WO_SD_AP_DT = Convert.ToDateTime(wkt_dqdyz_qfsj);
                         SaWoSdNew.WO_CW_US = wkt_dqdyz_gzpjsr1;
-                        if (!string.IsNullOrEmpty(wkt_dqdyz_jhgzjssj))
-                            SaWoSdNew.WO_CW_DT = Convert.ToDateTime(wkt_dqdyz_jhgzjssj);
+                        if (!string.IsNullOrEmpty(wkt_dqdyz_gzpjssj1))
+                            SaWoSdNew.WO_CW_DT = Convert.ToDateTime(wkt_dqdyz_gzpjssj1);
 
 
                         SaWoSdNew.WO_SD_MO_ID = wkt_dqdyz_pzzz;
