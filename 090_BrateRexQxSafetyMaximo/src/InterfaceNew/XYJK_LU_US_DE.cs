@@ -66,6 +66,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                     if (ent != null)
                     {
                         ent.DE_NAME = Name;
+                        ES.Update(ent);
                         UpdateCount += 1;
                         result += "Update" + DeptId + "/" + Name + ",";
                     }
@@ -75,6 +76,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         newent.DE_CODE = DeptId;
                         newent.DE_NAME = Name;
                         newent.DE_COMPANY = companyid;
+                        ES.Add(newent);
                         AddCount += 1;
                         result += "Add" + DeptId + "/" + Name + ",";
                     }
