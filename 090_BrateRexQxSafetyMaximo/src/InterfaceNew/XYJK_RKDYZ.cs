@@ -633,7 +633,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         SaWoSdNew.JOBNUMBER = wkt_bzcyTotal;
                         // Only the insert path copies the issuer, the receiver and the creator.
                         // Updates leave these fields as first stored.
-                        SaWoSdNew.WO_SD_AP_ID = wkt_rkdyz_bgqfr;
+                        SaWoSdNew.WO_SD_AP_ID = wkt_rkdyz_gzpqfr;
                         if (!string.IsNullOrEmpty(wkt_rkdyz_qfsj))
                             SaWoSdNew.WO_SD_AP_DT = Convert.ToDateTime(wkt_rkdyz_qfsj);
                         SaWoSdNew.WO_CW_US = wkt_rkdyz_gzpjsr;
