@@ -895,7 +895,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         SaWoSdNew.JOBNUMBER = wkt_bzcyTotal;
                         // Only new permits take the signer and receiving person. The update branch
                         // leaves WO_SD_AP_ID and WO_CW_US as they were.
-                        SaWoSdNew.WO_SD_AP_ID = wkt_rljxdyz_bgqfr;//签发人
+                        SaWoSdNew.WO_SD_AP_ID = wkt_rljxdyz_gzpqfr;//签发人
                         if (!String.IsNullOrEmpty(wkt_rljxdyz_qfsj))
                             SaWoSdNew.WO_SD_AP_DT = System.Convert.ToDateTime(wkt_rljxdyz_qfsj);
                         SaWoSdNew.WO_CW_US = wkt_rljxdyz_gzpjsr;//工作票接收人
