@@ -177,6 +177,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         SaWoSdOne.WO_SD_USERDEF2 = wkt_scqydt_tfl;
                         SaWoSdOne.WO_SD_PR_ID = wkt_scqydt_dtgzfzr;
                         SaWoSdOne.WO_TP_IC_NO = SOURCE_ID;
+                        saWoSdS.Update(SaWoSdOne, true);
                         UpdateCount += 1;
 
                         ulrReturn_ += resultUrl + "?UserId=" + UserId + "&PWD=" + PWD + "&EntityID=PE_FJPermit&BillNo=" + BillNo;
