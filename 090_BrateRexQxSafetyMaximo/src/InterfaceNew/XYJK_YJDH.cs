@@ -366,7 +366,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                                     SaWoSdService.Update(SaWoSdOne1);
                                 }
 
-                                if (string.IsNullOrEmpty(strIcCo))  //生成安措识别包信息
+                                if (!string.IsNullOrEmpty(strIcCo))  //生成安措识别包信息
                                 {
                                     DataTable Ntask1DT = new DataTable();
                                     string SQL1 = "";
@@ -563,14 +563,10 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                                 LkWoOne.PE_WO_BZ = wkt_dqdyz_5_phpz;
                                 LkWoOne.PE_WO_FZ = wkt_dqdyz_5_phgzfzr;
                                 LkWoOne.PE_WO_US_ID = wkt_dqdyz_5_phgzfzr;
-                                // A blank start or end time is not guarded here, unlike the header
-                                // dates. Convert.ToDateTime then throws on the empty string. The
-                                // exception leaves the row loop and reaches the catch in
-                                // GENERATE_XJList, so the remaining view rows are skipped for this
-                                // run and no success line or counts are logged. Rows already
-                                // written stay written.
-                                LkWoOne.PE_WO_BG_DT = Convert.ToDateTime(wkt_dqdyz_5_phzyxkksjj);
-                                LkWoOne.PE_WO_ED_DT = Convert.ToDateTime(wkt_dqdyz_5_phzysjjsjj);
+                                // Like the header dates, a start or end time is copied only when
+                                // the source text is non-empty, so a blank keeps the stored value.
+                                if (!string.IsNullOrEmpty(wkt_dqdyz_5_phzyxkksjj)) LkWoOne.PE_WO_BG_DT = Convert.ToDateTime(wkt_dqdyz_5_phzyxkksjj);
+                                if (!string.IsNullOrEmpty(wkt_dqdyz_5_phzysjjsjj)) LkWoOne.PE_WO_ED_DT = Convert.ToDateTime(wkt_dqdyz_5_phzysjjsjj);
                                 LkWoService.Update(LkWoOne);
                             }
                             else
@@ -582,10 +578,10 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                                 LkWoNew.PE_WO_BZ = wkt_dqdyz_5_phpz;
                                 LkWoNew.PE_WO_FZ = wkt_dqdyz_5_phgzfzr;
                                 LkWoNew.PE_WO_US_ID = wkt_dqdyz_5_phgzfzr;
-                                // This needs the same non-empty start and end times as the update
-                                // branch. An empty value stops the whole run before Add.
-                                LkWoNew.PE_WO_BG_DT = Convert.ToDateTime(wkt_dqdyz_5_phzyxkksjj);
-                                LkWoNew.PE_WO_ED_DT = Convert.ToDateTime(wkt_dqdyz_5_phzysjjsjj);
+                                // Start and end times are copied only when present, as in the
+                                // update branch.
+                                if (!string.IsNullOrEmpty(wkt_dqdyz_5_phzyxkksjj)) LkWoNew.PE_WO_BG_DT = Convert.ToDateTime(wkt_dqdyz_5_phzyxkksjj);
+                                if (!string.IsNullOrEmpty(wkt_dqdyz_5_phzysjjsjj)) LkWoNew.PE_WO_ED_DT = Convert.ToDateTime(wkt_dqdyz_5_phzysjjsjj);
                                 LkWoService.Add(LkWoNew);
                             }
                         }
