@@ -116,7 +116,8 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 
                         CM_EQ_MA vER;
 
-                        vER = SC<CM_EQ_MA_Service>.I.GetOne(r => r.COMPANY_ID == companyid && r.EQ_MA_NO_P == EQ_CODE);
+                        string savedCompanyId = companyid == "CRPJZDC" ? "CRPJZ" : companyid;
+                        vER = SC<CM_EQ_MA_Service>.I.GetOne(r => r.COMPANY_ID == savedCompanyId && r.EQ_MA_NO_P == EQ_CODE);
 
                         if (vER == null)
                         {
