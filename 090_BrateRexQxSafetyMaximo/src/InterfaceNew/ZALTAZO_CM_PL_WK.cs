@@ -227,10 +227,10 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         // When the main site's pages run past its total, the page is topped up
                         // from the second site. Example: total 25 and size 10 on page 3 gives 30 >
                         // 25, so the second site is asked for page 3 - 25/10 = 1. If count was 0
-                        // and the first branch ran, count now holds the second site's total, so
-                        // this test uses that total. A countsize of 0 makes the product 0, so the
-                        // test fails and the division is never reached.
-                        if (!string.IsNullOrEmpty(GetItemCompanyID(companyid)) && ((countpage * countsize) > count))
+                        // the first branch has already fetched the page, so this test is skipped.
+                        // A countsize of 0 makes the product 0, so the test fails and the division
+                        // is never reached.
+                        else if (!string.IsNullOrEmpty(GetItemCompanyID(companyid)) && ((countpage * countsize) > count))
                         {
                             // GetXML_InfoItem appends to the list it is given and returns that
                             // same list, so the main site's rows stay first.
