@@ -125,13 +125,13 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         string RE_TM_DE = item.Element("teamname").Value;
                         // A team is matched by its name, not by teamnum, so a team renamed at the
                         // source gets a new row.
-                        var listone = SC<CM_RE_TM_Service>.I.GetOne(o => (o.COMPANY_ID == companyid && o.RE_TM_DE == RE_TM_DE));
+                        string store_companyid = companyid == "CRPJZDC" ? "CRPJZ" : companyid;
+                        var listone = SC<CM_RE_TM_Service>.I.GetOne(o => (o.COMPANY_ID == store_companyid && o.RE_TM_DE == RE_TM_DE));
                         if (listone == null)
                         {
                             listone = new CM_RE_TM();
-                            // RE_TM_NO_P is filled from teamname; the teamnum read above is not
-                            // stored.
-                            listone.RE_TM_NO_P = item.Element("teamname").Value;
+                            // RE_TM_NO_P is filled from the teamnum read above.
+                            listone.RE_TM_NO_P = RE_TM_NO_P;
                             listone.RE_TM_DE = item.Element("teamname").Value;
                             // A datastatus of D marks the team as deleted with DELETEFLAG 1; any
                             // other value makes it active. A missing datastatus element throws.
@@ -157,8 +157,8 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         else
                         {
                             listone.RE_TM_DE = item.Element("teamname").Value;
-                            // As with professions, CRPJZDC rows are saved under CRPJZ, while the
-                            // lookup above compares against the incoming companyid.
+                            // As with professions, CRPJZDC rows are saved under CRPJZ, and the
+                            // lookup above compares against the same stored id.
                             switch (companyid)
                             {
                                 case "CRPJZDC":
