@@ -209,10 +209,10 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         // loop, skips the remaining people on the page, and is logged by the
                         // caller's catch.
                         string US_CODE = item.Element("personid").Value;
-                        // The person code is matched against its all-lower and all-upper forms, so
-                        // a stored code in mixed case is not found here. In that case the account
-                        // fallback below can still find the record.
-                        var temp = SC<C_USER_Service>.I.GetOne(o => o.US_CODE == US_CODE.ToLower() || o.US_CODE == US_CODE.ToUpper());
+                        // The person code is matched as given and against its all-lower and
+                        // all-upper forms, so a stored code in a different mixed case is not found
+                        // here. In that case the account fallback below can still find the record.
+                        var temp = SC<C_USER_Service>.I.GetOne(o => o.US_CODE == US_CODE || o.US_CODE == US_CODE.ToLower() || o.US_CODE == US_CODE.ToUpper());
                         //忽略大小写 
                         if (temp != null)
                         {
