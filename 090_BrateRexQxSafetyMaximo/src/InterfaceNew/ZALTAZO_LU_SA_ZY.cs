@@ -128,15 +128,15 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         string DE_ID = item.Element("professionnum").Value;                       
                         // A profession is matched by company and professionnum, so running again
                         // updates the row instead of adding a duplicate.
-                        var listone = SC<LU_SA_ZY_Service>.I.GetOne(o => (o.COMPANYID == companyid && o.LU_CODE == DE_ID));
+                        string savedcompanyid = companyid == "CRPJZDC" ? "CRPJZ" : companyid;
+                        var listone = SC<LU_SA_ZY_Service>.I.GetOne(o => (o.COMPANYID == savedcompanyid && o.LU_CODE == DE_ID));
                         if (listone == null)
                         {
                             listone = new LU_SA_ZY();
                             listone.LU_CODE = DE_ID;
                             listone.LU_DESC = item.Element("professionname").Value;
-                            // CRPJZDC rows are saved under CRPJZ, yet the lookup uses the incoming
-                            // companyid, so for that site an existing row is never found and each
-                            // run adds it again.
+                            // CRPJZDC rows are saved under CRPJZ, and the lookup uses the same
+                            // saved company id, so an existing row for that site is found again.
                             switch (companyid)
                             {
                                 case "CRPJZDC":
