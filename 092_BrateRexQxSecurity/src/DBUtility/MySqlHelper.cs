@@ -157,6 +157,7 @@ namespace DBUtility
             }
             catch
             {
+                Dispose(Conn);
                 throw new Exception(SQL);
             }
         }
@@ -266,8 +267,8 @@ namespace DBUtility
             }
             catch
             {
-                // Connection or SQL errors are reported as false.
-                return boolReturn;
+                // Connection or SQL errors are passed to the caller.
+                throw;
             }
             finally
             {
@@ -426,11 +427,12 @@ namespace DBUtility
                 Conn.Open();
                 Cmd.ExecuteNonQuery();
                 // Requires at least four parameters with a non-null Value at index 3. A violation
-                // is hidden by the empty catch.
+                // is passed to the caller.
                 prams[3].Value.ToString();
             }
             catch
             {
+                throw;
             }
             finally
             {
@@ -450,7 +452,7 @@ namespace DBUtility
             try
             {
                 Conn.Open();
-                // Returns the first column of the first row, or "" on no rows or on any error.
+                // Returns the first column of the first row, or "" on no rows.
                 MySqlDataReader Dr = Cmd.ExecuteReader(CommandBehavior.CloseConnection);
                 if (Dr.Read())
                 {
@@ -461,6 +463,7 @@ namespace DBUtility
             }
             catch
             {
+                throw;
             }
             finally
             {
