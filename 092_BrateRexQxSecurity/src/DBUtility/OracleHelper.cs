@@ -142,6 +142,7 @@ namespace DBUtility
             catch
             {
                 // If Open or ExecuteReader fails, no reader exists to close the connection.
+                Dispose(Conn);
                 throw new Exception(Sql);
             }
         }
@@ -283,9 +284,9 @@ namespace DBUtility
             }
             catch
             {
-                // Any error, including invalid SQL or a failed connection, is reported as false
-                // rather than thrown.
-                return boolReturn;
+                // Any error, including invalid SQL or a failed connection, is thrown rather than
+                // reported as false.
+                throw new Exception(Sql);
             }
             finally
             {
@@ -449,12 +450,12 @@ namespace DBUtility
                 Conn.Open();
                 Cmd.ExecuteNonQuery();
                 // The array must have at least four elements, and element 3 must have a non-null
-                // Value after execution. Otherwise the exception is swallowed by the empty catch
-                // below.
+                // Value after execution. Otherwise the exception is passed on to the caller.
                 prams[3].Value.ToString();
             }
             catch
             {
+                throw;
             }
             finally
             {
@@ -474,8 +475,7 @@ namespace DBUtility
             try
             {
                 Conn.Open();
-                // Returns the first column of the first row, and returns "" for no rows and also
-                // for any error.
+                // Returns the first column of the first row, and returns "" for no rows.
                 OracleDataReader Dr = Cmd.ExecuteReader(CommandBehavior.CloseConnection);
                 if (Dr.Read())
                 {
@@ -486,6 +486,7 @@ namespace DBUtility
             }
             catch
             {
+                throw;
             }
             finally
             {
@@ -600,9 +601,9 @@ namespace DBUtility
             {
                 return System.Convert.ToInt32(ReturnValue(strsql));
             }
-            catch
+            catch (FormatException)
             {
-                // Any error, including a bad table or field name, also gives 0, which looks the
+                // A value that cannot be converted also gives 0, which looks the
                 // same as an empty table or a true maximum of 0.
                 return 0;
             }
