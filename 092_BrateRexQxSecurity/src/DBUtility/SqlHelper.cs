@@ -253,6 +253,7 @@ namespace DBUtility
             }
             catch
             {
+                throw new Exception(SQL);
             }
             finally
             {
@@ -381,6 +382,7 @@ namespace DBUtility
             }
             catch
             {
+                throw new Exception(procName);
             }
             finally
             {
@@ -405,6 +407,7 @@ namespace DBUtility
             }
             catch
             {
+                throw new Exception(procName);
             }
             finally
             {
