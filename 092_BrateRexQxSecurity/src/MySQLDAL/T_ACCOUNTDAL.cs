@@ -352,7 +352,6 @@ namespace BrateRex.Qx.Security.MySQLDAL
         public int Login(string tstrUid, string tstrPwd)
         {
             tstrUid = ValidateSql(tstrUid);
-            tstrPwd = ValidateSql(tstrPwd);
             if (String.IsNullOrEmpty(tstrUid) || tstrUid.Contains("'"))
                 return 0;
             bool isPwdCheck = false;
