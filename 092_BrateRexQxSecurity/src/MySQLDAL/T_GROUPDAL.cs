@@ -162,10 +162,9 @@ namespace BrateRex.Qx.Security.MySQLDAL
         {
             string strSql = "";
 
-            // Membership is not filtered by company here, unlike the method above, so a membership
-            // in any company with the same group name counts.
+            // Membership is filtered by the same company as the group, like the method above.
             strSql += "SELECT group_name FROM T_GROUP GP where GP.GROUP_COMPANY='" + SqlEscape(strCompany) + "' and GP.GROUP_NAME ";
-            strSql += " in(select AG.GROUP_NAME from T_ACCOUNT_GROUP AG where Ag.Account_Name='" + SqlEscape(tstrUser) + "')";
+            strSql += " in(select AG.GROUP_NAME from T_ACCOUNT_GROUP AG where Ag.Account_Name='" + SqlEscape(tstrUser) + "' and ag.group_company='" + SqlEscape(strCompany) + "')";
 
    
             strSql += " Order by GROUP_NAME";
@@ -236,7 +235,10 @@ namespace BrateRex.Qx.Security.MySQLDAL
             // Despite the parameter name, the value is compared with GROUP_NAME, because
             // memberships reference the name; the delete below uses it the same way.
             string strSql = "SELECT DISTINCT * FROM T_ACCOUNT_GROUP WHERE GROUP_NAME='" + SqlEscape(strGroupID) + "'";
-            strSql=strSql+" AND Group_Company='" + SqlEscape(strCompany) + "'";
+            if ((strCompany ?? "").Trim()!="")
+            {
+                strSql=strSql+" AND Group_Company='" + SqlEscape(strCompany) + "'";
+            }
             string strSql2 = "";
             System.Data.DataTable dt = new System.Data.DataTable();
             try
@@ -250,8 +252,8 @@ namespace BrateRex.Qx.Security.MySQLDAL
                     return 0;
                 }
                 strSql2 = "DELETE FROM T_GROUP WHERE GROUP_NAME='" + SqlEscape(strGroupID) + "'";
-                // With a blank company the membership check only matched rows whose company is
-                // empty, yet the delete then removes this name from every company.
+                // With a blank company both the membership check and the delete cover this name
+                // in every company.
                 if (strCompany.Trim()!="")
                 {
                     strSql2 = strSql2 + " AND Group_Company='" + SqlEscape(strCompany) + "'";
