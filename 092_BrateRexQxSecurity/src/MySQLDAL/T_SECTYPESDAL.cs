@@ -58,6 +58,7 @@ namespace BrateRex.Qx.Security.MySQLDAL
             strSql +=",ts.objectmodule ";
             strSql +=",ts.objectcompany ";
             strSql +=",ts.ObjectOrder ";
+            strSql +=",ts.objectdisplay ";
             strSql +=",tg.Group_Order";
             strSql +=" from  ";
             strSql +=" t_sectypes ts";
@@ -102,8 +103,7 @@ namespace BrateRex.Qx.Security.MySQLDAL
                 }
                 try
                 {
-                    // OBJECTDISPLAY is not selected above, so this lookup throws for the missing
-                    // column and the value is always 0.
+                    // A null or non-numeric OBJECTDISPLAY falls back to 0.
                     ts.OBJECTDISPLAY = decimal.Parse(dtInfo.Rows[i]["OBJECTDISPLAY"].ToString());
                 }
                 catch
@@ -329,9 +329,8 @@ namespace BrateRex.Qx.Security.MySQLDAL
 
                 ts.RELATEDOBJECT = dtInfo.Rows[i]["relatedobject"].ToString();
                 ts.OBJECTCOMPANY = strCompany.Trim();
-                // OBJECTMODULE is taken from the argument, not the row. With "AllModule" every
-                // item therefore reads "AllModule".
-                ts.OBJECTMODULE = strModuleName.Trim();
+                // OBJECTMODULE is taken from the row.
+                ts.OBJECTMODULE = dtInfo.Rows[i]["OBJECTMODULE"].ToString();
                 ListTSECTYPES.Add(ts);
             }
             return ListTSECTYPES;
@@ -383,7 +382,7 @@ namespace BrateRex.Qx.Security.MySQLDAL
         {
             // Copies every type row of strFromCompany to strToCompany. It returns false if the
             // target already has rows and bDelete is false. Otherwise it returns true only when
-            // the helper reports an empty error string.
+            // every delete and insert succeeds.
             int iRef = 0;
             string strSql = "select count(ts.objectref) from t_sectypes ts where ts.objectcompany='" + SqlEscape(strToCompany) + "'";
             DataTable dtInfo = new DataTable();
@@ -393,16 +392,15 @@ namespace BrateRex.Qx.Security.MySQLDAL
             {
                 return false;
             }
-            // The target's object rows are deleted before its type rows. This batch runs
-            // separately from the inserts, so a failed insert leaves the target already emptied.
+            // The target's object rows are deleted before its type rows, in the same transaction
+            // as the inserts, so a failed insert leaves the target as it was.
+            al.Clear();
             if (bDelete)
             {
-                al.Clear();
                 strSql = "delete from t_secobjs ts where ts.objectcompany='" + SqlEscape(strToCompany) + "'";
                 al.Add(strSql);
                 strSql = "delete from t_sectypes ts where ts.objectcompany='" + SqlEscape(strToCompany) + "'";
                 al.Add(strSql);
-                DbHelperSQL.ExecuteArraySql(al);
             }
             // New refs continue after the highest ref across all companies. On an empty table the
             // parse fails and numbering starts at 1; for example, a max of 41 gives new refs 42,
@@ -417,7 +415,6 @@ namespace BrateRex.Qx.Security.MySQLDAL
             {
                 iRef = 1;
             }
-            al.Clear();
             strSql = "select * from t_sectypes ts where ts.objectcompany='" + SqlEscape(strFromCompany) + "'";
             dtInfo = DbHelperSQL.Query(strSql).Tables[0];
             for (int i = 0; i < dtInfo.Rows.Count; i++)
@@ -448,13 +445,27 @@ namespace BrateRex.Qx.Security.MySQLDAL
                 al.Add(strInsert);
                 iRef += 1;
             }
-            if (DbHelperSQL.ExecuteArraySql(al) == "")
+            MySql.Data.MySqlClient.MySqlConnection conn = DbHelperSQL.ReturnConn();
+            MySql.Data.MySqlClient.MySqlTransaction tran = conn.BeginTransaction();
+            try
             {
+                for (int i = 0; i < al.Count; i++)
+                {
+                    MySql.Data.MySqlClient.MySqlCommand cmd = DbHelperSQL.CreateCmd(al[i].ToString(), conn);
+                    cmd.Transaction = tran;
+                    cmd.ExecuteNonQuery();
+                }
+                tran.Commit();
                 return true;
             }
-            else
+            catch
             {
+                tran.Rollback();
                 return false;
+            }
+            finally
+            {
+                DbHelperSQL.Dispose(conn);
             }
         }
         #endregion
@@ -496,9 +507,9 @@ namespace BrateRex.Qx.Security.MySQLDAL
         public int AddSecTypeInfo(T_SECTYPES ts)
         {
             string strRef=string.Empty;
-            // The next ref comes from t_secobjs, not t_sectypes. MAX over no rows gives NULL,
-            // which becomes an empty string and then ref 1.
-            string strSql = "select max(obj.objectref)+1 from t_secobjs obj";
+            // The next ref follows the highest ref in t_secobjs and t_sectypes. MAX over no rows
+            // gives NULL, which becomes an empty string and then ref 1.
+            string strSql = "select max(r.objectref)+1 from (select obj.objectref from t_secobjs obj union all select ts.objectref from t_sectypes ts) r";
             DataTable dtInfo = new DataTable();
             dtInfo = DbHelperSQL.Query(strSql).Tables[0];
             if (dtInfo.Rows[0][0].ToString().Trim() != "")
