@@ -87,8 +87,8 @@ namespace BrateRex.Qx.Security.MySQLDAL
         #endregion
         #region 根据状态获取指定控件的控制属性(T_WO_BM GetControlPropertyByEntityAndStateAndControlID(string strEntity, string strStateID, string strControlID,string strCompany))
         /// <summary>
-        /// strControlID is not used in the query, so this returns the first row for the entity,
-        /// state and company, or an empty object when there is none.
+        /// Returns the first row for the entity, state, company and control ID, or an empty
+        /// object when there is none.
         /// </summary>
         public T_WO_BM GetControlPropertyByEntityAndStateAndControlID(string strEntity, string strStateID, string strControlID,string strCompany)
         {
@@ -111,6 +111,7 @@ namespace BrateRex.Qx.Security.MySQLDAL
             strSql += " wo_ma_en='" + SqlEscape(strEntity) + "'";
             strSql += " and wo_ma_st_p='" + SqlEscape(strStateID) + "'";
             strSql += " and wo_ma_company='" + SqlEscape(strCompany) + "'";
+            strSql += " and wo_ma_cn='" + SqlEscape(strControlID) + "'";
             DataTable dtInfo = new DataTable();
             T_WO_BM woBm = new T_WO_BM();
             dtInfo = DbHelperSQL.Query(strSql).Tables[0];
