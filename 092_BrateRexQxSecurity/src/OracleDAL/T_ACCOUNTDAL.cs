@@ -211,7 +211,7 @@ namespace BrateRex.Qx.Security.OracleDAL
             string strSql = "";
             strSql = "UPDATE T_ACCOUNT ";
             strSql = strSql + "SET ACCOUNT_PWD='" + EscapeSqlValue(strPwd) + "' ";
-            strSql = strSql + ",account_expirydate='" + DateTime.Now.ToLongDateString() + "' ";
+            strSql = strSql + ",account_expirydate=sysdate ";
             strSql = strSql + "WHERE ACCOUNT_NAME='" + tstrName + "'";
             try
             {
