@@ -272,9 +272,9 @@ namespace BrateRex.Qx.Security.OracleDAL
 		{
 			string strsql = "select ag.group_name,tg.group_desc,ag.group_company,ag.account_name,cu.us_name from t_account_group ag";
 			strsql = strsql + " left join C_User cu on ag.account_name=cu.us_code";
-			// T_Group is joined on name alone, so a group name used in several organisations can
-			// repeat a membership row once per organisation.
-			strsql = strsql + " left join T_Group tg on tg.group_name=ag.group_name";
+			// T_Group is joined on name and organisation, so each membership takes the group of
+			// its own organisation.
+			strsql = strsql + " left join T_Group tg on tg.group_name=ag.group_name and tg.group_company=ag.group_company";
 			strsql = strsql + " where 1=1";
 			if (strUserID.Trim() != "")
 			{
