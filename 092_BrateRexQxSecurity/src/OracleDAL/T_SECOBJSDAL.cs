@@ -254,9 +254,9 @@ namespace BrateRex.Qx.Security.OracleDAL
             {
                 strSql = strSql + " and (ITEMNAME='" + SqlEscape(tstrName) + "') ";
             }
-            // Unlike the method above, the group branch here does not repeat the objectname test,
-            // so without a company a group row for any object matches.
-            strSql = strSql + "OR (ITEMNAME IN (SELECT DISTINCT GROUP_NAME FROM T_ACCOUNT_GROUP ";
+            // As in the method above, the group branch repeats the objectname test, so only group
+            // rows for the requested object match.
+            strSql = strSql + "OR (objectname='" + SqlEscape(tstrObject) + "' and ITEMNAME IN (SELECT DISTINCT GROUP_NAME FROM T_ACCOUNT_GROUP ";
             strSql = strSql + "WHERE ACCOUNT_NAME='" + SqlEscape(tstrName) + "'";
             if (strCompany.Trim() != "")
             {
