@@ -128,8 +128,8 @@ namespace BrateRex.Qx.Security.OracleDAL
         /// </summary>
         public T_SECTYPES GetObjType(string tstrObject, string strCompany)
         {
-            // The name matches both the company's row and a 'SYS' row. There is no ORDER BY, so
-            // which of them comes first is not fixed.
+            // The name matches both the company's row and a 'SYS' row. The company's row is
+            // ordered first.
             string strSQL = @"select distinct ";
 
             strSQL += " ts.objectname ";
@@ -142,6 +142,7 @@ namespace BrateRex.Qx.Security.OracleDAL
             strSQL += ",ts.objectmodule ";
             strSQL += ",ts.OBJECTDISPLAY";
             strSQL += ",ts.OBJECTORDER";
+            strSQL += ",decode(ts.objectcompany,'SYS',1,0) sysrow";
             strSQL += " from  ";
             strSQL += " t_sectypes ts";
             strSQL += @" left join T_SECTYPEGROUP tg";
@@ -150,6 +151,7 @@ namespace BrateRex.Qx.Security.OracleDAL
             strSQL += " objectname='" + SqlText(tstrObject) + "'";
             strSQL += " and (objectcompany='" + SqlText(strCompany) + "'";
             strSQL += " or objectcompany='SYS')";
+            strSQL += " order by sysrow";
             DataTable oTable1 = new DataTable();
             T_SECTYPES tSysTypes = new T_SECTYPES();
 
@@ -403,9 +405,9 @@ namespace BrateRex.Qx.Security.OracleDAL
                 }
                 tSysTypes.RELATEDOBJECT = oTable1.Rows[i]["relatedobject"].ToString();
                 tSysTypes.OBJECTCOMPANY = strCompany.Trim();
-                // OBJECTMODULE is the argument, not the column. With "AllModule", every item
-                // reports "AllModule".
-                tSysTypes.OBJECTMODULE = strModuleName.Trim();
+                // OBJECTMODULE is read from the column, so "AllModule" reports each item's own
+                // module.
+                tSysTypes.OBJECTMODULE = oTable1.Rows[i]["OBJECTMODULE"].ToString();
 
                 ltSysTypes.Add(tSysTypes);
             }
@@ -474,13 +476,12 @@ namespace BrateRex.Qx.Security.OracleDAL
             if (bDelete)
             {
                 al.Clear();
-                // Objects are deleted before types, in one batch. That batch runs on its own,
-                // before the inserts, so its deletions stand even if the copy fails later.
+                // Objects are deleted before types. These statements run in the same transaction
+                // as the inserts below, so a failed insert leaves the target as it was.
                 strSQLBat = "delete from t_secobjs ts where ts.objectcompany='" + SqlText(strToCompany) + "'";
                 al.Add(strSQLBat);
                 strSQLBat = "delete from t_sectypes ts where ts.objectcompany='" + SqlText(strToCompany) + "'";
                 al.Add(strSQLBat);
-                DbHelperSQL.ExecuteArraySql(al);
             }
 
 
@@ -498,7 +499,10 @@ namespace BrateRex.Qx.Security.OracleDAL
                 // A null max, as on an empty table, fails the parse and numbering starts at 1.
                 iRef = 1;
             }
-            al.Clear();
+            if (!bDelete)
+            {
+                al.Clear();
+            }
             //搜索源公司
             strSQL = "select * from t_sectypes ts where ts.objectcompany='" + SqlText(strFromCompany) + "'";
             oTable1 = DbHelperSQL.Query(strSQL).Tables[0];
@@ -534,12 +538,28 @@ namespace BrateRex.Qx.Security.OracleDAL
                 iRef++;
             }
             //如果成功返回真
-            if (DbHelperSQL.ExecuteArraySql(al) == "")
+            System.Data.OracleClient.OracleConnection conn = DbHelperSQL.ReturnConn();
+            System.Data.OracleClient.OracleTransaction tran = conn.BeginTransaction();
+            try
             {
+                for (int i = 0; i < al.Count; i++)
+                {
+                    System.Data.OracleClient.OracleCommand cmd = DbHelperSQL.CreateCmd(al[i].ToString(), conn);
+                    cmd.Transaction = tran;
+                    cmd.ExecuteNonQuery();
+                }
+                tran.Commit();
                 return true;
-
             }
-            return false;
+            catch
+            {
+                tran.Rollback();
+                return false;
+            }
+            finally
+            {
+                DbHelperSQL.Dispose(conn);
+            }
         }
         /// <summary>
         /// /删除对象类型
@@ -581,7 +601,7 @@ namespace BrateRex.Qx.Security.OracleDAL
             string strSQL1 = string.Empty;
 
             //获取ObjectRef
-            string strSQL = "select max(obj.objectref)+1 from t_secobjs obj";
+            string strSQL = "select max(ts.objectref)+1 from t_sectypes ts";
             DataTable oTable1 = new DataTable();
             oTable1 = DbHelperSQL.Query(strSQL).Tables[0];
             // An empty table yields a null max, read as an empty string, so numbering starts at 1.
