@@ -96,7 +96,7 @@ namespace BrateRex.Qx.Security.OracleDAL
         /// </summary>
         public T_WO_BM GetControlPropertyByEntityAndStateAndControlID(string strEntity, string strStateID, string strControlID, string strCompany)
         {
-            // The query filters only by entity, state and company, and the first row is returned.
+            // The query filters by entity, state, company and control, and the first row is returned.
             string strSQL = @"select distinct ";
 
             strSQL += " bm.wo_ma_cn ";
@@ -117,6 +117,7 @@ namespace BrateRex.Qx.Security.OracleDAL
             strSQL += " wo_ma_en='" + SqlText(strEntity) + "'";
             strSQL += " and wo_ma_st_p='" + SqlText(strStateID) + "'";
             strSQL += " and wo_ma_company='" + SqlText(strCompany) + "'";
+            strSQL += " and wo_ma_cn='" + SqlText(strControlID) + "'";
             DataTable oTable1 = new DataTable();
             T_WO_BM tWOBM = new T_WO_BM();
             oTable1 = DbHelperSQL.Query(strSQL).Tables[0];
