@@ -337,7 +337,6 @@ namespace BrateRex.Qx.Security.SQLServerDAL
         public int Login(String tstrUid, String tstrPwd)
         {
             tstrUid = ValidateSql(tstrUid);
-            tstrPwd = ValidateSql(tstrPwd);
 
             if ((string.IsNullOrEmpty(tstrUid)) || tstrUid.Contains("'"))
             {
