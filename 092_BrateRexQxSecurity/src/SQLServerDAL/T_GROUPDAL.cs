@@ -231,9 +231,12 @@ namespace BrateRex.Qx.Security.SQLServerDAL
          DataTable TheData = new DataTable();
 
          tstrSQL = "SELECT DISTINCT * FROM T_ACCOUNT_GROUP WHERE GROUP_NAME='" + SafeSql(strGroupID) + "'";
-         // The membership check always compares the company, while the delete below drops the
-         // company filter when it is blank and so can remove that name in every company.
-         tstrSQL = tstrSQL + " AND Group_Company='" + SafeSql(strCompany) + "'";
+         // The membership check and the delete below both drop the company filter when it is
+         // blank, so that name is checked and removed in every company.
+         if (strCompany.Trim() != "")
+         {
+             tstrSQL = tstrSQL + " AND Group_Company='" + SafeSql(strCompany) + "'";
+         }
          try
          {
              TheData = DbHelperSQL.Query(tstrSQL).Tables[0];
@@ -314,16 +317,19 @@ namespace BrateRex.Qx.Security.SQLServerDAL
          {
              return false;
          }
-         // The two deletes run as one batch before the copy, and their result string is not
-         // checked.
+         // The two deletes run as one batch before the copy, and a failure stops the
+         // copy.
          if (bDelete == true)
          {
              al.Clear();
-             string strDel = "delete from t_group tg where tg.group_company='" + SafeSql(strToCompany) + "'";
+             string strDel = "delete from t_group where group_company='" + SafeSql(strToCompany) + "'";
              al.Add(strDel);
-             strDel = "delete from t_account_group ag where ag.group_company='" + SafeSql(strToCompany) + "'";
+             strDel = "delete from t_account_group where group_company='" + SafeSql(strToCompany) + "'";
              al.Add(strDel);
-             DbHelperSQL.ExecuteArraySql(al);
+             if (DbHelperSQL.ExecuteArraySql(al) != "")
+             {
+                 return false;
+             }
          }
          //查询现有数据，复制
          al.Clear();
