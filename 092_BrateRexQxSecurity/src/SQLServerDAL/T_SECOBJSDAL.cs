@@ -550,7 +550,7 @@ namespace BrateRex.Qx.Security.SQLServerDAL
             tstrSQL = "INSERT INTO T_SECOBJS ";
             // The column order must match the table's physical column order, because the INSERT
             // gives no column list.
-            tstrSQL += "SELECT DISTINCT OBJECTNAME,'" + SqlText(tstrName) + "',OBJECTREF,PERMISSIONSAVAILABLE,sysdate,sysdate as aa,'" + SqlText(strCompany) + "','' FROM T_SECTYPES where OBJECTCOMPANY='" + SqlText(strCompany) + "'";
+            tstrSQL += "SELECT DISTINCT OBJECTNAME,'" + SqlText(tstrName) + "',OBJECTREF,PERMISSIONSAVAILABLE,getdate(),getdate() as aa,'" + SqlText(strCompany) + "','' FROM T_SECTYPES where OBJECTCOMPANY='" + SqlText(strCompany) + "'";
             try
             {
                 this.DbHelperSQL.ExecuteSql(tstrSQL);
@@ -574,7 +574,7 @@ namespace BrateRex.Qx.Security.SQLServerDAL
 
             string tstrSQL = "";
             tstrSQL = "INSERT INTO T_SECOBJS ";
-            tstrSQL += "SELECT DISTINCT OBJECTNAME,'" + SqlText(tstrTargetName) + "',OBJECTREF,PERMISSIONS,sysdate,sysdate,'" + SqlText(strCompany) + "','' FROM T_SECOBJS WHERE ITEMNAME='" + SqlText(tstrSourceName) + "' and OBJECTCOMPANY='" + SqlText(strCompany) + "'";
+            tstrSQL += "SELECT DISTINCT OBJECTNAME,'" + SqlText(tstrTargetName) + "',OBJECTREF,PERMISSIONS,getdate(),getdate(),'" + SqlText(strCompany) + "','' FROM T_SECOBJS WHERE ITEMNAME='" + SqlText(tstrSourceName) + "' and OBJECTCOMPANY='" + SqlText(strCompany) + "'";
             try
             {
                 this.DbHelperSQL.ExecuteSql(tstrSQL);
@@ -700,9 +700,9 @@ namespace BrateRex.Qx.Security.SQLServerDAL
             if (bDelete)
             {
                 al.Clear();
-                string tSql = "delete from t_secobjs ts where ts.objectcompany='" + SqlText(strToCompany) + "'";
+                string tSql = "delete from t_secobjs where objectcompany='" + SqlText(strToCompany) + "'";
                 al.Add(tSql);
-                this.DbHelperSQL.ExecuteArraySql(al);
+                if (this.DbHelperSQL.ExecuteArraySql(al) != "") return false;
             }
             al.Clear();
             sql = "";
