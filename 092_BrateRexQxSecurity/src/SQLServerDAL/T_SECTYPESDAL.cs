@@ -44,6 +44,7 @@ namespace BrateRex.Qx.Security.SQLServerDAL
         public IList<T_SECTYPES> GetObjTypeList(string strCompany, bool bDisplayAll)
         {
             string strSql = "select distinct ";
+            strSql = strSql + " ts.objectdisplay,";
             strSql = strSql + " ts.objectname ";
             strSql = strSql + ",ts.objectref ";
             strSql = strSql + ",ts.objectnametext ";
@@ -101,8 +102,7 @@ namespace BrateRex.Qx.Security.SQLServerDAL
 
                 try
                 {
-                    // OBJECTDISPLAY is not in the select list, so this lookup throws and the catch
-                    // always leaves it at 0.
+                    // A null or non-numeric OBJECTDISPLAY falls into the catch and is left at 0.
                     tt.OBJECTDISPLAY = decimal.Parse(dt.Rows[i]["OBJECTDISPLAY"].ToString());
                 }
                 catch
@@ -349,9 +349,8 @@ namespace BrateRex.Qx.Security.SQLServerDAL
 
                 tt.RELATEDOBJECT = dt.Rows[i]["relatedobject"].ToString();
                 tt.OBJECTCOMPANY = strCompany.Trim();
-                // Every item takes the requested module name, so with "AllModule" each item reads
-                // "AllModule" rather than its own module.
-                tt.OBJECTMODULE = strModuleName.Trim();
+                // Every item takes its own module name from the row.
+                tt.OBJECTMODULE = dt.Rows[i]["OBJECTMODULE"].ToString();
                 returnList.Add(tt);
 
             }
@@ -405,7 +404,7 @@ namespace BrateRex.Qx.Security.SQLServerDAL
         /// <summary>
         /// Copies every t_sectypes row of strFromCompany to strToCompany and gives each copy a new
         /// objectref. It returns false without changes if the target already has rows and bDelete
-        /// is false; otherwise it returns whether the insert batch reported no error.
+        /// is false; otherwise it returns whether every delete and insert succeeded.
         /// </summary>
         public Boolean CopyTSecTypesFromCompany(string strFromCompany, string strToCompany, Boolean bDelete)
         {
@@ -434,9 +433,8 @@ namespace BrateRex.Qx.Security.SQLServerDAL
                     strDeleteFromSecObjs = "delete from t_sectypes ts where ts.objectcompany='" + EscapeSql(strToCompany) + "'";//删除t_sectypes这个表里面所有的该公司的数据
                     al.Add(strDeleteFromSecObjs);
 
-                    // The delete batch runs before any insert and its result is not checked, so a
-                    // failed insert later still leaves the target's rows deleted.
-                    this.DbHelperSQL.ExecuteArraySql(al);
+                    // The deletes stay in al and run in the same transaction as the inserts below,
+                    // so a failed insert leaves the target as it was.
 
 
                 }
@@ -459,7 +457,10 @@ namespace BrateRex.Qx.Security.SQLServerDAL
 
 
                 //再加入新数据
-                al.Clear();
+                if (!bDelete)
+                {
+                    al.Clear();
+                }
                 strSql = "select * from t_sectypes ts where ts.objectcompany='" + EscapeSql(strFromCompany) + "'";
                 dt = this.DbHelperSQL.Query(strSql).Tables[0];
 
@@ -475,9 +476,11 @@ namespace BrateRex.Qx.Security.SQLServerDAL
                     strInsert = strInsert + ",relatedpermissions";
                     strInsert = strInsert + ",objectcompany";
                     strInsert = strInsert + ",objectmodule";
+                    strInsert = strInsert + ",objectdisplay";
+                    strInsert = strInsert + ",objectorder";
                     strInsert = strInsert + ")values(";
                     strInsert = strInsert + "'" + EscapeSql(dt.Rows[i]["objectname"].ToString()) + "'";
-                    // Inserted unquoted as a number; OBJECTDISPLAY and OBJECTORDER are not copied.
+                    // Inserted unquoted as a number.
                     strInsert = strInsert + "," + objectRef;
                     strInsert = strInsert + ",'" + EscapeSql(dt.Rows[i]["objectnametext"].ToString()) + "'";
                     strInsert = strInsert + ",'" + EscapeSql(dt.Rows[i]["objecttype"].ToString()) + "'";
@@ -486,22 +489,34 @@ namespace BrateRex.Qx.Security.SQLServerDAL
                     strInsert = strInsert + ",'" + EscapeSql(dt.Rows[i]["relatedpermissions"].ToString()) + "'";
                     strInsert = strInsert + ",'" + EscapeSql(strToCompany) + "'";
                     strInsert = strInsert + ",'" + EscapeSql(dt.Rows[i]["objectmodule"].ToString()) + "'";
+                    strInsert = strInsert + "," + (dt.Rows[i]["objectdisplay"] == DBNull.Value ? "null" : dt.Rows[i]["objectdisplay"].ToString());
+                    strInsert = strInsert + "," + (dt.Rows[i]["objectorder"] == DBNull.Value ? "null" : dt.Rows[i]["objectorder"].ToString());
                     strInsert = strInsert + ")";
                     al.Add(strInsert);
                     objectRef += 1;
 
                 }
-                // An empty string from ExecuteArraySql means success; any other text means the
-                // batch failed.
-                if (this.DbHelperSQL.ExecuteArraySql(al) == "")
+                System.Data.SqlClient.SqlConnection conn = this.DbHelperSQL.ReturnConn();
+                System.Data.SqlClient.SqlTransaction tran = conn.BeginTransaction();
+                try
                 {
-
+                    for (int i = 0; i < al.Count; i++)
+                    {
+                        System.Data.SqlClient.SqlCommand cmd = this.DbHelperSQL.CreateCmd(al[i].ToString(), conn);
+                        cmd.Transaction = tran;
+                        cmd.ExecuteNonQuery();
+                    }
+                    tran.Commit();
                     return true;
-
                 }
-                else
+                catch
                 {
+                    tran.Rollback();
                     return false;
+                }
+                finally
+                {
+                    this.DbHelperSQL.Dispose(conn);
                 }
 
             }
@@ -555,9 +570,9 @@ namespace BrateRex.Qx.Security.SQLServerDAL
             // Adds a type as a shared 'SYS' row, whatever company the caller set; ts is changed in
             // place.
             string strObjRef = string.Empty;
-            // The next ref is taken from t_secobjs, not t_sectypes, plus one; a null max (empty
+            // The next ref is taken from t_sectypes plus one; a null max (empty
             // table) gives 1. Reading the max and then inserting are two separate statements.
-            string strSql = "select max(obj.objectref)+1 from t_secobjs obj";
+            string strSql = "select max(ts.objectref)+1 from t_sectypes ts";
 
             DataTable dt = new DataTable();
 
