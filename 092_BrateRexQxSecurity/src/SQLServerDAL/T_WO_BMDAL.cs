@@ -128,6 +128,7 @@ namespace BrateRex.Qx.Security.SQLServerDAL
             strSql = strSql + " wo_ma_en='" + EscapeSql(strEntity) + "'";
             strSql = strSql + " and wo_ma_st_p='" + EscapeSql(strStateID) + "'";
             strSql = strSql + " and wo_ma_company='" + EscapeSql(strCompany) + "'";
+            strSql = strSql + " and wo_ma_cn='" + EscapeSql(strControlID) + "'";
 
             DataTable dt = new DataTable();
             T_WO_BM tt = new T_WO_BM();
