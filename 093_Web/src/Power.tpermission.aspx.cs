@@ -45,6 +45,8 @@ public partial class Power_tpermission : System.Web.UI.Page
             this.ddlCompany.UserID = Session["UserID"].ToString();
             this.ddlCompany.CheckBox = false;
             ddlCompany.SecurityType = "Power_AdminCompany";
+        }
+        {
 
             // CoCode is copied into CoCompany once, so later requests read the same company key.
             // Without either key the permission check runs with an empty company.
@@ -78,7 +80,7 @@ public partial class Power_tpermission : System.Web.UI.Page
                 Response.Redirect(ConfigurationManager.AppSettings["ReturnPage"], true);
                      
             }
-             else
+             else if (!Page.IsPostBack)
              {
             // Order matters: groups and modules are bound before OnUpdateCompanyTree rebinds them
             // and fills the repeater for the selected group and module.
