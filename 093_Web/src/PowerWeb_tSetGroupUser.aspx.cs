@@ -63,6 +63,7 @@ public partial class PowerWeb_tSetGroupUser : System.Web.UI.Page
         {
             RadComboBoxItem item = new RadComboBoxItem();
             this.ddlCompany.Items.Insert(0, item);
+            return;
         }
         else
         {
@@ -70,9 +71,18 @@ public partial class PowerWeb_tSetGroupUser : System.Web.UI.Page
             Bind_TreeView(treeView);
             //展开所有节点
             treeView.ExpandAllNodes();
-           // This throws when strCompany matches no node, for example when the session held
-           // neither CoCompany nor CoCode and strCompany is "".
-           treeView.FindNodeByValue(strCompany).Selected = true;
+           // When strCompany matches no node, for example when the session held
+           // neither CoCompany nor CoCode and strCompany is "", the first root node is selected.
+           RadTreeNode selNode = treeView.FindNodeByValue(strCompany);
+           if (selNode == null && treeView.Nodes.Count > 0)
+           {
+               selNode = treeView.Nodes[0];
+               strCompany = selNode.Value;
+           }
+           if (selNode != null)
+           {
+               selNode.Selected = true;
+           }
             // The combo box shows the selected company's name, because the tree lives inside the
             // box's first item.
             this.ddlCompany.Text = treeView.SelectedNodes[0].Text;
