@@ -216,7 +216,7 @@ public partial class PowerWeb_tSetSecReport : System.Web.UI.Page, System.Web.Ses
         {
             return;
         }
-        if (e.Item.ItemType == Telerik.Web.UI.GridItemType.Item)
+        if (e.Item.ItemType == Telerik.Web.UI.GridItemType.Item || e.Item.ItemType == Telerik.Web.UI.GridItemType.AlternatingItem)
         {
             T_SECTYPES objSecType = (T_SECTYPES)e.Item.DataItem;
             Button btnSet = (Button)e.Item.FindControl("btnSet");
@@ -354,7 +354,7 @@ public partial class PowerWeb_tSetSecReport : System.Web.UI.Page, System.Web.Ses
                 // The mask is reset for every grid row so rights ticked on one object never carry
                 // into the next one.
                 intType = 0;
-                if (gv.Items[j].ItemType != Telerik.Web.UI.GridItemType.Item)
+                if (gv.Items[j].ItemType != Telerik.Web.UI.GridItemType.Item && gv.Items[j].ItemType != Telerik.Web.UI.GridItemType.AlternatingItem)
                 {
                     continue;
                 }
