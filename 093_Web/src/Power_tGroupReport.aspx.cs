@@ -122,7 +122,10 @@ public partial class Power_tGroupReport : System.Web.UI.Page
         }
         catch
         {
-            ddlCompany.SelectedValue = Session["CoCode"].ToString();
+            if (Session["CoCode"] != null && ddlCompany.Items.FindByValue(Session["CoCode"].ToString()) != null)
+            {
+                ddlCompany.SelectedValue = Session["CoCode"].ToString();
+            }
         }
     }
 
