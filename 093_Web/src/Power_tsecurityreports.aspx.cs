@@ -248,7 +248,7 @@ public class Power_tSecReport : System.Web.UI.Page
         }
         catch
         {
-            ddlCompany.SelectedValue = Session["CoCode"].ToString();
+            ddlCompany.SelectedValue = Convert.ToString(Session["CoCode"]);
         }
 
         ddlCompany_SelectedIndexChanged(null, null);
@@ -339,7 +339,7 @@ public class Power_tSecReport : System.Web.UI.Page
         {
             NineRays.WebControls.FlyTreeNode nd = new NineRays.WebControls.FlyTreeNode();
             nd.Value = cuList[j].US_CODE;
-            nd.Text = "<div onclick=selUser('" + cuList[j].US_CODE +  "');>" + cuList[j].US_NAME;
+            nd.Text = "<div onclick=\"selUser('" + HttpUtility.HtmlAttributeEncode(HttpUtility.JavaScriptStringEncode(cuList[j].US_CODE)) + "');\">" + HttpUtility.HtmlEncode(cuList[j].US_NAME);
             if (cuList[j].US_SEX == "女")
             {
                 nd.ImageUrl = ResolveUrl("btnImg/girl.gif");
