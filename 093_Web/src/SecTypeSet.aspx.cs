@@ -51,8 +51,6 @@ public class PowerWeb_tSetSecTypeSet : System.Web.UI.Page
             strReqUrl = Request.UrlReferrer.ToString();
         }
         Response.Cache.SetCacheability(HttpCacheability.NoCache);
-        if (!Page.IsPostBack)
-        {
             if (Session["CoCompany"] == null)
             {
                 if (Session["CoCode"] != null)
@@ -78,6 +76,8 @@ public class PowerWeb_tSetSecTypeSet : System.Web.UI.Page
                 return;
             }
 
+        if (!Page.IsPostBack)
+        {
             InitDropDown();
             secObj = secObjBll.GetPermissionsByObjTypeAndUserID("tdSysAdmin", Session["UserId"].ToString(), strCompany);
 
@@ -273,7 +273,7 @@ public class PowerWeb_tSetSecTypeSet : System.Web.UI.Page
                 dblResult = 0;
 
 
-                if(gvSectype.Items[j].ItemType != GridItemType.Item)
+                if(gvSectype.Items[j].ItemType != GridItemType.Item && gvSectype.Items[j].ItemType != GridItemType.AlternatingItem)
                 {
                     continue;
                 }
@@ -374,7 +374,7 @@ public class PowerWeb_tSetSecTypeSet : System.Web.UI.Page
             return;
 
         }
-        if (e.Item.ItemType == GridItemType.Item)
+        if (e.Item.ItemType == GridItemType.Item || e.Item.ItemType == GridItemType.AlternatingItem)
         {
             T_SECTYPES item = (T_SECTYPES)e.Item.DataItem;
             RadButton btnType = (RadButton)e.Item.FindControl("btnSet");
