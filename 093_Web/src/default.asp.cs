@@ -50,11 +50,11 @@ public class PowerWeb : System.Web.UI.Page
             }
             else
             {
-                if (Session["CoCompany"] == null)
+                if (Session["CoCompany"] == null && Session["CoCode"] != null)
                 {
                     Session["CoCompany"] = Session["CoCode"].ToString();
                 }
-                strCompany = Session["CoCompany"].ToString();
+                strCompany = Convert.ToString(Session["CoCompany"]);
             }
             if (strCompany.IndexOf(",") > 0)
             {
@@ -68,6 +68,11 @@ public class PowerWeb : System.Web.UI.Page
             aPerm.Attributes.Remove("class");
             aRpt.Attributes.Remove("class");
 
+            if (Session["UserID"] == null)
+            {
+                FormsAuthentication.RedirectToLoginPage();
+                return;
+            }
             T_SECOBJS secObj = new T_SECOBJS();
             T_SECOBJSBLL secObjBLL = new T_SECOBJSBLL();
             secObj = secObjBLL.GetPermissionsByObjTypeAndUserID("Power_Replace", Session["UserID"].ToString(), strCompany);
