@@ -274,7 +274,7 @@ public partial class Power_tgroups : System.Web.UI.Page
     /// </summary>
     protected void btnRefurbish_Click(object sender, EventArgs e)
     {
-        tShow(strCompany);
+        InitDropDown();
     }
     protected void btnQry_Click(object sender, EventArgs e)
     {
