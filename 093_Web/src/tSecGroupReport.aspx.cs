@@ -179,9 +179,13 @@ public partial class PowerWeb_tSecGroupReport : System.Web.UI.Page
             Bind_TreeView(Treeview1);
 
             Treeview1.ExpandAllNodes();
-            Treeview1.FindNodeByValue(strCompanyID).Selected = true;
-            ddlCompany.Text = Treeview1.SelectedNodes[0].Text;
-            rtvCompany_1_NodeClick(null, null);
+            RadTreeNode selNode = Treeview1.FindNodeByValue(strCompanyID);
+            if (selNode != null)
+            {
+                selNode.Selected = true;
+                ddlCompany.Text = Treeview1.SelectedNodes[0].Text;
+                rtvCompany_1_NodeClick(null, null);
+            }
         }
     }
     #endregion
@@ -283,7 +287,7 @@ public partial class PowerWeb_tSecGroupReport : System.Web.UI.Page
             return;
         }
 
-        if (e.Item.ItemType == GridItemType.Item)
+        if (e.Item.ItemType == GridItemType.Item || e.Item.ItemType == GridItemType.AlternatingItem)
         {
             T_SECTYPES  row = (T_SECTYPES)e.Item.DataItem;
 
@@ -383,6 +387,7 @@ public partial class PowerWeb_tSecGroupReport : System.Web.UI.Page
         }
         else
         {
+            strCompanyID = ddlSelCompany.SelectedValue;
             stList = stBll.GetSecTypeListByCompanyID("AllModule", strCompanyID, true);
             rpSectypes.DataSource = stList;
             rpSectypes.DataBind();
@@ -419,7 +424,7 @@ public partial class PowerWeb_tSecGroupReport : System.Web.UI.Page
             for (int j = 0; j < gvSectypes.Items.Count; j++)
             {
                 nbyReport = 0;
-                if (gvSectypes.Items[j].ItemType == GridItemType.Item)
+                if (gvSectypes.Items[j].ItemType == GridItemType.Item || gvSectypes.Items[j].ItemType == GridItemType.AlternatingItem)
                 {
                     Label lblSecRef = (Label)gvSectypes.Items[j].FindControl("lblSecRef");
                     strSecRef = lblSecRef.Text;
