@@ -334,7 +334,7 @@ using Telerik.Web.UI;
             {
                 strCompany = Treeview1.SelectedNode.Value;
             }
-            if (rlstUserAll.SelectedIndex == -1) return;
+            if (rlstUserAll.SelectedIndex == -1 || ddlGroups.SelectedItem == null) return;
             if (tagBll.AssignUserToGroup(rlstUserAll.SelectedItem.Value, ddlGroups.SelectedItem.Value, strCompany) == 0)
             {
                 RadListBoxItem itemValue = new RadListBoxItem();
