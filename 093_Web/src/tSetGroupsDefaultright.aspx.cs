@@ -114,6 +114,12 @@ public partial class PowerWeb_tSetGroupsDefaultright : System.Web.UI.Page
                         return;
                     }
                 }
+                else
+                {
+                    strInfo = "<script language=javascript>window.alert('请选择要复制的组');</script>";
+                    Page.RegisterStartupScript("Preview", strInfo);
+                    return;
+                }
                 break;
         }
         Page.RegisterStartupScript("Preview", "<script language=javascript>window.alert('权限设置成功');</script>");
