@@ -169,7 +169,7 @@ public class PowerWeb_tSetSecReportList : System.Web.UI.Page
     #region --> 事件
     protected void gvSectypes_ItemDataBound(object sender, GridItemEventArgs e)
     {
-        if (e.Item.ItemType == GridItemType.Item)
+        if (e.Item.ItemType == GridItemType.Item || e.Item.ItemType == GridItemType.AlternatingItem)
         {
             T_SECTYPES p = (T_SECTYPES)e.Item.DataItem;
             
