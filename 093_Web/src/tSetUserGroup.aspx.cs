@@ -61,7 +61,13 @@ public partial class PowerWeb_tSetUserGroup : System.Web.UI.Page
             Bind_TreeView(Rtv);
             Rtv.ExpandAllNodes();
 
-            Rtv.FindNodeByValue(strCompany).Selected = true;
+            RadTreeNode node = Rtv.FindNodeByValue(strCompany);
+            if (node == null && Rtv.Nodes.Count > 0)
+            {
+                node = Rtv.Nodes[0];
+                strCompany = node.Value;
+            }
+            node.Selected = true;
             ddlCompany.Text = Rtv.SelectedNodes[0].Text;
         }
         tShowUserGroup();
