@@ -117,7 +117,8 @@ public partial class PowerWeb_tSetUsers : System.Web.UI.Page
             RadTreeView tv = (RadTreeView)ddlCompany.Items[0].FindControl("rtvCompany_1"); ;
             Bind_TreeView(tv);
             tv.ExpandAllNodes();
-            tv.FindNodeByValue(strCompany).Selected = true;
+            RadTreeNode selNode = tv.FindNodeByValue(strCompany) ?? tv.Nodes[0];
+            selNode.Selected = true;
             ddlCompany.Text = tv.SelectedNodes[0].Text;
             ddlGroupCompany.SelectedValue = tv.SelectedValue;
         }
@@ -152,6 +153,7 @@ public partial class PowerWeb_tSetUsers : System.Web.UI.Page
         list = cuBll.GetUserAccountInfoByCompanyID(strCompany);
         if (list.Count > 0)
         {
+            ddlUsers.Items.Clear();
             foreach (C_USER cuser in list)
             {
                 RadComboBoxItem item = new RadComboBoxItem(cuser.US_NAME + "(" + cuser.US_CODE + ")", cuser.US_CODE);
@@ -159,8 +161,9 @@ public partial class PowerWeb_tSetUsers : System.Web.UI.Page
             }
             if (ddlUsers.Items.Count > 0)
             {
-                tShowGroup(ddlUsers.Items[0].Value.ToString().Trim(), strCompany);
-                tShowGroup(ddlUsers.Items[0].Value.ToString().Trim());
+                RadComboBoxItem selItem = ddlUsers.Items.FindItemByValue(sAct) ?? ddlUsers.Items[0];
+                tShowGroup(selItem.Value.ToString().Trim(), strCompany);
+                tShowGroup(selItem.Value.ToString().Trim());
             }
             else
             {
@@ -174,7 +177,7 @@ public partial class PowerWeb_tSetUsers : System.Web.UI.Page
             return 0;
         }
 
-        ddlUsers.Items[0].Selected = true;
+        (ddlUsers.Items.FindItemByValue(sAct) ?? ddlUsers.Items[0]).Selected = true;
 
         return 1;
     }
@@ -215,13 +218,13 @@ public partial class PowerWeb_tSetUsers : System.Web.UI.Page
             return;
         }
 
-        if (Session["OneSystem"] != null)
+        if (Session["OneSystem"] == null)
         {
             strCompany = tv.SelectedNode.Value;
         }
 
 
-        if (tstrGroupName.ToLower().Trim() == "3")
+        if (tstrGroupName.ToLower().Trim() == "users")
         {
             string script = "<script language=javascript>window.alert('不能将用户‘" + tstrUser + "’从‘Users’组中删除');</script>";
             RegisterStartupScript("Preview", script);
@@ -317,7 +320,7 @@ public partial class PowerWeb_tSetUsers : System.Web.UI.Page
     private long tShowUserQry()
     {
         RadTreeView tv = (RadTreeView)ddlCompany.Items[0].FindControl("rtvCompany_1");
-        strCompany = tv.SelectedNode.Value;
+        strCompany = Session["OneSystem"] != null ? "" : tv.SelectedNode.Value;
 
         IList<C_USER> list = new List<C_USER>();
         list = cuBll.GetUserAccountInfoByCompanyID(strCompany);
@@ -443,7 +446,7 @@ public partial class PowerWeb_tSetUsers : System.Web.UI.Page
     public void tShow()
     {
         RadTreeView tv = (RadTreeView)ddlCompany.Items[0].FindControl("rtvCompany_1");
-        strCompany = tv.SelectedNode.Value;
+        strCompany = Session["OneSystem"] != null ? "" : tv.SelectedNode.Value;
 
         IList<C_USER> list = new List<C_USER>();
         list = cuBll.GetUserAccountInfoByCompanyID(strCompany);
