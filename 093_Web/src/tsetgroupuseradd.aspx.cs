@@ -67,7 +67,7 @@ public partial class PowerWeb_tsetgroupuseradd : System.Web.UI.Page
                 if (result == 1)
                 {
                     tbName.Text = null;
-                    string strScript2 = "<script language=javascript>if (!confirm('添加帐号成功，是否继续添加下一个账号?')) __doPostBack('btnCancel','');</script>";
+                    string strScript2 = "<script language=javascript>if (!confirm('添加帐号成功，是否继续添加下一个账号?')) __doPostBack('rbtnCancel','');</script>";
                     RegisterStartupScript("Preview", strScript2);
                 }
                 else
@@ -82,7 +82,7 @@ public partial class PowerWeb_tsetgroupuseradd : System.Web.UI.Page
                 long result = tgBll.AddnewGroup(strName, strCompany, "0", "");
                 if (result == 1)
                 {
-                    string strScript2 = "<script language=javascript>if (!confirm('用户组添加成功，是否继续添加下一个用户组?')) __doPostBack('btnCancel','');</script>";
+                    string strScript2 = "<script language=javascript>if (!confirm('用户组添加成功，是否继续添加下一个用户组?')) __doPostBack('rbtnCancel','');</script>";
                     RegisterStartupScript("Preview", strScript2);
                 }
                 else
