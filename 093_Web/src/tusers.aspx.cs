@@ -118,7 +118,10 @@ public partial class Power_tusers : System.Web.UI.Page , IRequiresSessionState
             iPeriod = (int)(dPeriod + 0.5) ;
             if (iPeriod <= 1000 && iPeriod > 0)
             {
-
+                if (Session["OneSystem"] != null)
+                    strCompany = "";
+                else
+                    strCompany = ddlCompany.SelCompanyID.Replace("(", "").Replace(")", "").Replace("'", "");
                 taBll.UpdateUserInfo(strUser, iPeriod, strCompany);
                 tShow(strUser);
             }
@@ -456,7 +459,7 @@ public partial class Power_tusers : System.Web.UI.Page , IRequiresSessionState
         if (Session["OneSystem"] != null)
             strCompany = "";
 
-        if (strGroup.ToLower().Trim() == "3")
+        if (strGroup.ToLower().Trim() == "users")
         {
             string strScript = "<script language=javascript>window.alert('不能将用户‘" + strUser + "’从‘Users’组中删除');</script>";
             RegisterStartupScript("Preview", strScript);
