@@ -77,13 +77,13 @@ namespace Braterex.Qx.Sms
             // Five seconds covers both connecting and getting the response.
             request.Timeout = 5000;
             // Encoding.Default is the machine's ANSI code page, so non-ASCII text depends on the
-            // server locale; the values are not URL-encoded, so "&" or "=" in content splits
-            // fields.
-            var data = Encoding.Default.GetBytes(string.Format("srcmobile={0}&&password={1}&objmobiles={2}&smstext={3}", _uid, _pwd, objmobile, content));
+            // server locale; the message text is URL-encoded in that same code page.
+            var data = Encoding.Default.GetBytes(string.Format("srcmobile={0}&&password={1}&objmobiles={2}&smstext={3}", _uid, _pwd, objmobile, HttpUtility.UrlEncode(content, Encoding.Default)));
             request.ContentLength = data.Length;
             request.GetRequestStream().Write(data, 0, data.Length);
             var rsr = new StreamReader(request.GetResponse().GetResponseStream(), Encoding.Default);
             var error = rsr.ReadToEnd().ToString().Trim();
+            rsr.Close();
             // Any reply other than "0" is a failure; codes outside the table fall back to the
             // generic message, and the exception is thrown after logging.
             if (error != "0")
@@ -95,7 +95,6 @@ namespace Braterex.Qx.Sms
             }
             ///添加短信发送log
             sendMsgLog.SendSmsLog(content, userNameBob, _errors[error]);
-            rsr.Close();
         }
     }
 }
