@@ -290,6 +290,17 @@ namespace BrateRex.Qx.Sys.BLL
                                 }
                             }
                         }
+                        else if (strCheckCustomMark.Trim().IndexOf("yy") >= 0)
+                        {
+                            if (DateTime.Now.ToString("yyyy-MM-dd").Substring(0, 4) != strLastChange.Substring(0, 4))
+                            {
+                                THE_ID = 1;
+                            }
+                            else
+                            {
+                                THE_ID = tcEntity.NEXTID + 1;
+                            }
+                        }
                         else
                         {
                             THE_ID = tcEntity.NEXTID + 1;
@@ -492,12 +503,12 @@ namespace BrateRex.Qx.Sys.BLL
                 }
                 else
                 {
-                    // END_DAY is read from the counter row on every pass. A value of 0 makes every
-                    // day count as on or after the cut-off.
+                    // END_DAY is read from the counter row on every pass. A value of 0 applies no
+                    // cut-off shift to the date part of the ID.
                     iCycleDay = tcEntity.END_DAY;
                     // The strPreCode argument is overwritten by the configured PREFIX, so the
                     // caller's value is never used.
-                    strPreCode = tcEntity.PREFIX.ToString();
+                    strPreCode = tcEntity.PREFIX ?? "";
                     if (tcEntity.PRE_LOC.ToString() == "1")
                     {
                         strRecID = strPreCode;
@@ -507,7 +518,7 @@ namespace BrateRex.Qx.Sys.BLL
                             // is at least 26, so the mask is applied to 2024-06-27. A mask of
                             // "yyyyMM" then gives "202406".
                             iDateday = int.Parse(dtDate.ToString("yyyy-MM-dd").Substring(8, 2));
-                            if (iDateday >= iCycleDay)
+                            if (iCycleDay > 0 && iDateday >= iCycleDay)
                             {
                                 strRecID = strRecID + dtDate.AddMonths(1).ToString(tcEntity.CUSTOMMASK);
                             }
@@ -524,7 +535,7 @@ namespace BrateRex.Qx.Sys.BLL
                         if (!string.IsNullOrEmpty(tcEntity.CUSTOMMASK))
                         {
                             iDateday = int.Parse(dtDate.ToString("yyyy-MM-dd").Substring(8, 2));
-                            if (iDateday >= iCycleDay)
+                            if (iCycleDay > 0 && iDateday >= iCycleDay)
                             {
                                 strRecID = strRecID + dtDate.AddMonths(1).ToString(tcEntity.CUSTOMMASK);
                             }
