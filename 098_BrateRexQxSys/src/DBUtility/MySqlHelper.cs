@@ -295,9 +295,9 @@ namespace DBUtility
             }
             catch
             {
-                // Any failure, including bad SQL or no connection, reads as "does not exist"
-                // instead of an error.
-                return tag;
+                // Any failure, including bad SQL or no connection, is passed on to the caller
+                // as an error.
+                throw;
             }
             finally
             {
@@ -465,7 +465,7 @@ namespace DBUtility
         }
 
         /// <summary>
-        /// Parameters are passed by ref, but the method returns nothing and swallows every error.
+        /// Parameters are passed by ref, but the method returns nothing and rethrows any error.
         /// Output values can only be read back from the caller's parameter objects.
         /// </summary>
         public void ExeProcedure(string procName, ref MySqlParameter[] prams)
@@ -476,13 +476,13 @@ namespace DBUtility
             {
                 Conn.Open();
                 Cmd.ExecuteNonQuery();
-                // Reads prams[3], so the array needs at least four entries. Otherwise the
-                // exception is swallowed by the empty catch.
-                string returnstring = prams[3].Value.ToString();
+                // Reads prams[3] when the array has at least four entries and it holds a value.
+                string returnstring = (prams != null && prams.Length > 3 && prams[3] != null && prams[3].Value != null) ? prams[3].Value.ToString() : "";
 
             }
             catch
             {
+                throw;
             }
             finally
             {
@@ -505,8 +505,8 @@ namespace DBUtility
             try
             {
                 Conn.Open();
-                // Only the first column of the first row comes back. Any failure and an empty
-                // result both return "".
+                // Only the first column of the first row comes back. An empty result returns "",
+                // and any failure is rethrown.
                 MySqlDataReader Dr = Cmd.ExecuteReader(CommandBehavior.CloseConnection);
                 if (Dr.Read())
                 {
@@ -517,6 +517,7 @@ namespace DBUtility
             }
             catch
             {
+                throw;
             }
             finally
             {
