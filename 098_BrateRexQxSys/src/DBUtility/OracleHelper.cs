@@ -157,6 +157,7 @@ namespace DBUtility
             }
             catch
             {
+                Dispose(Conn);
                 throw new Exception(Sql);
             }
         }
@@ -283,8 +284,8 @@ namespace DBUtility
             }
             catch
             {
-                // Errors become false, the same result as an empty query.
-                return tag;
+                // Errors are passed on to the caller.
+                throw;
             }
             finally
             {
@@ -444,17 +445,21 @@ namespace DBUtility
         {
             OracleConnection Conn = new OracleConnection(ConnStr);
             OracleCommand Cmd = CreateCmd(procName, Conn, prams);
+            bool executed = false;
             try
             {
                 Conn.Open();
                 Cmd.ExecuteNonQuery();
-                // Needs at least four parameters. Any exception, including a null Value, is
-                // swallowed by the empty catch.
+                executed = true;
+                // Needs at least four parameters. An exception from reading the value, including a
+                // null Value, is swallowed by the catch.
                 string returnstring = prams[3].Value.ToString();
 
             }
             catch
             {
+                if (!executed)
+                    throw;
             }
             finally
             {
@@ -476,8 +481,8 @@ namespace DBUtility
             try
             {
                 Conn.Open();
-                // Returns the first column of the first row as text. Failures and empty results
-                // both give "".
+                // Returns the first column of the first row as text. Failures are passed on to the
+                // caller, and empty results give "".
                 OracleDataReader Dr = Cmd.ExecuteReader(CommandBehavior.CloseConnection);
                 if (Dr.Read())
                 {
@@ -488,6 +493,7 @@ namespace DBUtility
             }
             catch
             {
+                throw;
             }
             finally
             {
