@@ -152,8 +152,8 @@ namespace BrateRex.Qx.Sys.OracleDAL
             string strChange = "";
             if (strCustomMark.Trim().Length > 0)
             {
-                // Day and month masks restart as in the single-step version. A yy-only mask is
-                // never restarted here and just adds iCount.
+                // Day and month masks restart as in the single-step version. A yy-only mask
+                // restarts when the year changes.
                 if (strCustomMark.Trim().IndexOf("dd") > 0)
                 {
                     strNow = System.DateTime.Now.ToString("yyyy-MM-dd").Substring(8, 2);
@@ -186,6 +186,17 @@ namespace BrateRex.Qx.Sys.OracleDAL
                     else
                     {
                         strSql = "Update T_Countertable set NEXTID=" + iCount.ToString() + ",LASTCHANGED=Sysdate";
+                    }
+                }
+                else if (strCustomMark.Trim().IndexOf("yy") >= 0)
+                {
+                    if (System.DateTime.Now.ToString("yyyy-MM-dd").Substring(0, 4) != strLastChange.Substring(0, 4))
+                    {
+                        strSql = "Update T_Countertable set NEXTID=" + iCount.ToString() + ",LASTCHANGED=Sysdate";
+                    }
+                    else
+                    {
+                        strSql = "Update T_Countertable set NEXTID=NEXTID+" + iCount.ToString() + ",LASTCHANGED=Sysdate";
                     }
                 }
                 else
