@@ -374,6 +374,6 @@ namespace BrateRex.Qx.TM.Domain
 		/// OpenAccess manages this list through each detail's PARENTID, so adding or removing a
 		/// detail here also changes which review that detail belongs to.
 		/// </summary>
-		private System.Collections.Generic.IList<PERFORM_DETAIL> performDetails;
+		private System.Collections.Generic.IList<PERFORM_DETAIL> performDetails = new System.Collections.Generic.List<PERFORM_DETAIL>();
 	}	
 }
