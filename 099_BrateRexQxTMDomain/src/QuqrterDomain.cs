@@ -14,9 +14,9 @@ namespace BrateRex.Qx.TM.Domain
         public static EnumQuqrter GetPreQuqrter()
         {
             DateTime now = DateTime.Now;
-            // Goes back six months, not three, so the quarter is the one half a year before today.
-            // For example, on 15 May this lands in November of the previous year, giving 四季度.
-            now = now.AddMonths(-6);
+            // Goes back three months, so the quarter is the one before today's quarter.
+            // For example, on 15 May this lands in February, giving 一季度.
+            now = now.AddMonths(-3);
             int month = now.Month;
             // The default enum value is only a placeholder, because Month is always 1 to 12 and
             // one case always overwrites it.
@@ -56,9 +56,9 @@ namespace BrateRex.Qx.TM.Domain
         public static int GetPreQuarterYear()
         {
             DateTime now = DateTime.Now;
-            // This uses the same six-month shift as GetPreQuqrter, so on 15 May it returns last
-            // year.
-            now = now.AddMonths(-6);
+            // This uses the same three-month shift as GetPreQuqrter, so on 15 May it returns the
+            // current year.
+            now = now.AddMonths(-3);
             return now.Year;
         }
     }
