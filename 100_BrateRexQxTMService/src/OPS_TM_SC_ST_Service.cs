@@ -19,7 +19,7 @@ namespace BrateRex.Qx.TM.Service
         {
             // Add Update
             OPS_TM_SC_ST To = GetOne(p=>p.TYPE.Equals(seegroup)&& p.DEPARTCODE.Equals(deptid) && p.YEAR == year && p.JIDU == jidu);
-            // An existing row is toggled by kplock; a new row is always created locked, whatever
+            // An existing row is toggled by kplock; a new row is created in the state
             // kplock says.
             if (To!=null)
             {
@@ -35,7 +35,7 @@ namespace BrateRex.Qx.TM.Service
                 To.JIDU = jidu;
                 To.DEPARTCODE = deptid;
                 To.TYPE = seegroup;
-                To.STATUE = 1;
+                To.STATUE = kplock ? 1 : 0;
                 To.RAUSER = rauser;
                 To.RATIME = DateTime.Now;
                 Add(To);
