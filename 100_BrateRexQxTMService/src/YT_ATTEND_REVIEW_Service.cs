@@ -44,27 +44,26 @@ namespace BrateRex.Qx.TM.Service
             return result;
         }
         /// <summary>
-        /// A substring test on AR_US_ZS, so an ID that is part of a longer ID in the list also
-        /// matches.
+        /// An exact match of UserID against the entries of AR_US_ZS.
         /// </summary>
         public bool IsApp(string attendid,string UserID)
         {
             bool res = false;
             var model = base.GetOne(p => p.AR_AT_ID == attendid);
-            if(model!=null && model.AR_US_ZS!=null&& model.AR_US_ZS.Contains(UserID))
+            if(model!=null && model.AR_US_ZS!=null&& ContainsId(model.AR_US_ZS, UserID))
             {
                 res = true;
             }
             return res;
         }
         /// <summary>
-        /// The same substring test against AR_US_ZY.
+        /// The same exact match against AR_US_ZY.
         /// </summary>
         public bool IsReview(string attendid, string UserID)
         {
             bool res = false;
             var model = base.GetOne(p => p.AR_AT_ID == attendid);
-            if (model != null && model.AR_US_ZY != null && model.AR_US_ZY.Contains(UserID))
+            if (model != null && model.AR_US_ZY != null && ContainsId(model.AR_US_ZY, UserID))
             {
                 res = true;
             }
@@ -85,6 +84,15 @@ namespace BrateRex.Qx.TM.Service
 	 	public YT_ATTEND_REVIEW_Service()
         {
 
+        }
+        private static bool ContainsId(string list, string id)
+        {
+            if (string.IsNullOrEmpty(id))
+            {
+                return false;
+            }
+            return list.Split(new[] { ',', ';', '|', ' ', '，', '；' }, StringSplitOptions.RemoveEmptyEntries)
+                .Any(s => s.Trim() == id.Trim());
         }
 	}
 	
