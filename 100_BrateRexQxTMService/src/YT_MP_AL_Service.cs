@@ -76,9 +76,8 @@ namespace BrateRex.Qx.TM.Service
         {
             bool res = false;
             YT_MP_AL model = base.GetOne(p => p.MA_ID_ID==code);
-            // Contains is a substring test on the stored ID list, so an ID that is part of a
-            // longer stored ID also matches.
-            if (model != null && model.MA_US_ZS != null && model.MA_US_ZS.Contains(UserID))
+            // The stored ID list is split into whole IDs, so only an exact ID matches.
+            if (model != null && model.MA_US_ZS != null && ContainsUserID(model.MA_US_ZS, UserID))
             {
                 res = true;
             }
@@ -97,11 +96,16 @@ namespace BrateRex.Qx.TM.Service
             YT_MP_AL model = base.GetOne(p => p.MA_ID_ID==code);
             // Checks MA_US_ZY, the list written by SetStatuSubmit; a null list or a missing record
             // gives false.
-            if (model != null && model.MA_US_ZY != null && model.MA_US_ZY.Contains(UserID))
+            if (model != null && model.MA_US_ZY != null && ContainsUserID(model.MA_US_ZY, UserID))
             {
                 res = true;
             }
             return res;
+        }
+
+        private static bool ContainsUserID(string ids, string userID)
+        {
+            return ids.Split(new[] { ',', ';', '|', ' ' }, StringSplitOptions.RemoveEmptyEntries).Any(id => id.Trim() == userID);
         }
     }
 }
