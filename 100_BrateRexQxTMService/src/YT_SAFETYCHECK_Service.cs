@@ -26,7 +26,7 @@ namespace BrateRex.Qx.TM.Service
             Dictionary<int, IList<YT_SAFETYCHECK>> dicYtsafetyCheck = new Dictionary<int, IList<YT_SAFETYCHECK>>();
             //没有删除的、现场安全大检查单 、指定过的人里面存认当前操作人
             var list = base.GetList(p => (p.SC_DELETE == 0 || p.SC_DELETE == null) && p.SC_ST_ID == 1 &&
-                p.SC_ZYUSJS.Contains(userID));
+                p.SC_ZYUSJS.Contains(userID)).AsEnumerable().Where(p => HasUserId(p.SC_ZYUSJS, userID)).ToList();
             //将数据根据 指定人（userID）进行分组
             var peo = from p in list
                       group p by new { p.SC_ZY_ID, p.SC_YEAR, p.SC_MONTH } into g
@@ -50,6 +50,21 @@ namespace BrateRex.Qx.TM.Service
                 i++;
             }
             return dicYtsafetyCheck;
+        }
+
+        private static bool HasUserId(string ids, string userID)
+        {
+            if (ids == null || userID == null) return false;
+            if (userID.Length == 0) return true;
+            int at = ids.IndexOf(userID, StringComparison.OrdinalIgnoreCase);
+            while (at >= 0)
+            {
+                int end = at + userID.Length;
+                if ((at == 0 || !char.IsLetterOrDigit(ids[at - 1])) && (end == ids.Length || !char.IsLetterOrDigit(ids[end])))
+                    return true;
+                at = ids.IndexOf(userID, at + 1, StringComparison.OrdinalIgnoreCase);
+            }
+            return false;
         }
     }
 }
