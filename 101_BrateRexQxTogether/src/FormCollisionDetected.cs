@@ -62,9 +62,9 @@ namespace BrateRex.Qx.Together
                         {
                             // An equipment number is checked only on its first command: strEQList
                             // records every number already visited, so later commands on the same
-                            // equipment are skipped. The check is a substring test on the joined
-                            // list, so a number contained in an earlier one is skipped as well.
-                            if (itemEQ.EQ_MA_NO_P == item.EQ_MA_NO_P && itemST_ID != ((itemEQ.EQ_MA_EL_ST + "")) && !strEQList.Contains(item.EQ_MA_NO_P))
+                            // equipment are skipped. The check matches whole entries of the joined
+                            // list, so only an identical number is skipped.
+                            if (itemEQ.EQ_MA_NO_P == item.EQ_MA_NO_P && itemST_ID != ((itemEQ.EQ_MA_EL_ST + "")) && !(";" + strEQList).Contains(";" + item.EQ_MA_NO_P + ";"))
                             {
                                 // The status IDs are compared as text, so a null EQ_MA_EL_ST
                                 // becomes "" and never matches a non-empty ticket state. The
