@@ -244,6 +244,8 @@ namespace BrateRex.Qx.Together
                     //日期
                     TimeSpan? dt = firsstdate == null ? default(TimeSpan?) : day - firsstdate.Value;
                     TimeSpan? Ladi = dt;
+                    if (Ladi == null)
+                        return Zb_id;
                     //间隔天数
                     int jg = (int)Ladi.Value.Days % (int)Retime + 1;
 
