@@ -44,9 +44,8 @@ namespace BrateRex.Qx.Together
         public static void BindSA_WorkType(RadComboBox radCmb, bool addNone, string companyId)
         {
             LU_CM_WONA_Service _LU_CM_WONA_Service = new LU_CM_WONA_Service();
-            // The top: 10 argument limits this to ten work types per company, and any beyond that
-            // never appear in the list.
-            var _DataList = _LU_CM_WONA_Service.GetList(a => a.COMPANY_ID == companyId, top: 10);
+            // Every work type of the company is listed.
+            var _DataList = _LU_CM_WONA_Service.GetList(a => a.COMPANY_ID == companyId);
             radCmb.DataSource = _DataList;
             radCmb.DataTextField = "LU_DESC";
             radCmb.DataValueField = "LU_CODE";
@@ -62,9 +61,8 @@ namespace BrateRex.Qx.Together
         {
             LU_RA_OP_Service _LU_SD_JSA_Service = new LU_RA_OP_Service();
 
-            // Ordering happens in memory after the ten-row limit, so it sorts those ten rows only
-            // and does not choose which ten are returned.
-            radCmb.DataSource = _LU_SD_JSA_Service.GetList(o => o.COMPANYID == strCompanyID && o.DELETEFLAG == (int)Delete.N, top: 10).OrderBy(o => o.RA_OP_ID);
+            // Ordering happens in memory over every undeleted entry of the company.
+            radCmb.DataSource = _LU_SD_JSA_Service.GetList(o => o.COMPANYID == strCompanyID && o.DELETEFLAG == (int)Delete.N).OrderBy(o => o.RA_OP_ID);
             radCmb.DataTextField = "RA_OP_DE";
             radCmb.DataValueField = "RA_OP_ID";
             radCmb.DataBind();
