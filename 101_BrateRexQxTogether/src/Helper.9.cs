@@ -118,9 +118,9 @@ namespace BrateRex.Qx.Together
                     {
                         cmd.DataSource = data;
                         cmd.DataTextField = "US_NAME";
-                        // The projection has no US_CODE property, only OP_VB_ID and US_NAME. Rows
-                        // are ordered by name before binding.
-                        cmd.DataValueField = "US_CODE";
+                        // The value is the projection's OP_VB_ID. Rows are ordered by name before
+                        // binding.
+                        cmd.DataValueField = "OP_VB_ID";
                         cmd.DataBind();
                     }
                 }
@@ -153,8 +153,8 @@ namespace BrateRex.Qx.Together
                     {
                         cmd.DataSource = data;
                         cmd.DataTextField = "US_NAME";
-                        // The projection has no US_CODE property, only OP_VB_ID and US_NAME.
-                        cmd.DataValueField = "US_CODE";
+                        // The value is the projection's OP_VB_ID.
+                        cmd.DataValueField = "OP_VB_ID";
                         cmd.DataBind();
                     }
                 }
