@@ -119,11 +119,6 @@ namespace BrateRex.Qx.Together
                                         break;
                                     }
                             }
-                            strTicketStatus = "";
-                        }
-                        else
-                        {
-                            blnAppLock = false;
                         }
                     }
                 }
