@@ -80,10 +80,9 @@ namespace BrateRex.Qx.Together
                         blResultIc = true;
                     }
 
-                    // && binds tighter than ||, so any row whose KS_KY_SE_KS equals the safe is
-                    // returned whatever its DELETEFLAG or COMPANYID; only the KS_KY_KS_NO branch
-                    // is filtered by flag and company.
-                    IList<SA_KS_KY> saKsKy = PPservices.GetList(kk => kk.KS_KY_SE_KS == strKS || kk.KS_KY_KS_NO == strKS && kk.DELETEFLAG == 0 && kk.COMPANYID == strCompanyID);
+                    // Rows whose KS_KY_SE_KS or KS_KY_KS_NO equals the safe are returned, both
+                    // filtered by flag and company.
+                    IList<SA_KS_KY> saKsKy = PPservices.GetList(kk => (kk.KS_KY_SE_KS == strKS || kk.KS_KY_KS_NO == strKS) && kk.DELETEFLAG == 0 && kk.COMPANYID == strCompanyID);
                     if (saKsKy != null) {
 
                         // Permit keys in this safe: if any is at KS_KY_LK -1 the safe is SEC at
@@ -131,7 +130,7 @@ namespace BrateRex.Qx.Together
                         }
 
                         // This safe is named as the second safe of some key, which marks it as in
-                        // use. These rows come unfiltered by DELETEFLAG or company, as the query
+                        // use. These rows are filtered by DELETEFLAG and company, as the query
                         // above returns them.
                         var w = saKsKy.Where(kk => kk.KS_KY_SE_KS == strKS);
                         if (w != null && w.Count() > 0)
