@@ -167,18 +167,18 @@ namespace BrateRex.Qx.Together
                         // The parameter names must match the AddParameter calls below. Parameters
                         // are bound by name, so the order they are added in does not matter.
                         strSql = "Insert Into SA_LK_BO (LK_BO_NO_P,LK_BO_DE,LK_BO_LO,LK_BO_ST,LK_BO_OR," +
-                               "LK_BO_BR,LK_BO_BO,SY_IB,SY_IS,DELETEFLAG,COMPANY_ID,LK_BO_CK,LK_BO_RV)" +
+                               "LK_BO_BR,LK_BO_BO,SY_IB,SY_IS,DELETEFLAG,COMPANY_ID,LK_BO_CK,LK_BO_RV,LK_BO_GP)" +
                                "values(" + strPara + "KsNo," + strPara + "KsDe," + strPara + "LoNo," + strPara + "KsSt," +
                                strPara + "Outage," + strPara + "BlockRef," + strPara + "BlockOff," + strPara + "Person," +
-                               "'" + DateTime.Now.ToString() + "','0'," + strPara + "CompanyID,'" + lk_bo_ck + "'," + strRV + ")";
+                               "'" + DateTime.Now.ToString() + "','0'," + strPara + "CompanyID,'" + lk_bo_ck + "'," + strRV + "," + strPara + "BoGp)";
                     }
                     else
                     {
                         strSql = "Insert Into SA_LK_BO (LK_BO_NO_P,LK_BO_DE,LK_BO_LO,LK_BO_ST,LK_BO_OR," +
-                               "LK_BO_BR,LK_BO_BO,SY_IB,SY_IS,DELETEFLAG,COMPANY_ID,LK_BO_CK,LK_BO_RV)" +
+                               "LK_BO_BR,LK_BO_BO,SY_IB,SY_IS,DELETEFLAG,COMPANY_ID,LK_BO_CK,LK_BO_RV,LK_BO_GP)" +
                                "values(" + strPara + "KsNo," + strPara + "KsDe," + strPara + "LoNo," + strPara + "KsSt," +
                                strPara + "Outage," + strPara + "BlockRef," + strPara + "BlockOff," + strPara + "Person," +
-                               "SYSDATE,'0'," + strPara + "CompanyID,'" + lk_bo_ck + "'," + strRV + ")";
+                               "SYSDATE,'0'," + strPara + "CompanyID,'" + lk_bo_ck + "'," + strRV + "," + strPara + "BoGp)";
                     }
                     objCmd.Parameters.Clear();
                     AddParameter(objCmd, "KsNo", strActionNo);
@@ -190,6 +190,7 @@ namespace BrateRex.Qx.Together
                     AddParameter(objCmd, "BlockOff", strBlockOff);
                     AddParameter(objCmd, "Person", strPerson);
                     AddParameter(objCmd, "CompanyID", companyID);
+                    AddParameter(objCmd, "BoGp", strBo_GP);
                     strInfo = DBHelper.UpdataToDatabase(objC, objCmd, strSql);
                     if (strInfo != "")
                     {
@@ -718,6 +719,7 @@ namespace BrateRex.Qx.Together
                             //删掉某个隔离后其后顺序号减一
                             iKsIsOrCount = iKsIsOrCount - 1;
                             item.KS_IS_OR = iKsIsOrCount;
+                            _LK_KS_IS_Service.Update(item);
 
                             
                         }
