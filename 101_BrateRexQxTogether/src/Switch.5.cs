@@ -52,6 +52,8 @@ namespace BrateRex.Qx.Together
                     query.KS_IS_SC = strIsoCon;
                     _LK_KS_IS_Service.Update(query);
                 }
+                // A point that is not in this box has no position to move.
+                if (query == null) return true;
                 //如果指定的序号大于数据库已有序列行，则交换数据到最后一行
                 if (iLocksOrder > lklist.Count()) iLocksOrder = lklist.Count();
 
