@@ -1384,7 +1384,7 @@ namespace BrateRex.Qx.Together
                                         // Only view rows whose alias is new and not empty are
                                         // inserted. New accounts store the alias in lower case,
                                         // and the nullable numeric fields are cast to int.
-                                        var listc = list.Where(a => !strlistOldId.Contains(a.ACCOUNT_ALIAS.ToUpper()) && !string.IsNullOrEmpty(a.ACCOUNT_ALIAS)).Select(a => new T_ACCOUNT
+                                        var listc = list.Where(a => !string.IsNullOrEmpty(a.ACCOUNT_ALIAS) && !strlistOldId.Contains(a.ACCOUNT_ALIAS.ToUpper())).Select(a => new T_ACCOUNT
                                         {
                                             ACCOUNT_NAME = a.ACCOUNT_NAME,
                                             ACCOUNT_PWD = a.ACCOUNT_PWD,
@@ -1409,7 +1409,7 @@ namespace BrateRex.Qx.Together
                                         IList<T_ACCOUNT> _listUpdate = new List<T_ACCOUNT>();
                                         // Known aliases are updated. ACCOUNT_NAME and
                                         // ACCOUNT_ALIAS are not changed by the update.
-                                        list.Where(a => strlistOldId.Contains(a.ACCOUNT_ALIAS.ToUpper()) && !string.IsNullOrEmpty(a.ACCOUNT_ALIAS)).ForEach(a =>
+                                        list.Where(a => !string.IsNullOrEmpty(a.ACCOUNT_ALIAS) && strlistOldId.Contains(a.ACCOUNT_ALIAS.ToUpper())).ForEach(a =>
                                         {
                                             // The local row is found by upper-cased alias,
                                             // consistent with the key list above.
@@ -1703,8 +1703,17 @@ namespace BrateRex.Qx.Together
             string[] files = Directory.GetFiles(strLogPath, "*.txt", SearchOption.TopDirectoryOnly);
             List<string> strs = new List<string>(); //不需要删除的文件名;
             strs.Add("Error");
-            // The keep entries are year_month_day built from unpadded numbers, covering today and
-            // each of the seven previous days.
+            // The keep entries are year_month_day, covering today and each of the seven previous
+            // days, both in the zero-padded form of this class's log file names and in the
+            // unpadded form of the other logs written to the same folder.
+            strs.Add(DateTime.Now.ToString("yyyy_MM_dd"));
+            strs.Add(DateTime.Now.AddDays(-1).ToString("yyyy_MM_dd"));
+            strs.Add(DateTime.Now.AddDays(-2).ToString("yyyy_MM_dd"));
+            strs.Add(DateTime.Now.AddDays(-3).ToString("yyyy_MM_dd"));
+            strs.Add(DateTime.Now.AddDays(-4).ToString("yyyy_MM_dd"));
+            strs.Add(DateTime.Now.AddDays(-5).ToString("yyyy_MM_dd"));
+            strs.Add(DateTime.Now.AddDays(-6).ToString("yyyy_MM_dd"));
+            strs.Add(DateTime.Now.AddDays(-7).ToString("yyyy_MM_dd"));
             strs.Add(DateTime.Now.Year + "_" + DateTime.Now.Month + "_" + DateTime.Now.Day);
             strs.Add(DateTime.Now.AddDays(-1).Year + "_" + DateTime.Now.AddDays(-1).Month + "_" + DateTime.Now.AddDays(-1).Day);
             strs.Add(DateTime.Now.AddDays(-2).Year + "_" + DateTime.Now.AddDays(-2).Month + "_" + DateTime.Now.AddDays(-2).Day);
