@@ -23,6 +23,7 @@ namespace BrateRex.Qx.VPP.Domain
 		private Nullable<DateTime> _vM_CR_TIME;
 		private Nullable<DateTime> _vM_ED_TIME;
 		private Nullable<short> _iS_DELETE;
+		private Nullable<short> _iS_PACKED;
 
 		/// <summary>
 		/// VM_ID is the primary key, up to 30 characters, and identifies the row for every update.
@@ -95,8 +96,12 @@ namespace BrateRex.Qx.VPP.Domain
 		}
 
 		[Telerik.OpenAccess.ColumnAttribute("IS_PACKED", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Decimal, IsNullable = true, Length = 1, Scale = 0)]
-		[Telerik.OpenAccess.StorageAttribute("IS_PACKED")]
-		public virtual Nullable<short> IS_PACKED { get; set; }
+		[Telerik.OpenAccess.StorageAttribute("_iS_PACKED")]
+		public virtual Nullable<short> IS_PACKED
+		{
+			get { return this._iS_PACKED; }
+			set { this._iS_PACKED = value; }
+		}
 
 		[Telerik.OpenAccess.ColumnAttribute("VM_SCENE", OpenAccessType = Telerik.OpenAccess.OpenAccessType.StringVariableLength, Length = 20, Scale = 0)]
 		public string VM_SCENE { get; set; }
