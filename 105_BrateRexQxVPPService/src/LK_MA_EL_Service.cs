@@ -145,7 +145,7 @@ namespace BrateRex.Qx.VPP.Service
             // Lists the numbered equipment positions of one drawing, leaving out text and data
             // point elements. Sequence and coordinates are turned into strings by concatenating
             // with an empty string.
-            string sql = @"select ma_el_ma_id 图纸编号,MA_EL_SI_ID||'' 序号,MA_EL_EQ_ID 设备编号,MA_EL_LO_DE 位置描述,MA_EL_LAT ||'' 经度,MA_EL_LNG ||''纬度 from lk_mA_el lk
+            string sql = @"select ma_el_ma_id 图纸编号,MA_EL_SI_ID||'' 序号,MA_EL_EQ_ID 设备编号,MA_EL_LO_DE 位置描述,MA_EL_LNG ||'' 经度,MA_EL_LAT ||''纬度 from lk_mA_el lk
                     left join v_element v on lk.MA_EL_EL_ID=V.ELEMENT_ID 
                     where v.el_ty_id not in('LinkText','DataPoint','StaticText') and ma_el_ma_id=:mapId order by ma_el_ma_id,MA_EL_SI_ID";
             return GetDBContext().ExecuteQuery<TEMP_LK_MA_EL>(sql, CreateParameter("mapId", mapId));
