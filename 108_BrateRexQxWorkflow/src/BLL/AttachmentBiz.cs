@@ -226,7 +226,7 @@ namespace BrateRex.Qx.Workflow.BLL
 				{
 					sb.Append("<img src=\"/images/email_atta.gif\" align=\"absmiddle\">");
 					sb.Append("<a target=\"download_attach\" href=\"/module/attach/download.aspx?RunCode="+dt.Rows[i]["RunCode"].ToString()+"&attachment_id="+dt.Rows[i]["AttachmentId"].ToString()+"&name="+HttpContext.Current.Server.UrlEncode(dt.Rows[i]["Name"].ToString())+"\">");
-					sb.Append(dt.Rows[i]["Name"].ToString());
+					sb.Append(HttpContext.Current.Server.HtmlEncode(dt.Rows[i]["Name"].ToString()));
 					sb.Append("</a>&nbsp;");
 					sb.Append("<input type=\"button\" value=\"转存到我的文件柜\" style=\"width:120px;\" onClick=\"save_file('"+dt.Rows[i]["AttachmentId"].ToString()+"','"+HttpContext.Current.Server.UrlEncode(dt.Rows[i]["Name"].ToString())+"');\">\n");
 					string strtemp = dt.Rows[i]["Name"].ToString();
@@ -276,7 +276,7 @@ namespace BrateRex.Qx.Workflow.BLL
                 {
                     sb.Append("<img src=\"/images/email_atta.gif\" align=\"absmiddle\">");
                     sb.Append("<a target=\"download_attach\" href=\"/module/attach/Ndownload.aspx?attachment_id=" + dt1.Rows[i]["AttachmentId"].ToString() + "&name=" + HttpContext.Current.Server.UrlEncode(dt1.Rows[i]["Name"].ToString()) + "\">");
-                    sb.Append(dt1.Rows[i]["Name"].ToString());
+                    sb.Append(HttpContext.Current.Server.HtmlEncode(dt1.Rows[i]["Name"].ToString()));
                     sb.Append("</a>&nbsp;");
                     sb.Append("<input type=\"button\" value=\"转存到我的文件柜\" style=\"width:120px\" onClick=\"save_file('" + dt1.Rows[i]["AttachmentId"].ToString() + "','" + HttpContext.Current.Server.UrlEncode(dt1.Rows[i]["Name"].ToString()) + "');\">\n");
                     string strtemp = dt1.Rows[i]["Name"].ToString();
@@ -291,7 +291,7 @@ namespace BrateRex.Qx.Workflow.BLL
                 {
                     sb.Append("<img src=\"/images/email_atta.gif\" align=\"absmiddle\">");
                     sb.Append("<a target=\"download_attach\" href=\"/module/attach/Ndownload.aspx?attachment_id=" + dt.Rows[i]["runcode"].ToString() + "&name=" + HttpContext.Current.Server.UrlEncode(dt.Rows[i]["Name"].ToString()) + "\">");
-                    sb.Append(dt.Rows[i]["Name"].ToString());
+                    sb.Append(HttpContext.Current.Server.HtmlEncode(dt.Rows[i]["Name"].ToString()));
                     sb.Append("</a>&nbsp;");
                     sb.Append("<input type=\"button\" value=\"转存到我的文件柜\" style=\"width:120px\" onClick=\"save_file('" + dt.Rows[i]["runcode"].ToString() + "','" + HttpContext.Current.Server.UrlEncode(dt.Rows[i]["Name"].ToString()) + "');\">\n");
                     string strtemp = dt.Rows[i]["Name"].ToString();
