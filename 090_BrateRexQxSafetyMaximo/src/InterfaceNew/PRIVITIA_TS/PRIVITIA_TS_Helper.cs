@@ -102,6 +102,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.PRIVITIA_TS
             catch (Exception ex)
             {
                 exceptionContent = ex.Message.ToString();
+                content = content + "\r\n 异常：" + exceptionContent;
             }
             finally
             {
@@ -137,6 +138,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.PRIVITIA_TS
             catch (Exception ex)
             {
                 exceptionContent = ex.Message.ToString();
+                content = content + "\r\n 异常：" + exceptionContent;
             }
             finally
             {
@@ -169,6 +171,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.PRIVITIA_TS
             catch (Exception ex)
             {
                 exceptionContent = ex.Message.ToString();
+                content = content + "\r\n 异常：" + exceptionContent;
             }
             finally
             {
