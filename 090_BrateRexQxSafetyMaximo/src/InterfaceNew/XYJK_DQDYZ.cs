@@ -645,7 +645,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                             }
                         }
                         SaWoSdNew.JOBNUMBER = wkt_bzcyTotal;
-                        SaWoSdNew.WO_SD_AP_ID = wkt_dqdyz_bgqfr;
+                        SaWoSdNew.WO_SD_AP_ID = wkt_dqdyz_gzpqfr;
                         if (!string.IsNullOrEmpty(wkt_dqdyz_qfsj))
                             SaWoSdNew.WO_SD_AP_DT = Convert.ToDateTime(wkt_dqdyz_qfsj);
                         SaWoSdNew.WO_CW_US = wkt_dqdyz_gzpjsr1;

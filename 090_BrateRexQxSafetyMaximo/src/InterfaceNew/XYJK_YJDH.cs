@@ -209,7 +209,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         }
                         SaWoSdOne.JOBTEAM = work_ticket_principalOrg;
                         SaWoSdOne.JOBNUMBER = wkt_bzcyTotal;
-                        SaWoSdOne.WO_SD_AP_ID = wkt_dqdyz_bgqfr;//批准人
+                        SaWoSdOne.WO_SD_AP_ID = wkt_dqdyz_gzpqfr;//批准人
                         if (!string.IsNullOrEmpty(wkt_dqdyz_qfsj)) SaWoSdOne.WO_SD_AP_DT = Convert.ToDateTime(wkt_dqdyz_qfsj);//批准时间
                         SaWoSdOne.WO_CW_US = wkt_dqdyz_gzpjsr1;//签发人
                         if (!string.IsNullOrEmpty(wkt_dqdyz_gzpjssj1)) SaWoSdOne.WO_CW_DT = Convert.ToDateTime(wkt_dqdyz_gzpjssj1);//签发时间
@@ -291,7 +291,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         }
                         SaWoSdNew.JOBTEAM = work_ticket_principalOrg;// "工作人员班组"
                         SaWoSdNew.JOBNUMBER = wkt_bzcyTotal;// "工作人员总数"
-                        SaWoSdNew.WO_SD_AP_ID = wkt_dqdyz_bgqfr; //批准人
+                        SaWoSdNew.WO_SD_AP_ID = wkt_dqdyz_gzpqfr; //批准人
                         if (!string.IsNullOrEmpty(wkt_dqdyz_qfsj)) SaWoSdNew.WO_SD_AP_DT = Convert.ToDateTime(wkt_dqdyz_qfsj);//批准时间
                         SaWoSdNew.WO_CW_US = wkt_dqdyz_gzpjsr1;//开工许可人
                         if (!string.IsNullOrEmpty(wkt_dqdyz_gzpjssj1)) SaWoSdNew.WO_CW_DT = Convert.ToDateTime(wkt_dqdyz_gzpjssj1);//开工许可时间
