@@ -218,6 +218,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                                 lkbzser.Update(lkbzModelNew, true);
                             }
                         }
+                        sawosdser.Update(SaWoSdOne, true);
                         UpdateCount++;
                         ls_Message += service_WFAgentUrl + "?UserId=" + UserId + "&PWD=" + PWD + "&EntityID=PE_FJPermit&BillNo=" + BillNo;
 

@@ -379,6 +379,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                             }
                             #endregion
                         }
+                        SA_WO_SD_Service.Update(SaWoSdOne, true);
                         UpdateCount++;
                         sResultmsg = sResultmsg + SafetyUrl + "?UserId=" + UserId + "&PWD=" + PWD + "&EntityID=PE_Permit&BillNo=" + BillNo;
                     }

@@ -450,6 +450,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                             }
                         }
 
+                        SaWoSdService.Update(SaWoSdOne);
                         // A ticket counts as updated even when every optional field was empty and
                         // nothing changed.
                         UpdateCount += 1;

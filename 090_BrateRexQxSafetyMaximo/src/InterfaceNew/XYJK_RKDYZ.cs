@@ -577,6 +577,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                             #endregion
                         }
                         #endregion
+                        wkrkdyzservice.Update(SaWoSdOne, true);
                         // The update path counts and links the permit even when no field changed.
                         UpdateCount += 1;
                         // The same link is returned for the insert and update paths. It points at

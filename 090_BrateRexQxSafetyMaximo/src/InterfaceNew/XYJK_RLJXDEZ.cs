@@ -337,6 +337,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                             }
                         }
                         #endregion
+                        sawosdserice.Update(SaWoSdOne, true);
                         UpdateCount = UpdateCount + 1;
                         Redirect_URL += ADDADD_Url + "?UserId=" + UserId + "&PWD=" + PWD + "&EntityID=PE_Permit&BillNo=" + BillNo;
                     }

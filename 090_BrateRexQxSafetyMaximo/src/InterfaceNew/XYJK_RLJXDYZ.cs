@@ -833,6 +833,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         // Each view row adds one link to S_Url with no separator. With one row per
                         // ticketId the result is a single link; more rows would produce joined
                         // text.
+                        SaWoSdSvr.Update(SaWoSdOne, true);
                         UpdateCount = UpdateCount + 1;
                         S_Url = S_Url + jskkbdg + "?UserId=" + UserId + "&PWD=" + PWD + "&EntityID=PE_Permit&BillNo=" + BillNo;
                     }
