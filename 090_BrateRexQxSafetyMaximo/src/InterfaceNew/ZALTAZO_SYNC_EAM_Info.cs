@@ -214,7 +214,8 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 
                         string DE_ID = itemData.Element("departnum").Value;
 
-                        LU_US_DE model = SC<LU_US_DE_Service>.I.GetOne(o => o.DE_COMPANY == companyid && o.DE_CODE == DE_ID);
+                        string savedcompanyid = companyid == "CRPJZDC" ? "CRPJZ" : companyid;
+                        LU_US_DE model = SC<LU_US_DE_Service>.I.GetOne(o => o.DE_COMPANY == savedcompanyid && o.DE_CODE == DE_ID);
                         if (model == null)
                         {
                             model = new LU_US_DE();
