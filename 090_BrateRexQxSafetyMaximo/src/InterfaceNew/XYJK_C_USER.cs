@@ -193,8 +193,9 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 {
                     string US_CODE = xe.Element("personid").Value;
 
-                    // Finds a user whose code is the all-lower or all-upper form of personid.
-                    var cm = C_USER_Service.I.GetOne(o => o.US_CODE == US_CODE.ToLower() || o.US_CODE == US_CODE.ToUpper());
+                    // Finds a user whose code is personid as given or its all-lower or all-upper
+                    // form.
+                    var cm = C_USER_Service.I.GetOne(o => o.US_CODE == US_CODE || o.US_CODE == US_CODE.ToLower() || o.US_CODE == US_CODE.ToUpper());
                     // A match that differs only in case is deleted so a row with the exact
                     // personid can replace it.
                     if (cm != null && cm.US_CODE != US_CODE)

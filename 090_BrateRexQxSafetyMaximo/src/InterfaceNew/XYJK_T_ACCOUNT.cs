@@ -87,7 +87,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 
                             #region T_ACCOUNT
                             var US_CODE = e.Element("personid").Value;
-                            var entityt = SC<T_ACCOUNT_Service>.I.GetOne(o => o.ACCOUNT_NAME == US_CODE.ToUpper() || o.ACCOUNT_NAME == US_CODE.ToLower() || o.ACCOUNT_ALIAS == US_CODE.ToUpper() || o.ACCOUNT_ALIAS == US_CODE.ToLower());
+                            var entityt = SC<T_ACCOUNT_Service>.I.GetOne(o => o.ACCOUNT_NAME == US_CODE || o.ACCOUNT_NAME == US_CODE.ToUpper() || o.ACCOUNT_NAME == US_CODE.ToLower() || o.ACCOUNT_ALIAS == US_CODE.ToUpper() || o.ACCOUNT_ALIAS == US_CODE.ToLower());
                             if (entityt == null)
                             {
                                 entityt = new T_ACCOUNT();

@@ -567,7 +567,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         string US_CODE = item.Element("personid").Value;
                         // Same case-insensitive lookup as the main list. A case mismatch deletes
                         // the old row before falling back to the account link.
-                        var temp = SC<C_USER_Service>.I.GetOne(o => o.US_CODE == US_CODE.ToLower() || o.US_CODE == US_CODE.ToUpper());
+                        var temp = SC<C_USER_Service>.I.GetOne(o => o.US_CODE == US_CODE || o.US_CODE == US_CODE.ToLower() || o.US_CODE == US_CODE.ToUpper());
                         //忽略大小写 
                         if (temp != null)
                         {

@@ -380,7 +380,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                     {
                         string US_CODE = itemData.Element("personid").Value;
 
-                        T_ACCOUNT model = SC<T_ACCOUNT_Service>.I.GetOne(o => o.ACCOUNT_NAME == US_CODE.ToUpper() || o.ACCOUNT_NAME == US_CODE.ToLower() || o.ACCOUNT_ALIAS == US_CODE.ToUpper() || o.ACCOUNT_ALIAS == US_CODE.ToLower());
+                        T_ACCOUNT model = SC<T_ACCOUNT_Service>.I.GetOne(o => o.ACCOUNT_NAME == US_CODE || o.ACCOUNT_NAME == US_CODE.ToUpper() || o.ACCOUNT_NAME == US_CODE.ToLower() || o.ACCOUNT_ALIAS == US_CODE.ToUpper() || o.ACCOUNT_ALIAS == US_CODE.ToLower());
 
                         if (model == null)
                         {
@@ -500,7 +500,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                     if (!string.IsNullOrEmpty(itemData.Element("password").Value))
                     {
                         string US_CODE = itemData.Element("personid").Value;
-                        T_ACCOUNT model = SC<T_ACCOUNT_Service>.I.GetOne(o => o.ACCOUNT_NAME == US_CODE.ToUpper() || o.ACCOUNT_NAME == US_CODE.ToLower() || o.ACCOUNT_ALIAS == US_CODE.ToUpper() || o.ACCOUNT_ALIAS == US_CODE.ToLower());
+                        T_ACCOUNT model = SC<T_ACCOUNT_Service>.I.GetOne(o => o.ACCOUNT_NAME == US_CODE || o.ACCOUNT_NAME == US_CODE.ToUpper() || o.ACCOUNT_NAME == US_CODE.ToLower() || o.ACCOUNT_ALIAS == US_CODE.ToUpper() || o.ACCOUNT_ALIAS == US_CODE.ToLower());
                         if (model == null)
                         {
                             model = new T_ACCOUNT();
