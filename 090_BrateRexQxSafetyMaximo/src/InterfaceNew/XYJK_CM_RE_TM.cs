@@ -118,9 +118,8 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                     if (cm == null)
                     {
                         cm = new CM_RE_TM();
-                        // The team name is stored as the number field too; teamnum is read but not
-                        // saved.
-                        cm.RE_TM_NO_P = xe.Element("teamname").Value;
+                        // The number field takes the teamnum read above.
+                        cm.RE_TM_NO_P = teamnum;
                         cm.RE_TM_DE = xe.Element("teamname").Value;
                         #region    状态为D时删除
                         // Only datastatus "D" marks the row deleted; any other value restores it.
