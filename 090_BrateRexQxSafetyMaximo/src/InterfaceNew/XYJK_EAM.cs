@@ -40,7 +40,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
             if (!File.Exists(dirPath))
             {
                 //不存在文件则创建txt
-                fs = File.Create(dirPath);
+                fs = new FileStream(dirPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
             }
             else
             {
@@ -76,7 +76,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
             if (!File.Exists(dirPath))
             {
                 //不存在文件则创建txt
-                fs = File.Create(dirPath);
+                fs = new FileStream(dirPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
             }
             else
             {

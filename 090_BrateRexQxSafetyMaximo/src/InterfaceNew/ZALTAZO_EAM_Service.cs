@@ -72,7 +72,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
             System.IO.FileStream fs;
             if (!System.IO.File.Exists(strFile))
             {
-                fs = System.IO.File.Create(strFile);
+                fs = new System.IO.FileStream(strFile, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
             }
             else
             {
