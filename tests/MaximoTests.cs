@@ -171,6 +171,36 @@ namespace BrateRex.Tests
                 Sql("DELETE FROM c_user WHERE US_CODE = @p0", code);
             }
         }
+        // The job of web/Interface/Synchronization.asmx (ZALTAZO_CM_RE_TM_Synchronization): the
+        // plant's teams read from the EAM (QUERYTEAM) are written into CM_RE_TM under their team
+        // number; for CRPJZDC the rows are kept under CRPJZ, and a team stored there before is
+        // updated in place, not added again.
+        [Fact]
+        public void TeamSyncStoresTheTeamNumberAndUpdatesTheRemappedCompanysTeam()
+        {
+            string key = Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+            string known = "TK" + key, added = "TA" + key;
+            Sql("INSERT INTO cm_re_tm (RE_TM_NO_P, RE_TM_DE, COMPANY_ID, DELETEFLAG) VALUES (@p0, @p1, 'CRPJZ', 0)", known, "班组" + known);
+            try
+            {
+                using (var maximo = new OutsideSystems.MaximoStandIn(ConfigurationManager.AppSettings["MaximoWebService"]))
+                {
+                    maximo.Records.Add("team", "[{\"siteid\":\"JZDA000\",\"teamnum\":\"" + known + "\",\"teamname\":\"班组" + known + "\",\"datastatus\":\"D\"},"
+                        + "{\"siteid\":\"JZDA000\",\"teamnum\":\"" + added + "\",\"teamname\":\"班组" + added + "\",\"datastatus\":\"A\"}]");
+                    new Synchronization().ZALTAZO_CM_RE_TM_Synchronization(1, 10, "CRPJZDC", "2026-01-05");
+                    for (int i = 0; i < 100 && Scalar("SELECT RE_TM_NO_P FROM cm_re_tm WHERE RE_TM_DE = @p0", "班组" + added) == null; i++)
+                        Thread.Sleep(200);
+                }
+                Assert.Equal(added, Scalar("SELECT RE_TM_NO_P FROM cm_re_tm WHERE RE_TM_DE = @p0 AND COMPANY_ID = 'CRPJZ'", "班组" + added));
+                Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM cm_re_tm WHERE RE_TM_DE = @p0", "班组" + known)));
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT DELETEFLAG FROM cm_re_tm WHERE RE_TM_NO_P = @p0", known)));
+            }
+            finally
+            {
+                Sql("DELETE FROM cm_re_tm WHERE RE_TM_DE IN (@p0, @p1)", "班组" + known, "班组" + added);
+            }
+        }
+
             // The job of web/Interface/SynchronizationXYJK.asmx (XYJK_C_USER): the plant's people read
         // from the EAM are written into C_USER; a user whose code differs only in case is replaced
         // by the EAM's spelling, and a person the EAM lists as inactive is stored deleted.
