@@ -129,10 +129,14 @@ namespace BrateRex.Qx.Sys.MySQLDAL
                         }
                     }
                 }
+                else if (strCustomMark.Trim().IndexOf("yy") >= 0 && DateTime.Now.ToString("yyyy-MM-dd").Substring(0, 4) != strLastChange.Substring(0, 4))
+                {
+                    strSql = "Update T_Countertable set NEXTID=1,LASTCHANGED=NOW() where RootQueryname='" + TableName + "' and FIELDNAME='" + strSysID + "'";
+                }
                 else
                 {
                     // A mask containing neither "dd" nor "MM" past its first character never
-                    // resets the counter.
+                    // resets the counter, but for a "yy" mask in a new year (above).
                     strSql = "Update T_Countertable set NEXTID=NEXTID+1,LASTCHANGED=NOW() where RootQueryname='" + TableName + "' and FIELDNAME='" + strSysID + "'";
                 }
             }
@@ -204,6 +208,10 @@ namespace BrateRex.Qx.Sys.MySQLDAL
                             strSql = "Update T_Countertable set NEXTID=" + iCount.ToString() + ",LASTCHANGED=NOW() where RootQueryname='" + TableName + "' and FIELDNAME='" + strSysID + "'";
                         }
                     }
+                }
+                else if (strCustomMark.Trim().IndexOf("yy") >= 0 && DateTime.Now.ToString("yyyy-MM-dd").Substring(0, 4) != strLastChange.Substring(0, 4))
+                {
+                    strSql = "Update T_Countertable set NEXTID=" + iCount.ToString() + ",LASTCHANGED=NOW() where RootQueryname='" + TableName + "' and FIELDNAME='" + strSysID + "'";
                 }
                 else
                 {

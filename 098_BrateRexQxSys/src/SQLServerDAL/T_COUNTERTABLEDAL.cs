@@ -118,6 +118,10 @@ namespace BrateRex.Qx.Sys.SQLServerDAL
                         }
                     }
                 }
+                else if (strCustomMark.Trim().IndexOf("yy") >= 0 && DateTime.Now.ToString("yyyy-MM-dd").Substring(0, 4) != strLastChange.Substring(0, 4))
+                {
+                    sql = "Update T_Countertable set NEXTID=1,LASTCHANGED=getdate() where RootQueryname='" + SafeSql(TableName) + "' and FIELDNAME='" + SafeSql(strSysID) + "'";
+                }
                 else
                 {
                     sql = "Update T_Countertable set NEXTID=NEXTID+1,LASTCHANGED=getdate() where RootQueryname='" + SafeSql(TableName) + "' and FIELDNAME='" + SafeSql(strSysID) + "'";
@@ -183,6 +187,10 @@ namespace BrateRex.Qx.Sys.SQLServerDAL
                             sql = "Update T_Countertable set NEXTID=" + iCount.ToString() + ",LASTCHANGED=getdate() where RootQueryname='" + SafeSql(TableName) + "' and FIELDNAME='" + SafeSql(strSysID) + "'";
                         }
                     }
+                }
+                else if (strCustomMark.Trim().IndexOf("yy") >= 0 && DateTime.Now.ToString("yyyy-MM-dd").Substring(0, 4) != strLastChange.Substring(0, 4))
+                {
+                    sql = "Update T_Countertable set NEXTID=" + iCount.ToString() + ",LASTCHANGED=getdate() where RootQueryname='" + SafeSql(TableName) + "' and FIELDNAME='" + SafeSql(strSysID) + "'";
                 }
                 else
                 {
