@@ -47,7 +47,7 @@ namespace BrateRex.Qx.TM.Service
 
         /// <summary>
         /// Any failure is swallowed; callers get the empty table or whatever rows were read before
-        /// the error. The reader is never disposed.
+        /// the error. The reader and command are disposed when the call completes.
         /// </summary>
         public DataTable ExecuteSqlToDataTable(string sql)
         {
