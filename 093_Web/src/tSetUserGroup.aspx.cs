@@ -54,6 +54,7 @@ public partial class PowerWeb_tSetUserGroup : System.Web.UI.Page
         {
             RadComboBoxItem item = new RadComboBoxItem();
             ddlCompany.Items.Insert(0, item);
+            return;
         }
         else
         {
