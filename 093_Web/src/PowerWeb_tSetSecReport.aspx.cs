@@ -103,14 +103,17 @@ public partial class PowerWeb_tSetSecReport : System.Web.UI.Page, System.Web.Ses
             RadTreeView rtv = (RadTreeView)ddlCompany.Items[0].FindControl("rtvCompany_1");
             Bind_TreeView(rtv);
             rtv.ExpandAllNodes();
-            // The session company must exist as a node in the tree, or FindNodeByValue returns
-            // null and this line throws.
-            rtv.FindNodeByValue(strCompanyID).Selected = true;
+            // When the session company is no node in the tree, no node is selected.
+            RadTreeNode selNode = rtv.FindNodeByValue(strCompanyID);
+            if (selNode != null)
+            {
+                selNode.Selected = true;
 
-            this.ddlCompany.Text = rtv.SelectedNodes[0].Text;
-            // Called directly to fill the user list for the default unit on first load, as if that
-            // node had been clicked.
-            rtvCompany_1_NodeClick(null, null);
+                this.ddlCompany.Text = rtv.SelectedNodes[0].Text;
+                // Called directly to fill the user list for the default unit on first load, as if that
+                // node had been clicked.
+                rtvCompany_1_NodeClick(null, null);
+            }
         }
     }
 

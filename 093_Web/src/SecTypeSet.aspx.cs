@@ -150,8 +150,12 @@ public class PowerWeb_tSetSecTypeSet : System.Web.UI.Page
             RadTreeView tvCompany = (RadTreeView)ddlCompany.Items[0].FindControl("rtvCompany_1");
             Bind_TreeView(tvCompany);
             tvCompany.ExpandAllNodes();
-            tvCompany.FindNodeByValue(strCompany).Selected = true;
-            ddlCompany.Text = tvCompany.SelectedNodes[0].Text;
+            RadTreeNode selNode = tvCompany.FindNodeByValue(strCompany);
+            if (selNode != null)
+            {
+                selNode.Selected = true;
+                ddlCompany.Text = tvCompany.SelectedNodes[0].Text;
+            }
         }
 
         BindSystemModule();//绑定系统模块

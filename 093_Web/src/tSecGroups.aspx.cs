@@ -86,10 +86,14 @@ using Telerik.Web.UI;
                     //指定当前登录公司
                     strCompany = Session["CoCode"].ToString();
                     //锁定选中项目的下拉框
-                    Treeview1.FindNodeByValue(strCompany).Selected = true;
-                    ddlCompany.Text = Treeview1.SelectedNodes[0].Text;
-                    //对指定的公司显示用户
-                    rtvCompany_1_NodeClick(null, null);
+                    RadTreeNode selNode = Treeview1.FindNodeByValue(strCompany);
+                    if (selNode != null)
+                    {
+                        selNode.Selected = true;
+                        ddlCompany.Text = Treeview1.SelectedNodes[0].Text;
+                        //对指定的公司显示用户
+                        rtvCompany_1_NodeClick(null, null);
+                    }
                 }
 
                 secObj = secObjBll.GetPermissionsByObjTypeAndUserID("tdSysAdmin", Session["UserID"].ToString(), strCompany);
