@@ -185,6 +185,30 @@ namespace BrateRex.Tests
             Assert.Null(tickets.GetOne(x => x.OP_OP_ID == c).OP_OP_NO);
         }
 
+        // A counter with a year mask last moved in an earlier year starts again at 1 and then
+        // counts on from there.
+        [Fact]
+        public void AYearlyTicketNumberStartsAgainInANewYear()
+        {
+            string company = NewKey("C");
+            Sql("INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, NUMBERFORMAT, LASTCHANGED) VALUES ('Q_Root_OP_OP_NO', @p0, 41, '', 'yyyy', '0000', NOW() - INTERVAL 1 YEAR)", company);
+            var tickets = new OP_OP_TK_Service();
+            string a = NewTicket(company), b = NewTicket(company);
+            foreach (string op in new[] { a, b })
+            {
+                var t = tickets.GetOne(x => x.OP_OP_ID == op);
+                t.OP_TY_ID = "DZ";
+                tickets.Update(t);
+            }
+            var flow = new OperTicketWFMethods();
+
+            Assert.Equal("", flow.CreateOperTicketNoByJZType(a, company));
+            Assert.Equal("", flow.CreateOperTicketNoByJZType(b, company));
+            string year = DateTime.Now.ToString("yyyy");
+            Assert.Equal(year + "DZ0001", tickets.GetOne(x => x.OP_OP_ID == a).OP_OP_NO);
+            Assert.Equal(year + "DZ0002", tickets.GetOne(x => x.OP_OP_ID == b).OP_OP_NO);
+        }
+
         // A step whose from-state is not its equipment's present state stops the ticket; steps
         // already carried out are not checked.
         [Fact]
