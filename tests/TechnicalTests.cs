@@ -86,6 +86,18 @@ namespace BrateRex.Tests
             Assert.Equal(1, new C_WORKPLAN_Service().GetCount(p => p.WP_WP_ID == plan, mine));
         }
 
+        // An unlock of an appraisal sheet that has no lock row yet leaves the sheet open.
+        [Fact]
+        public void UnlockingASheetWithoutALockRowLeavesItOpen()
+        {
+            string dept = New("D");
+            var locks = new OPS_TM_SC_ST_Service();
+            locks.UpdateKpLock(dept, "KP", 2024, 2, false, "U01");
+            Assert.False(locks.IsKpLock(dept, "KP", 2024, 2));
+            locks.UpdateKpLock(dept, "KP", 2024, 2, true, "U01");
+            Assert.True(locks.IsKpLock(dept, "KP", 2024, 2));
+        }
+
         // Attendance sheets are found by team and the month written as "yyyy年MM月".
         [Fact]
         public void AttendanceSheetIsFoundByTeamAndPaddedMonth()
