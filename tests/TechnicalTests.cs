@@ -98,6 +98,20 @@ namespace BrateRex.Tests
             Assert.True(locks.IsKpLock(dept, "KP", 2024, 2));
         }
 
+        // The safety-check to-do list holds the open checks that name the user among the
+        // assignees, not those of a user whose id only begins with the user's.
+        [Fact]
+        public void SafetyCheckToDoListMatchesWholeUserIds()
+        {
+            string user = New("U", 8), team = New("T");
+            var checks = new YT_SAFETYCHECK_Service();
+            checks.Add(new YT_SAFETYCHECK { SC_CODE = New("SC"), SC_ZY_ID = team, SC_YEAR = 2024, SC_MONTH = 5, SC_ST_ID = 1, SC_DELETE = 0, SC_ZYUSJS = New("U", 8) + "," + user });
+            checks.Add(new YT_SAFETYCHECK { SC_CODE = New("SC"), SC_ZY_ID = team, SC_YEAR = 2024, SC_MONTH = 5, SC_ST_ID = 1, SC_DELETE = 0, SC_ZYUSJS = user + "9" });
+
+            var todo = checks.GetToDoListByUserCode(user);
+            Assert.Equal(1, todo.Values.Sum(l => l.Count));
+        }
+
         // Attendance sheets are found by team and the month written as "yyyy年MM月".
         [Fact]
         public void AttendanceSheetIsFoundByTeamAndPaddedMonth()
