@@ -116,7 +116,6 @@ public partial class PowerWeb_tSecGroupReport : System.Web.UI.Page
         {
             lblDepart.Visible = false;
         }
-        if (!Page.IsPostBack)
         {
             if (Session["CoCompany"] == null)
             {
@@ -142,7 +141,7 @@ public partial class PowerWeb_tSecGroupReport : System.Web.UI.Page
                 RegisterStartupScript("Preview", strScript);
                 Response.Redirect(ConfigurationManager.AppSettings["ReturnPage"], true);
             }
-            else
+            else if (!Page.IsPostBack)
             {
                 InitDropDown();
                 secObj = secObjBll.GetPermissionsByObjTypeAndUserID("tdSysAdmin", Session["UserId"].ToString(), strCompanyID);

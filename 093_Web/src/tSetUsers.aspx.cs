@@ -58,7 +58,6 @@ public partial class PowerWeb_tSetUsers : System.Web.UI.Page
             strReqUrl = Request.UrlReferrer.ToString();
         }
 
-        if (!Page.IsPostBack)
         {
             if (Session["CoCompany"] == null)
             {
@@ -77,7 +76,8 @@ public partial class PowerWeb_tSetUsers : System.Web.UI.Page
                 strCompany = Session["CoCompany"].ToString();
             }
 
-            InitDropDown();
+            if (!Page.IsPostBack)
+                InitDropDown();
 
 
             secObj = secObjBll.GetPermissionsByObjTypeAndUserID("Power_User", Session["UserID"].ToString(), strCompany);
@@ -86,7 +86,7 @@ public partial class PowerWeb_tSetUsers : System.Web.UI.Page
                 RegisterStartupScript(System.DateTime.Now.ToString(), "<script language=javascript>window.alert('您没有足够的权限使用此功能！')</script>");
                 Response.Redirect(System.Configuration.ConfigurationManager.AppSettings["ReturnPage"], true);
             }
-            else
+            else if (!Page.IsPostBack)
             {
                 secObj = secObjBll.GetPermissionsByObjTypeAndUserID("tdSysAdmin", Session["UserID"].ToString(), strCompany);
                 Response.Cache.SetCacheability(HttpCacheability.NoCache);

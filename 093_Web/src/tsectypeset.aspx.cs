@@ -33,7 +33,6 @@ public partial class tSecTypeSet : System.Web.UI.Page
 
         }
         Response.Cache.SetCacheability(HttpCacheability.NoCache); //设置强制缓存级别
-        if (!Page.IsPostBack)
         {
             if (Session["CoCompany"] == null)
             {
@@ -59,6 +58,8 @@ public partial class tSecTypeSet : System.Web.UI.Page
                 Response.Redirect(ConfigurationManager.AppSettings["ReturnPage"], true);
                 return;
             }
+            if (Page.IsPostBack)
+                return;
             InitDropDown();
             tShow();
             secObj = secObjBll.GetPermissionsByObjTypeAndUserID("tdSysAdmin", Session["UserId"].ToString(), strCompany);

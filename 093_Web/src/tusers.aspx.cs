@@ -53,6 +53,8 @@ public partial class Power_tusers : System.Web.UI.Page , IRequiresSessionState
                 ddlGroupCompany.Visible = false;
                 Label4.Visible = false;
             }
+        }
+        {
 
 		    if (Session["CoCompany"] == null)
 		    {
@@ -75,7 +77,7 @@ public partial class Power_tusers : System.Web.UI.Page , IRequiresSessionState
 			    RegisterStartupScript(DateTime.Now.ToString(),"<script language=javascript>window.alert('您没有足够的权限使用此功能！')</script>");
                 Response.Redirect(ConfigurationManager.AppSettings["ReturnPage"], true);
 		    }
-		    else
+		    else if (Page.IsPostBack != true)
 		    {
 			    InitDropDown();
 			    Response.Cache.SetCacheability(HttpCacheability.NoCache);
