@@ -114,16 +114,13 @@ namespace BrateRex.Qx.VSMS.Service
 				}
 
 			}
-			catch (Exception)
-			{
-			}
 			finally
 			{
 				if (myReader != null) myReader.Dispose();
 				command.Dispose();
 			}
-			// Any exception is swallowed here, so an empty or partly filled table can mean either
-			// no rows or a failure.
+			// Any exception is passed on to the caller, so an empty table means the query returned
+			// no rows.
 			return dt;
 		}
 
