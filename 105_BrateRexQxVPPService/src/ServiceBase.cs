@@ -118,8 +118,7 @@ namespace BrateRex.Qx.VPP.Service
         }
 
         /// <summary>
-        /// On error the caller gets the table built so far, possibly empty and without columns, and
-        /// no exception.
+        /// An error is passed on to the caller as an exception, so an empty table means no rows.
         /// </summary>
         public DataTable ExecuteSqlToDataTable(string sql)
         {
@@ -146,9 +145,6 @@ namespace BrateRex.Qx.VPP.Service
                     }
                     values = null;
                 }
-            }
-            catch (Exception)
-            {
             }
             finally
             {
