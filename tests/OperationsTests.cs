@@ -266,6 +266,39 @@ namespace BrateRex.Tests
         }
 
         [Fact]
+        public void ASafeNamedOnlyByADeletedKeyBecomesAvailable()
+        {
+            string safe = New("KS");
+            new SA_LK_BO_Service().Add(new SA_LK_BO { LK_BO_NO_P = safe, COMPANY_ID = Company, LK_BO_ST = "IN USE", DELETEFLAG = 0 });
+            new SA_KS_KY_Service().Add(new SA_KS_KY { KS_KY_NO = New("K"), KS_KY_KS_NO = New("KS"), KS_KY_SE_KS = safe, COMPANYID = Company, KS_KY_LK = 0, DELETEFLAG = 1 });
+
+            Assert.Equal("", new BrateRex.Qx.Together.Switch().ChangeKeySafeSt(safe, Company));
+            Assert.Equal("AVA", new SA_LK_BO_Service().GetOne(a => a.LK_BO_NO_P == safe && a.COMPANY_ID == Company).LK_BO_ST);
+        }
+
+        [Fact]
+        public void LockingAPointThatIsNotInTheSafeKeepsTheSafesOrder()
+        {
+            string safe = New("KS");
+            var links = new BrateRex.Qx.Module.Common.Service.LK_KS_IS_Service();
+            links.Add(new[] { "P1", "P2", "P3" }.Select((p, i) => new BrateRex.Qx.Module.Common.Domain.LK_KS_IS { KS_IS_KS_NO = safe, KS_IS_PO_NO = p, KS_IS_OR = i + 1, DELETEFLAG = 0 }).ToList());
+
+            string info = "";
+            Assert.True(new BrateRex.Qx.Together.Switch().KeySafeLockIsoPoint(safe, New("P"), "0", "3", "K1", ref info));
+            Assert.Equal(new int?[] { 1, 2, 3 }, links.GetList(a => a.KS_IS_KS_NO == safe).OrderBy(a => a.KS_IS_PO_NO).Select(a => a.KS_IS_OR));
+        }
+
+        [Fact]
+        public void ARotationWithoutAFirstDayGivesNoCrew()
+        {
+            string rotation = New("R"), role = New("X");
+            new C_SHIFTDEF_Service().Add(new C_SHIFTDEF { SD_RE_ID = rotation, COMPANY_ID = Company, SD_RE_DAY = "2", SD_START = 0 });
+            new LK_ST_XK_Service().Add(new LK_ST_XK { COMPANYID = Company, SD_XK_ID = role, SD_RE_ID = rotation, SD_START = 0 });
+
+            Assert.Equal("", BrateRex.Qx.Together.Helper.GetZB_ID(DateTime.Now, Company, role));
+        }
+
+        [Fact]
         public void MeasuresComeFromTheTypesTemplatesAndTheEquipmentNumberedOn()
         {
             string type = New("T"), template = New("OT"), ic = Certificate(type), eq = New("EQ");
