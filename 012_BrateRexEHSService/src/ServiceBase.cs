@@ -95,15 +95,11 @@ namespace BrateRex.EHS.Service
                 }
                 }
             }
-            catch (Exception)
-            {
-
-            }
             finally
             {
                 cmd.Dispose();
             }
-            // When the query throws, the table returned may be empty or partly filled.
+            // When the query throws, the error is passed on to the caller.
             return dt;
         }
 

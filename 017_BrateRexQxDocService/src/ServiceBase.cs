@@ -98,9 +98,6 @@ namespace BrateRex.Qx.Doc.Service
 					arrObj = null;
 				}
 			}
-			catch (Exception)
-			{
-			}
 			finally
 			{
 				if (newdr != null)

@@ -100,13 +100,11 @@ namespace BrateRex.Qx.FI.OpenAccess
                 }
 
             }
-            catch (Exception)
-            { }
             finally
             {
                 objCmd.Dispose();
             }
-            // On any failure the table returned may be empty or only partly filled.
+            // Any failure is passed on to the caller.
             return result;
         }
 

@@ -52,8 +52,8 @@ namespace BrateRex.Qx.HD.Service
         #region 执行SQL语句
 
         /// <summary>
-        /// Any exception is swallowed, so a failed query returns an empty table (or one with
-        /// columns only) rather than throwing.
+        /// Any exception is passed on, so a failed query throws rather than returning an empty
+        /// table.
         /// </summary>
         public DataTable ExecuteSqlToDataTable(string sql)
         {
@@ -85,8 +85,6 @@ namespace BrateRex.Qx.HD.Service
                     values = null;
                 }
             }
-            catch (Exception)
-            { }
             finally
             {
                 if (dr != null)

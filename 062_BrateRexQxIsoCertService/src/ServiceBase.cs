@@ -40,8 +40,7 @@ namespace BrateRex.Qx.IsoCert.Service
         }
 
         /// <summary>
-        /// Any failure inside the try is swallowed, and the caller gets back whatever table existed
-        /// at that point, possibly with no columns at all.
+        /// Any failure inside the try is passed on to the caller.
         /// </summary>
         public DataTable ExecuteSqlToDataTable(string sql)
         {
@@ -71,10 +70,6 @@ namespace BrateRex.Qx.IsoCert.Service
                     }
                     objArray = null;
                 }
-            }
-            catch (Exception)
-            {
-
             }
             finally
             {

@@ -86,9 +86,7 @@ namespace BrateRex.Qx.Module.Common.Service
             OADataReader dr = null;
 
             DataTable dt = new DataTable();
-            // Any failure, whether at execution, reading or schema, is swallowed. The caller then
-            // gets an empty table, or a table with columns but only the rows loaded before the
-            // error.
+            // Any failure, whether at execution, reading or schema, is passed on to the caller.
             try
             {
 
@@ -116,9 +114,6 @@ namespace BrateRex.Qx.Module.Common.Service
                     }
                     records = null;
                 }
-            }
-            catch (Exception)
-            {
             }
             finally
             {

@@ -82,16 +82,13 @@ namespace BrateRex.Qx.Permit.Serivce
                     rowParamStr = null;
                 }
             }
-            catch (Exception)
-            {
-            }
             finally
             {
                 if (dr != null) dr.Dispose();
                 cmd.Dispose();
             }
-            // Any exception is caught above, so a failed query returns the empty or partly filled
-            // table rather than throwing.
+            // A failed query throws to the caller rather than returning an empty or partly filled
+            // table.
             return db;
 
         }

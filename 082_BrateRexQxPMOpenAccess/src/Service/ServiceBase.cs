@@ -100,8 +100,7 @@ namespace BrateRex.Qx.PM.OpenAccess.Service
             DataTable pResultTable = new DataTable();
             OADataReader oaReader = null;
 
-            // Any error returns the table as built so far, possibly with no columns or only some
-            // rows.
+            // Any error is passed on to the caller.
             try
             {
                 cmd.CommandText = sql;
@@ -131,9 +130,6 @@ namespace BrateRex.Qx.PM.OpenAccess.Service
                     values = null;
 
                 }
-            }
-            catch (Exception)
-            {
             }
             finally
             {
