@@ -82,20 +82,20 @@ namespace BrateRex.Qx.Together
 
             IList<LU_SA_OT> _OTSource;
             // Types 0 and any unknown value give every undeleted operation type. Type 1 keeps only
-            // STANDARPEFLAG N and type 2 keeps only STANDARPEFLAG Y, each limited to ten rows.
+            // STANDARPEFLAG N and type 2 keeps only STANDARPEFLAG Y.
             switch (type)
             {
                 case 0:
-                    _OTSource = _LU_SA_OT_Service.GetList(a => a.DELETEFLAG == (int)Delete.N && a.COMPANYID == strCompanyID, top: 10);
+                    _OTSource = _LU_SA_OT_Service.GetList(a => a.DELETEFLAG == (int)Delete.N && a.COMPANYID == strCompanyID);
                     break;
                 case 1:
-                    _OTSource = _LU_SA_OT_Service.GetList(a => a.DELETEFLAG == (int)Delete.N && a.COMPANYID == strCompanyID && a.STANDARPEFLAG == (int)LU_SA_OT_Standarpe.N, top: 10);
+                    _OTSource = _LU_SA_OT_Service.GetList(a => a.DELETEFLAG == (int)Delete.N && a.COMPANYID == strCompanyID && a.STANDARPEFLAG == (int)LU_SA_OT_Standarpe.N);
                     break;
                 case 2:
-                    _OTSource = _LU_SA_OT_Service.GetList(a => a.DELETEFLAG == (int)Delete.N && a.COMPANYID == strCompanyID && a.STANDARPEFLAG == (int)LU_SA_OT_Standarpe.Y, top: 10);
+                    _OTSource = _LU_SA_OT_Service.GetList(a => a.DELETEFLAG == (int)Delete.N && a.COMPANYID == strCompanyID && a.STANDARPEFLAG == (int)LU_SA_OT_Standarpe.Y);
                     break;
                 default:
-                    _OTSource = _LU_SA_OT_Service.GetList(a => a.DELETEFLAG == (int)Delete.N && a.COMPANYID == strCompanyID, top: 10);
+                    _OTSource = _LU_SA_OT_Service.GetList(a => a.DELETEFLAG == (int)Delete.N && a.COMPANYID == strCompanyID);
                     break;
             }
             radCmb.DataSource = _OTSource;
@@ -218,7 +218,7 @@ namespace BrateRex.Qx.Together
                 if (string.IsNullOrEmpty(strIS_TY))
                 {
                     //绑定所有
-                    radCmb.DataSource = BrateRex.Qx.ERP.Helper.SC<LU_SD_IC_Service>.I.GetList(o => o.COMPANYID == strCompanyID, top: 10);
+                    radCmb.DataSource = BrateRex.Qx.ERP.Helper.SC<LU_SD_IC_Service>.I.GetList(o => o.COMPANYID == strCompanyID);
                     radCmb.DataTextField = "LU_DESC";
                     radCmb.DataValueField = "LU_CODE";
                     radCmb.DataBind();
