@@ -163,7 +163,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 
 
                 }
-                strSqlme.AppendFormat("insert into real_{0}(ACQTIME,{1}) values (to_date({2},'yyyy-mm-dd hh24:mi:ss') ,{3})", "013", strfield1, "'" + StrDate + "'", strfield1_value);
+                strSqlme.AppendFormat("insert into real_{0}(ACQTIME,{1}) values (to_date({2},'yyyy-mm-dd hh24:mi:ss') ,{3})", "013", strfield1, "'" + string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyyy-MM-dd HH:mm:ss}", StrDate) + "'", strfield1_value);
                 StringBuilder sbsql0 = new StringBuilder();
 
                 bool isexist = SC<V_POINT_Service>.I.ExecuteNonQuery(sbsql0.ToString());
@@ -250,7 +250,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 // 断开连接
                 closeOpenPlant();
 
-                strSql2.AppendFormat(" insert into real_{0}(ACQTIME,{1}) values (to_date({2},'yyyy-mm-dd hh24:mi:ss') ,{3})", "013", strfield1, "'" + StrDate + "'", strfield1_value);
+                strSql2.AppendFormat(" insert into real_{0}(ACQTIME,{1}) values (to_date({2},'yyyy-mm-dd hh24:mi:ss') ,{3})", "013", strfield1, "'" + string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyyy-MM-dd HH:mm:ss}", StrDate) + "'", strfield1_value);
                 //先删后加
                 StringBuilder sbsql2 = new StringBuilder();
 
