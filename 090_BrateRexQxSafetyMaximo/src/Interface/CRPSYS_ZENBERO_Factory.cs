@@ -35,9 +35,9 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
                 
                 string _COMPANY_ID = string.IsNullOrEmpty(CM_PL_WK_Model.COMPANY_ID) ? ("") : CM_PL_WK_Model.COMPANY_ID;
 
-                // Any pageIndex below 10 forces pageSize to 10. A null pageIndex skips this and is
-                // sent as 0.
-                if (pageIndex < 10) { pageSize = 10; }
+                // A pageSize of 0 or less falls back to 10; otherwise the caller's pageSize is used.
+                // A null pageIndex is sent as 0.
+                if (pageSize <= 0) { pageSize = 10; }
                 string _PL_WK_WN_P = string.IsNullOrEmpty(CM_PL_WK_Model.PL_WK_WN_P) ? ("") : CM_PL_WK_Model.PL_WK_WN_P;
                 string _PL_WK_ST_RE_ID = string.IsNullOrEmpty(CM_PL_WK_Model.PL_WK_ST_RE_ID) ? ("") : CM_PL_WK_Model.PL_WK_ST_RE_ID;
                 string _PL_WK_TE = string.IsNullOrEmpty(CM_PL_WK_Model.PL_WK_TE) ? ("") : CM_PL_WK_Model.PL_WK_TE;
