@@ -202,8 +202,7 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
                     PL_WK_NO_P = o.PL_WK_NO_P, //维修编号
                     PL_WK_PI_NA = o.PL_WK_PI + ""
                 }).FirstOrDefault();
-                // Null when no returned record has the requested PL_WK_WN_P; on failure the catch
-                // returns an empty object instead, so callers must check for both.
+                // Null when no returned record has the requested PL_WK_WN_P, and on failure.
                 return returnObj;
             }
             catch (Exception ex)
@@ -211,7 +210,7 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
                 // Unlike the list method, there is no separator between the XML and the error
                 // message in this log text.
                 new BrateRex.Qx.Workflow.BLL.OA_SYSTEMLOGBLL().addLog("Maximo_Interface", 500, "调用接口CommonResult方法查询单条工单:" + xml + ex.Message);
-                return new CM_PL_WK_Page();
+                return null;
             }
         }
 

@@ -222,15 +222,14 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
                     PL_WK_NO_P = o.PL_WK_NO_P, //维修编号
                     PL_WK_PI_NA = o.PL_WK_PI + ""
                 }).FirstOrDefault();
-                // Null when the order is not among the returned records; on failure the catch
-                // returns an empty object instead.
+                // Null when the order is not among the returned records, and on failure.
                 return returnObj;
             }
             catch (Exception)
             {
                 // Only the XML is logged here; the exception message is dropped.
                 new BrateRex.Qx.Workflow.BLL.OA_SYSTEMLOGBLL().addLog("Maximo_Interface", 500, "调用接口CommonResult方法查询单挑工单:" + xml);
-                return new CM_PL_WK_Page();
+                return null;
             }
         }
 
