@@ -21,19 +21,21 @@ namespace BrateRex.Qx.Extensions
                 page.DisableCache();
                 // false keeps the login redirect off here so the script written below can show the
                 // timeout message first.
+                bool showTimeout = page.Session["ShowTimeout"] == null;
                 page.Logout(false);
                 string str2;
-                // The session flag makes only the first timeout alert; later redirects reload the
-                // page with no message.
-                if (page.Session["ShowTimeout"] == null)
+                // The session flag, read before Logout clears the session and set again after it,
+                // makes only the first timeout alert; later redirects reload the page with no
+                // message.
+                if (showTimeout)
                 {
                     str2 = "<script>alert('登录超时！');location.href=location.href;</script>";
-                    page.Session["ShowTimeout"] = 1;
                 }
                 else
                 {
                     str2 = "<script>location.href=location.href;</script>";
                 }
+                page.Session["ShowTimeout"] = 1;
                 page.Response.Write(str2);
                 // End stops the request so the page content is never rendered for a user who is
                 // not logged in.

@@ -19,15 +19,14 @@ namespace BrateRex.Qx.MM.Helper
             if (page.User == null || page.User.Identity == null || !page.User.Identity.IsAuthenticated)
             {
                 page.DisableCache();
+                bool showTimeout = page.Session["ShowTimeout"] == null;
                 page.Logout(false);
                 var str = "";
-                if (page.Session["ShowTimeout"] == null)
-                {
+                if (showTimeout)
                     str = @"<script>alert('登录超时！');location.href=location.href;</script>";
-                    page.Session["ShowTimeout"] = 1;
-                }
                 else
                     str = @"<script>location.href=location.href;</script>";
+                page.Session["ShowTimeout"] = 1;
                 page.Response.Write(str);
                 page.Response.End();
             }

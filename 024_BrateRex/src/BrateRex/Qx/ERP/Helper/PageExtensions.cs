@@ -22,17 +22,18 @@ namespace BrateRex.Qx.ERP.Helper
                 // Keeps the browser from storing this response, so back navigation does not show
                 // the page again.
                 page.Response.Cache.SetNoStore();
+                bool showTimeout = page.Session["ShowTimeout"] == null;
                 page.Logout(false);
                 string script = "";
-                if (page.Session["ShowTimeout"] == null)
+                if (showTimeout)
                 {
                     // top. targets the outermost window, so a page loaded in a frame sends the
                     // whole frameset to the login page.
                     script = "<script>top.alert('登录超时！');top.location.href='" + FormsAuthentication.LoginUrl + "';</script>";
-                    page.Session["ShowTimeout"] = 1;
                 }
                 else
                     script = "<script>top.location.href=location.href;</script>";
+                page.Session["ShowTimeout"] = 1;
                 page.Response.Write(script);
                 // Ends the response so the rest of the page lifecycle and page output do not run.
                 page.Response.End();
