@@ -265,7 +265,8 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
                                     {
                                         if (p1.Name == p2.Name 
                                             && p1.Name != "DISABLED"
-                                            && p1.Name != "DELETEFLAG")//不需要赋值
+                                            && p1.Name != "DELETEFLAG"
+                                            && p1.GetValue(item, null) != null)//不需要赋值
                                         {
                                             p2.SetValue(model, p1.GetValue(item, null).ChangeType(p1.PropertyType), null);
                                         }
