@@ -26,9 +26,9 @@ namespace BrateRex.Qx.Mobile.WebService
             // null or an empty string.
             if (value != null && value != "")
             {
-                // Matching is by substring of the full type name, so "System.Int" also catches
-                // Int64 and Int16, which are still parsed with int.Parse and come back as Int32;
-                // the order of these branches decides which one wins.
+                // Matching is by substring of the full type name, so Int64 and Int16 are checked
+                // before "System.Int", which parses as Int32; the order of these branches decides
+                // which one wins.
                 if (conversionType.FullName.Contains("System.String"))
                 {
                     // The three placeholder tokens are turned back into the markup characters they
@@ -37,6 +37,10 @@ namespace BrateRex.Qx.Mobile.WebService
                 }
                 else if (conversionType.FullName.Contains("System.Boolean"))
                     value = Boolean.Parse(value.ToString());
+                else if (conversionType.FullName.Contains("System.Int64"))
+                    value = long.Parse(value.ToString());
+                else if (conversionType.FullName.Contains("System.Int16"))
+                    value = short.Parse(value.ToString());
                 else if (conversionType.FullName.Contains("System.Int"))
                     value = int.Parse(value.ToString());
                 else if (conversionType.FullName.Contains("System.Double"))
