@@ -415,7 +415,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                                         if (LU_EW_LV_ONE.ID.ToString() != null)
                                         {
                                             var LK_ONE = SC<LK_LV_NM_Service>.I.GetOne(a => a.ID.ToString("0.####") == LU_EW_LV_ONE.ID);
-                                            if (LK_ONE != null)
+                                            if (LK_ONE != null && LK_ONE.FRACTION.HasValue)
                                             {
                                                 model.EW_NUM = (double)LK_ONE.FRACTION.Value;
                                             }
@@ -431,7 +431,11 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                                 model.EW_LO = nodes.Element("location").Value;//位置
                                 model.ENTITY_ID = "EquipmentDefect";//实体ID
                                 model.COMPANYID = companyid;
-                                model.EW_DT = Convert.ToDateTime(nodes.Element("createdate").Value);//日期
+                                DateTime CR_DT;
+                                if (DateTime.TryParse(nodes.Element("createdate").Value, out CR_DT))
+                                {
+                                    model.EW_DT = CR_DT;//日期
+                                }
                                 model.US_ID = nodes.Element("createperson").Value;
                             }
                             catch (Exception)
