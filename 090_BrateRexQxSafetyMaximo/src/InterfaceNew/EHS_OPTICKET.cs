@@ -30,9 +30,9 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
         {
             OP_OP_TK_Service PWS = new OP_OP_TK_Service();
             EAM_RA_EW_Service PWS1 = new EAM_RA_EW_Service();
-            // Before the thread starts, this removes operation-ticket risk entries that have no
-            // batch. The removal runs on the calling thread.
-            SC<EAM_RA_EW_Service>.I.Delete(o => string.IsNullOrEmpty(o.BATCH) && o.ENTITY_ID == "PE_OperTicket", true);
+            // Before the thread starts, this removes the company's operation-ticket risk entries
+            // that have no batch. The removal runs on the calling thread.
+            SC<EAM_RA_EW_Service>.I.Delete(o => string.IsNullOrEmpty(o.BATCH) && o.ENTITY_ID == "PE_OperTicket" && o.COMPANYID == companyid, true);
             Thread thread = new Thread(new ParameterizedThreadStart(EHS_OPTICKET.GENERATE_XJList));
             // As a background thread, it does not keep the process alive. A sync still running
             // when the host shuts down is cut off.

@@ -20,7 +20,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
     public class EHS_QUERYOPLOGWORK : ZALTAZO_EAM_Service
     {
         /// <summary>
-        /// Runs on the caller's thread: deletes RunRegularWork risk entries with no BATCH before
+        /// Runs on the caller's thread: deletes the company's RunRegularWork risk entries with no BATCH before
         /// the background sync starts.
         /// </summary>
         public static void GENERATE_XJThread(int pagenum, int pagesize, string companyid, DateTime? StrDate)
@@ -28,7 +28,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
             CM_PL_WK_Service CM_PL_SQ_Service = new CM_PL_WK_Service();//运行定期工作
             EAM_RA_EW_Service ra_Service = new EAM_RA_EW_Service();
             // Only unbatched entries are removed; batched ones are left for their own process.
-            SC<EAM_RA_EW_Service>.I.Delete(o => String.IsNullOrEmpty(o.BATCH) && o.ENTITY_ID == "RunRegularWork", true);
+            SC<EAM_RA_EW_Service>.I.Delete(o => String.IsNullOrEmpty(o.BATCH) && o.ENTITY_ID == "RunRegularWork" && o.COMPANYID == companyid, true);
             Thread trd = new Thread(new ParameterizedThreadStart(GENERATE_XJList));
             trd.IsBackground = true;
             trd.Start(new ZALTAZO_EAM_Temp_Model() { pagenum = pagenum, pagesize = pagesize, companyid = companyid, StrDate = StrDate });

@@ -25,7 +25,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
     {
         public static void GENERATE_XJThread(int pagenum, int pagesize, string companyid, DateTime? StrDate)
         {
-            SC<EAM_RA_EW_Service>.I.Delete(o => String.IsNullOrEmpty(o.BATCH) && o.ENTITY_ID == "PE_Workorder", true);
+            SC<EAM_RA_EW_Service>.I.Delete(o => String.IsNullOrEmpty(o.BATCH) && o.ENTITY_ID == "PE_Workorder" && o.COMPANYID == companyid, true);
             Thread trd = new Thread(new ParameterizedThreadStart(GENERATE_XJList));
             trd.IsBackground = true;
             trd.Start(new ZALTAZO_EAM_Temp_Model() { pagenum = pagenum, pagesize = pagesize, companyid = companyid, StrDate = StrDate });
