@@ -58,9 +58,9 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 // many further pages are fetched.
                 string xml = GetXML_Info(out count, val.pagenum, val.pagesize, val.companyid, val.StrDate);
 
-                // The page counter counts from 1 on its own, regardless of val.pagenum. Follow-up
-                // requests ask for pages 2, 3 and so on.
-                int j = 1;
+                // The page counter starts from val.pagenum. Follow-up requests ask for the pages
+                // after it.
+                int j = val.pagenum;
                 int count2 = 0;
                 // For pagenum 1, pagesize 50 and count 120, i takes 49 and 99. That fetches pages
                 // 2 and 3, so all 120 records are covered. The returned xml2 text is not used,

@@ -62,14 +62,13 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 int count;
                 var s = GetXML_Info(out count, out LogRes, obj.pagenum, obj.pagesize, obj.companyid, obj.StrDate);
                 listcs = s;
-                int a = 1;
-                // Pagination loop: page 1 was already fetched above, so the counter a starts at 1
-                // and is bumped before each extra request, giving pages 2, 3, and so on. The bound
-                // starts at pagenum*pagesize-1 and steps by pagesize while below the total count;
-                // with pagenum=1, pagesize=50, count=120, num takes 49 and 99, so pages 2 and 3
-                // are fetched. Later pages are always numbered from 2, whatever obj.pagenum was. A
-                // pagesize of zero would keep num fixed and loop without end whenever count is
-                // positive.
+                int a = obj.pagenum;
+                // Pagination loop: page pagenum was already fetched above, so the counter a starts
+                // at pagenum and is bumped before each extra request, giving the pages after it.
+                // The bound starts at pagenum*pagesize-1 and steps by pagesize while below the
+                // total count; with pagenum=1, pagesize=50, count=120, num takes 49 and 99, so
+                // pages 2 and 3 are fetched. A pagesize of zero would keep num fixed and loop
+                // without end whenever count is positive.
                 for (int num = (obj.pagenum * obj.pagesize) - 1; num < count; num += obj.pagesize)
                 {
                     a++;

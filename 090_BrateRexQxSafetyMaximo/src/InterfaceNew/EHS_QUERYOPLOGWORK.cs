@@ -36,7 +36,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 
         /// <summary>
         /// Same paging flow as the preventive-maintenance sync: the first page gives totalcount,
-        /// and the later pages are numbered 2, 3 and on.
+        /// and the later pages are numbered on from the page after pagenum.
         /// </summary>
         public static void GENERATE_XJList(object sender)
         {
@@ -46,7 +46,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 int count = 0;
                 string result = GetXML_Info(out count, M.pagenum, M.pagesize, M.companyid, M.StrDate);
 
-                int j = 1;//执行次数
+                int j = M.pagenum;//执行次数
                 int count1 = 0;
                 // Example: pagenum 1, pagesize 50, count 120 fetches pages 2 and 3 (i = 49, 99)
                 // and stops at i = 149.

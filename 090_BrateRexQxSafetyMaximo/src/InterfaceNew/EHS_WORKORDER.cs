@@ -38,7 +38,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 ZALTAZO_EAM_Temp_Model M = (ZALTAZO_EAM_Temp_Model)sender;
                 int count = 0;
                 GetXML_Info(out count, M.pagenum, M.pagesize, M.companyid, M.StrDate);
-                int j = 1;
+                int j = M.pagenum;
                 int count1 = 0;
                 for (int i = M.pagenum * M.pagesize - 1; i < count; i = i + M.pagesize)
                 {

@@ -28,7 +28,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 ZALTAZO_EAM_Temp_Model model = (ZALTAZO_EAM_Temp_Model)sender;
                 int i = 0;
                 string xml = GetXML_Info(out i, model.pagenum, model.pagesize, model.companyid, model.StrDate);
-                int index = 1;
+                int index = model.pagenum;
                 int num = 0;
                 for (int j = model.pagenum * model.pagesize - 1; j < i; j = j + model.pagesize)
                 {

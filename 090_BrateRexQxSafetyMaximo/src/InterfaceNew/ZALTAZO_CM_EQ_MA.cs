@@ -33,7 +33,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 ZALTAZO_EAM_Temp_Model temp = (ZALTAZO_EAM_Temp_Model)sender;
                 int count;
                 string str_InMessage = GetXML_Info(out count, temp.pagenum, temp.pagesize, temp.companyid, temp.StrDate);
-                int a = 1;
+                int a = temp.pagenum;
                 int count2 = 0;
                 for (int j = (temp.pagenum * temp.pagesize) - 1; j < count; j += temp.pagesize)
                 {

@@ -134,9 +134,9 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 ZALTAZO_EAM_Temp_Model model = (ZALTAZO_EAM_Temp_Model)sender;
                 int ac = 0;
                 string str = GetXML_Info(out ac, model.pagenum, model.pagesize, model.companyid, model.StrDate);
-                int p = 1;
+                int p = model.pagenum;
                 int acc = 0;
-                // Follow-up pages are numbered from 2 upward, one per pagesize step past the first
+                // Follow-up pages are numbered on from pagenum, one per pagesize step past the first
                 // page. For example, pagenum 1, pagesize 100 and a total of 250 gives a = 99 and
                 // 199, so pages 2 and 3 are fetched and the loop stops at 299. Only the first
                 // call's total is used for the bound; later totals go into acc and are ignored.
@@ -497,7 +497,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 ZALTAZO_EAM_Temp_Model model = (ZALTAZO_EAM_Temp_Model)sender;
                 int ac = 0;
                 string str = GetXML_InfoItem(out ac, model.pagenum, model.pagesize, model.companyid, model.StrDate);
-                int p = 1;
+                int p = model.pagenum;
                 int acc = 0;
                 // Same paging rule as the main list. With pagenum 1, pagesize 100 and a total of
                 // 250, pages 2 and 3 are fetched after the first call. The totals from later pages

@@ -42,7 +42,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 ZALTAZO_EAM_Temp_Model temp = (ZALTAZO_EAM_Temp_Model)sender;
                 int count = 0;
                 string list = GetXML_Info(out count, temp.pagenum, temp.pagesize, temp.companyid, temp.StrDate);
-                int page = 1;
+                int page = temp.pagenum;
                 int pageCount = 0;
                 for (int i = (temp.pagenum * temp.pagesize) - 1; count > i; i = i + temp.pagesize)
                 {

@@ -78,7 +78,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.EAM_Service
 
                 string res = GetXML_Info(out count, model.pagenum, model.pagesize, model.companyid, model.StrDate);
                 #region 循环
-                int pagenum = 1;
+                int pagenum = model.pagenum;
                 int countme = 0;
                 ///计算 开始位置
                 for (int j = model.pagenum * model.pagesize - 1; j < count; j = j + model.pagesize)

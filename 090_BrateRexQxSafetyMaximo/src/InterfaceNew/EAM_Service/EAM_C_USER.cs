@@ -67,7 +67,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.EAM_Service
                 ZALTAZO_EAM_Temp_Model rule = (ZALTAZO_EAM_Temp_Model)sender;
                 int jointCount = 0;
                 string jointstr = GetXML_Info(out jointCount, rule.pagenum, rule.pagesize, rule.companyid, rule.StrDate);
-                int xunhuan = 1;
+                int xunhuan = rule.pagenum;
                 int jointCount1 = 0;
                 for (int i = (rule.pagenum * rule.pagesize) - 1; i < jointCount; i += rule.pagesize)
                 {
