@@ -243,7 +243,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.HB_Service
             FileStream fs;
             if (!System.IO.File.Exists(path))
             {
-                fs = System.IO.File.Create(path);
+                fs = new FileStream(path, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
             }
             else
             {
