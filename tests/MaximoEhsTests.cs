@@ -114,5 +114,26 @@ namespace BrateRex.Tests
                 Clean(loc, wo);
             }
         }
+
+        // The preventive maintenance sync (EHS_PM_Synchronization) first clears the unbatched PE_PM
+        // risk entries it rebuilds: those of its own company only, so another company's stay.
+        [Fact]
+        public void PmSyncKeepsOtherCompaniesRiskEntries()
+        {
+            string pm = "PM" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Site.Sql("INSERT INTO eam_ra_ew (ID, EW_NO_P, ENTITY_ID, COMPANYID) SELECT COALESCE(MAX(ID), 0) + 1, @p0, 'PE_PM', 'C01' FROM eam_ra_ew", pm);
+            try
+            {
+                using (new OutsideSystems.HttpStandIn(ConfigurationManager.AppSettings["MaximoWebService"], r => Envelope("<result/>")))
+                {
+                    new SynchronizationEHS().EHS_PM_Synchronization(1, 10, "CRPHZ", "2026-01-05");
+                }
+                Assert.Equal("C01", Site.Sql("SELECT COMPANYID FROM eam_ra_ew WHERE EW_NO_P = @p0 AND ENTITY_ID = 'PE_PM'", pm));
+            }
+            finally
+            {
+                Site.Sql("DELETE FROM eam_ra_ew WHERE EW_NO_P = @p0", pm);
+            }
+        }
     }
 }
