@@ -597,10 +597,10 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                             oEAMProEva = this.ConvertObject<BrateRex.Qx.PM.SynEAM.Domain.BRIROVO.BRIROVO_PM_PRO_EVALUATE>(oComplete.PM_PRO_EVALUATE, "BrateRex.Qx.PM.SynEAM.Domain.BRIROVO.BRIROVO_PM_PRO_EVALUATE,BrateRex.Qx.PM.SynEAM");
                             oEAMProEvaService.Add(oEAMProEva, true);
 
-                            if (oComplete.PM_PRO_EVALUATE.PM_PRO_SUPPLIERS != null)
+                            if (oComplete.PM_PRO_EVALUATE.PM_PRO_SUPPLIERS != null && oComplete.PM_PRO_EVALUATE.PM_PRO_SUPPLIERS.Count > 0)
                             {
-                                // Only the first supplier of the evaluation is sent. A non-null
-                                // but empty list throws and abandons the record.
+                                // Only the first supplier of the evaluation is sent. An empty list
+                                // sends no supplier row.
                                 oEAMProSup = this.ConvertObject<BrateRex.Qx.PM.SynEAM.Domain.BRIROVO.BRIROVO_PM_PRO_SUPPLIER>(oComplete.PM_PRO_EVALUATE.PM_PRO_SUPPLIERS[0], "BrateRex.Qx.PM.SynEAM.Domain.BRIROVO.BRIROVO_PM_PRO_SUPPLIER,BrateRex.Qx.PM.SynEAM");
                                 oEAMProSupService.Add(oEAMProSup, true);
                             }

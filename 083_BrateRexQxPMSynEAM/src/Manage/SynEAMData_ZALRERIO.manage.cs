@@ -468,10 +468,10 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                     {
                         zalrerioEvalObj = ConvertObject<ZALRERIO_PM_PRO_EVALUATE>(oComplete.PM_PRO_EVALUATE, "BrateRex.Qx.PM.SynEAM.Domain.ZALRERIO.ZALRERIO_PM_PRO_EVALUATE,BrateRex.Qx.PM.SynEAM");
                         zalrerioEval.Add(zalrerioEvalObj, true);
-                        if (oComplete.PM_PRO_EVALUATE.PM_PRO_SUPPLIERS != null)
+                        if (oComplete.PM_PRO_EVALUATE.PM_PRO_SUPPLIERS != null && oComplete.PM_PRO_EVALUATE.PM_PRO_SUPPLIERS.Count > 0)
                         {
-                            // Only the first supplier is sent. An empty supplier list throws and
-                            // fails the record.
+                            // Only the first supplier is sent. An empty supplier list sends no
+                            // supplier row.
                             zalrerioSupplierObj = ConvertObject<ZALRERIO_PM_PRO_SUPPLIER>(oComplete.PM_PRO_EVALUATE.PM_PRO_SUPPLIERS[0], "BrateRex.Qx.PM.SynEAM.Domain.ZALRERIO.ZALRERIO_PM_PRO_SUPPLIER,BrateRex.Qx.PM.SynEAM");
                             zalrerioSupplier.Add(zalrerioSupplierObj, true);
                         }
