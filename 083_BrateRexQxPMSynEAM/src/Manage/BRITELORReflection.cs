@@ -611,9 +611,10 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                                         try
                                         {
                                             // The order value is the amount plus the adjustment.
-                                            // Example: 1000 and -200 give "800". A null or
+                                            // Example: 1000 and -200 give "800". A null
+                                            // adjustment counts as 0; a null amount or a
                                             // non-numeric value in either column gives "0".
-                                            PM_ACTUAL_BUDGET_VALUE = Convert.ToString(Convert.ToDecimal(PO_dt.Rows[0]["po_amount"]) + Convert.ToDecimal(PO_dt.Rows[0]["po_adjust_amount"]));
+                                            PM_ACTUAL_BUDGET_VALUE = Convert.ToString(Convert.ToDecimal(PO_dt.Rows[0]["po_amount"]) + (Convert.IsDBNull(PO_dt.Rows[0]["po_adjust_amount"]) ? 0 : Convert.ToDecimal(PO_dt.Rows[0]["po_adjust_amount"])));
                                         }
                                         catch (Exception ex)
                                         {
