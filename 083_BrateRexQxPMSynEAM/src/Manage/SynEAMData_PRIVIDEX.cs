@@ -355,6 +355,7 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                     // rows with pa_spare6 '1'. A contract with no such line is left unmarked and
                     // is selected again next run.
                     var inList = _POPurLineService.GetList(o => o.PO_NO == oOrder.PO_NO);
+                    bool bSynced = false;
                     foreach (PM_PO_PURCHASELINE_B oll in inList)
                     {
                         PM_PRO_LIST_SERVICE PMProService = new PM_PRO_LIST_SERVICE();
@@ -369,10 +370,10 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                             DataTable dtPjassess = od.GetDataTable(od.SysConnectString, strSQL);
                             if (dtPjassess != null && dtPjassess.Rows.Count > 0)
                             {
-                                // The copy, the mark and the count run once for each matching
-                                // assessment row. So iCount, and the progress line logged inside,
-                                // count assessment rows and not contracts.
-                                for (int i = 0; i < dtPjassess.Rows.Count; i++)
+                                // The copy, the mark and the count run once per contract, at the
+                                // first matching assessment row. So iCount, and the progress line
+                                // logged inside, count contracts.
+                                for (int i = 0; i < dtPjassess.Rows.Count && !bSynced; i++)
                                 {
                                     /*删除原有数据*/
                                     if (oOrder.PO_IFSYNEAM == "1")
@@ -399,6 +400,7 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                                     _POPurHead.PO_IFSYNEAM = "4";
                                     _POPurHeadService.Update(_POPurHead);
                                     iCount++;
+                                    bSynced = true;
                                     strEAMLog = strEAMLog + "\r\n" + string.Format(">>>>>>>>项目合同信息同步结束({0})<<<<<<<<", iCount);
                                 }
                             }
@@ -459,11 +461,13 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                         /*同步供应商信息*/
                         if (oComplete.PM_PRO_EVALUATE.PM_PRO_SUPPLIERS != null)
                         {
-                            // Only the first supplier of the evaluation is copied. An empty but
-                            // non-null supplier list throws here, and the acceptance record then
-                            // stays unmarked.
-                            _MMZPM_Supplier = ConvertObject<PRIVIDEX_PM_PRO_SUPPLIER>(oComplete.PM_PRO_EVALUATE.PM_PRO_SUPPLIERS[0], "BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX.PRIVIDEX_PM_PRO_SUPPLIER,BrateRex.Qx.PM.SynEAM");
-                            _PRIVIDEX_Service_PM_PRO_SUPPLIER.Add(_MMZPM_Supplier, true);
+                            // Every supplier of the evaluation is copied. An empty supplier list
+                            // copies nothing.
+                            foreach (var oPmSupplier in oComplete.PM_PRO_EVALUATE.PM_PRO_SUPPLIERS)
+                            {
+                                _MMZPM_Supplier = ConvertObject<PRIVIDEX_PM_PRO_SUPPLIER>(oPmSupplier, "BrateRex.Qx.PM.SynEAM.Domain.PRIVIDEX.PRIVIDEX_PM_PRO_SUPPLIER,BrateRex.Qx.PM.SynEAM");
+                                _PRIVIDEX_Service_PM_PRO_SUPPLIER.Add(_MMZPM_Supplier, true);
+                            }
                         }
                     }
 
@@ -1006,6 +1010,10 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                         // The item summary holds name and model separated by "//". For example,
                         // "Pump//X2" gives "Pump" and "X2".
                         strs = System.Text.RegularExpressions.Regex.Split(dt.Rows[i]["rq_itemsummary"] + "", "//");
+                        if (strs.Length < 2)
+                        {
+                            strs = new String[] { strs[0], "空", "空" };
+                        }
                     }
                     catch
                     {
@@ -1146,7 +1154,7 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                             M_LUCODE = luCode,
                             M_NUM = dt.Rows[i]["TR_QUANTITY"] == System.DBNull.Value ? 0 : Double.Parse(dt.Rows[i]["TR_QUANTITY"].ToString()),
                             M_PRICE = dt.Rows[i]["TR_UNITCOST"] == System.DBNull.Value ? 0 : Double.Parse(dt.Rows[i]["TR_UNITCOST"].ToString()),
-                            M_COUNTPRICE = Double.Parse(dt.Rows[i]["TR_QUANTITY"].ToString()) * Double.Parse(dt.Rows[i]["TR_UNITCOST"].ToString()),
+                            M_COUNTPRICE = (dt.Rows[i]["TR_QUANTITY"] == System.DBNull.Value ? 0 : Double.Parse(dt.Rows[i]["TR_QUANTITY"].ToString())) * (dt.Rows[i]["TR_UNITCOST"] == System.DBNull.Value ? 0 : Double.Parse(dt.Rows[i]["TR_UNITCOST"].ToString())),
                             M_DATE = M_DATE,
                             M_TYPE = "1",
                             M_OUTDATE = dt.Rows[i]["TR_TIME"] == System.DBNull.Value ? "" : dt.Rows[i]["TR_TIME"].ToString(),
@@ -1168,7 +1176,7 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                             M_LUCODE = luCode,
                             M_NUM = dt.Rows[i]["TR_QUANTITY"] == System.DBNull.Value ? 0 : Double.Parse(dt.Rows[i]["TR_QUANTITY"].ToString()),
                             M_PRICE = dt.Rows[i]["TR_UNITCOST"] == System.DBNull.Value ? 0 : Double.Parse(dt.Rows[i]["TR_UNITCOST"].ToString()),
-                            M_COUNTPRICE = Double.Parse(dt.Rows[i]["TR_QUANTITY"].ToString()) * Double.Parse(dt.Rows[i]["TR_UNITCOST"].ToString()),
+                            M_COUNTPRICE = (dt.Rows[i]["TR_QUANTITY"] == System.DBNull.Value ? 0 : Double.Parse(dt.Rows[i]["TR_QUANTITY"].ToString())) * (dt.Rows[i]["TR_UNITCOST"] == System.DBNull.Value ? 0 : Double.Parse(dt.Rows[i]["TR_UNITCOST"].ToString())),
                             M_DATE = M_DATE,
                             M_TYPE = "2",
                             M_OUTDATE = dt.Rows[i]["TR_TIME"] == System.DBNull.Value ? "" : dt.Rows[i]["TR_TIME"].ToString(),
