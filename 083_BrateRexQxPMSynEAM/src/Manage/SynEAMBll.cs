@@ -528,7 +528,8 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
                         //如果已有则不导入
-                        if (_ProTechMaterialsInfoService.GetCount(o => o.M_COMPANYID == sCompany && o.EAM_ID == (string)dt.Rows[i]["TR_TRANSACTIONNO_P"]) > 0)
+                        string sEamId = dt.Rows[i]["TR_TRANSACTIONNO_P"] == DBNull.Value ? "" : dt.Rows[i]["TR_TRANSACTIONNO_P"].ToString();
+                        if (_ProTechMaterialsInfoService.GetCount(o => o.M_COMPANYID == sCompany && o.EAM_ID == sEamId) > 0)
                         {
                             continue;
                         }

@@ -1121,8 +1121,10 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
                         // A movement whose transaction number is already stored for the company is
-                        // skipped. Duplicates within the same response are not detected.
-                        if (_ProTechMaterialsInfoService.GetCount(o => o.M_COMPANYID == sCompany && o.EAM_ID == (String)dt.Rows[i]["TR_TRANSACTIONNO_P"]) > 0)
+                        // skipped. Duplicates within the same response are not detected. A DBNull
+                        // transaction number is compared as an empty string.
+                        string sEamId = dt.Rows[i]["TR_TRANSACTIONNO_P"] == System.DBNull.Value ? "" : dt.Rows[i]["TR_TRANSACTIONNO_P"].ToString();
+                        if (_ProTechMaterialsInfoService.GetCount(o => o.M_COMPANYID == sCompany && o.EAM_ID == sEamId) > 0)
                             continue;
 
                         //每次实例化备份表与入库出库对象

@@ -212,8 +212,10 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                     {
                         // Rows whose transaction number is already stored for this company are
                         // skipped. This check only looks at saved rows, and list is saved in one
-                        // Add at the end, so a number repeated inside dt is not caught.
-                        int count = _ProTechMaterialsInfoService.GetCount(o => o.M_COMPANYID == sCompany && o.EAM_ID == (string)dt.Rows[i]["TR_TRANSACTIONNO_P"]);
+                        // Add at the end, so a number repeated inside dt is not caught. A DBNull
+                        // transaction number is compared as an empty string.
+                        string sEamId = dt.Rows[i]["TR_TRANSACTIONNO_P"] == DBNull.Value ? "" : dt.Rows[i]["TR_TRANSACTIONNO_P"].ToString();
+                        int count = _ProTechMaterialsInfoService.GetCount(o => o.M_COMPANYID == sCompany && o.EAM_ID == sEamId);
 
                         if (count > 0) continue;
                         // Each transaction takes two new IDs, one for the type "1" row and one for
