@@ -72,6 +72,8 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
 
                     int count = 0;
 
+                    HashSet<string> donePoNos = new HashSet<string>();
+
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
                         // Contracts with a zero or unparsable warranty bond have no deposit to
@@ -93,6 +95,8 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                         BILL_DATE = BILL_DATE.AddMonths(ENGINEERING_WARRANTY);
 
                         if (BILL_DATE > DateTime.Now) continue;
+
+                        if (!donePoNos.Add(dt.Rows[i]["PO_NO"] + "")) continue;
 
                         // Each plan takes the next FEEPLAN counter value, formatted with a dot
                         // before its last four characters.
@@ -120,6 +124,8 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                         );
 
                         _feeService.Add(feelist);
+
+                        feelist.Clear();
 
                         // The fee plan is saved before the workflow starts, because the workflow
                         // is keyed by the new FEEPLAN_ID.
