@@ -154,6 +154,23 @@ namespace BrateRex.Tests
             Assert.Equal(4, dorsaro.iTag);
         }
 
+        // An acceptance whose evaluation has no supplier yet is sent with its evaluation and marked as sent.
+        [Fact]
+        public void AcceptanceWithoutSupplierIsSentAndMarked()
+        {
+            string complete = NewKey("CP"), evaluate = NewKey("EV");
+            Config("connectionString", "BRAVEBEX", ConfigurationManager.AppSettings["connectionString"], "MySql");
+            Config("SynLogUrl", "SYS", Path.Combine(Path.GetTempPath(), "braterex-synlog") + "/", null);
+            Sql("INSERT INTO pm_pro_evaluate (EVALUATE_ID, PROJECT_ID, EVALUATE_STATE) VALUES (@p0, @p1, '1')", evaluate, complete);
+            new PM_PRO_COMPLETE_SERVICE().Add(new PM_PRO_COMPLETE { COMPLETE_ID = complete, EVALUATE_ID = evaluate, COMPLETE_NOTION = "BRAVEBEX", COMPLETE_IFSYNEAM = "2" });
+
+            SynEAMDataFactory.CreateClass("BRAVEBEX").SynCompleteList();
+
+            Assert.Equal("4", Sql("SELECT COMPLETE_IFSYNEAM FROM pm_pro_complete WHERE COMPLETE_ID = @p0", complete));
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM bravebex_pm_pro_complete WHERE COMPLETE_ID = @p0", complete)));
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM bravebex_pm_pro_evaluate WHERE EVALUATE_ID = @p0", evaluate)));
+        }
+
         // A PM record deleted after it was sent is marked in the interface database so that it is sent again.
         [Fact]
         public void DeletedRecordIsMarkedForResendingInTheInterfaceDatabase()
