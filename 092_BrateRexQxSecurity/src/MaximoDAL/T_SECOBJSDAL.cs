@@ -60,6 +60,7 @@ namespace BrateRex.Qx.Security.MaximoDAL
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 string op = dt.Rows[i]["optionname"].ToString();
+                if (!op.StartsWith(tstrObject + "_", StringComparison.Ordinal) || op.IndexOf('_', tstrObject.Length + 1) >= 0) continue;
                 // Strips the object name and the one separator character after it, leaving the
                 // right's suffix; for object "WO", "WO_UPDATE" becomes "UPDATE". This relies on
                 // the LIKE filter having matched the object name as a prefix.
@@ -122,6 +123,7 @@ namespace BrateRex.Qx.Security.MaximoDAL
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 string op = dt.Rows[i]["optionname"].ToString();
+                if (!op.StartsWith(tstrObject + "_", StringComparison.Ordinal) || op.IndexOf('_', tstrObject.Length + 1) >= 0) continue;
                 op = op.Substring(tstrObject.Length + 1, op.Length - tstrObject.Length - 1);
                 switch (op.ToLower())
                 {
@@ -184,24 +186,23 @@ namespace BrateRex.Qx.Security.MaximoDAL
             // OR is instead narrowed by the AND added further down.
             if (strCompany.Trim() != "")
             {
-                strSQL += "and (ITEMNAME='" + EscapeSql(tstrName) + "' and OBJECTCOMPANY='" + EscapeSql(strCompany) + "') ";
+                strSQL += "and ((ITEMNAME='" + EscapeSql(tstrName) + "' and OBJECTCOMPANY='" + EscapeSql(strCompany) + "') ";
             }
             else
             {
-                strSQL += " and (ITEMNAME='" + EscapeSql(tstrName) + "') ";
+                strSQL += " and ((ITEMNAME='" + EscapeSql(tstrName) + "') ";
             }
-            // Without explicit parentheses AND binds tighter than OR. So the user branch is
-            // grouped with the objectname test, and the group branch after OR is not tied to
-            // objectname.
+            // The user branch and the group branch after OR sit inside one pair of
+            // parentheses, so both are tied to the objectname test.
             strSQL += "OR (ITEMNAME IN (SELECT DISTINCT GROUP_NAME FROM T_ACCOUNT_GROUP ";
             strSQL += "WHERE ACCOUNT_NAME='" + EscapeSql(tstrName) + "'";
             if (strCompany.Trim() != "")
             {
                 strSQL += " AND Group_Company='" + EscapeSql(strCompany) + "'";
             }
-            strSQL += "))";
-            // This AND attaches only to the OR's right-hand group branch. The user branch is
-            // already limited by its own OBJECTCOMPANY test.
+            strSQL += ")))";
+            // This AND applies to both branches. The user branch is already limited by its own
+            // OBJECTCOMPANY test.
             if (strCompany.Trim() != "")
             {
                 strSQL += " AND objectcompany ='" + EscapeSql(strCompany) + "'";
@@ -220,7 +221,7 @@ namespace BrateRex.Qx.Security.MaximoDAL
                 try
                 {
                     // int.Parse on the decimal's text throws if the combined value ever carries a
-                    // decimal part, and then the partial object is returned early.
+                    // decimal part, and then that row is skipped.
                     Domain.Security objSec = new Domain.Security(int.Parse(objT_SECOBJS.PERMISSIONS.ToString()));
                     if (objSec.Access)
                         objSecurity.Access = objSec.Access;
@@ -236,13 +237,12 @@ namespace BrateRex.Qx.Security.MaximoDAL
                         objSecurity.Update = objSec.Update;
                     objT_SECOBJS.SecurityEnum = objSecurity;
                     // Always reads the due date from the first row, not row i. A null or
-                    // unparsable date ends the loop early through the catch, so later rows are not
-                    // combined.
+                    // unparsable date moves on to the next row through the catch.
                     objT_SECOBJS.DUEDATE = DateTime.Parse(dt.Rows[0]["DueDate"].ToString());
                 }
                 catch
                 {
-                    return objT_SECOBJS;
+                    continue;
                 }
             }
             return objT_SECOBJS;
@@ -512,10 +512,13 @@ namespace BrateRex.Qx.Security.MaximoDAL
             }
             string strSQL1 = "";
             strSQL1 = "INSERT INTO T_SECOBJS ";
-            // Copies only the source's rows in the given company. The delete just before uses no
-            // company filter when strCompany is blank, but this copy then matches OBJECTCOMPANY
-            // against an empty string.
-            strSQL1 += "SELECT DISTINCT OBJECTNAME,'" + EscapeSql(tstrTargetName) + "',OBJECTREF,PERMISSIONS,sysdate,sysdate,'" + EscapeSql(strCompany) + "','' FROM T_SECOBJS WHERE ITEMNAME='" + EscapeSql(tstrSourceName) + "' and OBJECTCOMPANY='" + EscapeSql(strCompany) + "'";
+            // Copies only the source's rows in the given company. When strCompany is blank, like
+            // the delete just before, every company's rows are copied with their own company.
+            strSQL1 += "SELECT DISTINCT OBJECTNAME,'" + EscapeSql(tstrTargetName) + "',OBJECTREF,PERMISSIONS,sysdate,sysdate,OBJECTCOMPANY,'' FROM T_SECOBJS WHERE ITEMNAME='" + EscapeSql(tstrSourceName) + "'";
+            if (strCompany.Trim() != "")
+            {
+                strSQL1 += " and OBJECTCOMPANY='" + EscapeSql(strCompany) + "'";
+            }
             try
             {
                 DbHelperSQL.ExecuteSql(strSQL1);
