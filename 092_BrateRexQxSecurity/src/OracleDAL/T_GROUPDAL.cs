@@ -172,9 +172,8 @@ namespace BrateRex.Qx.Security.OracleDAL
 		public string GetGroupStringByUserAndCompany(string tstrUser, string strCompany)
 		{
 			string strSql = "SELECT group_name FROM T_GROUP GP where GP.GROUP_COMPANY='" + SqlValue(strCompany) + "' and GP.GROUP_NAME ";
-			// Membership is not limited to strCompany here, so a membership under another
-			// organisation with the same group name also counts.
-			strSql = strSql + " in(select AG.GROUP_NAME from T_ACCOUNT_GROUP AG where Ag.Account_Name='" + SqlValue(tstrUser) + "')";
+			// Membership is limited to strCompany, like the group itself.
+			strSql = strSql + " in(select AG.GROUP_NAME from T_ACCOUNT_GROUP AG where Ag.Account_Name='" + SqlValue(tstrUser) + "' and AG.GROUP_COMPANY='" + SqlValue(strCompany) + "')";
 		
 			strSql += " Order by GROUP_NAME";
 			DataTable dt = new DataTable();

@@ -157,13 +157,13 @@ namespace BrateRex.Qx.Security.SQLServerDAL
      }
      /// <summary>
      /// Returns the names joined with a trailing comma, for example "A,B,". When nothing matches it
-     /// returns an empty string. Memberships are matched by name only, in any company.
+     /// returns an empty string. Memberships are matched in the same company as the group.
      /// </summary>
      public string GetGroupStringByUserAndCompany(string tstrUser, string strCompany)
      {
          string tstr = "";
          tstr = tstr + "SELECT group_name FROM T_GROUP GP where GP.GROUP_COMPANY='" + SafeSql(strCompany) + "' and GP.GROUP_NAME ";
-         tstr = tstr + " in(select AG.GROUP_NAME from T_ACCOUNT_GROUP AG where Ag.Account_Name='" + SafeSql(tstrUser) + "')";
+         tstr = tstr + " in(select AG.GROUP_NAME from T_ACCOUNT_GROUP AG where Ag.Account_Name='" + SafeSql(tstrUser) + "' and AG.GROUP_COMPANY='" + SafeSql(strCompany) + "')";
          tstr += " Order by GROUP_NAME";
 
          DataTable TheData = new DataTable();
