@@ -253,7 +253,10 @@ namespace BrateRex.Qx.Security.OracleDAL
 		{
 			// Despite the parameter name, the value is compared with Group_Name.
 			string strValidateSQL = "SELECT DISTINCT * FROM T_ACCOUNT_GROUP WHERE Group_Name='" + SqlValue(strGroupID) + "'";
-			strValidateSQL = strValidateSQL + " AND Group_Company='" + SqlValue(strCompany) + "'";
+			if (strCompany.Trim() != "")
+			{
+				strValidateSQL = strValidateSQL + " AND Group_Company='" + SqlValue(strCompany) + "'";
+			}
 			string strsql = "";
 			DataTable dt = new DataTable();
 			try
@@ -267,8 +270,8 @@ namespace BrateRex.Qx.Security.OracleDAL
 				else
 				{
 					strsql = "DELETE FROM T_GROUP WHERE Group_Name='" + SqlValue(strGroupID) + "'";
-					// The member check always uses strCompany, but with an empty organisation the
-					// delete removes the name in every organisation.
+					// With an empty organisation both the member check and the delete cover the
+					// name in every organisation.
 					if (strCompany.Trim() != "")
 					{
 						strsql = strsql + " AND Group_Company='" + SqlValue(strCompany) + "'";
