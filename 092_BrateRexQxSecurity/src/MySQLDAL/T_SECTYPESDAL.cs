@@ -419,8 +419,8 @@ namespace BrateRex.Qx.Security.MySQLDAL
             dtInfo = DbHelperSQL.Query(strSql).Tables[0];
             for (int i = 0; i < dtInfo.Rows.Count; i++)
             {
-                // objectdisplay and objectorder are not copied, so the copies take the column
-                // defaults.
+                // objectdisplay and objectorder are copied too, so the copies show and sort like
+                // their sources.
                 strInsert = "INSERT INTO t_sectypes(";
                 strInsert += "objectname";
                 strInsert += ",objectref";
@@ -431,6 +431,8 @@ namespace BrateRex.Qx.Security.MySQLDAL
                 strInsert += ",relatedpermissions";
                 strInsert += ",objectcompany";
                 strInsert += ",objectmodule";
+                strInsert += ",objectdisplay";
+                strInsert += ",objectorder";
                 strInsert += ")values(";
                 strInsert += "'" + SqlEscape(dtInfo.Rows[i]["objectname"].ToString()) + "'";
                 strInsert += "," + iRef;
@@ -441,6 +443,8 @@ namespace BrateRex.Qx.Security.MySQLDAL
                 strInsert += ",'" + SqlEscape(dtInfo.Rows[i]["relatedpermissions"].ToString()) + "'";
                 strInsert += ",'" + SqlEscape(strToCompany) + "'";
                 strInsert += ",'" + SqlEscape(dtInfo.Rows[i]["objectmodule"].ToString()) + "'";
+                strInsert += "," + (dtInfo.Rows[i]["objectdisplay"] == DBNull.Value ? "null" : dtInfo.Rows[i]["objectdisplay"].ToString());
+                strInsert += "," + (dtInfo.Rows[i]["objectorder"] == DBNull.Value ? "null" : dtInfo.Rows[i]["objectorder"].ToString());
                 strInsert += ")";
                 al.Add(strInsert);
                 iRef += 1;

@@ -508,8 +508,8 @@ namespace BrateRex.Qx.Security.OracleDAL
             oTable1 = DbHelperSQL.Query(strSQL).Tables[0];
             for (int i = 0; i < oTable1.Rows.Count; i++)
             {
-                // Only these nine columns are copied. objectdisplay and objectorder are left to
-                // their column defaults.
+                // objectdisplay and objectorder are copied too, so the copies show and sort like
+                // their sources.
                 strSQLBat = "INSERT INTO t_sectypes(";
 
                 strSQLBat += "objectname";
@@ -521,6 +521,8 @@ namespace BrateRex.Qx.Security.OracleDAL
                 strSQLBat += ",relatedpermissions";
                 strSQLBat += ",objectcompany";
                 strSQLBat += ",objectmodule";
+                strSQLBat += ",objectdisplay";
+                strSQLBat += ",objectorder";
                 strSQLBat += ")values(";
 
                 strSQLBat += "'" + SqlText(oTable1.Rows[i]["objectname"].ToString()) + "'";
@@ -532,6 +534,8 @@ namespace BrateRex.Qx.Security.OracleDAL
                 strSQLBat += ",'" + SqlText(oTable1.Rows[i]["relatedpermissions"].ToString()) + "'";
                 strSQLBat += ",'" + SqlText(strToCompany) + "'";
                 strSQLBat += ",'" + SqlText(oTable1.Rows[i]["objectmodule"].ToString()) + "'";
+                strSQLBat += "," + (oTable1.Rows[i]["objectdisplay"] == DBNull.Value ? "null" : oTable1.Rows[i]["objectdisplay"].ToString());
+                strSQLBat += "," + (oTable1.Rows[i]["objectorder"] == DBNull.Value ? "null" : oTable1.Rows[i]["objectorder"].ToString());
                 strSQLBat += ")";
 
                 al.Add(strSQLBat);
