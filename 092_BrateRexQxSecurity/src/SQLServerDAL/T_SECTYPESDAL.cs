@@ -426,11 +426,11 @@ namespace BrateRex.Qx.Security.SQLServerDAL
                     al.Clear();
                     // t_secobjs rows for the target are deleted before its t_sectypes rows, in one
                     // batch, so that permission entries are removed ahead of the types they name.
-                    string strDeleteFromSecObjs = "delete from t_secobjs ts where ts.objectcompany='" + EscapeSql(strToCompany) + "'";//首先删除t_secobjs这个表里面所有的该公司的数据
+                    string strDeleteFromSecObjs = "delete from t_secobjs where objectcompany='" + EscapeSql(strToCompany) + "'";//首先删除t_secobjs这个表里面所有的该公司的数据
                     al.Add(strDeleteFromSecObjs);
 
 
-                    strDeleteFromSecObjs = "delete from t_sectypes ts where ts.objectcompany='" + EscapeSql(strToCompany) + "'";//删除t_sectypes这个表里面所有的该公司的数据
+                    strDeleteFromSecObjs = "delete from t_sectypes where objectcompany='" + EscapeSql(strToCompany) + "'";//删除t_sectypes这个表里面所有的该公司的数据
                     al.Add(strDeleteFromSecObjs);
 
                     // The deletes stay in al and run in the same transaction as the inserts below,
@@ -541,7 +541,7 @@ namespace BrateRex.Qx.Security.SQLServerDAL
             else
             {
                 strSql = "";
-                strSql = "DELETE FROM t_sectypes ts where ts.objectname='" + EscapeSql(strObjName) + "' and ts.objectcompany='" + EscapeSql(strCompany) + "'";
+                strSql = "DELETE FROM t_sectypes where objectname='" + EscapeSql(strObjName) + "' and objectcompany='" + EscapeSql(strCompany) + "'";
                 try
                 {
                     this.DbHelperSQL.ExecuteSql(strSql);
