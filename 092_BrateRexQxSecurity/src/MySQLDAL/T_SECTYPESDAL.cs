@@ -131,8 +131,8 @@ namespace BrateRex.Qx.Security.MySQLDAL
         #region 获取指定安全对象类型(T_SECTYPES GetObjType(string tstrObject, string strCompany))
         /// <summary>
         /// Returns the first matching row, or an empty object when nothing matches; it never
-        /// returns null. When both the company row and the 'SYS' row exist, which one comes first
-        /// is left to the database.
+        /// returns null. When both the company row and the 'SYS' row exist, the company's row comes
+        /// first.
         /// </summary>
         public T_SECTYPES GetObjType(string tstrObject, string strCompany)
         {
@@ -145,12 +145,14 @@ namespace BrateRex.Qx.Security.MySQLDAL
             strSql += ",ts.relatedobject ";
             strSql += ",ts.relatedpermissions ";
             strSql += ",ts.objectmodule ";
+            strSql += ",case when ts.objectcompany='SYS' then 1 else 0 end sysrow";
             strSql += " from  ";
             strSql += " t_sectypes ts";
             strSql += " where";
             strSql += " objectname='" + SqlEscape(tstrObject) + "'";
             strSql += " and (objectcompany='" + SqlEscape(strCompany) + "'";
             strSql += " or objectcompany='SYS')";
+            strSql += " order by sysrow";
             DataTable dtInfo = new DataTable();
             T_SECTYPES tstSecTypes = new T_SECTYPES();
             dtInfo= DbHelperSQL.Query(strSql).Tables[0];

@@ -135,9 +135,9 @@ namespace BrateRex.Qx.Security.SQLServerDAL
 
         #region  自定义方法
         /// <summary>
-        /// Returns the first matching row from the company or 'SYS'. When both have the name, which
-        /// one comes first is not fixed, since there is no ORDER BY. An empty object with default
-        /// fields is returned when nothing matches.
+        /// Returns the first matching row from the company or 'SYS'. When both have the name, the
+        /// company's row comes first. An empty object with default fields is returned when nothing
+        /// matches.
         /// </summary>
         public T_SECTYPES GetObjType(string tstrObject, string strCompany)
         {
@@ -150,12 +150,14 @@ namespace BrateRex.Qx.Security.SQLServerDAL
             strSql = strSql + ",ts.relatedobject ";
             strSql = strSql + ",ts.relatedpermissions ";
             strSql = strSql + ",ts.objectmodule ";
+            strSql = strSql + ",case when ts.objectcompany='SYS' then 1 else 0 end sysrow";
             strSql = strSql + " from  ";
             strSql = strSql + " t_sectypes ts";
             strSql = strSql + " where";
             strSql = strSql + " objectname='" + EscapeSql(tstrObject) + "'";
             strSql = strSql + " and (objectcompany='" + EscapeSql(strCompany) + "'";//带入TenantID
             strSql = strSql + " or objectcompany='SYS')";
+            strSql = strSql + " order by sysrow";
 
             DataTable dt = new DataTable();
             T_SECTYPES tt = new T_SECTYPES();
