@@ -263,9 +263,9 @@ namespace BrateRex.Qx.Security.MySQLDAL
             {
                 strSql += " and (ITEMNAME='" + EscapeSql(tstrName) + "') ";
             }
-            // Unlike the other user lookup, this group branch has no object-name test, so group
-            // rows for any object can match unless the company filter below narrows them.
-            strSql += "OR (ITEMNAME IN (SELECT DISTINCT GROUP_NAME FROM T_ACCOUNT_GROUP ";
+            // As in the other user lookup, the group branch repeats the object-name test, so only
+            // group rows for the requested object match.
+            strSql += "OR (objectname='" + EscapeSql(tstrObject) + "' and ITEMNAME IN (SELECT DISTINCT GROUP_NAME FROM T_ACCOUNT_GROUP ";
             strSql += "WHERE ACCOUNT_NAME='" + EscapeSql(tstrName) + "'";
             if (strCompany.Trim() != "")
             {
