@@ -143,7 +143,12 @@ namespace BrateRex.Qx.EOMORM
             }
             catch (Exception ex)
             {
-                // A failed save returns false with the message in ErrMsg instead of throwing.
+                // A failed save returns false with the message in ErrMsg instead of throwing, and
+                // its pending changes are cleared.
+                if (ConnType == "Q4")
+                    this.context.ClearChanges();
+                else
+                    this.contextMM.ClearChanges();
                 ErrMsg = ex.Message;
                 return false;
             }

@@ -110,7 +110,8 @@ namespace BrateRex.Qx.FI.OpenAccess
             }
             catch (Exception e)
             {
-                // After a failed save, the pending changes are still on the context.
+                // After a failed save, the pending changes are cleared from the context.
+                context.ClearChanges();
                 ErrMsg = e.Message;
                 return false;
             }

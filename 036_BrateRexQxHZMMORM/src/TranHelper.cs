@@ -153,7 +153,11 @@ namespace BrateRex.Qx.HZMMORM
             catch (Exception e)
             {
                 // A failed save keeps its message in ErrMsg, which blocks later Commit calls on
-                // this instance.
+                // this instance, and its pending changes are cleared.
+                if (ConnType == "Q4")
+                    context.ClearChanges();
+                else
+                    contextMM.ClearChanges();
                 this.ErrMsg = e.Message;
                 return false;
             }

@@ -110,6 +110,7 @@ namespace BrateRex.Qx.MMORM
             }
             catch (Exception ex)
             {
+                ClearActiveChanges();
                 ErrMsg = ex.Message;
                 return false;
             }

@@ -112,6 +112,7 @@ namespace BrateRex.Qx.MM.Local
             }
             catch (Exception ex)
             {
+                this.context.ClearChanges();
                 this.ErrMsg = ex.Message;
                 return false;
             }            

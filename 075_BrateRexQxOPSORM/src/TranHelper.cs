@@ -162,7 +162,11 @@ namespace BrateRex.Qx.OPSORM
             catch (Exception ex)
             {
                 // Save failures are reported through ErrMsg and a false result instead of an
-                // exception.
+                // exception, and their pending changes are cleared.
+                if (ConnType == "Q4")
+                    this.context.ClearChanges();
+                else
+                    this.contextMM.ClearChanges();
                 ErrMsg = ex.Message;
                 return false;
             }

@@ -120,6 +120,7 @@ namespace BrateRex.Qx.Public.Module
             catch (Exception ex)
             {
                 // ErrMsg is set here so the caller can read why Commit returned false.
+                context.ClearChanges();
                 ErrMsg = ex.Message;
                 return false;
             }

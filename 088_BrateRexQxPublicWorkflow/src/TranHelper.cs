@@ -89,6 +89,7 @@ namespace BrateRex.Qx.Public.Workflow
             }
             catch (Exception ex)
             {
+                this.context.ClearChanges();
                 this.ErrMsg = ex.Message;
                 return false;
             }
