@@ -133,7 +133,13 @@ namespace BrateRex.Qx.EOMORM
                 // Any earlier error blocks saving. ErrMsg is never reset here, so once set, every
                 // later Commit on this instance returns false.
                 if (!string.IsNullOrWhiteSpace(ErrMsg))
+                {
+                    if (ConnType == "Q4")
+                        this.context.ClearChanges();
+                    else
+                        this.contextMM.ClearChanges();
                     return false;
+                }
 
                 if (ConnType == "Q4")
                     this.context.SaveChanges();

@@ -100,9 +100,12 @@ namespace BrateRex.Qx.FI.OpenAccess
             try
             {
                 // Once any staging call has failed, Commit refuses to save until ErrMsg is
-                // cleared.
+                // cleared, and drops the changes queued since.
                 if (!string.IsNullOrWhiteSpace(ErrMsg))
+                {
+                    context.ClearChanges();
                     return false;
+                }
                 // All pending adds and deletes are written in one SaveChanges call, so they
                 // succeed or fail together.
                 context.SaveChanges();

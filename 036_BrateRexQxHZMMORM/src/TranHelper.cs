@@ -141,7 +141,13 @@ namespace BrateRex.Qx.HZMMORM
                 // Once an error has been recorded, Commit never saves. ErrMsg is not cleared here,
                 // so the instance stays blocked.
                 if (!string.IsNullOrWhiteSpace(this.ErrMsg))
+                {
+                    if (ConnType == "Q4")
+                        context.ClearChanges();
+                    else
+                        contextMM.ClearChanges();
                     return false;
+                }
 
                 if (ConnType == "Q4")
                     context.SaveChanges();

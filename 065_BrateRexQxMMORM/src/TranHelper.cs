@@ -100,7 +100,11 @@ namespace BrateRex.Qx.MMORM
             try
             {
                 // Once an error has been recorded, nothing is saved until ErrMsg is cleared.
-                if (!string.IsNullOrWhiteSpace(ErrMsg)) return false;
+                if (!string.IsNullOrWhiteSpace(ErrMsg))
+                {
+                    ClearActiveChanges();
+                    return false;
+                }
 
                 if (ConnType == "Q4")
                     context.SaveChanges();

@@ -105,6 +105,7 @@ namespace BrateRex.Qx.MM.Local
             {
                 if (!string.IsNullOrWhiteSpace(this.ErrMsg))
                 {
+                    this.context.ClearChanges();
                     return false;
                 }
                 this.context.SaveChanges();

@@ -149,7 +149,13 @@ namespace BrateRex.Qx.OPSORM
                 // false; ErrMsg is never cleared here, so this helper cannot commit again unless a
                 // caller resets it.
                 if (!string.IsNullOrWhiteSpace(ErrMsg))
+                {
+                    if (ConnType == "Q4")
+                        this.context.ClearChanges();
+                    else
+                        this.contextMM.ClearChanges();
                     return false;
+                }
                 else
                 {
                     if (ConnType == "Q4")

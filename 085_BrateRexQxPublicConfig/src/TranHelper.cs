@@ -82,7 +82,10 @@ namespace BrateRex.Qx.Public.Config
             try
             {
                 if (!string.IsNullOrWhiteSpace(ErrMsg))
+                {
+                    context.ClearChanges();
                     return false;
+                }
                 // Nothing is written before this point; all queued work is saved in a single
                 // SaveChanges.
                 context.SaveChanges();

@@ -109,6 +109,7 @@ namespace BrateRex.Qx.Public.Module
                 // instance cannot commit again.
                 if (!string.IsNullOrWhiteSpace(ErrMsg))
                 {
+                    context.ClearChanges();
                     return false;
                 }
                 else

@@ -81,7 +81,11 @@ namespace BrateRex.Qx.Public.Workflow
         {
             try
             {
-                if (!string.IsNullOrWhiteSpace(this.ErrMsg)) return false;
+                if (!string.IsNullOrWhiteSpace(this.ErrMsg))
+                {
+                    this.context.ClearChanges();
+                    return false;
+                }
 
                 this.context.SaveChanges();
 
