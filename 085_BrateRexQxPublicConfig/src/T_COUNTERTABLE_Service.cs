@@ -88,6 +88,10 @@ namespace BrateRex.Qx.Public.Config
         /// <returns></returns>
         public string GetRecNewID(string TableName, string strSysID)
         {
+            // Read, increment and save happen in separate steps, so they run under the same lock
+            // as GetNextNumByEnCode.
+            lock (_counterLock)
+            {
             //表属性：TableName
             T_COUNTERTABLE tCountEntityByTable = new T_COUNTERTABLE();
             //从表里读取对象:定义了自动增加的规则
@@ -197,6 +201,7 @@ namespace BrateRex.Qx.Public.Config
             }
 
             return newID;
+            }
         }
 
 
