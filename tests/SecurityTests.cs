@@ -122,6 +122,30 @@ namespace BrateRex.Tests
             Assert.Equal(0, taBll.Login("sec_user2", "123456"));
         }
 
+        // tchangepwd: a new password holding an equals sign logs in as it was typed.
+        [Fact]
+        public void ChangedPasswordWithAnEqualsSignLogsIn()
+        {
+            T_ACCOUNTBLL taBll = new T_ACCOUNTBLL();
+            Assert.Equal(1, taBll.AddNewUserAccount("sec_user7", Company));
+            Assert.Equal(1, taBll.UpdateUserPwd("sec_user7", "a=b12"));
+            Assert.Equal(1, taBll.Login("sec_user7", "a=b12"));
+        }
+
+        // A user's groups in a company are the ones he is a member of there, not a group of the
+        // same name that he belongs to in another company.
+        [Fact]
+        public void UsersGroupsAreThoseOfTheCompany()
+        {
+            T_GROUPBLL groupBll = new T_GROUPBLL();
+            Assert.Equal(1, groupBll.AddnewGroup("sec_g_co", Company, "0", ""));
+            Assert.Equal(1, groupBll.AddnewGroup("sec_g_co", "SEC2", "0", ""));
+            Assert.Equal(1, new T_ACCOUNT_GROUPBLL().AssignUserToGroup("sec_user8", "sec_g_co", "SEC2"));
+
+            Assert.Equal("sec_g_co,", groupBll.GetGroupStringByUserAndCompany("sec_user8", "SEC2"));
+            Assert.Equal("", groupBll.GetGroupStringByUserAndCompany("sec_user8", Company));
+        }
+
         // tPermission "保存": one right of a group on one secured object, read back for the group.
         [Fact]
         public void SetAGroupsRightOnAnObject()
@@ -178,6 +202,21 @@ namespace BrateRex.Tests
             var one = secObjBll.GetPermissionsByObjTypeAndUserID("Power_Group", "sec_user6", Company);
             Assert.True(one.SecurityEnum.Read);
             Assert.False(one.SecurityEnum.Update);
+        }
+
+        // A user's right on one object, read with its due date, holds his group's right on that
+        // object only, not its rights on other objects.
+        [Fact]
+        public void RightWithDueDateHoldsOnlyThatObjectsGroupRight()
+        {
+            T_SECOBJSBLL secObjBll = new T_SECOBJSBLL();
+            Assert.Equal(1, new T_GROUPBLL().AddnewGroup("sec_g_due", Company, "0", ""));
+            Assert.Equal(1, secObjBll.SetPermissions("4", "Power_Rpt", "sec_g_due", 1, "2050-12-31", Company, Company));
+            Assert.Equal(1, secObjBll.SetPermissions("1", "Power_User", "sec_g_due", 8, "2050-12-31", Company, Company));
+            Assert.Equal(1, new T_ACCOUNT_GROUPBLL().AssignUserToGroup("sec_user9", "sec_g_due", Company));
+
+            string dueDate = "";
+            Assert.Equal(1m, secObjBll.GetPermissionsByObjTypeAndUserIDAndDueDate("Power_Rpt", "sec_user9", ref dueDate, Company).PERMISSIONS);
         }
     }
 }
