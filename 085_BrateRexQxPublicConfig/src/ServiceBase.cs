@@ -67,6 +67,7 @@ namespace BrateRex.Qx.Public.Config
             // and session that context holds.
             OAConnection connection = GetDBContext().Connection;
             OACommand cmd = connection.CreateCommand();
+            OADataReader myDataRead = null;
             DataTable DT = new DataTable();
             // Any failure is passed on to the caller, so a failed query is never returned as an
             // empty or partial table.
@@ -74,7 +75,7 @@ namespace BrateRex.Qx.Public.Config
             {
                 cmd.CommandText = sql;
                 cmd.CommandType = CommandType.Text;
-                OADataReader myDataRead = cmd.ExecuteReader();
+                myDataRead = cmd.ExecuteReader();
                 object[] row = null;
                 // Columns are built from the reader's schema before any row is read, so a query
                 // with no rows still returns a table with the right columns.
@@ -98,6 +99,13 @@ namespace BrateRex.Qx.Public.Config
             catch (Exception)
             {
                 throw;
+            }
+            finally
+            {
+                if (myDataRead != null)
+                {
+                    myDataRead.Close();
+                }
             }
             return DT;
         }

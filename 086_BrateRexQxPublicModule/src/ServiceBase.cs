@@ -62,13 +62,14 @@ namespace BrateRex.Qx.Public.Module
         {
 			var oaConnection = GetDBContext().Connection;
             OACommand cmd = oaConnection.CreateCommand();
+            OADataReader dr = null;
             DataTable dt = new DataTable();
             try
             {
                 cmd.CommandText = sql;
                 cmd.CommandType = CommandType.Text;
                 // Any failure is passed on to the caller.
-                OADataReader dr = cmd.ExecuteReader();
+                dr = cmd.ExecuteReader();
                 object[] values = null;
                 // Columns come from the reader schema, keeping the names and CLR types of the
                 // result set.
@@ -89,6 +90,11 @@ namespace BrateRex.Qx.Public.Module
             }
             catch (Exception)
             { throw; }
+            finally
+            {
+                if (dr != null)
+                    dr.Close();
+            }
 
             return dt;
         }

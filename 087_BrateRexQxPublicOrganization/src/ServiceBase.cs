@@ -60,12 +60,13 @@ namespace BrateRex.Qx.Public.Organization
             var dbCommand = dbConnection.CreateCommand();
 
             var dataTable = new DataTable();
+            OADataReader sdr = null;
 
             try
             {
                 dbCommand.CommandText = sql;
                 dbCommand.CommandType = CommandType.Text;
-                var sdr = dbCommand.ExecuteReader();
+                sdr = dbCommand.ExecuteReader();
 
                 object[] columnValues = null;
                 // Columns come from the reader schema, so names and types match the result set
@@ -94,6 +95,13 @@ namespace BrateRex.Qx.Public.Organization
             catch (Exception)
             {
                 throw;
+            }
+            finally
+            {
+                if (sdr != null)
+                {
+                    sdr.Close();
+                }
             }
             return dataTable;
         }
