@@ -46,8 +46,8 @@ namespace BrateRex.Qx.TM.Service
         }
 
         /// <summary>
-        /// Any failure is swallowed; callers get the empty table or whatever rows were read before
-        /// the error. The reader and command are disposed when the call completes.
+        /// An error is passed on to the caller as an exception, so an empty table means no rows.
+        /// The reader and command are disposed when the call completes.
         /// </summary>
         public DataTable ExecuteSqlToDataTable(string sql)
         {
@@ -76,9 +76,6 @@ namespace BrateRex.Qx.TM.Service
                     }
                     values = null;
                 }
-            }
-            catch (Exception oE)
-            {
             }
             finally
             {
