@@ -325,11 +325,14 @@ namespace BrateRex.Qx.Security.MySQLDAL
             if (bDelete == true)
             {
                 al.Clear();
-                strSql2 = "delete from t_group tg where tg.group_company='" + SqlEscape(strToCompany) + "'";
+                strSql2 = "delete from t_group where group_company='" + SqlEscape(strToCompany) + "'";
                 al.Add(strSql2);
-                strSql2 = "delete from t_account_group ag where ag.group_company='" + SqlEscape(strToCompany) + "'";
+                strSql2 = "delete from t_account_group where group_company='" + SqlEscape(strToCompany) + "'";
                 al.Add(strSql2);
-                DbHelperSQL.ExecuteArraySql(al);
+                if (DbHelperSQL.ExecuteArraySql(al) != "")
+                {
+                    return false;
+                }
             }
             al.Clear();
 

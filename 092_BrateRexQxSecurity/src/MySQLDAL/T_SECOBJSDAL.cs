@@ -752,11 +752,14 @@ namespace BrateRex.Qx.Security.MySQLDAL
             {
                 al.Clear();
      
-                string sqlDel = "delete from t_secobjs ts where ts.objectcompany='" + EscapeSql(strToCompany) + "'";
+                string sqlDel = "delete from t_secobjs where objectcompany='" + EscapeSql(strToCompany) + "'";
                 al.Add ( sqlDel);
                 // The delete runs as its own batch before the copy, so if the inserts fail the
-                // target company is left empty.
-                DbHelperSQL.ExecuteArraySql(al);
+                // target company is left empty. A failed delete stops the copy.
+                if (DbHelperSQL.ExecuteArraySql(al) != "")
+                {
+                    return false;
+                }
                
             }
             //查出需要移植的数据

@@ -399,9 +399,9 @@ namespace BrateRex.Qx.Security.MySQLDAL
             al.Clear();
             if (bDelete)
             {
-                strSql = "delete from t_secobjs ts where ts.objectcompany='" + SqlEscape(strToCompany) + "'";
+                strSql = "delete from t_secobjs where objectcompany='" + SqlEscape(strToCompany) + "'";
                 al.Add(strSql);
-                strSql = "delete from t_sectypes ts where ts.objectcompany='" + SqlEscape(strToCompany) + "'";
+                strSql = "delete from t_sectypes where objectcompany='" + SqlEscape(strToCompany) + "'";
                 al.Add(strSql);
             }
             // New refs continue after the highest ref across all companies. On an empty table the
@@ -492,7 +492,7 @@ namespace BrateRex.Qx.Security.MySQLDAL
             else
             {
                 strSql="";
-                strSql = "DELETE FROM t_sectypes ts where ts.objectname='" + SqlEscape(strObjName) + "' and ts.objectcompany='" + SqlEscape(strCompany) + "'";
+                strSql = "DELETE FROM t_sectypes where objectname='" + SqlEscape(strObjName) + "' and objectcompany='" + SqlEscape(strCompany) + "'";
                 try
                 {
                     DbHelperSQL.ExecuteSql(strSql);
