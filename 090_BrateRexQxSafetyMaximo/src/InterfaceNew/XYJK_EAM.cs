@@ -37,17 +37,9 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
             // must end with a path separator to act as a folder.
             string dirPath = ConfigurationManager.AppSettings["SCPath"]+FunctionName+dtNow.Year+"_"+dtNow.Month+"_"+dtNow.Day+"_"+dtNow.Hour+"_"+dtNow.Minute+"_"+dtNow.Second+".txt";//拼接出文件路径
             FileStream fs;         
-            if (!File.Exists(dirPath))
-            {
-                //不存在文件则创建txt
-                fs = new FileStream(dirPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
-            }
-            else
-            {
-                // FileShare.ReadWrite lets another writer or reader hold the file open while this
-                // call appends.
-                fs = new FileStream(dirPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
-            }
+            // FileShare.ReadWrite lets another writer or reader hold the file open while this
+            // call appends.
+            fs = new FileStream(dirPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
             Encoding u8 = Encoding.UTF8;
             // Each entry starts on a new line with a starred header holding the write time,
             // followed by the content.
@@ -73,15 +65,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
             // directly.
             string dirPath = ConfigurationManager.AppSettings["PRIVITIA_Path"] + SC_FName + FunctionName + dtNow.Year + "_" + dtNow.Month + "_" + dtNow.Day + "_" + dtNow.Hour + "_" + dtNow.Minute + "_" + dtNow.Second + ".txt";//拼接出文件路径
             FileStream fs;
-            if (!File.Exists(dirPath))
-            {
-                //不存在文件则创建txt
-                fs = new FileStream(dirPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
-            }
-            else
-            {
-                fs = new FileStream(dirPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
-            }
+            fs = new FileStream(dirPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
             Encoding u8 = Encoding.UTF8;
             byte[] info = u8.GetBytes("\r\n**********************" + DateTime.Now.ToString() + "*******************\r\n" + strContent);
             fs.Position = fs.Length;

@@ -35,16 +35,9 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
             // "D:\log\EHS_OPTICKETCRPWJF2018_3_5_9_7_2.txt".
             string strFile = System.Configuration.ConfigurationManager.AppSettings["SCPath"] + FunctionName + dt.Year + "_" + dt.Month + "_" + dt.Day + "_" + dt.Hour + "_" + dt.Minute + "_" + dt.Second + ".txt";
             System.IO.FileStream fs;
-            if (!System.IO.File.Exists(strFile))
-            {
-                fs = new System.IO.FileStream(strFile, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
-            }
-            else
-            {
-                // FileShare.ReadWrite lets another writer or a reader keep the same file open
-                // while this entry is appended.
-                fs = new System.IO.FileStream(strFile, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
-            }
+            // FileShare.ReadWrite lets another writer or a reader keep the same file open
+            // while this entry is appended.
+            fs = new System.IO.FileStream(strFile, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
             System.Text.Encoding enc = System.Text.Encoding.UTF8;
             // Each entry begins with a banner line holding the current time, so several entries in
             // one file can still be told apart.
@@ -70,14 +63,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
             // the function name.
             string strFile = System.Configuration.ConfigurationManager.AppSettings["PRIVITIA_Path"] + SC_FName + FunctionName + dt.Year + "_" + dt.Month + "_" + dt.Day + "_" + dt.Hour + "_" + dt.Minute + "_" + dt.Second + ".txt";
             System.IO.FileStream fs;
-            if (!System.IO.File.Exists(strFile))
-            {
-                fs = new System.IO.FileStream(strFile, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
-            }
-            else
-            {
-                fs = new System.IO.FileStream(strFile, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
-            }
+            fs = new System.IO.FileStream(strFile, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
             System.Text.Encoding enc = System.Text.Encoding.UTF8;
             byte[] b1 = enc.GetBytes("\r\n**********************" + DateTime.Now.ToString() + "*******************\r\n" + strContent);
             fs.Position = fs.Length;

@@ -287,10 +287,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.HB_Service
             // 2024_3_5_9_7_2.txt, so a second run in the same second appends to the same file.
             string filepath = System.Configuration.ConfigurationManager.AppSettings["SCPath"] + FunctionName + d.Year + "_" + d.Month + "_" + d.Day + "_" + d.Hour + "_" + d.Minute + "_" + d.Second + ".txt"; FileStream fs;
 
-            if (!File.Exists(filepath))
-                fs = new FileStream(filepath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
-            else
-                fs = new FileStream(filepath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
+            fs = new FileStream(filepath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
             Encoding encoding = Encoding.UTF8;
 
             byte[] bytes = encoding.GetBytes("\r\n" + "**********************" + DateTime.Now.ToString() + "*******************" + "\r\n" + strContent);

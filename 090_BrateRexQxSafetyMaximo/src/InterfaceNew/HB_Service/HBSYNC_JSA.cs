@@ -224,10 +224,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.HB_Service
 
 
             FileStream s;  //实例化文件流  
-            if (!File.Exists(Path))   //判断是否该文件是否存在  
-                s = new FileStream(Path, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);     //不存在则创建，并实例化文件流  
-            else
-                s = new FileStream(Path, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);  //存在则以只写的方式打开  
+            s = new FileStream(Path, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);     //不存在则创建，并实例化文件流
 
             Encoding e = Encoding.UTF8;
             byte[] Buffer = e.GetBytes("\r\n**********************" + System.DateTime.Now.ToString() + "*******************\r\n" + strContent); //依次写入输出按钮的文本  

@@ -248,14 +248,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.HB_Service
             //存放Log目录
             string path = ConfigurationManager.AppSettings["SCPath"] + FunctionName + dt.Year + "_" + dt.Month + "_" + dt.Day + "_" + dt.Hour + "_" + dt.Minute + "_" + dt.Second + ".txt";
             FileStream fs;
-            if (!System.IO.File.Exists(path))
-            {
-                fs = new FileStream(path, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
-            }
-            else
-            {
-                fs = new FileStream(path, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
-            }
+            fs = new FileStream(path, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
             System.Text.Encoding utf8 = System.Text.Encoding.UTF8;
             byte[] buffer = utf8.GetBytes("\r\n**********************" + System.DateTime.Now.ToString() + "*******************\r\n" + strContent);
 

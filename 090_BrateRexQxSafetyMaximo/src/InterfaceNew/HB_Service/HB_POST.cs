@@ -261,14 +261,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.HB_Service
             // "HB_POST_C12021_3_5_9_7_2.txt". Fields are not zero-padded, and SCPath must end with
             // a separator.
             FileStream fs;
-            if (!System.IO.File.Exists(path))
-            {
-                fs = new FileStream(path, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
-            }
-            else
-            {
-                fs = new FileStream(path, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
-            }
+            fs = new FileStream(path, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
             System.Text.Encoding utf8 = System.Text.Encoding.UTF8;
             byte[] buffer = utf8.GetBytes("\r\n**********************" + System.DateTime.Now.ToString() + "*******************\r\n" + strContent);
 

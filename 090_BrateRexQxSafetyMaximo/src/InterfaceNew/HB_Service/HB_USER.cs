@@ -314,10 +314,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew.HB_Service
             DateTime d = DateTime.Now;
             string filepath = System.Configuration.ConfigurationManager.AppSettings["SCPath"] + FunctionName + d.Year + "_" + d.Month + "_" + d.Day + "_" + d.Hour + "_" + d.Minute + "_" + d.Second + ".txt"; FileStream fs;
 
-            if (!File.Exists(filepath))
-                fs = new FileStream(filepath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
-            else
-                fs = new FileStream(filepath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
+            fs = new FileStream(filepath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
             Encoding encoding = Encoding.UTF8;
 
             byte[] bytes = encoding.GetBytes("\r\n" + "**********************" + DateTime.Now.ToString() + "*******************" + "\r\n" + strContent);
