@@ -291,10 +291,10 @@ namespace BrateRex.Qx.Workflow.BLL
         /// <param name="EntityID">实体编码数组</param>
         public int GetWorkFlowBusinessCount(string Account, string EntityID, string strCompanyID)
         {
-            // The count comes from splitting the returned text on commas. Split on an empty string
-            // gives an array of length one, so a user with no business numbers is counted as 1,
-            // not 0. A result such as "A,B,C" gives 3.
-            string[] strArrayCount = wfDAL.GetWorkFlowBusinessNO(Account, EntityID,strCompanyID).Split(',');
+            // The count comes from splitting the returned text on commas. Empty entries are
+            // dropped, so a user with no business numbers is counted as 0.
+            // A result such as "A,B,C" gives 3.
+            string[] strArrayCount = wfDAL.GetWorkFlowBusinessNO(Account, EntityID,strCompanyID).Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
             return strArrayCount.Length;
         }
         /// <summary>
