@@ -209,9 +209,8 @@ namespace BrateRex.Qx.Workflow.BLL
                         // expression.
                         strFieldValue = amBll.BatchAssembly(strCheckMethod, param).ToString();
 
-                        // An empty or "and" join type adds "&&"; anything else adds "||". A null
-                        // JUDGETYPE throws on ToLower and is caught below.
-                        if (strYSF == "" || strYSF.ToLower() == "and")
+                        // An empty, null or "and" join type adds "&&"; anything else adds "||".
+                        if (string.IsNullOrEmpty(strYSF) || strYSF.ToLower() == "and")
                         {                          //and
                             // isResult1 is true only for the first evaluated row, which opens the
                             // expression without a leading operator.
