@@ -26,6 +26,9 @@ namespace BrateRex.Qx.Workflow.BLL
                 }
             }
 
+            if (inherits_str == string.Empty)
+                return new List<SYS_RESX>();
+
             string strSql = string.Format(@"select * from sys_resx where RESX_NAME in ({0}) and RESX_CULTURE_LANGUAGE='{1}' and MODULE_ID='{2}'", inherits_str, EscapeSql(Culture_language), EscapeSql(Module_id));
             return FindBySql(strSql);
         }
