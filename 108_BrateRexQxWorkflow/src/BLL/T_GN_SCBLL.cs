@@ -214,10 +214,10 @@ namespace BrateRex.Qx.Workflow.BLL
                     // The three comma lists are positional. The i-th function uses the i-th batch
                     // type and, if present, the i-th module.
                     OA_ASSEMBLYBLL asbll = new OA_ASSEMBLYBLL();
-                    // A null module list means every routine is called without a module. If it is
+                    // A null or empty module list means every routine is called without a module. If it is
                     // set, it needs at least as many entries as the function list, or indexing
                     // throws IndexOutOfRangeException.
-                    string[] ModuleArr = tbinfo.GN_SC_BT_AC == null ? null : tbinfo.GN_SC_BT_AC.TrimEnd(',').Split(',');
+                    string[] ModuleArr = string.IsNullOrEmpty(tbinfo.GN_SC_BT_AC) ? null : tbinfo.GN_SC_BT_AC.TrimEnd(',').Split(',');
                     // TrimEnd drops one or more trailing commas. For example, "f1,f2," gives two
                     // entries, not three.
                     string[] FunctionNameArr = tbinfo.GN_SC_IN_VA.TrimEnd(',').Split(',');
