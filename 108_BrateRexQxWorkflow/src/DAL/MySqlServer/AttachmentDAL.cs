@@ -29,10 +29,10 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
             StringBuilder strSql=new StringBuilder();
             strSql.Append("DELETE FROM Attachment ");
             strSql.Append("WHERE ");
-            // The SQL writes the placeholder as :RunCode while the parameter is named @RunCode;
+            // The SQL writes the placeholder as @RunCode and the parameter is named @RunCode;
             // any change to either spelling has to keep the two matching the way the connector
             // resolves them.
-            strSql.Append("RunCode = :RunCode ");
+            strSql.Append("RunCode = @RunCode ");
             MySqlParameter[] parameters = {
 					new MySqlParameter("@RunCode", MySqlDbType.VarChar,50)			};
             parameters[0].Value = RunCode;
@@ -49,8 +49,8 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
             StringBuilder strSql = new StringBuilder();
             strSql.Append("DELETE FROM Attachment ");
             strSql.Append("WHERE ");
-            strSql.Append("RunCode = :RunCode ");
-            strSql.Append("    AND Name = :Name ");
+            strSql.Append("RunCode = @RunCode ");
+            strSql.Append("    AND Name = @Name ");
             MySqlParameter[] parameters = {
 					new MySqlParameter("@RunCode", MySqlDbType.VarChar,50),            
 					new MySqlParameter("@Name", MySqlDbType.VarChar,100)			};
@@ -79,13 +79,13 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
             strSql.Append(") ");
             strSql.Append("VALUES ");
             strSql.Append("( ");
-            strSql.Append("    :Type, ");
-            strSql.Append("    :AttachmentId,");
-            strSql.Append("    :RunCode,");
-            strSql.Append("    :Name, ");
-            strSql.Append("    :AddTime, ");
-            strSql.Append("    :TotalSize, ");
-            strSql.Append("    :UserId ");
+            strSql.Append("    @Type, ");
+            strSql.Append("    @AttachmentId,");
+            strSql.Append("    @RunCode,");
+            strSql.Append("    @Name, ");
+            strSql.Append("    @AddTime, ");
+            strSql.Append("    @TotalSize, ");
+            strSql.Append("    @UserId ");
             strSql.Append(") ");
             // Parameters are bound by name, so their order here differs from the column list
             // without harm; the index used below must still match this array, with RunCode last at
@@ -133,7 +133,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
             strSql.Append("C_USER ");
             strSql.Append("WHERE ");
             strSql.Append("Attachment.UserID = C_USER.US_CODE  ");
-            strSql.Append("    AND Attachment.RunCode = :RunCode ");
+            strSql.Append("    AND Attachment.RunCode = @RunCode ");
             strSql.Append("    order  by ATTACHID ");
             // The inner join with C_USER drops any attachment whose UserId has no matching
             // US_CODE, so such files never show in this list.
@@ -173,7 +173,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
             strSql.Append("C_USER ");
             strSql.Append("WHERE ");
             strSql.Append("Attachment.UserID = C_USER.US_CODE  ");
-            strSql.Append("    AND (Attachment.RunCode = :RunCode or Attachment.RunCode = :OldRunCode ) ");
+            strSql.Append("    AND (Attachment.RunCode = @RunCode or Attachment.RunCode = @OldRunCode ) ");
             strSql.Append("    AND Flow_Run.RunCode = Attachment.RunCode order  by ATTACHID ");
             // OldRunCode is declared with length 30 and RunCode with 50; a longer old code would
             // be held to the shorter size.
@@ -206,7 +206,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
             strSql.Append("FROM ");
             strSql.Append("Attachment ");
             strSql.Append("WHERE ");
-            strSql.Append("  attachid = :attachid ");
+            strSql.Append("  attachid = @attachid ");
             MySqlParameter[] parameters = {
 					new MySqlParameter("@attachid", MySqlDbType.Int32,4)			};
             parameters[0].Value = attachid;
@@ -236,7 +236,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
             strSql.Append("FROM ");
             strSql.Append("Attachment ");
             strSql.Append("WHERE ");
-            strSql.Append("  Attachment.RunCode = :RunCode ");
+            strSql.Append("  Attachment.RunCode = @RunCode ");
             MySqlParameter[] parameters = {
 					new MySqlParameter("@RunCode", MySqlDbType.VarChar,50)			};
             parameters[0].Value = RunCode;
@@ -267,7 +267,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
             strSql.Append("Attachment, ");
             strSql.Append("Flow_Run ");
             strSql.Append("WHERE ");
-            strSql.Append("Attachment.AttachmentId = :AttachmentId  ");
+            strSql.Append("Attachment.AttachmentId = @AttachmentId  ");
             strSql.Append("    AND Attachment.AttachmentId = Flow_Run.AttachmentId ");
             MySqlParameter[] parameters = {
 					new MySqlParameter("@AttachmentId", MySqlDbType.VarChar,50)			};
@@ -296,7 +296,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
             strSql.Append("FROM ");
             strSql.Append("Attachment ");
             strSql.Append("WHERE ");
-            strSql.Append("Attachment.AttachmentId = :AttachmentId  ");
+            strSql.Append("Attachment.AttachmentId = @AttachmentId  ");
             MySqlParameter[] parameters = {
 					new MySqlParameter("@AttachmentId", MySqlDbType.VarChar,50)			};
             parameters[0].Value = attachmentId;
@@ -326,7 +326,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
             strSql.Append("FROM ");
             strSql.Append("Attachment ");
             strSql.Append(" WHERE  ");
-            strSql.Append(" Attachment.AttachmentId = :AttachmentId  ");
+            strSql.Append(" Attachment.AttachmentId = @AttachmentId  ");
             MySqlParameter[] parameters = {
 					new MySqlParameter("@AttachmentId", MySqlDbType.VarChar,50)			};
             parameters[0].Value = attachmentId;
@@ -356,8 +356,8 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
             strSql.Append("FROM ");
             strSql.Append("Attachment ");
             strSql.Append(" WHERE  ");
-            strSql.Append(" Attachment.RunCode = :RunCode  AND");
-            strSql.Append(" Attachment.Type = :Type  ");
+            strSql.Append(" Attachment.RunCode = @RunCode  AND");
+            strSql.Append(" Attachment.Type = @Type  ");
             MySqlParameter[] parameters = {
 					new MySqlParameter("@RunCode", MySqlDbType.VarChar,50),
                     new MySqlParameter("@Type", MySqlDbType.Int32,4)           
