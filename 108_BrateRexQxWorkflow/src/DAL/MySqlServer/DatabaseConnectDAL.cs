@@ -314,7 +314,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
         }
 
         /// <summary>
-        /// Unlike GetObjectBySql, this method leaves the connection open after the read.
+        /// Like GetObjectBySql, this method closes the connection after the read.
         /// </summary>
         public string GetValueBySql(string strSQL)
         {
@@ -322,6 +322,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
 
             MySqlCommand myCmd = new MySqlCommand(strSQL, conn);
             object Obj = myCmd.ExecuteScalar();
+            closeConnect();
             // A NULL column value comes back as DBNull, so the result is an empty string rather
             // than null; only a query with no rows gives null.
             if (Obj != null)
@@ -347,14 +348,14 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
         }
 
         /// <summary>
-        /// The cast to int throws if the scalar is a long, as COUNT(*) returns in MySQL, or if it
-        /// is null.
+        /// The scalar is converted to int, so a long, as COUNT(*) returns in MySQL, is accepted
+        /// and a null gives 0.
         /// </summary>
         public int IFExist(string strSql)
         {
             dataConnect();
             MySqlCommand myCmd = new MySqlCommand(strSql, conn);
-            int Obj = (int)myCmd.ExecuteScalar();
+            int Obj = Convert.ToInt32(myCmd.ExecuteScalar());
             closeConnect();
             return Obj;
         }
