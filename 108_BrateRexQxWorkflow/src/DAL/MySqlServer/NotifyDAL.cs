@@ -645,7 +645,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
 					privParams.Add(new MySqlParameter("@PrivId" + i, privIdArr[i]));
 				}
                 strSql.Append(" )) ");
-                strSql.Append("   AND a.TypeId = b.TypeId     AND (a.TypeId = @TypeId OR @TypeId = 0) ");
+                strSql.Append("   AND a.TypeId = b.TypeId  AND  a.NOTITYSTATE = 1   AND (a.TypeId = @TypeId OR @TypeId = 0) ");
                 strSql.Append("        AND a.FromId = c_user.US_CODE ");
                 strSql.Append("        AND c_user.US_DepartID = LU_US_DE.DE_CODE ");
                 strSql.Append("    AND (a.BeginDate IS NULL OR a.BeginDate <= to_date(to_char(sysdate,'yyyy-MM-dd'),'yyyy-MM-dd')) ");
@@ -1074,12 +1074,13 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
 			sb.Append(" FROM ");
 			sb.Append(" Notify ");
 			sb.Append(" WHERE ");
-			sb.Append(" nvl(AttachmentId,'') <> ''; ");
+			sb.Append(" nvl(AttachmentId,'') <> '' ");
 			sb.Append(strSql.ToString());
-			sb.Append(" DELETE FROM Notify WHERE 1=1 ;end; ");
+			sb.Append(" ); DELETE FROM Notify WHERE 1=1 ");
 			sb.Append(strSql.ToString());
+			sb.Append(" ;end; ");
 			
-			ExecuteSql(sb.ToString());
+			ExecuteSql(sb.ToString(), parameters);
 			return "";
 		}
 
