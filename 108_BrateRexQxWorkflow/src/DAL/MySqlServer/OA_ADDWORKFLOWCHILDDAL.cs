@@ -171,13 +171,13 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
         }
 
         /// <summary>
-        /// Deletes every child record whose NodeID text occurs anywhere inside NextNodes. For
-        /// example, "12,13" matches NodeIDs 12 and 13, and also 1, 2 and 3. Null arguments are
+        /// Deletes every child record whose NodeID is one of the comma-separated entries in
+        /// NextNodes. For example, "12,13" matches NodeIDs 12 and 13 only. Null arguments are
         /// bound as "".
         /// </summary>
         public void DeleteChildWorkFlow(string FlowID, string BusinessID, string NextNodes)
         {
-            string str = "Delete from oa_addworkflowchild where FlowID = @FlowID and AD_BI_NO = @BusinessID and instr(@NextNodes,NodeID)>0 ";
+            string str = "Delete from oa_addworkflowchild where FlowID = @FlowID and AD_BI_NO = @BusinessID and find_in_set(NodeID,@NextNodes)>0 ";
             SQLParameter[] parameters = {
                 new SQLParameter("@FlowID", (object)FlowID ?? string.Empty),
                 new SQLParameter("@BusinessID", (object)BusinessID ?? string.Empty),
