@@ -926,7 +926,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
 			string strSql=string.Empty;
 			if (arrayEntityID.Length==1)
 			{
-				strEntityID = "awf.FormID='"+SqlEscape(arrayEntityID[0]) + "'";
+				strEntityID = "awf.FormID='"+SqlEscape(GetFormID(arrayEntityID[0])) + "'";
 			}
 			else
 			{
@@ -1528,7 +1528,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
 					//取得当前操作人流程内编号
 					string FlowID=GetFlowID(FormID,BrateRex.Qx.Workflow.DBUtility.MySqlHelper.DefaultCompanyID);
 
-					string strSql="select * from LU_GN_ST where GN_ST_EN='"+SqlEscape(EntityID)+"' and GN_ST_FL='"+SqlEscape(FlowID)+"' and GN_ST_NS='开始'";
+					string strSql="select * from LU_GN_ST where GN_ST_EN='"+SqlEscape(FormID)+"' and GN_ST_FL='"+SqlEscape(FlowID)+"' and GN_ST_NS='开始'";
 					DataTable dt=Query(strSql).Tables[0];
 
 					if(dt.Rows.Count>0)
@@ -1537,7 +1537,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
 						string strSql1=" Update OA_AddWorkFlow  Set State='等待送审',JBRObjectId='"+SqlEscape(Account)+"',JBRObjectName='"+SqlEscape(RealName)+"',UpNodeNumber='"
 							+SqlEscape(dt.Rows[0]["GN_NX_ND"])+"',UpNodeId='"+SqlEscape(dt.Rows[0]["GN_NODE_ID"])+"',UpNodeNum='"
 							+SqlEscape(dt.Rows[0]["GN_ST_ST_P"])+"',UpNodeName='"+SqlEscape(dt.Rows[0]["GN_ST_DE"])+"',UpTimeSet='"+System.DateTime.Now.ToString()
-							+"'where AD_BI_NO='"+SqlEscape(BusinessID)+"' and FORMID='"+SqlEscape(EntityID)+"'";
+							+"'where AD_BI_NO='"+SqlEscape(BusinessID)+"' and FORMID='"+SqlEscape(FormID)+"'";
 						ExecuteSql(strSql1);
 					}
 				}
