@@ -25,7 +25,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
             if (EnityID != "")
             {
                 string strSql = "select * from( ";//日志
-                strSql += " select CONTENT,workflowname,CAST(WORKFLOWID AS varchar(40)) WORKFLOWID, GN_FR_ST,GN_TO_ST,READERDATE,USERNAME,REALNAME,APPROVETYPE,ADD_SP_USER,WorkArrangement,SETTIME,SP_REMARK";
+                strSql += " select CONTENT,workflowname,CAST(WORKFLOWID AS char(40)) WORKFLOWID, GN_FR_ST,GN_TO_ST,READERDATE,USERNAME,REALNAME,APPROVETYPE,ADD_SP_USER,WorkArrangement,SETTIME,SP_REMARK";
                 strSql += " from oa_addworkflowlog";
                 strSql += "  where formname = '" + SafeSql(EnityID) + "' and workflowname = '" + SafeSql(BusinessID) + "' ";
 
@@ -34,7 +34,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
                 // workflowname, FLOWID in WORKFLOWID, and so on.
                 strSql += " UNION ALL";
                 //已批还未流转的记录
-                strSql += " select NODENAME,AD_BI_NO,FLOWID,CAST(NODEID AS varchar(20)) NODEID,null,READERTIME,APPUSERID,APPREALNAME,(case when APPROVETYPE = 2 then 5 else 6 end) APPROVETYPE,ADDUSERID,WorkArrangement,null,null";
+                strSql += " select NODENAME,AD_BI_NO,FLOWID,CAST(NODEID AS char(20)) NODEID,null,READERTIME,APPUSERID,APPREALNAME,(case when APPROVETYPE = 2 then 5 else 6 end) APPROVETYPE,ADDUSERID,WorkArrangement,null,null";
                 strSql += "  from wf_approve ";
                 // Only wf_approve rows with approvetype=3 are added. The comment above describes
                 // them as approved but not yet passed on.
