@@ -68,8 +68,8 @@ using BrateRex.Qx.Workflow.Domain;
             string strSql = "select * from oa_dbmessage db ";
             // Both the list and the ID are wrapped in commas, so the whole ID is matched. For
             // example, ",12," is not found inside ",112,".
-            strSql += "where  (instr(','||db.dbuser||',','," + SqlText(strUserID) + ",')>0)";
-            strSql += "and ((instr(','||db.readuser,'," + SqlText(strUserID) + "//')=0) or db.readuser is null)";
+            strSql += "where  (instr(concat(',',db.dbuser,','),'," + SqlText(strUserID) + ",')>0)";
+            strSql += "and ((instr(concat(',',db.readuser),'," + SqlText(strUserID) + "//')=0) or db.readuser is null)";
             MySqlDataReader rdr = DBHelperSQL.QueryReader(strSql);
             IList<OA_DBMESSAGE> iList_DBMessage = new List<OA_DBMESSAGE>();
             while (rdr.Read())
@@ -93,7 +93,7 @@ using BrateRex.Qx.Workflow.Domain;
         {
             // Appends the given text followed by a comma to READUSER for one message id. The
             // result is always 1 unless an exception occurs.
-            string strSql = "Update oa_dbmessage db set READUSER=READUSER ||'" + SqlText(strReadUserDate) + "' ||',' where id='" + SqlText(id) + "'";
+            string strSql = "Update oa_dbmessage db set READUSER=concat(ifnull(READUSER,''),'" + SqlText(strReadUserDate) + "',',') where id='" + SqlText(id) + "'";
             try
             {
                 DBHelperSQL.ExecuteSql(strSql);
