@@ -37,11 +37,11 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
         /// </summary>
         public int AddOA_FLOWFORMFILE(OA_FLOWFORMFILE obj)
         {
-            // The new rule's sort position is one past the number of rules already stored for this
-            // form and flow, counted across all nodes. For example, three existing rows give the
-            // new row ORDERID 4, and an empty set gives 1.
-            string strsql = "select count(*) from OA_FLOWFORMFILE where FormID='" + EscapeValue(obj.FORMID) + "' and FlowID='" + EscapeValue(obj.FLOWID) + "'";
-            // ReturnValue is parsed as text, so the count must come back as a plain integer
+            // The new rule's sort position is one past the highest ORDERID already stored for this
+            // form and flow, counted across all nodes. For example, a highest ORDERID of 4 gives the
+            // new row ORDERID 5, and an empty set gives 1.
+            string strsql = "select cast(ifnull(max(ORDERID),0) as signed) from OA_FLOWFORMFILE where FormID='" + EscapeValue(obj.FORMID) + "' and FlowID='" + EscapeValue(obj.FLOWID) + "'";
+            // ReturnValue is parsed as text, so the value must come back as a plain integer
             // string.
             int sOrderID = int.Parse(DBHelperSQL.ReturnValue(strsql).ToString()) + 1;
             //创建临时路径
@@ -491,13 +491,13 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
                 {
                     // The inner query limits the result to two rows, with OrderID itself included
                     // by the <= comparison. The outer select only wraps that limited result.
-                    strSql = "select * from(select *  from OA_FLOWFORMFILE where FlowID='" + EscapeValue(FlowID) + "' and FormID='" + EscapeValue(FormID) + "' and NodeID=" + NodeID + "  and OrderID<=" + OrderID + "  order by orderid asc limit 2)a";
+                    strSql = "select * from(select *  from OA_FLOWFORMFILE where FlowID='" + EscapeValue(FlowID) + "' and FormID='" + EscapeValue(FormID) + "' and NodeID=" + NodeID + "  and OrderID<=" + OrderID + "  order by orderid desc limit 2)a";
                 }
                 else
                 {
-                    // Sorted descending and limited to two rows, with OrderID itself included by
+                    // Sorted ascending and limited to two rows, with OrderID itself included by
                     // the >= comparison.
-                    strSql = "select * from(select *  from OA_FLOWFORMFILE where FlowID='" + EscapeValue(FlowID) + "' and FormID='" + EscapeValue(FormID) + "' and NodeID=" + NodeID + " and OrderID>=" + OrderID + " order by orderid desc limit 2)a";
+                    strSql = "select * from(select *  from OA_FLOWFORMFILE where FlowID='" + EscapeValue(FlowID) + "' and FormID='" + EscapeValue(FormID) + "' and NodeID=" + NodeID + " and OrderID>=" + OrderID + " order by orderid asc limit 2)a";
                 }
                 int num1;
                 int num2;
