@@ -60,8 +60,8 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
 
 		}
 		/// <summary>
-		/// Returns 1 on success and 0 on any error. NOWTIMES is written in the text form of
-		/// DateTime.ToString for the current culture.
+		/// Returns 1 on success and 0 on any error. NOWTIMES is written as yyyy-MM-dd HH:mm:ss
+		/// regardless of the current culture.
 		/// </summary>
 		public int addDiyForm(OA_DIYFORM diyform)
 		{
@@ -81,7 +81,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
 				strSql+="'"+EscapeSql(diyform.FORMNAME)+"',";
 				strSql+="'"+EscapeSql(diyform.USERNAME)+"',";
 				strSql+="'"+EscapeSql(diyform.REALNAME)+"',";
-				strSql+="'"+diyform.NOWTIMES.ToString()+"',";
+				strSql+="'"+diyform.NOWTIMES.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture)+"',";
 				strSql+="'"+EscapeSql(diyform.COMPANYID)+"')";
 
 				ExecuteSql(strSql);
