@@ -127,7 +127,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
                 strSql += "'" + EscapeSql(UseRamark.COMPANYID) + "',";
                 strSql += "'" + UseRamark.MARKTYPE.ToString() + "',";
                 strSql += "0,";
-                strSql += "sysdate,";
+                strSql += "sysdate(),";
                 strSql += "'" + EscapeSql(UseRamark.MODULE) + "')";
 
 				DBHelperSQL.ExecuteSql(strSql);
@@ -162,7 +162,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
 		{
             try
             {
-                string strSql = "UPDATE OA_USESPREMARK SET USECOUNT=USECOUNT+1,USEINGDATE=SysDate where USERNAME='"+EscapeSql(UserID)+"' and MODULE='"+EscapeSql(ModuleID)+"' and Title='"+EscapeSql(Title)+"'";
+                string strSql = "UPDATE OA_USESPREMARK SET USECOUNT=USECOUNT+1,USEINGDATE=SysDate() where USERNAME='"+EscapeSql(UserID)+"' and MODULE='"+EscapeSql(ModuleID)+"' and Title='"+EscapeSql(Title)+"'";
 
                 DBHelperSQL.ExecuteSql(strSql);
                 return 1;
