@@ -124,7 +124,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
             MySql.Data.MySqlClient.MySqlDataReader reader = null;
             try
             {
-                string strSql = "select WTREALNAME,WTUSERNAME,REALNAME,USERNAME,WTENTITYS from OA_WORKFLOWWTUSERNAME where UserName='" + EscapeSql(Account) + "' and instr(wtEntitys,'" + EscapeSql(EntityID) + "')>0 and ((WTSTARTDATETIME<='" + DateTime.Now.Date.ToString("yyyy-MM-dd") + "') and WTENDDATETIME>='" + DateTime.Now.Date.ToString("yyyy-MM-dd") + "')) and state='True'";
+                string strSql = "select WTREALNAME,WTUSERNAME,REALNAME,USERNAME,WTENTITYS from OA_WORKFLOWWTUSERNAME where UserName='" + EscapeSql(Account) + "' and instr(wtEntitys,'" + EscapeSql(EntityID) + "')>0 and ((WTSTARTDATETIME<='" + DateTime.Now.Date.ToString("yyyy-MM-dd") + "' and WTENDDATETIME>='" + DateTime.Now.Date.ToString("yyyy-MM-dd") + "')) and state='True'";
                 OA_WORKFLOWWTUSERNAME userWT = null;
                 reader = QueryReader(strSql);
                 if (reader.Read())
@@ -324,7 +324,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
         {
             try
             {
-                string strSql = "update OA_WTWORKFLOW set STATE='" + wt.STATE.ToString() + "',NOWTIMES='"
+                string strSql = "update OA_WTWORKFLOW set STATE=" + (wt.STATE ? "1" : "0") + ",NOWTIMES='"
                               + wt.NOWTIMES.ToString() + "',WTREALNAME='" + EscapeSql(wt.WTREALNAME) + "',WTUSERNAME='" + EscapeSql(wt.WTUSERNAME) + 
                                 "' where WT_BI_NO='" + EscapeSql(wt.WT_BI_NO) + "' and FlowID='" + EscapeSql(wt.FLOWID) + "' and NODENUM='" + wt.NODENUM.ToString()
                               + "' and UserName='" + EscapeSql(wt.USERNAME) + "'";
