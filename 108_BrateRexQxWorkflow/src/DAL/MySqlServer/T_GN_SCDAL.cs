@@ -147,11 +147,10 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
             try
             {
                 string strSql = "update T_GN_SC  set ";
-                // Undoes UpdateGn_Sc_In_Va by removing "value," from each list. REPLACE removes
-                // every occurrence, and since it matches substrings, an entry that ends with the
-                // same text as another is cut as well, e.g. removing "b," also changes "ab," to
-                // "a".
-                strSql += "gn_sc_in_va=REPLACE(gn_sc_in_va,'" + SqlText(FunctionName) + ",',''),GN_SC_BT_VA=REPLACE(GN_SC_BT_VA,'" + SqlText(BatchType) + ",',''),GN_SC_BT_AC=REPLACE(GN_SC_BT_AC,'" + SqlText(ClassName) + ",','') ";
+                // Undoes UpdateGn_Sc_In_Va by removing "value," from each list. Each list gets a
+                // leading comma so that only whole entries match, e.g. removing "b," leaves "ab,"
+                // as it is; the added comma is dropped again afterwards.
+                strSql += "gn_sc_in_va=SUBSTRING(REPLACE(CONCAT(',',gn_sc_in_va),'," + SqlText(FunctionName) + ",',','),2),GN_SC_BT_VA=SUBSTRING(REPLACE(CONCAT(',',GN_SC_BT_VA),'," + SqlText(BatchType) + ",',','),2),GN_SC_BT_AC=SUBSTRING(REPLACE(CONCAT(',',GN_SC_BT_AC),'," + SqlText(ClassName) + ",',','),2) ";
                 strSql += "where GN_SC_EN='" + SqlText(FormID) + "' and GN_SC_FL='" + SqlText(FlowID) + "' and GN_SC_FR='" + SqlText(GN_SC_FR) + "' and GN_SC_TO='" + SqlText(GN_SC_TO) + "' ";
                 ExecuteSql(strSql);
                 return 1;
