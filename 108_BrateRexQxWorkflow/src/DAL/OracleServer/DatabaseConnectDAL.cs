@@ -410,6 +410,7 @@ namespace BrateRex.Qx.Workflow.DAL.OracleServer
             dataConnect();
             OracleCommand cmdPreparing = new OracleCommand(strSQL, conn);
             object result = cmdPreparing.ExecuteScalar();//运行sql语句，并返回查询出来的结果集中的首行首列的数据
+            closeConnect();
             return result == null ? null : result.ToString();
         }
         #endregion
