@@ -89,7 +89,6 @@ namespace BrateRex.Qx.Workflow.DAL.OracleServer
                     new OracleParameter(":IsSWrokFlow", OracleType.VarChar,50),
                     new OracleParameter(":NOTITYSTATE", OracleType.Int32, 1),
                     new OracleParameter(":NotifyId", OracleType.Int32,4),
-                    null
 			};
 
 			// The array indexes below follow the declaration order above, not the column order in
@@ -333,7 +332,7 @@ namespace BrateRex.Qx.Workflow.DAL.OracleServer
                 sqlComm.Append("Subject, ");
                 sqlComm.Append(" GetDeptNames(CAST(ToId AS  VarChar(2000))) AS ToDeptNames, ");
                 sqlComm.Append("LU_US_DE.DE_NAME,");
-                sqlComm.Append(" GetPrivNames(CAST(ToPriv] AS  VarChar(2000))) AS ToPrivNames, ");
+                sqlComm.Append(" GetPrivNames(CAST(ToPriv AS  VarChar(2000))) AS ToPrivNames, ");
                 sqlComm.Append("ToUser, ");
                 sqlComm.Append("dbo.GetStatus(BeginDate,EndDate,sysdate) AS Status, ");
                 sqlComm.Append("SendTime, ");
@@ -455,11 +454,12 @@ namespace BrateRex.Qx.Workflow.DAL.OracleServer
             sql.Append(" FROM ");
             sql.Append(" Notify ");
             sql.Append(" WHERE ");
-            sql.Append(" nvl(AttachmentId,'') <> ''; ");
+            sql.Append(" AttachmentId IS NOT NULL ");
             sql.Append(sqlComm.ToString());
-            sql.Append(" DELETE FROM Notify WHERE 1=1 ;end; ");
+            sql.Append(" ); DELETE FROM Notify WHERE 1=1 ");
             sql.Append(sqlComm.ToString());//刚才的删除数据查询
-            ExecuteSql(sql.ToString());
+            sql.Append(" ;end; ");
+            ExecuteSql(sql.ToString(), parameters);
 
             return "";
         }
@@ -860,7 +860,7 @@ namespace BrateRex.Qx.Workflow.DAL.OracleServer
                     parameters.Add(new OracleParameter(privName, OracleType.VarChar) { Value = privIdArr[i] });
                 }
                 strSql.Append(" )) ");
-                strSql.Append("   AND a.TypeId = b.TypeId     AND (a.TypeId = :TypeId OR :TypeId = 0) ");
+                strSql.Append("   AND a.TypeId = b.TypeId  AND  a.NOTITYSTATE = 1   AND (a.TypeId = :TypeId OR :TypeId = 0) ");
                 strSql.Append("        AND a.FromId = c_user.US_CODE ");
                 strSql.Append("        AND c_user.US_DepartID = LU_US_DE.DE_CODE ");
                 strSql.Append("    AND (a.BeginDate IS NULL OR a.BeginDate <= to_date(to_char(sysdate,'yyyy-MM-dd'),'yyyy-MM-dd')) ");
