@@ -159,12 +159,11 @@ namespace BrateRex.Qx.Workflow.DAL.OracleServer
         }
         public void DeleteChildWorkFlow(string FlowID, string BusinessID, string NextNodes)
         {
-            // A row is deleted when the text of its NodeID occurs anywhere inside NextNodes, so
-            // NextNodes is matched as plain text, for example the comma list that GetChildNodes
-            // builds.
+            // A row is deleted when its NodeID is one whole entry of the comma list NextNodes,
+            // for example the comma list that GetChildNodes builds.
             string sql = " Delete from oa_addworkflowchild where FlowID = '" + Quote(FlowID) + "'"
                       + " and AD_BI_NO = '" + Quote(BusinessID) + "'"
-                      + " and instr('" + Quote(NextNodes) + "',NodeID)>0 ";
+                      + " and instr(',' || replace('" + Quote(NextNodes) + "',' ','') || ',', ',' || NodeID || ',')>0 ";
             ExecuteSql(sql);
         }
     }
