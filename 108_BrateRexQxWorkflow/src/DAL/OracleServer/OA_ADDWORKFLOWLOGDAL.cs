@@ -376,19 +376,19 @@ namespace BrateRex.Qx.Workflow.DAL.OracleServer
         {
             IList<OA_ADDWORKFLOWLOG> list = new List<OA_ADDWORKFLOWLOG>();
             //查询(同步骤)
-            string sql2 = "select count(lo.USERNAME) as counts,lo.USERNAME, lo.REALNAME ";
+            string sql2 = "select * from (select count(lo.USERNAME) as counts,lo.USERNAME, lo.REALNAME ";
             sql2 += " from oa_addworkflowlog lo ";
             // Log rows are linked to a module through their form, then the form's type, then that
             // type's module_id.
             sql2 += " inner  join oa_diyform  dy  on lo.formname=dy.id ";
             sql2 += " inner  join oa_formtype ft  on dy.typeid=ft.id  ";
-            // In Oracle, rownum in the WHERE clause is applied before GROUP BY and ORDER BY.
-            sql2 += " where ft.module_id ='" + SqlStr(ModuleID) + "' and lo.APPROVETYPE=1 and lo.ADD_SP_USER='" + SqlStr(UserID) + "' and rownum<=10 ";
+            // rownum is applied in the outer query, after GROUP BY and ORDER BY.
+            sql2 += " where ft.module_id ='" + SqlStr(ModuleID) + "' and lo.APPROVETYPE=1 and lo.ADD_SP_USER='" + SqlStr(UserID) + "' ";
             // Each row counts how often one user appears in records where UserID is ADD_SP_USER.
             // Only USERNAME and REALNAME are copied to the result, so the count itself is not
             // returned.
             sql2 += " Group by lo.USERNAME, lo.REALNAME";
-            sql2 += " Order by counts asc";
+            sql2 += " Order by counts asc) where rownum<=10";
             OracleDataReader dr2 = this.QueryReader(sql2);
             while (dr2.Read())
             {
@@ -620,7 +620,7 @@ namespace BrateRex.Qx.Workflow.DAL.OracleServer
             // yyyy-MM-dd HH24:mi:ss pattern given to to_date.
             if (awfLog.READERDATE.HasValue)
             {
-                sql += "to_Date('" + awfLog.READERDATE.ToString() + "','yyyy-MM-dd HH24:mi:ss'))";
+                sql += "to_Date('" + awfLog.READERDATE.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "','yyyy-MM-dd HH24:mi:ss'))";
             }
             else
             {
