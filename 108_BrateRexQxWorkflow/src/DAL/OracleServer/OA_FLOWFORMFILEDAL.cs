@@ -50,10 +50,10 @@ namespace BrateRex.Qx.Workflow.DAL.OracleServer
         /// </summary>
         public int AddOA_FLOWFORMFILE(BrateRex.Qx.Workflow.Domain.OA_FLOWFORMFILE obj)
         {
-            // The new ORDERID is the current row count for this form and flow plus one. Three
-            // existing rows give 4. After a delete leaves a gap, or when two inserts run at the
-            // same time, two rows can end up with the same value.
-            string jj = "select count(*) from OA_FLOWFORMFILE where FormID='" + SafeText(obj.FORMID) + "' and FlowID='" + SafeText(obj.FLOWID) + "'";
+            // The new ORDERID is the highest ORDERID for this form and flow plus one, or 1 when
+            // there is none. When two inserts run at the same time, two rows can end up with the
+            // same value.
+            string jj = "select nvl(max(ORDERID),0) from OA_FLOWFORMFILE where FormID='" + SafeText(obj.FORMID) + "' and FlowID='" + SafeText(obj.FLOWID) + "'";
             int jjj = int.Parse(DBHelperSQL.ReturnValue(jj).ToString()) + 1;
 
             string l = "";
@@ -143,8 +143,8 @@ namespace BrateRex.Qx.Workflow.DAL.OracleServer
         }
 
         /// <summary>
-        /// Deletes one check by ID. The remaining ORDERID values are not renumbered, so later
-        /// inserts can repeat a number that is still in use.
+        /// Deletes one check by ID. The remaining ORDERID values are not renumbered, so gaps can
+        /// remain.
         /// </summary>
         public int DeleteOA_FLOWFORMFILE(string sCode)
         {
@@ -418,13 +418,12 @@ namespace BrateRex.Qx.Workflow.DAL.OracleServer
                 if (OrderType == "up")//升序
                 {
                     // rownum is applied after the inner ORDER BY. The window is the two highest
-                    // ORDERID values at or below OrderID. It is meant to be the current row plus
-                    // its neighbour, but the order of those two rows is not pinned down here.
-                    sql = "select * from(select *  from OA_FLOWFORMFILE where FlowID='" + SafeText(FlowID) + "' and FormID='" + SafeText(FormID) + "' and NodeID=" + NodeID.ToString() + "  and OrderID<=" + OrderID.ToString() + "  order by orderid asc)a  where rownum<=2";
+                    // ORDERID values at or below OrderID: the current row plus its neighbour.
+                    sql = "select * from(select *  from OA_FLOWFORMFILE where FlowID='" + SafeText(FlowID) + "' and FormID='" + SafeText(FormID) + "' and NodeID=" + NodeID.ToString() + "  and OrderID<=" + OrderID.ToString() + "  order by orderid desc)a  where rownum<=2";
                 }
                 else//降序
                 {
-                    sql = "select * from(select *  from OA_FLOWFORMFILE where FlowID='" + SafeText(FlowID) + "' and FormID='" + SafeText(FormID) + "' and NodeID=" + NodeID.ToString() + " and OrderID>=" + OrderID.ToString() + " order by orderid desc )a where rownum<=2";
+                    sql = "select * from(select *  from OA_FLOWFORMFILE where FlowID='" + SafeText(FlowID) + "' and FormID='" + SafeText(FormID) + "' and NodeID=" + NodeID.ToString() + " and OrderID>=" + OrderID.ToString() + " order by orderid asc )a where rownum<=2";
                 }
                 int orderid1;
                 int orderid2;
