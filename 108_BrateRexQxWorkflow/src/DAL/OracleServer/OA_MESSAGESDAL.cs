@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Data.SqlClient;
 using Newtonsoft.Json.Linq;
 using BrateRex.Qx.Workflow.DBUtility;
@@ -52,10 +53,9 @@ namespace BrateRex.Qx.Workflow.DAL.OracleServer
                 // CONTENT goes through Convert.ToString, so a null or non-string value becomes
                 // text before it is escaped.
                 cmd = cmd + ",'" + SafeSql(Convert.ToString(Message.CONTENT)) + "'";
-                // DateTime.Now.ToString() uses the current culture. The Oracle mask expects
-                // yyyy-MM-dd HH24:mi:ss, so the insert depends on the server culture producing
-                // that layout.
-                cmd = cmd + ",to_Date('" + DateTime.Now.ToString() + "','yyyy-MM-dd HH24:mi:ss')";
+                // The current time is formatted with the invariant culture as yyyy-MM-dd HH:mm:ss,
+                // which matches the Oracle mask yyyy-MM-dd HH24:mi:ss.
+                cmd = cmd + ",to_Date('" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "','yyyy-MM-dd HH24:mi:ss')";
                 cmd = cmd + ",'" + SafeSql(Message.TypeName) + "'";
                 // SendType and Status are written unquoted as numeric literals.
                 cmd = cmd + "," + Message.SendType;
