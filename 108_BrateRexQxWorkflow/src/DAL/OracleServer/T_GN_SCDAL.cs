@@ -4,6 +4,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Data.OracleClient;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace BrateRex.Qx.Workflow.DAL.OracleServer
 {
@@ -152,10 +153,10 @@ namespace BrateRex.Qx.Workflow.DAL.OracleServer
             try
             {
                 string sqlQuery = "update T_GN_SC  set ";
-                // Removes the entry with its trailing comma by plain text replacement, so every
-                // occurrence is removed, including one that ends another longer entry, e.g.
-                // removing "b," from "ab,b," leaves "a".
-                sqlQuery += "gn_sc_in_va=REPLACE(gn_sc_in_va,'" + SqlValue(FunctionName) + ",',''),GN_SC_BT_VA=REPLACE(GN_SC_BT_VA,'" + SqlValue(BatchType) + ",',''),GN_SC_BT_AC=REPLACE(GN_SC_BT_AC,'" + SqlValue(ClassName) + ",','') ";
+                // Removes the whole entry with its trailing comma by matching it between commas,
+                // so an entry that only ends another longer entry is kept, e.g.
+                // removing "b," from "ab,b," leaves "ab,".
+                sqlQuery += "gn_sc_in_va=SUBSTR(REPLACE(','||gn_sc_in_va,'," + SqlValue(FunctionName) + ",',','),2),GN_SC_BT_VA=SUBSTR(REPLACE(','||GN_SC_BT_VA,'," + SqlValue(BatchType) + ",',','),2),GN_SC_BT_AC=SUBSTR(REPLACE(','||GN_SC_BT_AC,'," + SqlValue(ClassName) + ",',','),2) ";
                 sqlQuery += "where GN_SC_EN='" + SqlValue(FormID) + "' and GN_SC_FL='" + SqlValue(FlowID) + "' and GN_SC_FR='" + SqlValue(GN_SC_FR) + "' and GN_SC_TO='" + SqlValue(GN_SC_TO) + "' ";
                 ExecuteSql(sqlQuery);
                 return 1;
@@ -352,11 +353,10 @@ namespace BrateRex.Qx.Workflow.DAL.OracleServer
 
                 if (m_WF_WRITE_BACK_FIELD != null)
                 {
-                    // ApproveTime.ToString() follows the thread culture, while to_date expects
-                    // yyyy-MM-dd HH24:mi:ss, so the time parses only when the culture's format
-                    // matches. One trailing comma is trimmed from the approver list, e.g. "u1,u2,"
+                    // ApproveTime is formatted with the invariant culture as yyyy-MM-dd HH:mm:ss,
+                    // matching the to_date format. One trailing comma is trimmed from the approver list, e.g. "u1,u2,"
                     // becomes "u1,u2".
-                    string StrSql = string.Format("update {0} set {1}=to_date('{2}','yyyy-MM-dd HH24:mi:ss'),{3}='{4}' where {5}='{6}' ", SqlName(m_WF_WRITE_BACK_FIELD.Table), SqlName(m_WF_WRITE_BACK_FIELD.WbTimeField), SqlValue(ApproveTime.ToString()), SqlName(m_WF_WRITE_BACK_FIELD.WbUserField), SqlValue(ApproveUsesr.TrimEnd(',')), SqlName(m_WF_WRITE_BACK_FIELD.Params), SqlValue(Ad_bi_no));
+                    string StrSql = string.Format("update {0} set {1}=to_date('{2}','yyyy-MM-dd HH24:mi:ss'),{3}='{4}' where {5}='{6}' ", SqlName(m_WF_WRITE_BACK_FIELD.Table), SqlName(m_WF_WRITE_BACK_FIELD.WbTimeField), SqlValue(ApproveTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)), SqlName(m_WF_WRITE_BACK_FIELD.WbUserField), SqlValue(ApproveUsesr.TrimEnd(',')), SqlName(m_WF_WRITE_BACK_FIELD.Params), SqlValue(Ad_bi_no));
                     ExecuteSql(StrSql);
                 }
             }
