@@ -16,6 +16,14 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
 	public class OA_ADDWORKFLOWDAL : SqlHelper,BrateRex.Qx.Workflow.IDALFactory.iOA_ADDWORKFLOW
 	{
         /// <summary>
+        /// 转义SQL字符串中的单引号
+        /// </summary>
+        private static string SqlText(object value)
+        {
+            return value == null ? "" : value.ToString().Replace("'", "''");
+        }
+
+        /// <summary>
         /// 得到流程单列表
         /// </summary>
         /// <param name="strAccount"></param>
@@ -50,7 +58,7 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
             }
 
             if (strAccount != "")
-                strSql += " and ap.appuserid='" + strAccount + "' ";
+                strSql += " and ap.appuserid='" + SqlText(strAccount) + "' ";
 
             if (Entitys != "")
             {
@@ -58,9 +66,9 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
                 for (int index = 0; index < EnArray.Length; index++)
                 {
                     if (index == 0)
-                        strSql += " and (awf.FormID='" + EnArray[index] + "'";
+                        strSql += " and (awf.FormID='" + SqlText(EnArray[index]) + "'";
                     else
-                        strSql += " or awf.FormID='" + EnArray[index] + "'";
+                        strSql += " or awf.FormID='" + SqlText(EnArray[index]) + "'";
 
                     if (index + 1 == EnArray.Length)
                         strSql += ")";
@@ -69,11 +77,11 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
             }
             if (!string.IsNullOrEmpty(DepartMentID))
             {
-                strSql += " and awf.Unit='" + DepartMentID + "'";
+                strSql += " and awf.Unit='" + SqlText(DepartMentID) + "'";
             }
             if (!string.IsNullOrEmpty(Attn))
             {
-                strSql += " and awf.JKREALNAME='" + Attn + "'";
+                strSql += " and awf.JKREALNAME='" + SqlText(Attn) + "'";
             }
             if (StartTime.HasValue && EndTime.HasValue)
             {
@@ -84,9 +92,9 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
                 strSql += string.Format(" and ap.addtime>'{0}' ", NewTime);
             }
 
-            strSql += " order by ap.addtime desc)A";
+            strSql += " )A";
             //一、根据查询条件中得到的记录数
-            string countSql = "select count(*) from (" + strSql + ")";
+            string countSql = "select count(*) from (" + strSql + ")B";
             RecordCount = int.Parse(ReturnValue(countSql));
 
             //二、得到页数
@@ -102,7 +110,7 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
                 StartIndex = (PageIndex - 1) * PageSize + 1; //开始索引
                 EndIndex = PageIndex * PageSize;//结束索引
             }
-            strSql = "select * from (select a.*,ROWNUM RN from (" + strSql + ")a where ROWNUM <= " + EndIndex.ToString() + ") where RN >= " + StartIndex.ToString();
+            strSql = "select * from (select a.*,ROW_NUMBER() OVER (ORDER BY a.addtime desc) RN from (" + strSql + ")a)b where RN <= " + EndIndex.ToString() + " and RN >= " + StartIndex.ToString() + " order by RN";
             SqlDataReader objReader = QueryReader(strSql);
             while (objReader.Read())
             {
@@ -240,7 +248,7 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
                 strSql = "select top " + PageSize.ToString() + " * from (" + strSql + " )a order by addtime desc";
             else
             {
-                strSql = "select top " + PageSize.ToString() + " *  from (select top " + Convert.ToString((PageIndex - 1) * PageSize) + " * from (" + strSql + " )a order by addtime desc)a";
+                strSql = "select * from (select a.*,ROW_NUMBER() OVER (ORDER BY a.addtime desc) RN from (" + strSql + " )a)b where RN > " + Convert.ToString((PageIndex - 1) * PageSize) + " and RN <= " + Convert.ToString(PageIndex * PageSize) + " order by RN";
             }
 
             SqlDataReader objReader = QueryReader(strSql);
@@ -627,7 +635,7 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
 				strSql = "select top " + PageSize.ToString() + " * from (" + strSql + " )a order by NOWTIMES desc";
 			else
 			{
-				strSql = "select top " + PageSize.ToString() + " *  from (select top " + Convert.ToString((PageIndex - 1) * PageSize) + " * from (" + strSql + " )a order by NOWTIMES desc)a";
+				strSql = "select * from (select a.*,ROW_NUMBER() OVER (ORDER BY a.NOWTIMES desc) RN from (" + strSql + " )a)b where RN > " + Convert.ToString((PageIndex - 1) * PageSize) + " and RN <= " + Convert.ToString(PageIndex * PageSize) + " order by RN";
 			}
 
 			SqlDataReader objReader = QueryReader(strSql);
@@ -1142,7 +1150,7 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
 		/// <returns></returns>
 		public OA_ADDWORKFLOW GetAddWorkFlowInfo(string EntityID, string BusinessNO, string strCompanyID, string Account)
 		{
-			string strSql = "select a1.AD_BI_NO,a1.COMPANYID,a1.FLOWID,a1.FORMID,a1.UPNODEID,a1.UPNODENAME,a1.UPNODENUMBER,a1.FORMNAME,a1.JBROBJECTID,a1.JBROBJECTNAME,a1.NAME,a1.STATE,a1.STOPSP,a1.YJBOBJECNAME from OA_ADDWORKFLOW inner join WF_APPROVE a2 on a1.FlowID=a2.FlowID and a1.ad_bi_no=a2.ad_bi_no where FormID='" + EntityID + "' and  AD_BI_NO='" + BusinessNO + "' and appuserid='" + Account + "'";
+			string strSql = "select a1.AD_BI_NO,a1.COMPANYID,a1.FLOWID,a1.FORMID,a1.UPNODEID,a1.UPNODENAME,a1.UPNODENUM,a1.UPNODENUMBER,a1.FORMNAME,a1.FLOWNAME,a1.JBROBJECTID,a1.JBROBJECTNAME,a1.NAME,a1.STATE,a1.STOPSP,a1.ISREADER,a1.YJBOBJECNAME from OA_ADDWORKFLOW a1 inner join WF_APPROVE a2 on a1.FlowID=a2.FlowID and a1.ad_bi_no=a2.ad_bi_no where a1.FormID='" + EntityID + "' and  a1.AD_BI_NO='" + BusinessNO + "' and a2.appuserid='" + Account + "'";
 
 			SqlDataReader objReader = QueryReader(strSql);
 
@@ -1206,23 +1214,23 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
 			strSql = string.Empty;
 			if (strCompanyID != "")
 			{
-				strSql = "select awf.AD_BI_NO from OA_ADDWORKFLOW awf left join oa_diyform dy on aw.formid=dy.id left join oa_formtype ft on dy.typeid=ft.id where  awf.COMPANYID='" + strCompanyID + "'";
+				strSql = "select awf.AD_BI_NO from OA_ADDWORKFLOW awf left join oa_diyform dy on awf.formid=dy.id left join oa_formtype ft on dy.typeid=ft.id where  awf.COMPANYID='" + strCompanyID + "' and ";
 			}
 			else
 			{
-				strSql = "select awf.AD_BI_NO from OA_ADDWORKFLOW awf left join oa_diyform dy on aw.formid=dy.id left join oa_formtype ft on dy.typeid=ft.id where ";
+				strSql = "select awf.AD_BI_NO from OA_ADDWORKFLOW awf left join oa_diyform dy on awf.formid=dy.id left join oa_formtype ft on dy.typeid=ft.id where ";
 			}
 			if (RealRespon != "")
 			{
-				strSql = strSql + "(instr(','||awf.JBRObjectId||',','," + strAccount + ",')>0 or instr(','||JBRObjectId||',','," + RealRespon + ",')   >  0 )";
-				strSql = strSql + "and ((instr(','||awf.formnumber||',','," + strAccount + ",')= 0) or awf.formnumber is null)";
+				strSql = strSql + "(charindex('," + strAccount + ",', ','+awf.JBRObjectId+',')>0 or charindex('," + RealRespon + ",', ','+JBRObjectId+',')   >  0 )";
+				strSql = strSql + "and ((charindex('," + strAccount + ",', ','+awf.formnumber+',')= 0) or awf.formnumber is null)";
 				strSql = strSql + " and ft.Entity_ID='" + EntityID + "' order by awf.id desc ";
 
 			}
 			else
 			{
-				strSql = strSql + "(instr(','||awf.JBRObjectId||',','," + strAccount + ",')>0 )";
-				strSql = strSql + " and ((instr(','||awf.formnumber||',','," + strAccount + ",')= 0) or awf.formnumber is null)";
+				strSql = strSql + "(charindex('," + strAccount + ",', ','+awf.JBRObjectId+',')>0 )";
+				strSql = strSql + " and ((charindex('," + strAccount + ",', ','+awf.formnumber+',')= 0) or awf.formnumber is null)";
 				strSql = strSql + " and ft.Entity_ID='" + EntityID + "' order by awf.id desc ";
 			}
 			SqlDataReader objReader = QueryReader(strSql);
@@ -1290,7 +1298,9 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
 			strSql = " select * from wf_approve where formid = '" + EntityID +  "' and appuserid = '" + Account +  "' and ad_bi_no = '" + BusinessNO +  "' and approvestate = '1' ";
 
 			SqlDataReader objReader = QueryReader(strSql);
-			if (objReader.Read())
+			bool HasRow = objReader.Read();
+			objReader.Close();
+			if (HasRow)
 			{
 				return true;
 			}
@@ -1451,12 +1461,12 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
 					//得到流程ID
 					string FlowID = GetFlowID(FormID, DefaultCompanyID);
 					//得到该业务开发时启动的第一个节点
-					string strSql = "select * from LU_GN_ST where GN_ST_EN='" + EntityID + "' and GN_ST_FL='" + FlowID + "' and GN_ST_NS='开始'";
+					string strSql = "select * from LU_GN_ST where GN_ST_EN='" + FormID + "' and GN_ST_FL='" + FlowID + "' and GN_ST_NS='开始'";
 					DataTable dt = Query(strSql).Tables[0];
 					if (dt.Rows.Count > 0)
 					{
 						strSql = " Update OA_AddWorkFlow  Set State='等待送审',JBRObjectId='" + Account + "',JBRObjectName='" + Realname + "',UpNodeNumber='" + dt.Rows[0]["GN_NX_ND"]?.ToString() + "',UpNodeId='" + dt.Rows[0]["GN_NODE_ID"]?.ToString() + "',UpNodeNum='" + dt.Rows[0]["GN_ST_ST_P"]?.ToString() + "',UpNodeName='" + dt.Rows[0]["GN_ST_DE"]?.ToString() + "',UpTimeSet='" + DateTime.Now.ToString() + "'";
-						strSql = strSql + "where AD_BI_NO='" + BusinessID + "' and FORMID='" + EntityID + "'";
+						strSql = strSql + "where AD_BI_NO='" + BusinessID + "' and FORMID='" + FormID + "'";
 						ExecuteSql(strSql);
 					}
 				}
@@ -1479,45 +1489,45 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
 			{
                 strSql = "insert into OA_AddWorkFlow(LcNameId,JkUsername,JkRealname,FormId,FormName,FlowId,FlowName,NodeNumber,NodeNum,NodeName,AD_BI_NO,Sequence,Name,State,JBRObjectId,JBRObjectName,SpModle,Spchoice,STOPSP,EndtimeSet,UpNodeNumber,UpNodeId,UpNodeNum,UpNodeName,formnumber,FqUsername,FqRealname,Username,Realname,Unit,UnitId,Respon,ResponId,FLOWNUMBER,NowTimes,UpTimeSet,BILLDATE,FORMTITLE,EMERGENCYTYPE, CompanyID) values(";
                 strSql += "'" + addworkflow.LCNAMEID.ToString() + "'";
-                strSql += ",'" + addworkflow.JKUSERNAME + "'";
-                strSql += ",'" + addworkflow.JKREALNAME + "'";
-                strSql += ",'" + addworkflow.FORMID + "'";
-                strSql += ",'" + addworkflow.FORMNAME + "'";
-                strSql += ",'" + addworkflow.FLOWID + "'";
-                strSql += ",'" + addworkflow.FLOWNAME + "'";
-                strSql += ",'" + addworkflow.FORMNUMBER + "'";
+                strSql += ",'" + SqlText(addworkflow.JKUSERNAME) + "'";
+                strSql += ",'" + SqlText(addworkflow.JKREALNAME) + "'";
+                strSql += ",'" + SqlText(addworkflow.FORMID) + "'";
+                strSql += ",'" + SqlText(addworkflow.FORMNAME) + "'";
+                strSql += ",'" + SqlText(addworkflow.FLOWID) + "'";
+                strSql += ",'" + SqlText(addworkflow.FLOWNAME) + "'";
+                strSql += ",'" + SqlText(addworkflow.FORMNUMBER) + "'";
                 strSql += ",'" + addworkflow.NODENUM.ToString() + "'";
-                strSql += ",'" + addworkflow.NODENAME + "'";
-                strSql += ",'" + addworkflow.AD_BI_NO + "'";
-                strSql += ",'" + addworkflow.SEQUENCE + "'";
-                strSql += ",'" + addworkflow.NAME + "'";
+                strSql += ",'" + SqlText(addworkflow.NODENAME) + "'";
+                strSql += ",'" + SqlText(addworkflow.AD_BI_NO) + "'";
+                strSql += ",'" + SqlText(addworkflow.SEQUENCE) + "'";
+                strSql += ",'" + SqlText(addworkflow.NAME) + "'";
                 strSql += ",'等待送审'";
-                strSql += ",'" + addworkflow.JBROBJECTID + "'";
-                strSql += ",'" + addworkflow.JBROBJECTNAME + "'";
-                strSql += ",'" + addworkflow.SPMODLE + "'";
-                strSql += ",'" + addworkflow.SPCHOICE + "'";
-                strSql += ",'" + addworkflow.STOPSP + "'";
-                strSql += ",'" + addworkflow.ENDTIMESET + "'";
-                strSql += ",'" + addworkflow.UPNODENUMBER + "'";
-                strSql += ",'" + addworkflow.UPNODEID + "'";
+                strSql += ",'" + SqlText(addworkflow.JBROBJECTID) + "'";
+                strSql += ",'" + SqlText(addworkflow.JBROBJECTNAME) + "'";
+                strSql += ",'" + SqlText(addworkflow.SPMODLE) + "'";
+                strSql += ",'" + SqlText(addworkflow.SPCHOICE) + "'";
+                strSql += ",'" + SqlText(addworkflow.STOPSP) + "'";
+                strSql += ",'" + SqlText(addworkflow.ENDTIMESET) + "'";
+                strSql += ",'" + SqlText(addworkflow.UPNODENUMBER) + "'";
+                strSql += ",'" + SqlText(addworkflow.UPNODEID) + "'";
                 strSql += ",'" + addworkflow.UPNODENUM.ToString() + "'";
-                strSql += ",'" + addworkflow.UPNODENAME + "'";
+                strSql += ",'" + SqlText(addworkflow.UPNODENAME) + "'";
                 strSql += ",''";//formnumber
-                strSql += ",'" + addworkflow.FQUSERNAME + "'";
-                strSql += ",'" + addworkflow.FQREALNAME + "'";
-                strSql += ",'" + addworkflow.USERNAME + "'";
-                strSql += ",'" + addworkflow.REALNAME + "'";
-                strSql += ",'" + addworkflow.UNIT + "'";
-                strSql += ",'" + addworkflow.UNITID + "'";
-                strSql += ",'" + addworkflow.RESPON + "'";
-                strSql += ",'" + addworkflow.RESPONID + "'";
-                strSql += ",'" + addworkflow.FLOWNUMBER + "'";
+                strSql += ",'" + SqlText(addworkflow.FQUSERNAME) + "'";
+                strSql += ",'" + SqlText(addworkflow.FQREALNAME) + "'";
+                strSql += ",'" + SqlText(addworkflow.USERNAME) + "'";
+                strSql += ",'" + SqlText(addworkflow.REALNAME) + "'";
+                strSql += ",'" + SqlText(addworkflow.UNIT) + "'";
+                strSql += ",'" + SqlText(addworkflow.UNITID) + "'";
+                strSql += ",'" + SqlText(addworkflow.RESPON) + "'";
+                strSql += ",'" + SqlText(addworkflow.RESPONID) + "'";
+                strSql += ",'" + SqlText(addworkflow.FLOWNUMBER) + "'";
                 strSql += ",'" + DateTime.Now.ToString() + "'";
                 strSql += ",'" + DateTime.Now.ToString() + "'";
                 strSql += ",'" + addworkflow.BILLDATE.ToString() + "'";
-                strSql += ",'" + addworkflow.FORMTITLE + "'";
+                strSql += ",'" + SqlText(addworkflow.FORMTITLE) + "'";
                 strSql += ",'" + addworkflow.EMERGENCYTYPE.ToString() + "'";
-                strSql += ",'" + addworkflow.COMPANYID + "'";
+                strSql += ",'" + SqlText(addworkflow.COMPANYID) + "'";
                 strSql += ")";
 				ExecuteSql(strSql);
 				return true;
@@ -1938,7 +1948,7 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
 		{
 			try
 			{
-                string strSql = "update oa_addworkflow set formtitle='" + Title + "' where AD_BI_NO='" + BusinessID + "' and FORMID='" + EntityID + "' ";
+                string strSql = "update oa_addworkflow set formtitle='" + SqlText(Title) + "' where AD_BI_NO='" + SqlText(BusinessID) + "' and FORMID='" + SqlText(EntityID) + "' ";
 				ExecuteSql(strSql);
 				return true;
 			}
