@@ -240,7 +240,7 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
                         model.READERDATE = reader.GetDateTime(reader.GetOrdinal("READERDATE"));
 
                     if (!reader.IsDBNull(reader.GetOrdinal("ID")))
-                        model.ID = (decimal)reader.GetInt32(reader.GetOrdinal("ID"));
+                        model.ID = reader.GetDecimal(reader.GetOrdinal("ID"));
 
                     if (!reader.IsDBNull(reader.GetOrdinal("ADD_SP_USER")))
                         model.ADD_SP_USER = reader.GetString(reader.GetOrdinal("ADD_SP_USER"));
@@ -287,7 +287,7 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
 
                 // GN_FR_ST may hold several comma-separated node IDs. An empty string means no
                 // node restriction.
-                if (GN_FR_ST != "")
+                if (!string.IsNullOrEmpty(GN_FR_ST))
                     maxsql += " and GN_TO_ST in(" + ToSqlTextList(GN_FR_ST) + ")";
 
                 string maxtimes = ReturnValue(maxsql);
@@ -304,7 +304,7 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
 
                     // Entries that start from the given nodes are left out, so only the steps
                     // leading into them remain.
-                    if (GN_FR_ST != "")
+                    if (!string.IsNullOrEmpty(GN_FR_ST))
                         sqlstr += " and lo.GN_FR_ST not in(" + ToSqlTextList(GN_FR_ST) + ")";
 
                     sqlstr += " Order by lo.settime asc";
