@@ -251,9 +251,10 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
             while (sr.Read())
             {
 
-                // An empty or NULL PARAMETERS value splits into one element. Such a row counts as
-                // one parameter, never zero. For example, "a,b" gives 2 and "" gives 1.
-                string[] strParams = sr[0].ToString().Split(',');
+                // An empty or NULL PARAMETERS value gives no elements. Such a row counts as
+                // zero parameters. For example, "a,b" gives 2 and "" gives 0.
+                string strRaw = sr[0].ToString();
+                string[] strParams = strRaw == "" ? new string[0] : strRaw.Split(',');
                 if (strParams.Length == ParamCount)
                 {
                     bFind = true;
