@@ -62,11 +62,11 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
             string strSql = "select * from oa_dbmessage db ";
             // Wrapping both the list and the id in commas stops partial matches. For example,
             // ",3,12," contains ",12," but an id of 2 would search for ",2," and not match.
-            strSql += "where  (instr(','||db.dbuser||',','," + SqlText(strUserID) + ",')>0)";            //判断是否抄送自己的条件
+            strSql += "where  (charindex('," + SqlText(strUserID) + ",', ','+db.dbuser+',')>0)";            //判断是否抄送自己的条件
             // A message counts as unread when READUSER is null, or when it lacks ",<user>//". The
             // text written at mark-as-read must therefore begin with the user id and "//" for the
             // message to drop out of this list.
-            strSql += "and ((instr(','||db.readuser,'," + SqlText(strUserID) + "//')=0) or db.readuser is null)";    //判断是否是没有读取的
+            strSql += "and ((charindex('," + SqlText(strUserID) + "//', ','+db.readuser)=0) or db.readuser is null)";    //判断是否是没有读取的
             SqlDataReader sr = DBHelperSQL.QueryReader(strSql);
             IList<OA_DBMESSAGE> DBMESSAGElist = new List<OA_DBMESSAGE>();
             while (sr.Read())
@@ -96,7 +96,7 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
         {
             // Appends the given text and then a comma, so successive readers build a
             // comma-separated list. The read check above relies on that comma separating entries.
-            string strSql = "Update oa_dbmessage db set READUSER=READUSER ||'" + SqlText(strReadUserDate) + "' ||',' where id='" + SqlText(id) + "'";
+            string strSql = "Update oa_dbmessage set READUSER=ISNULL(READUSER,'') + '" + SqlText(strReadUserDate) + "' + ',' where id='" + SqlText(id) + "'";
             // Returns 1 even when no row has this id; only an exception yields 0.
             try
             {
