@@ -43,10 +43,10 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
         public int AddOA_FLOWFORMFILE(OA_FLOWFORMFILE obj)
         {
             //取得当前节点处理条件的下一个orderID
-            string strSql = "select count(*) from OA_FLOWFORMFILE where FormID='" + EscapeSql(obj.FORMID) + "' and FlowID='" + EscapeSql(obj.FLOWID) + "'";
-            // The new rule's order number is the number of rules already stored for this form and
-            // flow, plus one. For example, three existing rules give the new one order 4. The
-            // count covers every node of the flow, not just the rule's own node.
+            string strSql = "select isnull(max(OrderID),0) from OA_FLOWFORMFILE where FormID='" + EscapeSql(obj.FORMID) + "' and FlowID='" + EscapeSql(obj.FLOWID) + "'";
+            // The new rule's order number is the highest order already stored for this form and
+            // flow, plus one. For example, a highest order of 3 gives the new one order 4. The
+            // maximum covers every node of the flow, not just the rule's own node.
             int max = int.Parse(DBHelperSQL.ReturnValue(strSql).ToString()) + 1;
 
             string sql = "";
@@ -400,11 +400,11 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
                  */
                 if (OrderType == "up")
                 {
-                    sql = "select * from(select *  from OA_FLOWFORMFILE where FlowID='" + EscapeSql(FlowID) + "' and FormID='" + EscapeSql(FormID) + "' and NodeID=" + NodeID + "  and OrderID<=" + OrderID + "  order by orderid asc)a  where rownum<=2";
+                    sql = "select top 2 *  from OA_FLOWFORMFILE where FlowID='" + EscapeSql(FlowID) + "' and FormID='" + EscapeSql(FormID) + "' and NodeID=" + NodeID + "  and OrderID<=" + OrderID + "  order by orderid desc";
                 }
                 else
                 {
-                    sql = "select * from(select *  from OA_FLOWFORMFILE where FlowID='" + EscapeSql(FlowID) + "' and FormID='" + EscapeSql(FormID) + "' and NodeID=" + NodeID + " and OrderID>=" + OrderID + " order by orderid desc )a where rownum<=2";
+                    sql = "select top 2 *  from OA_FLOWFORMFILE where FlowID='" + EscapeSql(FlowID) + "' and FormID='" + EscapeSql(FormID) + "' and NodeID=" + NodeID + " and OrderID>=" + OrderID + " order by orderid asc";
                 }
                 int order1;
                 int order2;
