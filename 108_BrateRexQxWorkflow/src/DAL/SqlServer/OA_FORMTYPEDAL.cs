@@ -153,7 +153,7 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
                 if (MODULE_ID != "")
                     sql = sql + " and ft.module_id='" + EscapeSql(MODULE_ID) + "'";
                 if (EntityID != "")
-                    sql = sql + " and instr(ft.Entity_ID,'" + EscapeSql(EntityID) + "')>0 ";
+                    sql = sql + " and charindex('" + EscapeSql(EntityID) + "',ft.Entity_ID)>0 ";
                 // Newest forms come first.
                 sql = sql + "order by df.nowtimes desc";
                 IList<OA_DIYFORM> li = new List<OA_DIYFORM>();
