@@ -139,7 +139,7 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
             SqlDataReader reader = null;
             try
             {
-                string strSql = "select WTREALNAME,WTUSERNAME,REALNAME,USERNAME,WTENTITYS from OA_WORKFLOWWTUSERNAME where UserName='" + EscapeSql(Account) + "' and instr(wtEntitys,'" + EscapeSql(EntityID) + "')>0" +
+                string strSql = "select WTREALNAME,WTUSERNAME,REALNAME,USERNAME,WTENTITYS from OA_WORKFLOWWTUSERNAME where UserName='" + EscapeSql(Account) + "' and charindex('" + EscapeSql(EntityID) + "',wtEntitys)>0" +
                     " and (WTSTARTDATETIME<='" + DateTime.Now.Date.ToString("yyyy-MM-dd") + "' and WTENDDATETIME>='" + DateTime.Now.Date.ToString("yyyy-MM-dd") + "') and state='True'";
                 OA_WORKFLOWWTUSERNAME entity = null;
                 reader = QueryReader(strSql);
@@ -377,7 +377,7 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
         {
             try
             {
-                string strSql = "update OA_WTWORKFLOW set STATE='" + wt.STATE.ToString() + "',NOWTIMES='" + wt.NOWTIMES.ToString() + "',WTREALNAME='" + EscapeSql(wt.WTREALNAME) + "',WTUSERNAME='" + EscapeSql(wt.WTUSERNAME) + "' where WT_BI_NO='" + EscapeSql(wt.WT_BI_NO) + "' and FlowID='" + EscapeSql(wt.FLOWID) + "' and NODENUM='" + wt.NODENUM.ToString() + "' and UserName='" + EscapeSql(wt.USERNAME) + "'";
+                string strSql = "update OA_WTWORKFLOW set STATE=" + (wt.STATE == true ? 1 : 0).ToString() + ",NOWTIMES='" + wt.NOWTIMES.ToString() + "',WTREALNAME='" + EscapeSql(wt.WTREALNAME) + "',WTUSERNAME='" + EscapeSql(wt.WTUSERNAME) + "' where WT_BI_NO='" + EscapeSql(wt.WT_BI_NO) + "' and FlowID='" + EscapeSql(wt.FLOWID) + "' and NODENUM='" + wt.NODENUM.ToString() + "' and UserName='" + EscapeSql(wt.USERNAME) + "'";
                 ExecuteSql(strSql);
                 return 1;
             }
