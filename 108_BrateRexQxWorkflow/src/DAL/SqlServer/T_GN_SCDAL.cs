@@ -437,9 +437,9 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
                 WF_WRITE_BACK_FIELD WriteBackField = JsonConvert<WF_WRITE_BACK_FIELD>.JsonDeserialize(JosnString);
                 if (WriteBackField != null)
                 {
-                    // The approval time goes through DateTime.ToString, so its text follows the
-                    // current culture while the pattern string expects year-month-day.
-                    string sql = string.Format(@"update {0} set {1}=to_date('{2}','yyyy-MM-dd HH24:mi:ss'),{3}='{4}' where {5}='{6}' ", QuoteSqlIdentifier(WriteBackField.Table), QuoteSqlIdentifier(WriteBackField.WbTimeField), QuoteSqlValue(ApproveTime.ToString()), QuoteSqlIdentifier(WriteBackField.WbUserField), QuoteSqlValue(ApproveUsesr), QuoteSqlIdentifier(WriteBackField.Params), QuoteSqlValue(Ad_bi_no));
+                    // The approval time is written as invariant year-month-day text and converted
+                    // with the ODBC canonical style 120.
+                    string sql = string.Format(@"update {0} set {1}=convert(datetime,'{2}',120),{3}='{4}' where {5}='{6}' ", QuoteSqlIdentifier(WriteBackField.Table), QuoteSqlIdentifier(WriteBackField.WbTimeField), QuoteSqlValue(ApproveTime.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture)), QuoteSqlIdentifier(WriteBackField.WbUserField), QuoteSqlValue(ApproveUsesr), QuoteSqlIdentifier(WriteBackField.Params), QuoteSqlValue(Ad_bi_no));
                     ExecuteSql(sql);
                 }
             }
