@@ -45,7 +45,7 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
         {
             // Every user row with this code is updated; an unknown code changes nothing without
             // error.
-            string strSql = "update c_user t set t.us_title='" + QuoteSqlValue(titleId) + "' where t.us_code='" + QuoteSqlValue(userId) + "'";
+            string strSql = "update t set t.us_title='" + QuoteSqlValue(titleId) + "' from c_user t where t.us_code='" + QuoteSqlValue(userId) + "'";
             helper.ExecuteSql(strSql);
         }
     }
