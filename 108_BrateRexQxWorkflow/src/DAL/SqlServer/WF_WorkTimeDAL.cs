@@ -92,7 +92,13 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
         {
             bool Result = false;
             if (!string.IsNullOrEmpty(sql))
-                Result=DBHelperSQL.Exists(sql);
+            {
+                string tranSql = "SET XACT_ABORT ON;\nBEGIN TRANSACTION;\n" + sql + "\nCOMMIT TRANSACTION;\nSELECT 1;";
+                using (SqlDataReader dr = DBHelperSQL.QueryReader(tranSql))
+                {
+                    Result = dr != null && dr.Read();
+                }
+            }
             return Result;
         }
 
