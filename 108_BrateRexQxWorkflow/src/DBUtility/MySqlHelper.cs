@@ -341,8 +341,8 @@ namespace BrateRex.Qx.Workflow.DBUtility
             }
             catch
             {
-                // Any error, including bad SQL or no connection, is reported as "does not exist".
-                return Ex;
+                // Any error, including bad SQL or no connection, reaches the caller.
+                throw;
             }
             finally
             {
@@ -567,7 +567,9 @@ namespace BrateRex.Qx.Workflow.DBUtility
                 }
             }
             catch
-            { }
+            {
+                throw;
+            }
             finally
             {
                 Cmd.Dispose();
