@@ -52,9 +52,9 @@ namespace BrateRex.Qx.Workflow.DBUtility
                 trans.Commit();
                 trans.Dispose();
                 trans = null;
-                // Closing here means the next BeginTransaction opens the same disposed connection
-                // object, which the driver may refuse.
+                // Closing here means the next BeginTransaction creates a new connection object.
                 Dispose(Conn);
+                Conn = null;
             }
         }
 
@@ -69,6 +69,7 @@ namespace BrateRex.Qx.Workflow.DBUtility
                 trans.Dispose();
                 trans = null;
                 Dispose(Conn);
+                Conn = null;
             }
         }
 
