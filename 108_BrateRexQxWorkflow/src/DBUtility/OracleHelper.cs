@@ -348,9 +348,9 @@ namespace BrateRex.Qx.Workflow.DBUtility
             }
             catch
             {
-                // Any failure, including bad SQL or a connection error, reports false, just as an
-                // empty result does, so callers cannot tell "no rows" from "query failed".
-                return IsTrue;
+                // Any failure, including bad SQL or a connection error, is passed on to the
+                // caller, so "no rows" and "query failed" stay distinct.
+                throw;
             }
             finally
             {
@@ -503,12 +503,14 @@ namespace BrateRex.Qx.Workflow.DBUtility
                 Dr = myCmd.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch
-            { }
+            {
+                throw;
+            }
             finally
             {
                 // If ExecuteReader threw, Dr still holds the caller's argument, so this Close runs
-                // on that object, and a null argument throws here from the finally.
-                Dr.Close();
+                // on that object; a null argument is skipped.
+                if (Dr != null) Dr.Close();
                 Dispose(myConn);		//关闭打开的连接
             }
         }
@@ -542,7 +544,7 @@ namespace BrateRex.Qx.Workflow.DBUtility
             try
             {
                 // Only the first column of the first row comes back as a string. Errors are
-                // swallowed, so a failed call and an empty result both return "".
+                // passed on to the caller, so "" means an empty result.
                 OracleDataReader Dr = myCmd.ExecuteReader(CommandBehavior.CloseConnection);
                 if(Dr.Read())
                 {
@@ -554,7 +556,9 @@ namespace BrateRex.Qx.Workflow.DBUtility
                 }
             }
             catch
-            {}
+            {
+                throw;
+            }
             finally
             {
                 myCmd.Dispose();
@@ -730,8 +734,8 @@ namespace BrateRex.Qx.Workflow.DBUtility
         #region 事务操作
         public void BeginTransaction()
         {
-            // The same instance may start a transaction again after a commit or rollback; the
-            // disposed connection object is reused and reopened.
+            // The same instance may start a transaction again after a commit or rollback; a new
+            // connection object is created then.
             if (Conn == null)
             {
                 Conn = new OracleConnection(PubClass.StrConnectionString);
@@ -754,6 +758,7 @@ namespace BrateRex.Qx.Workflow.DBUtility
                 // Closes the shared connection, so commands built on it afterwards fail until
                 // BeginTransaction reopens it.
                 base.Dispose(Conn);//关闭连接
+                Conn = null;
             }
         }
         public void RollBackTransaction()
@@ -764,6 +769,7 @@ namespace BrateRex.Qx.Workflow.DBUtility
                 trans.Dispose();
                 trans = null;
                 base.Dispose(Conn);//关闭连接
+                Conn = null;
             }
         }
         #endregion
