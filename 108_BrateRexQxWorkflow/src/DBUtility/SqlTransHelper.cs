@@ -44,9 +44,10 @@ namespace BrateRex.Qx.Workflow.DBUtility
                 trans.Commit();
                 trans.Dispose();
                 trans = null;
-                // The connection is disposed but the field keeps the reference, so the next
-                // BeginTransaction will reopen a disposed connection object.
+                // The connection is disposed and the field is cleared, so the next
+                // BeginTransaction creates a new connection object.
                 Dispose(Conn);
+                Conn = null;
             }
         }
 
@@ -62,6 +63,7 @@ namespace BrateRex.Qx.Workflow.DBUtility
                 trans.Dispose();
                 trans = null;
                 Dispose(Conn);
+                Conn = null;
             }
         }
 
