@@ -352,7 +352,7 @@ namespace BrateRex.Qx.Workflow.Domain
 
         ///<summary>主节点场所
         ///</summary>		
-        [Column(Name = "UPNODENAME")]
+        [Column(Name = "NODESITE")]
         public string NODESITE
         {
             get { return _nodesite; }
