@@ -203,7 +203,7 @@ namespace BrateRex.Qx.Workflow.Domain
         /// <summary>
         /// 用户编码
         /// </summary>		 
-        [Column(Name = "GROUP_NAME")]
+        [Column(Name = "ADD_USER_ID")]
         public string ADD_USER_ID
         {
             get { return _add_user_id; }
