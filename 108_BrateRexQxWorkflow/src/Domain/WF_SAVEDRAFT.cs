@@ -47,16 +47,15 @@ namespace BrateRex.Qx.Workflow.Domain
         }
 
         /// <summary>
-        /// This property and CHOSEAPPUSERID are both mapped to the FILLCONTENT column, the same as
-        /// FILLCONTENT itself.
+        /// This property and CHOSEAPPUSERID are each mapped to a column of their own name.
         /// </summary>
-        [Column(Name = "FILLCONTENT")]
+        [Column(Name = "CHOSENODEID")]
         public string CHOSENODEID
         {
             get;
             set;
         }
-        [Column(Name = "FILLCONTENT")]
+        [Column(Name = "CHOSEAPPUSERID")]
         public string CHOSEAPPUSERID
         {
             get;
