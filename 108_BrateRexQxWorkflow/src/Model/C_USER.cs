@@ -107,7 +107,7 @@ namespace BrateRex.Qx.Workflow.Model
         /// <summary>
         /// 备注
         /// </summary>		
-        [Column(Name = "US_NAME")]
+        [Column(Name = "US_MEMO")]
         public string US_MEMO
         {
             get;
