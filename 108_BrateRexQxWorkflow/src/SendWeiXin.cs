@@ -67,15 +67,17 @@ namespace BrateRex.Qx.Workflow
         private string geturlval(string url)
         {
             Uri uri = new Uri(string.Format(url));
-            WebClient myclient = new WebClient();
-            Stream s1 = myclient.OpenRead(uri);
-            StreamReader sr1 = new StreamReader(s1);
-            // Only the first response line is parsed, and the value of its third property is
-            // returned. When that value equals token_error, it is mapped to "error", which forces
-            // a refetch on the next post.
-            string result = josoninfo(sr1.ReadLine(), 2);
-            //如果返回的信息是直接返回的是文件类型 取不到值 特定处理
-            return result.Equals(token_error) ? "error" : result;
+            using (WebClient myclient = new WebClient())
+            using (Stream s1 = myclient.OpenRead(uri))
+            using (StreamReader sr1 = new StreamReader(s1))
+            {
+                // Only the first response line is parsed, and the value of its third property is
+                // returned. When that value equals token_error, it is mapped to "error", which forces
+                // a refetch on the next post.
+                string result = josoninfo(sr1.ReadLine(), 2);
+                //如果返回的信息是直接返回的是文件类型 取不到值 特定处理
+                return result.Equals(token_error) ? "error" : result;
+            }
         }
         private string posturlval(string url, string datastring)
         {
