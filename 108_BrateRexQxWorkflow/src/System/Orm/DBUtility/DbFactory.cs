@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Data.OracleClient;
 using System.Data.SqlClient;
+using System.Runtime.CompilerServices;
 using MySql.Data.MySqlClient;
 using System.Orm.DBUtility;
 
@@ -10,6 +11,7 @@ namespace System.Orm.DBUtility
 {
     public class DbFactory
     {
+        private static readonly ConditionalWeakTable<IDbTransaction, IDbConnection> transConnections = new ConditionalWeakTable<IDbTransaction, IDbConnection>();
         #region 函数实例
         public static string CreateDbParmCharacter()
         {
@@ -210,7 +212,9 @@ namespace System.Orm.DBUtility
             {
                 conn.Open();
             }
-            return conn.BeginTransaction();
+            IDbTransaction trans = conn.BeginTransaction();
+            transConnections.Add(trans, conn);
+            return trans;
         }
 
         /// <summary>
@@ -223,7 +227,9 @@ namespace System.Orm.DBUtility
             {
                 conn.Open();
             }
-            return conn.BeginTransaction();
+            IDbTransaction trans = conn.BeginTransaction();
+            transConnections.Add(trans, conn);
+            return trans;
         }
 
         /// <summary>
@@ -235,6 +241,11 @@ namespace System.Orm.DBUtility
             if (trans != null)
             {
                 IDbConnection conn = trans.Connection;
+                if (conn == null)
+                {
+                    transConnections.TryGetValue(trans, out conn);
+                }
+                transConnections.Remove(trans);
                 if (conn != null)
                 {
                     if (conn.State == ConnectionState.Open)
