@@ -62,6 +62,10 @@ namespace System.Orm.Entity
             System.Reflection.PropertyInfo[] objProperty = type.GetProperties();
             foreach (var item in objProperty)
             {
+                if (!item.CanWrite || item.GetIndexParameters().Length > 0)
+                {
+                    continue;
+                }
                 object obj1 = item.GetValue(this, null);
                 item.SetValue(obj, obj1, null);
             }
