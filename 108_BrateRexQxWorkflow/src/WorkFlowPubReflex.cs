@@ -167,6 +167,10 @@ namespace BrateRex.Qx.Workflow
                 WF_SYSCONFIG sysModel = new WF_SYSCONFIGBLL().GetSysConfigInfo();
                 //得到该审批维度的角色群组
                 string groupids = lugnstModel.GN_AP_IF;//审批角色
+                if (groupids == null)
+                {
+                    return;
+                }
                 IList<T_GROUP> grouplist = lugnstBLL.GetGroupsByGroupids(groupids.TrimEnd(','), CompanyID, false);
                 foreach (T_GROUP groupModel in grouplist)
                 {
