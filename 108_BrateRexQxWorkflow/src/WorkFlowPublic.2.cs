@@ -162,11 +162,10 @@ namespace BrateRex.Qx.Workflow
                                                             }
                                                         }
                                                     }
-                                                    // Results from several plug-ins are joined with no
-                                                    // separator, so the JSON parse below fails when more
-                                                    // than one returns a value, and the catch takes
-                                                    // over.
-                                                    assemblyUsers += assBll.BatchAssembly(assemblyName, className, parameters)?.ToString();
+                                                    // Results from several plug-ins are merged into one
+                                                    // JSON array when each is an array; otherwise they
+                                                    // are joined with commas.
+                                                    assemblyUsers = JoinAssemblyUsers(assemblyUsers, assBll.BatchAssembly(assemblyName, className, parameters)?.ToString());
                                                 }
                                             }
                                         }
@@ -611,6 +610,22 @@ namespace BrateRex.Qx.Workflow
                     }
             }
             return retMsg;
+        }
+
+        private static string JoinAssemblyUsers(string current, string next)
+        {
+            if (string.IsNullOrEmpty(next)) return current;
+            if (string.IsNullOrEmpty(current)) return next;
+            string a = current.Trim(), b = next.Trim();
+            if (a.StartsWith("[") && a.EndsWith("]") && b.StartsWith("[") && b.EndsWith("]"))
+            {
+                string left = a.Substring(1, a.Length - 2).Trim();
+                string right = b.Substring(1, b.Length - 2).Trim();
+                if (left == "") return b;
+                if (right == "") return a;
+                return "[" + left + "," + right + "]";
+            }
+            return current + "," + next;
         }
 
     }
