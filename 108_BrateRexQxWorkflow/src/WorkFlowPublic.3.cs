@@ -555,7 +555,7 @@ namespace BrateRex.Qx.Workflow
                                         // path is approved step by step.
                                         if (LsNodeids != null && ApproveType == 1)//如果是物流指定流程审批，则为每个节点的审批人进行审批 
                                         {
-                                            string spNodeIds = string.Empty;
+                                            string spNodeIds = ApproveNodeTypeItem.NodeID.ToString();
                                             for (int i = 0; i < LsNodeids.Length; i++)
                                             {
                                                 if (LsNodeids[i].Split(',').Last() == ApproveNodeTypeItem.NodeID.ToString())
@@ -576,12 +576,12 @@ namespace BrateRex.Qx.Workflow
                                                     if (i + 1 != arrayNodeIds.Length)
                                                     {
                                                         awfBll.SingleApprove(ApproveNodeTypeItem.FlowID, EntityID, int.Parse(spNodeId), BusinessID, Account, RealName, Account, RealName, ApproveType, SpContent, strIp, IsMobile,
-                                                            ref NewFlowID, ref NewNodeID, ref NewNodeName, ref NewNextNodeName, ref NewFlowState, ref NewNextNodeID, null);
+                                                            ref NewFlowID, ref NewNodeID, ref NewNodeName, ref NewNextNodeName, ref NewFlowState, ref NewNextNodeID, transactionObj);
                                                     }
                                                     else
                                                     {
                                                         awfBll.SingleApprove(ApproveNodeTypeItem.FlowID, EntityID, int.Parse(spNodeId), BusinessID, Account, RealName, ApproveNodeTypeItem.AppUsers, ApproveNodeTypeItem.AppRealNames, ApproveType, SpContent, strIp, IsMobile,
-                                                            ref NewFlowID, ref NewNodeID, ref NewNodeName, ref NewNextNodeName, ref NewFlowState, ref NewNextNodeID, null);
+                                                            ref NewFlowID, ref NewNodeID, ref NewNodeName, ref NewNextNodeName, ref NewFlowState, ref NewNextNodeID, transactionObj);
                                                     }
                                                     scBll.CommitWorkFlowConditions(Account, RealName, EntityID, NewFlowID, CompanyID, BusinessID, NewNodeID.ToString(), spNodeId, ApproveNodeTypeItem.AppUsers, NewNodeName);
                                                 }
@@ -619,7 +619,7 @@ namespace BrateRex.Qx.Workflow
                                                                 throw new Exception("调用反射出现异常,非布尔型,返回数据为：" + res.ToString());
                                                         }
                                                     }
-                                                    catch
+                                                    catch (FormatException)
                                                     {   }
                                                 }
                                             }
