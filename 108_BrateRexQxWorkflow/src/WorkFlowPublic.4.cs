@@ -83,11 +83,11 @@ namespace BrateRex.Qx.Workflow
                                         // Account as next handler and 18 with JbUserID.
                                         if ((k + 1) != ls_node_id.Length)
                                         {
-                                            awfBll.Approve(EntityID, string_k, BusinessID, Account, RealName, Account, RealName, ApproveType, SpContent, strHostAddress, IsMobile, ref FlowID, ref NodeID, ref NodeName, ref NextNodeName, ref FlowState, ref NextNodeID, null);
+                                            awfBll.Approve(EntityID, string_k, BusinessID, Account, RealName, Account, RealName, ApproveType, SpContent, strHostAddress, IsMobile, ref FlowID, ref NodeID, ref NodeName, ref NextNodeName, ref FlowState, ref NextNodeID, tran);
                                         }
                                         else
                                         {
-                                            awfBll.Approve(EntityID, string_k, BusinessID, Account, RealName, JbUserID, JbUserName, ApproveType, SpContent, strHostAddress, IsMobile, ref FlowID, ref NodeID, ref NodeName, ref NextNodeName, ref FlowState, ref NextNodeID, null);
+                                            awfBll.Approve(EntityID, string_k, BusinessID, Account, RealName, JbUserID, JbUserName, ApproveType, SpContent, strHostAddress, IsMobile, ref FlowID, ref NodeID, ref NodeName, ref NextNodeName, ref FlowState, ref NextNodeID, tran);
                                         }
                                         // Conditions are committed once per listed node, with the
                                         // node id that Approve just wrote back as the "from" node
@@ -707,9 +707,9 @@ namespace BrateRex.Qx.Workflow
                                                         parameters[i] = NodeID;
                                                         break;
                                                     case "NextNodeID":
-                                                        // NextNodeID here is the instance property, not the
-                                                        // NextNodeid argument.
-                                                        parameters[i] = NextNodeID;
+                                                        // NextNodeID here is the NextNodeid argument, not the
+                                                        // instance property.
+                                                        parameters[i] = NextNodeid;
                                                         break;
                                                 }
                                             }
