@@ -315,8 +315,8 @@ namespace BrateRex.Qx.Workflow
                                     {
                                         string pattern = string.Format(@"<\s*{0}\s+.*?(({1}\s*=\s*""(?<attr>[^""]+)"")|({1}\s*=\s*'(?<attr>[^']+)')|({1}\s*=\s*(?<attr>[^\s]+)\s*))[^>]*>", "div", "style");
                                         Regex regex = new Regex(pattern, RegexOptions.IgnoreCase | RegexOptions.Compiled);
-                                        Match match = new Regex(pattern, RegexOptions.IgnoreCase | RegexOptions.Compiled).Match(gnsclist[iRow].GN_SC_LC);
-                                        match = regex.Match(gnsclist[iRow].GN_SC_LC);
+                                        Match match = new Regex(pattern, RegexOptions.IgnoreCase | RegexOptions.Compiled).Match(gnsclist[iRow].GN_SC_LC ?? string.Empty);
+                                        match = regex.Match(gnsclist[iRow].GN_SC_LC ?? string.Empty);
                                         for (; match.Success; match = match.NextMatch())
                                         {
                                             string attrList = match.Groups[1].Value;
