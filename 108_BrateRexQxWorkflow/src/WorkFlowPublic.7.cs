@@ -516,8 +516,9 @@ namespace BrateRex.Qx.Workflow
                                             else
                                                 temp = "未找到OA_ADDWORKFLOW数据";
                                         }
-                                        catch
+                                        catch (Exception ex)
                                         {
+                                            temp = "异常:" + ex.Message;
 
                                         }
                                         //腾讯云短信
