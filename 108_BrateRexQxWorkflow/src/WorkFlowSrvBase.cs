@@ -83,7 +83,7 @@ namespace BrateRex.Qx.Workflow
                                 string[] lsnode = wfPubClass.GetLXSpList(EntityID, wfPubClass.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                                 if (lsnode.Length != 0)
 	                            {
-                                    wfdc.LsNodeID = lsnode.ToString();
+                                    wfdc.LsNodeID = string.Join(",", lsnode);
                                     string lsNodeIds = string.Empty;
                                     for (int n = 0; n < lsnode.Length; n++)
 	                                {
@@ -290,7 +290,7 @@ namespace BrateRex.Qx.Workflow
             int total = 0;
             if (IsYb == 1)
             {
-                MyPL.PendingList = wfPubClass.GetUserAddWorkFlowList(Account, "", BusinessNo, "", FormTitle, ModuleName, DateTime.Parse(StartDate), DateTime.Parse(EndDate), null, "0", PageSize, PageIndex, ref total, ref Untreat).ToList();
+                MyPL.PendingList = wfPubClass.GetUserAddWorkFlowList(Account, "", BusinessNo, "", FormTitle, ModuleName, string.IsNullOrEmpty(StartDate) ? (DateTime?)null : DateTime.Parse(StartDate), string.IsNullOrEmpty(EndDate) ? (DateTime?)null : DateTime.Parse(EndDate), null, "0", PageSize, PageIndex, ref total, ref Untreat).ToList();
             }
             else
             {
@@ -362,6 +362,7 @@ namespace BrateRex.Qx.Workflow
         [WebMethod(Description = "取回工作流")]
         public virtual void BackWorkFlow(string EntityID, string BusinessID, string CompanyID, string UserID)
         {
+            string result = "false";
             try
             {
                 int NodeID = 0;
@@ -370,11 +371,12 @@ namespace BrateRex.Qx.Workflow
                 if (wfPubClass.CheckGetBackRespon(EntityID, BusinessID, CompanyID, UserID, out NodeID, out logNodeids, out nextNodeids))
                 {
                     if (wfPubClass.GetBackWorkFlow(EntityID, BusinessID, CompanyID, UserID, logNodeids, NodeID))
-                    { }
+                    { result = "true"; }
                 }
             }
-            catch
-            { }
+            catch (Exception ex)
+            { result = ex.Message; }
+            this.responseEnd(jss.Serialize(result));
         }
 
         /// <summary>
