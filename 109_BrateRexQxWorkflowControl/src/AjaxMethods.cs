@@ -152,7 +152,7 @@ namespace BrateRex.Qx.WorkflowControl
             StreamReader stream = new StreamReader(sm);
             string result = josoninfo(stream.ReadLine(), 2);
             // When that value equals token_error, the text "error" is returned in its place.
-            // GetCorpToken and GetAppToken store this as the Token, and they treat "error" as a
+            // GetCorpToken stores this as the Token, and treats "error" as a
             // signal to ask for a new token on the next send.
             if (result.Equals(token_error))
                 return "error";
@@ -247,7 +247,8 @@ namespace BrateRex.Qx.WorkflowControl
             {
                 string url = string.Format("https://api.weixin.qq.com/cgi-bin/token?grant_type={0}&appid={1}&secret={2}",
                     "client_credential", appid, appsecret);
-                Token = geturlval(url);
+                JObject reply = JObject.Parse(new WebClient().DownloadString(url));
+                Token = reply["access_token"] != null ? reply["access_token"].ToString() : "error";
             }
         }
         #endregion
@@ -259,11 +260,10 @@ namespace BrateRex.Qx.WorkflowControl
         /// <param name="code">微信获取的code</param>
         public string GetUserCode(string code)
         {
-            // This uses the same positional read as the token calls. What it returns is the third
-            // property of the OAuth reply, not a field chosen by name.
+            // What it returns is the "openid" field of the OAuth reply, chosen by name.
             string url = string.Format("https://api.weixin.qq.com/sns/oauth2/access_token?appid={0}&secret={1}&code={2}&grant_type=authorization_code",
                                        Appid, Appsecret, code);
-            string UserNames = geturlval(url);
+            string UserNames = (string)JObject.Parse(new WebClient().DownloadString(url))["openid"];
             return UserNames;
         }
 
@@ -939,10 +939,9 @@ namespace BrateRex.Qx.WorkflowControl
             // this again, in case Load did not run.
             this.EnsureChildControls();
 
-            // Scripts and the stylesheet are registered only on the first request. The includes
+            // Scripts and the stylesheet are registered on every request, postbacks included. The includes
             // are written in this order, so raphael loads before the flow scripts that come after
             // it.
-            if (!this.Page.IsPostBack)
             {
                 AjaxPro.Utility.RegisterTypeForAjax(typeof(AjaxMethods));
                 this.Page.ClientScript.RegisterClientScriptInclude("JavaScript5", Page.ClientScript.GetWebResourceUrl(this.GetType(), "BrateRex.Qx.WorkflowControl.Script.raphael-min.js"));
