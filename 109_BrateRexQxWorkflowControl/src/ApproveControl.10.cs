@@ -547,7 +547,7 @@ namespace BrateRex.Qx.WorkflowControl
                             if (!string.IsNullOrEmpty(mobileAddress))
                             {
                                 //11位手机号码正则
-                                Regex r = new Regex(@"(1[3,5,8][0-9])\d{8}$", RegexOptions.IgnoreCase);     
+                                Regex r = new Regex(@"(1[3-9][0-9])\d{8}$", RegexOptions.IgnoreCase);     
                                 string result=string.Empty;
                                 if (r.IsMatch(mobileAddress))
                                 {
@@ -575,7 +575,10 @@ namespace BrateRex.Qx.WorkflowControl
                                             else
                                                 result = "未找到OA_ADDWORKFLOW数据";
                                         }
-                                        catch { }
+                                        catch (Exception ex)
+                                        {
+                                            result = "发送异常:" + ex.Message;
+                                        }
                     
                                         if (string.IsNullOrWhiteSpace(result))
                                         {
