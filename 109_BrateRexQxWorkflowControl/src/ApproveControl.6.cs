@@ -769,12 +769,11 @@ namespace BrateRex.Qx.WorkflowControl
 
             List<ApproveNodeTypes> UserList = new List<ApproveNodeTypes>();
 
-            // While SelectJbUsers is empty, each node's users overwrite the previous ones, so only
-            // the last node's users are kept. Otherwise each node's users are appended after a
-            // comma.
+            // The first node's users start the list, and each later node's users are appended
+            // after a comma.
             foreach (ApproveNodeTypes item in ApproveNodes)
             {
-                if (SelectJbUsers == string.Empty)
+                if (string.IsNullOrEmpty(nextuser))
                 {
                     nextuser = item.AppUsers;
                     nextroles = item.AppRealNames;
