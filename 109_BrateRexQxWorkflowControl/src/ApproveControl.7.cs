@@ -404,7 +404,7 @@ namespace BrateRex.Qx.WorkflowControl
             }
             // An empty result means success with nothing to report, so no script is registered.
             if (strInsertResult != string.Empty)
-                ScriptManager.RegisterStartupScript(Page, typeof(Page), "Tips", "<script>alert('" + strInsertResult + "')</script>", false);
+                ScriptManager.RegisterStartupScript(Page, typeof(Page), "Tips", "<script>alert('" + HttpUtility.JavaScriptStringEncode(strInsertResult) + "')</script>", false);
         }
 
         /// <summary>
@@ -432,7 +432,7 @@ namespace BrateRex.Qx.WorkflowControl
                 strInsertResult = ex.Message.Replace("\"", "").Replace("\n", "").Replace("\r", "");
             }
             if (strInsertResult != string.Empty)
-                ScriptManager.RegisterStartupScript(Page, typeof(Page), "Tips", "<script>alert('" + strInsertResult + "')</script>", false);
+                ScriptManager.RegisterStartupScript(Page, typeof(Page), "Tips", "<script>alert('" + HttpUtility.JavaScriptStringEncode(strInsertResult) + "')</script>", false);
         }
 
 
@@ -454,7 +454,7 @@ namespace BrateRex.Qx.WorkflowControl
                 strInsertResult = ex.Message.Replace("\"", "").Replace("\n", "").Replace("\r", "");
             }
             if (strInsertResult != string.Empty)
-                ScriptManager.RegisterStartupScript(Page, typeof(Page), "Tips", "<script>alert('" + strInsertResult + "')</script>", false);
+                ScriptManager.RegisterStartupScript(Page, typeof(Page), "Tips", "<script>alert('" + HttpUtility.JavaScriptStringEncode(strInsertResult) + "')</script>", false);
         }
 
         /// <summary>
@@ -767,8 +767,8 @@ namespace BrateRex.Qx.WorkflowControl
             Boolean result = true;
             // The layout and hdWorkType are updated before the switch, so later binding sees the
             // new work type.
-            ChangeRadTabWorkFlow(e.Tab.SelectedIndex);
-            switch (e.Tab.SelectedIndex)
+            ChangeRadTabWorkFlow(e.Tab.Index);
+            switch (e.Tab.Index)
             {
                 //工作审批
                 case 0:

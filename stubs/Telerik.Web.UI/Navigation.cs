@@ -44,6 +44,12 @@ namespace Telerik.Web.UI
 
         internal abstract IList SubItemList { get; }
 
+        /// <summary>Index of this item among its siblings.</summary>
+        public int Index
+        {
+            get { return ParentList.IndexOf(this); }
+        }
+
         /// <summary>The item this one is a sub-item of, or null at the top.</summary>
         internal HierarchicalControlItem ParentItem { get { return Parent as HierarchicalControlItem; } }
 
