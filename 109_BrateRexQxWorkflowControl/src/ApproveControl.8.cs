@@ -182,14 +182,17 @@ namespace BrateRex.Qx.WorkflowControl
 
                             wfPubClass.AddWorkFlowLog(UserObj.US_CODE, UserObj.US_NAME, "", "", FlowID, EntityID, BusinessID, CompanyID, "转交给：" + sendUserName, CurNodeID.ToString(), CurNodeID.ToString(), SelectUserMemo.Text, 5, 1);
 
+
+                            ScriptManager.RegisterStartupScript(this.Page, typeof(Page), "Tips", "<script>alert('已成功转交给" + HttpUtility.JavaScriptStringEncode(sendUserName) + "');window.location.href=window.location.href;</script>", false);
+                            ScriptManager.RegisterStartupScript(this.Page, this.Page.GetType(), "hiddenSelectUser", "ShowSelectUser('',true,1,'hd_rwType','hd_rwSelectUser')", true);
+
+                            DelivertoClickedEventArgs e2 = new DelivertoClickedEventArgs(wfPubClass.NextNodeID, GetNodeName, wfPubClass.NextNodeName, sendUserID, sendUserName, CurNodeID, DefaultRemark, null);
+                            OnDelivertoClicked(e2);
                         }
-
-
-                        ScriptManager.RegisterStartupScript(this.Page, typeof(Page), "Tips", "<script>alert('已成功转交给" + HttpUtility.JavaScriptStringEncode(sendUserName) + "');window.location.href=window.location.href;</script>", false);
-                        ScriptManager.RegisterStartupScript(this.Page, this.Page.GetType(), "hiddenSelectUser", "ShowSelectUser('',true,1,'hd_rwType','hd_rwSelectUser')", true);
-
-                        DelivertoClickedEventArgs e2 = new DelivertoClickedEventArgs(wfPubClass.NextNodeID, GetNodeName, wfPubClass.NextNodeName, sendUserID, sendUserName, CurNodeID, DefaultRemark, null);
-                        OnDelivertoClicked(e2);
+                        else
+                        {
+                            err = "转交失败";
+                        }
 
                     }
                     else
