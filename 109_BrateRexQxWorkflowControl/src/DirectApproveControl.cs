@@ -1563,7 +1563,7 @@ namespace BrateRex.Qx.WorkflowControl
                 #region 加载多候选人
                 case "GetAppUsers":
                     GroupUsrList = wfPubClass.GetNextGroupUser(EntityID, FlowID, BusinessID, CompanyID, CurNodeID.ToString(), hdNextNodeID.Value, hdApproveType.Value);
-                    if (GroupUsrList.Count > 0)
+                    if (GroupUsrList.Count > 1)
                     {
                         foreach (DDListEntity ItemUser in GroupUsrList)
                         {
@@ -1571,11 +1571,12 @@ namespace BrateRex.Qx.WorkflowControl
                             cblApproveUserList.Items.Add(li);
                         }
                     }
-                    else
+                    else if (GroupUsrList.Count == 1)
                     {
                         ButtonListItem li = new ButtonListItem(GroupUsrList[0].Text, GroupUsrList[0].Value);
                         li.Selected = true;
                         cblApproveUserList.Items.Add(li);
+                        hdCommandType.Value = "approve";
                         btnDirectSubmit_Click(sender, null);
                     }
                     break;
