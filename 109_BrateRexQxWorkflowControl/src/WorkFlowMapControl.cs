@@ -316,7 +316,6 @@ namespace BrateRex.Qx.WorkflowControl
         protected void Page_Load(System.Object Source, System.EventArgs e)
         {
             EnsureChildControls(); //创建当前控件的所有子控件----控件开发，初始化有关的控件内容一般都在CreateChildControls方法中添加代码。该方法不需要用户调用，是由ASP.NET进行调用的。但控件开发者可以调用该方法重新对控件内容进行加载。
-            if (!Page.IsPostBack)
             {
 
 
