@@ -175,11 +175,13 @@ namespace BrateRex.Qx.JSA.Domain
         {
             LK_RA_CT clonedObj = new LK_RA_CT();
             clonedObj.RA_HA_CT_NO = this.RA_HA_CT_NO;
+            clonedObj.RA_HA_HA_NO = this.RA_HA_HA_NO;
             clonedObj.RA_HA_CT_DE = this.RA_HA_CT_DE;
             clonedObj.RA_HA_CT_OR = this.RA_HA_CT_OR;
             clonedObj.RA_CT_RO_NO = this.RA_CT_RO_NO;
             clonedObj.RA_CT_SD_TY = this.RA_CT_SD_TY;
             clonedObj.RA_CT_SD_SUBTY = this.RA_CT_SD_SUBTY;
+            clonedObj.RA_SD_NO = this.RA_SD_NO;
             clonedObj.RA_HA_NO = this.RA_HA_NO;
             return clonedObj;
         }
