@@ -74,9 +74,13 @@ namespace BrateRex.Qx.Mobile.WebService
                 Xample_Entity Info = (Xample_Entity)sender;
                 string CompanyID = Info.CompanyID;
                 string ecStr = Info.EntityContent;
-                // A null EntityContent throws here on the worker thread. Empty segments such as
+                // A null EntityContent ends the run without analysing anything. Empty segments such as
                 // the one in "PE_Workorder,," reach SetFactory, which maps them to WebServiceMain
                 // and writes nothing.
+                if (ecStr == null)
+                {
+                    return;
+                }
                 string[] strList = ecStr.Split(',');
                 string str = string.Empty;
 
@@ -88,9 +92,9 @@ namespace BrateRex.Qx.Mobile.WebService
                     }
                     catch (Exception)
                     {
-                        // Rethrowing on this thread stops the remaining entity types, and an
-                        // unhandled exception on a thread ends the process under .NET 4.0.
-                        throw;
+                        // A failing entity type is skipped so the remaining entity types still run;
+                        // an unhandled exception on a thread would end the process under .NET 4.0.
+                        continue;
                     }
                 }
             }
