@@ -32,7 +32,7 @@ namespace BrateRex.Qx.Module.Patrol.WebService
     {
         string Entityids = ConfigurationManager.AppSettings["Entityids"];
 
-        private static WorkFlowPublic _wfPubClass = new WorkFlowPublic();
+        private WorkFlowPublic _wfPubClass = new WorkFlowPublic();
         private static PhonegapDBHelper _PhonegapDBHelper = new PhonegapDBHelper();
         private static EHSMobileHelper _EHSMobileHelper = new EHSMobileHelper();
         JavaScriptSerializer jss = new JavaScriptSerializer();
@@ -350,7 +350,7 @@ namespace BrateRex.Qx.Module.Patrol.WebService
                                     String[] sp = _wfPubClass.GetLXSpList(EntityID, _wfPubClass.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                                     if (sp.Length != 0)
                                     {
-                                        wfc.LsNodeID = sp.ToString();
+                                        wfc.LsNodeID = string.Join(",", sp);
                                         string nextNodeIDstr = string.Empty;
                                         for (int i = 0; i < sp.Length; i++)
                                         {
