@@ -331,8 +331,9 @@ namespace BrateRex.Qx.Mobile.WebService
             try
             {
                 CM_PL_WKPageList mvPageListInfo = new CM_PL_WKPageList();
-                List<CM_PL_WK> mvList = SC<CM_PL_WK_Service>.I.GetList(A => A.COMPANY_ID == CompanyID && A.DELETEFLAG != 1 && A.PL_WK_FC == EntityID).OrderByDescending(u => u.PL_WK_WN_P).Skip((PageIndex - 1) * PageSize).Take(PageSize).ToList();
-                mvPageListInfo.Total = mvList.Count;
+                var mvAll = SC<CM_PL_WK_Service>.I.GetList(A => A.COMPANY_ID == CompanyID && A.DELETEFLAG != 1 && A.PL_WK_FC == EntityID);
+                List<CM_PL_WK> mvList = mvAll.OrderByDescending(u => u.PL_WK_WN_P).Skip((PageIndex - 1) * PageSize).Take(PageSize).ToList();
+                mvPageListInfo.Total = mvAll.Count();
                 List<Phone_CM_PL_WK> mvPhone_Entity = new List<Phone_CM_PL_WK>();
                 //循环数据库实体，封装WEB实体
                 foreach (CM_PL_WK item in mvList)
@@ -397,8 +398,9 @@ namespace BrateRex.Qx.Mobile.WebService
             try
             {
                 OPS_DOCPageList mvPageListInfo = new OPS_DOCPageList();
-                List<OPS_DOC> mvList = SC<OPS_DOC_Service>.I.GetList(A => A.COMPANY_ID == CompanyID && A.DC_TY_CATEGORY == EntityID && A.IS_DELETE != 1).OrderByDescending(p => p.DOCID).Skip((PageIndex - 1) * PageSize).Take(PageSize).ToList();
-                mvPageListInfo.Total = mvList.Count;
+                var mvAll = SC<OPS_DOC_Service>.I.GetList(A => A.COMPANY_ID == CompanyID && A.DC_TY_CATEGORY == EntityID && A.IS_DELETE != 1);
+                List<OPS_DOC> mvList = mvAll.OrderByDescending(p => p.DOCID).Skip((PageIndex - 1) * PageSize).Take(PageSize).ToList();
+                mvPageListInfo.Total = mvAll.Count();
                 List<Phone_OPS_DOC> mvPhone_Entity = new List<Phone_OPS_DOC>();
                 //循环数据库实体，封装WEB实体
                 foreach (OPS_DOC item in mvList)
@@ -499,8 +501,9 @@ namespace BrateRex.Qx.Mobile.WebService
             try
             {
                 C_FAULTPageList mvPageListInfo = new C_FAULTPageList();
-                List<C_FAULT> mvList = SC<C_FAULT_Service>.I.GetList(A => A.COMPANY_ID == CompanyID).OrderByDescending(u => u.Q_CODE).Skip((PageIndex - 1) * PageSize).Take(PageSize).ToList();
-                mvPageListInfo.Total = mvList.Count;
+                var mvAll = SC<C_FAULT_Service>.I.GetList(A => A.COMPANY_ID == CompanyID);
+                List<C_FAULT> mvList = mvAll.OrderByDescending(u => u.Q_CODE).Skip((PageIndex - 1) * PageSize).Take(PageSize).ToList();
+                mvPageListInfo.Total = mvAll.Count();
                 List<Phone_C_FAULT> mvPhone_Entity = new List<Phone_C_FAULT>();
                 //循环数据库实体，封装WEB实体
                 foreach (C_FAULT item in mvList)
