@@ -56,7 +56,7 @@ namespace BrateRex.Qx.Mobile.WebService
 
                             C_OUTPUNISHageList Output_result = new C_OUTPUNISHageList();
                             List<C_OUTPUNISH> result_List_Output = SC<C_OUTPUNISH_Service>.I.GetList(p => p.COMPANY_ID == _CompanyID).OrderByDescending(p => p.OP_CODE).Skip((_PageIndex - 1) * _PageSize).Take(_PageSize).ToList();
-                            Output_result.Total = result_List_Output.Count;
+                            Output_result.Total = SC<C_OUTPUNISH_Service>.I.GetList(p => p.COMPANY_ID == _CompanyID).Count();
 
                             List<Phone_C_OUTPUNISH> result_List_Phone_Output = new List<Phone_C_OUTPUNISH>();
                             foreach (var item in result_List_Output)
@@ -387,6 +387,8 @@ namespace BrateRex.Qx.Mobile.WebService
 
 
                     C_CM_PL_PJO = JsonStringToObject_PJO(JsonString);
+                    list_LK_FT_AT = JsonStringToObject_LK_FT_AT(JsonString);
+                    list_LK_SI_US = JsonStringToObject_LK_SI_US(JsonString);
 
                     foreach (var item in C_CM_PL_PJO)
                     {
@@ -396,9 +398,6 @@ namespace BrateRex.Qx.Mobile.WebService
                             LK_FT_AT formatt = new LK_FT_AT();
                             LK_SI_US sius = new LK_SI_US();
 
-                            list_LK_FT_AT = JsonStringToObject_LK_FT_AT(JsonString);
-                            list_LK_SI_US = JsonStringToObject_LK_SI_US(JsonString);
-
                             C_USER user = SC<C_USER_Service>.I.GetOne(b => b.US_NAME == item.PL_WK_ST_CR_ID && b.US_COMPANY == item.COMPANYID);
                             C_USER user1 = SC<C_USER_Service>.I.GetOne(b => b.US_NAME == item.PL_WK_DO && b.US_COMPANY == item.COMPANYID);
                             CM_RE_TM time = SC<CM_RE_TM_Service>.I.GetOne(c => c.RE_TM_DE == item.PL_WK_TE && c.COMPANY_ID == item.COMPANYID);
@@ -407,15 +406,17 @@ namespace BrateRex.Qx.Mobile.WebService
                             PJO.PL_WK_ST_CR_DA = item.PL_WK_ST_CR_DA.IsNullOrEmpty() ? DateTime.Now : Convert.ToDateTime(item.PL_WK_ST_CR_DA);
                             PJO.PJO_NO_AR_ID = item.PJO_NO_AR_ID;
                             PJO.COMPANY_ID = item.COMPANYID;
+                            PJO.PL_WK_ST_CR_ID = item.PL_WK_ST_CR_ID;
+                            PJO.PL_WK_DO = item.PL_WK_DO;
 
-                            if (!string.IsNullOrEmpty(user.US_CODE))
+                            if (user != null && !string.IsNullOrEmpty(user.US_CODE))
                             {
                                 sius.ENTITY_ID = "1";
                                 sius.S_CODE = PJO.PL_WK_WN_P;
                                 sius.US_CODE = user.US_CODE;
                                 SC<LK_SI_US_Service>.I.Add(sius, true);
                             }
-                            if (!string.IsNullOrEmpty(user1.US_CODE))
+                            if (user1 != null && !string.IsNullOrEmpty(user1.US_CODE))
                             {
                                 sius.ENTITY_ID = "2";
                                 sius.S_CODE = PJO.PL_WK_WN_P;
@@ -424,7 +425,8 @@ namespace BrateRex.Qx.Mobile.WebService
                             }
 
                             PJO.PL_WK_ST_NO = int.Parse("1");
-                            PJO.PL_WK_TE = time.RE_TM_NO_P;
+                            if (time != null)
+                                PJO.PL_WK_TE = time.RE_TM_NO_P;
                             PJO.PL_WK_DE = item.PL_WK_DE;
                             PJO.PL_WK_CE = item.PL_WK_CE;
                             PJO.PL_WK_DC = "0";
@@ -446,6 +448,8 @@ namespace BrateRex.Qx.Mobile.WebService
                                 sius.US_CODE = item2.US_CODE;//用户Code
                                 SC<LK_SI_US_Service>.I.Add(sius, true);
                             }
+                            list_LK_FT_AT.Clear();
+                            list_LK_SI_US.Clear();
 
                             SC<CM_PL_PJO_Service>.I.Add(PJO, true);
                             result = "true";
@@ -467,7 +471,11 @@ namespace BrateRex.Qx.Mobile.WebService
                                 PJO.PL_WK_ST_CR_ID = item.PL_WK_ST_CR_ID;
                                 PJO.PL_WK_DO = item.PL_WK_DO;
                                 PJO.PL_WK_ST_NO = int.Parse("1");
-                                PJO.PL_WK_TE = item.PL_WK_TE;
+                                CM_RE_TM time = SC<CM_RE_TM_Service>.I.GetOne(c => c.RE_TM_DE == item.PL_WK_TE && c.COMPANY_ID == item.COMPANYID);
+                                if (time != null)
+                                    PJO.PL_WK_TE = time.RE_TM_NO_P;
+                                else
+                                    PJO.PL_WK_TE = item.PL_WK_TE;
                                 PJO.PL_WK_DE = item.PL_WK_DE;
                                 PJO.PL_WK_CE = item.PL_WK_CE;
                                 SC<CM_PL_PJO_Service>.I.Update(PJO, true);
