@@ -139,14 +139,20 @@ namespace BrateRex.Qx.Mobile.WebService
                 if (_RA_TP_RA.RA_TP_ET == 1 && _RA_TP_RA.RA_TP_ET != null)
                 {
                     var RiskEvaluationGN_ST = SC<LU_GN_ST_Service>.I.GetOne(a => a.GN_ST_EN == "PE_RiskEvaluation" && a.GN_ST_FL == _RA_TP_RA.RA_WF_VE && a.GN_ST_ST_P == _RA_TP_RA.RA_TP_ST_NO);
-                    // The lookup result is used without a null check. If no row matches the
-                    // entity, version and status, this line throws.
-                    model.RA_TP_ST_DE = RiskEvaluationGN_ST.GN_ST_DE;
+                    // If no row matches the entity, version and status, the description stays
+                    // unset.
+                    if (RiskEvaluationGN_ST != null)
+                    {
+                        model.RA_TP_ST_DE = RiskEvaluationGN_ST.GN_ST_DE;
+                    }
                 }
                 if (_RA_TP_RA.RA_TP_ET == 0 && _RA_TP_RA.RA_TP_ET != null)
                 {
                     var RiskEvaluationGN_ST1 = SC<LU_GN_ST_Service>.I.GetOne(a => a.GN_ST_EN == "PE_TPRiskAssess" && a.GN_ST_FL == _RA_TP_RA.RA_WF_VE && a.GN_ST_ST_P == _RA_TP_RA.RA_TP_ST_NO);
-                    model.RA_TP_ST_DE = RiskEvaluationGN_ST1.GN_ST_DE;
+                    if (RiskEvaluationGN_ST1 != null)
+                    {
+                        model.RA_TP_ST_DE = RiskEvaluationGN_ST1.GN_ST_DE;
+                    }
                 }
             }
             model.RA_TP_LO_NAME = _RA_TP_RA.RA_TP_LO_NAME;
@@ -155,10 +161,12 @@ namespace BrateRex.Qx.Mobile.WebService
             if (_RA_TP_RA.RA_TP_CR_ID != null)
             {
                 var RiskEvaluationC_USER = SC<C_USER_Service>.I.GetOne(b => b.US_CODE == _RA_TP_RA.RA_TP_CR_ID);
-                // The creator, specialty, level, area and department lookups below are also used
-                // without a null check. An unknown code throws instead of leaving the description
-                // empty.
-                model.RA_TP_CR_NM = RiskEvaluationC_USER.US_NAME;
+                // The creator, specialty, level, area and department lookups below are also
+                // checked for null. An unknown code leaves the description empty.
+                if (RiskEvaluationC_USER != null)
+                {
+                    model.RA_TP_CR_NM = RiskEvaluationC_USER.US_NAME;
+                }
             }
             model.RA_TP_PP = _RA_TP_RA.RA_TP_PP;
             model.RA_TP_LV = _RA_TP_RA.RA_TP_LV;
@@ -166,13 +174,19 @@ namespace BrateRex.Qx.Mobile.WebService
             if (_RA_TP_RA.RA_TP_ZY_ID != null)
             {
                 var RiskEvaluationLU_SA_ZY = SC<LU_SA_ZY_Service>.I.GetOne(c => c.LU_CODE == _RA_TP_RA.RA_TP_ZY_ID);
-                model.RA_TP_ZY_DE = RiskEvaluationLU_SA_ZY.LU_DESC;
+                if (RiskEvaluationLU_SA_ZY != null)
+                {
+                    model.RA_TP_ZY_DE = RiskEvaluationLU_SA_ZY.LU_DESC;
+                }
             }
             model.MJ_TP_LV_ID = _RA_TP_RA.MJ_TP_LV_ID;
             if (_RA_TP_RA.MJ_TP_LV_ID != null)
             {
                 var RiskEvaluationLU_MJ_LV = SC<LU_MJ_LV_Service>.I.GetOne(d => d.MJ_LV_ID == _RA_TP_RA.MJ_TP_LV_ID);
-                model.MJ_TP_LV_DE = RiskEvaluationLU_MJ_LV.MJ_LV_DE;
+                if (RiskEvaluationLU_MJ_LV != null)
+                {
+                    model.MJ_TP_LV_DE = RiskEvaluationLU_MJ_LV.MJ_LV_DE;
+                }
             }
             // A null score turns into "", not null.
             model.MA_TP_L_VALUE = _RA_TP_RA.MJ_TP_L_VALUE.ToString();
@@ -182,7 +196,10 @@ namespace BrateRex.Qx.Mobile.WebService
             if (_RA_TP_RA.RA_TP_AR != null)
             {
                 var RiskEvaluationLU_NO_AR = SC<LU_NO_AR_Service>.I.GetOne(e => e.NO_AR_ID == _RA_TP_RA.RA_TP_AR);
-                model.RA_TP_AR_DE = RiskEvaluationLU_NO_AR.NO_AR_NM;
+                if (RiskEvaluationLU_NO_AR != null)
+                {
+                    model.RA_TP_AR_DE = RiskEvaluationLU_NO_AR.NO_AR_NM;
+                }
             }
             model.RA_TP_FX_DJ = _RA_TP_RA.RA_TP_FX_DJ;
             model.INO_TP_P_VALUE = _RA_TP_RA.INO_TP_P_VALUE.ToString();
@@ -208,7 +225,10 @@ namespace BrateRex.Qx.Mobile.WebService
             if (_RA_TP_RA.RA_TP_DP != null)
             { 
                 var RiskEvaluationLU_US_DE = SC<LU_US_DE_Service>.I.GetOne(f => f.DE_CODE == _RA_TP_RA.RA_TP_DP);
-                model.RA_TP_DP_DE = RiskEvaluationLU_US_DE.DE_NAME;
+                if (RiskEvaluationLU_US_DE != null)
+                {
+                    model.RA_TP_DP_DE = RiskEvaluationLU_US_DE.DE_NAME;
+                }
             }
             return model;
         }
