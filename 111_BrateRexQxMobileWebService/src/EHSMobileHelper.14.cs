@@ -533,7 +533,7 @@ namespace BrateRex.Qx.Mobile.WebService
             {
                 // Order matters here. The workflow step runs first, then the record status is
                 // updated from the same IDs, and only then is the linked workflow triggered. An
-                // exception at any stage skips the later stages, and its text becomes the result.
+                // exception at any stage skips the later stages, and its message becomes the result.
                 SC<WorkFlowPublic>.I.NewApproveAndRejectModle(
                    Account,
                    RealName,
@@ -586,12 +586,12 @@ namespace BrateRex.Qx.Mobile.WebService
             }
             catch (Exception ex)
             {
-                // The full exception text, including the stack trace, is returned in place of
+                // The exception's message, without its stack trace, is returned in place of
                 // "true".
-                r = ex.ToString();
+                r = ex.Message;
             }
             // Even a plain string goes through Json.NET, so the phone receives a quoted JSON
-            // string. For example, true arrives as "true" with quotes, and exception text arrives
+            // string. For example, true arrives as "true" with quotes, and failure text arrives
             // escaped.
             return ToJson2(r);
         }
