@@ -54,9 +54,9 @@ namespace BrateRex.Qx.Mobile.WebService
             List<string> validFJPE = Helper.OP_Phone_SelectFJPE(CompanyID);
             string EntityIDs = string.Empty;
             string[] entities = strEntitys.Split(',');
-            // Account is matched exactly against APPUSERID. Only the permit form types are fetched
-            // here, so the later form checks narrow this set and never widen it.
-            IList<WF_APPROVE> ApproveList = SC<WF_APPROVEBLL>.I.FindAll(o => o.APPUSERID == Account &&(o.FORMID=="PE_Permit"||o.FORMID=="PE_FJPermit"));
+            // Account is matched exactly against APPUSERID. All form types are fetched here, so
+            // the later form checks narrow this set and never widen it.
+            IList<WF_APPROVE> ApproveList = SC<WF_APPROVEBLL>.I.FindAll(o => o.APPUSERID == Account);
             foreach (var approveItem in ApproveList)
             {
                 // This tests for a substring of the whole comma-separated text, not for an exact
