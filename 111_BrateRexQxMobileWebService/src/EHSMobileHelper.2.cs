@@ -167,7 +167,7 @@ namespace BrateRex.Qx.Mobile.WebService
             SAFETYCONDITIONPageList SafetyCondition = new SAFETYCONDITIONPageList();
             try
             {
-                List<SAFETYCONDITION> systemsafetycondition = SC<SAFETYCONDITION_Service>.I.GetList(A => A.COMPANY_ID == CompanyID, null, 10, null).OrderByDescending(u => u.SP_CODE).Skip((PageIndex - 1) * PageSize).Take(PageSize).ToList();
+                List<SAFETYCONDITION> systemsafetycondition = SC<SAFETYCONDITION_Service>.I.GetList(A => A.COMPANY_ID == CompanyID).OrderByDescending(u => u.SP_CODE).Skip((PageIndex - 1) * PageSize).Take(PageSize).ToList();
                 SafetyCondition.Total = systemsafetycondition.Count;
                 List<Phone_SAFETYCONDITION> People = new List<Phone_SAFETYCONDITION>();
                 foreach (SAFETYCONDITION item in systemsafetycondition)
@@ -335,8 +335,7 @@ namespace BrateRex.Qx.Mobile.WebService
                 {
                     List<LK_US_EW> ks = SC<LK_US_EW_Service>.I.GetList(o => o.US_CODE == Uscode 
                         && o.EW_IS_READ == Convert.ToInt32(Mode))
-                        .Skip((PageIndex - 1) * PageSize)
-                        .Take(PageSize).ToList();
+                        .ToList();
                     if (ks != null)
                     {
                         if (ks.Count > 0)
@@ -354,7 +353,7 @@ namespace BrateRex.Qx.Mobile.WebService
                 }
                 if (p_lu_ra_ens != null)
                 {
-                    sRet = ToJson2(p_lu_ra_ens.OrderByDescending(o=>o.EW_DT).ToList());
+                    sRet = ToJson2(p_lu_ra_ens.OrderByDescending(o=>o.EW_DT).Skip((PageIndex - 1) * PageSize).Take(PageSize).ToList());
                 }
             }
             catch (Exception ex)
