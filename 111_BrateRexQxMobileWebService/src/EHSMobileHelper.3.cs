@@ -187,13 +187,13 @@ namespace BrateRex.Qx.Mobile.WebService
                     List<HiddenDangerCount> li = new List<HiddenDangerCount>();
                     foreach (BrateRex.Qx.Public.Organization.LU_US_DE itemde in list)
                     {
-                        // The current-month counts compare only the month number of
-                        // PL_WK_ST_CR_DA, not the year, so a record from the same month of any
-                        // year matches. Status 6 counts as complete. Records in status 6 or 7 are
+                        // The current-month counts compare both the month and the year of
+                        // PL_WK_ST_CR_DA, so only records from the current calendar month
+                        // match. Status 6 counts as complete. Records in status 6 or 7 are
                         // left out of both "not complete" counts.
-                        int i = _CM_PL_PJO_Service.GetCount(o => o.PL_WK_ST_CR_DA.Value.Month == DateTime.Now.Month && o.PL_WK_TE == itemde.DE_CODE);
-                        int j = _CM_PL_PJO_Service.GetCount(o => o.PL_WK_ST_CR_DA.Value.Month == DateTime.Now.Month && o.PL_WK_TE == itemde.DE_CODE && o.PL_WK_ST_NO == 6);
-                        int k = _CM_PL_PJO_Service.GetCount(o => o.PL_WK_ST_CR_DA.Value.Month == DateTime.Now.Month && o.PL_WK_TE == itemde.DE_CODE && o.PL_WK_ST_NO != 6 && o.PL_WK_ST_NO != 7);
+                        int i = _CM_PL_PJO_Service.GetCount(o => o.PL_WK_ST_CR_DA.Value.Month == DateTime.Now.Month && o.PL_WK_ST_CR_DA.Value.Year == DateTime.Now.Year && o.PL_WK_TE == itemde.DE_CODE);
+                        int j = _CM_PL_PJO_Service.GetCount(o => o.PL_WK_ST_CR_DA.Value.Month == DateTime.Now.Month && o.PL_WK_ST_CR_DA.Value.Year == DateTime.Now.Year && o.PL_WK_TE == itemde.DE_CODE && o.PL_WK_ST_NO == 6);
+                        int k = _CM_PL_PJO_Service.GetCount(o => o.PL_WK_ST_CR_DA.Value.Month == DateTime.Now.Month && o.PL_WK_ST_CR_DA.Value.Year == DateTime.Now.Year && o.PL_WK_TE == itemde.DE_CODE && o.PL_WK_ST_NO != 6 && o.PL_WK_ST_NO != 7);
                         // j1 has no date filter, so NotCompleteAllCount covers every open record
                         // of the department over all time. NotCompleteCount covers only the
                         // current month.
