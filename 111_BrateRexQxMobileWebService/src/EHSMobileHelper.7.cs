@@ -549,7 +549,7 @@ namespace BrateRex.Qx.Mobile.WebService
 			List<Phone_CM_EQ_MA> dataphone;
 			try
 			{
-				express = Extend<CM_EQ_MA>.TrueExpr;
+				express = Extend<CM_EQ_MA>.TrueExpr.And(o => o.COMPANY_ID == CompanyId);
 				if (!string.IsNullOrEmpty(Type))
 					express = express.And(o => o.EQ_MA_USERDEF1 == Type);
 
