@@ -293,10 +293,12 @@ namespace BrateRex.Qx.Mobile.WebService
                 // The status row is matched by entity name, workflow version RA_WF_VE and status
                 // code together, so the same code can read differently across versions.
                 var _LU_GN_ST = SC<LU_GN_ST_Service>.I.GetOne(a => a.GN_ST_EN == "PE_RiskAssess" && a.GN_ST_FL == _RA_RA_RA.RA_WF_VE && a.GN_ST_ST_P == _RA_RA_RA.RA_RA_ST_NO);
-                // The lookup result is used without a null check, so a status code with no
-                // matching "PE_RiskAssess" row for this workflow version throws
-                // NullReferenceException and fails the whole conversion.
-                _Phone_RA_RA_RA.RA_RA_ST_DESC = _LU_GN_ST.GN_ST_DE;
+                // A status code with no matching "PE_RiskAssess" row for this workflow version
+                // leaves RA_RA_ST_DESC empty.
+                if (_LU_GN_ST != null)
+                {
+                    _Phone_RA_RA_RA.RA_RA_ST_DESC = _LU_GN_ST.GN_ST_DE;
+                }
             }
             _Phone_RA_RA_RA.RA_RA_LO_NAME = _RA_RA_RA.RA_RA_LO_NAME;
             _Phone_RA_RA_RA.RA_RA_EQ_NO = _RA_RA_RA.RA_RA_EQ_NO;
@@ -318,9 +320,12 @@ namespace BrateRex.Qx.Mobile.WebService
             if (_RA_RA_RA.MJ_LV_ID != null)
             {
                 var _LU_MJ_LV = SC<LU_MJ_LV_Service>.I.GetOne(d => d.MJ_LV_ID == _RA_RA_RA.MJ_LV_ID);
-                // Unlike the user lookups above, a missing level row is not guarded here; an
-                // MJ_LV_ID with no match throws instead of leaving MJ_LV_DE empty.
-                _Phone_RA_RA_RA.MJ_LV_DE = _LU_MJ_LV.MJ_LV_DE;
+                // As with the user lookups above, an MJ_LV_ID with no match leaves MJ_LV_DE
+                // empty.
+                if (_LU_MJ_LV != null)
+                {
+                    _Phone_RA_RA_RA.MJ_LV_DE = _LU_MJ_LV.MJ_LV_DE;
+                }
             }
             _Phone_RA_RA_RA.RA_ZY_ID = _RA_RA_RA.RA_ZY_ID;
             if (_RA_RA_RA.RA_ZY_ID != null)
@@ -384,8 +389,11 @@ namespace BrateRex.Qx.Mobile.WebService
             if (_RA_RA_RA.RA_RA_DP != null)
             {
                 var _LU_US_DE = SC<LU_US_DE_Service>.I.GetOne(f => f.DE_CODE == _RA_RA_RA.RA_RA_DP);
-                // RA_RA_DP must match a department code, otherwise this line throws.
-                _Phone_RA_RA_RA.RA_RA_DP_DE = _LU_US_DE.DE_NAME;
+                // A RA_RA_DP with no matching department code leaves RA_RA_DP_DE empty.
+                if (_LU_US_DE != null)
+                {
+                    _Phone_RA_RA_RA.RA_RA_DP_DE = _LU_US_DE.DE_NAME;
+                }
             }
             return _Phone_RA_RA_RA;
         }
