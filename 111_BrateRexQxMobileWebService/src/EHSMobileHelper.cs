@@ -177,7 +177,8 @@ namespace BrateRex.Qx.Mobile.WebService
                                 Cu.Q_PEOPLE_NAME = item.Q_PEOPLE_NAME;
                                 Cu.Q_DE_DE = item.Q_DE_DE;
                                 Cu.Q_CAUSES = item.Q_CAUSES;
-                                Cu.Q_CATEGORY = item.Q_CATEGORY;
+                                LU_EW_LV LV = SC<LU_EW_LV_Service>.I.GetOne(o => o.COMPANYID == item.COMPANY_ID && o.ENTITY_ID == "QHSE_FAULT" && o.LV_DE == item.Q_CATEGORY);
+                                Cu.Q_CATEGORY = LV.ID.ToString();
                                 Cu.Q_DE_EQ = item.Q_DE_EQ;
                                 Cu.Q_LOSS = item.Q_LOSS;
                                 Cu.Q_ENVIRONMENT = item.Q_ENVIRONMENT;
