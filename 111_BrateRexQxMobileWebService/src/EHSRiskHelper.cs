@@ -64,7 +64,7 @@ namespace BrateRex.Qx.Mobile.WebService
             FileStream cFile;
 
             string filePath = folderPath + DateTime.Now.Year + "_" + DateTime.Now.Month + "_" + DateTime.Now.Day + "_" + DateTime.Now.Hour + "_" + DateTime.Now.Minute + "_" + DateTime.Now.Second + "_" + US_CODE + ".txt";
-            cFile = System.IO.File.Create(filePath);
+            cFile = new System.IO.FileStream(filePath, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
             Encoding strEncode = Encoding.UTF8;
             Byte[] Content = strEncode.GetBytes("\r\n**********************" + DateTime.Now.ToString() + "*******************\r\n" + "US_CODE:" + US_CODE + "\r\n" + "strContent:" + strContent);
             cFile.Position = cFile.Length;
