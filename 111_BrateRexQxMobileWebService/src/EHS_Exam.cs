@@ -532,9 +532,12 @@ namespace BrateRex.Qx.Mobile.WebService
                 _returnExamJSon.US_TS_TS_ID = _Phone_LK_US_TS.US_TS_TS_ID;
                 _returnExamJSon.US_TS_TS_NM = _Phone_LK_US_TS.US_TS_TS_NM;
 
-                if (!string.IsNullOrEmpty(_Phone_LK_US_TS.TS_TO_DT))
+                LK_US_TS _LK_US_TS_CHK = _LK_US_TS_Service.GetOne(A => A.US_TS_ID == _Phone_LK_US_TS.US_TS_ID && A.US_TS_US_ID == _Phone_LK_US_TS.US_TS_US_ID);
+                TR_PA_TS _TR_PA_TS_CHK = _LK_US_TS_CHK == null ? null : _TR_PA_TS_Service.GetOne(a => a.PA_TS_ID == _LK_US_TS_CHK.US_TS_TS_ID);
+                DateTime? dtTS_TO = _TR_PA_TS_CHK != null ? (DateTime?)_TR_PA_TS_CHK.PA_TS_TO : (_LK_US_TS_CHK == null ? null : (DateTime?)_LK_US_TS_CHK.TS_TO_DT);
+                if (_LK_US_TS_CHK != null)
                 {
-                    if (Convert.ToDateTime(_Phone_LK_US_TS.TS_TO_DT) < DateTime.Now)
+                    if (_LK_US_TS_CHK.IS_READ > 0 || dtTS_TO < DateTime.Now)
                     {
                         _returnExamJSon.UploadResult = "false|考试已经结束，上传成绩失败";
                         _returnExamJSon.US_TS_SC = "0";
@@ -581,7 +584,11 @@ namespace BrateRex.Qx.Mobile.WebService
 
                 ExamHelper _ExamHelper = new ExamHelper();
                 //调用方法计算分数
-                ExamEnd(_Phone_LK_US_TS.US_TS_ID, _Phone_LK_US_TS.US_TS_US_ID, strCompanyID);
+                string strEndMsg = ExamEnd(_Phone_LK_US_TS.US_TS_ID, _Phone_LK_US_TS.US_TS_US_ID, strCompanyID);
+                if (!string.IsNullOrEmpty(strEndMsg))
+                {
+                    throw new Exception(strEndMsg);
+                }
 
                 LK_US_TS _LK_US_TS = _LK_US_TS_Service.GetOne(A => A.US_TS_ID == _Phone_LK_US_TS.US_TS_ID && A.US_TS_US_ID == _Phone_LK_US_TS.US_TS_US_ID);
                 if (_LK_US_TS != null)
@@ -703,7 +710,7 @@ namespace BrateRex.Qx.Mobile.WebService
                         {
                             if (US_TS_SC < ts_model.PA_PS_MK)
                             {
-                                if (ts_model.PA_TS_UP > _LK_US_TS_ONE.TS_MD_UP)
+                                if (ts_model.PA_TS_UP > (_LK_US_TS_ONE.TS_MD_UP ?? 0))
                                 {
                                     var PA_ID = ts_model.PA_TS_PA_ID;
                                     TR_EX_PA _TR_EX_PA_OLD = tr_pa_service.GetOne(o => o.EX_PA_ID == ts_model.PA_TS_PA_ID && o.COMPANY_ID == strCompanyID && o.EX_PA_RD == 1);
@@ -736,7 +743,7 @@ namespace BrateRex.Qx.Mobile.WebService
                                         US_TS_US_ID = UserID,
                                         US_TS_TS_TY = ts_model.PA_TS_TY,
                                         IS_READ = 0,
-                                        TS_MD_UP = _LK_US_TS_ONE.TS_MD_UP == null ? 0 : _LK_US_TS_ONE.TS_MD_UP + 1,
+                                        TS_MD_UP = (_LK_US_TS_ONE.TS_MD_UP ?? 0) + 1,
                                     };
                                     us_ts_model.TS_FR_DT = DateTime.Now;
                                     us_ts_model.TS_TO_DT = DateTime.Now.AddDays(1);
@@ -757,12 +764,12 @@ namespace BrateRex.Qx.Mobile.WebService
                                         var oldGroup = groupBll.GetGroupInfoByGroupID(arrplace[0]);
                                         if (oldGroup != null)
                                         {
-                                            int _DelCount = accountGroupBll.DeleteUserFromGroup(LoginInfo.UserId, oldGroup.GROUP_NAME, strCompanyID);
+                                            int _DelCount = accountGroupBll.DeleteUserFromGroup(UserID, oldGroup.GROUP_NAME, strCompanyID);
                                         }
                                         var newGroup = groupBll.GetGroupInfoByGroupID(arrplace[1]);
                                         if (newGroup != null)
                                         {
-                                            int _AddCount = accountGroupBll.AssignUserToGroup(LoginInfo.UserId, newGroup.GROUP_NAME, strCompanyID);
+                                            int _AddCount = accountGroupBll.AssignUserToGroup(UserID, newGroup.GROUP_NAME, strCompanyID);
                                         }
                                     }
                                 }
