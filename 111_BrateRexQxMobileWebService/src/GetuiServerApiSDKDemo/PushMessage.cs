@@ -111,9 +111,12 @@ namespace GetuiServerApiSDKDemo
                 //删除非当前批次的推送记录
                 var LK_US_EW_Service = new LK_US_EW_Service();
                 // Push records from every batch other than this one are removed first, so the
-                // table only describes the current batch when it is filled below. A null Batch
-                // makes this predicate match every row that has a batch set.
-                LK_US_EW_Service.Delete(o => o.EW_BATCH != Batch, true);
+                // table only describes the current batch when it is filled below. Nothing is
+                // removed when Batch is null.
+                if (Batch != null)
+                {
+                    LK_US_EW_Service.Delete(o => o.EW_BATCH != Batch, true);
+                }
 
                 int HighLevelWork = 0;//一级高风险作业计数器
                 IGtPush push = new IGtPush(HOST, APPKEY, MASTERSECRET);
@@ -199,6 +202,10 @@ namespace GetuiServerApiSDKDemo
                                                 foreach (var US_ONE in US_LIST)
                                                 {
                                                     var US_LIST_ONE = SC<C_USER_Service>.I.GetOne(o => o.US_CODE == US_ONE.ACCOUNT_NAME);
+                                                    if (US_LIST_ONE == null)
+                                                    {
+                                                        continue;
+                                                    }
                                                     // The records written here cover every row of EW,
                                                     // including jobs the earlier-batch filter skipped.
                                                     // This differs from PushMessageToListE, which writes
@@ -213,9 +220,8 @@ namespace GetuiServerApiSDKDemo
                                                             _EHSRiskHelper.Upload_LK_US_EW(EW_ONE.ID.ToString(), US_LIST_ONE.US_CODE, COMPANYID, EW_ONE.EW_NO_P);//推送之前先插入针对该人员的推送记录表
                                                         }
                                                     }
-                                                    // US_LIST_ONE is added without a null check. A group
-                                                    // member with no C_USER row makes the US_CODE access
-                                                    // above, or DistinctBy below, throw.
+                                                    // A group member with no C_USER row is skipped above,
+                                                    // so US_LIST_ONE is never null here.
                                                     UserList.Add(US_LIST_ONE);
                                                 }
                                             }
@@ -286,6 +292,10 @@ namespace GetuiServerApiSDKDemo
                                             foreach (var US_ONE in US_LIST)
                                             {
                                                 var US_LIST_ONE = SC<C_USER_Service>.I.GetOne(o => o.US_CODE == US_ONE.ACCOUNT_NAME);
+                                                if (US_LIST_ONE == null)
+                                                {
+                                                    continue;
+                                                }
                                                 UserList.Add(US_LIST_ONE);
                                             }
                                         }
@@ -770,7 +780,7 @@ namespace GetuiServerApiSDKDemo
                                     {
                                         var US_LIST_ONE = SC<C_USER_Service>.I.GetOne(o => o.US_CODE == US_ONE.ACCOUNT_NAME);
                                         // Users without a C_USER row are skipped here, unlike in
-                                        // the other group lookups.
+                                        // some of the other group lookups.
                                         if (US_LIST_ONE != null)
                                         {
                                             UserList.Add(US_LIST_ONE);
