@@ -224,15 +224,18 @@ namespace BrateRex.Qx.Mobile.WebService.Monitor
             try
             {
                 List<Monitor> lstMointor = getLockDB();
+                if (lstMointor == null)
+                {
+                    return "监控操作失败，原因：查询锁表报错";
+                }
 
                 if (lstMointor != null && lstMointor.Count > 0)
                 {
                     foreach (var item in lstMointor)
                     {
                         TimeSpan ts = DateTime.Now - item.LOGON_TIME;
-                        // Only the Hours, Minutes and Seconds parts count and Days is dropped, so
-                        // a session logged on 1 day 30 s ago gives 30 and is not flagged.
-                        int pt = ts.Hours * 3600 + ts.Minutes * 60 + ts.Seconds;
+                        // The whole span counts, including days.
+                        int pt = (int)ts.TotalSeconds;
                         //找出超过监听时间锁定的表
                         if (pt > listen_seconds && !string.IsNullOrEmpty(strUserID) && strUserID.Equals(item.ORACLE_USERNAME))
                         {
@@ -256,10 +259,9 @@ namespace BrateRex.Qx.Mobile.WebService.Monitor
                             strReturn += "监测锁表超时" + strLockSeconds + "s进行自动解表，\n";
                             foreach (var item in lsto)
                             {
-                                // The age is worked out again here, the same way as above, so
-                                // sessions that pass a whole day wrap around in the same manner.
+                                // The age is worked out again here, the same way as above.
                                 TimeSpan ts = DateTime.Now - item.LOGON_TIME;
-                                int pt = ts.Hours * 3600 + ts.Minutes * 60 + ts.Seconds;//秒数
+                                int pt = (int)ts.TotalSeconds;//秒数
                                 int lockMinutes = listen_seconds;
                                 // If LockSeconds does not parse, the threshold falls back to
                                 // ListenSeconds, and every reported lock is then ended.
