@@ -32,7 +32,7 @@ namespace BrateRex.Qx.Mobile.WebService
             {
                 callback = string.Empty;
             }
-            Context.Response.Write(callback + content);
+            Context.Response.Write(string.IsNullOrEmpty(callback) ? content : callback + "(" + content + ")");
             Context.Response.End();
         }
         /// <summary>
