@@ -129,6 +129,21 @@ namespace BrateRex.Qx.Mobile.WebService.PermitModule
                     }
                     _Phone_SA_WO_SD_Temp.PhoneLK_RA_ST = _LK_RA_ST_List_Temp;
                 }
+                if (!string.IsNullOrEmpty(_SA_WO_SD_Temp.WO_SD_TY))
+                {
+                    // PE_Permit is the default entity. It is changed only when the work-type
+                    // lookup has a LU_TYPE of 0 (PE_FJPermit) or 1 (PE_Permit). Any other value, a
+                    // null LU_TYPE or a missing lookup keeps the default.
+                    _Phone_SA_WO_SD_Temp.ENTITY_ID = "PE_Permit";
+                    var _LU_SD_TY_Temp = _LU_SD_TY_Service_Temp.GetOne(o => o.LU_CODE == _SA_WO_SD_Temp.WO_SD_TY && o.COMPANYID == _SA_WO_SD_Temp.COMPANY_ID);
+                    if (_LU_SD_TY_Temp != null && _LU_SD_TY_Temp.LU_TYPE != null)
+                        switch (_LU_SD_TY_Temp.LU_TYPE)
+                        {
+                            case 0: _Phone_SA_WO_SD_Temp.ENTITY_ID = "PE_FJPermit"; break;
+                            case 1: _Phone_SA_WO_SD_Temp.ENTITY_ID = "PE_Permit"; break;
+                        }
+
+                }
                 List<Phone_C_USER> _C_USER_List_Temp = new List<Phone_C_USER>();
                 OA_ADDWORKFLOW _OA_ADDWORKFLOW_Temp = _OA_ADDWORKFLOW_Service_Temp.GetOne(o => o.AD_BI_NO == _SA_WO_SD_Temp.WO_SD_NO_P && o.FORMID == _Phone_SA_WO_SD_Temp.ENTITY_ID);
                 if (_OA_ADDWORKFLOW_Temp != null)
@@ -142,11 +157,14 @@ namespace BrateRex.Qx.Mobile.WebService.PermitModule
                         // Users are limited to the permit's company before any code conditions are
                         // added.
                         Rows2Temp = Rows2Temp.And(o => o.US_COMPANY == _SA_WO_SD_Temp.COMPANY_ID);
+                        var Codes_Temp = new List<string>();
                         foreach (var item in Array_String_Temp)
                             if (!string.IsNullOrEmpty(item))
                             {
-                                Rows2Temp = Rows2Temp.And(o => o.US_CODE == item);
+                                Codes_Temp.Add(item);
                             }
+                        if (Codes_Temp.Count > 0)
+                            Rows2Temp = Rows2Temp.And(o => Codes_Temp.Contains(o.US_CODE));
                         IEnumerable<C_USER> _C_USER_List_C = _C_USER_Service_Temp.GetList(Rows2Temp, null, 10, null).ToList();
                         foreach (C_USER _C_USER_Temp in _C_USER_List_C)
                         {
@@ -170,10 +188,12 @@ namespace BrateRex.Qx.Mobile.WebService.PermitModule
                     {
                         var Rows2Temp = Extend<C_TYPE>.TrueExpr;
                         Rows2Temp = Rows2Temp.And(o => o.ENTITY_ID == "PE_RiskType");
+                        var Codes_Temp = new List<string>();
                         foreach (var item in strGroup)
                         {
-                            Rows2Temp = Rows2Temp.Or(o => o.LU_CODE == item);
+                            Codes_Temp.Add(item);
                         }
+                        Rows2Temp = Rows2Temp.And(o => Codes_Temp.Contains(o.LU_CODE));
                         // The descriptions come back in the order the service returns them, not
                         // the order the codes are stored in. "A,B" may show as "B's desc,A's
                         // desc".
@@ -211,22 +231,6 @@ namespace BrateRex.Qx.Mobile.WebService.PermitModule
                     {
                         _Phone_SA_WO_SD_Temp.PE_EW_LV_Desc = _LU_EW_LV_Temp.LV_DE;
                     }
-                }
-
-                if (!string.IsNullOrEmpty(_SA_WO_SD_Temp.WO_SD_TY))
-                {
-                    // PE_Permit is the default entity. It is changed only when the work-type
-                    // lookup has a LU_TYPE of 0 (PE_FJPermit) or 1 (PE_Permit). Any other value, a
-                    // null LU_TYPE or a missing lookup keeps the default.
-                    _Phone_SA_WO_SD_Temp.ENTITY_ID = "PE_Permit";
-                    var _LU_SD_TY_Temp = _LU_SD_TY_Service_Temp.GetOne(o => o.LU_CODE == _SA_WO_SD_Temp.WO_SD_TY && o.COMPANYID == _SA_WO_SD_Temp.COMPANY_ID);
-                    if (_LU_SD_TY_Temp != null && _LU_SD_TY_Temp.LU_TYPE != null)
-                        switch (_LU_SD_TY_Temp.LU_TYPE)
-                        {
-                            case 0: _Phone_SA_WO_SD_Temp.ENTITY_ID = "PE_FJPermit"; break;
-                            case 1: _Phone_SA_WO_SD_Temp.ENTITY_ID = "PE_Permit"; break;
-                        }
-
                 }
             }
             return _Phone_SA_WO_SD_Temp;
@@ -396,7 +400,7 @@ namespace BrateRex.Qx.Mobile.WebService.PermitModule
                     IS_PO_TY_C = item.IC_IS_TY_DE,
                     IC_IS_KY_NO = item.IC_IS_KY_NO,
                     IC_IS_CA_LB = item.IC_IS_CA_LB,
-                    IS_PO_DE = _SA_IS_PO_Temp.IS_PO_DE,//编号描述
+                    IS_PO_DE = _SA_IS_PO_Temp == null ? null : _SA_IS_PO_Temp.IS_PO_DE,//编号描述
                     LU_SD_IC_LU_DESC = this.GetLU_DESC(item.IC_IS_SC, CompanyID)
                 });
             }
