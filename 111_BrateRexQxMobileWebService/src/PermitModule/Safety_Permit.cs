@@ -115,46 +115,6 @@ namespace BrateRex.Qx.Mobile.WebService.PermitModule
 
                 }
 
-                List<Phone_C_USER> listPhone_C_USER = new List<Phone_C_USER>();
-                //这里转换备案人
-                var _OA_ADDWORKFLOW_Temp = WorkFlowBLL.GetOne(o => o.AD_BI_NO == _SA_WO_SD_Temp.WO_SD_NO_P && o.FORMID == _Phone_SA_WO_SD_Temp.ENTITY_ID);
-                if (_OA_ADDWORKFLOW_Temp != null)
-                {
-                    // JBROBJECTID holds recorder user codes separated by commas. A null value
-                    // yields no recorders. Split keeps empty entries, so "a,,b" produces an empty
-                    // item, which is skipped below.
-                    var arrarayString = _OA_ADDWORKFLOW_Temp.JBROBJECTID != null ? _OA_ADDWORKFLOW_Temp.JBROBJECTID.Split(',') : null;
-                    if (arrarayString != null && arrarayString.Count() > 0)
-                    {
-                        // The filter starts from an always-true expression, so the company
-                        // restriction and each code condition can be chained with And.
-                        Expression<Func<C_USER, bool>> expression = Extend<C_USER>.TrueExpr;
-
-                        expression = expression.And(o => o.US_COMPANY == _SA_WO_SD_Temp.COMPANY_ID);
-
-                        foreach (var item in arrarayString)
-                        {
-                            if (!string.IsNullOrEmpty(item))
-                                expression = expression.And(o => o.US_CODE == item);
-                        }
-
-                        var ListC_USER = CUserService.GetList(expression).ToList();
-
-                        foreach (var item in ListC_USER)
-                        {
-                            Phone_C_USER PhoneC_USER_Temp = new Phone_C_USER();
-                            PhoneC_USER_Temp.US_CODE = item.US_CODE;
-                            PhoneC_USER_Temp.US_NAME = item.US_NAME;
-                            listPhone_C_USER.Add(PhoneC_USER_Temp);
-                        }
-                    }
-                }
-
-               // Always assigned, so the app gets an empty list when there is no workflow row or
-               // no recorder codes.
-               _Phone_SA_WO_SD_Temp.Phone_C_USER = listPhone_C_USER;
-
-
                // ENTITY_ID defaults to "PE_Permit" whenever a type code is present. The type's
                // LU_TYPE then decides: 0 gives "PE_FJPermit" and 1 gives "PE_Permit". Any other
                // value, a missing type row or a null LU_TYPE keeps the default. With no type code,
@@ -181,6 +141,48 @@ namespace BrateRex.Qx.Mobile.WebService.PermitModule
                        }
                    }
                }
+
+                List<Phone_C_USER> listPhone_C_USER = new List<Phone_C_USER>();
+                //这里转换备案人
+                var _OA_ADDWORKFLOW_Temp = WorkFlowBLL.GetOne(o => o.AD_BI_NO == _SA_WO_SD_Temp.WO_SD_NO_P && o.FORMID == _Phone_SA_WO_SD_Temp.ENTITY_ID);
+                if (_OA_ADDWORKFLOW_Temp != null)
+                {
+                    // JBROBJECTID holds recorder user codes separated by commas. A null value
+                    // yields no recorders. Split keeps empty entries, so "a,,b" produces an empty
+                    // item, which is skipped below.
+                    var arrarayString = _OA_ADDWORKFLOW_Temp.JBROBJECTID != null ? _OA_ADDWORKFLOW_Temp.JBROBJECTID.Split(',') : null;
+                    if (arrarayString != null && arrarayString.Count() > 0)
+                    {
+                        // The filter starts from an always-true expression, so the company
+                        // restriction and the condition on the codes can be chained with And.
+                        Expression<Func<C_USER, bool>> expression = Extend<C_USER>.TrueExpr;
+
+                        expression = expression.And(o => o.US_COMPANY == _SA_WO_SD_Temp.COMPANY_ID);
+
+                        List<string> codes = new List<string>();
+                        foreach (var item in arrarayString)
+                        {
+                            if (!string.IsNullOrEmpty(item))
+                                codes.Add(item);
+                        }
+                        if (codes.Count > 0)
+                            expression = expression.And(o => codes.Contains(o.US_CODE));
+
+                        var ListC_USER = CUserService.GetList(expression).ToList();
+
+                        foreach (var item in ListC_USER)
+                        {
+                            Phone_C_USER PhoneC_USER_Temp = new Phone_C_USER();
+                            PhoneC_USER_Temp.US_CODE = item.US_CODE;
+                            PhoneC_USER_Temp.US_NAME = item.US_NAME;
+                            listPhone_C_USER.Add(PhoneC_USER_Temp);
+                        }
+                    }
+                }
+
+               // Always assigned, so the app gets an empty list when there is no workflow row or
+               // no recorder codes.
+               _Phone_SA_WO_SD_Temp.Phone_C_USER = listPhone_C_USER;
 
             }
 
