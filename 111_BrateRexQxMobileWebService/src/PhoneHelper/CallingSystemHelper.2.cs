@@ -206,8 +206,8 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
              if (!string.IsNullOrEmpty(_MessageModel.OpenId))
             {
                 StringBuilder json = new StringBuilder();
-                // The OpenId and message text are inserted into the JSON body exactly as given.
-                json.Append("{\"touser\":\"" + _MessageModel.OpenId + "\",\"msgtype\":\"text\",\"text\":{\"content\":\"" + _MessageModel.Message + "\"}}");
+                // The OpenId is inserted into the JSON body as given; the message text is escaped as a JSON string.
+                json.Append("{\"touser\":\"" + _MessageModel.OpenId + "\",\"msgtype\":\"text\",\"text\":{\"content\":\"" + EscapeJsonText(_MessageModel.Message) + "\"}}");
                 // The access token travels in the query string, as the custom-send endpoint of the
                 // Official Accounts API requires.
                 string url = string.Format("https://api.weixin.qq.com/cgi-bin/message/custom/send?access_token={0}", token);
@@ -232,10 +232,35 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                 txtErr("PushResult:" + r, _MessageModel.OpenId);
                 // A successful reply contains "ok" in its errmsg. Success is returned as an empty
                 // string, so a non-empty return is the platform's error body.
-                if (r.Contains("ok"))
+                if (r.Contains("\"errmsg\":\"ok\""))
                     r = string.Empty;
              }
             return r;
+        }
+
+        private static string EscapeJsonText(string s)
+        {
+            if (s == null)
+                return string.Empty;
+            StringBuilder sb = new StringBuilder(s.Length);
+            foreach (char c in s)
+            {
+                switch (c)
+                {
+                    case '"': sb.Append("\\\""); break;
+                    case '\\': sb.Append("\\\\"); break;
+                    case '\n': sb.Append("\\n"); break;
+                    case '\r': sb.Append("\\r"); break;
+                    case '\t': sb.Append("\\t"); break;
+                    default:
+                        if (c < ' ')
+                            sb.Append("\\u" + ((int)c).ToString("x4"));
+                        else
+                            sb.Append(c);
+                        break;
+                }
+            }
+            return sb.ToString();
         }
 
         /// <summary>
