@@ -154,7 +154,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 
                 var predicate = Extend<C_USER>.TrueExpr;
                 predicate = predicate.And(o => o.DELETEFLAG == 0);
-                if (uslist != null && uslist.Count > 0)
+                if (!string.IsNullOrEmpty(GroupID))
                 {
                     predicate = predicate.And(o => uslist.Contains(o.US_CODE));
                 }
