@@ -235,8 +235,9 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             try
             {
                 CM_PL_PJOPageList pagelist = new CM_PL_PJOPageList();
-                List<CM_PL_PJO> list = SC<CM_PL_PJO_Service>.I.GetList(A => A.COMPANY_ID == CompanyID && A.PL_WK_FC == EntityID, null,10, null).OrderByDescending(u => u.PL_WK_WN_P).Skip((PageIndex - 1) * PageSize).Take(PageSize).ToList();
-                pagelist.Total = list.Count;
+                var allList = SC<CM_PL_PJO_Service>.I.GetList(A => A.COMPANY_ID == CompanyID && A.PL_WK_FC == EntityID, null,10, null);
+                pagelist.Total = allList.Count;
+                List<CM_PL_PJO> list = allList.OrderByDescending(u => u.PL_WK_WN_P).Skip((PageIndex - 1) * PageSize).Take(PageSize).ToList();
                 List<Phone_CM_PL_PJO> Phone_CM_PL_PJO_List = new List<Phone_CM_PL_PJO>();
                 foreach (CM_PL_PJO cm in list)
                 {
@@ -728,9 +729,8 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                     {
                         one.NFC_ID = item.NFC_ID;
                         one.QR_CODE = item.QR_CODE;
-
+                        ls1.Add(one);
                     }
-                    ls1.Add(one);
                 }
            
                 SC<CM_EQ_LO_Service>.I.Update(ls1, true);
@@ -871,7 +871,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                             LK_WS_PJO_IT cm12 = SC<LK_WS_PJO_IT_Service>.I.GetOne(p => p.WS_WS_NO == cm.PL_WK_WN_P && p.WS_PJO_IT_NO == WS_PJO_IT_NO);
                             if (cm12 != null)
                             {
-                                LK_WS_PJO_IT ll = new LK_WS_PJO_IT();
+                                LK_WS_PJO_IT ll = cm12;
                                 ll.WS_PJO_TY_NOTE = WS_PJO_TY_NOTE;
                                 ll.WS_PJO_TY_CHECK = WS_PJO_TY_CHECK;                            
                                 SC<LK_WS_PJO_IT_Service>.I.Update(ll, true);
@@ -922,7 +922,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                     CM_PL_PJO cm11 = SC<CM_PL_PJO_Service>.I.GetOne(a => a.PL_WK_WN_P == item.PL_WK_WN_P && a.COMPANY_ID == item.COMPANYID);
                     if (cm11 != null)
                     {
-                        cm11.PL_WK_WN_P = SC<S_AutoCode>.I.GetRecNewID("Q_Root_CM_CAR_MA", item.COMPANYID);
+                        cm11.PL_WK_WN_P = item.PL_WK_WN_P;
                         cm11.PL_WK_ST_CR_DA = item.PL_WK_ST_CR_DA.IsNullOrEmpty() ? DateTime.Now : Convert.ToDateTime(item.PL_WK_ST_CR_DA);
                         cm11.PL_WK_ST_CK_DA = item.PL_WK_ST_CK_DAC.IsNullOrEmpty() ? DateTime.Now : Convert.ToDateTime(item.PL_WK_ST_CK_DAC);
                         cm11.COMPANY_ID = item.COMPANYID;
@@ -969,7 +969,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                                 LK_WS_PJO_IT cm12 = SC<LK_WS_PJO_IT_Service>.I.GetOne(p => p.WS_WS_NO == cm11.PL_WK_WN_P && p.WS_PJO_IT_NO == WS_PJO_IT_NO);
                                 if (cm12 != null)
                                 {
-                                    LK_WS_PJO_IT ll = new LK_WS_PJO_IT();
+                                    LK_WS_PJO_IT ll = cm12;
                                     ll.WS_PJO_TY_NOTE = WS_PJO_TY_NOTE;
                                     ll.WS_PJO_TY_CHECK = WS_PJO_TY_CHECK;
                                     SC<LK_WS_PJO_IT_Service>.I.Update(ll, true);
