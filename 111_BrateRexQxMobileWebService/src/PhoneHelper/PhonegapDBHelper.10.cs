@@ -132,8 +132,8 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             List<PhoneModel.Phone_LK_OP_CMD> _LK_OP_CMD_List = new List<PhoneModel.Phone_LK_OP_CMD>();
             LK_OP_CMD_Service LK_OP_CMD_Service = new OperTicket.Service.LK_OP_CMD_Service();
 
-            // Command steps are fetched with a limit of 10, so a ticket with more steps sends only
-            // the first 10 to the phone. The order of the steps is whatever the service returns,
+            // All command steps of the ticket are fetched and sent to the phone (the page size of 10
+            // counts only with a page index). The order of the steps is whatever the service returns,
             // and CMD_ORDER is copied so the client can sort them.
             System.Collections.Generic.IList<OperTicket.Domain.LK_OP_CMD> _ILK_OP_CMD = LK_OP_CMD_Service.GetList(o => o.OP_OP_ID == _OP_OP_TK.OP_OP_ID, null, 10, null);
             if (_ILK_OP_CMD != null && _ILK_OP_CMD.Count > 0)
