@@ -79,7 +79,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             for (int i = 0; i < _SA_WO_SDList.Count; i++)
             {
                 //分页
-                if ((i + 1 > (Convert.ToInt32(Index) * Convert.ToInt32(Number))) && (i + 1 <= ((Convert.ToInt32(Index) + 1) * Convert.ToInt32(Number))))
+                if (_Phone_SA_WO_SDList.Count < ((Convert.ToInt32(Index) + 1) * Convert.ToInt32(Number)))
                 { 
                     //根据SelectMode选择未结束或者已结束
                     if (_SA_WO_SDList[i].WO_SD_VT_DT > System.DateTime.Now && SelectMode == "1")
@@ -99,7 +99,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                 }
             }
             // Mode values other than "1" or "2" return an empty list.
-            return ToJson(_Phone_SA_WO_SDList);
+            return ToJson(_Phone_SA_WO_SDList.Skip(Convert.ToInt32(Index) * Convert.ToInt32(Number)).ToList());
         }
 
         /// <summary>
@@ -141,7 +141,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                     // Groups the issued notices by notice type, then by trade within each type.
                     // Each trade entry carries its notice count, and the display names come from
                     // the lookup lists loaded above.
-                    _Phone_CHART_PETYList = wosdList.GroupBy(x => x.WO_SD_TY).Select(x => new Phone_CHART_PETY() { EntityID = x.Key, EntityName = TypeList.Where(o => o.LU_CODE == x.Key).FirstOrDefault().LU_DESC, _Phone_CHART_PEZY = x.ToList().GroupBy(y => y.SA_WO_ZY).Select(y => new Phone_CHART_PEZY() { ZyID = y.Key, ZyNAME = ZyList.Where(o => o.LU_CODE == y.Key).FirstOrDefault().LU_DESC, Count = y.ToList().Count }).ToList() }).ToList();
+                    _Phone_CHART_PETYList = wosdList.GroupBy(x => x.WO_SD_TY).Select(x => new Phone_CHART_PETY() { EntityID = x.Key, EntityName = TypeList.Where(o => o.LU_CODE == x.Key).FirstOrDefault().LU_DESC, _Phone_CHART_PEZY = x.ToList().GroupBy(y => y.SA_WO_ZY).Select(y => new Phone_CHART_PEZY() { ZyID = y.Key, ZyNAME = ZyList.Where(o => o.LU_CODE == y.Key).Select(o => o.LU_DESC).FirstOrDefault(), Count = y.ToList().Count }).ToList() }).ToList();
                     if (_Phone_CHART_PETYList != null && _Phone_CHART_PETYList.Count > 0)
                     {
                         #region 补全通知类型对象
