@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Linq.Expressions;
 using System.IO;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
@@ -72,11 +73,13 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                      {
                          var expr = Extend<C_TYPE>.TrueExpr;  
                           expr=expr.And(o => o.ENTITY_ID== "PE_RiskType");
+                         Expression<Func<C_TYPE, bool>> codeExpr = o => false;
 
                          foreach (string item in temp)
                          {
-                             expr = expr.Or(o => o.LU_CODE == item );
+                             codeExpr = codeExpr.Or(o => o.LU_CODE == item );
                          }
+                         expr = expr.And(codeExpr);
                          List<string> typelist =c_TYPE_Service.GetList(expr).Select(o => o.LU_DESC).ToList();
                          _Phone_SA_WO_SD_Temp.WO_SD_RK_TY_Desc = string.Join(",", typelist);
                      }
@@ -212,12 +215,17 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                          var expr7 = Extend<C_USER>.TrueExpr;
                              // The users are limited to the permit's company.
                              expr7 =expr7.And(o => o.US_COMPANY ==_SA_WO_SD_Temp.COMPANY_ID );
+                         Expression<Func<C_USER, bool>> codeExpr7 = o => false;
                          foreach (string item in temp)
                          {
                              if (!string.IsNullOrEmpty(item))
                              {
-                                 expr7 = expr7.And(o => o.US_CODE == item);
+                                 codeExpr7 = codeExpr7.Or(o => o.US_CODE == item);
                              }
+                         }
+                         if (temp.Any(t => !string.IsNullOrEmpty(t)))
+                         {
+                             expr7 = expr7.And(codeExpr7);
                          }
 
                          List<C_USER>  userlist_temp=c_USER_Service.GetList(expr7).ToList();
