@@ -287,11 +287,11 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                                     }
                                     _Phone_LK_IC_IS_Domain.IS_Enable = string.Concat(Enable);
                                     // During a download, an allowed hang sets the point's flag to
-                                    // 3 only on this loaded object. The service call that saves it
-                                    // is not made here.
+                                    // 3 and saves it.
                                     if (DLOrLook == "1" && _Phone_LK_IC_IS_Domain.IS_Enable == "0")
                                     {
                                         _SA.IC_PHONE_GL = 3;
+                                        SC<SA_IS_PO_Service>.I.Update(_SA, true);
                                     }
                                 }
                                 else
@@ -481,6 +481,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                                     if (DLOrLook == "1" && _Phone_LK_IC_IS_Domain.IS_Enable == "0")
                                     {
                                         _SA.IC_PHONE_GL = 2;
+                                        SC<SA_IS_PO_Service>.I.Update(_SA, true);
                                     }
                                 }
                                 else
