@@ -35,6 +35,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
         public IList<Phone_LK_IC_IS> GetList_Phone_LK_IC_IS(string IC_Code, string Company_Id, string DLOrLook, IList<LK_IC_IS> _IS_IC = null, IList<SA_WO_SD> _PE_List = null, string IC_ST = null,string UserCode =null)
         {
             var _LK_PE_TL_Service = new LK_PE_TL_Service();
+            _IS_IC = _IS_IC ?? new List<LK_IC_IS>();
             var _LK_IC_IS_Service = new LK_IC_IS_Service(Company_Id);
             IList<LK_IC_IS> _LK_IC_IS_List = _LK_IC_IS_Service.GetList(p => p.IC_IS_IC_NO == IC_Code);
             List<string> status = new List<string>();
