@@ -116,7 +116,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                 #region 获取会签人
 
                 List<Phone_C_USER> GetPhone_C_USER = new List<Phone_C_USER>();
-                OA_ADDWORKFLOW _OA_ADDWORKFLOW = new OA_ADDWORKFLOW_Service().GetOne(o => o.AD_BI_NO == _SA_WO_SD_Temp.WO_SD_NO_P && o.FORMID == _Phone_SA_WO_SD_Temp.ENTITY_ID);
+                OA_ADDWORKFLOW _OA_ADDWORKFLOW = new OA_ADDWORKFLOW_Service().GetOne(o => o.AD_BI_NO == _SA_WO_SD_Temp.WO_SD_NO_P && o.FORMID == Entity);
                 if (_OA_ADDWORKFLOW != null)
                 {
                     // JBROBJECTID holds a comma-separated list of user codes. Empty pieces, such
@@ -140,7 +140,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                         {
                             C_USER_Expr = C_USER_Expr.And(o => _codes.Contains(o.US_CODE));
                         }
-                        List<C_USER> _MEETINGUSERS = new C_USER_Service().GetList(C_USER_Expr).ToList();
+                        List<C_USER> _MEETINGUSERS = _codes.Count > 0 ? new C_USER_Service().GetList(C_USER_Expr).ToList() : new List<C_USER>();
                         foreach (C_USER item in _MEETINGUSERS)
                         {
                             Phone_C_USER _phone_c_user = new Phone_C_USER();
