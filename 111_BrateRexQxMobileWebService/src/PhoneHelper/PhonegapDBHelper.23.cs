@@ -129,48 +129,6 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                     _Phone_SA_WO_SD_Temp.PhoneLK_RA_ST = PhoneLK_RA_ST_LIST;
                 }
 
-                //获取会签人
-                List<Phone_C_USER> _Phone_C_USER_List = new List< Phone_C_USER>();
-                OA_ADDWORKFLOW _OA_ADDWORKFLOW_Temp = OA_ADDWORKFLOW_Services.GetOne(o => o.AD_BI_NO == _SA_WO_SD_Temp.WO_SD_NO_P && o.FORMID == _Phone_SA_WO_SD_Temp.ENTITY_ID);
-                if (_OA_ADDWORKFLOW_Temp != null)
-                {
-                    // The co-signer field holds comma-separated user codes.
-                    string[] US_LIST = _OA_ADDWORKFLOW_Temp.JBROBJECTID.Split(',');
-                    if (US_LIST != null && US_LIST.Count() > 0)
-                    {
-                        #region Get where clause
-                        // The filter starts from an always-true expression and has each condition
-                        // ANDed onto it. The first condition limits the result to the permit's
-                        // company.
-                        Expression<Func<C_USER, bool>> where = Extend<C_USER>.TrueExpr;
-
-                        where = where.And(o => o.US_COMPANY == _SA_WO_SD_Temp.COMPANY_ID);
-
-                        foreach (var item in US_LIST)
-                        {
-                            // Empty entries are skipped. They come from a trailing comma or from
-                            // ",,".
-                            if (!string.IsNullOrEmpty(item))
-                            {
-                                where = where.And(o => o.US_CODE == item);
-                            }
-                        }
-                        #endregion
-
-                        List<C_USER> _C_USER_List = C_USER_Services.GetList(where).ToList();
-                        foreach (var item in _C_USER_List)
-                        {
-                            Phone_C_USER _Phone_C_USER_Temp = new Phone_C_USER();
-                            _Phone_C_USER_Temp.US_CODE = item.US_CODE;
-                            _Phone_C_USER_Temp.US_NAME = item.US_NAME;
-                            _Phone_C_USER_List.Add(_Phone_C_USER_Temp);
-                        }
-                    }
-                }
-                // Always set, so the phone gets an empty list rather than null when there is no
-                // co-signer record.
-                _Phone_SA_WO_SD_Temp.Phone_C_USER = _Phone_C_USER_List;
-
                 if (!string.IsNullOrEmpty(_SA_WO_SD_Temp.WO_SD_TY))
                 {
                     // Defaults to PE_Permit whenever a type code is present. LU_TYPE 0 switches it
@@ -195,6 +153,53 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                         }
                     }
                 }
+
+                //获取会签人
+                List<Phone_C_USER> _Phone_C_USER_List = new List< Phone_C_USER>();
+                OA_ADDWORKFLOW _OA_ADDWORKFLOW_Temp = OA_ADDWORKFLOW_Services.GetOne(o => o.AD_BI_NO == _SA_WO_SD_Temp.WO_SD_NO_P && o.FORMID == _Phone_SA_WO_SD_Temp.ENTITY_ID);
+                if (_OA_ADDWORKFLOW_Temp != null)
+                {
+                    // The co-signer field holds comma-separated user codes.
+                    string[] US_LIST = _OA_ADDWORKFLOW_Temp.JBROBJECTID.Split(',');
+                    if (US_LIST != null && US_LIST.Count() > 0)
+                    {
+                        #region Get where clause
+                        // The filter starts from an always-true expression and has each condition
+                        // ANDed onto it. The first condition limits the result to the permit's
+                        // company.
+                        Expression<Func<C_USER, bool>> where = Extend<C_USER>.TrueExpr;
+
+                        where = where.And(o => o.US_COMPANY == _SA_WO_SD_Temp.COMPANY_ID);
+
+                        List<string> codes = new List<string>();
+                        foreach (var item in US_LIST)
+                        {
+                            // Empty entries are skipped. They come from a trailing comma or from
+                            // ",,".
+                            if (!string.IsNullOrEmpty(item))
+                            {
+                                codes.Add(item);
+                            }
+                        }
+                        if (codes.Count > 0)
+                        {
+                            where = where.And(o => codes.Contains(o.US_CODE));
+                        }
+                        #endregion
+
+                        List<C_USER> _C_USER_List = C_USER_Services.GetList(where).ToList();
+                        foreach (var item in _C_USER_List)
+                        {
+                            Phone_C_USER _Phone_C_USER_Temp = new Phone_C_USER();
+                            _Phone_C_USER_Temp.US_CODE = item.US_CODE;
+                            _Phone_C_USER_Temp.US_NAME = item.US_NAME;
+                            _Phone_C_USER_List.Add(_Phone_C_USER_Temp);
+                        }
+                    }
+                }
+                // Always set, so the phone gets an empty list rather than null when there is no
+                // co-signer record.
+                _Phone_SA_WO_SD_Temp.Phone_C_USER = _Phone_C_USER_List;
             }
             return _Phone_SA_WO_SD_Temp;
         }
