@@ -405,19 +405,20 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             if (string.IsNullOrEmpty(State)) State = "21,22";
             if (string.IsNullOrEmpty(Minute)) Minute = "30";
             int OverMinute = Convert.ToInt32(Minute);
+            List<string> StateList = State.Split(',').Select(s => s.Trim()).ToList();
             IList<SA_WO_SD> ListSA = new List<SA_WO_SD>();
             if (!string.IsNullOrEmpty(Type))
             {
                 switch (Type)
                 {
                     case "1"://已超限
-                        ListSA = SC<SA_WO_SD_Service>.I.GetList(o => o.WO_SD_IS_ID == UserId && o.DELETEFLAG == 0 && !State.Contains(o.WO_SD_ST_NO + "") && o.WO_SD_VT_DT <= DateTime.Now && o.COMPANY_ID == CompanyId).OrderBy(o => o.WO_SD_VT_DT).Skip((PageIndex - 1) * PageSize).Take(PageSize).ToList();
+                        ListSA = SC<SA_WO_SD_Service>.I.GetList(o => o.WO_SD_IS_ID == UserId && o.DELETEFLAG == 0 && !StateList.Contains(o.WO_SD_ST_NO + "") && o.WO_SD_VT_DT <= DateTime.Now && o.COMPANY_ID == CompanyId).OrderBy(o => o.WO_SD_VT_DT).Skip((PageIndex - 1) * PageSize).Take(PageSize).ToList();
                         break;
                     case "0"://即将超限
                         ListSA = SC<SA_WO_SD_Service>.I.GetList(o =>
                             o.WO_SD_IS_ID == UserId
                             && o.DELETEFLAG == 0
-                            && !State.Contains(o.WO_SD_ST_NO + "")
+                            && !StateList.Contains(o.WO_SD_ST_NO + "")
                             && o.WO_SD_VT_DT >= DateTime.Now
                             && o.WO_SD_VT_DT <= DateTime.Now.AddMinutes(OverMinute)
                             && o.COMPANY_ID == CompanyId).OrderBy(o => o.WO_SD_VT_DT).Skip((PageIndex - 1) * PageSize).Take(PageSize).ToList();
