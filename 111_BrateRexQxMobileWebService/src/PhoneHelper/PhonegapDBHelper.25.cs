@@ -107,7 +107,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                     expr = expr.And(o => _list.Contains(o.WO_SD_RK_TY));
                 }
             }
-            expr = expr.And(o => o.WO_SD_ST_NO == 10);
+            expr = expr.And(o => o.WO_SD_ST_NO == 10 && o.DELETEFLAG == 0 && o.COMPANY_ID == CompanyID);
             int PeCount =  SC<SA_WO_SD_Service>.I.GetCount(expr);
             _Phone_DeskCount.PeCount = PeCount;
             _json = ToJson(_Phone_DeskCount);
@@ -145,6 +145,10 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                                 {
                                     a.FORMTITLE = str[0];
                                 }
+                            }
+                            if (Sequence == 1)
+                            {
+                                a.SEQUENCE = "1";
                             }
                         }
                         else
