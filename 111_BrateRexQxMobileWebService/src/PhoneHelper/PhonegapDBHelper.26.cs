@@ -408,7 +408,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                 _OP_OP_TK.OP_RA_DT = string.IsNullOrEmpty(_Phone_OP_OP_TK.OP_RA_DT) ? DateTime.Now : Convert.ToDateTime(_Phone_OP_OP_TK.OP_RA_DT);
 
                 if (!string.IsNullOrEmpty(_Phone_OP_OP_TK.OP_VF_DT)) _OP_OP_TK.OP_VF_DT = Convert.ToDateTime(_Phone_OP_OP_TK.OP_VF_DT);
-                if (!string.IsNullOrEmpty(_Phone_OP_OP_TK.OP_VT_DT)) _OP_OP_TK.OP_VF_DT = Convert.ToDateTime(_Phone_OP_OP_TK.OP_VT_DT);
+                if (!string.IsNullOrEmpty(_Phone_OP_OP_TK.OP_VT_DT)) _OP_OP_TK.OP_VT_DT = Convert.ToDateTime(_Phone_OP_OP_TK.OP_VT_DT);
 
                 _OP_OP_TK.OP_TY_ID = _Phone_OP_OP_TK.OP_TY_ID;
                 _OP_OP_TK.OP_OP_NM = _Phone_OP_OP_TK.OP_OP_NM;
@@ -476,9 +476,9 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 
                 RA_RA_RA_One.RA_RA_NO_P = strRA; //风险评估编号P
                 if (!string.IsNullOrEmpty(_Phone_OP_OP_TK.OP_VF_DT))
-                    RA_RA_RA_One.RA_RA_VT_DT = Convert.ToDateTime(_Phone_OP_OP_TK.OP_VF_DT);//RA_RA_VT_DT 作业结束时间
+                    RA_RA_RA_One.RA_RA_VT_SDT = Convert.ToDateTime(_Phone_OP_OP_TK.OP_VF_DT);//RA_RA_VT_SDT开始时间
                 if (!string.IsNullOrEmpty(_Phone_OP_OP_TK.OP_VT_DT))
-                    RA_RA_RA_One.RA_RA_VT_SDT = Convert.ToDateTime(_Phone_OP_OP_TK.OP_VT_DT);//RA_RA_VT_SDT开始时间
+                    RA_RA_RA_One.RA_RA_VT_DT = Convert.ToDateTime(_Phone_OP_OP_TK.OP_VT_DT);//RA_RA_VT_DT 作业结束时间
                 string strCompany = UsCode;// 创建人ID
                 RA_RA_RA_One.RA_RA_ST_NO = Convert.ToInt32("1"); //风险评估状态编号
 
