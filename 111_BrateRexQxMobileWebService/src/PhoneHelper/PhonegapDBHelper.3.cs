@@ -177,6 +177,11 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                                 return resultArr;
                             }
                         }
+                        else
+                        {
+                            resultArr = ToJson("用户名或密码错误");
+                            return resultArr;
+                        }
                     }
                 }
                 else
@@ -210,6 +215,11 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                                 return resultArr;
                             }
                         }
+                    }
+                    else
+                    {
+                        resultArr = ToJson("用户名或密码错误");
+                        return resultArr;
                     }
                 }
                 resultArr = ToJson(GetOneModel_Phone_C_USER(us, passWord));
@@ -270,8 +280,8 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 
                 if (stid != null && companyid != null)
                 {
-                    List<SA_WO_SD> SA_WO_SD_ListModel = SC<SA_WO_SD_Service>.I.GetList(p => p.WO_SD_ST_NO == Convert.ToInt32(stid)).ToList();
-                    List<SA_WO_SD> SA_WO_SD_ListModelPage = SC<SA_WO_SD_Service>.I.GetList(p => p.WO_SD_ST_NO == Convert.ToInt32(stid)).Skip((PageIndex - 1) * PageSize).Take(PageSize).ToList();
+                    List<SA_WO_SD> SA_WO_SD_ListModel = SC<SA_WO_SD_Service>.I.GetList(p => p.WO_SD_ST_NO == Convert.ToInt32(stid) && p.COMPANY_ID == companyid).ToList();
+                    List<SA_WO_SD> SA_WO_SD_ListModelPage = SC<SA_WO_SD_Service>.I.GetList(p => p.WO_SD_ST_NO == Convert.ToInt32(stid) && p.COMPANY_ID == companyid).Skip((PageIndex - 1) * PageSize).Take(PageSize).ToList();
                     if (SA_WO_SD_ListModelPage != null && SA_WO_SD_ListModelPage.Count > 0)
                     {
                         foreach (SA_WO_SD item in SA_WO_SD_ListModelPage)
