@@ -117,7 +117,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                 {
                     if (ListSA_IC.Contains(oaSA_IC.UPNODENUM.ToString()))
                     {
-                        SA_SA_IC SA_IC = SC<SA_SA_IC_Service>.I.GetOne(o => o.SA_IC_NO_P == oaSA_IC.AD_BI_NO);
+                        SA_SA_IC SA_IC = SC<SA_SA_IC_Service>.I.GetOne(o => o.SA_IC_NO_P == oaSA_IC.AD_BI_NO && o.COMPANY_ID == Company_Id);
                         if (SA_IC != null)
                         {
                             if ((DLOrLook == "0") || (ListIC_Code.Contains(SA_IC.SA_IC_NO_P)))
