@@ -2660,7 +2660,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             {
                 com = new List<Phone_SUBMIT_USER_List>();
                 //当前所有提交人员
-                List<string> SubmitList = C_SARSRPTS_APP_Service.GetList(o => o.REPORT_TYPE == "FKQK").Select(o => o.NAME).ToList();
+                List<string> SubmitList = C_SARSRPTS_APP_Service.GetList(o => o.REPORT_TYPE == "FKQK" && o.UPLOAD_DATE == DateTime.Now.Date).Select(o => o.NAME).ToList();
                 //未提交人员
                 IList<C_USER> Item = C_USER_Service.GetList(o => !SubmitList.Contains(o.US_NAME));
                 if (Item != null && Item.Count > 0)
