@@ -16,9 +16,10 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneModel.VSMModel
         /// </summary>		
         private string _lU_CODE;
         /// <summary>
-        /// This property has no DataMember, so DataContractSerializer leaves it out while the
-        /// others in this class are sent. XmlSerializer still writes it.
+        /// DataMember puts this property in the data contract, like the
+        /// others in this class. XmlSerializer still writes it.
         /// </summary>
+        [DataMember()]
         public string LU_CODE
         {
             // Plain field-backed property with no checks.
