@@ -66,7 +66,7 @@ namespace BrateRex.Qx.Mobile.WebService
                                     //在前台的formData.append();的时候带了一堆文件名称，格式：CID~文件名称
                                     string fileName = files[i].FileName;
                                     List<string> ptowerids = strCID.Split('~').ToList();
-                                    if (!string.IsNullOrEmpty(fileName))//是否包含CID
+                                    if (!string.IsNullOrEmpty(fileName) && ptowerids[0] == item.CID)//是否包含CID
                                     {
                                         strContext.Append("上传图片文件：{0},名称:{1},大小:{2},所属CID{3}\r\n".FormatWith(i, files.AllKeys[i], files[i].ContentLength, item.CID));
                                         HttpPostedFile file = files[i];
