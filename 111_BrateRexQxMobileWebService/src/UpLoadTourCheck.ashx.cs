@@ -60,7 +60,7 @@ namespace BrateRex.Qx.Mobile.WebService
                                 {
                                     string strCID = files.AllKeys[i].Substring(files.AllKeys[i].LastIndexOf('\\') + 1);
                                     List<string> ptowerids = strCID.Split('~').ToList();
-                                    if (ptowerids.Count > 1)//是否包含CID
+                                    if (ptowerids.Count > 1 && item.CID.Equals(ptowerids[0]))//是否包含CID
                                     {
                                         strContext.Append("上传图片文件：{0},名称:{1},大小:{2},所属CID{3}\r\n".FormatWith(i, files.AllKeys[i], files[i].ContentLength, item.CID));
                                         HttpPostedFile file = files[i];
@@ -69,8 +69,11 @@ namespace BrateRex.Qx.Mobile.WebService
                                             int size = file.ContentLength;
                                             byte[] buffer = new byte[size];
                                             Stream steam = file.InputStream;
-                                            steam.Read(buffer, 0, size);
-                                            if (buffer.Length != 0 && !string.IsNullOrEmpty(strCID))
+                                            steam.Position = 0;
+                                            int read = 0, n;
+                                            while (read < size && (n = steam.Read(buffer, read, size - read)) > 0)
+                                                read += n;
+                                            if (buffer.Length != 0 && read == buffer.Length && !string.IsNullOrEmpty(strCID))
                                             {
                                                 fileCount += 1;
                                                 #region 人员隐患
