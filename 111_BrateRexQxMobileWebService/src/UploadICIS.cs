@@ -66,6 +66,7 @@ namespace BrateRex.Qx.Mobile.WebService
                                     int fileLen = file.ContentLength;//文件总长度
                                     byte[] fileBytes = new byte[fileLen];//文件流
                                     Stream fileInputStream = file.InputStream;//文件输入流
+                                    fileInputStream.Seek(0, SeekOrigin.Begin);
                                     fileInputStream.Read(fileBytes, 0, fileLen);
                                     if (fileBytes.Length > 0 && !string.IsNullOrEmpty(wjname))
                                     {
