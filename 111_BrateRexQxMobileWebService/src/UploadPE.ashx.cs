@@ -67,6 +67,7 @@ namespace BrateRex.Qx.Mobile.WebService
                             int size = file.ContentLength;
                             byte[] buffer = new byte[size];
                             Stream steam = file.InputStream;
+                            steam.Seek(0, SeekOrigin.Begin);
                             steam.Read(buffer, 0, size);
                             string fileName = file.FileName;
 
