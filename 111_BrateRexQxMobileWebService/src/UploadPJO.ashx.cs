@@ -87,6 +87,7 @@ namespace BrateRex.Qx.Mobile.WebService
                                     int j = hp.ContentLength;
                                     byte[] pic = new byte[j];
                                     System.IO.Stream sIm = hp.InputStream;
+                                    sIm.Position = 0;
                                     sIm.Read(pic, 0, j);
                                     if (pic.Length != 0 && !String.IsNullOrEmpty(FileID_Name))
                                     {
