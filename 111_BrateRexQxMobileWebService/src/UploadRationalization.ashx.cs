@@ -82,6 +82,7 @@ namespace BrateRex.Qx.Mobile.WebService
                                     int j = hp.ContentLength;
                                     byte[] pic = new byte[j];
                                     System.IO.Stream sIm = hp.InputStream;
+                                    sIm.Seek(0, SeekOrigin.Begin);
                                     sIm.Read(pic, 0, j);
                                     if (pic.Length != 0 && !String.IsNullOrEmpty(FileID_Name))
                                     {
