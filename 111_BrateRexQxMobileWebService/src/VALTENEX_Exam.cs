@@ -141,9 +141,9 @@ namespace BrateRex.Qx.Mobile.WebService
                             //判断答案
                             LK_QU_AN _LK_QU_AN = _C_QU.LK_QU_AN_LIST.FirstOrDefault(p => p.QU_AN_ISAN.Value);
                             if (_C_QU.QU_TYPE == 4)
-                                strAnswer = _LK_QU_AN.QU_AN_VALUE;
+                                strAnswer = _LK_QU_AN == null ? "" : _LK_QU_AN.QU_AN_VALUE;
                             else
-                                strAnswer = _LK_QU_AN.QU_AN_VALUE == "1" ? "A" : "B";
+                                strAnswer = _LK_QU_AN == null ? "" : (_LK_QU_AN.QU_AN_VALUE == "1" ? "A" : "B");
                         }
                         if (obj.listPhone_TR_EX_EX == null)
                             obj.listPhone_TR_EX_EX = new List<Phone_TR_EX_EX>();
@@ -509,6 +509,15 @@ namespace BrateRex.Qx.Mobile.WebService
         #region  根据考试ID获取考试详情
         public override string GetExamOne(string strUserID, string strUS_TS_TS_ID, string strCompanyID)
         {
+            try
+            {
+                if (LK_EX_USER_Service.I.GetOne(p => p.EX_US_ID == Convert.ToInt32(strUS_TS_TS_ID) && p.EX_US_USER == strUserID) == null)
+                    return "你不是本次考试的成员！";
+            }
+            catch (Exception exp)
+            {
+                return exp.Message;
+            }
             return getExamOne(strUS_TS_TS_ID, strCompanyID);
         }
 
