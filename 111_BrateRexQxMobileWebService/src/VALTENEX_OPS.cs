@@ -159,7 +159,7 @@ namespace BrateRex.Qx.Mobile.WebService
 
             LU_US_DE _LU_US_DE = GetParent_LU_US_DE(_C_USER.US_DEPARTID, sCompanyID);
 
-            string sDeptId = _LU_US_DE == null ? _C_USER.US_DEPARTID : _LU_US_DE.DE_PARENT;
+            string sDeptId = _LU_US_DE == null ? _C_USER.US_DEPARTID : _LU_US_DE.DE_CODE;
 
             IList<C_BULLETIN> _C_BULLETINs = SC<C_BULLETIN_Service>.I.GetList(
                  p => p.DELETEFLAG == false && p.C_USER.US_DEPARTID.Contains(sDeptId) && p.BU_STATUS == (short)BTStatus.Distribut && p.BU_COMPANY == sCompanyID,
@@ -430,7 +430,7 @@ namespace BrateRex.Qx.Mobile.WebService
             if (!sEqui.IsNullOrWhiteSpace()) sel = sel.And<CM_EQ_MA>(p => p.EQ_MA_NO_P.Contains(sEqui));
             if (!sEquName.IsNullOrWhiteSpace()) sel = sel.And<CM_EQ_MA>(p => p.EQ_MA_DE.Contains(sEquName));
 
-            IList<CM_EQ_MA> _CM_EQ_MAs = SC<CM_EQ_MA_Service>.I.GetList(sel, 0, 20, OrderBy.FromString("EQ_MA_NO_P"));
+            IList<CM_EQ_MA> _CM_EQ_MAs = SC<CM_EQ_MA_Service>.I.GetList(sel, pageIndex, 20, OrderBy.FromString("EQ_MA_NO_P"));
             foreach (var _CM_EQ_MA in _CM_EQ_MAs)
             {
                 Phone_C_EQUIPMENTs.Add(new Phone_C_EQUIPMENT()
@@ -916,12 +916,12 @@ namespace BrateRex.Qx.Mobile.WebService
         public override string GetGZZN(string sWkNo)
         {
             CM_PL_WK _CM_PL_WK = SC<CM_PL_WK_Service>.I.GetOne(p => p.PL_WK_WN_P == sWkNo, null);
-            string sWSCode = _CM_PL_WK.PL_WK_WS_NO_P;
+            string sWSCode = _CM_PL_WK == null ? null : _CM_PL_WK.PL_WK_WS_NO_P;
             if (sWSCode != null)
             {
                 MEMOPOOL _MEMOPOOL = SC<MEMOPOOL_Service>.I.GetOne(P => P.SRCTABLENAME == "CM_TA_WS" && P.SRCPRIMARYKEYVALUE == sWSCode, null);
                 //转化字符串
-                return JsonConvert.SerializeObject(GetPhone_MEMOPOOL(_MEMOPOOL));
+                return _MEMOPOOL == null ? "1" : JsonConvert.SerializeObject(GetPhone_MEMOPOOL(_MEMOPOOL));
             }
             else
             {
