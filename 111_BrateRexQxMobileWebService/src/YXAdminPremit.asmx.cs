@@ -99,7 +99,7 @@ namespace BrateRex.Qx.Mobile.WebService
                     break;
             }
 
-            int Year = 0;
+            int Year = DateTime.Now.Year;
             SA_WO_SD modelPermit = null;
             if (!string.IsNullOrEmpty(strSD_DT))
                 Year = Convert.ToDateTime(strSD_DT).Year;
