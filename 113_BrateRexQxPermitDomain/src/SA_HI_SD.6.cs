@@ -103,12 +103,12 @@ namespace BrateRex.Qx.Permit.Domain
         public static void ald(SA_HI_SD owner, System.Nullable<System.DateTime> value) {  if (owner.OpenAccessEnhancedFlags != 0) { global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;  if (sm != null) { sm.SetNullableField<System.DateTime>(owner, 68 + OpenAccessEnhancedInheritedFieldCount, owner.acz, value);  return; } } owner.acz = value; }
 
         /// <summary>
-        /// Unlike the other getters, this one never checks the flags or the state manager. It
-        /// returns acy as it stands, so a value not yet loaded from the database is not fetched
-        /// here, and the result is whatever the field currently holds.
+        /// Like the other getters, this one goes to the state manager when the flags are positive,
+        /// a manager is attached and slot 69 plus the offset is not yet loaded. Otherwise it
+        /// returns acy as it stands.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static string ale(SA_HI_SD owner) { return (string) owner.acy;}
+        public static string ale(SA_HI_SD owner) { if (owner.OpenAccessEnhancedFlags > 0) { global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager; if (sm != null) { int openAccessFieldIndex = 69 + OpenAccessEnhancedInheritedFieldCount; if (!sm.IsLoaded(owner, openAccessFieldIndex)) return sm.GetStringField(owner, openAccessFieldIndex, owner.acy); } } return (string) owner.acy;}
         /// <summary>
         /// This setter skips the OpenAccessEnhancedFlags test that every other setter makes, so it
         /// reports a change to the state manager whenever one is attached, whatever the flags hold.
@@ -119,8 +119,7 @@ namespace BrateRex.Qx.Permit.Domain
         public static void alf(SA_HI_SD owner, string value) { global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;  if (sm != null) { sm.SetStringField(owner, 69 + OpenAccessEnhancedInheritedFieldCount, owner.acy, value);  return; } owner.acy = value; }
 
         /// <summary>
-        /// Slot 70 follows acy's 69, so acy keeps its place in the numbering even though its getter
-        /// never reads through the state manager.
+        /// Slot 70 follows acy's 69, so acy keeps its place in the numbering.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static System.Nullable<System.DateTime> alg(SA_HI_SD owner) { if (owner.OpenAccessEnhancedFlags > 0) { global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager; if (sm != null) { int openAccessFieldIndex = 70 + OpenAccessEnhancedInheritedFieldCount; if (!sm.IsLoaded(owner, openAccessFieldIndex)) return sm.GetNullableField<System.DateTime>(owner, openAccessFieldIndex, owner.acx); } } return (System.Nullable<System.DateTime>) owner.acx;}
