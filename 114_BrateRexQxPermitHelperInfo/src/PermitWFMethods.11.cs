@@ -291,8 +291,8 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 if (!string.IsNullOrEmpty(strErr)) { return strErr = GetGlobalResourceObject("PermitWFMethods.cs", "PEM_SearchICError") as string; }            
                 // The state list comes from PE_Check_FZ_ST for this company. The permit is closed
                 // only when at least one permit on the same certificate is in one of those states.
-                // The message returned by PEStatueToAllEnd is not passed back, so this method
-                // returns empty even when that close is refused.
+                // Any message returned by PEStatueToAllEnd is passed back, so a refused close
+                // is reported to the caller.
                 List<string> strlist = Helper.PE_Check_FZ_ST(companyId,"PE_CheckStatueAllEnd");
                 //验证工作票统一分类为竣工验收的工作票状态是否已经变化
                 IList<SA_WO_SD> _listWO_SD = _SA_WO_SD_Service.GetList(o => o.WO_SD_IC == strIcCo &&
@@ -300,7 +300,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                     && o.COMPANY_ID == companyId);
                 if (_listWO_SD.Count() > 0)
                 {                  
-                    PEStatueToAllEnd(businessId, companyId, strPersonID);                    
+                    strErr = PEStatueToAllEnd(businessId, companyId, strPersonID);                    
                 }
             }
             catch (Exception ex)
