@@ -61,11 +61,11 @@ namespace BrateRex.Qx.Permit.HelperInfo
                         // the description holds the phase text that the rule key needs.
                         strJZ = _LU_SA_JZ_Service.GetOne(o => o.LU_CODE == strJZ).LU_DESC;
                         //根據工作票【機組】判斷：工作票機組如果不是一期和二期機組則返回提示信息
-                        if (strJZ.IndexOf("一期") > 0)
+                        if (strJZ.IndexOf("一期") >= 0)
                         {
                             strJZ = "1";
                         }
-                        else if (strJZ.IndexOf("二期") > 0)
+                        else if (strJZ.IndexOf("二期") >= 0)
                         {
                             strJZ = "2";
                         }
@@ -405,11 +405,11 @@ namespace BrateRex.Qx.Permit.HelperInfo
                         strJZ = _SA_WO_SD_Domain_Temp.WO_SD_JZ;
                         strJZ = _LU_SA_JZ_Service.GetOne(o => o.LU_CODE == strJZ).LU_DESC;
                         //根據工作票【機號】判斷：工作票機號如果不是一期和二期機號則返回提示信息
-                        if (strJZ.IndexOf("一期") > 0)
+                        if (strJZ.IndexOf("一期") >= 0)
                         {
                             strJZ = "1";
                         }
-                        else if (strJZ.IndexOf("二期") > 0)
+                        else if (strJZ.IndexOf("二期") >= 0)
                         {
                             strJZ = "2";
                         }
