@@ -153,7 +153,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
                 "  Update oa_addworkflowchild set NodeID       = " + workflowchild.NODEID.ToString() + "," +
                 "UPNODENUMBER = @UpNodeNumber," +
                 "NodeName     = @NodeName," +
-                "UPTIMESET    = Sysdate," +
+                "UPTIMESET    = Sysdate()," +
                 "State        = " + workflowchild.STATE.ToString() + "," +
                 "ISREADER     = 0 " +
                 "where FlowID = " + workflowchild.FLOWID.ToString() + " and AD_BI_NO = @BusinessID and NodeID = '" + upNodeID.ToString() + "' ";
