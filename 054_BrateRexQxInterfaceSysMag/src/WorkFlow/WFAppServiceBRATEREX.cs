@@ -935,7 +935,7 @@ cast(awf.ID as decimal)ID ,awf.FORMID,awf.FORMNUMBER,awf.FORMNAME,awf.FLOWID,awf
                                 DataSet FEEMODEL = GRPDBHelper.QueryToDataSet(strSql);
                                 if (FEEMODEL != null)
                                 {
-                                    string strUpdate = " UPDATE FI_FEE_MANAGE SET FEE_STATUS='" + SqlText(strValue) + "',APPROVERCODE='" + SqlText(FEE_STATE) + "',FEE_STATE='" + SqlText(strValue) + "',UPDATE_TIME=sysdate,UPDATE_USER_ID='" + SqlText(AccountID) + "' where FEE_NO='" + SqlText(BillNo) + "'";
+                                    string strUpdate = " UPDATE FI_FEE_MANAGE SET FEE_STATUS='" + SqlText(strValue) + "',APPROVERCODE='" + SqlText(FEE_STATE) + "',FEE_STATE='" + SqlText(strValue) + "',UPDATE_TIME=" + GRPDBHelper.Now + ",UPDATE_USER_ID='" + SqlText(AccountID) + "' where FEE_NO='" + SqlText(BillNo) + "'";
                                     string strRsult = GRPDBHelper.UpdataToDatabase(strUpdate);
                                 }
                                 break;
