@@ -196,7 +196,7 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer{
                          "FlowID = @FlowID" +
                          " and AD_BI_NO = @BusinessID" +
                          //这里的参数要注意顺序，参数交换会导致返回结果为0(SQL执行相加,不报错)，条件不满足
-                         " and instr(@NextNodes,NodeID)>0 ";
+                         " and charindex(','+CAST(NodeID AS varchar(20))+',', ','+@NextNodes+',')>0 ";
 
             SqlParameter[] prams = new SqlParameter[]
             {
