@@ -242,5 +242,19 @@ namespace BrateRex.Tests
             Assert.DoesNotContain(Form, forms);
             Assert.DoesNotContain(old, forms);
         }
+
+        [Fact]
+        public void AttachmentsOfARunAreStoredListedAndDeletedByName()
+        {
+            // AttachmentBll, as 051's upload stores a run's files: both are listed with the
+            // uploader's name, and deleting one by its name leaves the other
+            string run = NewBill();
+            var attachments = new AttachmentBll();
+            foreach (string name in new[] { "a.pdf", "b.pdf" })
+                Assert.True(attachments.Insert(new AttachmentData { Type = 2, AttachmentId = NewBill(), RunCode = run, Name = name, AddTime = DateTime.Now, TotalSize = 10, UserId = "admin" }));
+            Assert.Equal(2, attachments.SelectByAttachmentRunCode(run).Rows.Count);
+            Assert.True(attachments.DeleteSingleAttach(run, "a.pdf"));
+            Assert.Equal("b.pdf", attachments.SelectByRunCode(run).Rows.Cast<System.Data.DataRow>().Single()["Name"]);
+        }
     }
 }
