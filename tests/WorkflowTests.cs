@@ -256,5 +256,17 @@ namespace BrateRex.Tests
             Assert.True(attachments.DeleteSingleAttach(run, "a.pdf"));
             Assert.Equal("b.pdf", attachments.SelectByRunCode(run).Rows.Cast<System.Data.DataRow>().Single()["Name"]);
         }
+
+        [Fact]
+        public void StoppingTheSignOffFlowsOfAStepKeepsThoseOfOtherNodes()
+        {
+            // DeleteChildWorkFlow with a step's next nodes in GN_NX_ND's form ("12,") stops the child
+            // flow at node 12 only, not those at nodes 1 and 2
+            string bill = NewBill();
+            foreach (int node in new[] { 1, 2, 12 })
+                Site.Sql("INSERT INTO oa_addworkflowchild (FORMID, FLOWID, AD_BI_NO, NODEID, STATE) VALUES (@p0, 7, @p1, @p2, 1)", Form, bill, node);
+            new OA_ADDWORKFLOWCHILDBLL().DeleteChildWorkFlow("7", bill, "12,");
+            Assert.Equal("1,2", Site.Sql("SELECT CAST(GROUP_CONCAT(NODEID ORDER BY NODEID) AS CHAR) FROM oa_addworkflowchild WHERE AD_BI_NO = @p0", bill));
+        }
     }
 }
