@@ -268,5 +268,19 @@ namespace BrateRex.Tests
             new OA_ADDWORKFLOWCHILDBLL().DeleteChildWorkFlow("7", bill, "12,");
             Assert.Equal("1,2", Site.Sql("SELECT CAST(GROUP_CONCAT(NODEID ORDER BY NODEID) AS CHAR) FROM oa_addworkflowchild WHERE AD_BI_NO = @p0", bill));
         }
+
+        [Fact]
+        public void RemovingALinksHookKeepsTheHookWhoseNameEndsLikeIt()
+        {
+            // hooks added to the link 开始 (1) -> 审核 (2) and one removed again (T_GN_SCBLL): removing
+            // Check leaves PreCheck, its batch type and its module whole
+            string form = "HK" + Guid.NewGuid().ToString("N").Substring(0, 8), flow = Site.Flow(form, Company);
+            Site.Sql("INSERT INTO t_gn_sc (GN_SC_EN, GN_SC_FL, GN_SC_FR, GN_SC_TO) VALUES (@p0, @p1, 1, 2)", form, flow);
+            var links = new T_GN_SCBLL();
+            Assert.Equal(1, links.UpdateGn_Sc_In_Va("PreCheck", "PreModule", "1", form, flow, "1", "2"));
+            Assert.Equal(1, links.UpdateGn_Sc_In_Va("Check", "Module", "1", form, flow, "1", "2"));
+            Assert.Equal(1, links.DeleteGn_Sc_In_Va("Check", "Module", "1", form, flow, "1", "2"));
+            Assert.Equal("PreCheck,|1,|PreModule,", Site.Sql("SELECT CONCAT_WS('|', GN_SC_IN_VA, GN_SC_BT_VA, GN_SC_BT_AC) FROM t_gn_sc WHERE GN_SC_EN = @p0", form));
+        }
     }
 }
