@@ -41,7 +41,7 @@ namespace BrateRex.Qx.Workflow.DAL.OracleServer
                 string str1 = "INSERT INTO OA_WTWORKFLOW(FORMID,FORMNAME,FLOWID,FLOWNAME,NODENUM,NODENAME,WT_BI_NO,STATE,WTUSERNAME,WTREALNAME,USERNAME,REALNAME,NOWTIMES,COMPANYID)"
                 + " values('" + Esc(wt.FORMID) + "','" + Esc(wt.FORMNAME) + "','" + Esc(wt.FLOWID) + "','" + Esc(wt.FLOWNAME) + "','" + wt.NODENUM.ToString() + "','" + Esc(wt.NODENAME) + "','" + Esc(wt.WT_BI_NO) + "'," + state.ToString()
                 + ",'" + Esc(wt.WTUSERNAME) + "','" + Esc(wt.WTREALNAME) + "','" + Esc(wt.USERNAME) + "','" + Esc(wt.REALNAME) + "'"
-                + ",to_Date('" + wt.NOWTIMES.ToString() + "','yyyy-MM-dd HH24:mi:ss'),'" + Esc(wt.COMPANYID) + "')";
+                + ",to_Date('" + wt.NOWTIMES.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "','yyyy-MM-dd HH24:mi:ss'),'" + Esc(wt.COMPANYID) + "')";
 
                 ExecuteSql(str1);
                 return 1;
@@ -62,7 +62,7 @@ namespace BrateRex.Qx.Workflow.DAL.OracleServer
             {
                 string str1 = "INSERT INTO OA_WORKFLOWWTUSERNAME(USERNAME,REALNAME,WTUSERNAME,WTREALNAME,STATE,ResponIDS,WTResponID,COMPANYID,WTSTARTDATETIME,WTENDDATETIME,WTENTITYS,FILEPATH)"
                 + "VALUES('" + Esc(userWT.USERNAME) + "','" + Esc(userWT.REALNAME) + "','" + Esc(userWT.WTUSERNAME) + "','" + Esc(userWT.WTREALNAME) + "','True'"
-                + ",'" + Esc(userWT.RESPONIDS) + "','" + Esc(userWT.WTResponID) + "','" + Esc(userWT.COMPANYID) + "',to_date('" + userWT.WTSTARTDATETIME + "','yyyy-MM-dd HH24:mi:ss'),to_date('" + userWT.WTENDDATETIME + "','yyyy-MM-dd HH24:mi:ss')"
+                + ",'" + Esc(userWT.RESPONIDS) + "','" + Esc(userWT.WTResponID) + "','" + Esc(userWT.COMPANYID) + "',to_date('" + userWT.WTSTARTDATETIME?.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "','yyyy-MM-dd HH24:mi:ss'),to_date('" + userWT.WTENDDATETIME?.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "','yyyy-MM-dd HH24:mi:ss')"
                 + ",'" + Esc(userWT.WTENTITYS) + "','" + Esc(userWT.FILEPATH) + "')";
                 ExecuteSql(str1);
                 return 1;
@@ -82,8 +82,8 @@ namespace BrateRex.Qx.Workflow.DAL.OracleServer
                 + ",RESPONIDS='" + Esc(userWT.RESPONIDS) + "',WTResponID='" + Esc(userWT.WTResponID) + "',FILEPATH='" + Esc(userWT.FILEPATH) + "' ";
                 // Dates are only overwritten when they have a value, so a null keeps the stored
                 // date instead of clearing it.
-                if (userWT.WTSTARTDATETIME.HasValue) sql += ",WTSTARTDATETIME=to_date('" + userWT.WTSTARTDATETIME.ToString() + "','yyyy-MM-dd HH24:mi:ss')";
-                if (userWT.WTENDDATETIME.HasValue) sql += ",WTENDDATETIME=to_date('" + userWT.WTENDDATETIME.ToString() + "','yyyy-MM-dd HH24:mi:ss')";
+                if (userWT.WTSTARTDATETIME.HasValue) sql += ",WTSTARTDATETIME=to_date('" + userWT.WTSTARTDATETIME.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "','yyyy-MM-dd HH24:mi:ss')";
+                if (userWT.WTENDDATETIME.HasValue) sql += ",WTENDDATETIME=to_date('" + userWT.WTENDDATETIME.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "','yyyy-MM-dd HH24:mi:ss')";
                 // There is no leading space here, so this relies on the preceding fragment ending
                 // in a space or a closing parenthesis. The filter is only by USERNAME, so every
                 // row for that account is updated.
