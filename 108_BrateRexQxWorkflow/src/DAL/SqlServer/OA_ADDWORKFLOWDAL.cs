@@ -214,7 +214,7 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
 
             }
             if (strAccount != "")
-                strWhere += " and ap.appuserid='" + strAccount + "' ";
+                strWhere += " and ap.appuserid='" + SqlText(strAccount) + "' ";
 
             if (Entitys != "")
             {
@@ -222,9 +222,9 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
                 for (int index = 0; index < EnArray.Length; index++)
                 {
                     if (index == 0)
-                        strWhere += " and (awf.FormID='" + EnArray[index] + "'";
+                        strWhere += " and (awf.FormID='" + SqlText(EnArray[index]) + "'";
                     else
-                        strWhere += " or awf.FormID='" + EnArray[index] + "'";
+                        strWhere += " or awf.FormID='" + SqlText(EnArray[index]) + "'";
 
                     if (index + 1 == EnArray.Length)
                         strWhere += ")";
@@ -354,15 +354,15 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
 			}
 			if (RealRespon != "")
 			{
-				strSql = strSql + "and (instr(','||awf.JBRObjectId||',','," + strAccount + ",')>0 or instr(','||JBRObjectId||',','," + RealRespon + ",')   >  0 ) ";
-				strSql = strSql + " and ((instr(','||awf.formnumber||',','," + strAccount + ",')= 0) or awf.formnumber is null)";
-				strSql = strSql + " and ft.Entity_ID='" + EntityID + "' order by awf.id desc)A";
+				strSql = strSql + "and (charindex('," + strAccount + ",', ','+awf.JBRObjectId+',')>0 or charindex('," + RealRespon + ",', ','+JBRObjectId+',')   >  0 ) ";
+				strSql = strSql + " and ((charindex('," + strAccount + ",', ','+awf.formnumber+',')= 0) or awf.formnumber is null)";
+				strSql = strSql + " and ft.Entity_ID='" + EntityID + "')A order by id desc";
 			}
 			else
 			{
-				strSql = strSql + "and (instr(','||awf.JBRObjectId||',','," + strAccount + ",')>0 )";
-				strSql = strSql + " and ((instr(','||awf.formnumber||',','," + strAccount + ",')= 0) or awf.formnumber is null)";
-				strSql = strSql + " and ft.Entity_ID='" + EntityID + "' order by awf.id desc)A";
+				strSql = strSql + "and (charindex('," + strAccount + ",', ','+awf.JBRObjectId+',')>0 )";
+				strSql = strSql + " and ((charindex('," + strAccount + ",', ','+awf.formnumber+',')= 0) or awf.formnumber is null)";
+				strSql = strSql + " and ft.Entity_ID='" + EntityID + "')A order by id desc";
 			}
 
 			SqlDataReader objReader = QueryReader(strSql);
@@ -551,7 +551,7 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
 			strSql += " ft.entity_id  from oa_addworkflow awf";
 			strSql += " inner join oa_diyform dy on awf.formid = dy.id ";
 			strSql += " inner join oa_formtype ft on dy.typeid = ft.id ";
-			strSql = strSql + " inner join (select workflowname, max(settime) Logtime from oa_addworkflowlog where username = '" + strAccount + "'";
+			strSql = strSql + " inner join (select workflowname, max(settime) Logtime from oa_addworkflowlog where username = '" + SqlText(strAccount) + "'";
 			if (SelectMode == 3)
 			    strSql += " and approvetype=2 ";
 			else
@@ -583,9 +583,9 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
                 for (int index = 0; index < EnArray.Length; index++)
                 {
                     if (index == 0)
-                        strSql += " and (awf.FormID='" + EnArray[index] + "'";
+                        strSql += " and (awf.FormID='" + SqlText(EnArray[index]) + "'";
                     else
-                        strSql += " or awf.FormID='" + EnArray[index] + "'";
+                        strSql += " or awf.FormID='" + SqlText(EnArray[index]) + "'";
 
                     if (index + 1 == EnArray.Length)
                         strSql += ")";
@@ -594,11 +594,11 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
 
             if (!string.IsNullOrEmpty(DepartMentID))
 			{
-				strSql += " and awf.unit='" + DepartMentID + "'";
+				strSql += " and awf.unit='" + SqlText(DepartMentID) + "'";
 			}
 			if (!string.IsNullOrEmpty(Attn))
 			{
-				strSql += " and awf.JKREALNAME='" + Attn + "'";
+				strSql += " and awf.JKREALNAME='" + SqlText(Attn) + "'";
 			}
 			if (NewTime.HasValue)
 			{
@@ -608,7 +608,7 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
 			switch (SelectMode)
 			{
 				case 1:
-					strSql = strSql + " and awf.fqusername='" + strAccount + "' and (awf.state = '等待送审' or awf.state = '等待办理') ";
+					strSql = strSql + " and awf.fqusername='" + SqlText(strAccount) + "' and (awf.state = '等待送审' or awf.state = '等待办理') ";
 					break;
 				case 2:
 					strSql += " and awf.state = '等待办理'";
@@ -927,13 +927,13 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
 
 			if (RealRespon != "")
 			{
-				strSql = strSql + "and (instr(','||awf.JBRObjectId||',','," + strAccount + ",')>0 or instr(','||JBRObjectId||',','," + RealRespon + ",')   >  0 ) ";
-				strSql = strSql + " and ((instr(','||awf.formnumber||',','," + strAccount + ",')= 0) or awf.formnumber is null)";
+				strSql = strSql + "and (charindex('," + strAccount + ",', ','+awf.JBRObjectId+',')>0 or charindex('," + RealRespon + ",', ','+JBRObjectId+',')   >  0 ) ";
+				strSql = strSql + " and ((charindex('," + strAccount + ",', ','+awf.formnumber+',')= 0) or awf.formnumber is null)";
 			}
 			else
 			{
-				strSql = strSql + "and (instr(','||awf.JBRObjectId||',','," + strAccount + ",')>0 )";
-				strSql = strSql + " and ((instr(','||awf.formnumber||',','," + strAccount + ",')= 0) or awf.formnumber is null)";
+				strSql = strSql + "and (charindex('," + strAccount + ",', ','+awf.JBRObjectId+',')>0 )";
+				strSql = strSql + " and ((charindex('," + strAccount + ",', ','+awf.formnumber+',')= 0) or awf.formnumber is null)";
 			}
 
 			//ArrayEntityID为空时不按表单过滤
@@ -954,11 +954,11 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
 			}
 			if (strWhere != string.Empty)
 			{
-				strSql = strSql + " and ft.Entity_ID in(" + strWhere + ") order by awf.id desc)A";
+				strSql = strSql + " and ft.Entity_ID in(" + strWhere + "))A order by id desc";
 			}
 			else
 			{
-				strSql += " order by awf.id desc)A";
+				strSql += ")A order by id desc";
 			}
 			SqlDataReader objReader = QueryReader(strSql);
 
@@ -1278,8 +1278,8 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
 
 				}
 
-				strSql = strSql + " and (instr(','||JBRObjectId||',','," + strAccount + ",')>0 )  ";
-				strSql = strSql + "and ((instr(','||aw.formnumber||',','," + strAccount + ",')= 0) or aw.formnumber is null)";
+				strSql = strSql + " and (charindex('," + strAccount + ",', ','+JBRObjectId+',')>0 )  ";
+				strSql = strSql + "and ((charindex('," + strAccount + ",', ','+aw.formnumber+',')= 0) or aw.formnumber is null)";
 				dt = Query(strSql).Tables[0];
 			}
 			return dt;
