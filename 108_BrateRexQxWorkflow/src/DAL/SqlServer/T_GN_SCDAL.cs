@@ -194,10 +194,10 @@ namespace BrateRex.Qx.Workflow.DAL.SqlServer
             try
             {
                 string strSql = "update T_GN_SC  set ";
-                // Removal depends on the trailing comma added by UpdateGn_Sc_In_Va; REPLACE
-                // removes every occurrence, including a matching suffix of a longer name such as
-                // "AB," inside "XAB,".
-                strSql = strSql + "gn_sc_in_va=REPLACE(gn_sc_in_va,'" + QuoteSqlValue(FunctionName) + ",',''),GN_SC_BT_VA=REPLACE(GN_SC_BT_VA,'" + QuoteSqlValue(BatchType) + ",',''),GN_SC_BT_AC=REPLACE(GN_SC_BT_AC,'" + QuoteSqlValue(ClassName) + ",','') ";
+                // Removal depends on the trailing comma added by UpdateGn_Sc_In_Va; each list gets
+                // a leading comma so that only whole entries match, e.g. removing "AB," leaves
+                // "XAB," as it is; the added comma is dropped again afterwards.
+                strSql = strSql + "gn_sc_in_va=STUFF(REPLACE(','+gn_sc_in_va,'," + QuoteSqlValue(FunctionName) + ",',','),1,1,''),GN_SC_BT_VA=STUFF(REPLACE(','+GN_SC_BT_VA,'," + QuoteSqlValue(BatchType) + ",',','),1,1,''),GN_SC_BT_AC=STUFF(REPLACE(','+GN_SC_BT_AC,'," + QuoteSqlValue(ClassName) + ",',','),1,1,'') ";
                 strSql = strSql + "where GN_SC_EN='" + QuoteSqlValue(FormID) + "' and GN_SC_FL='" + QuoteSqlValue(FlowID) + "' and GN_SC_FR='" + QuoteSqlValue(GN_SC_FR) + "' and GN_SC_TO='" + QuoteSqlValue(GN_SC_TO) + "' ";
                 ExecuteSql(strSql);
                 return 1;
