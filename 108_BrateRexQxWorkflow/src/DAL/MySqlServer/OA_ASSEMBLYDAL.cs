@@ -245,14 +245,14 @@ using BrateRex.Qx.Workflow.Domain;
         {
 
             // True when any row with this name and class has exactly ParamCount comma-separated
-            // parameters. For example, "a,b,c" counts as 3, and an empty PARAMETERS still counts
-            // as 1, because Split returns one empty element.
+            // parameters. For example, "a,b,c" counts as 3, and an empty or NULL PARAMETERS counts
+            // as 0.
             bool flag = false;
             string strSql = "select PARAMETERS from oa_assembly where GN_SC_BT_VA='" + SqlText(FunctionName) + "' and CLASSNAME='" + SqlText(ClassNme) + "'";
             MySqlDataReader rdr = DBHelperSQL.QueryReader(strSql);
             while (rdr.Read())
             {
-                string[] str = rdr[0].ToString().Split(',');
+                string[] str = rdr[0].ToString() == "" ? new string[0] : rdr[0].ToString().Split(',');
                 if (str.Length == ParamCount)
                 {
                     flag = true;

@@ -237,9 +237,8 @@ namespace BrateRex.Qx.Workflow.DAL.OracleServer
             while (strReader.Read())
             {
                 // PARAMETERS is taken as a comma-separated list, so its count is the number of
-                // pieces after Split. "a,b,c" gives 3; an empty or NULL value still gives 1, so it
-                // matches a ParamCount of 1 and never matches 0.
-                string[] str = strReader[0].ToString().Split(',');
+                // pieces after Split. "a,b,c" gives 3; an empty or NULL value gives 0.
+                string[] str = strReader[0].ToString() == "" ? new string[0] : strReader[0].ToString().Split(',');
                 if (str.Length == ParamCount)
                 {
                     judge = true;
