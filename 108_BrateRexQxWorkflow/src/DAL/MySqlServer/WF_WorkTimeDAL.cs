@@ -109,7 +109,8 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
         {
             bool flag = false;
             if (!string.IsNullOrEmpty(sql))
-                flag = DBHelperSQL.Exists(sql);
+                // One transaction for the batch; the final SELECT reports that COMMIT was reached.
+                flag = DBHelperSQL.Exists("START TRANSACTION;" + sql + "COMMIT;SELECT 1;");
             return flag;
         }
         #endregion

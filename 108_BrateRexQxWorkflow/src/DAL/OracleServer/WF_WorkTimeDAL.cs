@@ -90,7 +90,11 @@ namespace BrateRex.Qx.Workflow.DAL.OracleServer
         {
             bool IsTrue = false;
             if (!string.IsNullOrEmpty(sql))
-                IsTrue = DBHelperSQL.Exists(sql);
+            {
+                // One PL/SQL block runs all statements or, on an error, none of them.
+                DBHelperSQL.ExecuteSql("begin " + sql + " end;");
+                IsTrue = true;
+            }
             return IsTrue;
         }
         /// <summary>
