@@ -514,12 +514,14 @@ namespace BrateRex.Qx.Workflow.DBUtility
                 Dr = Cmd.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch
-            { }
+            {
+                throw;
+            }
             finally
             {
-                // When ExecuteReader throws, Dr is still the caller's argument, and closing it
-                // fails if that argument is null.
-                Dr.Close();
+                // When ExecuteReader throws, Dr is still the caller's argument; a null argument
+                // is skipped.
+                if (Dr != null) Dr.Close();
                 Dispose(Conn);
             }
         }

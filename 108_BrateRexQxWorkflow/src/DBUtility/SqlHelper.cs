@@ -279,8 +279,7 @@ namespace BrateRex.Qx.Workflow.DBUtility
         //判断是否有记录存在
         public  bool Exists(string Sql) 
         {
-            // Any failure, whether a bad query or no connection, comes back as false rather than
-            // as an exception.
+            // Any failure, whether a bad query or no connection, reaches the caller.
             bool flg = false;
             SqlConnection Conn = new SqlConnection(PubClass.StrConnectionString);
             try
@@ -297,7 +296,7 @@ namespace BrateRex.Qx.Workflow.DBUtility
             }
             catch
             {
-                return flg;
+                throw;
             }
             finally
             {
@@ -450,10 +449,11 @@ namespace BrateRex.Qx.Workflow.DBUtility
             }
             catch
             {
+                throw;
             }
             finally
             {
-                Dr.Close();
+                if (Dr != null) Dr.Close();
                 Dispose(Conn);
             }
         }
@@ -480,8 +480,8 @@ namespace BrateRex.Qx.Workflow.DBUtility
         }
 
         /// <summary>
-        /// Returns the first column of the first row as a string, and returns "" both when there
-        /// are no rows and when the call fails, so callers cannot tell the two apart.
+        /// Returns the first column of the first row as a string, and "" when there are no rows;
+        /// a failed call reaches the caller.
         /// </summary>
         public  string RunProcedure(string procName, SqlParameter[] prams)
         {
@@ -500,6 +500,7 @@ namespace BrateRex.Qx.Workflow.DBUtility
             }
             catch
             {
+                throw;
             }
             finally
             {
