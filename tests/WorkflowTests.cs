@@ -282,5 +282,15 @@ namespace BrateRex.Tests
             Assert.Equal(1, links.DeleteGn_Sc_In_Va("Check", "Module", "1", form, flow, "1", "2"));
             Assert.Equal("PreCheck,|1,|PreModule,", Site.Sql("SELECT CONCAT_WS('|', GN_SC_IN_VA, GN_SC_BT_VA, GN_SC_BT_AC) FROM t_gn_sc WHERE GN_SC_EN = @p0", form));
         }
+
+        [Fact]
+        public void SavingAYearsNonWorkingDaysReportsSuccess()
+        {
+            // the work-time calendar saves a year as one batch: delete the year, insert its days
+            var bll = new WF_WorkTimeBLL();
+            var day = new WF_WorkTime { WT_ID = Guid.NewGuid().ToString("N"), WT_Year = 2091, WT_Month = 5, WT_NotWorkingDays = 1 };
+            Assert.True(bll.TranExecuteSql(bll.GetSql(day, false) + bll.GetSql(day, true)));
+            Assert.True(bll.IsNotWorkTime(2091, 5, 1));
+        }
     }
 }
