@@ -628,9 +628,9 @@ namespace BrateRex.Qx.Budget.OracleDal
                 strWhere += " t.tr_to like '" + dep_id + "%'";
             }
             if (!string.IsNullOrWhiteSpace(strWhere)) strWhere += " and ";
-            strWhere += " t.tr_date >= to_date('" + startime + "','yyyy-mm-dd hh24:mi:ss')";
+            strWhere += " t.tr_date >= to_date('" + startime.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "','yyyy-mm-dd hh24:mi:ss')";
             if (!string.IsNullOrWhiteSpace(strWhere)) strWhere += " and ";
-            strWhere += " t.tr_date <= to_date('" + endtime.ToString() + "','yyyy-mm-dd hh24:mi:ss')";
+            strWhere += " t.tr_date <= to_date('" + endtime.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "','yyyy-mm-dd hh24:mi:ss')";
             strSql += string.IsNullOrWhiteSpace(strWhere) ? "" : (" Where " + strWhere);
             string str = System.Configuration.ConfigurationManager.AppSettings["Q4DSN"].ToString();
             OracleHelper OracleHelper1 = new OracleHelper(str);

@@ -452,7 +452,7 @@ namespace BrateRex.Qx.Interface.VSM.Project.AppService
             } 
 
             if (StartTime.HasValue && EndTime.HasValue)
-                fields += " and (awf.BILLDATE>=to_Date('" + StartTime.ToString() + "','yyyy-MM-dd HH24:mi:ss') and awf.BILLDATE<=to_Date('" + EndTime.ToString() + "','yyyy-MM-dd HH24:mi:ss'))";
+                fields += " and (awf.BILLDATE>=to_Date('" + StartTime.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "','yyyy-MM-dd HH24:mi:ss') and awf.BILLDATE<=to_Date('" + EndTime.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "','yyyy-MM-dd HH24:mi:ss'))";
 
             fields += " order by awf.NOWTIMES desc)A";
             string strCount = "select count(*) from (" + fields + ")";
