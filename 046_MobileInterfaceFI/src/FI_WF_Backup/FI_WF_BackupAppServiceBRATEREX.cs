@@ -577,7 +577,7 @@ namespace Mobile.Interface.FI.FI_WF_Backup
                             string[] strLsNodeIDs = WorkFlowModule.GetLXSpList(EntityID, WorkFlowModule.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                             if (strLsNodeIDs.Length != 0)
                             {
-                                wfDataContract.LsNodeID = strLsNodeIDs.ToString();
+                                wfDataContract.LsNodeID = string.Join(",", strLsNodeIDs);
                                 string tempstr = string.Empty;
                                 for (int i = 0; i < strLsNodeIDs.Length; i++)
                                 {

@@ -304,7 +304,7 @@ namespace BrateRex.Qx.Interface.MM.C_SellRQ.AppService
                             string[] strLsNodeID = workFlowPublic.GetLXSpList(EntityID, workFlowPublic.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                             if (strLsNodeID.Length != 0)
                             {
-                                workFlowDataContract.LsNodeID = strLsNodeID.ToString();
+                                workFlowDataContract.LsNodeID = string.Join(",", strLsNodeID);
                                 string strRetVal = string.Empty;
                                 for (int i = 0; i < strLsNodeID.Length; i++)
                                 {

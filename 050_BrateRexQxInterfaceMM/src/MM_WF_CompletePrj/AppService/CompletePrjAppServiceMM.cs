@@ -363,7 +363,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_CompletePrj.AppService
                             string[] lxsp = WFP.GetLXSpList(EntityID, WFP.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                             if (lxsp.Length > 0)
                             {
-                                WFDC.LsNodeID = lxsp.ToString();
+                                WFDC.LsNodeID = string.Join(",", lxsp);
                                 string NextNodeIDs = string.Empty;
                                 for (int j = 0; j < lxsp.Length; j++)
                                 {

@@ -303,7 +303,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_CompletePrj.AppService
                             string[] LuXianList = Entity.GetLXSpList(EntityID, Entity.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                             if (LuXianList.Length > 0)
                             {
-                                WorkData.LsNodeID = LuXianList.ToString();
+                                WorkData.LsNodeID = string.Join(",", LuXianList);
                                 string LuXianNextNodeIDs = string.Empty;
                                 //路线审批结束节点ID
                                 for (int i = 0; i < LuXianList.Length; i++)

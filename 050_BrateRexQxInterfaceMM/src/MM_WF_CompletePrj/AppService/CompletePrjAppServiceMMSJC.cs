@@ -445,7 +445,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_CompletePrj.AppService
                             string[] ddlistls = pb.GetLXSpList(EntityID, pb.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                             if (ddlistls.Length > 0)
                             {
-                                dc.LsNodeID = ddlistls.ToString();
+                                dc.LsNodeID = string.Join(",", ddlistls);
                                 string nextnodeids = string.Empty;
                                 for (int i = 0; i < ddlistls.Length; i++)
                                 {

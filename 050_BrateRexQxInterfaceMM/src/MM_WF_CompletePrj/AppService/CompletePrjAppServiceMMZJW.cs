@@ -737,7 +737,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_CompletePrj.AppService
                             string[] LXSpListJB = workflow.GetLXSpList(EntityID, workflow.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                             if (LXSpListJB.Length != 0)
                             {
-                                resutlModle.LsNodeID = LXSpListJB.ToString();
+                                resutlModle.LsNodeID = string.Join(",", LXSpListJB);
                                 string lxspidstrAll = string.Empty;
                                 for (int i = 0; i < LXSpListJB.Length; i++)
                                 {

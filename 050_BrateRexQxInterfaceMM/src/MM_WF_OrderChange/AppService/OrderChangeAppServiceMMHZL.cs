@@ -446,7 +446,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_OrderChange.AppService
                             // GetLxSpNodeList then reads.
                             if (nodestring.Length > 0)
                             {
-                                wfdc.LsNodeID = nodestring.ToString();
+                                wfdc.LsNodeID = string.Join(",", nodestring);
                                 string NextNodeids = string.Empty;
                                 for (int i = 0; i < nodestring.Length; i++)
                                 {

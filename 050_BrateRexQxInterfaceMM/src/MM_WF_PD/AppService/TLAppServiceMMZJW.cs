@@ -153,7 +153,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_PD.AppService
                                 string[] lsSpList = wf.GetLXSpList(EntityID, wf.FlowID, NodeID.ToString(), BusinessID, CompanyID, UserID);
                                 if (lsSpList.Length > 0)
                                 {
-                                    wfDCTT.LsNodeID = lsSpList.ToString();
+                                    wfDCTT.LsNodeID = string.Join(",", lsSpList);
                                     string tempNexds = string.Empty;
                                     for (int i = 0; i < lsSpList.Length; i++)
                                     {
