@@ -489,10 +489,10 @@ namespace BrateRex.Qx.Workflow
                             if (!string.IsNullOrEmpty(MyMobileUsers))
                             {
                                 // The pattern is anchored only at the end, so any string whose
-                                // last 11 digits start with 13x, 15x or 18x passes, including
+                                // last 11 digits start with 13x to 19x passes, including
                                 // numbers with a prefix; numbers starting with other prefixes are
                                 // logged as invalid and never sent.
-                                Regex reg = new Regex(@"(1[3,5,8][0-9])\d{8}$");
+                                Regex reg = new Regex(@"(1[3-9][0-9])\d{8}$");
                                 if (reg.IsMatch(MyMobileUsers))
                                 {
 

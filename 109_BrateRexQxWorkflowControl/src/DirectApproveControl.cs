@@ -2635,7 +2635,7 @@ namespace BrateRex.Qx.WorkflowControl
                         {
                             if (!string.IsNullOrEmpty(SmsAccNo))
                             {
-                                System.Text.RegularExpressions.Regex StemMobile = new System.Text.RegularExpressions.Regex(@"(1[3,5,8][0-9])\d{8}$");
+                                System.Text.RegularExpressions.Regex StemMobile = new System.Text.RegularExpressions.Regex(@"(1[3-9][0-9])\d{8}$");
                                 if (StemMobile.IsMatch(SmsAccNo))
                                 {
                                     String result = string.Empty;
@@ -2655,8 +2655,9 @@ namespace BrateRex.Qx.WorkflowControl
                                             }
                                             else result = "未找到OA_ADDWORKFLOW数据";
                                         }
-                                        catch
+                                        catch (Exception ex)
                                         {
+                                            result = "发送异常:" + ex.Message;
                                         }
                                         if (string.IsNullOrWhiteSpace(result))
                                         {
