@@ -142,14 +142,14 @@ namespace BrateRex.Qx.Workflow
                                         {
                                             // bool.Parse accepts only "True" or "False" in any
                                             // case, with surrounding spaces. Any other text throws
-                                            // and is caught just below, as is the exception raised
-                                            // for false.
+                                            // and is caught just below; false throws on to the
+                                            // rollback.
                                             bool ass = bool.Parse(obj.ToString());
                                             if (!ass)
                                                 throw new Exception("调用反射出现异常,非布尔型,返回数据为：" + ass);
                                         }
                                     }
-                                    catch { }
+                                    catch (FormatException) { }
                                 }
                             }
                             // Commit runs only after every Approve and condition call has
