@@ -278,11 +278,14 @@ namespace BrateRex.Qx.WorkflowControl
 
                             wfPubClass.AddWorkFlowLog(UserObj.US_CODE, UserObj.US_NAME, "", "", FlowID, EntityID, BusinessID, CompanyID, "知会给：" + sendUserName, CurNodeID.ToString(), CurNodeID.ToString(), SelectUserMemo.Text, 6, 1);
 
+
+                            ScriptManager.RegisterStartupScript(this.Page, typeof(Page), "Tips", "<script>alert('已成功知会" + HttpUtility.JavaScriptStringEncode(sendUserName) + "');window.location.href=window.location.href;</script>", false);
+                            ScriptManager.RegisterStartupScript(this.Page, this.Page.GetType(), "hiddenSelectUser", "ShowSelectUser('',true,2,'hd_rwType','hd_rwSelectUser')", true);
                         }
-
-
-                        ScriptManager.RegisterStartupScript(this.Page, typeof(Page), "Tips", "<script>alert('已成功知会" + HttpUtility.JavaScriptStringEncode(sendUserName) + "');window.location.href=window.location.href;</script>", false);
-                        ScriptManager.RegisterStartupScript(this.Page, this.Page.GetType(), "hiddenSelectUser", "ShowSelectUser('',true,2,'hd_rwType','hd_rwSelectUser')", true);
+                        else
+                        {
+                            err = "知会失败";
+                        }
                     }
                     else
                     {
@@ -375,9 +378,13 @@ namespace BrateRex.Qx.WorkflowControl
 
                             wfPubClass.AddWorkFlowLog(UserObj.US_CODE, UserObj.US_NAME, "", "", FlowID, EntityID, BusinessID, CompanyID, "加签给：" + sendUserName, CurNodeID.ToString(), CurNodeID.ToString(), SelectUserMemo.Text, 7, 1);
 
+                            ScriptManager.RegisterStartupScript(this.Page, typeof(Page), "Tips", "<script>alert('已成功加签给" + HttpUtility.JavaScriptStringEncode(sendUserName) + "');window.location.href=window.location.href;</script>", false);
+                            ScriptManager.RegisterStartupScript(this.Page, this.Page.GetType(), "hiddenSelectUser", "ShowSelectUser('',true,3,'hd_rwType','hd_rwSelectUser')", true);
                         }
-                        ScriptManager.RegisterStartupScript(this.Page, typeof(Page), "Tips", "<script>alert('已成功加签给" + HttpUtility.JavaScriptStringEncode(sendUserName) + "');window.location.href=window.location.href;</script>", false);
-                        ScriptManager.RegisterStartupScript(this.Page, this.Page.GetType(), "hiddenSelectUser", "ShowSelectUser('',true,3,'hd_rwType','hd_rwSelectUser')", true);
+                        else
+                        {
+                            err = "加签失败";
+                        }
 
                     }
                     else
