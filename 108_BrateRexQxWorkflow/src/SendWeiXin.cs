@@ -122,16 +122,22 @@ namespace BrateRex.Qx.Workflow
             if (string.IsNullOrEmpty(Token) || Token.Equals("error"))
             {
                 string url = string.Format("https://api.weixin.qq.com/cgi-bin/token?grant_type={0}&appid={1}&secret={2}", "client_credential", appid, appsecret);
-                Token = geturlval(url);
+                using (WebClient myclient = new WebClient())
+                {
+                    JObject reply = JObject.Parse(myclient.DownloadString(url));
+                    Token = reply["access_token"] != null ? reply["access_token"].ToString() : "error";
+                }
             }
         }
         public string GetUserCode(string code)
         {
-            // Returns the third property of the OAuth reply, using the same positional rule as
-            // josoninfo.
+            // Returns the "openid" field of the OAuth reply, chosen by name.
             string url = string.Format("https://api.weixin.qq.com/sns/oauth2/access_token?appid={0}&secret={1}&code={2}&grant_type=authorization_code", Appid, Appsecret, code);
-            string result = geturlval(url);
-            return result;
+            using (WebClient myclient = new WebClient())
+            {
+                string result = (string)JObject.Parse(myclient.DownloadString(url))["openid"];
+                return result;
+            }
         }
         private string josoninfo(string value, int index)
         {
