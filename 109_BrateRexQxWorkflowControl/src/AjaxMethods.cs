@@ -146,11 +146,11 @@ namespace BrateRex.Qx.WorkflowControl
             // in the third property of that JSON object, counted by position rather than by key. A
             // reply with fewer than three properties throws in josoninfo.
             Uri uri = new Uri(string.Format(url));
-            System.Net.WebClient clent = new WebClient();
-            Stream sm = clent.OpenRead(uri);
-
-            StreamReader stream = new StreamReader(sm);
-            string result = josoninfo(stream.ReadLine(), 2);
+            string result;
+            using (System.Net.WebClient clent = new WebClient())
+            using (Stream sm = clent.OpenRead(uri))
+            using (StreamReader stream = new StreamReader(sm))
+                result = josoninfo(stream.ReadLine(), 2);
             // When that value equals token_error, the text "error" is returned in its place.
             // GetCorpToken stores this as the Token, and treats "error" as a
             // signal to ask for a new token on the next send.
