@@ -189,6 +189,15 @@ namespace BrateRex.Tests
         }
 
         [Fact]
+        public void HandledFormsAreSearchedWithoutDates()
+        {
+            string bill = NewBill();
+            Start(bill, "zhangsan");
+            Assert.Equal("true", new WorkFlowSrv().ApproveAndRejectModle("zhangsan", "张三", "lisi", "李四", Form, "2", bill, Company, "请审批", 1, ""));
+            Assert.Contains(bill, Answer(s => s.SearchWorkFlowList("", bill, "", "", "", Company, 1, 10, "zhangsan", 1)));
+        }
+
+        [Fact]
         public void TransitionHookSendCBSSendsTheLinksMessageToTheSmsGateway()
         {
             // 013's ReflectionHelper.SendCBS on the link 开始 (1) -> 审核 (2) of a project's flow: the
