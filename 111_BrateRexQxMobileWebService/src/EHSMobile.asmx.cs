@@ -346,7 +346,7 @@ namespace BrateRex.Qx.Mobile.WebService
             {
                 throw new ArgumentException("US_CODE");
             }
-            SCFs = File.Create(SCvaluepath);
+            SCFs = new FileStream(SCvaluepath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
             Encoding SCConvertString = Encoding.UTF8;
             byte[] SCData = SCConvertString.GetBytes("\r\n**********************" + DateTime.Now.ToString() + "*******************"
                 + "\r\nUS_CODE:" + US_CODE
