@@ -587,7 +587,7 @@ namespace BrateRex.EHS.Exam.HelperInfo
                             {
                                 // 通知重考  重做
                                 //如果跳转下一等级
-                                if (ts_model.PA_TS_UP > _LK_US_TS_ONE.TS_MD_UP)
+                                if (ts_model.PA_TS_UP > (_LK_US_TS_ONE.TS_MD_UP ?? 0))
                                 {
                                     string _PA_ID = ts_model.PA_TS_PA_ID;
                                     TR_EX_PA _TR_EX_PA_M = _TR_EX_PA_Service.GetOne(o => o.EX_PA_ID == ts_model.PA_TS_PA_ID && o.COMPANY_ID == strCompanyID && o.EX_PA_RD == 1);
@@ -628,7 +628,7 @@ namespace BrateRex.EHS.Exam.HelperInfo
                                         TS_FR_DT = ts_model.PA_TS_FR,
                                         TS_TO_DT = ts_model.PA_TS_TO,
                                         IS_READ = 0,
-                                        TS_MD_UP = _LK_US_TS_ONE.TS_MD_UP + 1,
+                                        TS_MD_UP = (_LK_US_TS_ONE.TS_MD_UP ?? 0) + 1,
                                         US_TS_CATEGORY = ts_model.PA_TS_CATEGORY,
                                         US_TS_DEPART = _USERSkil.US_DEPARTID,
                                         COMPANY_ID = strCompanyID
@@ -661,7 +661,7 @@ namespace BrateRex.EHS.Exam.HelperInfo
                                 {
                                     // NewVenderRole is "fromGroup|toGroup". The swap applies only
                                     // when the plan's PA_TS_RE contains the first group id. It
-                                    // acts on the logged-in user, not on UserID, and a value
+                                    // acts on UserID, the exam taker, and a value
                                     // without '|' throws when _ss[1] is read.
                                     string[] _ss = _newRole.Split('|');
                                     if (_ss != null)
@@ -672,12 +672,12 @@ namespace BrateRex.EHS.Exam.HelperInfo
                                             T_GROUP defaultGroup = _groupBLL.GetGroupInfoByGroupID(_ss[0]);
                                             if (defaultGroup != null)
                                             {
-                                                int flg = _groupBll.DeleteUserFromGroup(LoginInfo.UserId, defaultGroup.GROUP_NAME, strCompanyID);
+                                                int flg = _groupBll.DeleteUserFromGroup(UserID, defaultGroup.GROUP_NAME, strCompanyID);
                                             }
                                             T_GROUP _second = _groupBLL.GetGroupInfoByGroupID(_ss[1]);
                                             if (_second != null)
                                             {
-                                                int _int = _groupBll.AssignUserToGroup(LoginInfo.UserId, _second.GROUP_NAME, strCompanyID);
+                                                int _int = _groupBll.AssignUserToGroup(UserID, _second.GROUP_NAME, strCompanyID);
                                             }
                                         }
                                     }

@@ -1916,7 +1916,7 @@ where STAFFID in (select US_QQ from lk_mj_us l where l.MJ_Begin_DATE <= '" + Sys
                         if (ts_model != null)
                         {
                             //未及格且未超过最大次数 继续
-                            if (dSUM_SC < ts_model.PA_PS_MK && ts_model.PA_TS_UP > _LK_US_TS_ONE.TS_MD_UP)
+                            if (dSUM_SC < ts_model.PA_PS_MK && ts_model.PA_TS_UP > (_LK_US_TS_ONE.TS_MD_UP ?? 0))
                             {
                                 string strPA_ID = ts_model.PA_TS_PA_ID;
                                 TR_EX_PA tr_ex_pa = TR_EX_PA_Service.GetOne(o => o.EX_PA_ID == ts_model.PA_TS_PA_ID && o.COMPANY_ID == strCompanyID && o.EX_PA_RD == 1);
@@ -1951,7 +1951,7 @@ where STAFFID in (select US_QQ from lk_mj_us l where l.MJ_Begin_DATE <= '" + Sys
                                     US_TS_US_ID = UserID,
                                     US_TS_TS_TY = ts_model.PA_TS_TY,
                                     IS_READ = 0,
-                                    TS_MD_UP = _LK_US_TS_ONE.TS_MD_UP + 1,
+                                    TS_MD_UP = (_LK_US_TS_ONE.TS_MD_UP ?? 0) + 1,
                                     TS_FR_DT = System.DateTime.Now,
                                     TS_TO_DT = System.DateTime.Now.AddDays(1),
                                     US_TS_ST = 0,

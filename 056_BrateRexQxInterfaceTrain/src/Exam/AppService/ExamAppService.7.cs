@@ -127,7 +127,7 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
                             if (SCORE < (PA_PS_MK.HasValue ? (double)PA_PS_MK : default(double?)))//分数没及格
                             {
                                 int? PA_TS_UP = ts_model.PA_TS_UP;
-                                int? TS_MD_UP = _LK_US_TS_ONE.TS_MD_UP;
+                                int? TS_MD_UP = _LK_US_TS_ONE.TS_MD_UP ?? 0;
                                 if (PA_TS_UP > TS_MD_UP)
                                 {
                                     //在课程上增加一遍pa
@@ -166,7 +166,7 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
                                             US_TS_US_ID = UserID,
                                             US_TS_TS_TY = ts_model.PA_TS_TY,
                                             IS_READ =0,
-                                            TS_MD_UP=_LK_US_TS_ONE.TS_MD_UP + 1,
+                                            TS_MD_UP=(_LK_US_TS_ONE.TS_MD_UP ?? 0) + 1,
                                             TS_FR_DT=DateTime.Now,
                                             TS_TO_DT=DateTime.Now.AddDays(1),
                                             US_TS_ST=0,

@@ -219,7 +219,7 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
                             if (rs < Grade)
                             {
                                 #region 如果考试没有通过，达到升级条件升级，那么复制试卷重新考试一次
-                                if (ts_model.PA_TS_UP > _LK_US_TS_ONE.TS_MD_UP)
+                                if (ts_model.PA_TS_UP > (_LK_US_TS_ONE.TS_MD_UP ?? 0))
                                 {
                                     string paper_code = ts_model.PA_TS_PA_ID;
 
@@ -256,7 +256,7 @@ namespace BrateRex.Qx.Interface.Train.Exam.AppService
                                         US_TS_US_ID = _IExamEndDto.UserID,
                                         US_TS_TS_TY = ts_model.PA_TS_TY,
                                         IS_READ = 0,
-                                        TS_MD_UP = _LK_US_TS_ONE.TS_MD_UP == null ? null : (int?)_LK_US_TS_ONE.TS_MD_UP + 1,
+                                        TS_MD_UP = (_LK_US_TS_ONE.TS_MD_UP ?? 0) + 1,
                                         TS_FR_DT = DateTime.Now,
                                         TS_TO_DT = DateTime.Now.AddDays(1),
                                         US_TS_CATEGORY = ts_model.PA_TS_CATEGORY,
