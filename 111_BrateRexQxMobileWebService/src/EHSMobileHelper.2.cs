@@ -168,7 +168,7 @@ namespace BrateRex.Qx.Mobile.WebService
             try
             {
                 List<SAFETYCONDITION> systemsafetycondition = SC<SAFETYCONDITION_Service>.I.GetList(A => A.COMPANY_ID == CompanyID).OrderByDescending(u => u.SP_CODE).Skip((PageIndex - 1) * PageSize).Take(PageSize).ToList();
-                SafetyCondition.Total = systemsafetycondition.Count;
+                SafetyCondition.Total = SC<SAFETYCONDITION_Service>.I.GetList(A => A.COMPANY_ID == CompanyID).Count();
                 List<Phone_SAFETYCONDITION> People = new List<Phone_SAFETYCONDITION>();
                 foreach (SAFETYCONDITION item in systemsafetycondition)
                 {
