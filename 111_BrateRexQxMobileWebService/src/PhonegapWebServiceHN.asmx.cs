@@ -26,7 +26,7 @@ namespace BrateRex.Qx.Mobile.WebService
     public class PhonegapWebServiceHN : System.Web.Services.WebService
     {
         private static PhonegapDBHelper _PhonegapDBHelper = new PhonegapDBHelper();
-        private static WorkFlowPublic _wfPubClass = new WorkFlowPublic();
+        private WorkFlowPublic _wfPubClass = new WorkFlowPublic();
 
         [WebMethod(Description = "手机日常数据")]
         public void strPhoneInfo(string Content, string PhoneName)
