@@ -157,6 +157,23 @@ namespace BrateRex.Tests
             Assert.Null(read);
         }
 
+        // The permit's run number is keyed by its unit's phase: a unit whose description begins
+        // with 一期 is a phase-one unit, numbered from the phase-one counter.
+        [Fact]
+        public void PermitOfAUnitNamedFromItsPhaseIsNumbered()
+        {
+            string main, second, company = Company(out main, out second);
+            string unit = Key("JZ"), no = NewPermit(company, main);
+            Sql("INSERT INTO lu_sa_jz (LU_CODE, LU_DESC, COMPANYID) VALUES (@p0, '一期#1机组', @p1)", unit, company);
+            Sql("INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, PRE_LOC, NUMBERFORMAT, LASTCHANGED) VALUES (@p0, @p1, 1, 'YX', 1, '0000', NOW())", "Q_Root_SA_SA_PE_" + main + "_1", company);
+            var permit = Permit(no);
+            permit.WO_SD_JZ = unit;
+            new SA_WO_SD_Service().Update(permit);
+
+            Assert.Equal("", new PermitWFMethods().CreatePermitNoByJZAndType(no));
+            Assert.StartsWith("YX", Permit(no).WO_SD_YX_NO_P);
+        }
+
         [Fact]
         public void CreatedPermitTakesItsWorkflowAndTimesFromTheCompanySettings()
         {
