@@ -413,6 +413,10 @@ namespace GetuiServerApiSDKDemo
                                                 foreach (var US_ONE in US_LIST)
                                                 {
                                                     var US_LIST_ONE = SC<C_USER_Service>.I.GetOne(o => o.US_CODE == US_ONE.ACCOUNT_NAME);
+                                                    if (US_LIST_ONE == null)
+                                                    {
+                                                        continue;
+                                                    }
                                                     // Records are written per counted job, using the id
                                                     // and number saved in ListIDandNO, so skipped repeat
                                                     // jobs get no record.
@@ -486,6 +490,10 @@ namespace GetuiServerApiSDKDemo
                                             foreach (var US_ONE in US_LIST)
                                             {
                                                 var US_LIST_ONE = SC<C_USER_Service>.I.GetOne(o => o.US_CODE == US_ONE.ACCOUNT_NAME);
+                                                if (US_LIST_ONE == null)
+                                                {
+                                                    continue;
+                                                }
                                                 UserList.Add(US_LIST_ONE);
                                             }
                                         }
@@ -668,6 +676,10 @@ namespace GetuiServerApiSDKDemo
                                             foreach (var US_ONE in US_LIST)
                                             {
                                                 var US_LIST_ONE = SC<C_USER_Service>.I.GetOne(o => o.US_CODE == US_ONE.ACCOUNT_NAME);
+                                                if (US_LIST_ONE == null)
+                                                {
+                                                    continue;
+                                                }
                                                 UserList.Add(US_LIST_ONE);
                                             }
                                         }
@@ -779,8 +791,8 @@ namespace GetuiServerApiSDKDemo
                                     foreach (var US_ONE in US_LIST)
                                     {
                                         var US_LIST_ONE = SC<C_USER_Service>.I.GetOne(o => o.US_CODE == US_ONE.ACCOUNT_NAME);
-                                        // Users without a C_USER row are skipped here, unlike in
-                                        // some of the other group lookups.
+                                        // Users without a C_USER row are skipped here, as in
+                                        // the other group lookups.
                                         if (US_LIST_ONE != null)
                                         {
                                             UserList.Add(US_LIST_ONE);
