@@ -273,11 +273,12 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                                         }
                                         _Phone_LK_IC_IS_Domain.IS_Enable = IS_Enable + "";
                                         // Downloading (DLOrLook "1") an operable point moves its
-                                        // SA_IS_PO flag to 3 on the loaded entity. A flag of 3 is
+                                        // SA_IS_PO flag to 3 and saves it. A flag of 3 is
                                         // outside the 1 or 2 that the unlock branch accepts.
                                         if (DLOrLook == "1" && _Phone_LK_IC_IS_Domain.IS_Enable == "0")
                                         {
                                             _SA.IC_PHONE_GL = 3;
+                                            SC<SA_IS_PO_Service>.I.Update(_SA, true);
                                         }
 
                                     }
@@ -401,6 +402,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                                             // shares the resident key blocks other certificates
                                             // from locking.
                                             _SA.IC_PHONE_GL = 2;//解锁操作列表重置为2
+                                            SC<SA_IS_PO_Service>.I.Update(_SA, true);
                                         }
                                     }
                                     else
