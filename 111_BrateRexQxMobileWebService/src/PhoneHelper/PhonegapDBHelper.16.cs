@@ -26,13 +26,14 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
         /// points that have a row in SA_IS_PO. IC_ST picks the mode. "0" marks every row as not
         /// operable. "1" checks hanging a lock and "2" checks removing one. Any other value leaves
         /// IS_Enable unset. IS_Enable "0" means the operation is allowed and "1" means it is
-        /// blocked, and IS_Enable_CNM collects the reasons. _IS_IC must be non-null because it is
-        /// queried for every row. When DLOrLook is "1", an allowed row writes a download record.
+        /// blocked, and IS_Enable_CNM collects the reasons. A null _IS_IC is taken as an empty
+        /// list, since it is queried for every row. When DLOrLook is "1", an allowed row writes a download record.
         /// </summary>
         public IList<Phone_LK_IC_IS> GetList_Phone_LK_IC_ISNew(string IC_Code, string Company_Id, string DLOrLook, IList<LK_IC_IS> _IS_IC = null, IList<SA_WO_SD> _PE_List = null,string IC_ST=null, string UserCode=null)
         {
             LK_PE_TL_Service _LK_PE_TL_Service = new LK_PE_TL_Service();
             LK_IC_IS_Service _LK_IC_IS_Service = new LK_IC_IS_Service(Company_Id);
+            _IS_IC = _IS_IC ?? new List<LK_IC_IS>();
             var listLK_IC_IS = _LK_IC_IS_Service.GetList(o => o.IC_IS_IC_NO == IC_Code);
             List<string> listST = new List<string>();
             // listST holds the certificate states that are excluded when collecting blocking
