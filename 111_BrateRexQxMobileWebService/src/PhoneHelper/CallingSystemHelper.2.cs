@@ -279,8 +279,8 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             //微信消息推送
             result = WeChatPushTo(BusinessID, token, MessageType);
             // The log shows only whether a token was obtained, never its value. The 200/500 marker
-            // depends on whether result contains "ok".
-            txtErr("token:" + (string.IsNullOrEmpty(token) ? "none" : "***") + " ---Mobile---" + DateTime.Now + (result.Contains("ok") ? "200" : "500") + "---" + result + "|" + BusinessID + "," + MessageType, MessageType);
+            // depends on whether result is the "ok" errmsg of a successful template push.
+            txtErr("token:" + (string.IsNullOrEmpty(token) ? "none" : "***") + " ---Mobile---" + DateTime.Now + (result == "ok" ? "200" : "500") + "---" + result + "|" + BusinessID + "," + MessageType, MessageType);
             return result;
         }
 
