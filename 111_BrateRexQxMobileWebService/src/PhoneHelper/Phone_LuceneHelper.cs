@@ -63,7 +63,9 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                 using (Lucene.Net.Search.IndexSearcher searcher = new Lucene.Net.Search.IndexSearcher(reader))
                 {
                 QueryParser parser = new QueryParser(Lucene.Net.Util.Version.LUCENE_30, "text", new Lucene.Net.Analysis.PanGu.PanGuAnalyzer());
-                Query query = parser.Parse(_condition);
+                Query query;
+                try { query = parser.Parse(_condition); }
+                catch (ParseException) { query = parser.Parse(QueryParser.Escape(_condition)); }
                 // At most 500 hits are fetched, so pages beyond that cap come back empty even when
                 // TotalHits is larger.
                 TopDocs docs = searcher.Search(query, 500);
