@@ -108,6 +108,16 @@ namespace BrateRex.Tests
         }
 
         [Fact]
+        public void PushMessageToList_with_only_a_score_keeps_the_push_records_of_every_batch()
+        {
+            string key = Guid.NewGuid().ToString("N").Substring(0, 8);
+            Site.Sql("INSERT INTO lk_us_ew (EW_BATCH, EW_COMPANY, EW_ID, US_CODE) VALUES (@p0, 'C01', 1, @p1)", "B" + key, "u" + key);
+
+            Assert.Equal("true", new GetuiServerApiSDKDemo.PushMessage().PushMessageToList(null, ""));
+            Assert.Equal(1L, Convert.ToInt64(Site.Sql("SELECT COUNT(*) FROM lk_us_ew WHERE EW_BATCH = @p0", "B" + key)));
+        }
+
+        [Fact]
         public void PushMessage_Main_sends_its_batch_to_the_push_service()
         {
             using (var recorder = new PushRecorder(System.Configuration.ConfigurationManager.AppSettings["GetuiPushUrl"]))
