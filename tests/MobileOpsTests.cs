@@ -147,6 +147,16 @@ namespace BrateRex.Tests
         }
 
         [Fact]
+        public void NumberSys_lists_no_users_for_a_group_that_has_no_members()
+        {
+            string name = Fresh("用户");
+            Site.Sql("INSERT INTO c_user (US_CODE, US_NAME, DELETEFLAG) VALUES (@p0, @p1, 0)", Fresh("u"), name);
+
+            Assert.Contains(name, Answer("NumberSys.asmx", () => new NumberSys().GetPRIVITIAUserByGroup("", name, "0", "10")));
+            Assert.Equal("[]", Answer("NumberSys.asmx", () => new NumberSys().GetPRIVITIAUserByGroup(Fresh("G"), name, "0", "10")));
+        }
+
+        [Fact]
         public void NumberSys_refuses_a_registration_over_the_scaffolds_most_and_a_repeat()
         {
             string company = Fresh("T");
