@@ -95,7 +95,8 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             if (string.IsNullOrEmpty(this.State)) this.State = "21,22";
             if (string.IsNullOrEmpty(this.Minute)) this.Minute = "30";
             int OverMinute = Convert.ToInt32(this.Minute);
-            int OverCount =SC<SA_WO_SD_Service>.I.GetCount(o => o.WO_SD_IS_ID == UserID && o.DELETEFLAG == 0 && !this.State.Contains(o.WO_SD_ST_NO + "") && o.WO_SD_VT_DT >= System.DateTime.Now && o.WO_SD_VT_DT <= System.DateTime.Now.AddMinutes(OverMinute) && o.COMPANY_ID == CompanyID);
+            List<string> StateList = this.State.Split(',').Select(s => s.Trim()).ToList();
+            int OverCount =SC<SA_WO_SD_Service>.I.GetCount(o => o.WO_SD_IS_ID == UserID && o.DELETEFLAG == 0 && !StateList.Contains(o.WO_SD_ST_NO + "") && o.WO_SD_VT_DT >= System.DateTime.Now && o.WO_SD_VT_DT <= System.DateTime.Now.AddMinutes(OverMinute) && o.COMPANY_ID == CompanyID);
             _Phone_DeskCount.OverCount = OverCount;
             Expression<Func<SA_WO_SD, bool>> expr = Extend<SA_WO_SD>.TrueExpr;
             IList<LU_RK_TY> LU_RK_TYList = SC<LU_RK_TY_Service>.I.GetList(o =>o.LU_TYPE!=0 && o.COMPANY_ID == this.TypeCompany, null, 10);
