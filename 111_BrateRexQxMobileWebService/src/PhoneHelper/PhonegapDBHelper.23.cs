@@ -187,7 +187,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                         }
                         #endregion
 
-                        List<C_USER> _C_USER_List = C_USER_Services.GetList(where).ToList();
+                        List<C_USER> _C_USER_List = codes.Count > 0 ? C_USER_Services.GetList(where).ToList() : new List<C_USER>();
                         foreach (var item in _C_USER_List)
                         {
                             Phone_C_USER _Phone_C_USER_Temp = new Phone_C_USER();
