@@ -253,14 +253,16 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                         System.Linq.Expressions.Expression<Func<BrateRex.Qx.Public.Organization.C_USER, bool>> spec = Extend<BrateRex.Qx.Public.Organization.C_USER>.TrueExpr;
                         // Handlers are restricted to the permit's company.
                         spec = spec.And(o => o.US_COMPANY == _SA_WO_SD_Temp.COMPANY_ID);                        
+                       List<string> codes = new List<string>();
                        foreach (var item in ss)
                        {
                            if(!string.IsNullOrEmpty(item))
                            {
-                               spec = spec.And(o => o.US_CODE == item);                              
+                               codes.Add(item);                              
                            }                        
                        }
-                       List<BrateRex.Qx.Public.Organization.C_USER> C_USER_list = C_USER_Service.GetList(spec).ToList();
+                       spec = spec.And(o => codes.Contains(o.US_CODE));
+                       List<BrateRex.Qx.Public.Organization.C_USER> C_USER_list = codes.Count > 0 ? C_USER_Service.GetList(spec).ToList() : new List<BrateRex.Qx.Public.Organization.C_USER>();
                        foreach (var item in C_USER_list)
                        {
                            Phone_C_USER bb = new Phone_C_USER();                      
