@@ -220,6 +220,16 @@ namespace BrateRex.Tests
             Assert.EndsWith("@1", State("PE_Permit", no, company));
         }
 
+        // The phone's sign-in (web/PhonegapWebService.asmx enterFunction) with a user code that has
+        // neither a user nor an account answers that the name or password is wrong.
+        [Fact]
+        public void PhonegapWebService_enterFunction_refuses_a_user_code_with_no_account()
+        {
+            string answer = Site.Answer("PhonegapWebService.asmx", "callback=cb", c => new PhonegapWebService().enterFunction(Key("U"), "123456"));
+            Assert.Contains("用户名或密码错误", answer);
+            Assert.DoesNotContain("US_CODE", answer);
+        }
+
         /// <summary>Permits of the company's PE_Permit flow, each started by u1 and sent on to the user at 执行 (2).</summary>
         static void PermitsWaitingFor(string user, string company, int count)
         {
