@@ -163,6 +163,25 @@ namespace BrateRex.Tests
             Assert.True(System.IO.File.Exists(Path.Combine(Folder("HDFileUrl"), (string)Site.Sql("SELECT PJO_IMG_URL FROM lk_pjo_img WHERE PJO_IMG_ID = @p0", tc))));
         }
 
+        // Two tour checks posted at once, each with its own picture (field name CID~file): each check
+        // keeps only the picture of its own CID.
+        [Fact]
+        public void Two_tour_checks_posted_together_each_keep_their_own_picture()
+        {
+            string one = NewKey("巡检"), two = NewKey("巡检");
+            Func<string, string, string> check = (cid, de) => "{\"CID\":\"" + cid + "\",\"TA_PM_NO_P\":\"\",\"TA_PM_AT_LD\":\"A\",\"TA_PM_UN\":\"U\",\"TA_PM_LD\":\"2026-12-14\",\"COMPANYID\":\"C01\",\"SY_IB\":\"admin\","
+                + "\"TA_PM_FR\":\"1\",\"TA_PM_FL\":\"1\",\"TA_PM_NEXTDUE\":\"2026-12-20\",\"TA_PM_NEXTDUE_NU\":\"1\",\"TA_PM_STARTFLOAT\":\"2026-12-14\",\"TA_PM_ENDFLOAT\":\"2026-12-21\","
+                + "\"TA_PM_FF\":\"1\",\"TA_PM_DI\":\"1\",\"TA_PM_DI_FLOAT\":\"1\",\"TA_PM_DE\":\"" + de + "\"}";
+            Post(new UpLoadTourCheck(), "UpLoadTourCheck.ashx", "",
+                new[] { "Phone_CM_PL_PJO_Json", "[" + check("t1", one) + "," + check("t2", two) + "]", "UserID", "admin", "Type", "CM_PL_PJO" },
+                File("t1~a.png", "a.png"), File("t2~b.png", "b.png"));
+            foreach (var de in new[] { one, two })
+            {
+                string tc = (string)Site.Sql("SELECT TA_PM_NO_P FROM cm_ta_pm WHERE TA_PM_DE = @p0", de);
+                Assert.Equal(1L, Convert.ToInt64(Site.Sql("SELECT COUNT(*) FROM lk_pjo_img WHERE PJO_IMG_ID = @p0", tc)));
+            }
+        }
+
         // UpLoadSecurityCheck files a security check (cm_pl_pjo of type Security_Check) and keeps its
         // picture in its own folder (SecurityCheckUrl); a file of a type not allowed is refused.
         [Fact]
