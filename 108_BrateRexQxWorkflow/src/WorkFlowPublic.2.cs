@@ -115,7 +115,7 @@ namespace BrateRex.Qx.Workflow
                                     {
                                         string[] classNames = condition.GN_SC_IN_VA.TrimEnd(',').Split(',');
                                         string[] conditionTypes = condition.GN_SC_BT_VA.TrimEnd(',').Split(',');
-                                        string[] assemblyNames = condition.GN_SC_BT_AC == null ? null : condition.GN_SC_BT_AC.TrimEnd(',').Split(',');
+                                        string[] assemblyNames = string.IsNullOrEmpty(condition.GN_SC_BT_AC) ? null : condition.GN_SC_BT_AC.TrimEnd(',').Split(',');
                                         if (classNames.Length != 0)
                                         {
                                             for (int index = 0; index < classNames.Length; index++)

@@ -656,7 +656,7 @@ namespace BrateRex.Qx.Workflow
                         {
                             string[] GN_SC_IN_VA = GN_SCS_DS.GN_SC_IN_VA.TrimEnd(',').Split(',');
                             string[] GN_SC_BT_VA = GN_SCS_DS.GN_SC_BT_VA.TrimEnd(',').Split(',');
-                            string[] GN_SC_BT_AC = GN_SCS_DS.GN_SC_BT_AC == null ? null : GN_SCS_DS.GN_SC_BT_AC.TrimEnd(',').Split(',');
+                            string[] GN_SC_BT_AC = string.IsNullOrEmpty(GN_SCS_DS.GN_SC_BT_AC) ? null : GN_SCS_DS.GN_SC_BT_AC.TrimEnd(',').Split(',');
 
                             #region  遍历审批
                             if (GN_SC_IN_VA.Length != 0)
