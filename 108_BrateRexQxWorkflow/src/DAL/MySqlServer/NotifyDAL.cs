@@ -171,7 +171,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
 											new MySqlParameter("@IsSWrokFlow", MySqlDbType.VarChar, 50),
 											new MySqlParameter("@NOTITYSTATE", MySqlDbType.Int32, 1),
 											new MySqlParameter("@NotifyId", MySqlDbType.Int32, 4),
-											null};
+											};
 			parameters[0].Value = data.TypeId;
 			parameters[1].Value = data.FromId;
             
