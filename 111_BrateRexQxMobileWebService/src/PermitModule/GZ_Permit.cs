@@ -163,9 +163,8 @@ namespace BrateRex.Qx.Mobile.WebService.PermitModule
                             {
                                 Codes_Temp.Add(item);
                             }
-                        if (Codes_Temp.Count > 0)
-                            Rows2Temp = Rows2Temp.And(o => Codes_Temp.Contains(o.US_CODE));
-                        IEnumerable<C_USER> _C_USER_List_C = _C_USER_Service_Temp.GetList(Rows2Temp, null, 10, null).ToList();
+                        Rows2Temp = Rows2Temp.And(o => Codes_Temp.Contains(o.US_CODE));
+                        IEnumerable<C_USER> _C_USER_List_C = Codes_Temp.Count > 0 ? _C_USER_Service_Temp.GetList(Rows2Temp, null, 10, null).ToList() : new List<C_USER>();
                         foreach (C_USER _C_USER_Temp in _C_USER_List_C)
                         {
                             Phone_C_USER _Phone_C_USER_Temp = new Phone_C_USER();

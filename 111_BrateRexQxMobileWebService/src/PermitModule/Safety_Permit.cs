@@ -165,10 +165,9 @@ namespace BrateRex.Qx.Mobile.WebService.PermitModule
                             if (!string.IsNullOrEmpty(item))
                                 codes.Add(item);
                         }
-                        if (codes.Count > 0)
-                            expression = expression.And(o => codes.Contains(o.US_CODE));
+                        expression = expression.And(o => codes.Contains(o.US_CODE));
 
-                        var ListC_USER = CUserService.GetList(expression).ToList();
+                        var ListC_USER = codes.Count > 0 ? CUserService.GetList(expression).ToList() : new List<C_USER>();
 
                         foreach (var item in ListC_USER)
                         {
