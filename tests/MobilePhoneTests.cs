@@ -39,7 +39,7 @@ namespace BrateRex.Tests
                 + "\"COUNT_CURE\":\"0\",\"COUNT_REPORT\":\"0\",\"COMPANY_ID\":\"C01\",\"REMARK\":\"\",\"OTHER_EXPLAIN\":\"\",\"CITY\":\"\",\"LA_USER\":\"admin\","
                 + "\"LA_REMARKS\":\"\",\"COUNT_PLANT\":\"0\",\"COUNT_NORMAL\":\"0\"}";
             string answer = Site.Answer("Report.asmx", "callback=cb", c => new Report().UpdateReport(json));
-            Assert.Equal("cbtrue", answer); // the callback name, then the result
+            Assert.Equal("cb(true)", answer); // the result wrapped in the callback
 
             var report = new BrateRex.EHS.Service.C_SARSRPTS_Service().GetOne(o => o.SR_TYPE == "WLRY-01" && o.SR_R == name);
             Assert.NotNull(report);
@@ -149,7 +149,7 @@ namespace BrateRex.Tests
 
             string answer = Site.Answer("Module/Patrol/WebService/WorkflowWebService.asmx", "callback=cb", c => new BrateRex.Qx.Module.Patrol.WebService.WorkflowWebService()
                 .NewApproveAndRejectModle("u1", "张三", "u2", "李四", flow, "PE_Permit", 1, "2", no, company, "同意", 1, ""));
-            Assert.Equal("cb\"true\"", answer); // this service writes the callback name, then the JSON
+            Assert.Equal("cb(\"true\")", answer); // the JSON wrapped in the callback
             Assert.Equal(2, new SA_WO_SD_Service().GetOne(p => p.WO_SD_NO_P == no).WO_SD_ST_NO);
             Assert.Equal("等待办理@2", State("PE_Permit", no, company));
         }
@@ -175,7 +175,7 @@ namespace BrateRex.Tests
 
             string answer = Site.Answer("Module/Patrol/WebService/WorkflowWebService.asmx", "callback=cb", c => new BrateRex.Qx.Module.Patrol.WebService.WorkflowWebService()
                 .NewApproveAndRejectModle("u1", "张三", "u2", "李四", icFlow, "PE_IsoCert", 1, "2", ic, company, "同意", 1, ""));
-            Assert.Equal("cb\"true\"", answer);
+            Assert.Equal("cb(\"true\")", answer);
             Assert.Equal("等待办理@2", State("PE_IsoCert", ic, company));
             Assert.Equal(2, new SA_WO_SD_Service().GetOne(p => p.WO_SD_NO_P == no).WO_SD_ST_NO);
             Assert.Equal("等待办理@2", State("PE_Permit", no, company));
@@ -215,7 +215,7 @@ namespace BrateRex.Tests
             Flow(company, "PE_Permit");
             string answer = Site.Answer("PhonegapWebService.asmx", "callback=cb", c => new PhonegapWebService().CreatePermit(
                 "{\"WO_SD_NO_P\":\"" + no + "\",\"COMPANY_ID\":\"" + company + "\",\"WO_SD_DE\":\"检修一号泵\",\"WO_SD_WO_NO\":\"" + wo + "\"}", "u1"));
-            Assert.Equal("cbtrue", answer);
+            Assert.Equal("cb(true)", answer);
             Assert.Equal(no, Site.Sql("SELECT WK_SA_PM FROM lk_wk_sa WHERE WK_SA_WN_P = @p0", wo));
             Assert.EndsWith("@1", State("PE_Permit", no, company));
         }
@@ -252,7 +252,7 @@ namespace BrateRex.Tests
         {
             string user = Key("U"), company = Key("C");
             PermitsWaitingFor(user, company, 3);
-            Assert.Equal("cb\"3\"", Site.Answer("PhonegapWebService.asmx", "callback=cb", c => new PhonegapWebService().GetUserWorkFlowCount(user, company)));
+            Assert.Equal("cb(\"3\")", Site.Answer("PhonegapWebService.asmx", "callback=cb", c => new PhonegapWebService().GetUserWorkFlowCount(user, company)));
         }
 
         // The waiting tasks counted per form of a module (web/Module/Patrol/WebService/WorkflowWebService.asmx

@@ -54,7 +54,7 @@ namespace BrateRex.Qx.Mobile.WebService
             System.Web.HttpResponse response = HttpContext.Current.Response;
             response.ContentType = "text/plain";
             string str = request["callback"];
-            Context.Response.Write(str + content);
+            Context.Response.Write(string.IsNullOrEmpty(str) ? content : str + "(" + content + ")");
             Context.Response.End();
         }
 

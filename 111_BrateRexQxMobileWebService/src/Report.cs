@@ -66,7 +66,7 @@ namespace BrateRex.Qx.Mobile.WebService
             //获取客户端传入的自定义委托的名字，与服务端的一致，输出finmobile.callback(....)返回给浏览器
             var callback_function = ToCallbackName(request["callback"]);
             //组合json数据
-            Context.Response.Write(callback_function  + content);
+            Context.Response.Write(callback_function == "" ? content : callback_function + "(" + content + ")");
             Context.Response.End();
         }
         [WebMethod]

@@ -544,7 +544,7 @@ namespace BrateRex.Qx.Module.Patrol.WebService
 
             response.ContentType = "text/plain";
             string callback = request["callback"];
-            base.Context.Response.Write(callback + content);
+            base.Context.Response.Write(string.IsNullOrEmpty(callback) ? content : callback + "(" + content + ")");
             base.Context.Response.End();
         }
 
