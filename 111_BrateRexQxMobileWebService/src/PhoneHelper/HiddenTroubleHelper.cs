@@ -1680,7 +1680,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             }
             FileStream myFs;
             path = path + "\\" + DateTime.Now.Year + "_" + DateTime.Now.Month + "_" + DateTime.Now.Day + "_" + DateTime.Now.Hour + "_" + DateTime.Now.Minute + "_" + DateTime.Now.Second + "_" + US_CODE + ".txt";
-            myFs = File.Create(path);
+            myFs = new FileStream(path, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
             //写入文本信息，指定UTF-8的方式编码
             Encoding myEncoding = Encoding.UTF8;
             byte[] myInfo = myEncoding.GetBytes("\r\n**********************" + DateTime.Now.ToString() + "*******************\r\nUS_CODE:" + US_CODE + "\r\nstrContent:" + strContent);

@@ -428,11 +428,11 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 
             // The name parts are not zero-padded. For example, month 3, day 7, 9:05:02 for user
             // "u1" gives "_3_7_9_5_2_u1.txt". Two uploads by the same user in the same second map
-            // to one name, and File.Create overwrites the earlier file.
+            // to one name, and both are appended to it.
             tempRootStr = tempRootStr + @"\" + DateTime.Now.Year + "_" + DateTime.Now.Month + "_" + DateTime.Now.Day + "_" + DateTime.Now.Hour + "_"
                 + DateTime.Now.Minute + "_" + DateTime.Now.Second + "_" + ToFileNamePart(US_CODE) + ".txt";
 
-            FileStream FiS = File.Create(tempRootStr);
+            FileStream FiS = new FileStream(tempRootStr, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
             Encoding encoder = Encoding.UTF8;
             // The raw login name is kept inside the file even though the file name uses a cleaned
             // form.
