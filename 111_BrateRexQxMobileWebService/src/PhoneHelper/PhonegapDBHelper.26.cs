@@ -213,7 +213,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             catch (Exception ex)
             {
                 
-                Result = ex.ToString();
+                Result = ex.Message;
             }
 
             return Result;
@@ -450,7 +450,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             catch (Exception ex)
             {
 
-                Result = ex.ToString();
+                Result = ex.Message;
             }
 
 
