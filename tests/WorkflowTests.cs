@@ -40,6 +40,15 @@ namespace BrateRex.Tests
             Assert.True(new WorkFlowPublic().StartNewWorkFlow(Form, "1", bill, Company, account, account, DateTime.Now, "", account, account));
         }
 
+        // A new flow of the form whose link 开始 (1) -> 审核 (2) runs the hook RA_CheckContingencyPlan, started for the bill
+        static void StartWithContingencyHook(string form, string bill)
+        {
+            string flow = Site.Flow(form, Company);
+            Site.Sql("INSERT INTO t_gn_sc (GN_SC_EN, GN_SC_FL, GN_SC_FR, GN_SC_TO, GN_SC_IN_VA, GN_SC_BT_VA) VALUES (@p0, @p1, 1, 2, 'RA_CheckContingencyPlan', '1')", form, flow);
+            Site.Sql("INSERT IGNORE INTO oa_assembly (GN_SC_BT_VA, ASSEMBLY, CLASSNAME, MODULEID, PARAMETERS) VALUES ('RA_CheckContingencyPlan', 'BrateRex.Qx.Safety.Web.dll', 'BrateRex.Qx.JSA.HelperInfo.RiskAssessWFMethods', 'Safety', 'EntityID,BusinessID,Account')");
+            Assert.True(new WorkFlowPublic().StartNewWorkFlow(form, flow, bill, Company, "zhangsan", "zhangsan", DateTime.Now, "", "zhangsan", "zhangsan"));
+        }
+
         // A void web method answers through the request's response as callback(json).
         static string Answer(Action<WorkFlowSrv> call)
         {
@@ -154,10 +163,8 @@ namespace BrateRex.Tests
         {
             // the link 开始 (1) -> 审核 (2) of a new flow runs the hook RA_CheckContingencyPlan, whose class,
             // assembly and parameters OA_Assembly gives (T_GN_SCBLL.CommitWorkFlowConditions)
-            string form = "HK" + Guid.NewGuid().ToString("N").Substring(0, 8), bill = NewBill(), flow = Site.Flow(form, Company);
-            Site.Sql("INSERT INTO t_gn_sc (GN_SC_EN, GN_SC_FL, GN_SC_FR, GN_SC_TO, GN_SC_IN_VA, GN_SC_BT_VA) VALUES (@p0, @p1, 1, 2, 'RA_CheckContingencyPlan', '1')", form, flow);
-            Site.Sql("INSERT INTO oa_assembly (GN_SC_BT_VA, ASSEMBLY, CLASSNAME, MODULEID, PARAMETERS) VALUES ('RA_CheckContingencyPlan', 'BrateRex.Qx.Safety.Web.dll', 'BrateRex.Qx.JSA.HelperInfo.RiskAssessWFMethods', 'Safety', 'EntityID,BusinessID,Account')");
-            Assert.True(new WorkFlowPublic().StartNewWorkFlow(form, flow, bill, Company, "zhangsan", "zhangsan", DateTime.Now, "", "zhangsan", "zhangsan"));
+            string form = "HK" + Guid.NewGuid().ToString("N").Substring(0, 8), bill = NewBill();
+            StartWithContingencyHook(form, bill);
             var srv = new WorkFlowSrv();
             var wf = new WorkFlowPublic();
 
@@ -178,10 +185,8 @@ namespace BrateRex.Tests
         {
             // the same refusing hook on 开始 (1) -> 审核 (2), the step passed as a side-step list (LsNodeids):
             // the step is undone with the hook's message
-            string form = "HS" + Guid.NewGuid().ToString("N").Substring(0, 8), bill = NewBill(), flow = Site.Flow(form, Company);
-            Site.Sql("INSERT INTO t_gn_sc (GN_SC_EN, GN_SC_FL, GN_SC_FR, GN_SC_TO, GN_SC_IN_VA, GN_SC_BT_VA) VALUES (@p0, @p1, 1, 2, 'RA_CheckContingencyPlan', '1')", form, flow);
-            Site.Sql("INSERT IGNORE INTO oa_assembly (GN_SC_BT_VA, ASSEMBLY, CLASSNAME, MODULEID, PARAMETERS) VALUES ('RA_CheckContingencyPlan', 'BrateRex.Qx.Safety.Web.dll', 'BrateRex.Qx.JSA.HelperInfo.RiskAssessWFMethods', 'Safety', 'EntityID,BusinessID,Account')");
-            Assert.True(new WorkFlowPublic().StartNewWorkFlow(form, flow, bill, Company, "zhangsan", "zhangsan", DateTime.Now, "", "zhangsan", "zhangsan"));
+            string form = "HS" + Guid.NewGuid().ToString("N").Substring(0, 8), bill = NewBill();
+            StartWithContingencyHook(form, bill);
             Assert.Equal("不存在编号为" + bill + "的风险评估!", new WorkFlowSrv().ApproveAndRejectModle("zhangsan", "张三", "lisi", "李四", form, "2", bill, Company, "请审批", 1, "2"));
             var wf = new WorkFlowPublic();
             Assert.True(wf.GetWorFlowID(form, bill, Company));

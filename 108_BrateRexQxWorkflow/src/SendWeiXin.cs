@@ -122,22 +122,15 @@ namespace BrateRex.Qx.Workflow
             if (string.IsNullOrEmpty(Token) || Token.Equals("error"))
             {
                 string url = string.Format("https://api.weixin.qq.com/cgi-bin/token?grant_type={0}&appid={1}&secret={2}", "client_credential", appid, appsecret);
-                using (WebClient myclient = new WebClient())
-                {
-                    JObject reply = JObject.Parse(myclient.DownloadString(url));
-                    Token = reply["access_token"] != null ? reply["access_token"].ToString() : "error";
-                }
+                JObject reply = JObject.Parse(new WebClient().DownloadString(url));
+                Token = reply["access_token"] != null ? reply["access_token"].ToString() : "error";
             }
         }
         public string GetUserCode(string code)
         {
             // Returns the "openid" field of the OAuth reply, chosen by name.
             string url = string.Format("https://api.weixin.qq.com/sns/oauth2/access_token?appid={0}&secret={1}&code={2}&grant_type=authorization_code", Appid, Appsecret, code);
-            using (WebClient myclient = new WebClient())
-            {
-                string result = (string)JObject.Parse(myclient.DownloadString(url))["openid"];
-                return result;
-            }
+            return (string)JObject.Parse(new WebClient().DownloadString(url))["openid"];
         }
         private string josoninfo(string value, int index)
         {
