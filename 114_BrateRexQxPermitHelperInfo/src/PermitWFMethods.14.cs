@@ -362,7 +362,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 if (Model == null)
                     return strResult;
                 DateTime curr = DateTime.Now;
-                DateTime? dteCS_DT = Model.WO_SD_CS_DT;
+                DateTime? dteCS_DT = curr;
                 DateTime? dteVF_DT = Model.WO_SD_VF_DT;
                 bool needVerify = Helper.PE_XKTime_bool(CompanyID);
                 if (!needVerify)
@@ -402,7 +402,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 #endregion
                 string type = Model.WO_SD_TY;
                 // Unlike PE_XKTime, this always overwrites the permit time and grantor with now
-                // and the current account. The checks above ran against the old stored time.
+                // and the current account. The checks above ran against that current time.
                 Model.WO_SD_CS_DT = curr;
                 Model.WO_SD_CS_TI = curr;
                 Model.WO_SD_CS_ID = Account;
@@ -437,19 +437,11 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 if (Model == null)
                     return strResult;
                 DateTime curr = DateTime.Now;
-                // The permit time is overwritten and saved before the checks run, so a failed
-                // check returns its message while the new time stays stored. Because dteCS_DT is
-                // never null here, the branches for an empty permit time cannot be taken.
-                Model.WO_SD_CS_DT = curr;
-                Model.WO_SD_CS_TI = curr;
-                Model.WO_SD_CS_ID = Account;
-                if (string.IsNullOrEmpty(Model.WO_SD_CS_ID2))
-                {
-                    Model.WO_SD_CS_ID2 = Account;
-                }
-                _SA_WO_SD_Service.Update(Model);
+                // The checks run against the current time, and the permit time is overwritten
+                // and saved only after they pass. Because dteCS_DT is never null here, the
+                // branches for an empty permit time cannot be taken.
                 #region 校验
-                DateTime? dteCS_DT = Model.WO_SD_CS_DT;
+                DateTime? dteCS_DT = curr;
                 DateTime? dteVF_DT = Model.WO_SD_VF_DT;
                 bool needVerify = Helper.PE_XKTime_bool(CompanyID);
                 if (!needVerify)
@@ -487,6 +479,14 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 }
                 #endregion
                 #endregion
+                Model.WO_SD_CS_DT = curr;
+                Model.WO_SD_CS_TI = curr;
+                Model.WO_SD_CS_ID = Account;
+                if (string.IsNullOrEmpty(Model.WO_SD_CS_ID2))
+                {
+                    Model.WO_SD_CS_ID2 = Account;
+                }
+                _SA_WO_SD_Service.Update(Model);
             }
             catch (Exception ex)
             {
