@@ -605,6 +605,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                     Permit.Domain.SA_WO_SD _SA_WO_SD_Domain_Temp_One = _SA_WO_SD_Service.GetOne(a => a.WO_SD_NO_P == strPE);
                     if (_SA_WO_SD_Domain_Temp_One != null)
                     {
+                        strCompanyID = _SA_WO_SD_Domain_Temp_One.COMPANY_ID;
                         strFJPE_NO = _SA_WO_SD_Domain_Temp_One.WO_SD_PP;
                         if (string.IsNullOrEmpty(strFJPE_NO))
                         {
