@@ -172,9 +172,12 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 if (log != null)
                 {
                     strDoneUser = log.USERNAME == null ? string.Empty : log.USERNAME.ToString();
-                    // GetOne is dereferenced directly. If the logged user is not found, this
-                    // throws outside the try block and the exception reaches the caller.
-                    strDepartID = SC<C_USER_Service>.I.GetOne(u => u.US_CODE == strDoneUser).US_DEPARTID;
+                    // If the logged user is not found, no department filter is applied.
+                    C_USER doneUser = SC<C_USER_Service>.I.GetOne(u => u.US_CODE == strDoneUser);
+                    if (doneUser != null)
+                    {
+                        strDepartID = doneUser.US_DEPARTID;
+                    }
                 }
             }
 
