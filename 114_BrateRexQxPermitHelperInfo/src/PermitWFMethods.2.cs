@@ -100,9 +100,9 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 // the permit row is not read, so the type, version and team stay empty.
                 if (!string.IsNullOrEmpty(strPeCo))
                 {
-                    // The permit is looked up by BusinessID even for inspection tickets, so for
-                    // those the row is found only if the ticket shares the permit's key.
-                    SA_WO_SD wo = _SA_WO_SD_Service.GetOne(a => a.WO_SD_NO_P == BusinessID);
+                    // The permit is looked up by strPeCo, which for inspection tickets is the
+                    // ticket's linked permit.
+                    SA_WO_SD wo = _SA_WO_SD_Service.GetOne(a => a.WO_SD_NO_P == strPeCo);
                     if (wo != null)
                     {
 
@@ -263,7 +263,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 usList = GetUserListWithJueShe(GroupID, strCompanyID);
 
                 //筛选工种                  
-                IList<LK_US_ZY> _zy_list = _LK_US_ZY_Service.GetList(a => a.COMPANYID == strCompanyID && zylist.Contains(a.US_ZY_ZY_ID), null, 10);//用户对应工种列表
+                IList<LK_US_ZY> _zy_list = zylist == null ? null : _LK_US_ZY_Service.GetList(a => a.COMPANYID == strCompanyID && zylist.Contains(a.US_ZY_ZY_ID), null, 10);//用户对应工种列表
                 IList<string> _us_id_List = null;
                 if (_zy_list != null)
                 {
