@@ -219,10 +219,10 @@ namespace BrateRex.Qx.Permit.HelperInfo
             {
                 if (pe_st != null)
                 {
-                    // Here pe_st lists statuses to exclude: a permit is dropped if its status is
-                    // in the list or if it has no status. JudgeCasadePermitBySA_KS_KY uses the
-                    // same argument the other way round, keeping only the listed statuses.
-                    var k = (from a in se where a.WO_SD_ST_NO.HasValue && !pe_st.Contains(a.WO_SD_ST_NO.ToString()) select a);
+                    // Here pe_st lists statuses to include: a permit is kept only if it has a
+                    // status and that status is in the list. JudgeCasadePermitBySA_KS_KY uses the
+                    // same argument the same way, keeping only the listed statuses.
+                    var k = (from a in se where a.WO_SD_ST_NO.HasValue && pe_st.Contains(a.WO_SD_ST_NO.ToString()) select a);
                     list_ = k.ToList();
                 }
                 else
@@ -329,7 +329,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
             if (sa_sa_ic == null)
                 return list_;
             string company = sa_sa_ic.COMPANY_ID;
-            // Permits reached through the card's equipment are filtered with pe_st as an exclude
+            // Permits reached through the card's equipment are filtered with pe_st as an include
             // list.
             IList<SA_WO_SD> se = GetPE_BySN_NoAndSN_IS(st_no, company, pe_st);
 
