@@ -66,7 +66,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 if (lkpp != null)
                 {
                     SA_WO_SD sawd_Z = s_wo_sd_sev.GetOne(o => o.WO_SD_NO_P == lkpp.PE_PR_PN_P && o.COMPANY_ID == strCompanyID);
-                    SA_WO_SD parentsawd = s_wo_sd_sev.GetOne(o => o.WO_SD_NO_P == sawd_Z.WO_SD_PP && o.COMPANY_ID == strCompanyID);
+                    SA_WO_SD parentsawd = sawd_Z != null ? s_wo_sd_sev.GetOne(o => o.WO_SD_NO_P == sawd_Z.WO_SD_PP && o.COMPANY_ID == strCompanyID) : null;
 
                     if (sawd_Z != null)
                     {
@@ -82,14 +82,17 @@ namespace BrateRex.Qx.Permit.HelperInfo
                         }
 
                         // The parent record is repointed at the new number before anything else is
-                        // copied. This repointing happens even when copyRA later turns false.
-                        sawd_Z.WO_SD_PP = copySDNO;
-                        s_wo_sd_sev.Update(sawd_Z);
+                        // copied. This repointing happens only when copyRA is still true.
+                        if (copyRA)
+                        {
+                            sawd_Z.WO_SD_PP = copySDNO;
+                            s_wo_sd_sev.Update(sawd_Z);
 
-                        //增加关联表新记录
-                        LK_PE_PE lkpp_new = lkpp.GetClone();
-                        lkpp_new.PE_CH_PN_P = copySDNO;
-                        lk_pe_pe_Service.Add(lkpp_new);
+                            //增加关联表新记录
+                            LK_PE_PE lkpp_new = lkpp.GetClone();
+                            lkpp_new.PE_CH_PN_P = copySDNO;
+                            lk_pe_pe_Service.Add(lkpp_new);
+                        }
                     }
                 }
 
@@ -280,7 +283,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                             memo_Service.Add(addS);
                         }
 
-                        IList<C_MEMO> LM_List1 = memo_Service.GetList(o => o.MO_EN_ID == lkrap_model.RA_PE_RA_NO && o.MO_TY_EN == "PE_RiskAssess").OrderBy(o => o.MO_MO_ID).ToList();
+                        IList<C_MEMO> LM_List1 = lkrap_model == null ? new List<C_MEMO>() : memo_Service.GetList(o => o.MO_EN_ID == lkrap_model.RA_PE_RA_NO && o.MO_TY_EN == "PE_RiskAssess").OrderBy(o => o.MO_MO_ID).ToList();
                         string mostron1 = "";
                         foreach (C_MEMO LM1 in LM_List1)
                         {
