@@ -55,8 +55,8 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 // no matching task order for this company throws here and reaches the catch as an
                 // SP_GenPEError message.
                 SA_IC_OT _SA_IC_OT_one =SC<SA_IC_OT_Service>.I.GetOne(o => o.IC_OT_NO_P == _SA_PE_OT_one.PE_OT_IC_TE && o.COMPANY_ID == strCompanyID);//生成隔离证任务单
-                // With no isolation template, SA_IC_NO_P still holds a newly issued number that no
-                // certificate uses, and the permit and link rows below still reference it.
+                // With no isolation template, SA_IC_NO_P is cleared below so the permit and link
+                // rows do not reference a number that no certificate uses.
                 if (_SA_IC_OT_one != null)
                 {
                     SA_SA_IC set = new SA_SA_IC();
@@ -82,6 +82,10 @@ namespace BrateRex.Qx.Permit.HelperInfo
                     {
                         return "N|" + msg;
                     }
+                }
+                else
+                {
+                    SA_IC_NO_P = "";
                 }
                 if (_SA_PE_OT_one != null)
                 {
@@ -142,9 +146,9 @@ namespace BrateRex.Qx.Permit.HelperInfo
                         add_LK_RA_PE.DELETEFLAG = 0;
                         set_LK_RA_PE.Add(add_LK_RA_PE, true);
                     }
-                    // Same duplicate guard for the certificate-to-analysis link; it runs even when
-                    // SA_IC_NO_P belongs to no saved certificate.
-                    if (SC<BrateRex.Qx.JSA.Service.LK_RA_IC_Service>.I.GetOne(o => o.RA_IC_IC_NO == SA_IC_NO_P && o.RA_IC_RA_NO == RA_RA_ID) == null)
+                    // Same duplicate guard for the certificate-to-analysis link; it is skipped when
+                    // no certificate was created.
+                    if (!string.IsNullOrEmpty(SA_IC_NO_P) && SC<BrateRex.Qx.JSA.Service.LK_RA_IC_Service>.I.GetOne(o => o.RA_IC_IC_NO == SA_IC_NO_P && o.RA_IC_RA_NO == RA_RA_ID) == null)
                     {
                         LK_RA_IC oneRA_RA_IC = new LK_RA_IC();
                         oneRA_RA_IC.RA_IC_IC_NO = SA_IC_NO_P;
@@ -216,6 +220,11 @@ namespace BrateRex.Qx.Permit.HelperInfo
                     {
                         return "隔离证编号已存在！";
                     }
+                    WO_SD_NO_P = Pre + "." + _SA_PE_OT_one.PE_OT_OG_PE;//工作票ID
+                    if (set_SA_WO_SD.GetOne(o => o.WO_SD_NO_P == WO_SD_NO_P) != null)
+                    {
+                        return "工作票编号已存在！";
+                    }
                     SA_SA_IC set = new SA_SA_IC();
                     set.SA_IC_OR = _SA_IC_OT_one.IC_OT_OR;
                     set.SA_IC_OI = _SA_IC_OT_one.IC_OT_OI;
@@ -243,8 +252,8 @@ namespace BrateRex.Qx.Permit.HelperInfo
                     WO_SD_NO_P = Pre + "." + _SA_PE_OT_one.PE_OT_OG_PE;//工作票ID
                     //判断编号是否已经存在
                     SA_WO_SD WO_SD_one = set_SA_WO_SD.GetOne(o => o.WO_SD_NO_P == WO_SD_NO_P);
-                    // When this returns, the isolation certificate and its workflow from the block
-                    // above are already saved.
+                    // When a certificate template exists, this number was already checked before
+                    // the certificate was saved.
                     if (WO_SD_one != null)
                     {
                         return "工作票编号已存在！";
