@@ -319,16 +319,16 @@ namespace BrateRex.Qx.Permit.HelperInfo
                     {
                         if (cmEqMa.EQ_MA_IP == 1)
                         {
-                            // The return value is not checked, so msg stays empty after this call.
-                            isoCertModel.SaveIsoFromRa_EqAndSubEq(sztIC, raNo, companyID);
+                            // The returned message is kept in msg and checked below.
+                            msg = isoCertModel.SaveIsoFromRa_EqAndSubEq(sztIC, raNo, companyID);
                         }
                     }
                     else
                     {
-                        isoCertModel.SaveIsoFromRa_EqAndSubEq(sztIC, raNo, companyID);
+                        msg = isoCertModel.SaveIsoFromRa_EqAndSubEq(sztIC, raNo, companyID);
                     }
 
-                    if (msg != "")
+                    if (!string.IsNullOrEmpty(msg))
                     {
                         return msg;
                     }
