@@ -315,12 +315,13 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 LK_SD_RS_Service ks_rs_ser = new LK_SD_RS_Service();
                 LK_HD_RS_Service hi_rs_ser = new LK_HD_RS_Service();
 
-                // Only the first matching risk link is moved; the rest stay.
+                // Every matching risk link is moved, one at a time.
                 LK_SD_RS _ks_rs_One = ks_rs_ser.GetOne(a => a.SD_RS_SD_NO == PermitNo);
 
-                if (_ks_rs_One != null)
+                while (_ks_rs_One != null)
                 {
-                    LK_HD_RS _hi_rs_One = hi_rs_ser.GetOne(a => a.HD_RS_SD_NO == PermitNo);
+                    LK_HD_RS _hi_rs_One = hi_rs_ser.GetOne(a => a.HD_RS_SD_NO == PermitNo
+                        && a.HD_RS_PK == _ks_rs_One.SD_RS_PK);
 
                     if (_hi_rs_One == null)
                     {
@@ -340,6 +341,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                         hi_rs_ser.Add(hi_rs);
                     }
                     ks_rs_ser.Delete(_ks_rs_One);
+                    _ks_rs_One = ks_rs_ser.GetOne(a => a.SD_RS_SD_NO == PermitNo);
                 }
                 if (_wk_pm_One != null)
                 {
