@@ -118,8 +118,8 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 else if (lk.LK_BO_CK != 1 && blRtn == false)
                 {
                     // The generated key number is the box number plus "-Key", e.g. box "KS01" gets
-                    // key "KS01-Key". An existing row with that number is kept as is, even if it
-                    // is deleted or tied to another permit.
+                    // key "KS01-Key". An existing row with that number is revived, marked held
+                    // and given to this permit.
                     SA_KS_KY ksky = kyService.GetOne(o => o.KS_KY_KS_NO == strKsCo && o.KS_KY_NO == strKsCo + "-Key" && o.COMPANYID == strCompanyID);
                     if (ksky == null)
                     {
@@ -134,6 +134,13 @@ namespace BrateRex.Qx.Permit.HelperInfo
                         ksky.CM_TIMESTAMP = 0;
                         ksky.COMPANYID = strCompanyID;
                         kyService.Add(ksky, true);
+                    }
+                    else
+                    {
+                        ksky.KS_KY_PE_NO = strPeCo;
+                        ksky.KS_KY_LK = -1;
+                        ksky.DELETEFLAG = 0;
+                        kyService.Update(ksky, true);
                     }
                     strRtn = "";
                 }
