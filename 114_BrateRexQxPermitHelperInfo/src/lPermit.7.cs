@@ -527,7 +527,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
         {
             // The left joins keep steps that have no hazards and hazards that have no controls.
             // NVL turns their missing order values into 0, and quotes in the number are doubled.
-            string sql = string.Format("select NVL(a.WK_ST_OR,0) WK_ST_OR,a.WK_ST_NO,a.WK_ST_DE,b.RA_RA_NO,b.RA_HA_HA_NO,b.RA_HA_DE,b.RA_ST_NO,NVL(b.RA_HA_HA_OR,0) RA_HA_HA_OR,c.RA_HA_HA_NO,c.RA_HA_CT_DE,NVL(c.RA_HA_CT_OR,0) RA_HA_CT_OR from LK_RA_ST a left join LK_RA_HA b on a.ra_ra_no=b.ra_ra_no left join LK_RA_CT c on b.ra_ha_ha_no=c.ra_ha_ha_no where a.ra_ra_no='{0}'", (RA_RA_NO ?? string.Empty).Replace("'", "''"));
+            string sql = string.Format("select NVL(a.WK_ST_OR,0) WK_ST_OR,a.WK_ST_NO,a.WK_ST_DE,b.RA_RA_NO,b.RA_HA_HA_NO,b.RA_HA_DE,b.RA_ST_NO,NVL(b.RA_HA_HA_OR,0) RA_HA_HA_OR,c.RA_HA_HA_NO,c.RA_HA_CT_DE,NVL(c.RA_HA_CT_OR,0) RA_HA_CT_OR from LK_RA_ST a left join LK_RA_HA b on a.ra_ra_no=b.ra_ra_no and a.wk_st_no=b.ra_st_no left join LK_RA_CT c on b.ra_ha_ha_no=c.ra_ha_ha_no where a.ra_ra_no='{0}'", (RA_RA_NO ?? string.Empty).Replace("'", "''"));
             return DBHelper.QueryToDataSet(sql).Tables[0];
         }
     }
