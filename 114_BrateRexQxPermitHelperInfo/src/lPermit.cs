@@ -498,11 +498,12 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 IList<LK_EQ_IS> acheckList = _LK_EQ_IS_Service.GetList(a => a.EQ_IS_EQ_NO == sEQ_NO && a.DELETEFLAG == 0 && a.COMPANYID == strCompanyID, null, 10, null);
                 IList<LK_KS_IS> ackKSList = _LK_KS_IS_Service.GetList(b => b.KS_IS_KS_NO == sKS_NO && b.DELETEFLAG == 0, null, 10, null);
 
-                // AddEQToKS's result is overwritten just below. An already linked pair therefore
-                // still counts as success, and only an exception returns false.
-                blResult = AddEQToKS(sEQ_NO, sKS_NO, ref UserId, ref sErrorMsg);
-
-                blResult = true;
+                // An already linked pair still counts as success. A failed insert in AddEQToKS,
+                // or an exception here, returns false.
+                string sAddErrorMsg = null;
+                blResult = AddEQToKS(sEQ_NO, sKS_NO, ref UserId, ref sAddErrorMsg) || sAddErrorMsg == null;
+                if (sAddErrorMsg != null)
+                    sErrorMsg = sAddErrorMsg;
             }
             catch (Exception ex)
             {
