@@ -74,6 +74,8 @@ namespace BrateRex.Qx.Permit.HelperInfo
 
         private IList<SA_KS_KY> _SA_KS_KY_Domain_List_One = new List<SA_KS_KY>();
 
+        private HashSet<string> _KeyBoxPath = new HashSet<string>();
+
         public lPermit()
         {
 
@@ -87,7 +89,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
         /// <returns>true 可用；false 不可用</returns>
         public bool KeyBoxIsValid(string KeySafetyNo, ref string  sMsg)
         {
-            // Returns true only when the last check to run found nothing blocking. An empty or
+            // Returns true only when no check that ran found anything blocking. An empty or
             // null key number is escaped and sent as-is, so it simply matches no rows.
             bool result = false;
 
@@ -116,8 +118,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
             }
 
             // This second query looks up keys whose master key field equals this key. Its result
-            // replaces the lock-box result computed above, so a key with no such rows returns true
-            // even if the first query found it locked.
+            // is combined with the lock-box result computed above.
             sQuery = @"Select KS_KY_KS_NO, KS_KY_SE_KS From SA_KS_KY Where KS_KY_SE_KS ='" + EscapeSqlText(KeySafetyNo) + "'";
 
             // The same SortedList is reused without being cleared, so rows from the first query
@@ -133,10 +134,18 @@ namespace BrateRex.Qx.Permit.HelperInfo
                     // listed as replaced by this key is checked recursively with the same rules,
                     // and its messages are appended to sMsg.
                     KeySafetyNo = sResult.GetKey(i).ToString();
-                    // Each recursive call overwrites result, so only the last key in the list
-                    // decides the value returned; an earlier failure is not carried forward. The
-                    // recursion only ends if the replacement chain has no cycle.
-                    result = KeyBoxIsValid(KeySafetyNo, ref sMsg);
+                    // Each recursive result is combined with result, so any failing key makes the
+                    // value false. A key already on the current chain is skipped, so a cycle ends.
+                    if (!_KeyBoxPath.Add(KeySafetyNo))
+                        continue;
+                    try
+                    {
+                        result = KeyBoxIsValid(KeySafetyNo, ref sMsg) && result;
+                    }
+                    finally
+                    {
+                        _KeyBoxPath.Remove(KeySafetyNo);
+                    }
                 }                
             }
             else
