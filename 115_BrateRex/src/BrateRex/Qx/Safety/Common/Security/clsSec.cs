@@ -480,6 +480,11 @@ namespace BrateRex.Qx.Safety.Common.Security
                 string strexc = e.Message;
                 return false;
             }
+            finally
+            {
+                if (objDR != null) objDR.Close();
+                if (objConn != null) objConn.Close();
+            }
         }
 
         public long setPermissions(string tstrObject, string tstrName, int tintPermissions)
@@ -793,8 +798,9 @@ namespace BrateRex.Qx.Safety.Common.Security
                 objCMD.Parameters.AddWithValue("@NEWPWD", tstrNewPwd ?? "");
                 objCMD.Parameters.AddWithValue("@ACCOUNT_NAME", tstrName ?? "");
                 objCMD.Parameters.AddWithValue("@OLDPWD", tstrOldPwd ?? "");
-                objCMD.ExecuteNonQuery();
+                int intRows = objCMD.ExecuteNonQuery();
                 objConn.Close();
+                if (intRows == 0) return 0;
 
             }
             catch
