@@ -36,7 +36,7 @@ namespace BrateRex.Qx.Safety
                 // The node is looked up by the target node list. Its REMARK gives the check list
                 // and its SYS_ID gives the company.
                 LU_GN_ST currNodeInfo = SC<BrateRex.Qx.Workflow.BLL.LU_GN_STBLL>.I.GetWorkFlowNodeInfo(entityId, billNo, nextNodes);
-                string checkType = currNodeInfo.REMARK == null ? "" : currNodeInfo.REMARK.Trim();
+                string checkType = (currNodeInfo == null || currNodeInfo.REMARK == null) ? "" : currNodeInfo.REMARK.Trim();
                 // The company comes from the node's SYS_ID. There is no record lookup in this
                 // handler.
                 strSysID = (currNodeInfo == null ? LoginInfo.CompanyCode : currNodeInfo.SYS_ID);
