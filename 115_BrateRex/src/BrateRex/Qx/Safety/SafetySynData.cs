@@ -2,6 +2,7 @@ using System;
 using System.Web;
 using System.Data;
 using System.Data.Common;
+using System.Globalization;
 using System.Xml.Serialization;
 using System.Linq;
 using BrateRex.Qx.Extensions;
@@ -36,6 +37,21 @@ namespace BrateRex.Qx.Safety
         private static string EscapeSql(string value)
         {
             return value == null ? null : value.Replace("'", "''");
+        }
+
+        /// <summary>
+        /// Runs a query through cmd, so it shares its connection and transaction, and adds the
+        /// result to ds as a table named tableName.
+        /// </summary>
+        private static void QueryInTransaction(DbCommand cmd, string sql, DataSet ds, string tableName)
+        {
+            cmd.CommandText = sql;
+            using (DbDataReader reader = cmd.ExecuteReader())
+            {
+                DataTable table = new DataTable(tableName);
+                table.Load(reader);
+                ds.Tables.Add(table);
+            }
         }
 
         /// <summary>
@@ -91,9 +107,9 @@ namespace BrateRex.Qx.Safety
                 // changed by the bulk sync. SynUserDataByCode refreshes a single user instead.
                 strSQL = "select us_code from c_user_syn where us_code not in(select us_code from c_user)";
                 DataSet userDataSet = new DataSet();
-                // This query takes the connection string rather than the open connection and
-                // transaction, so it runs outside cmd.
-                DBHelper.QueryToDataSet(DBHelper.ConnectString, strSQL, userDataSet, "CUSER"); 
+                // This query runs through cmd, so it sees the staging rows loaded above in the
+                // same transaction.
+                QueryInTransaction(cmd, strSQL, userDataSet, "CUSER");
                 foreach (DataRow rowRow in userDataSet.Tables["CUSER"].Rows)
                 {
                     code = rowRow["us_code"].ToString();
@@ -236,7 +252,7 @@ namespace BrateRex.Qx.Safety
             string Lasttime = BrateRex.Qx.Together.Helper.PE_Config_Cancel(strCompanyID, "PE_EQ_UpdateDate");
 
             //查询新增、修改数据
-            strSQL = "select eq_ma_no_p from cm_eq_ma_view ev where changedate>to_date('" + Convert.ToDateTime(Lasttime) + "','YYYY-MM-DD hh24:mi:ss')";
+            strSQL = "select eq_ma_no_p from cm_eq_ma_view ev where changedate>to_date('" + Convert.ToDateTime(Lasttime).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "','YYYY-MM-DD hh24:mi:ss')";
 
             // This query and the config read above run before the try block. An exception here
             // reaches the caller instead of becoming an N| result, and the opened connection is
@@ -430,10 +446,10 @@ namespace BrateRex.Qx.Safety
                     return "N|" + strResult;
                 }
 
-                // The rows are picked by LU_CODE, but the loop below is keyed by LU_DESC.
-                strSQL = "select LU_DESC from LU_SD_TY_SYN where LU_CODE not in(select LU_CODE from LU_SD_TY)";
+                // The rows are picked by LU_CODE, and the loop below copies them by LU_CODE.
+                strSQL = "select LU_CODE,LU_DESC from LU_SD_TY_SYN where LU_CODE not in(select LU_CODE from LU_SD_TY)";
                 DataSet PETypeDataSet = new DataSet();
-                DBHelper.QueryToDataSet(DBHelper.ConnectString, strSQL, PETypeDataSet, "PEType"); 
+                QueryInTransaction(cmd, strSQL, PETypeDataSet, "PEType");
                 foreach (DataRow rowRow in PETypeDataSet.Tables["PEType"].Rows)
                 {
                     code = rowRow["lu_desc"].ToString();
@@ -441,9 +457,8 @@ namespace BrateRex.Qx.Safety
                     LogRemark = "insert into lu_sd_ty ";
                     LogRemark += "(LU_CODE, LU_DESC,LU_ADDITIONAL, SY_IB,SY_IS,SY_UB,SY_US,DELETEID,DELETEFLAG,DELETEDATE,CM_TIMESTAMP,SY_AS,SY_FI_DA,COMPANYID,LU_TYPE ) ";
                     LogRemark += "select LU_CODE, LU_DESC,LU_ADDITIONAL, SY_IB,SY_IS,SY_UB,SY_US,DELETEID,DELETEFLAG,DELETEDATE,CM_TIMESTAMP,SY_AS,SY_FI_DA,COMPANYID,LU_TYPE";
-                    // Each insert copies every staging row with this description. If two new codes
-                    // share one description, each pass inserts both rows.
-                    LogRemark += " from LU_SD_TY_SYN where lu_desc='" + EscapeSql(code) + "'";
+                    // Each insert copies the staging rows with this new code.
+                    LogRemark += " from LU_SD_TY_SYN where lu_code='" + EscapeSql(rowRow["lu_code"].ToString()) + "'";
                     strResult = DBHelper.UpdataToDatabase(conn, cmd, LogRemark);
                     if (""!=strResult)
                     {
@@ -507,7 +522,7 @@ namespace BrateRex.Qx.Safety
                 // Existing records keep their current values.
                 strSQL = "select SD_RO_RE_ID from LK_SD_RO_SYN where SD_RO_RE_ID not in(select SD_RO_RE_ID from LK_SD_RO)";
                 DataSet lk_SD_RODataSet = new DataSet();
-                DBHelper.QueryToDataSet(DBHelper.ConnectString, strSQL, lk_SD_RODataSet, "lk_sd_ro"); 
+                QueryInTransaction(cmd, strSQL, lk_SD_RODataSet, "lk_sd_ro");
                 foreach (DataRow rowRow in lk_SD_RODataSet.Tables["lk_sd_ro"].Rows)
                 {
                     code = rowRow["sd_ro_re_id"].ToString();
@@ -548,7 +563,7 @@ namespace BrateRex.Qx.Safety
 
                 strSQL = "select US_SD_RE_ID from LK_US_SD_RO_SYN where US_SD_RE_ID not in(select US_SD_RE_ID from LK_US_SD_RO)";
                 DataSet lk_US_SD_RODataSet = new DataSet();
-                DBHelper.QueryToDataSet(DBHelper.ConnectString, strSQL, lk_US_SD_RODataSet, "lk_us_sd_ro"); 
+                QueryInTransaction(cmd, strSQL, lk_US_SD_RODataSet, "lk_us_sd_ro");
                 foreach (DataRow rowRow in lk_US_SD_RODataSet.Tables["lk_us_sd_ro"].Rows)
                 {
                     code = rowRow["us_sd_re_id"].ToString();
@@ -588,7 +603,7 @@ namespace BrateRex.Qx.Safety
                 // further rows from the view.
                 strSQL = "select US_ST_US_ID from LK_US_ST_SYN where US_ST_US_ID not in(select US_ST_US_ID from LK_US_ST)";
                 DataSet lk_USST_DataSet = new DataSet();
-                DBHelper.QueryToDataSet(DBHelper.ConnectString, strSQL, lk_USST_DataSet, "lk_us_st"); 
+                QueryInTransaction(cmd, strSQL, lk_USST_DataSet, "lk_us_st");
                 foreach (DataRow rowRow in lk_USST_DataSet.Tables["lk_us_st"].Rows)
                 {
                     code = rowRow["us_st_us_id"].ToString();
@@ -662,7 +677,7 @@ namespace BrateRex.Qx.Safety
 
                 strSQL = "select DE_CODE from LU_US_DE_SYN where DE_CODE not in(select DE_CODE from LU_US_DE)";
                 DataSet deptDataSet = new DataSet();
-                DBHelper.QueryToDataSet(DBHelper.ConnectString, strSQL, deptDataSet, "Dept"); 
+                QueryInTransaction(cmd, strSQL, deptDataSet, "Dept");
                 foreach (DataRow rowRow in deptDataSet.Tables["Dept"].Rows)
                 {
                     code = rowRow["de_code"].ToString();
@@ -804,7 +819,7 @@ namespace BrateRex.Qx.Safety
 
                 strSQL = "select ACCOUNT_NAME from T_ACCOUNT_SYN where ACCOUNT_NAME not in(select ACCOUNT_NAME from T_ACCOUNT)";
                 DataSet AccountDataSet = new DataSet();
-                DBHelper.QueryToDataSet(DBHelper.ConnectString, strSQL, AccountDataSet, "Account"); 
+                QueryInTransaction(cmd, strSQL, AccountDataSet, "Account");
                 foreach (DataRow rowRow in AccountDataSet.Tables["Account"].Rows)
                 {
                     code = rowRow["account_name"].ToString();
@@ -946,7 +961,7 @@ namespace BrateRex.Qx.Safety
 
                 strSQL = "select group_id from t_group_syn where group_id not in(select group_id from t_group)";
                 DataSet groupDataSet = new DataSet();
-                DBHelper.QueryToDataSet(DBHelper.ConnectString, strSQL, groupDataSet, "GROUP"); 
+                QueryInTransaction(cmd, strSQL, groupDataSet, "GROUP");
                 foreach (DataRow rowRow in groupDataSet.Tables["GROUP"].Rows)
                 {
                     code = rowRow["group_id"].ToString();
@@ -1085,7 +1100,7 @@ namespace BrateRex.Qx.Safety
                 // counts as a new pair.
                 strSQL = "select s.ACCOUNT_NAME,s.GROUP_NAME from T_ACCOUNT_GROUP_SYN s where not exists(select 1 from T_ACCOUNT_GROUP t where t.ACCOUNT_NAME=s.ACCOUNT_NAME and t.GROUP_NAME=s.GROUP_NAME)";
                 DataSet t_Account_GroupDataSet = new DataSet();
-                DBHelper.QueryToDataSet(DBHelper.ConnectString, strSQL, t_Account_GroupDataSet, "AccountGroup"); 
+                QueryInTransaction(cmd, strSQL, t_Account_GroupDataSet, "AccountGroup");
 
 
                 // From here on the target is replaced outright: every row is removed and the whole
@@ -1174,7 +1189,7 @@ namespace BrateRex.Qx.Safety
 
                 strSQL = "select RE_TM_NO_P from CM_RE_TM_SYN where RE_TM_NO_P not in(select RE_TM_NO_P from CM_RE_TM)";
                 DataSet re_tmDataSet = new DataSet();
-                DBHelper.QueryToDataSet(DBHelper.ConnectString, strSQL, re_tmDataSet, "CM_RE_TM"); 
+                QueryInTransaction(cmd, strSQL, re_tmDataSet, "CM_RE_TM");
                 foreach (DataRow rowRow in re_tmDataSet.Tables["CM_RE_TM"].Rows)
                 {
                     code = rowRow["RE_TM_NO_P"].ToString();
