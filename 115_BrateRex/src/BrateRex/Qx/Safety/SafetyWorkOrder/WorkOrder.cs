@@ -272,19 +272,25 @@ namespace BrateRex.Qx.Safety.SafetyWorkOrder
             }
             else
             {
-                // SY_AS is wrapped in to_date here, yet the later statements compare SY_AS against
-                // the plain string.
+                // SY_AS is stored as the plain string, matching the later statements' comparison.
                 sQuery += "', PL_WK_ST_AS_DA =to_date('" + sCurDateTime + "'), " +
                            "PL_WK_ST_AS_TI= to_date('" + sCurDateTime + "'), " +
-                           "SY_AS = to_date('" + sDateTimeRecord + "') " +
+                           "SY_AS = '" + sDateTimeRecord + "' " +
                            "WHERE (PL_WK_ST_NO = " + OldStatus + ") " +
                            "AND (PL_WK_WN_P IN ('" + WO_NO + "')); ";
             }
-            // This UPDATE ... FROM form is shared by both database branches.
-            sQuery += "UPDATE CM_PL_WK SET CM_PL_WK.PL_WK_ST_SO = LU_WO_ST.WO_ST_SO " +
-                      "FROM CM_PL_WK, LU_WO_ST " +
-                      "WHERE ((CM_PL_WK.SY_AS = '" + sDateTimeRecord + "') AND " +
-                      "(CM_PL_WK.PL_WK_ST_NO = LU_WO_ST.WO_ST_ST_P)); ";
+            // The sort value is copied from the status lookup in the form each database accepts.
+            if (DBHelper.IsSQLServer)
+            {
+                sQuery += "UPDATE CM_PL_WK SET CM_PL_WK.PL_WK_ST_SO = LU_WO_ST.WO_ST_SO " +
+                          "FROM CM_PL_WK, LU_WO_ST " +
+                          "WHERE ((CM_PL_WK.SY_AS = '" + sDateTimeRecord + "') AND " +
+                          "(CM_PL_WK.PL_WK_ST_NO = LU_WO_ST.WO_ST_ST_P)); ";
+            }
+            else
+            {
+                sQuery += "UPDATE CM_PL_WK C SET C.PL_WK_ST_SO = (select L.WO_ST_SO FROM LU_WO_ST L WHERE C.PL_WK_ST_NO = L.WO_ST_ST_P) where C.SY_AS = '" + sDateTimeRecord + "'; ";
+            }
             sQuery += "INSERT INTO LK_WK_SC ( WK_ST_PK, WK_ST_WN_P, WK_ST_ST_NO, WK_ST_ID, WK_ST_DA, WK_ST_TI ) " +
                       "VALUES ('" + sDateTimeRecord + "', '" + WO_NO + "', " + NewStatus + ", '" + Login_User_Id + "', " +
                       "'" + sCurDateTime + "', '" + sCurDateTime + "'); ";
