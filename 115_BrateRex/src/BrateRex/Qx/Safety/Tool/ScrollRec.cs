@@ -74,16 +74,16 @@ namespace BrateRex.Qx.Safety.Tool
                         tmpKey = drTmp[0].ToString();
                         if (tmpKey == strNowRec)
                         {
-                            // If the current key is the first row, nRecNo becomes -1 and Rows[-1]
-                            // throws.
+                            // If the current key is the first row, the index is held at 0.
                             if (nRecNo > 0)
                             {
                                 nRecNo -= 2;
+                                if (nRecNo < 0) nRecNo = 0;
                                 dr = dt.Rows[nRecNo];
                                 tmpKey = dr[0].ToString();
 
-                                blNextSta = true;
-                                blLastSta = true;
+                                blNextSta = nRecNo < nCount - 1;
+                                blLastSta = nRecNo < nCount - 1;
                                 // First/Prior stay enabled only while the new row is not row 0.
                                 if (nRecNo > 0)
                                 {
