@@ -901,6 +901,7 @@ namespace BrateRex.Qx.Safety.VPP
             catch
             { }
 
+            VPPTool.SetListLK_MA_EL(vppEle, mapId, accessIdentity);
             var result = VPPTool.ToJson(new UndoOperateInfo() { vppElements = vppEle, Info = CustomCmds, Error = error });
             return result;
         }
