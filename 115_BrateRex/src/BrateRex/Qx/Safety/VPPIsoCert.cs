@@ -210,9 +210,9 @@ namespace BrateRex.Qx.Safety
             try
             {
                 SafetyHelper _SafetyHelper = new SafetyHelper();
-                // This lists statuses of the PE_Permit entity, while GetStatueByEntity uses
-                // PE_IsoCert. Every type record receives the same shared status list instance.
-                string strEntityID = "PE_Permit";
+                // This lists statuses of the PE_IsoCert entity, as GetStatueByEntity
+                // does. Every type record receives the same shared status list instance.
+                string strEntityID = "PE_IsoCert";
                 List<Statue> lstStatue = new List<Statue>();
 
                 IList<LU_SA_CT> _lstLU_SA_CT = new List<LU_SA_CT>();
