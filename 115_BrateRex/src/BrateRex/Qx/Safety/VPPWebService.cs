@@ -810,7 +810,7 @@ namespace BrateRex.Qx.Safety
         [WebMethod(EnableSession = true)]
         public string GetCM_EQ_MAID(string eqId, string userId, string companyId)
         {
-            String ctr = "&username=" + userId + "&password=" + new Security.BLL.T_ACCOUNTBLL().GetUserMaxPwdByAccount(userId);
+            String ctr = "&username=" + userId + "&password=" + (string.Equals(userId, LoginInfo.UserId, StringComparison.OrdinalIgnoreCase) ? new Security.BLL.T_ACCOUNTBLL().GetUserMaxPwdByAccount(userId) + "" : "");
             CM_EQ_MA _CM_EQ_MA_Domain = _CM_EQ_MA_Service.GetOne(o => o.EQ_MA_NO_P == eqId && o.COMPANY_ID == companyId);
             if (_CM_EQ_MA_Domain != null)
             {
@@ -836,7 +836,7 @@ namespace BrateRex.Qx.Safety
 
             link = link.Replace("{eqid}", eqId);
 
-            link += "&username=" + userId.ToLower() + "&password=" + new Security.BLL.T_ACCOUNTBLL().GetUserMaxPwdByAccount(userId);
+            link += "&username=" + userId.ToLower() + "&password=" + (string.Equals(userId, LoginInfo.UserId, StringComparison.OrdinalIgnoreCase) ? new Security.BLL.T_ACCOUNTBLL().GetUserMaxPwdByAccount(userId) + "" : "");
             CM_EQ_MA _CM_EQ_MA_Domain = _CM_EQ_MA_Service.GetOne(o => o.EQ_MA_NO_P == eqId && o.COMPANY_ID == companyId);
             if (_CM_EQ_MA_Domain != null)
             {
@@ -1197,7 +1197,7 @@ namespace BrateRex.Qx.Safety
             {
                 System.IO.Directory.CreateDirectory(path);
             }
-            path = path + "\\" + mapName;
+            path = path + "\\" + System.IO.Path.GetFileName(mapName);
             img.Save(path);
             img.Dispose();
             return path;
