@@ -229,7 +229,7 @@ namespace BrateRex.Qx.Safety
 
         /// <summary>
         /// Builds one record per isolation certificate type, each sharing the same list of
-        /// current-version PE_Permit states.
+        /// current-version PE_IsoCert states.
         /// </summary>
         public IList<BrateRex.Qx.VPP.Domain.Record> GetRecordByEntity(string companyId)
         {
@@ -238,7 +238,7 @@ namespace BrateRex.Qx.Safety
             {
 
                 SafetyHelper helper = new SafetyHelper();
-                string strEntityID = "PE_Permit";
+                string strEntityID = "PE_IsoCert";
 
                 List<Statue> list_statue = new List<Statue>();
                 IList<LU_SA_CT> list_safetyType = new List<LU_SA_CT>();
@@ -515,9 +515,9 @@ namespace BrateRex.Qx.Safety
             try
             {
                 IsoCert.Service.LK_IC_IS_Service lkicisSvr = new IsoCert.Service.LK_IC_IS_Service(LoginInfo.CompanyCode);
-                // Unlike the removal path, this query is not ordered, so menu order follows
-                // whatever order the service returns.
-                IList<LK_IC_IS> lkicisQuery = lkicisSvr.GetList(o => o.IC_IS_IC_NO == CodeID);
+                // Ordered by IC_IS_OR, the same order the removal path uses, so menu positions
+                // match the stored rows.
+                IList<LK_IC_IS> lkicisQuery = lkicisSvr.GetList(o => o.IC_IS_IC_NO == CodeID).OrderBy(o => o.IC_IS_OR).ToList();
                 if (lkicisQuery != null && lkicisQuery.Count > 0)
                 {
                     foreach (LK_IC_IS _one in lkicisQuery)
