@@ -266,10 +266,10 @@ namespace BrateRex.Qx.Safety.WorkFlow.WFMethods
                 if (_OA_ADDWORKFLOWLOG_ONE != null)
                 {
                     strDoneUser = _OA_ADDWORKFLOWLOG_ONE.USERNAME == null ? string.Empty : _OA_ADDWORKFLOWLOG_ONE.USERNAME.ToString();
-                    // GetOne is dereferenced at once, so a user code with no C_USER row throws
-                    // here. This code runs before the try block, so the exception reaches the
-                    // caller.
-                    strDepartID = SC<C_USER_Service>.I.GetOne(u => u.US_CODE == strDoneUser).US_DEPARTID;
+                    // A user code with no C_USER row leaves the department empty, so the fallback
+                    // below is used.
+                    C_USER _C_USER_Done = SC<C_USER_Service>.I.GetOne(u => u.US_CODE == strDoneUser);
+                    strDepartID = _C_USER_Done == null ? string.Empty : _C_USER_Done.US_DEPARTID;
                 }
             }
 
@@ -283,9 +283,10 @@ namespace BrateRex.Qx.Safety.WorkFlow.WFMethods
                 {
                     if (!string.IsNullOrEmpty(_CM_PL_PJO.PL_WK_ST_CR_ID))
                     {
-                        // Same as above: a creator code with no matching user throws outside the
-                        // try block.
-                        strDepartID = SC<C_USER_Service>.I.GetOne(u => u.US_CODE == _CM_PL_PJO.PL_WK_ST_CR_ID).US_DEPARTID;
+                        // Same as above: a creator code with no matching user leaves the
+                        // department empty.
+                        C_USER _C_USER_Creator = SC<C_USER_Service>.I.GetOne(u => u.US_CODE == _CM_PL_PJO.PL_WK_ST_CR_ID);
+                        strDepartID = _C_USER_Creator == null ? string.Empty : _C_USER_Creator.US_DEPARTID;
                     }
                 }
             }
