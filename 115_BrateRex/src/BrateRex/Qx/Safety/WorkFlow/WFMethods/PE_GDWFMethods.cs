@@ -134,12 +134,16 @@ namespace BrateRex.Qx.Safety.WorkFlow.WFMethods
                                 byte[] bt = new byte[1];
                                 bt[0] = 0x00;       //0解锁
                                 // Command 0x30 with the single payload byte 0x00 means unlock.
-                                // Only a return value of 1 is logged. Any other result is passed
-                                // over silently and still leaves an empty (success) return.
+                                // Only a return value of 1 is logged. Any other result sets
+                                // an error message naming the wire.
                                 int iRen = gWHelper.Send(eq.EQ_MA_ADDR, 0x30, bt, "PE_GroundWire");//发送数据
                                 if (iRen == 1)
                                 {
                                     DX_USWE_LOG_Service.WriteUseLog2(LoginInfo.UserId, LoginInfo.CompanyCode, "", "", eq.EQ_MA_NO_P, eq.EQ_MA_DE, "开【" + BusinessID + "】地线申请单选地线时解锁");
+                                }
+                                else
+                                {
+                                    strErrorInfo = "地线{0}解锁失败".FormatWith(eq.EQ_MA_NO_P);
                                 }
                             }
                         }
