@@ -857,6 +857,8 @@ namespace BrateRex.Qx.Safety
                             TbXmlData.Rows.Add(TabtrItem);
                             iCtrls = 1;
                         }
+                        else
+                            ++iCtrls;
                     }
                     else
                     {
@@ -1574,8 +1576,8 @@ namespace BrateRex.Qx.Safety
                 }
 
             }
-            // Only one group left open on the stack is closed here.
-            if (stXmlNode.Count > 0)
+            // Every group left open on the stack is closed here.
+            while (stXmlNode.Count > 0)
             {
                 strNode = (string)stXmlNode.Pop();
                 XmlNodeName(ref strNode);
