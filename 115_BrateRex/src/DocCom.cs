@@ -375,8 +375,8 @@ public class DocCom : System.Web.UI.Page
 
     #region 判断用户是否具有2目录的编辑权限
     /// <summary>
-    /// Same upward walk over OPS_TREES, granting access when an ancestor's USER_ID contains userId
-    /// as a substring.
+    /// Same upward walk over OPS_TREES, granting access when an ancestor's comma-separated USER_ID
+    /// lists userId as one of its entries.
     /// </summary>
     public bool FolderPower(string folderCode, string userId)
     {
@@ -392,9 +392,9 @@ public class DocCom : System.Web.UI.Page
             }
             else
             {
-                // Sets USER_ID to "" on the loaded entity so Contains cannot throw on null.
+                // Sets USER_ID to "" on the loaded entity so Split cannot throw on null.
                 rowTemp.USER_ID = rowTemp.USER_ID == null ? "" : rowTemp.USER_ID;
-                if (rowTemp.USER_ID.Contains(userId))
+                if (!string.IsNullOrEmpty(userId) && rowTemp.USER_ID.Split(',').Any(u => u.Trim() == userId))
                 {
                     bRight = true;
                     break;
@@ -591,7 +591,8 @@ public class DocCom : System.Web.UI.Page
             sItemName += dvPara[i]["OPS_ITEMNAME"].ToString();
         }
         if (sItemName == "") return false;
-        string[] sDeps2 = sItemName.Split(new char[] { ',' });
+        string[] sDeps2 = sItemName.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+        if (sDeps2.Length == 0) return false;
         for (int i = 0; i < sDeps2.Length; i++)
         {
             if (sDeps2[i].Trim() == "DocDWLL") return true;//单位领导跳过权限验证
