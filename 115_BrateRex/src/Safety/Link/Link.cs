@@ -587,7 +587,7 @@ namespace Safety.Link
                     break;
                 case "CN":
                     if (mobjSec.getPermissions(_dsPm, "CM_RE_SU") > 0) ht.Add("resource", "授权人");
-                    if (mobjSec.getPermissions(_dsPm, "SA_WO_SD") > 0) if (mobjSec.getPermissions(_dsPm, "") > 0) ht.Add("permit", "安全许可");
+                    if (mobjSec.getPermissions(_dsPm, "SA_WO_SD") > 0) ht.Add("permit", "安全许可");
                     break;
                 default:
                     break;
