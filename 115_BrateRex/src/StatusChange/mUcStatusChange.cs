@@ -325,9 +325,8 @@ namespace StatusChange
                         break;
                     case "5":
                         strRtn = "";
-                        // Issued may go to Cleared (8), Surrendered (6) or Withdrawn (7). The 7
-                        // entry is checked against the same object as 6, so it follows that
-                        // object's value.
+                        // Issued may go to Cleared (8), Surrendered (6) or Withdrawn (7). Each
+                        // entry is checked against its own permission object.
                         TmpPM = getMaxPM(strUid, "PE_State_Issued_Cleared", objCon);
                         if (TmpPM >= 16)
                             strRtn = strRtn == "" ? "8" : strRtn + ",8";
@@ -336,7 +335,7 @@ namespace StatusChange
                         if (TmpPM >= 16)
                             strRtn = strRtn == "" ? "6" : strRtn + ",6";
 
-                        TmpPM = getMaxPM(strUid, "PE_State_Issued_Surrendered", objCon);
+                        TmpPM = getMaxPM(strUid, "PE_State_Issued_Withdrawn", objCon);
                         if (TmpPM >= 16)
                             strRtn = strRtn == "" ? "7" : strRtn + ",7";
                         break;
