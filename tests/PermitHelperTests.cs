@@ -157,6 +157,29 @@ namespace BrateRex.Tests
             Assert.Null(read);
         }
 
+        // A grant now, before the permit's planned start or its certificate's sign-off, is refused
+        // and stores no permit time or grantor, whatever time the permit held.
+        [Fact]
+        public void GrantBeforeThePlannedStartOrTheSignOffIsRefusedAndNotStored()
+        {
+            string main, second, company = Company(out main, out second);
+            string ic = Key("IC");
+            new SA_SA_IC_Service().Add(new SA_SA_IC { SA_IC_NO_P = ic, SA_IC_ST = 6, SA_IC_IS_DA = DateTime.Now.AddDays(1), COMPANY_ID = company, DELETEFLAG = 0 });
+            string signed = NewPermit(company, main, ic);
+            Assert.NotEqual("", new PermitWFMethods().PE_XKTimeQD(signed, company, "u2"));
+            Assert.Equal(new object[] { null, null }, new object[] { Permit(signed).WO_SD_CS_DT, Permit(signed).WO_SD_CS_ID });
+
+            // The company checks the planned start; the permit holds a time after it.
+            Sql("INSERT INTO t_optionscentral (STROPTION, STRGROUP, STRVIEWTEXT, STRVALUE, COMPANYID) VALUES ('PE_XKTime_bool', 'PE', '许可时间', '1', @p0)", company);
+            string planned = NewPermit(company, main);
+            var p = Permit(planned);
+            p.WO_SD_VF_DT = DateTime.Today.AddDays(1);
+            p.WO_SD_CS_DT = DateTime.Today.AddDays(2);
+            new SA_WO_SD_Service().Update(p);
+            Assert.NotEqual("", new PermitWFMethods().PE_XKTimeNull(planned, company, "u2"));
+            Assert.Equal(DateTime.Today.AddDays(2), Permit(planned).WO_SD_CS_DT);
+        }
+
         // The permit's run number is keyed by its unit's phase: a unit whose description begins
         // with 一期 is a phase-one unit, numbered from the phase-one counter.
         [Fact]
