@@ -261,5 +261,24 @@ namespace BrateRex.Tests
             // A task order the company does not hold: no permit.
             Assert.False(new lPermit().GetAddPermit(Key("OT"), company).StartsWith("Y|"));
         }
+
+        // A secondary permit whose main permit is in a state the company lists in FJPE_Check_State
+        // is not copied, and the main permit and its links stay as they were.
+        [Fact]
+        public void SecondaryPermitOfABlockedMainPermitIsNotCopied()
+        {
+            string main, second, company = Company(out main, out second);
+            Sql("INSERT INTO t_optionscentral (STROPTION, STRGROUP, STRVIEWTEXT, STRVALUE, COMPANYID) VALUES ('FJPE_Check_State', 'PE', '结束', '9', @p0)", company);
+            string parent = NewPermit(company, main), child = NewPermit(company, second);
+            var p = Permit(parent);
+            p.WO_SD_ST_NO = 9;
+            new SA_WO_SD_Service().Update(p);
+            Sql("INSERT INTO lk_pe_pe (PE_PR_PN_P, PE_CH_PN_P) VALUES (@p0, @p1)", parent, child);
+
+            Assert.False(new lPermit().GetCopyFJPE(child, company).StartsWith("Y|"));
+            Assert.Null(Permit(parent).WO_SD_PP);
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM lk_pe_pe WHERE PE_PR_PN_P = @p0", parent)));
+        }
+
     }
 }
