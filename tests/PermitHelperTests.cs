@@ -280,5 +280,19 @@ namespace BrateRex.Tests
             Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM lk_pe_pe WHERE PE_PR_PN_P = @p0", parent)));
         }
 
+        // A prefix whose permit number is already taken: refused before the isolation certificate
+        // of the task order's template is made.
+        [Fact]
+        public void TakenPermitNumberOfAPrefixMakesNoCertificate()
+        {
+            string main, second, company = Company(out main, out second);
+            string pre = Key("U"), order = Key("OT"), template = Key("IT");
+            Sql("INSERT INTO sa_ic_ot (IC_OT_NO_P, COMPANY_ID, IC_OT_OI, DELETEFLAG) VALUES (@p0, @p1, 3, 0)", template, company);
+            Sql("INSERT INTO sa_pe_ot (PE_OT_NO_P, COMPANY_ID, PE_OT_TY, PE_OT_DE, PE_OT_IC_TE, PE_OT_OG_PE, DELETEFLAG) VALUES (@p0, @p1, @p2, '拆检二号泵', @p3, 7, 0)", order, company, main, template);
+            new SA_WO_SD_Service().Add(new SA_WO_SD { WO_SD_NO_P = pre + ".7", COMPANY_ID = company, WO_SD_TY = main, DELETEFLAG = 0 });
+
+            Assert.Equal("工作票编号已存在！", new lPermit().GetAddPermit_Pre(order, company, pre));
+            Assert.Null(new SA_SA_IC_Service().GetOne(c => c.SA_IC_NO_P == pre + ".3"));
+        }
     }
 }
