@@ -208,5 +208,15 @@ namespace BrateRex.Tests
             Assert.Equal("不存在编号为" + missing + "的工作票!", WFCreateHandler.CreateHandler("PE_Permit").HandleBusiness(new BusinessInfo { BusinessId = missing, CurNodeId = 1, NextNodes = "2" }));
             Assert.Equal("不存在编号为" + missing + "的操作票!", WFCreateHandler.CreateHandler("PE_OperTicket").HandleBusiness(new BusinessInfo { BusinessId = missing, CurNodeId = 1, NextNodes = "2" }));
         }
+
+        // A risk-assessment template's step where no flow node is found (its flow not started)
+        // takes the login company and passes, as templates have no entry checks.
+        [Fact]
+        public void RiskAssessmentTemplateStepPassesWhereNoFlowNodeIsFound()
+        {
+            LoginInfo.CompanyCode = Key("C");
+            LoginInfo.UserId = "u1";
+            Assert.Equal("", WFCreateHandler.CreateHandler("PE_TPRiskAssess").HandleBusiness(new BusinessInfo { BusinessId = Key("RT"), CurNodeId = 1, NextNodes = "2", UserID = "u1" }));
+        }
     }
 }
