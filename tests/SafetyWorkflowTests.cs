@@ -4,6 +4,7 @@ using BrateRex.Qx.Safety;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using LoginInfo = BrateRex.Qx.ERP.Helper.LoginInfo;
 
 namespace BrateRex.Tests
 {
@@ -48,6 +49,19 @@ namespace BrateRex.Tests
             Assert.Equal(1, (int)only["STATE_ID"]);
             Assert.Equal("申请", (string)only["STATE_NAME"]);
             Assert.Equal("1号断路器", (string)only["sname"]);
+        }
+
+        // An equipment link carries the password of the signed-in user only, not of another user it names.
+        [Fact]
+        public void MapServiceLinksCarryOnlyTheSignedInUsersPassword()
+        {
+            string me = NewKey("U"), other = NewKey("U");
+            Sql("INSERT INTO t_account (ACCOUNT_NAME, ACCOUNT_MAXPWD) VALUES (@p0, 'mine'), (@p1, 'theirs')", me, other);
+            LoginInfo.UserId = me;
+            var service = new VPPWebService();
+
+            Assert.EndsWith("&username=" + other.ToLower() + "&password=", service.GetLink(NewKey("EQ"), "http://eam/eq?id={eqid}", other, Company));
+            Assert.EndsWith("&password=mine", service.GetLink(NewKey("EQ"), "http://eam/eq?id={eqid}", me, Company));
         }
     }
 }
