@@ -63,5 +63,22 @@ namespace BrateRex.Tests
             Assert.EndsWith("&username=" + other.ToLower() + "&password=", service.GetLink(NewKey("EQ"), "http://eam/eq?id={eqid}", other, Company));
             Assert.EndsWith("&password=mine", service.GetLink(NewKey("EQ"), "http://eam/eq?id={eqid}", me, Company));
         }
+
+        // Taking an isolation measure off a certificate's map menu deletes that measure, though the measures were stored out of their order.
+        [Fact]
+        public void MapServiceUndoDeletesTheIsolationMeasureTakenOffTheMenu()
+        {
+            string entity = NewKey("EN"), cert = NewKey("IC"), map = NewKey("M");
+            Sql("INSERT INTO t_entity (ENTITY_ID, EL_TY_PR_NA, EL_TY_PR_CL) VALUES (@p0, 'BrateRex.Qx.Safety.Web', 'BrateRex.Qx.Safety.VppIsoCert_Point')", entity);
+            Sql("INSERT INTO lk_ic_is (IC_IS_IC_NO, IC_IS_PO_NO, IC_IS_OR, IC_IS_DE) VALUES (@p0, 'P1', 2, '断开电源'), (@p0, 'P2', 1, '关闭阀门')", cert);
+            LoginInfo.CompanyCode = Company;
+            var service = new VPPWebService();
+
+            var menu = (JArray)JObject.Parse(service.ClickedChangeMap(map, "A", "admin", Company, "", cert, entity, ""))["ordersInfo"]["Info"];
+            Assert.Equal(2, menu.Count);
+            service.UndoOperate(map, "A", entity, menu.ToString(), 0, cert, "admin", Company);
+
+            Assert.Equal((string)menu[1]["Key"], Sql("SELECT IC_IS_PO_NO FROM lk_ic_is WHERE IC_IS_IC_NO = @p0", cert));
+        }
     }
 }
