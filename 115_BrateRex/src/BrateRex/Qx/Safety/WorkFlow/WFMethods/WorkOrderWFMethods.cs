@@ -604,7 +604,7 @@ namespace BrateRex.Qx.Safety.WorkFlow.WFMethods
 
                 //角色表中不存在的，视为"其他"角色
                 var qry2 = from u in newUserAll
-                           where u.US_ROLE == null
+                           where u.US_ROLE == null || !ordersAll2.Any(p => p.PE_RO_ID == u.US_ROLE)
                            orderby u.US_NM
                            select new { PE_RO_DE = "其他", US_PEROLE_ID = u.US_ROLE, US_CODE = u.US_ID, US_NAME = u.US_NM, US_PEZY_ID = u.US_ZYs, US_TM_NM = u.US_TM, ORDER_ID = 0 };
 
