@@ -2103,7 +2103,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                 // Users without a role get ORDER_ID 0, so after sorting their group comes before
                 // any role with a positive order.
                 var JueShe_UserInfo2 = from u in JueShe_UserInfo
-                                       where u.US_ROLE == null
+                                       where u.US_ROLE == null || !_LU_PE_RO_Domain.Any(p => p.PE_RO_ID == u.US_ROLE)
                                        orderby u.US_NM
                                        select new { PE_RO_DE = "其他", US_PEROLE_ID = u.US_ROLE, US_CODE = u.US_ID, US_NAME = u.US_NM, US_PEZY_ID = u.US_ZYs, US_TM_NM = u.US_TM, ORDER_ID = 0 };
                 var JueShe_UserInfoAll = JueShe_UserInfo1.Union(JueShe_UserInfo2);
@@ -2268,7 +2268,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                                        select new { p.PE_RO_DE, US_PEROLE_ID = u.US_ROLE, US_CODE = u.US_ID, US_NAME = u.US_NM, US_PEZY_ID = u.US_ZYs, US_TM_NM = u.US_TM, ORDER_ID = int.Parse(p.ORDER_ID == null ? "0" : p.ORDER_ID.ToString()), u.US_WAIW };
 
                 var JueShe_UserInfo2 = from u in JueShe_UserInfo
-                                       where u.US_ROLE == null
+                                       where u.US_ROLE == null || !_LU_PE_RO_Domain.Any(p => p.PE_RO_ID == u.US_ROLE)
                                        orderby u.US_NM
                                        select new { PE_RO_DE = "其他", US_PEROLE_ID = u.US_ROLE, US_CODE = u.US_ID, US_NAME = u.US_NM, US_PEZY_ID = u.US_ZYs, US_TM_NM = u.US_TM, ORDER_ID = 0, u.US_WAIW };
                 var JueShe_UserInfoAll = JueShe_UserInfo1.Union(JueShe_UserInfo2);

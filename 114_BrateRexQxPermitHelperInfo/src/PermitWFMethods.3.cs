@@ -319,7 +319,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                                  select new { PE_RO_DE = rola.PE_RO_DE, US_PEROLE_ID = u.US_ROLE, US_CODE = u.US_ID, US_NAME = u.US_NM, US_ZYs = u.US_ZYs, US_TM = u.US_TM, ORDER_ID = int.Parse(rola.ORDER_ID == null ? "0" : rola.ORDER_ID.ToString()) };
 
                     var UserOTHER = from u in UserAll_60//其他用户处理
-                                    where u.US_ROLE == null
+                                    where u.US_ROLE == null || !S.Any(p => p.PE_RO_ID == u.US_ROLE)
                                     orderby u.US_NM
                                     select new { PE_RO_DE = "其他", US_PEROLE_ID = u.US_ROLE, US_CODE = u.US_ID, US_NAME = u.US_NM, US_ZYs = u.US_ZYs, US_TM = u.US_TM, ORDER_ID = 0 };
 

@@ -56,9 +56,8 @@ namespace BrateRex.Qx.Permit.HelperInfo
                  ////查询角色
                  IList<LU_PE_RO> lu_pe_roAll = null;
                  LU_PE_RO_Service lu_pe_roSrv = new LU_PE_RO_Service();
-                 // Roles are loaded once per call for the whole company; the join below drops any
-                 // user whose station role has no match in this list, so such users appear in
-                 // neither a role group nor the "其他" group.
+                 // Roles are loaded once per call for the whole company; a user whose station role
+                 // has no match in this list is not in the join below and goes to the "其他" group.
                  lu_pe_roAll = lu_pe_roSrv.GetList(p => p.COMPANYID== strCompanyID);
 
 
@@ -71,7 +70,8 @@ namespace BrateRex.Qx.Permit.HelperInfo
                      return string.Empty;
                  }
                  // Only links with both a station and a user are fetched, so every row added from
-                 // them carries a non-null role and lands in the role join, never in "其他".
+                 // them carries a non-null role; it lands in the role join, or in "其他" when the
+                 // role is not in the company's list.
                  IList<BrateRex.Qx.Module.Common.Domain.LK_US_ST> lK_US_STAll = _LK_US_ST_Service.GetList(a => a.US_ST_ST_ID != null && a.US_ST_US_ID != null && a.COMPANYID == strCompanyID);
                  foreach (var userOne in queryUser)
                  {
@@ -145,7 +145,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                  // together with roles whose ORDER_ID is null or 0, in whatever order the union
                  // produced them.
                  var Others = (from u in returnObj
-                               where u.US_ROLE == null
+                               where u.US_ROLE == null || !lu_pe_roAll.Any(r => r.PE_RO_ID == u.US_ROLE)
                                orderby u.US_NM
                                select u).Select(u => new
                                {
@@ -348,7 +348,7 @@ namespace BrateRex.Qx.Permit.HelperInfo
                               });
 
                 var Others = (from u in returnObj
-                              where u.US_ROLE == null
+                              where u.US_ROLE == null || !lu_pe_roAll.Any(r => r.PE_RO_ID == u.US_ROLE)
                               orderby u.US_NM
                               select u).Select(u => new
                               {

@@ -823,9 +823,9 @@ namespace BrateRex.Qx.EamTool.EamWorkFlow.EamWFMethods
                             var LK_US_STSubList = LK_US_STList.Where(a => a.US_ST_US_ID == userOne.US_CODE);
                             if (LK_US_STSubList != null && LK_US_STSubList.Count() > 0)
                             {
-                                // Once a user has any role link, no null-role row is added. If
-                                // none of the linked roles exists in LU_PE_RO for the company, the
-                                // join below drops that user completely.
+                                // Once a user has any role link, no null-role row is added. A
+                                // linked role that does not exist in LU_PE_RO for the company puts
+                                // the user in the "其他" group below.
                                 isHave = false;
                                 foreach (var item in LK_US_STSubList)
                                 {
@@ -866,7 +866,7 @@ namespace BrateRex.Qx.EamTool.EamWorkFlow.EamWFMethods
                         select new { PE_RO_DE = p.PE_RO_DE, US_PEROLE_ID = u.US_ROLE, US_CODE = u.US_ID, US_NAME = u.US_NM, US_PEZY_ID = u.US_ZYs, US_TM_NM = u.US_TM, ORDER_ID = int.Parse(p.ORDER_ID == null ? "0" : p.ORDER_ID.ToString()) };
                 //2、没有角色的用户分组排序  
                 var B = from u in obj_UserAll
-                        where u.US_ROLE == null
+                        where u.US_ROLE == null || !LU_PE_RO_List.Any(p => p.PE_RO_ID == u.US_ROLE)
                         orderby u.US_NM
                         select new { PE_RO_DE = "其他", US_PEROLE_ID = u.US_ROLE, US_CODE = u.US_ID, US_NAME = u.US_NM, US_PEZY_ID = u.US_ZYs, US_TM_NM = u.US_TM, ORDER_ID = 0 };
 
