@@ -792,7 +792,11 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
                 {
                     if (!string.IsNullOrEmpty(_one.PL_WK_ST_CR_ID))
                     {
-                        strDepartID = SC<C_USER_Service>.I.GetOne(u => u.US_CODE == _one.PL_WK_ST_CR_ID).US_DEPARTID;
+                        C_USER creator = SC<C_USER_Service>.I.GetOne(u => u.US_CODE == _one.PL_WK_ST_CR_ID);
+                        if (creator != null)
+                        {
+                            strDepartID = creator.US_DEPARTID;
+                        }
                     }
                 }
             }
