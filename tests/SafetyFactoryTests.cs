@@ -186,6 +186,19 @@ namespace BrateRex.Tests
             Assert.Equal("正常结束@3", State("PE_OperTicket", op, company));
         }
 
+        // A work order's next-handler list keeps a candidate whose role is missing from the
+        // company's role-order table: the user is listed under "其他".
+        [Fact]
+        public void WorkOrderNextHandlerListKeepsAUserWhoseRoleHasNoOrder()
+        {
+            string company = Key("C"), user = Key("U");
+            Sql("INSERT INTO lk_us_st (US_ST_US_ID, US_ST_ST_ID, COMPANYID) VALUES (@p0, 'R-NONE', @p1)", user, company);
+            var users = new[] { new BrateRex.Qx.Public.Organization.C_USER { US_CODE = user, US_NAME = "张三" } };
+
+            string list = new BrateRex.Qx.Safety.WorkFlow.WFMethods.WorkOrderWFMethods().GroupByUserAllWithUS_ST(users, company, null, null);
+            Assert.Equal("[{\"GroupName\":\"其他\",\"AppUsers\":\"" + user + ",张三,\",\"Specialty\":\"\"}]", list);
+        }
+
         // Each workflow type key gives its own handler; a key is matched exactly, an unknown one
         // gives none, and a handler refuses a bill that does not exist.
         [Fact]
