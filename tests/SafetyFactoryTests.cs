@@ -199,6 +199,17 @@ namespace BrateRex.Tests
             Assert.Equal("[{\"GroupName\":\"其他\",\"AppUsers\":\"" + user + ",张三,\",\"Specialty\":\"\"}]", list);
         }
 
+        // A hidden danger's next approvers are still chosen when its creator has no user record:
+        // no department filter applies, and no exception reaches the caller.
+        [Fact]
+        public void HiddenDangerApproversAreChosenWhenItsCreatorHasNoUserRecord()
+        {
+            string company = Key("C"), no = Key("HD");
+            Sql("INSERT INTO CM_PL_PJO (PL_WK_WN_P, PL_WK_ST_CR_ID, COMPANY_ID) VALUES (@p0, @p1, @p2)", no, Key("U"), company);
+
+            Assert.Equal("[]", new BrateRex.Qx.Safety.WorkFlow.WFMethods.HiddenDangerWFMethods().SetAppUserWithDepart("HiddenDanger", no, "1", "2"));
+        }
+
         // Each workflow type key gives its own handler; a key is matched exactly, an unknown one
         // gives none, and a handler refuses a bill that does not exist.
         [Fact]
