@@ -807,10 +807,18 @@ namespace BrateRex.Qx.Safety
         }
 
 
+        /// <summary>
+        /// The password a link carries: the account's own for the signed-in user, none for anyone else.
+        /// </summary>
+        private static string LinkPassword(string userId)
+        {
+            return string.Equals(userId, LoginInfo.UserId, StringComparison.OrdinalIgnoreCase) ? new Security.BLL.T_ACCOUNTBLL().GetUserMaxPwdByAccount(userId) + "" : "";
+        }
+
         [WebMethod(EnableSession = true)]
         public string GetCM_EQ_MAID(string eqId, string userId, string companyId)
         {
-            String ctr = "&username=" + userId + "&password=" + (string.Equals(userId, LoginInfo.UserId, StringComparison.OrdinalIgnoreCase) ? new Security.BLL.T_ACCOUNTBLL().GetUserMaxPwdByAccount(userId) + "" : "");
+            String ctr = "&username=" + userId + "&password=" + LinkPassword(userId);
             CM_EQ_MA _CM_EQ_MA_Domain = _CM_EQ_MA_Service.GetOne(o => o.EQ_MA_NO_P == eqId && o.COMPANY_ID == companyId);
             if (_CM_EQ_MA_Domain != null)
             {
@@ -836,7 +844,7 @@ namespace BrateRex.Qx.Safety
 
             link = link.Replace("{eqid}", eqId);
 
-            link += "&username=" + userId.ToLower() + "&password=" + (string.Equals(userId, LoginInfo.UserId, StringComparison.OrdinalIgnoreCase) ? new Security.BLL.T_ACCOUNTBLL().GetUserMaxPwdByAccount(userId) + "" : "");
+            link += "&username=" + userId.ToLower() + "&password=" + LinkPassword(userId);
             CM_EQ_MA _CM_EQ_MA_Domain = _CM_EQ_MA_Service.GetOne(o => o.EQ_MA_NO_P == eqId && o.COMPANY_ID == companyId);
             if (_CM_EQ_MA_Domain != null)
             {
