@@ -14,9 +14,10 @@ LIST = 'OutOfBuild.props'
 README_MARK = '<!-- The list below is written by .ci/outofbuild.py. -->'
 BEGIN, END = '<!-- out-of-build: begin -->', '<!-- out-of-build: end -->'
 ERR = re.compile(r'^/.*?/((\d{3}_[^/]+)/src/[^(]+)\((\d+),\d+\): error (CS\d+): (.*?) \[')
-OUTSIDE = {  # namespace start -> the issue that brings it in
-    'Telerik.OpenAccess': 'issue 3', 'Telerik': 'issue 4', 'Microsoft.ApplicationBlocks': 'issue 4',
-    'System.Orm': 'issue 4/7', 'System.Linq.Dynamic': 'issue 4', 'Lephone': 'issue 4',
+OUTSIDE = {  # namespace start -> where it comes from
+    'Telerik.OpenAccess': 'stubs/Telerik.OpenAccess', 'Telerik': 'stubs/Telerik.Web.UI',
+    'Microsoft.ApplicationBlocks': 'stubs/Microsoft.ApplicationBlocks.Data', 'System.Orm': '108',
+    'System.Linq.Dynamic': 'stubs/System.Linq.Dynamic', 'Lephone': 'stubs/Lephone.Data',
 }
 
 

@@ -13302,8 +13302,8 @@ CREATE TABLE yj_st_line (
   PRIMARY KEY (YJ_LINE_P)
 );
 
--- h12: parts 099/100 (technical management), 106/107 (vendor safety), 080 (patrols). The plant-map
--- tables of 102 VPP.Domain (105 VPPDBContext) stand in the 115 section (h4).
+-- parts 099/100 (technical management), 106/107 (vendor safety), 080 (patrols). The plant-map
+-- tables of 102 VPP.Domain (105 VPPDBContext) stand in the 115 section.
 
 -- Technical management (099 BrateRex.Qx.TM.Domain, services in 100 over TM_DBContext): courses and
 -- training (course, c_train, c_train_work, train_* links), attendance (c_attend, c_attend_line), job
@@ -16584,7 +16584,7 @@ CREATE TABLE lu_hz_sv (
 ALTER TABLE lu_sd_ty ADD COLUMN LU_ORDER int(11);
 ALTER TABLE lk_ra_tp_ha ADD COLUMN RA_TP_HA_LV varchar(20) DEFAULT NULL;
 
--- 014, 038, 064, 067, 068, 069 (h15: materials logic, web services, purchase workflow, budget).
+-- 014, 038, 064, 067, 068, 069 (materials logic, web services, purchase workflow, budget).
 -- 068's local purchasing classes that came in (tenders with their invited suppliers lk_te_su, tender notices
 -- with their category suppliers lk_te_sup, purchase categories, order lines, arrivals, supplier business types).
 CREATE TABLE c_tender (
@@ -16853,7 +16853,7 @@ INSERT INTO oa_diyform (ID, TYPEID, TYPE, FORMNAME, COMPANYID) VALUES ('MM_WF_PD
 ALTER TABLE c_calendar MODIFY CA_TYPE varchar(30);
 ALTER TABLE lu_wo_st ADD COLUMN WO_ST_SO int(11);
 
--- 015-018 (documents, h17): the tables of 015's Doc.Domain come with 115's section (ca_pa_gr ...
+-- 015-018 (documents): the tables of 015's Doc.Domain come with 115's section (ca_pa_gr ...
 -- ops_trees); here the columns the document link LK_EQ_DO is read by (ENTITYID, COMPANYID: 042,
 -- 111) and the exam-title/course link LK_TI_CO.
 ALTER TABLE IF EXISTS lk_eq_do ADD COLUMN IF NOT EXISTS COMPANYID varchar(50), ADD COLUMN IF NOT EXISTS ENTITYID varchar(50);
@@ -25773,7 +25773,7 @@ INSERT INTO oa_diyform (ID, TYPEID, TYPE, FORMNAME, COMPANYID) VALUES
   ('PM_FiXEDVALUE_CG', '1602', '定值变更', '定值变更', 'C01');
 ALTER TABLE cm_re_tm ADD COLUMN SY_DEPARTMENT varchar(50), ADD COLUMN RE_TM_LD varchar(50), ADD COLUMN RE_TM_ZG varchar(50);
 
--- EAM (019-021) and FI (027, 028) tables (h14): work orders (070 CM_PL_WK), maintenance plans
+-- EAM (019-021) and FI (027, 028) tables: work orders (070 CM_PL_WK), maintenance plans
 -- (070 CM_TA_PM) and the EAM/Maximo tables, with every mapped column. cm_pl_wk, item and
 -- matusetrans hold more short text columns than InnoDB's strict row-size check allows for their
 -- widest possible row, so that check is off for this section.
@@ -26775,7 +26775,7 @@ SET SESSION innodb_strict_mode = 1;
 -- Maximo interface (090 BrateRex.Qx.SafetyMaximo): the work-order status text the factories show.
 ALTER TABLE lu_wo_st ADD COLUMN WO_ST_DE varchar(100);
 
--- 042 EHS interface (h1): columns its General app service reads from 070's lookups
+-- 042 EHS interface: columns its General app service reads from 070's lookups
 ALTER TABLE lu_no_ty ADD COLUMN NO_TY_ID varchar(50), ADD COLUMN NO_TY_NM varchar(50), ADD COLUMN NO_TY_DE varchar(50), ADD COLUMN NO_TY_TY varchar(50);
 ALTER TABLE lu_hd_lv ADD COLUMN HD_LV_ID varchar(50), ADD COLUMN HD_LV_NM varchar(50);
 CREATE TABLE cm_ta_pm_un (
@@ -26784,7 +26784,7 @@ CREATE TABLE cm_ta_pm_un (
   TA_PM_UT varchar(50),
   TA_PM_TI int(11)
 );
--- 056 Train (h1): the users' favourites that its course replies read (070's LK_US_EN)
+-- 056 Train: the users' favourites that its course replies read (070's LK_US_EN)
 CREATE TABLE lk_us_en (
   US_EN_RE_ID varchar(20) NOT NULL,
   US_EN_US_ID varchar(20),
@@ -26798,7 +26798,7 @@ CREATE TABLE lk_us_en (
   PRIMARY KEY (US_EN_RE_ID)
 );
 
--- 013 EHS Together (h13): CM_PL_PJO's mapped columns that its CREATE TABLE above lacks (hidden-danger reports)
+-- 013 EHS Together: CM_PL_PJO's mapped columns that its CREATE TABLE above lacks (hidden-danger reports)
 ALTER TABLE CM_PL_PJO ADD COLUMN PL_WK_ST_SO int(11),
   ADD COLUMN PL_WK_SP varchar(20),
   ADD COLUMN PL_WK_RD datetime,
@@ -26936,7 +26936,7 @@ ALTER TABLE CM_PL_PJO ADD COLUMN PL_WK_ST_SO int(11),
   ADD COLUMN PL_PJO_SU_COCE varchar(20);
 
 
--- 047 Interface GBGB (h16): the weighbridge tickets, goods flows, step log and weighing slips
+-- 047 Interface GBGB: the weighbridge tickets, goods flows, step log and weighing slips
 -- (BrateRex.Qx.GB, written for 047's GBAppService).
 CREATE TABLE OPS_KD (
   OPS_KD_ID varchar(50) NOT NULL PRIMARY KEY,
@@ -26963,14 +26963,14 @@ CREATE TABLE OPS_BD (
   B_SJ2 decimal(18,3)
 );
 
--- 054 (h16): the seeded flow's nodes (form 1001) get the defaults the workflow app service reads:
+-- 054: the seeded flow's nodes (form 1001) get the defaults the workflow app service reads:
 -- no extra action buttons (GN_AP_NS 0, which its to-do count asks for) and a single handler to
 -- choose (GN_AP_SU 0, AppSelectType.single, which loading the next nodes parses).
 UPDATE lu_gn_st SET GN_AP_NS = 0 WHERE GN_ST_EN = '1001' AND GN_AP_NS IS NULL;
 UPDATE lu_gn_st SET GN_AP_SU = 0 WHERE GN_ST_EN = '1001' AND GN_AP_SU IS NULL;
 
 
--- Safety application (115, h4): the equipment-to-isolation-point links that the plant map's equipment
+-- Safety application (115): the equipment-to-isolation-point links that the plant map's equipment
 -- (115 VppEquipment through VPP.Helper.Equipment) reads (070 LK_EQ_IS), and the two settings lists of
 -- 114's FJPE_DeptSupervision: the specialty classes with their abbreviation (SA_WO_ZY_CLASS) and the
 -- job teams handled by the branch company's leadership group (SA_WO_JOB_SET).
@@ -27193,7 +27193,7 @@ CREATE TABLE C_SARSRPTS_APP (
 );
 SET SESSION innodb_strict_mode = 1;
 
--- 040 BUDGET interface (h15): the budget adjustment tables that FI_BUDGET_ADJUSTServiceMIRAFEN reads and
+-- 040 BUDGET interface: the budget adjustment tables that FI_BUDGET_ADJUSTServiceMIRAFEN reads and
 -- updates with plain SQL (no mapped class): the adjustment, its flow record, its lines and its
 -- special-item lines.
 CREATE TABLE fi_budget_adjust (
@@ -27216,7 +27216,7 @@ CREATE TABLE fi_budget_adjust_lk (
   ISSUE_AMT decimal(18,2), YEARBUDGET decimal(18,2), YEAREXCVALUE decimal(18,2)
 );
 
--- 055 TM phone interface (h12): an equipment item's fault log, maintenance log and maintenance
+-- 055 TM phone interface: an equipment item's fault log, maintenance log and maintenance
 -- pictures, and the repair-log book (day page, entries, review) that CRUD_AppServiceBRATEREX writes.
 CREATE TABLE lk_eq_al (
   EQ_AL_NO_P varchar(20) NOT NULL PRIMARY KEY, EQ_MA_NO_P varchar(20), EQ_AL_US varchar(20), EQ_AL_DT datetime,
@@ -27247,7 +27247,7 @@ CREATE TABLE t_wxrz_review (
   REVIEW_ID varchar(20), REVIEW_DATE datetime
 );
 
--- 054 SysMag users (h16): the app modules each user picked for the phone's menu (070 LK_US_MODEL),
+-- 054 SysMag users: the app modules each user picked for the phone's menu (070 LK_US_MODEL),
 -- read and rewritten by 054's user services (GetMenu/UpdateMenu).
 CREATE TABLE lk_us_model (
   US_CODE varchar(50) NOT NULL, COMPANY_ID varchar(50) NOT NULL, MODEL_ID varchar(50) NOT NULL,
@@ -27260,16 +27260,16 @@ CREATE TABLE lu_app_model (
   COMPANY_ID varchar(20), DELETEFLAG tinyint(1)
 );
 
--- 090/101 (h18): the shift-crew type of a permit's crew member (XYJK_DHDYZ), 101's operation categories
+-- 090/101: the shift-crew type of a permit's crew member (XYJK_DHDYZ), 101's operation categories
 ALTER TABLE lk_sa_bz ADD COLUMN US_BH_TY varchar(50);
 CREATE TABLE lu_op_cg (
   LU_CODE varchar(50) NOT NULL PRIMARY KEY, LU_DESC varchar(50), COMPANYID varchar(50), DELETEFLAG int(11)
 );
 
--- h8 (issue 14 leftovers): 013 EHSProWELRIDOR counts the EHS mutual-check tickets by RA_TP_RA.MODULE_ID (078)
+-- 013 EHSProWELRIDOR counts the EHS mutual-check tickets by RA_TP_RA.MODULE_ID (078)
 ALTER TABLE ra_tp_ra ADD COLUMN MODULE_ID varchar(20);
 
--- 058 VSM interface (h12): the columns its project and general services read that the tables
+-- 058 VSM interface: the columns its project and general services read that the tables
 -- above lack.
 ALTER TABLE c_proresource ADD COLUMN PS_USNO varchar(20);
 ALTER TABLE lk_pr_dc ADD COLUMN PR_DC_TYPECODE varchar(20);
@@ -27304,7 +27304,7 @@ CREATE TABLE cm_ta_ws_ca (
   COMPANYID varchar(50),
   PRIMARY KEY (TA_WS_CO)
 );
--- 101 (h18): the group's master-data views that SynUpdateHelper copies into the local tables
+-- 101: the group's master-data views that SynUpdateHelper copies into the local tables
 -- (tables here), and the team columns it copies
 CREATE TABLE c_user_view LIKE c_user;
 CREATE TABLE cm_re_tm_view (
@@ -27326,7 +27326,7 @@ ALTER TABLE cm_re_tm ADD COLUMN IF NOT EXISTS RE_TM_SR varchar(255), ADD COLUMN 
   ADD COLUMN IF NOT EXISTS DELETEDATE datetime, ADD COLUMN IF NOT EXISTS CM_TIMESTAMP datetime,
   ADD COLUMN IF NOT EXISTS SY_AS varchar(255), ADD COLUMN IF NOT EXISTS SY_FI_DA datetime;
 
--- 111 phone half (h1): the statistics FormPattern writes, the phone login log, the photos' bytes
+-- 111 phone half: the statistics FormPattern writes, the phone login log, the photos' bytes
 CREATE TABLE T_STATISTICS (
   ST_NO varchar(50) NOT NULL,
   V_MAP varchar(100),
@@ -27404,7 +27404,7 @@ INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK
 -- 111's phone lock check: the point's second lock holder.
 ALTER TABLE lk_ic_is ADD COLUMN IC_IS_ITEM_PE_NO2 varchar(20);
 
--- 111 NumberSys (h5): the scaffolds and holes (070's CM_EQ_SC) and the people registered on them
+-- 111 NumberSys: the scaffolds and holes (070's CM_EQ_SC) and the people registered on them
 -- (070's EQ_SC_US) that CallingSystemHelper's NumberSys members read and write.
 CREATE TABLE cm_eq_sc (
   EQ_SC_NO_P varchar(50) NOT NULL,
@@ -27464,7 +27464,7 @@ INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK
   ('Q_Root_SA_SA_IC', 'C01', 1, 'IC', '', NOW(), 0),
   ('Q_Root_LK_US_EN', 'C01', 1, 'YXU', '', NOW(), 0);
 
--- 090 (h18): the group's view of user groups that Permit_TY_Test's T_GROUP sync reads (070's T_GROUP_VIEW).
+-- 090: the group's view of user groups that Permit_TY_Test's T_GROUP sync reads (070's T_GROUP_VIEW).
 CREATE TABLE t_group_view (
   GROUP_ID INT NOT NULL PRIMARY KEY,
   GROUP_NAME VARCHAR(50) NULL,
@@ -27476,7 +27476,7 @@ CREATE TABLE t_group_view (
   GROUP_DESC VARCHAR(40) NULL
 );
 
--- 111 (h8) the phone's hidden-trouble report and upload handlers: the report's log lines (lk_pjo_log), the
+-- 111: the phone's hidden-trouble report and upload handlers: the report's log lines (lk_pjo_log), the
 -- car check's item groups and items (lk_ws_pjo_ty, lk_ws_pjo_it), the places and areas a report names
 -- (cm_eq_lo, lu_no_ar), and the record numbers the handlers draw (company C01; the car check files under SOLTANIX).
 CREATE TABLE lk_pjo_log (
@@ -27583,7 +27583,7 @@ CREATE TABLE lk_eq_st_sp (
   PRIMARY KEY (STATE_ID, EQ_MA_NO_P, COMPANY_ID)
 );
 
--- 053 (Interface Safety) and 031 (h4, issue 19): the columns and lookups 053's services map
+-- 053 (Interface Safety) and 031: the columns and lookups 053's services map
 ALTER TABLE sa_pe_li ADD COLUMN WO_SD_VT_DT datetime, ADD COLUMN SD_JD_DT datetime, ADD COLUMN WO_CX_XK_XKR varchar(50), ADD COLUMN WO_CX_XK_DT datetime;
 ALTER TABLE lu_sd_ic ADD COLUMN SY_IS datetime;
 -- sa_wo_sd is at InnoDB's row-size limit: the column is added with the strict check off for this one statement
@@ -27612,7 +27612,7 @@ CREATE TABLE IF NOT EXISTS c_memo (
   MO_PO_QF varchar(20), MO_MO_OR int, MO_MO_SC varchar(30)
 );
 
--- 111's EHS half (h13): the phone's material-publicity pictures (EHSMobileHelper.Upload_IC_IS_DOC).
+-- 111's EHS half: the phone's material-publicity pictures (EHSMobileHelper.Upload_IC_IS_DOC).
 CREATE TABLE ic_is_doc (
   DOC_NO varchar(50) NOT NULL PRIMARY KEY,
   DOC_URL varchar(500),
@@ -27632,15 +27632,15 @@ INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK
   ('Q_Root_IC_IS_DOC', 'C01', 1, 'DOC', '', NOW(), 0),
   ('Q_Root_CM_PL_PJO_JY', 'C01', 1, 'JY', '', NOW(), 0);
 
--- 111 exam on the phone (h16): an answer row's number part is given by the database (EHS_Exam.updateExamData
+-- 111 exam on the phone: an answer row's number part is given by the database (EHS_Exam.updateExamData
 -- leaves LK_US_EX.US_EX_ID_INT unset).
 ALTER TABLE lk_us_ex MODIFY US_EX_ID_INT int(11) NOT NULL AUTO_INCREMENT, ADD KEY (US_EX_ID_INT);
 
--- 090 SynchronizationEHS (h4, issue 19): the EHS syncs (EHS_WORKORDER, EHS_PM, EHS_DEFECT, ...) add
+-- 090 SynchronizationEHS: the EHS syncs (EHS_WORKORDER, EHS_PM, EHS_DEFECT, ...) add
 -- risk-list entries (008 EAM_RA_EW, ID IsBackendCalculated): the database gives the number.
 ALTER TABLE eam_ra_ew MODIFY ID bigint NOT NULL AUTO_INCREMENT;
 
--- Issue 19 sweep (h16): 108's MySQL workflow DAL (LU_GN_STDAL.GetWorkFlowInfo and the node list of a
+-- 108's MySQL workflow DAL (LU_GN_STDAL.GetWorkFlowInfo and the node list of a
 -- flow, NotifyDAL) names the people and groups of a node through these functions, as its SQL Server
 -- and Oracle DALs do: the names of the comma-separated user codes (c_user) and group ids (t_group).
 CREATE FUNCTION GetUserNames(ids TEXT) RETURNS TEXT READS SQL DATA
@@ -27648,7 +27648,7 @@ CREATE FUNCTION GetUserNames(ids TEXT) RETURNS TEXT READS SQL DATA
 CREATE FUNCTION GetPrivNames(ids TEXT) RETURNS TEXT READS SQL DATA
   RETURN (SELECT GROUP_CONCAT(g.GROUP_NAME ORDER BY FIND_IN_SET(g.GROUP_ID, ids) SEPARATOR ',') FROM t_group g WHERE FIND_IN_SET(g.GROUP_ID, ids) > 0);
 
--- Issue 19 sweep (h16): tables of 070's domain classes that 111's phone services read (DownloadWebService
+-- Tables of 070's domain classes that 111's phone services read (DownloadWebService
 -- GetLuPeWoList: LU_WO_PE; EHSWebService notices, safety meetings, incidents and safety conditions:
 -- OPS_NOTICE, S_SAFETYINFOR, C_FAULT, SAFETYCONDITION), every mapped column.
 CREATE TABLE lu_wo_pe (
@@ -27785,7 +27785,7 @@ CREATE TABLE safetycondition (
   PRIMARY KEY (SP_CODE)
 );
 
--- Issue 27: the tables of the mapped classes that no section above creates, by area; each holds every
+-- The tables of the mapped classes that no section above creates, by area; each holds every
 -- column its classes map (types and lengths of the mapping; a column two classes map takes the wider type;
 -- wide tables keep longer strings as text).
 -- Of the names tables-absent.txt lists, flow_process, flow_run_prcs (072's SQL Server DAOs) and main (037's
@@ -31103,24 +31103,24 @@ CREATE TABLE wf_projectmodule (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KE
 CREATE TABLE wk_yq_log (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KEY (ID));
 CREATE TABLE yt_redoc_type (ID bigint(20) NOT NULL AUTO_INCREMENT, PRIMARY KEY (ID));
 
--- 092 security / 072 OA MySQL DALs (issue 27): Oracle's RAWTOHEX (the hexadecimal text of a value's bytes),
+-- 092 security / 072 OA MySQL DALs: Oracle's RAWTOHEX (the hexadecimal text of a value's bytes),
 -- which 092 MySQLDAL's T_ACCOUNTDAL.GetUserPwdByAccount applies to t_account.ACCOUNT_PWD. Every other table
 -- and column that 092's MySQLDAL and 072's DAL/MySql name stands above (t_account, t_account_group, t_group,
 -- t_secobjs, t_sectypes, t_sectypegroup, t_wo_bm, c_webconfig, c_user, lu_us_de; Address, Attend_Leave,
 -- Calendar, Email, Attachment).
 CREATE FUNCTION RAWTOHEX(r LONGBLOB) RETURNS LONGTEXT DETERMINISTIC NO SQL RETURN HEX(r);
--- Maximo/JALRIVO syncs (issue 28): the isolation certificate numbers of company JALRIVO, under which
+-- Maximo/JALRIVO syncs: the isolation certificate numbers of company JALRIVO, under which
 -- 053's SynchroAppServiceJALRIVO.GetSA_WO_SDMain files each work ticket from JALRIVO's Maximo as a
 -- permit with a new certificate.
 INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES
   ('Q_Root_SA_SA_IC', 'JALRIVO', 1, 'IC', '', NOW(), 0);
--- Hikvision/SKDB syncs (issue 28): TimerService's door-event sync (042's EHSAppServiceHKWS.AddOP_AS_CD_ONE)
+-- Hikvision/SKDB syncs: TimerService's door-event sync (042's EHSAppServiceHKWS.AddOP_AS_CD_ONE)
 -- numbers each event it stores in op_as_cd_one with Q_Root_OP_AS_CD_ONE of the company (C01, the Company_ID
 -- setting); without a counter every event gets the same empty number. SynchronizationHN's history, snapshot
 -- and calculate syncs write no table (they print what they read).
 INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES
   ('Q_Root_OP_AS_CD_ONE', 'C01', 1, 'MJ', '', NOW(), 0);
--- 108 workflow MySQL DAL (issue 27): the tables, functions and procedures that the SQL of
+-- 108 workflow MySQL DAL: the tables, functions and procedures that the SQL of
 -- 108's DAL/MySqlServer names and no section above creates. Transition hooks (oa_assembly: the
 -- assembly, class and parameter names of each hook method that t_gn_sc's GN_SC_IN_VA names,
 -- OA_ASSEMBLYDAL for T_GN_SCBLL.CommitWorkFlowConditions; 088's OA_ASSEMBLY maps it too), delegated
@@ -31288,7 +31288,7 @@ BEGIN
   PREPARE s FROM @pkg_query; EXECUTE s; DEALLOCATE PREPARE s;
 END //
 DELIMITER ;
--- Other parts' MySQL SQL (issue 27): tables that the hand-written SQL of other parts names when DAL =
+-- Other parts' MySQL SQL: tables that the hand-written SQL of other parts names when DAL =
 -- MySqlDAL (GRPDBHelper with its MySQL factory, the ORM contexts' SQL, 098's MySQL DAL, 069's RptData
 -- for MYSQLDAL), with the columns those statements and the rows they hand on read.
 -- 032 GRPDBHelper.QueryStatusCodeToDesc/QueryStatusDescToCode("LU_SD_ST"): permit status names.

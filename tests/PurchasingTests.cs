@@ -16,7 +16,7 @@ using StoreService = BrateRex.Qx.MM.WebRpts.WebRpts.HZWebService;
 namespace BrateRex.Tests
 {
     /// <summary>
-    /// Materials logic over MariaDB (issue 15): the issue of material from a store through the materials web service
+    /// Materials logic over MariaDB: the issue of material from a store through the materials web service
     /// (web/Unite_MM/WebServiceMgr/HZWebService.asmx) and its workflow MM_WF_ALOC, a purchase order through its
     /// approval flow MM_WF_Order (067 WorkFlowHelper), the project budget check (014), the to-do page (064 UserToDo).
     /// The flows, their record numbers and company C01 are seeded in db/schema.sql; users, stock and orders are fresh.

@@ -452,7 +452,7 @@ namespace PM.Common.Database { }
 namespace PM.DAO { }
 namespace PMProject { }
 namespace PMProject.Component { }
-// 058 VSM Interface part's (h12)
+// 058 VSM Interface part's
 namespace BrateRex.EHS.BusService { }
 namespace BrateRex.EHS.DTO { }
 namespace BrateRex.EHS.DTO.I2007 { }
@@ -757,7 +757,7 @@ namespace BrateRex.Qx.Workflow.Descriptor { }
 namespace BrateRex.Qx.Workflow.Utilities { }
 namespace BrateRex.Qx.Workflow.WorkFlow { }
 namespace BrateRex.SpServices.ERP { }
-// 039 B2B, 040 BUDGET, 050 MM interface parts (h15)
+// 039 B2B, 040 BUDGET, 050 MM interface parts
 namespace BrateRex.Qx.ERP.Helper.DbHelper { }
 namespace BrateRex.Qx.ERP.Helper.Enums { }
 namespace BrateRex.Qx.ERP.Helper.public_method { }
