@@ -1,6 +1,0 @@
-namespace BrateRex.EHS.Together
-{
-    public partial class ReflectionHelper
-    {
-    }
-}
