@@ -1,5 +1,5 @@
 // The SKRPC service of the real-time database (the Thrift 0.9 service the client files SKRPC.cs,
-// SKRPC.2.cs, SKRPC.3.cs and Skdb/SKRPC.cs belong to): its Iface, the Client members those files do
+// SKRPC.ClientSnapshotsTrendsAlarms.cs, SKRPC.ClientAnalysisAndProcessor.cs and Skdb/SKRPC.cs belong to): its Iface, the Client members those files do
 // not hold, the Processor members they call, and one args/result struct per call. Each struct reads
 // and writes its fields in Thrift's binary encoding through SKRPCStruct (SKRPC.Structs.cs).
 using System;

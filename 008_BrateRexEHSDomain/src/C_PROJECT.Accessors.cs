@@ -3,7 +3,7 @@ namespace BrateRex.EHS.Domain
     using System;
 
     /// <summary>
-    /// The persistent fields of C_PROJECT (named and numbered as its registry in C_PROJECT.10.cs
+    /// The persistent fields of C_PROJECT (named and numbered as its registry in C_PROJECT.EnhancedRegistration.cs
     /// holds them) and the accessors that its properties call and no other part of this class holds.
     /// </summary>
     public partial class C_PROJECT

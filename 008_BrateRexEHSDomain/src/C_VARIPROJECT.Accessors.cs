@@ -5,9 +5,9 @@ namespace BrateRex.EHS.Domain
 
     /// <summary>
     /// The enhancement members of C_VARIPROJECT that no other part of this class holds: its state
-    /// fields and slot counts, the persistent fields its registry (C_VARIPROJECT.11.cs) and accessors
+    /// fields and slot counts, the persistent fields its registry (C_VARIPROJECT.EnhancedRegistration.cs) and accessors
     /// name and C_VARIPROJECT.cs does not declare, and the accessors of the properties in
-    /// C_VARIPROJECT.2.cs that no other part holds.
+    /// C_VARIPROJECT.ColumnsProject.cs that no other part holds.
     /// </summary>
     public partial class C_VARIPROJECT
     {

@@ -4,7 +4,7 @@ namespace BrateRex.EHS.Domain
     using BrateRex.Qx.Public.Organization;
 
     /// <summary>
-    /// The persistent fields of LK_AP_US (named and numbered as its registry in LK_AP_US.8.cs holds them)
+    /// The persistent fields of LK_AP_US (named and numbered as its registry in LK_AP_US.EnhancedRegistrationObjectId.cs holds them)
     /// that no other part of this class declares, and the accessors its properties call that no other
     /// part holds.
     /// </summary>

@@ -3,7 +3,7 @@ namespace BrateRex.EHS.Domain
     using System;
 
     /// <summary>
-    /// The persistent fields of V_C_VIOLATION (named and numbered as its registry in V_C_VIOLATION.8.cs
+    /// The persistent fields of V_C_VIOLATION (named and numbered as its registry in V_C_VIOLATION.EnhancedRegistrationObjectId.cs
     /// holds them) that no other part of this class declares, and the accessors its properties call that
     /// no other part holds.
     /// </summary>

@@ -3,7 +3,7 @@ namespace BrateRex.EHS.Domain
     using System;
 
     /// <summary>
-    /// The persistent fields of V_LK_AP_US_MINI (named and numbered as its registry in V_LK_AP_US_MINI.8.cs
+    /// The persistent fields of V_LK_AP_US_MINI (named and numbered as its registry in V_LK_AP_US_MINI.EnhancedRegistrationObjectId.cs
     /// holds them) that no other part of this class declares, and the accessors its properties call that
     /// no other part holds.
     /// </summary>

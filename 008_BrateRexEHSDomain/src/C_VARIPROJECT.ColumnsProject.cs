@@ -16,7 +16,7 @@ namespace BrateRex.EHS.Domain
             {
 #pragma warning disable 0420
                 // Reads and writes go through the static accessors of the field (its slot in the
-                // registry of C_VARIPROJECT.11.cs). Every property here follows the same pattern.
+                // registry of C_VARIPROJECT.EnhancedRegistration.cs). Every property here follows the same pattern.
                 return bla(this);
 #pragma warning restore 0420
             }
