@@ -2,8 +2,8 @@ namespace BrateRex.Qx.EAM.Domain
 {
     /// <summary>
     /// The persistent fields of MAX_ASSET that the enhanced pieces use and no piece declares, and the state
-    /// they share. Each field has the type its OpenAccessEnhancedReplaceField case gives it (MAX_ASSET.3.cs)
-    /// and the column the registry names for it (MAX_ASSET.5.cs).
+    /// they share. Each field has the type its OpenAccessEnhancedReplaceField case gives it (MAX_ASSET.EnhancedReplaceField.cs)
+    /// and the column the registry names for it (MAX_ASSET.EnhancedRegistration.cs).
     /// </summary>
     public partial class MAX_ASSET
     {

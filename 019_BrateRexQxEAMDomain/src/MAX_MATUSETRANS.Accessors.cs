@@ -3,8 +3,8 @@ namespace BrateRex.Qx.EAM.Domain
     /// <summary>
     /// The persistent fields of MAX_MATUSETRANS, which no piece declares, and the accessor pairs the
     /// properties of MAX_MATUSETRANS.cs call, and the flags replacement OpenAccessEnhancedNewInstance
-    /// (MAX_MATUSETRANS.8.cs) calls. Each field has the slot and type its
-    /// OpenAccessEnhancedReplaceField case gives it (MAX_MATUSETRANS.6.cs); the slots follow the columns
+    /// (MAX_MATUSETRANS.EnhancedNewInstance.cs) calls. Each field has the slot and type its
+    /// OpenAccessEnhancedReplaceField case gives it (MAX_MATUSETRANS.EnhancedReplaceField.cs); the slots follow the columns
     /// in the order of the other classes' registries (by name, LINECOST2 before LINECOST, as the types of
     /// slots 49 and 50 say).
     /// </summary>

@@ -2,8 +2,8 @@ namespace BrateRex.Qx.EOMORM.Domain
 {
     /// <summary>
     /// The persistent fields of C_RECORD that its other pieces use: the enhancer's flags, state manager and
-    /// field counts, and one slot field for each of the 72 entries its registry (C_RECORD.7.cs) names, typed
-    /// as the accessors (C_RECORD.3.cs to C_RECORD.6.cs) read and write them.
+    /// field counts, and one slot field for each of the 72 entries its registry (C_RECORD.EnhancedRegistrationAndObjectId.cs) names, typed
+    /// as the accessors (C_RECORD.EnhancedAccessorsFields9To29.cs to C_RECORD.EnhancedReplaceAndProvideField.cs) read and write them.
     /// </summary>
     public partial class C_RECORD
     {
@@ -166,7 +166,7 @@ namespace BrateRex.Qx.EOMORM.Domain
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private C_SHIFTINFO dhz; // C_SHIFTINFO
 
-        // RE_REPLACE (slot 34, backed by dhi): the accessor pair C_RECORD.2.cs calls, written as the others.
+        // RE_REPLACE (slot 34, backed by dhi): the accessor pair C_RECORD.ColumnsAndReferences.cs calls, written as the others.
         public static string dkq(C_RECORD owner)
         {
             if (owner.OpenAccessEnhancedFlags > 0)

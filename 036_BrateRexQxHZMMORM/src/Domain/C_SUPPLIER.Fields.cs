@@ -3,7 +3,7 @@ namespace BrateRex.Qx.HZMMORM.Domain
     using System;
 
     /// <summary>
-    /// The persistent fields of C_SUPPLIER, named and typed as its ReplaceField slots (C_SUPPLIER.6.cs) hold them, and
+    /// The persistent fields of C_SUPPLIER, named and typed as its ReplaceField slots (C_SUPPLIER.EnhancedReplaceField.cs) hold them, and
     /// the enhancer's state members, which no other piece of the class declares.
     /// </summary>
     public partial class C_SUPPLIER

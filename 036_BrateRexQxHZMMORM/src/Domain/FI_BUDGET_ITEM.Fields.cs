@@ -3,7 +3,7 @@ namespace BrateRex.Qx.HZMMORM.Domain
     using System;
 
     /// <summary>
-    /// The factory that the registry of FI_BUDGET_ITEM (FI_BUDGET_ITEM.8.cs) hands on and no piece of the class declares.
+    /// The factory that the registry of FI_BUDGET_ITEM (FI_BUDGET_ITEM.EnhancedRegistration.cs) hands on and no piece of the class declares.
     /// </summary>
     public partial class FI_BUDGET_ITEM
     {

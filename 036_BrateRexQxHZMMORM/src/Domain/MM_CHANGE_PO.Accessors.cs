@@ -3,8 +3,8 @@ namespace BrateRex.Qx.HZMMORM.Domain
     using System;
 
     /// <summary>
-    /// The accessors that the properties of MM_CHANGE_PO (MM_CHANGE_PO.2.cs) call and no other piece holds, over the slot
-    /// fields of its registry (MM_CHANGE_PO.7.cs) and ReplaceField (MM_CHANGE_PO.Designer.cs).
+    /// The accessors that the properties of MM_CHANGE_PO (MM_CHANGE_PO.ColumnsAndEnhancedState.cs) call and no other piece holds, over the slot
+    /// fields of its registry (MM_CHANGE_PO.EnhancedRegistration.cs) and ReplaceField (MM_CHANGE_PO.Designer.cs).
     /// </summary>
     public partial class MM_CHANGE_PO
     {

@@ -4,7 +4,7 @@ namespace BrateRex.Qx.HZMMORM.Domain
 
     /// <summary>
     /// The persistent fields of MM_CHANGE_PO, named and typed as its ReplaceField slots (MM_CHANGE_PO.Designer.cs) and
-    /// accessors hold them, the enhancer's state members and the factory its registry (MM_CHANGE_PO.7.cs) hands on, which no other
+    /// accessors hold them, the enhancer's state members and the factory its registry (MM_CHANGE_PO.EnhancedRegistration.cs) hands on, which no other
     /// piece of the class declares.
     /// </summary>
     public partial class MM_CHANGE_PO

@@ -3,7 +3,7 @@ namespace BrateRex.Qx.HZMMORM.Domain
     using System;
 
     /// <summary>
-    /// The persistent fields of MM_PO_PURCHASEHEADER_B, named and typed as its ReplaceField slots (MM_PO_PURCHASEHEADER_B.5.cs)
+    /// The persistent fields of MM_PO_PURCHASEHEADER_B, named and typed as its ReplaceField slots (MM_PO_PURCHASEHEADER_B.EnhancedReplaceField.cs)
     /// hold them, and the enhancer's state members, which no other piece of the class declares.
     /// </summary>
     public partial class MM_PO_PURCHASEHEADER_B

@@ -5,7 +5,7 @@ namespace BrateRex.Qx.HZMMORM.Domain
     /// <summary>
     /// The accessors that the properties of ST_LOCALPOLICY (ST_LOCALPOLICY.cs) call and no other piece holds. Its slots
     /// follow the ordinal order of its persistent member names (CM_TIMESTAMP 0 .. SY_US 77), as its ReplaceField
-    /// and ProvideField (ST_LOCALPOLICY.7.cs) take them; each accessor reads and writes the field of its member's slot.
+    /// and ProvideField (ST_LOCALPOLICY.EnhancedProvideField.cs) take them; each accessor reads and writes the field of its member's slot.
     /// </summary>
     public partial class ST_LOCALPOLICY
     {

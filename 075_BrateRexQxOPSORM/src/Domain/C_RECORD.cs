@@ -4,7 +4,7 @@ namespace BrateRex.Qx.OPSORM.Domain
 {
     /// <summary>
     /// Run log record (table C_RECORD): the run log columns and references of 022's C_RECORD (its
-    /// C_RECORD.2.cs piece, as C_RECORD_TOP maps them, RE_ID the key the OPS callers look records up by), typed
+    /// C_RECORD.ColumnsAndReferences.cs piece, as C_RECORD_TOP maps them, RE_ID the key the OPS callers look records up by), typed
     /// in this namespace, with the unit (RE_UNIT) the OPS callers show. 022's C_RECORD.cs also holds the hidden
     /// danger columns (RE_RE_*) of 099's C_RECORD, which no OPS caller reads.
     /// </summary>
