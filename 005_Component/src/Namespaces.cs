@@ -906,7 +906,7 @@ namespace BrateRex.Qx.Application { }
 namespace BrateRex.Qx.Data { }
 namespace BrateRex.Qx.Workflow.Entity { }
 namespace BrateRex.Qx.GalsaVel.Application.Entity { }
-// 058 (ProjectAppServiceVALLATOR.4): alias targets the files take no name from.
+// 058 (ProjectAppServiceVALLATOR.PhoneApplicationAndApprovers): alias targets the files take no name from.
 namespace BrateRex.Qx.GalsaVel.Application.Module.VSM.General.GetRoleUsers { }
 namespace BrateRex.Qx.GalsaVel.Application.Module.VSM.General.GetRoleUsers_Result { }
 namespace BrateRex.Qx.GalsaVel.Application.Module.VSM.General.ApplicationProcedure { }
