@@ -3,7 +3,7 @@ namespace BrateRex.Qx.MMORM.Domain
     using System;
 
     /// <summary>
-    /// The persistent fields of PO_PURCHASEHEADER, named and typed as its ReplaceField slots (PO_PURCHASEHEADER.5.cs)
+    /// The persistent fields of PO_PURCHASEHEADER, named and typed as its ReplaceField slots (PO_PURCHASEHEADER.EnhancedReplaceField.cs)
     /// hold them, and the enhancer's state members, which no other piece of the class declares.
     /// </summary>
     public partial class PO_PURCHASEHEADER

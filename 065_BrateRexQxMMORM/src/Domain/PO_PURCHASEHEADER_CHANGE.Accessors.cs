@@ -4,7 +4,7 @@ namespace BrateRex.Qx.MMORM.Domain
 
     /// <summary>
     /// The accessors that the properties of PO_PURCHASEHEADER_CHANGE (PO_PURCHASEHEADER_CHANGE.cs) call and no other piece
-    /// holds, over the slot fields of its registry (PO_PURCHASEHEADER_CHANGE.7.cs) and ReplaceField (PO_PURCHASEHEADER_CHANGE.5.cs).
+    /// holds, over the slot fields of its registry (PO_PURCHASEHEADER_CHANGE.EnhancedRegistrationAndObjectId.cs) and ReplaceField (PO_PURCHASEHEADER_CHANGE.EnhancedReplaceField.cs).
     /// </summary>
     public partial class PO_PURCHASEHEADER_CHANGE
     {
