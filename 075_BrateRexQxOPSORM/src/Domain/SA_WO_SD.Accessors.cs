@@ -3,8 +3,8 @@ namespace BrateRex.Qx.OPSORM.Domain
     /// <summary>
     /// The persistent fields of SA_WO_SD and the state the enhanced pieces share, with the accessors of the
     /// columns whose accessors no piece holds (WO_SD_CT ... WO_SD_USERDEF3). Each field has the type and slot its
-    /// OpenAccessEnhancedReplaceField case gives it (SA_WO_SD.6.cs) and the column the registry names for it
-    /// (SA_WO_SD.8.cs); the accessors follow OpenAccess_DELETEDATE (SA_WO_SD.2.cs).
+    /// OpenAccessEnhancedReplaceField case gives it (SA_WO_SD.EnhancedReplaceField.cs) and the column the registry names for it
+    /// (SA_WO_SD.EnhancedRegistrationAndObjectId.cs); the accessors follow OpenAccess_DELETEDATE (SA_WO_SD.ColumnsAndEnhancedState.cs).
     /// </summary>
     public partial class SA_WO_SD
     {
