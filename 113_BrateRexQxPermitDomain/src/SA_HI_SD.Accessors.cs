@@ -3,8 +3,8 @@ namespace BrateRex.Qx.Permit.Domain
     using System;
 
     /// <summary>
-    /// The persistent fields of SA_HI_SD, as its registration (SA_HI_SD.11.cs) names them, the enhancer members
-    /// its pieces read, and GetValue/SetValue, through which the properties of SA_HI_SD.2.cs reach their
+    /// The persistent fields of SA_HI_SD, as its registration (SA_HI_SD.EnhancedRegistration.cs) names them, the enhancer members
+    /// its pieces read, and GetValue/SetValue, through which the properties of SA_HI_SD.ColumnsHiSd.cs reach their
     /// columns: each goes to the accessor pair of the column's slot.
     /// </summary>
     public partial class SA_HI_SD

@@ -291,7 +291,7 @@ namespace BrateRex.Qx.Permit.Domain
             return owner.azp;
         }
 
-        // The OnGet/OnSet pairs the properties of SA_WO_SD.2.cs pass through, over the accessors of their slots.
+        // The OnGet/OnSet pairs the properties of SA_WO_SD.ColumnsSyAndExtensions.cs pass through, over the accessors of their slots.
         private int? OnGetCM_TIMESTAMP() { return bbq(this); }
         private void OnSetCM_TIMESTAMP(int? value) { bbr(this, value); }
         private string OnGetCOMPANY_ID() { return bbs(this); }
