@@ -31,7 +31,7 @@ namespace BrateRex.Qx.MMORM.Domain
         [Column("COMPANY_ID", IsNullable = true, Length = 20)]
         public string COMPANY_ID { get; set; }
 
-        // The user fields the materials reflection rules read (067 ReflectionHelper.RQPathAndLending/.14).
+        // The user fields the materials reflection rules read (067 ReflectionHelper.RQPathAndLending and ReflectionHelper.AssetsApproval).
         [Column("SY_USERDEF1", IsNullable = true, Length = 200)]
         public string SY_USERDEF1 { get; set; }
 

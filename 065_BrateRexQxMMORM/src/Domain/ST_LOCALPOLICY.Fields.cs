@@ -4,7 +4,7 @@ namespace BrateRex.Qx.MMORM.Domain
 
     /// <summary>
     /// The members of ST_LOCALPOLICY that its pieces use and no piece declares: the enhanced slot fields, typed as their
-    /// accessors (ST_LOCALPOLICY.EnhancedAccessorsFields24To44.cs, ST_LOCALPOLICY.EnhancedAccessorsFields45To64.cs, .5.cs) and properties (ST_LOCALPOLICY.ColumnsAndReferences.cs) take them, or (slots
+    /// accessors (ST_LOCALPOLICY.EnhancedAccessorsFields24To44.cs, ST_LOCALPOLICY.EnhancedAccessorsFields45To64.cs, ST_LOCALPOLICY.EnhancedAccessorsFields65To85.cs) and properties (ST_LOCALPOLICY.ColumnsAndReferences.cs) take them, or (slots
     /// 4-23, named only by ProvideField) as the member of their slot, and the ReplaceField that ReplaceFields calls.
     /// </summary>
     public partial class ST_LOCALPOLICY

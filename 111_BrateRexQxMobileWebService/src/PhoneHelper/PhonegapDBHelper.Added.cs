@@ -6,7 +6,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 {
     /// <summary>
     /// The members PhonegapWebService(HN) and the patrol WorkflowWebService call and no piece holds
-    /// (they rest on updateLK_IC_IS of .5, GetPhone_SA_WO_SD of .14, GetPhone_SA_SA_IC of .23).
+    /// (they rest on updateLK_IC_IS, GetPhone_SA_WO_SD and GetPhone_SA_SA_IC).
     /// </summary>
     public partial class PhonegapDBHelper
     {
