@@ -668,7 +668,7 @@ namespace BrateRex.Qx.Safety
             if (_rspVppElement != null)
             {
                 var query = _rspVppElement
-                    .GroupBy(obj => new d<decimal, decimal>(obj.x, obj.y));
+                    .GroupBy(obj => new PairKey<decimal, decimal>(obj.x, obj.y));
 
                 var json = "[";
                 foreach (var items in query)

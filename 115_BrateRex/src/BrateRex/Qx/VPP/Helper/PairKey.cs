@@ -3,9 +3,9 @@ namespace BrateRex.Qx.VPP.Helper
     /// <summary>
     /// 两个值组成的键（如元素的坐标 x、y），两个值都相等的键相等，用作分组的键。
     /// </summary>
-    public class d<T1, T2>
+    public class PairKey<T1, T2>
     {
-        public d(T1 first, T2 second)
+        public PairKey(T1 first, T2 second)
         {
             First = first;
             Second = second;
@@ -17,7 +17,7 @@ namespace BrateRex.Qx.VPP.Helper
 
         public override bool Equals(object obj)
         {
-            var other = obj as d<T1, T2>;
+            var other = obj as PairKey<T1, T2>;
             return other != null && Equals(First, other.First) && Equals(Second, other.Second);
         }
 
