@@ -165,7 +165,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
         }
 
         /// <summary>The key pair SelectSA_WO_SDByGL_Key looks a permit up by: a chip or lock key and the company.</summary>
-        public class vv
+        public class PermitKeyLookup
         {
             public string Company_Id { get; set; }
             public string GL_Key { get; set; }

@@ -382,16 +382,16 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
         /// <returns></returns>
         public string SelectSA_WO_SDByGL_Key(string GL_Key, string Company_Id, string ID_Type)
         {
-            var vv = new vv();
-            vv.Company_Id = Company_Id; vv.GL_Key = GL_Key;
+            var lookup = new PermitKeyLookup();
+            lookup.Company_Id = Company_Id; lookup.GL_Key = GL_Key;
             // For ID_Type "2" the key is treated as an SA_LC_IN number and replaced by its
             // LC_XP_ID; if no row matches, the key is used unchanged.
             if (ID_Type == "2")
             {
-                var _WO_TK_Temp = SC<SA_LC_IN_Service>.I.GetOne(o => o.COMPANYID == vv.Company_Id && o.LC_IN_NO_P == vv.GL_Key);
-                vv.GL_Key = _WO_TK_Temp == null ? vv.GL_Key : _WO_TK_Temp.LC_XP_ID;
+                var _WO_TK_Temp = SC<SA_LC_IN_Service>.I.GetOne(o => o.COMPANYID == lookup.Company_Id && o.LC_IN_NO_P == lookup.GL_Key);
+                lookup.GL_Key = _WO_TK_Temp == null ? lookup.GL_Key : _WO_TK_Temp.LC_XP_ID;
             }
-            var WO_SD_List = SC<BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service>.I.GetPermitByGL_Key(vv.GL_Key, vv.Company_Id);
+            var WO_SD_List = SC<BrateRex.Qx.Permit.Serivce.SA_WO_SD_Service>.I.GetPermitByGL_Key(lookup.GL_Key, lookup.Company_Id);
             List<Phone_SA_WO_SD> PE_SD_MODEL = new List<Phone_SA_WO_SD>();
             foreach (var item in WO_SD_List)
             {
