@@ -244,43 +244,43 @@ namespace BrateRex.Qx.MM.AppCode
             try
             {
 
-                at _at = new at();
+                StocktakeValues _values = new StocktakeValues();
                 ST_ST_LINE_Service _ST_ST_LINE_Service = new ST_ST_LINE_Service();
                 ST_STOCKTAKE_Service _ST_STOCKTAKE_Service = new ST_STOCKTAKE_Service();
 
                 var localPolicyBLL = LLogicLayer.SC<ST_LOCALPOLICY_Service>.I;
                 var stLocationBLL = LLogicLayer.SC<ST_LOCATION_Service>.I;
 
-                _at._oST_STOCKTAKE = Helper.Encoder.JsonToObject<cST_STOCKTAKE>(JSONDATA);
+                _values._oST_STOCKTAKE = Helper.Encoder.JsonToObject<cST_STOCKTAKE>(JSONDATA);
                 TranHelper _TranHelper = new TranHelper("MM");
-                var model = stLocationBLL.GetOne(p => p.LO_STOCKLOCATIONNO_P == _at._oST_STOCKTAKE.LO_STOCKLOCATIONNO_P);
+                var model = stLocationBLL.GetOne(p => p.LO_STOCKLOCATIONNO_P == _values._oST_STOCKTAKE.LO_STOCKLOCATIONNO_P);
                 string ST_NAME = DateTime.Now.ToString("yyyy年MM月") + "（" + model.LO_SUMMARY + " ）盘点";
                 if (ST_NAME.IsNullOrEmpty())
                 {
                     return "请填写盘点名称!";
                 }
-                _at.Code = FormHelper.GetQ4NewKey("Q_Root_ST_STOCKTAKE", _at._oST_STOCKTAKE.US_COMPANY);
+                _values.Code = FormHelper.GetQ4NewKey("Q_Root_ST_STOCKTAKE", _values._oST_STOCKTAKE.US_COMPANY);
 
-                var _ST_STOCKTAKE = _ST_STOCKTAKE_Service.GetOne(o => o.ST_TAKE_NO_P == _at.Code && o.DELETEFLAG == 0);
+                var _ST_STOCKTAKE = _ST_STOCKTAKE_Service.GetOne(o => o.ST_TAKE_NO_P == _values.Code && o.DELETEFLAG == 0);
                 _ST_STOCKTAKE = new ST_STOCKTAKE();
 
                 _ST_STOCKTAKE.ST_STATUS = "NOTDUE";
-                _ST_STOCKTAKE.ST_TAKE_NO_P = _at.Code;
-                _ST_STOCKTAKE.ST_USERDEF2 = _at._oST_STOCKTAKE.ST_USERDEF2;
+                _ST_STOCKTAKE.ST_TAKE_NO_P = _values.Code;
+                _ST_STOCKTAKE.ST_USERDEF2 = _values._oST_STOCKTAKE.ST_USERDEF2;
 
                 _ST_STOCKTAKE.ST_NAME = ST_NAME;
                 _ST_STOCKTAKE.ST_DATUMDATE = DateTime.Now;
                 _ST_STOCKTAKE.ST_NEXTDUE = DateTime.Now.AddMonths(1);
-                _ST_STOCKTAKE.SY_IB = _at._oST_STOCKTAKE.US_Id;
+                _ST_STOCKTAKE.SY_IB = _values._oST_STOCKTAKE.US_Id;
                 _ST_STOCKTAKE.SY_IS = DateTime.Now;
-                _ST_STOCKTAKE.ST_USERDEF1 = _at._oST_STOCKTAKE.LO_STOCKLOCATIONNO_P;
+                _ST_STOCKTAKE.ST_USERDEF1 = _values._oST_STOCKTAKE.LO_STOCKLOCATIONNO_P;
                 _ST_STOCKTAKE.DELETEFLAG = 0;
-                _ST_STOCKTAKE.COMPANY_ID = _at._oST_STOCKTAKE.US_COMPANY;
+                _ST_STOCKTAKE.COMPANY_ID = _values._oST_STOCKTAKE.US_COMPANY;
                 _TranHelper.Add(_ST_STOCKTAKE);
-                if (!string.IsNullOrWhiteSpace(_at._oST_STOCKTAKE.LO_STOCKLOCATIONNO_P))
+                if (!string.IsNullOrWhiteSpace(_values._oST_STOCKTAKE.LO_STOCKLOCATIONNO_P))
                 {
-                    var _ST_ST_LINEs = _ST_ST_LINE_Service.GetList(o => o.LN_TAKENO == _at.Code);
-                    var localpolicys = localPolicyBLL.GetList(p => p.PY_LOCATIONCODE == _at._oST_STOCKTAKE.LO_STOCKLOCATIONNO_P && p.ST_COMMODITYQUANTITY.CQ_QUANTITY > (double?)0);
+                    var _ST_ST_LINEs = _ST_ST_LINE_Service.GetList(o => o.LN_TAKENO == _values.Code);
+                    var localpolicys = localPolicyBLL.GetList(p => p.PY_LOCATIONCODE == _values._oST_STOCKTAKE.LO_STOCKLOCATIONNO_P && p.ST_COMMODITYQUANTITY.CQ_QUANTITY > (double?)0);
                     if (localpolicys.Count > 0)
                     {
                         var groupLine = new List<ST_ST_LINE>();
@@ -290,7 +290,7 @@ namespace BrateRex.Qx.MM.AppCode
                             if (LN_ST_ST == null)
                             {
                                 LN_ST_ST = new ST_ST_LINE();
-                                LN_ST_ST.LN_TAKENO = _at.Code;
+                                LN_ST_ST.LN_TAKENO = _values.Code;
                                 LN_ST_ST.LN_LOCALPOLICY = item.PY_LOCALPOLICYNO;
                                 LN_ST_ST.LN_BINNO = item.PY_SHELFCODE;
                                 LN_ST_ST.LN_USERDEF4 = item.PY_LOCATIONCODE;
@@ -311,7 +311,7 @@ namespace BrateRex.Qx.MM.AppCode
                                 }
                                 LN_ST_ST.LN_AVERAGEUNITCOST = Convert.ToDecimal(item.PY_AVERAGEUNITCOST);
                                 LN_ST_ST.LN_VALUE = (decimal)item.PY_QUANTITY;
-                                LN_ST_ST.SY_IB = _at._oST_STOCKTAKE.US_Id;
+                                LN_ST_ST.SY_IB = _values._oST_STOCKTAKE.US_Id;
                                 LN_ST_ST.SY_IS = DateTime.Now;
                                 LN_ST_ST.LN_USERDEF2 = DateTime.Now.Year.ToString();
                                 LN_ST_ST.LN_USERDEF3 = DateTime.Now.Month.ToString();
@@ -321,7 +321,7 @@ namespace BrateRex.Qx.MM.AppCode
                                 }
                                 catch { }
                                 LN_ST_ST.LN_USERDEF5 = item.ST_LOCATION != null ? item.ST_LOCATION.LO_SUMMARY : ""; ;
-                                LN_ST_ST.COMPANY_ID = _at._oST_STOCKTAKE.US_COMPANY;
+                                LN_ST_ST.COMPANY_ID = _values._oST_STOCKTAKE.US_COMPANY;
                                 groupLine.Add(LN_ST_ST);
                             }
 
@@ -333,7 +333,7 @@ namespace BrateRex.Qx.MM.AppCode
                 if (_TranHelper.Commit())
                 {
 
-                    WorkFlowHelper.StartWorkFlow("MM_WF_PD", _at.Code, true, ST_NAME, true);
+                    WorkFlowHelper.StartWorkFlow("MM_WF_PD", _values.Code, true, ST_NAME, true);
                     return "true";
                 }
 

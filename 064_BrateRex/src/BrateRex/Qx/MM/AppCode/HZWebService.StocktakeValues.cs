@@ -6,7 +6,7 @@ namespace BrateRex.Qx.MM.AppCode
         /// The values ADDST_STOCKTAKE keeps for its queries while it builds a stocktake: the posted
         /// stocktake and the number it is given.
         /// </summary>
-        class at
+        class StocktakeValues
         {
             public cST_STOCKTAKE _oST_STOCKTAKE;
             public string Code;
