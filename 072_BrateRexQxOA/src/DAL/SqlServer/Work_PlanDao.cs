@@ -147,20 +147,20 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
        public void Update(Work_PlanData data)
        {
            //修改数值
-           SqlParameter[] sqlparam = { new SqlParameter(":WBEGINDATE", SqlDbType.Date) { Value = data.Begindate },
-                                        new SqlParameter(":WENDDATE", SqlDbType.Date) { Value = data.Enddate },
-                                         new SqlParameter(":MANAGEUSER", SqlDbType.NVarChar,500) { Value = data.Manageuser },
-                                         new SqlParameter(":wid", SqlDbType.Int) { Value = data.Wid }
+           SqlParameter[] sqlparam = { new SqlParameter("@WBEGINDATE", SqlDbType.Date) { Value = data.Begindate },
+                                        new SqlParameter("@WENDDATE", SqlDbType.Date) { Value = data.Enddate },
+                                         new SqlParameter("@MANAGEUSER", SqlDbType.NVarChar,500) { Value = data.Manageuser },
+                                         new SqlParameter("@wid", SqlDbType.Int) { Value = data.Wid }
                                      };
 
            StringBuilder sb = new StringBuilder();
            sb.Append("  update   ");
            sb.Append(" workplan  ");
            sb.Append("   SET ");//webgindate ，wenddate， manageuser， where wid
-           sb.Append("  WBEGINDATE=:WBEGINDATE,  ");
-           sb.Append(" WENDDATE=:WENDDATE,   ");
-           sb.Append(" MANAGEUSER=:MANAGEUSER   ");
-           sb.Append("  where WID=:wid ");
+           sb.Append("  WBEGINDATE=@WBEGINDATE,  ");
+           sb.Append(" WENDDATE=@WENDDATE,   ");
+           sb.Append(" MANAGEUSER=@MANAGEUSER   ");
+           sb.Append("  where WID=@wid ");
            SqlHelper.ExecuteNonQuery(SqlHelper.connstr, CommandType.Text, sb.ToString(), sqlparam);
        }
         /// <summary>
