@@ -373,7 +373,7 @@ namespace BrateRex.Qx.PM.SynEAM.Manage
                                 // The copy, the mark and the count run once per contract, at the
                                 // first matching assessment row. So iCount, and the progress line
                                 // logged inside, count contracts.
-                                for (int i = 0; i < dtPjassess.Rows.Count && !bSynced; i++)
+                                if (!bSynced)
                                 {
                                     /*删除原有数据*/
                                     if (oOrder.PO_IFSYNEAM == "1")

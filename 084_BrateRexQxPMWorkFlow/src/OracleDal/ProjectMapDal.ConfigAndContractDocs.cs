@@ -402,11 +402,13 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
             DataTable tabusers = new DataTable();
             try { tabusers = dsusers.Tables[0]; }
             catch { }
+            // Without mail server settings no mail is sent.
+            if (sendemailbll == null) return;
             if (tabusers != null && tabusers.Rows.Count > 0)
             {
                 for (int i = 0; i < tabusers.Rows.Count; i++)
                 {
-                    if (sendemailbll != null && !string.IsNullOrWhiteSpace(tabusers.Rows[i]["US_EMAIL"] + ""))//收件人不为空
+                    if (!string.IsNullOrWhiteSpace(tabusers.Rows[i]["US_EMAIL"] + ""))//收件人不为空
                     {
                         bool flag = sendemailbll.SendEmail(tabusers.Rows[i]["US_EMAIL"] + ""/*收件箱地址*/
                                                          , title/*邮件标题*/

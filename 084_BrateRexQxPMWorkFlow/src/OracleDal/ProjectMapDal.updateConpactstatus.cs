@@ -29,7 +29,7 @@ namespace BrateRex.Qx.PMWorkFlow.OracleDal
             string batchSql = string.Empty;
             int iwStateValue = 0;
             string rawBusinessID = BusinessID;
-            BusinessID = BusinessID == null ? null : BusinessID.Replace("'", "''");
+            BusinessID = SafeSql(BusinessID);
             switch (EntityID.Trim())
             {
                 case "PM_WF_Project":

@@ -328,6 +328,7 @@ namespace BrateRex.Qx.Workflow.DBUtility
         {
             bool Ex = false;
             MySqlConnection Conn = new MySqlConnection(PubClass.StrConnectionString);
+            // Any error, including bad SQL or no connection, reaches the caller.
             try
             {
                 MySqlCommand Cmd = CreateCmd(Sql, Conn);
@@ -338,11 +339,6 @@ namespace BrateRex.Qx.Workflow.DBUtility
                 }
                 Re.Close();
                 Cmd.Dispose();
-            }
-            catch
-            {
-                // Any error, including bad SQL or no connection, reaches the caller.
-                throw;
             }
             finally
             {
@@ -513,10 +509,6 @@ namespace BrateRex.Qx.Workflow.DBUtility
             {
                 Dr = Cmd.ExecuteReader(CommandBehavior.CloseConnection);
             }
-            catch
-            {
-                throw;
-            }
             finally
             {
                 // When ExecuteReader throws, Dr is still the caller's argument; a null argument
@@ -567,10 +559,6 @@ namespace BrateRex.Qx.Workflow.DBUtility
                     Dr.Close();
                     return result;
                 }
-            }
-            catch
-            {
-                throw;
             }
             finally
             {

@@ -334,6 +334,8 @@ namespace BrateRex.Qx.Workflow.DBUtility
         {
             bool IsTrue = false;
             OracleConnection myConn = new OracleConnection(PubClass.StrConnectionString);
+            // Any failure, including bad SQL or a connection error, is passed on to the caller, so
+            // "no rows" and "query failed" stay distinct.
             try
             {
                 OracleCommand myCmd = CreateCmd(Sql, myConn);
@@ -345,12 +347,6 @@ namespace BrateRex.Qx.Workflow.DBUtility
                 }
                 Reader.Close();
                 myCmd.Dispose();
-            }
-            catch
-            {
-                // Any failure, including bad SQL or a connection error, is passed on to the
-                // caller, so "no rows" and "query failed" stay distinct.
-                throw;
             }
             finally
             {
@@ -502,10 +498,6 @@ namespace BrateRex.Qx.Workflow.DBUtility
                 // replaced locally and the caller's variable is left unchanged.
                 Dr = myCmd.ExecuteReader(CommandBehavior.CloseConnection);
             }
-            catch
-            {
-                throw;
-            }
             finally
             {
                 // If ExecuteReader threw, Dr still holds the caller's argument, so this Close runs
@@ -554,10 +546,6 @@ namespace BrateRex.Qx.Workflow.DBUtility
                     Dr.Close();
                     return svalue;
                 }
-            }
-            catch
-            {
-                throw;
             }
             finally
             {
@@ -755,8 +743,8 @@ namespace BrateRex.Qx.Workflow.DBUtility
                 trans.Commit();//提交事务
                 trans.Dispose();//释放事务
                 trans = null;
-                // Closes the shared connection, so commands built on it afterwards fail until
-                // BeginTransaction reopens it.
+                // Closes the shared connection; commands built on it afterwards fail, and the
+                // next BeginTransaction creates a new connection.
                 base.Dispose(Conn);//关闭连接
                 Conn = null;
             }

@@ -294,10 +294,6 @@ namespace BrateRex.Qx.Workflow.DBUtility
                 R_Data.Close();
                 cmd.Dispose();
             }
-            catch
-            {
-                throw;
-            }
             finally
             {
                 Dispose(Conn);
@@ -447,10 +443,6 @@ namespace BrateRex.Qx.Workflow.DBUtility
                 // Assigning Dr only changes the local copy; callers never see the reader.
                 Dr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
             }
-            catch
-            {
-                throw;
-            }
             finally
             {
                 if (Dr != null) Dr.Close();
@@ -497,10 +489,6 @@ namespace BrateRex.Qx.Workflow.DBUtility
                     Dr.Close();
                     return returnStr;
                 }
-            }
-            catch
-            {
-                throw;
             }
             finally
             {

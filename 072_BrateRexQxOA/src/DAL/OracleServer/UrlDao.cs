@@ -408,7 +408,7 @@ else
             // For example, passing both Area and TelNo searches by TelNo only.
             OracleParameter[] parms = new OracleParameter[1];
 
-            string strSQL = "";
+            string strSQL = "SELECT * FROM Post_Tel";
             if (Province != string.Empty)
             {
                 strSQL = "SELECT * FROM Post_Tel WHERE Province=:Province";
@@ -436,11 +436,8 @@ else
                 parms[0].Value = TelNo;
             }
 
-            // If every argument is empty, no filter is set and every row is returned.
-            if (strSQL == string.Empty)
-            {
-                return OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, "SELECT * FROM Post_Tel").Tables[0];
-            }
+            // If every argument is empty, no filter is set (the helper skips the null parms[0])
+            // and every row is returned.
             return OracleHelper.ExecuteDataset(OracleHelper.connstr, CommandType.Text, strSQL, parms).Tables[0];
                
         }

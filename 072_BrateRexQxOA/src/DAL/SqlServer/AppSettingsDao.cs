@@ -102,9 +102,9 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
                 new SqlParameter("@strgroup",SqlDbType.NVarChar,40)};
 
             parameters[0].Value = stroption;
-            // A null strgroup is sent as DBNull so the parameter still carries a value; the SQL
-            // then does not reference @strgroup.
-            parameters[1].Value = (object)strgroup ?? DBNull.Value;
+            // A null strgroup is sent as a parameter with no value. That is harmless here only
+            // because the SQL then does not reference @strgroup.
+            parameters[1].Value = strgroup;
 
 
             SqlDataReader DataReader = SqlHelper.ExecuteReader(OracleHelper.connstr, CommandType.Text, strBuilder.ToString(), parameters);

@@ -412,10 +412,9 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
                 new SqlParameter("@DutyTime", SqlDbType.DateTime)
             };
             parameters[0].Value = (object)userId ?? DBNull.Value;
-            // The day and the clock time of DutyTime, cut to whole seconds, go as one DateTime
-            // parameter, so no text conversion happens on the server.
-            DateTime dutyClock = Convert.ToDateTime(DutyTime);
-            parameters[1].Value = time.AddDays(j).Date.Add(new TimeSpan(dutyClock.Hour, dutyClock.Minute, dutyClock.Second));
+            // The day and the clock time of DutyTime go as one DateTime parameter, so no text
+            // conversion happens on the server.
+            parameters[1].Value = time.AddDays(j).Date + Convert.ToDateTime(DutyTime).TimeOfDay;
             return SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, sql, parameters).Tables[0];
         }
 

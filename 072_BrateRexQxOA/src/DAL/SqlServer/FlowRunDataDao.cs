@@ -623,10 +623,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
                 sqlBuilder.Append(" (select a.fqusername from OA_ADDWORKFLOW a where a.ad_bi_no = @BusinessID and a.formid = @FormID and a.companyid =  @CompanyID ))) ");
                 sqlBuilder.Append("and c.us_code in (select t.account_name from t_account_group t where t.group_name like '%上级主管' or t.group_name like '%经理') and c.disabled = 0 ");
                 object obj = SqlHelper.ExecuteScalar(SqlHelper.connstr, CommandType.Text, sqlBuilder.ToString(), CreateParameters(values));
-                if (obj != null)
-                    return obj.ToString();
-                else
-                    return "";
+                return Convert.ToString(obj);
             }
         }
 

@@ -375,7 +375,7 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
 			//说明SQL参数类型
 			SqlParameter[] parameters = new SqlParameter[1];
 			//存储查询语句
-			string SQLString = "";
+			string SQLString = "SELECT * FROM Post_Tel";
 
             //拼写SQL
             if (Province != string.Empty)
@@ -408,11 +408,8 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
                 parameters[0].Value = TelNo;
             }
 
-			// If every argument is empty, no filter is set and every row is returned.
-			if (SQLString == "")
-			{
-				return SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, "SELECT * FROM Post_Tel").Tables[0];
-			}
+			// If every argument is empty, no filter is set (the helper skips the null parameters[0])
+			// and every row is returned.
 			DataSet ds=SqlHelper.ExecuteDataset(SqlHelper.connstr, CommandType.Text, SQLString,parameters);
 			return ds.Tables[0];
 		}

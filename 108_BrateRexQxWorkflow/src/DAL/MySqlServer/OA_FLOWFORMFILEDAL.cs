@@ -40,7 +40,7 @@ namespace BrateRex.Qx.Workflow.DAL.MySqlServer
             // The new rule's sort position is one past the highest ORDERID already stored for this
             // form and flow, counted across all nodes. For example, a highest ORDERID of 4 gives the
             // new row ORDERID 5, and an empty set gives 1.
-            string strsql = "select cast(ifnull(max(ORDERID),0) as signed) from OA_FLOWFORMFILE where FormID='" + EscapeValue(obj.FORMID) + "' and FlowID='" + EscapeValue(obj.FLOWID) + "'";
+            string strsql = "select ifnull(max(ORDERID),0) from OA_FLOWFORMFILE where FormID='" + EscapeValue(obj.FORMID) + "' and FlowID='" + EscapeValue(obj.FLOWID) + "'";
             // ReturnValue is parsed as text, so the value must come back as a plain integer
             // string.
             int sOrderID = int.Parse(DBHelperSQL.ReturnValue(strsql).ToString()) + 1;

@@ -107,7 +107,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.hq
             strSql.Append("FROM ");
             strSql.Append("HQ_Trends ");
             strSql.Append("WHERE 1=1 ");
-            strSql.Append("AND ( ToUser IS NULL");
+            strSql.Append("AND ToUser IS NULL");
             if (!string.IsNullOrEmpty(username))
             {
                 strSql.Append(" OR TOUSER like '%" + username.Replace("'", "''") + "%'");
@@ -116,7 +116,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer.hq
             {
                 strSql.Append(" OR GROUPNAME like '%" + groupname.Replace("'", "''") + "%'");
             }
-            strSql.Append(" ) Order by " + orderby +") t");
+            strSql.Append(" Order by " + orderby +") t");
             if (topcount != 0)
             {
                 strSql.Append(" WHERE rownum <=" + topcount.ToString());
