@@ -56,7 +56,7 @@ namespace BrateRex.Qx.Mobile.WebService
 
                             C_OUTPUNISHageList Output_result = new C_OUTPUNISHageList();
                             List<C_OUTPUNISH> result_List_Output = SC<C_OUTPUNISH_Service>.I.GetList(p => p.COMPANY_ID == _CompanyID).OrderByDescending(p => p.OP_CODE).Skip((_PageIndex - 1) * _PageSize).Take(_PageSize).ToList();
-                            Output_result.Total = SC<C_OUTPUNISH_Service>.I.GetList(p => p.COMPANY_ID == _CompanyID).Count();
+                            Output_result.Total = SC<C_OUTPUNISH_Service>.I.GetCount(p => p.COMPANY_ID == _CompanyID);
 
                             List<Phone_C_OUTPUNISH> result_List_Phone_Output = new List<Phone_C_OUTPUNISH>();
                             foreach (var item in result_List_Output)

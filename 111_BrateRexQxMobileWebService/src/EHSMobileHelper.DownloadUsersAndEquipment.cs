@@ -627,7 +627,7 @@ namespace BrateRex.Qx.Mobile.WebService
 			{
 				PL = new Phone_C_USERPageList();
 				listModel = SC<C_USER_Service>.I.GetList(p => p.US_COMPANY == _CompanyID&&p.DELETEFLAG==0).OrderByDescending(p => p.US_CODE).Skip((_PageIndex - 1) * _PageSize).Take(_PageSize).ToList();
-				PL.Total = SC<C_USER_Service>.I.GetList(p => p.US_COMPANY == _CompanyID&&p.DELETEFLAG==0).Count();
+				PL.Total = SC<C_USER_Service>.I.GetCount(p => p.US_COMPANY == _CompanyID&&p.DELETEFLAG==0);
 				_listPhone = new List<Phone_C_USER>();
 				if (listModel != null && listModel.Count > 0)
 				{

@@ -167,8 +167,8 @@ namespace BrateRex.Qx.Mobile.WebService
             SAFETYCONDITIONPageList SafetyCondition = new SAFETYCONDITIONPageList();
             try
             {
-                List<SAFETYCONDITION> systemsafetycondition = SC<SAFETYCONDITION_Service>.I.GetList(A => A.COMPANY_ID == CompanyID).OrderByDescending(u => u.SP_CODE).Skip((PageIndex - 1) * PageSize).Take(PageSize).ToList();
-                SafetyCondition.Total = SC<SAFETYCONDITION_Service>.I.GetList(A => A.COMPANY_ID == CompanyID).Count();
+                List<SAFETYCONDITION> systemsafetycondition = SC<SAFETYCONDITION_Service>.I.GetList(A => A.COMPANY_ID == CompanyID, null, 10, null).OrderByDescending(u => u.SP_CODE).Skip((PageIndex - 1) * PageSize).Take(PageSize).ToList();
+                SafetyCondition.Total = SC<SAFETYCONDITION_Service>.I.GetCount(A => A.COMPANY_ID == CompanyID);
                 List<Phone_SAFETYCONDITION> People = new List<Phone_SAFETYCONDITION>();
                 foreach (SAFETYCONDITION item in systemsafetycondition)
                 {

@@ -363,7 +363,7 @@ namespace BrateRex.Qx.Mobile.WebService
             PhoneHelper.HiddenTroubleHelper.CM_PL_PJOPageList _CM_PL_PJOPageList = new PhoneHelper.HiddenTroubleHelper.CM_PL_PJOPageList();
             
             List<CM_PL_PJO> _CM_PL_PJO = SC<CM_PL_PJO_Service>.I.GetList(A => A.COMPANY_ID == _CompanyID && A.PL_WK_FC == _EntityID && A.DELETEFLAG == 0, null).OrderByDescending(u => u.PL_WK_WN_P).Skip((_PageIndex - 1) * _PageSize).Take(_PageSize).ToList();
-            _CM_PL_PJOPageList.Total = SC<CM_PL_PJO_Service>.I.GetList(A => A.COMPANY_ID == _CompanyID && A.PL_WK_FC == _EntityID && A.DELETEFLAG == 0, null).Count();
+            _CM_PL_PJOPageList.Total = SC<CM_PL_PJO_Service>.I.GetCount(A => A.COMPANY_ID == _CompanyID && A.PL_WK_FC == _EntityID && A.DELETEFLAG == 0);
 
             List<Phone_CM_PL_PJO> _Phone_CM_PL_PJO_Lst = new List<Phone_CM_PL_PJO>();
             foreach (CM_PL_PJO _Item in _CM_PL_PJO)
@@ -447,7 +447,7 @@ namespace BrateRex.Qx.Mobile.WebService
                 PhoneHelper.HiddenTroubleHelper.CM_PL_PJOPageList _CM_PL_PJOPageList = new PhoneHelper.HiddenTroubleHelper.CM_PL_PJOPageList();
 
                 List<CM_PL_PJO> _CM_PL_PJO = SC<CM_PL_PJO_Service>.I.GetList(A => A.COMPANY_ID == _CompanyID && A.PL_WK_FC == _EntityID && A.DELETEFLAG == 0, null).OrderByDescending(u => u.PL_WK_WN_P).Skip((_PageIndex - 1) * _PageSize).Take(_PageSize).ToList();
-                _CM_PL_PJOPageList.Total = SC<CM_PL_PJO_Service>.I.GetList(A => A.COMPANY_ID == _CompanyID && A.PL_WK_FC == _EntityID && A.DELETEFLAG == 0, null).Count();
+                _CM_PL_PJOPageList.Total = SC<CM_PL_PJO_Service>.I.GetCount(A => A.COMPANY_ID == _CompanyID && A.PL_WK_FC == _EntityID && A.DELETEFLAG == 0);
 
                 List<Phone_CM_PL_PJO> _Phone_CM_PL_PJO_Lst = new List<Phone_CM_PL_PJO>();
                 foreach (CM_PL_PJO _Item in _CM_PL_PJO)
@@ -533,7 +533,7 @@ namespace BrateRex.Qx.Mobile.WebService
                 PhoneHelper.HiddenTroubleHelper.CM_PL_PJOPageList _CM_PL_PJOPageList = new PhoneHelper.HiddenTroubleHelper.CM_PL_PJOPageList();
 
                 List<CM_PL_PJO> _CM_PL_PJO = SC<CM_PL_PJO_Service>.I.GetList(A => A.COMPANY_ID == _CompanyID && A.PL_WK_FC == _EntityID && A.DELETEFLAG == 0, null).OrderByDescending(u => u.PL_WK_WN_P).Skip((_PageIndex - 1) * _PageSize).Take(_PageSize).ToList();
-                _CM_PL_PJOPageList.Total = SC<CM_PL_PJO_Service>.I.GetList(A => A.COMPANY_ID == _CompanyID && A.PL_WK_FC == _EntityID && A.DELETEFLAG == 0, null).Count();
+                _CM_PL_PJOPageList.Total = SC<CM_PL_PJO_Service>.I.GetCount(A => A.COMPANY_ID == _CompanyID && A.PL_WK_FC == _EntityID && A.DELETEFLAG == 0);
 
                 List<Phone_CM_PL_PJO> _Phone_CM_PL_PJO_Lst = new List<Phone_CM_PL_PJO>();
                 foreach (CM_PL_PJO _Item in _CM_PL_PJO)

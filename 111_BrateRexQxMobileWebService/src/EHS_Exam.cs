@@ -533,10 +533,10 @@ namespace BrateRex.Qx.Mobile.WebService
                 _returnExamJSon.US_TS_TS_NM = _Phone_LK_US_TS.US_TS_TS_NM;
 
                 LK_US_TS _LK_US_TS_CHK = _LK_US_TS_Service.GetOne(A => A.US_TS_ID == _Phone_LK_US_TS.US_TS_ID && A.US_TS_US_ID == _Phone_LK_US_TS.US_TS_US_ID);
-                TR_PA_TS _TR_PA_TS_CHK = _LK_US_TS_CHK == null ? null : _TR_PA_TS_Service.GetOne(a => a.PA_TS_ID == _LK_US_TS_CHK.US_TS_TS_ID);
-                DateTime? dtTS_TO = _TR_PA_TS_CHK != null ? (DateTime?)_TR_PA_TS_CHK.PA_TS_TO : (_LK_US_TS_CHK == null ? null : (DateTime?)_LK_US_TS_CHK.TS_TO_DT);
                 if (_LK_US_TS_CHK != null)
                 {
+                    TR_PA_TS _TR_PA_TS_CHK = _TR_PA_TS_Service.GetOne(a => a.PA_TS_ID == _LK_US_TS_CHK.US_TS_TS_ID);
+                    DateTime? dtTS_TO = _TR_PA_TS_CHK != null ? _TR_PA_TS_CHK.PA_TS_TO : _LK_US_TS_CHK.TS_TO_DT;
                     if (_LK_US_TS_CHK.IS_READ > 0 || dtTS_TO < DateTime.Now)
                     {
                         _returnExamJSon.UploadResult = "false|考试已经结束，上传成绩失败";

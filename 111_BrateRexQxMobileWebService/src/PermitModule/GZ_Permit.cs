@@ -187,11 +187,7 @@ namespace BrateRex.Qx.Mobile.WebService.PermitModule
                     {
                         var Rows2Temp = Extend<C_TYPE>.TrueExpr;
                         Rows2Temp = Rows2Temp.And(o => o.ENTITY_ID == "PE_RiskType");
-                        var Codes_Temp = new List<string>();
-                        foreach (var item in strGroup)
-                        {
-                            Codes_Temp.Add(item);
-                        }
+                        var Codes_Temp = strGroup.ToList();
                         Rows2Temp = Rows2Temp.And(o => Codes_Temp.Contains(o.LU_CODE));
                         // The descriptions come back in the order the service returns them, not
                         // the order the codes are stored in. "A,B" may show as "B's desc,A's

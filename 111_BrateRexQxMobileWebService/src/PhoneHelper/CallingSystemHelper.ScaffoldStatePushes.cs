@@ -207,7 +207,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             {
                 StringBuilder json = new StringBuilder();
                 // The OpenId is inserted into the JSON body as given; the message text is escaped as a JSON string.
-                json.Append("{\"touser\":\"" + _MessageModel.OpenId + "\",\"msgtype\":\"text\",\"text\":{\"content\":\"" + EscapeJsonText(_MessageModel.Message) + "\"}}");
+                json.Append("{\"touser\":\"" + _MessageModel.OpenId + "\",\"msgtype\":\"text\",\"text\":{\"content\":" + ToJson(_MessageModel.Message ?? "") + "}}");
                 // The access token travels in the query string, as the custom-send endpoint of the
                 // Official Accounts API requires.
                 string url = string.Format("https://api.weixin.qq.com/cgi-bin/message/custom/send?access_token={0}", token);
@@ -236,31 +236,6 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                     r = string.Empty;
              }
             return r;
-        }
-
-        private static string EscapeJsonText(string s)
-        {
-            if (s == null)
-                return string.Empty;
-            StringBuilder sb = new StringBuilder(s.Length);
-            foreach (char c in s)
-            {
-                switch (c)
-                {
-                    case '"': sb.Append("\\\""); break;
-                    case '\\': sb.Append("\\\\"); break;
-                    case '\n': sb.Append("\\n"); break;
-                    case '\r': sb.Append("\\r"); break;
-                    case '\t': sb.Append("\\t"); break;
-                    default:
-                        if (c < ' ')
-                            sb.Append("\\u" + ((int)c).ToString("x4"));
-                        else
-                            sb.Append(c);
-                        break;
-                }
-            }
-            return sb.ToString();
         }
 
         /// <summary>

@@ -922,7 +922,6 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                     CM_PL_PJO cm11 = SC<CM_PL_PJO_Service>.I.GetOne(a => a.PL_WK_WN_P == item.PL_WK_WN_P && a.COMPANY_ID == item.COMPANYID);
                     if (cm11 != null)
                     {
-                        cm11.PL_WK_WN_P = item.PL_WK_WN_P;
                         cm11.PL_WK_ST_CR_DA = item.PL_WK_ST_CR_DA.IsNullOrEmpty() ? DateTime.Now : Convert.ToDateTime(item.PL_WK_ST_CR_DA);
                         cm11.PL_WK_ST_CK_DA = item.PL_WK_ST_CK_DAC.IsNullOrEmpty() ? DateTime.Now : Convert.ToDateTime(item.PL_WK_ST_CK_DAC);
                         cm11.COMPANY_ID = item.COMPANYID;

@@ -181,10 +181,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                                 codes.Add(item);
                             }
                         }
-                        if (codes.Count > 0)
-                        {
-                            where = where.And(o => codes.Contains(o.US_CODE));
-                        }
+                        where = where.And(o => codes.Contains(o.US_CODE));
                         #endregion
 
                         List<C_USER> _C_USER_List = codes.Count > 0 ? C_USER_Services.GetList(where).ToList() : new List<C_USER>();
