@@ -73,16 +73,9 @@ public partial class PowerWeb_tSetGroupUser : System.Web.UI.Page
             treeView.ExpandAllNodes();
            // When strCompany matches no node, for example when the session held
            // neither CoCompany nor CoCode and strCompany is "", the first root node is selected.
-           RadTreeNode selNode = treeView.FindNodeByValue(strCompany);
-           if (selNode == null && treeView.Nodes.Count > 0)
-           {
-               selNode = treeView.Nodes[0];
-               strCompany = selNode.Value;
-           }
-           if (selNode != null)
-           {
-               selNode.Selected = true;
-           }
+           RadTreeNode selNode = treeView.FindNodeByValue(strCompany) ?? treeView.Nodes[0];
+           strCompany = selNode.Value;
+           selNode.Selected = true;
             // The combo box shows the selected company's name, because the tree lives inside the
             // box's first item.
             this.ddlCompany.Text = treeView.SelectedNodes[0].Text;

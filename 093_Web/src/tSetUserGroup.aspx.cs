@@ -62,12 +62,8 @@ public partial class PowerWeb_tSetUserGroup : System.Web.UI.Page
             Bind_TreeView(Rtv);
             Rtv.ExpandAllNodes();
 
-            RadTreeNode node = Rtv.FindNodeByValue(strCompany);
-            if (node == null && Rtv.Nodes.Count > 0)
-            {
-                node = Rtv.Nodes[0];
-                strCompany = node.Value;
-            }
+            RadTreeNode node = Rtv.FindNodeByValue(strCompany) ?? Rtv.Nodes[0];
+            strCompany = node.Value;
             node.Selected = true;
             ddlCompany.Text = Rtv.SelectedNodes[0].Text;
         }

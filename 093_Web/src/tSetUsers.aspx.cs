@@ -164,6 +164,7 @@ public partial class PowerWeb_tSetUsers : System.Web.UI.Page
                 RadComboBoxItem selItem = ddlUsers.Items.FindItemByValue(sAct) ?? ddlUsers.Items[0];
                 tShowGroup(selItem.Value.ToString().Trim(), strCompany);
                 tShowGroup(selItem.Value.ToString().Trim());
+                selItem.Selected = true;
             }
             else
             {
@@ -176,8 +177,6 @@ public partial class PowerWeb_tSetUsers : System.Web.UI.Page
             RegisterStartupScript("Preview", script);
             return 0;
         }
-
-        (ddlUsers.Items.FindItemByValue(sAct) ?? ddlUsers.Items[0]).Selected = true;
 
         return 1;
     }

@@ -46,7 +46,7 @@ namespace BrateRex.Qx.Together
                 var query = lklist.Where(a => a.KS_IS_PO_NO == strIsoPointNo).FirstOrDefault();
                 if (query != null)
                 {
-                    // The point's current position. It stays 0 when the point is not in this box.
+                    // The point's current position.
                     iLKOld=Convert.ToInt32(query.KS_IS_OR);
                     query.KS_IS_KY_NO = strIsoKey;
                     query.KS_IS_SC = strIsoCon;

@@ -475,14 +475,9 @@ namespace BrateRex.Qx.Together
             T_GROUP_Service t_group_service = new T_GROUP_Service();
             T_ACCOUNT_GROUP_Service t_account_group_service = new T_ACCOUNT_GROUP_Service();
             IList<T_GROUP> lstGroups = new List<T_GROUP>();
-            string strGroupDesc = strGroupName;
-            if (!string.IsNullOrEmpty(strGroupName))
-            {
-                strGroupName = strGroupName.Replace(" ", "%");// 将空格转为模糊转义符%
-            }
             // Unlike GetNeedUserList, each comma-separated name must equal a group description
             // exactly. A null strGroupName throws at Split.
-            string[] group = strGroupDesc.Split(',');
+            string[] group = strGroupName.Split(',');
             lstGroups = t_group_service.GetList(a => a.GROUP_COMPANY == strCompanyID
                 && a.GROUP_DESC != null && group.Contains(a.GROUP_DESC));
             if (lstGroups != null)

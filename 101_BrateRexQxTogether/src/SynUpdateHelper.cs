@@ -1706,14 +1706,10 @@ namespace BrateRex.Qx.Together
             // The keep entries are year_month_day, covering today and each of the seven previous
             // days, both in the zero-padded form of this class's log file names and in the
             // unpadded form of the other logs written to the same folder.
-            strs.Add(DateTime.Now.ToString("yyyy_MM_dd"));
-            strs.Add(DateTime.Now.AddDays(-1).ToString("yyyy_MM_dd"));
-            strs.Add(DateTime.Now.AddDays(-2).ToString("yyyy_MM_dd"));
-            strs.Add(DateTime.Now.AddDays(-3).ToString("yyyy_MM_dd"));
-            strs.Add(DateTime.Now.AddDays(-4).ToString("yyyy_MM_dd"));
-            strs.Add(DateTime.Now.AddDays(-5).ToString("yyyy_MM_dd"));
-            strs.Add(DateTime.Now.AddDays(-6).ToString("yyyy_MM_dd"));
-            strs.Add(DateTime.Now.AddDays(-7).ToString("yyyy_MM_dd"));
+            for (int d = 0; d <= 7; d++)
+            {
+                strs.Add(DateTime.Now.AddDays(-d).ToString("yyyy_MM_dd"));
+            }
             strs.Add(DateTime.Now.Year + "_" + DateTime.Now.Month + "_" + DateTime.Now.Day);
             strs.Add(DateTime.Now.AddDays(-1).Year + "_" + DateTime.Now.AddDays(-1).Month + "_" + DateTime.Now.AddDays(-1).Day);
             strs.Add(DateTime.Now.AddDays(-2).Year + "_" + DateTime.Now.AddDays(-2).Month + "_" + DateTime.Now.AddDays(-2).Day);

@@ -265,11 +265,6 @@ namespace DBUtility
                     Dr.Close();
                 }
             }
-            catch
-            {
-                // Connection or SQL errors are passed to the caller.
-                throw;
-            }
             finally
             {
                 Dispose(Conn);
@@ -430,10 +425,6 @@ namespace DBUtility
                 // is passed to the caller.
                 prams[3].Value.ToString();
             }
-            catch
-            {
-                throw;
-            }
             finally
             {
                 Dispose(Conn);
@@ -460,10 +451,6 @@ namespace DBUtility
                     Dr.Close();
                     return ReturnStr;
                 }
-            }
-            catch
-            {
-                throw;
             }
             finally
             {

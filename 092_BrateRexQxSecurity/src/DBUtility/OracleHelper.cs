@@ -453,10 +453,6 @@ namespace DBUtility
                 // Value after execution. Otherwise the exception is passed on to the caller.
                 prams[3].Value.ToString();
             }
-            catch
-            {
-                throw;
-            }
             finally
             {
                 Dispose(Conn);
@@ -483,10 +479,6 @@ namespace DBUtility
                     Dr.Close();
                     return ReturnStr;
                 }
-            }
-            catch
-            {
-                throw;
             }
             finally
             {

@@ -62,8 +62,7 @@ namespace BrateRex.Qx.Security.MaximoDAL
                 string op = dt.Rows[i]["optionname"].ToString();
                 if (!op.StartsWith(tstrObject + "_", StringComparison.Ordinal) || op.IndexOf('_', tstrObject.Length + 1) >= 0) continue;
                 // Strips the object name and the one separator character after it, leaving the
-                // right's suffix; for object "WO", "WO_UPDATE" becomes "UPDATE". This relies on
-                // the LIKE filter having matched the object name as a prefix.
+                // right's suffix; for object "WO", "WO_UPDATE" becomes "UPDATE".
                 op = op.Substring(tstrObject.Length + 1, op.Length - tstrObject.Length - 1);
                 switch (op.ToLower())
                 {

@@ -473,9 +473,9 @@ namespace BrateRex.Qx.Security.OracleDAL
             {
                 return false;
             }
+            al.Clear();
             if (bDelete)
             {
-                al.Clear();
                 // Objects are deleted before types. These statements run in the same transaction
                 // as the inserts below, so a failed insert leaves the target as it was.
                 strSQLBat = "delete from t_secobjs ts where ts.objectcompany='" + SqlText(strToCompany) + "'";
@@ -498,10 +498,6 @@ namespace BrateRex.Qx.Security.OracleDAL
             {
                 // A null max, as on an empty table, fails the parse and numbering starts at 1.
                 iRef = 1;
-            }
-            if (!bDelete)
-            {
-                al.Clear();
             }
             //搜索源公司
             strSQL = "select * from t_sectypes ts where ts.objectcompany='" + SqlText(strFromCompany) + "'";

@@ -423,9 +423,9 @@ namespace BrateRex.Qx.Security.SQLServerDAL
             }
             else
             {
+                al.Clear();
                 if (bDelete)
                 {//如果允许删除,删除该公司所有的t_sectypes数据
-                    al.Clear();
                     // t_secobjs rows for the target are deleted before its t_sectypes rows, in one
                     // batch, so that permission entries are removed ahead of the types they name.
                     string strDeleteFromSecObjs = "delete from t_secobjs where objectcompany='" + EscapeSql(strToCompany) + "'";//首先删除t_secobjs这个表里面所有的该公司的数据
@@ -459,10 +459,6 @@ namespace BrateRex.Qx.Security.SQLServerDAL
 
 
                 //再加入新数据
-                if (!bDelete)
-                {
-                    al.Clear();
-                }
                 strSql = "select * from t_sectypes ts where ts.objectcompany='" + EscapeSql(strFromCompany) + "'";
                 dt = this.DbHelperSQL.Query(strSql).Tables[0];
 

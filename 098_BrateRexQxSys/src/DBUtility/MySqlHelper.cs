@@ -293,12 +293,6 @@ namespace DBUtility
                     Dr.Close();
                 }
             }
-            catch
-            {
-                // Any failure, including bad SQL or no connection, is passed on to the caller
-                // as an error.
-                throw;
-            }
             finally
             {
                 Dispose(Conn);
@@ -480,10 +474,6 @@ namespace DBUtility
                 string returnstring = (prams != null && prams.Length > 3 && prams[3] != null && prams[3].Value != null) ? prams[3].Value.ToString() : "";
 
             }
-            catch
-            {
-                throw;
-            }
             finally
             {
                 Dispose(Conn);
@@ -514,10 +504,6 @@ namespace DBUtility
                     Dr.Close();
                     return str;
                 }
-            }
-            catch
-            {
-                throw;
             }
             finally
             {

@@ -445,21 +445,13 @@ namespace DBUtility
         {
             OracleConnection Conn = new OracleConnection(ConnStr);
             OracleCommand Cmd = CreateCmd(procName, Conn, prams);
-            bool executed = false;
             try
             {
                 Conn.Open();
                 Cmd.ExecuteNonQuery();
-                executed = true;
-                // Needs at least four parameters. An exception from reading the value, including a
-                // null Value, is swallowed by the catch.
-                string returnstring = prams[3].Value.ToString();
+                // Reads prams[3] when the array has at least four entries and it holds a value.
+                string returnstring = (prams != null && prams.Length > 3 && prams[3] != null && prams[3].Value != null) ? prams[3].Value.ToString() : "";
 
-            }
-            catch
-            {
-                if (!executed)
-                    throw;
             }
             finally
             {
@@ -490,10 +482,6 @@ namespace DBUtility
                     Dr.Close();
                     return str;
                 }
-            }
-            catch
-            {
-                throw;
             }
             finally
             {
