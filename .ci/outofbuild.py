@@ -16,7 +16,7 @@ BEGIN, END = '<!-- out-of-build: begin -->', '<!-- out-of-build: end -->'
 ERR = re.compile(r'^/.*?/((\d{3}_[^/]+)/src/[^(]+)\((\d+),\d+\): error (CS\d+): (.*?) \[')
 OUTSIDE = {  # namespace start -> where it comes from
     'Telerik.OpenAccess': 'stubs/Telerik.OpenAccess', 'Telerik': 'stubs/Telerik.Web.UI',
-    'Microsoft.ApplicationBlocks': 'stubs/Microsoft.ApplicationBlocks.Data', 'System.Orm': '108',
+    'Microsoft.ApplicationBlocks': 'stubs/Microsoft.ApplicationBlocks.Data', 'System.Orm': '108_BrateRexQxWorkflow',
     'System.Linq.Dynamic': 'stubs/System.Linq.Dynamic', 'Lephone': 'stubs/Lephone.Data',
 }
 

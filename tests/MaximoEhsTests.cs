@@ -121,7 +121,7 @@ namespace BrateRex.Tests
         public void PmSyncKeepsOtherCompaniesRiskEntries()
         {
             string pm = "PM" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Site.Sql("INSERT INTO eam_ra_ew (ID, EW_NO_P, ENTITY_ID, COMPANYID) SELECT COALESCE(MAX(ID), 0) + 1, @p0, 'PE_PM', 'C01' FROM eam_ra_ew", pm);
+            Site.Sql("INSERT INTO eam_ra_ew (EW_NO_P, ENTITY_ID, COMPANYID) VALUES (@p0, 'PE_PM', 'C01')", pm);
             try
             {
                 using (new OutsideSystems.HttpStandIn(ConfigurationManager.AppSettings["MaximoWebService"], r => Envelope("<result/>")))

@@ -108,7 +108,7 @@ namespace BrateRex.Tests
         }
 
         [Fact]
-        public void PushMessageToList_with_only_a_score_keeps_the_push_records_of_every_batch()
+        public void PushMessageToList_with_no_batch_keeps_the_push_records_of_every_batch()
         {
             string key = Guid.NewGuid().ToString("N").Substring(0, 8);
             Site.Sql("INSERT INTO lk_us_ew (EW_BATCH, EW_COMPANY, EW_ID, US_CODE) VALUES (@p0, 'C01', 1, @p1)", "B" + key, "u" + key);

@@ -167,7 +167,9 @@ namespace BrateRex.Tests
             new SA_SA_IC_Service().Add(new SA_SA_IC { SA_IC_NO_P = ic, SA_IC_ST = 6, SA_IC_IS_DA = DateTime.Now.AddDays(1), COMPANY_ID = company, DELETEFLAG = 0 });
             string signed = NewPermit(company, main, ic);
             Assert.NotEqual("", new PermitWFMethods().PE_XKTimeQD(signed, company, "u2"));
-            Assert.Equal(new object[] { null, null }, new object[] { Permit(signed).WO_SD_CS_DT, Permit(signed).WO_SD_CS_ID });
+            var permit = Permit(signed);
+            Assert.Null(permit.WO_SD_CS_DT);
+            Assert.Null(permit.WO_SD_CS_ID);
 
             // The company checks the planned start; the permit holds a time after it.
             Sql("INSERT INTO t_optionscentral (STROPTION, STRGROUP, STRVIEWTEXT, STRVALUE, COMPANYID) VALUES ('PE_XKTime_bool', 'PE', '许可时间', '1', @p0)", company);

@@ -96,10 +96,6 @@ namespace BrateRex.Qx.Public.Config
                 }
                 myDataRead.Close();
             }
-            catch (Exception)
-            {
-                throw;
-            }
             finally
             {
                 if (myDataRead != null)

@@ -193,12 +193,9 @@ namespace BrateRex.Qx.Public.Config
             newID += intNewID.ToString(tCountEntityByTable.NUMBERFORMAT);
 
             //更新表
-            if (tCountEntityByTable != null)
-            {
-                // The decisions about the date are made again here from the same strLastChage, so
-                // the value stored is the same as intNewID.
-                UpdateTCountEntityByTable(TableName, strSysID, strCustomMark, strLastChage, tCountEntityByTable);
-            }
+            // The decisions about the date are made again here from the same strLastChage, so
+            // the value stored is the same as intNewID.
+            UpdateTCountEntityByTable(TableName, strSysID, strCustomMark, strLastChage, tCountEntityByTable);
 
             return newID;
             }

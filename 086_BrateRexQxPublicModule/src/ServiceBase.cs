@@ -88,8 +88,6 @@ namespace BrateRex.Qx.Public.Module
                 }
                 dr.Close();
             }
-            catch (Exception)
-            { throw; }
             finally
             {
                 if (dr != null)

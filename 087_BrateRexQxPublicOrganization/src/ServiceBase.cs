@@ -92,10 +92,6 @@ namespace BrateRex.Qx.Public.Organization
                 dbConnection.Close();
                 dbConnection.Dispose();
             }
-            catch (Exception)
-            {
-                throw;
-            }
             finally
             {
                 if (sdr != null)

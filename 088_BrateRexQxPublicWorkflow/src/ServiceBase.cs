@@ -111,10 +111,6 @@ namespace BrateRex.Qx.Public.Workflow
                 }
                 objComD.Close();
             }
-            catch (Exception ex)
-            {
-                throw;
-            }
             finally
             {
                 if (objComD != null)

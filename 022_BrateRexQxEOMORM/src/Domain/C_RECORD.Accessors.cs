@@ -3,7 +3,7 @@ namespace BrateRex.Qx.EOMORM.Domain
     /// <summary>
     /// The persistent fields of C_RECORD that its other pieces use: the enhancer's flags, state manager and
     /// field counts, and one slot field for each of the 72 entries its registry (C_RECORD.EnhancedRegistrationAndObjectId.cs) names, typed
-    /// as the accessors (C_RECORD.EnhancedAccessorsFields9To29.cs to C_RECORD.EnhancedReplaceAndProvideField.cs) read and write them.
+    /// as the accessors (the C_RECORD.EnhancedAccessorsFields*.cs pieces and C_RECORD.EnhancedReplaceAndProvideField.cs) read and write them.
     /// </summary>
     public partial class C_RECORD
     {
