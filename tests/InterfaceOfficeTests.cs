@@ -253,6 +253,24 @@ namespace BrateRex.Tests
             Assert.Equal(new[] { standard + ":巡检:False" }, menu(other));
         }
 
+        // 054: each company's user app service answers an account's Maximo password (ACCOUNT_MAXPWD)
+        // to a caller who signs in with the account's own password, not for the account name alone.
+        [Fact]
+        public void UserPasswordIsAnsweredOnlyWithTheAccountsOwnPassword()
+        {
+            string account = Key("A");
+            Assert.Equal(1, new BrateRex.Qx.Security.BLL.T_ACCOUNTBLL().AddNewUserAccount(account, Company));
+            Sql("UPDATE t_account SET ACCOUNT_MAXPWD = 'mx-Pwd7' WHERE ACCOUNT_NAME = @p0", account);
+            foreach (string company in new[] { "BRATEREX", "TALVOMEX", "JALRINOR", "DORRARIO", "EVVOTEC" })
+            {
+                var service = new BaseUserAppService { CompanyID = company };
+                service.CreateAppService();
+                OGetUserPwdDto alone = service.GetUserPwd(new IGetUserPwdDto { US_CODE = account });
+                Assert.True(MsgState.Success != alone.State && alone.US_PWD == null, company);
+                Assert.Equal("mx-Pwd7", service.GetUserPwd(new IGetUserPwdDto { US_CODE = account, US_PWD = "123456" }).US_PWD);
+            }
+        }
+
         // 049: the archive services of the company whose OA keeps the archive (JALRINOR) answer the
         // copy and hand-out requests (no run data is read here); BRATEREX keeps no archive, so its
         // copy service refuses.

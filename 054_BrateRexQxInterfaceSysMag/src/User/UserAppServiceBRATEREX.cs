@@ -590,7 +590,11 @@ namespace BrateRex.Qx.Interface.SysMag.User
                 T_ACCOUNT account = SC<T_ACCOUNT_Service>.I.GetOne(a => a.ACCOUNT_ALIAS.Equals(_IGetUserPwdDto.US_CODE) ||
                     a.ACCOUNT_NAME.Equals(_IGetUserPwdDto.US_CODE));
 
-                if (account != null && !string.IsNullOrEmpty(account.ACCOUNT_MAXPWD))
+                if (SC<T_ACCOUNTBLL>.I.Login(_IGetUserPwdDto.US_CODE, _IGetUserPwdDto.US_PWD) != 1)
+                {
+                    _OGetUserPwdDto.Content = "用户名或密码错误";
+                }
+                else if (account != null && !string.IsNullOrEmpty(account.ACCOUNT_MAXPWD))
                 {
                     _OGetUserPwdDto.State = MsgState.MsgState200;
 

@@ -343,7 +343,11 @@ namespace BrateRex.Qx.Interface.SysMag.User
             try
             {
                 T_ACCOUNT _T_ACCOUNT = SC<T_ACCOUNT_Service>.I.GetOne(a => a.ACCOUNT_ALIAS.Equals(_IGetUserPwdDto.US_CODE) || a.ACCOUNT_NAME.Equals(_IGetUserPwdDto.US_CODE));
-                if (_T_ACCOUNT != null && !string.IsNullOrEmpty(_T_ACCOUNT.ACCOUNT_MAXPWD))
+                if (SC<T_ACCOUNTBLL>.I.Login(_IGetUserPwdDto.US_CODE, _IGetUserPwdDto.US_PWD) != 1)
+                {
+                    _OGetUserPwdDto.Content = "用户名或密码错误";
+                }
+                else if (_T_ACCOUNT != null && !string.IsNullOrEmpty(_T_ACCOUNT.ACCOUNT_MAXPWD))
                 {
                     _OGetUserPwdDto.State = MsgState.OK;
                     _OGetUserPwdDto.US_PWD = _T_ACCOUNT.ACCOUNT_MAXPWD.Trim();

@@ -309,7 +309,11 @@ namespace BrateRex.Qx.Interface.SysMag.User
             try
             {
                 var user = SC<T_ACCOUNT_Service>.I.GetOne(a => a.ACCOUNT_ALIAS.Equals(_IGetUserPwdDto.US_CODE) || a.ACCOUNT_NAME.Equals(_IGetUserPwdDto.US_CODE));
-                if (user != null && !string.IsNullOrEmpty(user.ACCOUNT_MAXPWD))
+                if (SC<T_ACCOUNTBLL>.I.Login(_IGetUserPwdDto.US_CODE, _IGetUserPwdDto.US_PWD) != 1)
+                {
+                    result.Content = "用户名或密码错误";
+                }
+                else if (user != null && !string.IsNullOrEmpty(user.ACCOUNT_MAXPWD))
                 {
                     result.State = MsgState.Success;
                     result.US_PWD = user.ACCOUNT_MAXPWD.Trim();

@@ -291,7 +291,9 @@ namespace BrateRex.Qx.Interface.SysMag.User
             try
             {
                 var cUser = SC<T_ACCOUNT_Service>.I.GetOne(a => a.ACCOUNT_ALIAS.Equals(_IGetUserPwdDto.US_CODE) || a.ACCOUNT_NAME.Equals(_IGetUserPwdDto.US_CODE));
-                if (cUser != null && !string.IsNullOrEmpty(cUser.ACCOUNT_MAXPWD))
+                if (SC<T_ACCOUNTBLL>.I.Login(_IGetUserPwdDto.US_CODE, _IGetUserPwdDto.US_PWD) != 1)
+                    oGetUserPwdDto.Content = "用户名或密码错误";
+                else if (cUser != null && !string.IsNullOrEmpty(cUser.ACCOUNT_MAXPWD))
                 {
                     oGetUserPwdDto.State = MsgState.Success;
                     oGetUserPwdDto.US_PWD = cUser.ACCOUNT_MAXPWD.Trim();

@@ -266,7 +266,11 @@ namespace BrateRex.Qx.Interface.SysMag.User
            try
            {
                var _T_ACCOUNT_Service = SC<T_ACCOUNT_Service>.I.GetOne(a => a.ACCOUNT_ALIAS.Equals(_IGetUserPwdDto.US_CODE) || a.ACCOUNT_NAME.Equals(_IGetUserPwdDto.US_CODE));
-               if (_T_ACCOUNT_Service != null && !string.IsNullOrEmpty(_T_ACCOUNT_Service.ACCOUNT_MAXPWD))
+               if (SC<BrateRex.Qx.Security.BLL.T_ACCOUNTBLL>.I.Login(_IGetUserPwdDto.US_CODE, _IGetUserPwdDto.US_PWD) != 1)
+               {
+                   _OGetUserPwdDto.Content = "用户名或密码错误";
+               }
+               else if (_T_ACCOUNT_Service != null && !string.IsNullOrEmpty(_T_ACCOUNT_Service.ACCOUNT_MAXPWD))
                {
                    _OGetUserPwdDto.State = Dto.MsgState.Success;
                    _OGetUserPwdDto.US_PWD = _T_ACCOUNT_Service.ACCOUNT_MAXPWD.Trim();

@@ -9,6 +9,10 @@ namespace BrateRex.Qx.GalsaVel.Application.Dto
         /// 账号
         /// </summary>
         public string US_CODE { get; set; }
+        /// <summary>
+        /// 密码
+        /// </summary>
+        public string US_PWD { get; set; }
 
     }
 
