@@ -104,6 +104,17 @@ namespace BrateRex.Tests
             Assert.Equal("cb(\"用户名或密码错误\")", Site.Answer("UserWebService.asmx", "callback=cb", c => new UserWebService().enterFunction("admin", "wrong")));
         }
 
+        // web/UserWebService.asmx GetUserPwd: the account's Maximo password, for its own password only.
+        [Fact]
+        public void UserWebService_GetUserPwd_answers_only_the_account_s_own_password()
+        {
+            string account = Key("A");
+            Assert.Equal(1, new BrateRex.Qx.Security.BLL.T_ACCOUNTBLL().AddNewUserAccount(account, "HQ"));
+            Site.Sql("UPDATE t_account SET ACCOUNT_MAXPWD = 'mx-Pwd7' WHERE ACCOUNT_NAME = @p0", account);
+            Assert.Equal("cb()", Site.Answer("UserWebService.asmx", "callback=cb", c => new UserWebService().GetUserPwd(account, "")));
+            Assert.Equal("cb(mx-Pwd7)", Site.Answer("UserWebService.asmx", "callback=cb", c => new UserWebService().GetUserPwd(account, "123456")));
+        }
+
         // A permit's risk level changed (web/UserWebService.asmx PushMessageRiskType): a level whose
         // FRACTION reaches AppSendValue is pushed to the users of the AppSendGroup groups (admin's SiteAdmins).
         [Fact]

@@ -75,10 +75,11 @@ namespace BrateRex.Qx.Mobile.WebService
         /// 下载密码
         /// </summary>
         /// <param name="userid"></param>
+        /// <param name="passWord"></param>
         [WebMethod(Description = "获取用户密码")]
-        public void GetUserPwd(string userid)
+        public void GetUserPwd(string userid, string passWord)
         {
-            responseEnd(_PhonegapDBHelper.GetUserPwd(userid));
+            responseEnd(_PhonegapDBHelper.GetUserPwd(userid, passWord));
         }
 
         [WebMethod(Description = "登录日志")]

@@ -36,8 +36,9 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
         /// 获取用户密码by AccountName
         /// </summary>
         /// <param name="userID"></param>
+        /// <param name="passWord"></param>
         /// <returns></returns>
-        public string GetUserPwd(string userID)
+        public string GetUserPwd(string userID, string passWord)
         {
             string passWrod = "";
             T_ACCOUNT queryTUser;
@@ -45,7 +46,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
             {
                 queryTUser = SC<T_ACCOUNT_Service>.I.GetOne(a => (a.ACCOUNT_ALIAS.Equals(userID) || a.ACCOUNT_NAME.Equals(userID)));
 
-                if (queryTUser != null && !string.IsNullOrEmpty(queryTUser.ACCOUNT_MAXPWD))
+                if (queryTUser != null && !string.IsNullOrEmpty(queryTUser.ACCOUNT_MAXPWD) && SC<BrateRex.Qx.Security.BLL.T_ACCOUNTBLL>.I.Login(userID, passWord, 1) == 1)
                 {
                     passWrod = queryTUser.ACCOUNT_MAXPWD.Trim();
                 }
