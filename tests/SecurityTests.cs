@@ -122,6 +122,26 @@ namespace BrateRex.Tests
             Assert.Equal(0, taBll.Login("sec_user2", "123456"));
         }
 
+        // Login: an account signs in with its own password; the administrator password (c_webconfig
+        // AdminPWD of SYS) opens no other account.
+        [Fact]
+        public void AccountLogsInWithItsOwnPasswordNotTheAdministrators()
+        {
+            T_ACCOUNTBLL taBll = new T_ACCOUNTBLL();
+            Assert.Equal(1, taBll.AddNewUserAccount("sec_user10", Company));
+            new DBUtility.MySqlHelper().ExecuteSql("INSERT INTO c_webconfig (SW_CODE, SW_COMPANY) VALUES ('AdminPWD', 'SYS')");
+            try
+            {
+                Assert.Equal(1, new BrateRex.Qx.Security.MySQLDAL.T_ACCOUNTDAL().UpdateAdminPwd("adm-Pwd9"));
+                Assert.Equal(0, taBll.Login("sec_user10", "adm-Pwd9"));
+                Assert.Equal(1, taBll.Login("sec_user10", "123456"));
+            }
+            finally
+            {
+                new DBUtility.MySqlHelper().ExecuteSql("DELETE FROM c_webconfig WHERE SW_CODE = 'AdminPWD' AND SW_COMPANY = 'SYS'");
+            }
+        }
+
         // tchangepwd: a new password holding an equals sign logs in as it was typed.
         [Fact]
         public void ChangedPasswordWithAnEqualsSignLogsIn()

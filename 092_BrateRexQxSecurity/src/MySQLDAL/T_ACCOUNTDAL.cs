@@ -392,7 +392,7 @@ namespace BrateRex.Qx.Security.MySQLDAL
                     dt = DbHelperSQL.Query(strSql).Tables[0];
                     if (dt.Rows.Count > 0)
                     {
-                        return CheckAdminPwd(tstrPwd);
+                        return CheckUserIDAndPwd(dt.Rows[0][0].ToString(), tstrPwd);
                     }
                 }
             }

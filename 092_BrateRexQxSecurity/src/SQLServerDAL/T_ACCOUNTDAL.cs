@@ -382,7 +382,7 @@ namespace BrateRex.Qx.Security.SQLServerDAL
                         dataTable = DbHelperSQL.Query(strSql, CreateParam("@account_name", tstrUid)).Tables[0];
                         if (dataTable.Rows.Count > 0)
                         {
-                            return this.CheckAdminPwd(tstrPwd);
+                            return this.CheckUserIDAndPwd(dataTable.Rows[0][0].ToString(), tstrPwd);
                         }
                     }
                 }
