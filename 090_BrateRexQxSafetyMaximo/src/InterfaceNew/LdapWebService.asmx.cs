@@ -213,7 +213,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
 
         public bool isAuth()
         {
-          if (!"admin".Equals(soapWsUser) || !UseMd5("YOUR_SERVICE_PASSWORD").Equals(soapWsPwd))
+          if (!System.Configuration.ConfigurationManager.AppSettings["LdapWsUser"].Equals(soapWsUser) || !UseMd5(System.Configuration.ConfigurationManager.AppSettings["LdapWsPwd"]).Equals(soapWsPwd))
             {
                 
                 return false;
