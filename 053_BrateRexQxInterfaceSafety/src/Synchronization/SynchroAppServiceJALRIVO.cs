@@ -398,7 +398,7 @@ namespace BrateRex.Qx.Interface.Safety.Synchronization
                                     (SC<T_ACCOUNT_Service>.I).Add(_wp_Account);
 
                                     //设置用户初始密码
-                                    string pwd = "000000";//默认密码
+                                    string pwd = ConfigurationManager.AppSettings["JALRIVODefaultPWD"];//默认密码
                                     T_ACCOUNTBLL tblles = new T_ACCOUNTBLL();
                                     int result = tblles.UpdateUserPwd(maximoUser.US_CODE, pwd);
                                 }

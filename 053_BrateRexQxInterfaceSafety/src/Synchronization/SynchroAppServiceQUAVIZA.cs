@@ -246,14 +246,14 @@ namespace BrateRex.Qx.Interface.Safety.Synchronization
                                         _T_ACCOUNT.ACCOUNT_DEADLOCK = 0;
                                         SC<T_ACCOUNT_Service>.I.Add(_T_ACCOUNT);
                                         T_ACCOUNTBLL T_ACCOUNTBLL = new T_ACCOUNTBLL();
-                                        int result = T_ACCOUNTBLL.UpdateUserPwd(TempC_USER.US_CODE, "1234");
+                                        int result = T_ACCOUNTBLL.UpdateUserPwd(TempC_USER.US_CODE, ConfigurationManager.AppSettings["QUAVIZADefaultPWD"]);
                                     }
                                     else
                                     {
                                         if (string.IsNullOrEmpty(_T_ACCOUNT.ACCOUNT_PWD))
                                         {
                                             T_ACCOUNTBLL T_ACCOUNTBLL = new T_ACCOUNTBLL();
-                                            int result = T_ACCOUNTBLL.UpdateUserPwd(TempC_USER.US_CODE, "1234");
+                                            int result = T_ACCOUNTBLL.UpdateUserPwd(TempC_USER.US_CODE, ConfigurationManager.AppSettings["QUAVIZADefaultPWD"]);
                                         }
                                         _T_ACCOUNT.ACCOUNT_ALIAS = TempC_USER.US_CODE;
                                         SC<T_ACCOUNT_Service>.I.Update(_T_ACCOUNT);
