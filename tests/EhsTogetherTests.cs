@@ -257,7 +257,7 @@ namespace BrateRex.Tests
         static T Call<T>(Func<LocService, T> call)
         {
             HttpContext.Current = new HttpContext(new SiteRequest());
-            try { return call(new LocService()); }
+            try { return call(new LocService { SynHeader = new SynSoapHeader(ConfigurationManager.AppSettings["SynUser"], ConfigurationManager.AppSettings["SynPwd"]) }); }
             finally { HttpContext.Current = null; }
         }
 
@@ -284,6 +284,24 @@ namespace BrateRex.Tests
             {
                 Directory.Delete(Root, true);
             }
+        }
+
+        // The job: a sync call without the sync account in its SOAP header reads and writes no file.
+        [Fact]
+        public void AttachmentSyncWithoutTheSyncHeaderIsRefused()
+        {
+            int id = new Random().Next(100000000, 999999999);
+            Sql("INSERT INTO c_document (DC_ID, DC_PATH, DC_IFUPDATE) VALUES (@p0, @p1, 1)", id, "/loc_" + id + ".txt");
+            HttpContext.Current = new HttpContext(new SiteRequest());
+            try
+            {
+                string err = null;
+                Assert.Equal("非法IP地址！", new LocService().SyncFileToLoc(id, new byte[] { 1 }));
+                Assert.Null(new LocService().GetLocFileToPub(id, ref err));
+                Assert.Equal("非法IP地址！", err);
+                Assert.Equal(1, Convert.ToInt32(Sql("SELECT DC_IFUPDATE FROM c_document WHERE DC_ID = @p0", id)));
+            }
+            finally { HttpContext.Current = null; }
         }
 
         // 013's EHSFac: a company's desktop provider lists the user's waiting flows of the entities

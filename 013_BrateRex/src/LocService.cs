@@ -36,11 +36,13 @@ public class LocService : System.Web.Services.WebService
     }
 
     /// <summary>
-    /// 检查IP验证
+    /// 检查IP及同步SOAP头(SynUser/SynPwd)验证
     /// </summary>
     /// <returns></returns>
     private bool CheckIPKey()
     {        
+        if (SynHeader == null || SynHeader.UserName != ConfigHelper.GetAppSetting("SynUser") || SynHeader.PassWord != ConfigHelper.GetAppSetting("SynPwd"))
+            return false;
         string currentIP = string.Empty;
         currentIP = Context.Request.ServerVariables["REMOTE_ADDR"];
         string syncIPs = ConfigHelper.GetAppSetting("SynIPs");
