@@ -15,7 +15,7 @@ namespace BrateRex.Qx.ERP.Helper
     {
         protected override void OnLoad(EventArgs e)
         {
-            if (Page.Request.CurrentExecutionFilePathExtension == ".aspx" && Page.Request.FilePath.ToLower() != System.Web.Security.FormsAuthentication.LoginUrl.ToLower() && !Page.Request.FilePath.ToLower().Contains("login"))
+            if (Page.Request.CurrentExecutionFilePathExtension == ".aspx" && Page.Request.FilePath.ToLower() != System.Web.Security.FormsAuthentication.LoginUrl.ToLower() && System.IO.Path.GetFileName(Page.Request.FilePath).ToLower() != System.IO.Path.GetFileName(System.Web.Security.FormsAuthentication.LoginUrl).ToLower())
             {
                 var attribute = Attribute.GetCustomAttribute(Page.GetType(), typeof(ExcludeCheckLoginAttribute));
                 if (attribute == null)
