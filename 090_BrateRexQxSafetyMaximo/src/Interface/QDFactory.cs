@@ -308,24 +308,32 @@ namespace BrateRex.Qx.SafetyMaximo.Interface
                     switch (Type)
                     {
                         case "Create_Dlo_From_Permit_Type":
-                            sql = "ifsapp.Delimitation_Order_Utility_API.Create_Dlo_From_Permit_Type(" + a_ + "," + b_ + "," + c_ + "," + d_ + " ," + e_ + " );";
+                            sql = "ifsapp.Delimitation_Order_Utility_API.Create_Dlo_From_Permit_Type(:a_,:b_,:c_,:d_ ,:e_ );";
                             break;
                         case "MODIFY":
-                            sql = "ifsapp.PERMIT_API.MODIFY__(" + a_ + "," + b_ + "," + c_ + "," + d_ + " ," + e_ + " );";
+                            sql = "ifsapp.PERMIT_API.MODIFY__(:a_,:b_,:c_,:d_ ,:e_ );";
                             break;
                         case "START_PREPARATION":
-                            sql = "ifsapp.PERMIT_API.START_PREPARATION__(" + a_ + "," + b_ + "," + c_ + "," + d_ + " ," + e_ + " );";
+                            sql = "ifsapp.PERMIT_API.START_PREPARATION__(:a_,:b_,:c_,:d_ ,:e_ );";
                             break;
                         case "PREPARE":
-                            sql = "ifsapp.PERMIT_API.PREPARE__(" + a_ + "," + b_ + "," + c_ + "," + d_ + " ," + e_ + " );";
+                            sql = "ifsapp.PERMIT_API.PREPARE__(:a_,:b_,:c_,:d_ ,:e_ );";
                             break;
                         case "APPROVE_PREPARATION":
-                            sql = "ifsapp.PERMIT_API.APPROVE_PREPARATION__(" + a_ + "," + b_ + "," + c_ + "," + d_ + " ," + e_ + " );";
+                            sql = "ifsapp.PERMIT_API.APPROVE_PREPARATION__(:a_,:b_,:c_,:d_ ,:e_ );";
                             break;
                     }
                 }
                
-                object obj = DBHelper.QueryData(sql, _connectionString);               
+                System.Data.Common.DbCommand cmd = DBHelper.CreateCommand(null, DBHelper.CreateConnection(_connectionString));
+                cmd.Parameters.Add(DBHelper.CreateParameter(":a_", a_));
+                cmd.Parameters.Add(DBHelper.CreateParameter(":b_", b_));
+                cmd.Parameters.Add(DBHelper.CreateParameter(":c_", c_));
+                cmd.Parameters.Add(DBHelper.CreateParameter(":d_", d_));
+                cmd.Parameters.Add(DBHelper.CreateParameter(":e_", e_));
+                cmd.Connection.Open();
+                object obj = DBHelper.QueryData(sql, cmd);
+                cmd.Connection.Close();
             }
             catch (Exception)
             {
