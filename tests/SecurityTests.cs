@@ -68,6 +68,42 @@ namespace BrateRex.Tests
             return msg;
         }
 
+        // tGroupsDefaultRight checks the right that tPermission checks: a signed-in user without
+        // Administrator on Power_Power is sent back to the ReturnPage; the administrator stays.
+        [Fact]
+        public void GroupDefaultRightsPageSendsBackAUserWithoutTheRight()
+        {
+            Assert.Equal("/PowerMain.aspx", OpenGroupDefaultRights("sec_user10"));
+            Assert.Null(OpenGroupDefaultRights("admin"));
+        }
+
+        private static string OpenGroupDefaultRights(string user)
+        {
+            HttpContext context = new HttpContext(new HttpRequest("tGroupsDefaultRight.aspx", "http://127.0.0.1/Power/tGroupsDefaultRight.aspx", "id=SiteAdmins"), new HttpResponse(new StringWriter()));
+            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("sec", new SessionStateItemCollection(),
+                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+            context.Session["UserID"] = user;
+            context.Session["CoCompany"] = Company;
+            HttpContext.Current = context;
+            try
+            {
+                Type type = typeof(global::Power_tgroupsdefaultright);
+                object page = Activator.CreateInstance(type);
+                BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                typeof(System.Web.UI.Page).GetField("_context", flags).SetValue(page, context);
+                typeof(System.Web.UI.Page).GetField("_request", flags).SetValue(page, context.Request);
+                typeof(System.Web.UI.Page).GetField("_response", flags).SetValue(page, context.Response);
+                foreach (FieldInfo control in type.GetFields(flags).Where(f => typeof(System.Web.UI.Control).IsAssignableFrom(f.FieldType)))
+                    control.SetValue(page, Activator.CreateInstance(control.FieldType));
+                type.GetMethod("Page_Load", flags).Invoke(page, new object[] { null, EventArgs.Empty });
+                return context.Response.RedirectLocation;
+            }
+            finally
+            {
+                HttpContext.Current = null;
+            }
+        }
+
         // PowerMain: each entry of the menu is enabled by the Administrator right of the user's groups.
         [Fact]
         public void MainPageMenuFollowsTheAdministratorsGroupRights()

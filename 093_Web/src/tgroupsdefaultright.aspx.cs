@@ -21,6 +21,11 @@ public partial class Power_tgroupsdefaultright : System.Web.UI.Page
         {
             strCompany = Session["CoCompany"].ToString();
         }
+        if (!tsBll.GetPermissionsByObjTypeAndUserID("Power_Power", Session["UserId"].ToString(), strCompany).SecurityEnum.Administrator)
+        {
+            RegisterStartupScript("Preview", "<script language=javascript>window.alert('您没有足够的权限使用此功能!');</script>");
+            Response.Redirect(System.Configuration.ConfigurationManager.AppSettings["ReturnPage"], true);
+        }
         mstrGroup = (Request.QueryString["id"] ?? "").Trim();
         tbName.Text = mstrGroup;
         if (!Page.IsPostBack)
