@@ -22,6 +22,11 @@ public partial class PowerWeb_tSetGroupsDefaultright : System.Web.UI.Page
         {
             strCompany = Session["CoCompany"].ToString();
         }
+        if (!tsBll.GetPermissionsByObjTypeAndUserID("Power_Power", Session["UserId"].ToString(), strCompany).SecurityEnum.Administrator)
+        {
+            Page.RegisterStartupScript("Preview", "<script language=javascript>window.alert('您没有足够的权限使用此功能!');</script>");
+            Response.Redirect(System.Configuration.ConfigurationManager.AppSettings["ReturnPage"], true);
+        }
         mstrGroup = (Request.QueryString["id"] ?? "").Trim();
         tbName.Text = mstrGroup;
         if (!this.Page.IsPostBack)
