@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.OracleClient;
 using System.Linq;
 using BrateRex.Qx.Budget.IDAL;
 using System.Collections;
@@ -1116,22 +1117,36 @@ namespace BrateRex.Qx.Budget.OracleDal
             switch (runstate)
             {
                 case "1":
-                    string s = "select * from BUDGET_PROJECT_PLAN where pro_id='" + pro_id + "' and pro_year='" + pro_year + "'";
-                    DataSet ds = DbHelperSQL.Query(s);
-                    if (ds != null && ds.Tables[0].Rows.Count > 0)
+                    string s = "select * from BUDGET_PROJECT_PLAN where pro_id=:pro_id and pro_year=:pro_year";
+                    OracleDataReader dr = OracleHelper.ExecuteReader(CommandType.Text, s, new OracleParameter(":pro_id", pro_id), new OracleParameter(":pro_year", pro_year));
+                    bool found = dr.Read();
+                    dr.Close();
+                    if (found)
                     {
-                        strSql = "update BUDGET_PROJECT_PLAN set pro_id='" + pro_id + "',pro_name='" + pro_name + "',pro_year='" + pro_year + "' where  pro_id='" + pro_id + "' and pro_year='" + pro_year + "'";
+                        strSql = "update BUDGET_PROJECT_PLAN set pro_id=:pro_id,pro_name=:pro_name,pro_year=:pro_year where  pro_id=:pro_id and pro_year=:pro_year";
                     }
                     else
                     {
-                        strSql = "insert into BUDGET_PROJECT_PLAN  (pro_id,pro_name,pro_year)values('" + pro_id + "','" + pro_name + "','" + pro_year + "')";
+                        strSql = "insert into BUDGET_PROJECT_PLAN  (pro_id,pro_name,pro_year)values(:pro_id,:pro_name,:pro_year)";
                     }
                     break;
                 case "2":
-                    strSql = "delete BUDGET_PROJECT_PLAN where pro_id='" + pro_id + "' and pro_year='" + pro_year + "'";
+                    strSql = "delete BUDGET_PROJECT_PLAN where pro_id=:pro_id and pro_year=:pro_year";
                     break;
             }
-            DbHelperSQL.ExecuteSql(strSql);
+            OracleCommand cmd = DbHelperSQL.CreateCmd(strSql);
+            try
+            {
+                cmd.Parameters.Add(new OracleParameter(":pro_id", pro_id));
+                cmd.Parameters.Add(new OracleParameter(":pro_year", pro_year));
+                if (runstate == "1")
+                    cmd.Parameters.Add(new OracleParameter(":pro_name", pro_name));
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                DbHelperSQL.Dispose(cmd.Connection);
+            }
         }
 
         public bool GetWBSisTrue(string pro_id,string WBS_ID) {
