@@ -206,6 +206,20 @@ namespace BrateRex.Tests
             return service;
         }
 
+        // A vendor's certificate upload named as a page (.aspx) is refused and no file is written.
+        [Fact]
+        public void CertificateUploadOfAPageFileIsRefused()
+        {
+            string category = NewKey("CT"), code = NewKey("SU");
+            Sql("INSERT INTO lu_dc_type (DC_TY_CATEGORY, DC_TY_CODE, DC_TY_DESCRIPTION, DC_TY_COMPANY, DC_TY_IFINSIDE) VALUES (@p0, '01', '证照', 'SYS', 0)", category);
+            Sql("INSERT INTO c_proresource (PS_NO, PS_CATEGORY, PS_CODE, PS_TYPE) VALUES (@p0, @p1, @p0, '01')", code, category);
+
+            var reply = General().UpdateFile(new IUpdateFileDto { AccountID = "admin", PS_NO = code, PS_CODE = code, PS_CATEGORY = category, PS_TYPE = "01", httpFiles = BrateRex.Tests.Site.Upload("a.aspx", new byte[] { 1, 2, 3 }) });
+
+            Assert.True(MsgState.Error == reply.State, reply.Content);
+            Assert.Empty(System.IO.Directory.GetFiles(ConfigurationManager.AppSettings["QxMapPath"], "*" + code + "*", System.IO.SearchOption.AllDirectories));
+        }
+
         // The phone's user list of a department narrowed to a team named by its code (RE_TM_CC):
         // only the department's members of that team come back.
         [Fact]

@@ -35,6 +35,17 @@ namespace BrateRex.Tests
             }
         }
 
+        /// <summary>The posted files of a request holding one file, as System.Web gives them to a page
+        /// (Request.Files), made with the constructors its own form reader uses.</summary>
+        public static HttpFileCollection Upload(string fileName, byte[] data)
+        {
+            const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic;
+            var files = (HttpFileCollection)Activator.CreateInstance(typeof(HttpFileCollection), true);
+            var file = Activator.CreateInstance(typeof(HttpPostedFile), Own, null, new object[] { fileName, "application/octet-stream", new MemoryStream(data), 0L, (long)data.Length }, null);
+            typeof(HttpFileCollection).GetMethod("AddFile", Own).Invoke(files, new object[] { "file", file });
+            return files;
+        }
+
         /// <summary>A flow of the form for the company, 开始 (1) -> 审核 (2) -> 结束 (3), the checks the
         /// review step runs in its REMARK; its id.</summary>
         public static string Flow(string form, string company, string checks = null)

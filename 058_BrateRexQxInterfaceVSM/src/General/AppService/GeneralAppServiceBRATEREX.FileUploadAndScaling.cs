@@ -242,6 +242,13 @@ namespace BrateRex.Qx.Interface.VSM.General.AppService
                             return _OUpdateFile;
                         }
 
+                        if (Array.IndexOf(new string[] { ".aspx", ".asp", ".ashx", ".asmx", ".ascx", ".asax", ".axd", ".svc", ".cshtml", ".vbhtml", ".config", ".master", ".shtml", ".shtm", ".stm", ".html", ".htm", ".xhtml" }, fileExtension.TrimEnd('.', ' ')) >= 0)
+                        {
+                            _OUpdateFile.State = MsgState.错误;
+                            _OUpdateFile.Content = "不允许上传该类型的文件！";
+                            return _OUpdateFile;
+                        }
+
                         if (fileSize == 0)
                         {
                             _OUpdateFile.State = MsgState.错误;
