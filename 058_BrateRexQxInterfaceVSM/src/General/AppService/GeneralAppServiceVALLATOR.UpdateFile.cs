@@ -168,6 +168,12 @@ namespace BrateRex.Qx.Interface.VSM.General.AppService
                             OO.Content = "上传的文件没有后缀！";
                             return OO;
                         }
+                        if (Array.IndexOf(new string[] { ".aspx", ".asp", ".ashx", ".asmx", ".ascx", ".asax", ".axd", ".svc", ".cshtml", ".vbhtml", ".config", ".master", ".shtml", ".shtm", ".stm", ".html", ".htm", ".xhtml" }, FileType.TrimEnd('.', ' ')) >= 0)
+                        {
+                            OO.State = MsgState.Error;
+                            OO.Content = "不允许上传该类型的文件！";
+                            return OO;
+                        }
                         if (FileSize == 0)
                         {
                             OO.State = MsgState.Error;
