@@ -50,10 +50,10 @@ namespace BrateRex.Tests
         }
 
         // A void web method answers through the request's response as callback(json).
-        static string Answer(Action<WorkFlowSrv> call)
+        static string Answer(Action<WorkFlowSrv> call, string query = "callback=cb")
         {
             var output = new StringWriter();
-            HttpContext.Current = new HttpContext(new HttpRequest("WorkFlowSrvBase.asmx", "http://127.0.0.1/WorkFlowSrvBase.asmx", "callback=cb"), new HttpResponse(output));
+            HttpContext.Current = new HttpContext(new HttpRequest("WorkFlowSrvBase.asmx", "http://127.0.0.1/WorkFlowSrvBase.asmx", query), new HttpResponse(output));
             try
             {
                 call(new WorkFlowSrv());
@@ -113,6 +113,14 @@ namespace BrateRex.Tests
             Assert.Contains("退回修改", log);
             Assert.Contains("同意", log);
             Assert.Contains(bill, srv.GetUserAddWorkFlowListByReturnString("lisi", Form, "", "", "6", "", 10, 1));
+        }
+
+        [Fact]
+        public void CallbackThatIsNoScriptNameIsLeftOutOfTheAnswer()
+        {
+            string answer = Answer(s => s.GetTasksCount("lisi"), "callback=cb-1");
+            Assert.StartsWith("(", answer);
+            Assert.DoesNotContain("cb-1", answer);
         }
 
         [Fact]

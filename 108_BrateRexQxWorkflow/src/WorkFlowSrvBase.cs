@@ -461,6 +461,10 @@ namespace BrateRex.Qx.Workflow
 
             currentResponse.ContentType = "text/plain";
             string callback = currentRequest["callback"];
+            if (!string.IsNullOrEmpty(callback) && !System.Text.RegularExpressions.Regex.IsMatch(callback, @"^[A-Za-z_$][0-9A-Za-z_$]*(\.[A-Za-z_$][0-9A-Za-z_$]*)*$"))
+            {
+                callback = string.Empty;
+            }
             Context.Response.Write(callback + "(" + content + ")");
             Context.Response.End();
             currentRequest.BinaryRead(currentRequest.TotalBytes);
