@@ -228,6 +228,10 @@ public class AxWebService : System.Web.Services.WebService
         HttpResponse response = HttpContext.Current.Response;
         response.ContentType = "text/plain";
         var callback = request["callback"];
+        if (!string.IsNullOrEmpty(callback) && !System.Text.RegularExpressions.Regex.IsMatch(callback, @"^[A-Za-z_$][0-9A-Za-z_$]*(\.[A-Za-z_$][0-9A-Za-z_$]*)*$"))
+        {
+            callback = string.Empty;
+        }
         if (string.IsNullOrEmpty(callback))
             Context.Response.Write(content);
         else

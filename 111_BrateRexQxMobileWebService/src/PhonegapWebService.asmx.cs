@@ -54,6 +54,10 @@ namespace BrateRex.Qx.Mobile.WebService
             System.Web.HttpResponse response = HttpContext.Current.Response;
             response.ContentType = "text/plain";
             string str = request["callback"];
+            if (!string.IsNullOrEmpty(str) && !System.Text.RegularExpressions.Regex.IsMatch(str, @"^[A-Za-z_$][0-9A-Za-z_$]*(\.[A-Za-z_$][0-9A-Za-z_$]*)*$"))
+            {
+                str = string.Empty;
+            }
             Context.Response.Write(string.IsNullOrEmpty(str) ? content : str + "(" + content + ")");
             Context.Response.End();
         }

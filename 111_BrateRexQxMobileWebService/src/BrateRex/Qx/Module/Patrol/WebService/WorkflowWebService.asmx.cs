@@ -544,6 +544,10 @@ namespace BrateRex.Qx.Module.Patrol.WebService
 
             response.ContentType = "text/plain";
             string callback = request["callback"];
+            if (!string.IsNullOrEmpty(callback) && !System.Text.RegularExpressions.Regex.IsMatch(callback, @"^[A-Za-z_$][0-9A-Za-z_$]*(\.[A-Za-z_$][0-9A-Za-z_$]*)*$"))
+            {
+                callback = string.Empty;
+            }
             base.Context.Response.Write(string.IsNullOrEmpty(callback) ? content : callback + "(" + content + ")");
             base.Context.Response.End();
         }
