@@ -158,6 +158,18 @@ namespace BrateRex.Tests
             Assert.Contains("{'name':'" + farm + "','strUrl':'/wind/" + evt + "'", chart.dataStr);
         }
 
+        // 045: a wind-farm picture upload named as a page (.aspx) is refused and nothing is written
+        // into the picture folder.
+        [Fact]
+        public void WindPictureUploadOfAPageFileIsRefused()
+        {
+            string name = NewKey("P");
+            var reply = WindData().UploadFile(new BrateRex.Qx.GalsaVel.Application.Module.EQ.GetWind_Data.Dto.IUploadFileDto { fileName = name, httpFiles = BrateRex.Tests.Site.Upload("a.aspx", new byte[] { 1, 2, 3 }), PL_WK_EQ_MA_NO_P = name, PL_WK_LB = "1" });
+
+            Assert.False(reply.retBo);
+            Assert.False(System.IO.File.Exists(System.IO.Path.Combine(ConfigurationManager.AppSettings["SavePicPath"], name + ".aspx")));
+        }
+
         static BaseWOAppService WorkOrders()
         {
             var service = new BaseWOAppService { CompanyID = "BRATEREX" };

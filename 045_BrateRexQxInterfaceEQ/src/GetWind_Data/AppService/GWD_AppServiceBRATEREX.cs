@@ -654,6 +654,10 @@ select to_char('ys') TYName,to_char(count(*)) as dataall
                 {
                     throw new ArgumentException("文件名无效");
                 }
+                if (Array.IndexOf(new string[] { ".aspx", ".asp", ".ashx", ".asmx", ".ascx", ".asax", ".axd", ".svc", ".cshtml", ".vbhtml", ".config", ".master", ".shtml", ".shtm", ".stm", ".html", ".htm", ".xhtml" }, Path.GetExtension(FilePath.TrimEnd('.', ' ')).ToLower()) >= 0)
+                {
+                    throw new ArgumentException("文件类型无效");
+                }
                 showPath = Path.Combine(showPath, _IUploadFileDto.fileName + FileExt);
                 _IUploadFileDto.httpFiles[0].SaveAs(FilePath);
                 GRPDBHelper.UpdataToDatabase(string.Format(@"update CM_PL_WK set pl_wk_userdef2 = '{0}',pl_wk_userdef3 = '{1}'  where PL_WK_CO = 4 and PL_WK_EQ_MA_NO_P = '{2}' and  PL_WK_LB = '{3}' ", SqlText(FilePath), SqlText(showPath), SqlText(_IUploadFileDto.PL_WK_EQ_MA_NO_P), SqlText(_IUploadFileDto.PL_WK_LB)));//只能保存一个、图片 更新PL_WK_USERDEF2、PL_WK_USERDEF3
