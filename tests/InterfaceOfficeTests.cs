@@ -271,6 +271,18 @@ namespace BrateRex.Tests
             }
         }
 
+        // 049: a borrow review by a user without the book-admin right (HQ_TSGL) is answered false
+        // before any of the review's statements run.
+        [Fact]
+        public void BookReviewWithoutTheBookAdminRightIsRefused()
+        {
+            var books = new BrateRex.Qx.Interface.HQ.Book.BaseBookAppService { CompanyID = "YX" };
+            books.CreateAppService();
+            var reply = books.GetHQ_BookReview(new BrateRex.Qx.GalsaVel.Application.Module.HQ.Book.Dto.IGetReviewDto { UserID = Key("U"), ReviewType = "1", ReviewUserName = "lisi", ID = "1" });
+            Assert.True(MsgState.Success == reply.State, reply.Content);
+            Assert.Equal("false", reply.GetResult);
+        }
+
         // 049: the archive services of the company whose OA keeps the archive (JALRINOR) answer the
         // copy and hand-out requests (no run data is read here); BRATEREX keeps no archive, so its
         // copy service refuses.

@@ -77,7 +77,11 @@ namespace BrateRex.Qx.Interface.HQ.Book.AppService
                 string sql_ReviewInsertTips = "";
                 string sql_UpdateSure = "";
 
-                if (_IGetReviewDto.ReviewType == "1") //1:批准
+                T_SECOBJSBLL sECOBJSBLL = new T_SECOBJSBLL();
+                if (!sECOBJSBLL.GetPermissionsByObjTypeAndUserID("HQ_TSGL", _IGetReviewDto.UserID, "JALRINOR").SecurityEnum.Access) {
+                    OGetBookDto.GetResult = "false";
+                }
+                else if (_IGetReviewDto.ReviewType == "1") //1:批准
                 {
                     #region 批准
                     sql_review = "update HQ_BooksBorrow set State=:State,BorrowTime=to_char(sysdate,'YYYY-MM-DD'),BackTime=to_char(sysdate+45,'YYYY-MM-DD') where id=:id ";

@@ -7,6 +7,7 @@ namespace BrateRex.Qx.GalsaVel.Application.Module.HQ.Book.Dto
     /// </summary>
     public class IGetReviewDto : IBaseDto
     {
+        public string UserID { get; set; }
         public string ReviewType { get; set; }
         public string ReviewUserName { get; set; }
         public string ID { get; set; }
