@@ -250,6 +250,23 @@ namespace BrateRex.Tests
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT EHS_US_MK FROM lk_ehs_us WHERE LK_NO_P = @p0 AND US_CODE = @p1", id, user)));
         }
 
+        // EHS Synthesize: a password is reset only for a caller who signs in with user-management rights (admin), not on the account id alone.
+        [Fact]
+        public void SynthesizeAppServiceResetsAPasswordOnlyForAUserManager()
+        {
+            string user = "U" + Key();
+            Exec("INSERT INTO t_account (ACCOUNT_NAME, ACCOUNT_PWD, ACCOUNT_COMPANY) VALUES (@p0, 'OWN', 'HQ')", user);
+            var service = Open<BaseSynthesizeAppService>("HQ");
+
+            var refused = service.ResetPwd(new BrateRex.Qx.GalsaVel.Application.Module.EHS.Synthesize.Dto.IResetPwdDto { CompanyID = "HQ", AccountID = user });
+            Assert.NotEqual("true", refused.Result);
+            Assert.Equal("OWN", Scalar("SELECT ACCOUNT_PWD FROM t_account WHERE ACCOUNT_NAME = @p0", user));
+
+            var reply = service.ResetPwd(new BrateRex.Qx.GalsaVel.Application.Module.EHS.Synthesize.Dto.IResetPwdDto { CompanyID = "HQ", AccountID = user, US_CODE = "admin", US_PWD = "123456" });
+            Assert.True(reply.Result == "true", reply.Content);
+            Assert.NotEqual("OWN", Scalar("SELECT ACCOUNT_PWD FROM t_account WHERE ACCOUNT_NAME = @p0", user));
+        }
+
         // EHS PJO: company 1890 edits a PJO sent without observers; the new description is stored.
         [Fact]
         public void PJOAppServiceStoresAnEditedPJO()

@@ -304,6 +304,14 @@ namespace BrateRex.Qx.Interface.EHS.Synthesize
                 string PWD = System.Configuration.ConfigurationManager.AppSettings["ResetPwd"];
                 if (string.IsNullOrEmpty(PWD)) PWD = "000000";
 
+                //重置人须以本人账号密码登录，且有用户管理权限
+                if (new T_ACCOUNTBLL().Login(_IResetPwdDto.US_CODE, _IResetPwdDto.US_PWD) != 1 || !SecHelper.GetSecObject("Power_User", _IResetPwdDto.US_CODE, _IResetPwdDto.CompanyID).SecurityEnum.Administrator)
+                {
+                    _OResetPwdDto.Content = "您没有足够的权限使用此功能！";
+                    _OResetPwdDto.State = MsgState.Error;
+                    return _OResetPwdDto;
+                }
+
                 //修改密码
                 T_ACCOUNTBLL bll = new T_ACCOUNTBLL();
                 int _Change = bll.UpdateUserPwd(_IResetPwdDto.AccountID, PWD);

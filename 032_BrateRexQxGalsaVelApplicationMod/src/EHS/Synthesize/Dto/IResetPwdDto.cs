@@ -12,5 +12,13 @@ namespace BrateRex.Qx.GalsaVel.Application.Module.EHS.Synthesize.Dto
         /// Account whose password is reset.
         /// </summary>
         public string AccountID { get; set; }
+        /// <summary>
+        /// 账号 (the caller's own account, checked with its password and its user-management rights)
+        /// </summary>
+        public string US_CODE { get; set; }
+        /// <summary>
+        /// 密码
+        /// </summary>
+        public string US_PWD { get; set; }
     }
 }
