@@ -217,6 +217,21 @@ namespace BrateRex.Tests
             Assert.Equal(3, new OP_OP_TK_Service().GetOne(t => t.OP_OP_ID == op).OP_ST_ID);
         }
 
+        // A flow force-stopped from the phone (web/PhonegapWebServiceHN.asmx QzStopWorkFlow): not for another
+        // user's account, only for the approver of a node that allows ending the flow (as the approval control's 作废).
+        [Fact]
+        public void PhonegapWebServiceHN_QzStopWorkFlow_stops_the_flow_only_for_its_approver_at_a_node_that_allows_it()
+        {
+            string company = Key("C");
+            string op = TicketWaitingForU2(company);
+            Assert.False(new PhonegapWebServiceHN().QzStopWorkFlow("PE_OperTicket", op, company, "u1", "张三"));
+            Assert.Equal("等待办理@2", State("PE_OperTicket", op, company));
+
+            Site.Sql("UPDATE lu_gn_st SET GN_AP_SS = '是' WHERE GN_ST_EN = 'PE_OperTicket' AND SYS_ID = @p0", company);
+            Assert.True(new PhonegapWebServiceHN().QzStopWorkFlow("PE_OperTicket", op, company, "u2", "李四"));
+            Assert.StartsWith("强制结束@", State("PE_OperTicket", op, company));
+        }
+
         // A permit started from the phone (web/PhonegapWebService.asmx CreatePermit): stored, linked to
         // its work order (LK_WK_SA) and its PE_Permit flow started.
         [Fact]

@@ -220,6 +220,18 @@ namespace BrateRex.Qx.Workflow
         }
 
         /// <summary>
+        /// 检查是否有权限强制结束流程: as the approval control's 作废 button, the user may approve the
+        /// current node and that node allows ending the flow (GN_AP_SS).
+        /// </summary>
+        public bool CheckStopRespon(string EntityID, string BusinessID, string strCompanyID, string Account)
+        {
+            if (!GetWorkFlowRespon(EntityID, BusinessID, strCompanyID, Account))
+                return false;
+            NodeEntity nodeObj = GetNodeInfo(EntityID, int.Parse(FlowID), CompanyID, NodeID);
+            return nodeObj != null && nodeObj.IsCanStopFlow;
+        }
+
+        /// <summary>
         /// 检查审批用户是否有权限审批
         /// </summary>
         /// <param name="Account"></param>
