@@ -335,7 +335,7 @@ namespace BrateRex.Qx.Workflow
         public virtual void StopWorkFlow(string EntityID, string BusinessID, string strCompanyID, string Account, string RealName)
         {
             string[] strWorkFlowType = new string[0];
-            this.responseEnd(jss.Serialize((new OA_ADDWORKFLOWBLL().QzStopWorkFlow(EntityID, BusinessID, strCompanyID, Account,RealName))));
+            this.responseEnd(jss.Serialize(new WorkFlowPublic().CheckStopRespon(EntityID, BusinessID, strCompanyID, Account) && new OA_ADDWORKFLOWBLL().QzStopWorkFlow(EntityID, BusinessID, strCompanyID, Account,RealName)));
         }
 
         /// <summary>
@@ -349,7 +349,7 @@ namespace BrateRex.Qx.Workflow
         [WebMethod(Description = "作废工作流")]
         public string StopWorkFlowByReturnString(string EntityID, string BusinessID, string strCompanyID, string Account, string RealName)
         {
-            return (new OA_ADDWORKFLOWBLL().QzStopWorkFlow(EntityID, BusinessID, strCompanyID, Account, RealName)).ToString();
+            return (new WorkFlowPublic().CheckStopRespon(EntityID, BusinessID, strCompanyID, Account) && new OA_ADDWORKFLOWBLL().QzStopWorkFlow(EntityID, BusinessID, strCompanyID, Account, RealName)).ToString();
         }
 
         /// <summary>

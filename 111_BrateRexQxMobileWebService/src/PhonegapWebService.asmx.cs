@@ -498,7 +498,7 @@ namespace BrateRex.Qx.Mobile.WebService
         [WebMethod(Description = "强制结束流程")]
         public bool QzStopWorkFlow(string EntityID, string BusinessID, string strCompanyID, string Account, string RealName)
         {
-            return _wfPubClass.QzStopWorkFlow(EntityID, BusinessID, strCompanyID, Account, RealName);
+            return _wfPubClass.CheckStopRespon(EntityID, BusinessID, strCompanyID, Account) && _wfPubClass.QzStopWorkFlow(EntityID, BusinessID, strCompanyID, Account, RealName);
         }
 
         [WebMethod(Description = "获取审批/退回节点步骤")]

@@ -101,7 +101,7 @@ namespace BrateRex.Qx.Module.Patrol.WebService
         [WebMethod(Description = "强制结束流程")]
         public bool QzStopWorkFlow(string EntityID, string BusinessID, string strCompanyID, string Account, string RealName)
         {
-            return _wfPubClass.QzStopWorkFlow(EntityID, BusinessID, strCompanyID, Account, RealName);
+            return _wfPubClass.CheckStopRespon(EntityID, BusinessID, strCompanyID, Account) && _wfPubClass.QzStopWorkFlow(EntityID, BusinessID, strCompanyID, Account, RealName);
         }
 
         [WebMethod(Description = "作废工作票")]
