@@ -1,5 +1,9 @@
 using System;
 using System.Configuration;
+using System.IO;
+using System.Security.Principal;
+using System.Web;
+using System.Web.SessionState;
 using BrateRex.Qx.Safety;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json.Linq;
@@ -62,6 +66,26 @@ namespace BrateRex.Tests
 
             Assert.EndsWith("&username=" + other.ToLower() + "&password=", service.GetLink(NewKey("EQ"), "http://eam/eq?id={eqid}", other, Company));
             Assert.EndsWith("&password=mine", service.GetLink(NewKey("EQ"), "http://eam/eq?id={eqid}", me, Company));
+        }
+
+        // A lapsed map session is given back only to the user whom Login signed in, not to any user id sent.
+        [Fact]
+        public void MapServiceRestoresTheSessionOnlyOfTheSignedInUser()
+        {
+            var context = new HttpContext(new HttpRequest("VPPWebService.asmx", "http://127.0.0.1/VPPWebService.asmx", ""), new HttpResponse(new StringWriter()));
+            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("vpp", new SessionStateItemCollection(),
+                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+            HttpContext.Current = context;
+            try
+            {
+                new VPPWebService().SaveSession("admin", "HQ");
+                Assert.Null(LoginInfo.UserId);
+
+                context.User = new GenericPrincipal(new GenericIdentity("admin", "Forms"), new string[0]);
+                new VPPWebService().SaveSession("admin", "HQ");
+                Assert.Equal("admin", LoginInfo.UserId);
+            }
+            finally { HttpContext.Current = null; }
         }
 
         // Taking an isolation measure off a certificate's map menu deletes that measure, though the measures were stored out of their order.

@@ -92,7 +92,8 @@ namespace BrateRex.Qx.Safety
         [WebMethod(EnableSession = true)]
         public string SaveSession(string userId, string companyId)
         {
-            if (string.IsNullOrEmpty(LoginInfo.UserId))
+            // Only the user whom Login signed in (its forms cookie) gets their expired session back.
+            if (string.IsNullOrEmpty(LoginInfo.UserId) && User != null && User.Identity.IsAuthenticated && string.Equals(User.Identity.Name, userId, StringComparison.OrdinalIgnoreCase))
             {
                 LoginInfo.UserId = userId;
 
