@@ -54,18 +54,25 @@ namespace BrateRex.Tests
         private static HtmlGenericControl LoginAs(string user, string pwd)
         {
             Type type = typeof(global::Login);
-            object page = Activator.CreateInstance(type);
+            object page = NewPage(type);
             BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
-            // The page's context, request and response, as ProcessRequest would hand them to it.
-            typeof(System.Web.UI.Page).GetField("_context", flags).SetValue(page, HttpContext.Current);
-            typeof(System.Web.UI.Page).GetField("_request", flags).SetValue(page, HttpContext.Current.Request);
-            typeof(System.Web.UI.Page).GetField("_response", flags).SetValue(page, HttpContext.Current.Response);
             type.GetField("txtUser", flags).SetValue(page, new HtmlInputText { Value = user });
             type.GetField("txtPwd", flags).SetValue(page, new HtmlInputPassword { Value = pwd });
             HtmlGenericControl msg = new HtmlGenericControl("span");
             type.GetField("lblMsg", flags).SetValue(page, msg);
             type.GetMethod("btnLogin_ServerClick", flags).Invoke(page, new object[] { null, EventArgs.Empty });
             return msg;
+        }
+
+        // A page of the type with the current context, request and response, as ProcessRequest would hand them to it.
+        private static object NewPage(Type type)
+        {
+            object page = Activator.CreateInstance(type);
+            BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            typeof(System.Web.UI.Page).GetField("_context", flags).SetValue(page, HttpContext.Current);
+            typeof(System.Web.UI.Page).GetField("_request", flags).SetValue(page, HttpContext.Current.Request);
+            typeof(System.Web.UI.Page).GetField("_response", flags).SetValue(page, HttpContext.Current.Response);
+            return page;
         }
 
         // tGroupsDefaultRight checks the right that tPermission checks: a signed-in user without
@@ -88,11 +95,8 @@ namespace BrateRex.Tests
             try
             {
                 Type type = typeof(global::Power_tgroupsdefaultright);
-                object page = Activator.CreateInstance(type);
+                object page = NewPage(type);
                 BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
-                typeof(System.Web.UI.Page).GetField("_context", flags).SetValue(page, context);
-                typeof(System.Web.UI.Page).GetField("_request", flags).SetValue(page, context.Request);
-                typeof(System.Web.UI.Page).GetField("_response", flags).SetValue(page, context.Response);
                 foreach (FieldInfo control in type.GetFields(flags).Where(f => typeof(System.Web.UI.Control).IsAssignableFrom(f.FieldType)))
                     control.SetValue(page, Activator.CreateInstance(control.FieldType));
                 type.GetMethod("Page_Load", flags).Invoke(page, new object[] { null, EventArgs.Empty });
