@@ -7,8 +7,22 @@ using System.Threading;
 using System.Web;
 using MySql.Data.MySqlClient;
 
+[assembly: BrateRex.Tests.ReleaseDroppedConnections]
+
 namespace BrateRex.Tests
 {
+    /// <summary>After each test, the connections that the code under test dropped without closing (ORM
+    /// contexts and readers left to the garbage collector) go back to the pool, as a long-running site's
+    /// collections return them; else the whole run shares the pool's 100 by chance of when the collector runs.</summary>
+    sealed class ReleaseDroppedConnectionsAttribute : Xunit.Sdk.BeforeAfterTestAttribute
+    {
+        public override void After(MethodInfo methodUnderTest)
+        {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+        }
+    }
+
     /// <summary>Where the site's files and its assembly are; the test domain is set up as the site's.</summary>
     static class Site
     {
