@@ -431,7 +431,8 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
         
           /// <summary>
           /// Builds a search with one AND clause for each filter that is not empty and returns the
-          /// matches, newest first.
+          /// matches, newest first. As in SelectPaged, a non-administrator sees only the plans
+          /// they created.
           /// </summary>
           public DataTable PlanWorkQuery(string txtName,string Content,string BeginTime,string EndTime,string TypeId,string ManagerId,string ToId,bool AdministratorPrivId, string DeptId, string UserId, int PlanType)
         {
@@ -537,6 +538,11 @@ namespace BrateRex.Qx.OA.DAL.SqlServer
                     }
                 }
             }
+            strSql += " AND (([Plan_Work].[Creator] = @UserId) OR (@IsAdministrator = 1)) ";
+            p[6] = new SqlParameter("@UserId", SqlDbType.NVarChar, 20);
+            p[6].Value = UserId;
+            p[7] = new SqlParameter("@IsAdministrator", SqlDbType.Bit);
+            p[7].Value = AdministratorPrivId;
 				strSql+=" ORDER BY [Plan_Work].[PlanId] DESC"; 
             
             DataSet ds=SqlHelper.ExecuteDataset(SqlHelper.connstr,CommandType.Text,strSql,p);
