@@ -251,8 +251,14 @@ namespace BrateRex.Qx.OA.DAL.OracleServer{
             if (operation == 1)
             {
                 strSql.Append("Update Plan_Work set Status = 3 where PlanId = " + planId.ToString() + "  ");
+                strSql.Append("AND ((Creator = :UserId) OR (:IsAdministrator=1)) ");
             }
-            Microsoft.ApplicationBlocks.Data.OracleHelper.ExecuteNonQuery(Microsoft.ApplicationBlocks.Data.OracleHelper.connstr, System.Data.CommandType.Text, strSql.ToString());
+            System.Data.OracleClient.OracleParameter[] parameters = {
+                                                                        new System.Data.OracleClient.OracleParameter(":UserId", System.Data.OracleClient.OracleType.VarChar,20),
+                                                                        new System.Data.OracleClient.OracleParameter(":IsAdministrator", System.Data.OracleClient.OracleType.Int32,1)};
+            parameters[0].Value = userId;
+            parameters[1].Value = isAdministrator;
+            Microsoft.ApplicationBlocks.Data.OracleHelper.ExecuteNonQuery(Microsoft.ApplicationBlocks.Data.OracleHelper.connstr, System.Data.CommandType.Text, strSql.ToString(), parameters);
         }
         #endregion
 
