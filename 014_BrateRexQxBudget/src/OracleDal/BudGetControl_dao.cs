@@ -708,24 +708,41 @@ namespace BrateRex.Qx.Budget.OracleDal
         /// <returns></returns>
         public DataSet GetProjectList(string CompanyId, string ItemYear, string IsEable, string ItemName, string ProProfessionals, string ProId)
         {
-            string strSql = "Select pro_id,pro_no, pro_budget, pro_name, pro_desc, pro_year,pro_amt, pro_old_id, org_id,unit_type,is_enable,PRO_PRINCIPAL,PRO_PROFESSIONALS From FI_PROJECT_BUDGET WHERE org_id ='" + CompanyId + "' and is_enable='" + IsEable + "'";
+            string strSql = "Select pro_id,pro_no, pro_budget, pro_name, pro_desc, pro_year,pro_amt, pro_old_id, org_id,unit_type,is_enable,PRO_PRINCIPAL,PRO_PROFESSIONALS From FI_PROJECT_BUDGET WHERE org_id =:org_id and is_enable=:is_enable";
+            OracleCommand cmd = new OracleCommand();
+            cmd.Parameters.Add(new OracleParameter(":org_id", CompanyId));
+            cmd.Parameters.Add(new OracleParameter(":is_enable", IsEable));
             if (!string.IsNullOrWhiteSpace(ProProfessionals))
             {
-                strSql += " AND  pro_professionals='" + ProProfessionals + "'";
+                strSql += " AND  pro_professionals=:pro_professionals";
+                cmd.Parameters.Add(new OracleParameter(":pro_professionals", ProProfessionals));
             }
             if (!string.IsNullOrWhiteSpace(ItemYear))
             {
-                strSql += "AND pro_year='" + ItemYear + "'";
+                strSql += " AND pro_year=:pro_year";
+                cmd.Parameters.Add(new OracleParameter(":pro_year", ItemYear));
             }
             if (!string.IsNullOrWhiteSpace(ItemName))
             {
-                strSql += "AND pro_name like '%" + ItemName + "%'";
+                strSql += " AND pro_name like '%' || :pro_name || '%'";
+                cmd.Parameters.Add(new OracleParameter(":pro_name", ItemName));
             }
             if (!string.IsNullOrWhiteSpace(ProId))
             {
-                strSql += "AND pro_no = '" + ProId + "'";
+                strSql += " AND pro_no = :pro_no";
+                cmd.Parameters.Add(new OracleParameter(":pro_no", ProId));
             }
-            DataSet ds = DbHelperSQL.Query(strSql);
+            cmd.CommandText = strSql;
+            cmd.Connection = DbHelperSQL.ReturnConn();
+            DataSet ds = new DataSet();
+            try
+            {
+                new OracleDataAdapter(cmd).Fill(ds);
+            }
+            finally
+            {
+                DbHelperSQL.Dispose(cmd.Connection);
+            }
             if (ds == null || ds.Tables[0].Rows.Count == 0) return null;
             return ds;
 
@@ -1042,8 +1059,18 @@ namespace BrateRex.Qx.Budget.OracleDal
         /// <returns></returns>
         public DataTable GetFeeWorkCount(string userid)
         {
-       string strSql = "select * from (select f.fee_no,l.lu_desc,l.lu_ftype,c.su_shortname || '/' || d.DE_NAME as aa,b.us_name,f.FEE_REAL,f.FEE_BILL_SUM,f.TAX_MONEY,f.PO_NO,f.SUPPLIER_NAME,f.reason,f.fypay_type,f.rate_name,f.rate_num,f.fee_comment,  case when instr(f.pay_type,'5')=1 then '冲账' else '' end bb,nvl(gn.gn_st_de,'付款单未提交') gn_st_de,f.FEE_DATE,awf.ad_bi_no,ft.entity_id,awf.upnodenum from OA_ADDWORKFLOW awf  inner join fi_fee_manage f on f.fee_no = awf.ad_bi_no  left join LU_GN_ST gn on gn.gn_st_en = awf.formid and f.fee_status = gn.gn_st_st_p and awf.flowid=gn.gn_st_fl  left join fi_lu_list l on f.fee_type=l.lu_code and l.lu_type='020'  left join c_user b on f.fee_work=b.us_code  left join oa_diyform dy on awf.formid=dy.id  left join c_supplier c on c.su_trade = '0' and c.su_code=f.company_id  left join lu_us_de d on f.req_department=d.de_code  left join oa_formtype ft on dy.typeid=ft.id  where module_id ='资金支付'  and (instr(','||awf.JBRObjectId||',',','||'" + userid + "'||',')>0 )  and ((instr(','||awf.formnumber||',',','||'" + userid + "'||',')= 0) or awf.formnumber is null) )A order by fee_no desc";
-            DataSet ds = DbHelperSQL.Query(strSql);
+       string strSql = "select * from (select f.fee_no,l.lu_desc,l.lu_ftype,c.su_shortname || '/' || d.DE_NAME as aa,b.us_name,f.FEE_REAL,f.FEE_BILL_SUM,f.TAX_MONEY,f.PO_NO,f.SUPPLIER_NAME,f.reason,f.fypay_type,f.rate_name,f.rate_num,f.fee_comment,  case when instr(f.pay_type,'5')=1 then '冲账' else '' end bb,nvl(gn.gn_st_de,'付款单未提交') gn_st_de,f.FEE_DATE,awf.ad_bi_no,ft.entity_id,awf.upnodenum from OA_ADDWORKFLOW awf  inner join fi_fee_manage f on f.fee_no = awf.ad_bi_no  left join LU_GN_ST gn on gn.gn_st_en = awf.formid and f.fee_status = gn.gn_st_st_p and awf.flowid=gn.gn_st_fl  left join fi_lu_list l on f.fee_type=l.lu_code and l.lu_type='020'  left join c_user b on f.fee_work=b.us_code  left join oa_diyform dy on awf.formid=dy.id  left join c_supplier c on c.su_trade = '0' and c.su_code=f.company_id  left join lu_us_de d on f.req_department=d.de_code  left join oa_formtype ft on dy.typeid=ft.id  where module_id ='资金支付'  and (instr(','||awf.JBRObjectId||',',','||:userid||',')>0 )  and ((instr(','||awf.formnumber||',',','||:userid||',')= 0) or awf.formnumber is null) )A order by fee_no desc";
+            OracleCommand cmd = DbHelperSQL.CreateCmd(strSql);
+            DataSet ds = new DataSet();
+            try
+            {
+                cmd.Parameters.Add(new OracleParameter(":userid", userid));
+                new OracleDataAdapter(cmd).Fill(ds);
+            }
+            finally
+            {
+                DbHelperSQL.Dispose(cmd.Connection);
+            }
             if (ds == null || ds.Tables[0].Rows.Count == 0) return null;
             return ds.Tables[0];
         }
