@@ -88,6 +88,27 @@ namespace BrateRex.Tests
             finally { HttpContext.Current = null; }
         }
 
+        // A map login link carries the stored password only of the user whom Login signed in, not of any user id sent.
+        [Fact]
+        public void MapLoginLinksCarryThePasswordOnlyOfTheSignedInUser()
+        {
+            string me = NewKey("U"), map = NewKey("M");
+            Sql("INSERT INTO t_account (ACCOUNT_NAME, ACCOUNT_PWD) VALUES (@p0, 'stored')", me);
+            Sql("INSERT INTO v_map (MAP_ID, MAP_NAME, MAP_URL, COMPANY_ID) VALUES (@p0, '给水系统图', 'map.png', @p1)", map, Company);
+            var context = new HttpContext(new HttpRequest("VPPWebService.asmx", "http://127.0.0.1/VPPWebService.asmx", ""), new HttpResponse(new StringWriter()));
+            HttpContext.Current = context;
+            try
+            {
+                Assert.StartsWith("?UserID=" + me + "&PWD=&", new VPPWebService().GetLoginUrl(me, "", map));
+                Assert.StartsWith("?UserID=" + me + "&PWD=&", new VPPWebService().GetVPPUrl(me, "", map));
+
+                context.User = new GenericPrincipal(new GenericIdentity(me, "Forms"), new string[0]);
+                Assert.StartsWith("?UserID=" + me + "&PWD=stored&", new VPPWebService().GetLoginUrl(me, "", map));
+                Assert.StartsWith("?UserID=" + me + "&PWD=stored&", new VPPWebService().GetVPPUrl(me, "", map));
+            }
+            finally { HttpContext.Current = null; }
+        }
+
         // Taking an isolation measure off a certificate's map menu deletes that measure, though the measures were stored out of their order.
         [Fact]
         public void MapServiceUndoDeletesTheIsolationMeasureTakenOffTheMenu()

@@ -1076,7 +1076,8 @@ namespace BrateRex.Qx.Safety
             {
                 userID = UserID;
                 var user = new BrateRex.Qx.Public.Organization.T_ACCOUNT_Service().GetOne(o => o.ACCOUNT_ALIAS == UserID || o.ACCOUNT_NAME == UserID);
-                if (user != null)
+                // Only the user whom Login signed in (its forms cookie) gets their own password in the link.
+                if (user != null && User != null && User.Identity.IsAuthenticated && string.Equals(User.Identity.Name, UserID, StringComparison.OrdinalIgnoreCase))
                 {
                     pwd = user.ACCOUNT_PWD;
                 }
@@ -1120,7 +1121,8 @@ namespace BrateRex.Qx.Safety
             {
                 userID = UserID;
                 var user = new BrateRex.Qx.Public.Organization.T_ACCOUNT_Service().GetOne(o => o.ACCOUNT_ALIAS == UserID || o.ACCOUNT_NAME == UserID);
-                if (user != null)
+                // Only the user whom Login signed in (its forms cookie) gets their own password in the link.
+                if (user != null && User != null && User.Identity.IsAuthenticated && string.Equals(User.Identity.Name, UserID, StringComparison.OrdinalIgnoreCase))
                 {
                     pwd = user.ACCOUNT_PWD;
                 }
