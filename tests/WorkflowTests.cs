@@ -135,6 +135,24 @@ namespace BrateRex.Tests
             Assert.Equal("等待送审@1", State(bill));
         }
 
+        // ApproveControl's fingerprint check (AjaxMethods.GetUserFingerPrint, for its hidden userid) answers only the signed-in user's own fingerprint.
+        [Fact]
+        public void ApproveControlFingerprintGoesOnlyToTheSignedInUser()
+        {
+            string me = "FP" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            Site.Sql("INSERT INTO t_account (ACCOUNT_NAME, ACCOUNT_EXPIRYDATE, ACCOUNT_FINGERPRINT) VALUES (@p0, NOW(), 'print')", me);
+            var context = new HttpContext(new HttpRequest("core.ashx", "http://127.0.0.1/ajaxpro/core.ashx", ""), new HttpResponse(new StringWriter()));
+            HttpContext.Current = context;
+            try
+            {
+                Assert.Equal("", new AjaxMethods().GetUserFingerPrint(Input.EncryptString(me)));
+
+                context.User = new System.Security.Principal.GenericPrincipal(new System.Security.Principal.GenericIdentity(me, "Forms"), new string[0]);
+                Assert.Equal("print", new AjaxMethods().GetUserFingerPrint(Input.EncryptString(me)));
+            }
+            finally { HttpContext.Current = null; }
+        }
+
         [Fact]
         public void ApproveControlLogGridRendersARowPerLogEntry()
         {

@@ -57,7 +57,9 @@ namespace BrateRex.Qx.WorkflowControl
         {
             UserID = Input.DecodeString(UserID);
             var bll = new T_ACCOUNTBLL();
-            string str = (bll.GetUserInfo(UserID, "").ACCOUNT_FINGERPRINT ?? "");
+            // Only the user whom Login signed in (its forms cookie) gets their own fingerprint.
+            var login = System.Web.HttpContext.Current.User;
+            string str = login != null && login.Identity.IsAuthenticated && string.Equals(login.Identity.Name, UserID, StringComparison.OrdinalIgnoreCase) ? (bll.GetUserInfo(UserID, "").ACCOUNT_FINGERPRINT ?? "") : "";
             return str;
 
         }
