@@ -286,7 +286,7 @@ namespace BrateRex.Qx.Safety.SelectQuery {
                         strsql += " From (SA_SA_IC A Left Join LU_SA_CT C On C.LU_CODE=A.SA_IC_TY )";
 
 
-                        Whereclause += " And A.DELETEFLAG = 0" ;
+                        Whereclause += " And A.DELETEFLAG = 0 And A.COMPANY_ID='" + strCompanyID + "'" ;
                         //格式化的有条件判断
                         if ("Null" != HaveClause && !string.IsNullOrEmpty(HaveClause))
                         {
