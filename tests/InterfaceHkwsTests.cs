@@ -55,6 +55,28 @@ namespace BrateRex.Tests
             Assert.Equal("G1", (string)mine[0]["GID"]);
         }
 
+        // TimerService's camera stream (GetCameraURL) is asked for an administrator of QHSE_JSC only when
+        // that administrator is the user signed in; another caller naming the administrator's id is refused.
+        [Fact]
+        public void TimerServiceCameraURLOnlyForTheSignedInAdministrator()
+        {
+            string k = Key(), admin = "A" + k, company = "C" + k;
+            Exec("INSERT INTO t_secobjs (OBJECTNAME, ITEMNAME, OBJECTREF, PERMISSIONS, DUEDATE, OBJECTCOMPANY, GROUP_COMPANY) VALUES ('QHSE_JSC', @p0, 1, 32, '2099-01-01', @p1, @p1)", admin, company);
+            try
+            {
+                Assert.Equal("NoSecurity", Site.Answer("WebService/TimerService.asmx", "", () => new TimerService().GetCameraURL("", "0", "ws", "1", admin, company)));
+                Assert.NotEqual("NoSecurity", Site.Answer("WebService/TimerService.asmx", "", c =>
+                {
+                    c.User = new System.Security.Principal.GenericPrincipal(new System.Security.Principal.GenericIdentity(admin, "Forms"), new string[0]);
+                    new TimerService().GetCameraURL("", "0", "ws", "1", admin, company);
+                }));
+            }
+            finally
+            {
+                Exec("DELETE FROM t_secobjs WHERE ITEMNAME = @p0", admin);
+            }
+        }
+
         // TimerService's door-event sync (AddOP_AS_CD_ONEThread, through 042's EHSAppServiceHKWS and 035's
         // HKWS_Helper): the events of the last ten minutes that the Hikvision platform holds (its stand-in at
         // HKWS_ip/HKWS_port) are stored in OP_AS_CD_ONE under the company's record numbers; an older one is not.

@@ -95,7 +95,8 @@ namespace BrateRex.Qx.SELLENOR.Interface.WebService
             string resultStr = "";
 
             T_SECOBJS secobjs = SC<T_SECOBJSBLL>.I.GetPermissionsByObjTypeAndUserID("QHSE_JSC", userid, companyid);//系统超级管理员
-            if (secobjs != null && secobjs.SecurityEnum.Administrator)
+            // Only the user whom Login signed in (its forms cookie) is checked as the administrator.
+            if (secobjs != null && secobjs.SecurityEnum.Administrator && User != null && User.Identity.IsAuthenticated && string.Equals(User.Identity.Name, userid, StringComparison.OrdinalIgnoreCase))
             {
                 resultStr = HKWS_Helper.GetCameraURL(cameraIndexCode, streamType, protocol, transmode);
             }
