@@ -156,6 +156,17 @@ namespace BrateRex.Tests
             Assert.Contains("NoSuchMethod", refused);
         }
 
+        // 031's GRPSBHelper hour token (TokenMD5 "H", which LoginToken gives and TokenVerify checks): the same
+        // within its hour, another at any other hour of the month.
+        [Fact]
+        public void GalsaVelHourTokenHoldsOnlyInItsHour()
+        {
+            var helper = new GRPSBHelper();
+            string token = helper.TokenMD5("", "H", new DateTime(2026, 1, 5, 10, 0, 0));
+            Assert.Equal(token, helper.TokenMD5("", "H", new DateTime(2026, 1, 5, 10, 59, 0)));
+            Assert.NotEqual(token, helper.TokenMD5("", "H", new DateTime(2026, 1, 6, 9, 0, 0)));
+        }
+
         // 053's SELLENORPhonegapDBHelper.UpdateOPCMD: the phone's upload of an operation ticket's
         // steps marks the steps it names done (by whom, when) and dates the ticket from the steps'
         // times; a step it does not name stays undone; a bad time refuses the upload.

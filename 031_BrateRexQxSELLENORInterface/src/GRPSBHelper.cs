@@ -665,7 +665,7 @@ namespace BrateRex.Qx.SELLENOR.Interface
                     tokenNowTime = (NowTime.Year + 999) * (NowTime.Month + 99) * (NowTime.Day + 2);
                     break;
                 case "H":
-                    tokenNowTime = (NowTime.Year + 999) * (NowTime.Month + 99) * (NowTime.Day + NowTime.Hour + 2);
+                    tokenNowTime = ((NowTime.Year * 100 + NowTime.Month) * 100 + NowTime.Day) * 100 + NowTime.Hour;
                     break;
                 case "M":
                     tokenNowTime = (NowTime.Year + 999) * (NowTime.Month + 99) * (NowTime.Day + NowTime.Hour + NowTime.Minute + 2);
