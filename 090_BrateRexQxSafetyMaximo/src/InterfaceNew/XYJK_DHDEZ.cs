@@ -83,7 +83,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 // or the result is empty, because Replace rejects an empty search string.
                 string logXML = string.IsNullOrEmpty(parameters.PWD) || string.IsNullOrEmpty(returnXML)
                     ? returnXML
-                    : returnXML.Replace(parameters.PWD, "******");
+                    : returnXML.Replace(HttpUtility.UrlEncode(parameters.PWD), "******");
                 // The success log is written even when nothing changed. In that case it reports
                 // zero added and zero updated with empty content.
                 txtErr("动火第二种工作票同步接口运行成功,新增" + AddCount + "条,更新" + UpdateCount + "条,内容" + logXML, "V_TT_WKT_EJDH");
@@ -327,7 +327,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         // url?UserId=...&PWD=...&EntityID=PE_FJPermit&BillNo=... run together.
                         // Every link carries the caller's BillNo, not this row's ticketId.
                         returnXML = returnXML + url + "?UserId=" + UserId + "&PWD="
-                        + PWD + "&EntityID=PE_FJPermit&BillNo="
+                        + HttpUtility.UrlEncode(PWD) + "&EntityID=PE_FJPermit&BillNo="
                         + BillNo;
                     }
                     else
@@ -542,7 +542,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         // not show whether a permit was added or updated. Only AddCount and
                         // UpdateCount make that split.
                         returnXML = returnXML + url + "?UserId=" + UserId + "&PWD="
-                        + PWD + "&EntityID=PE_FJPermit&BillNo="
+                        + HttpUtility.UrlEncode(PWD) + "&EntityID=PE_FJPermit&BillNo="
                         + BillNo;
                     }
                     #endregion

@@ -67,7 +67,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 {
                     sbyy = requestXML;
                 }
-                string logContent = string.IsNullOrEmpty(model.PWD) ? requestXML : requestXML.Replace(model.PWD, "******");
+                string logContent = string.IsNullOrEmpty(model.PWD) ? requestXML : requestXML.Replace(HttpUtility.UrlEncode(model.PWD), "******");
                 txtErr("电气第二种工作票同步接口运行成功,新增" + AddCount + "条,更新" + UpdateCount + "条,内容" + logContent, "XYJK_dqdeyz");
             }
             catch (Exception ex)
@@ -381,7 +381,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         }
                         SA_WO_SD_Service.Update(SaWoSdOne, true);
                         UpdateCount++;
-                        sResultmsg = sResultmsg + SafetyUrl + "?UserId=" + UserId + "&PWD=" + PWD + "&EntityID=PE_Permit&BillNo=" + BillNo;
+                        sResultmsg = sResultmsg + SafetyUrl + "?UserId=" + UserId + "&PWD=" + HttpUtility.UrlEncode(PWD) + "&EntityID=PE_Permit&BillNo=" + BillNo;
                     }
                     else
                     {
@@ -624,7 +624,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         }
                         #endregion
                         AddCount++;
-                        sResultmsg = sResultmsg + SafetyUrl + "?UserId=" + UserId + "&PWD=" + PWD + "&EntityID=PE_Permit&BillNo=" + BillNo;
+                        sResultmsg = sResultmsg + SafetyUrl + "?UserId=" + UserId + "&PWD=" + HttpUtility.UrlEncode(PWD) + "&EntityID=PE_Permit&BillNo=" + BillNo;
                     }
                     #region 作业人员
                     DataTable dt_YcDq_3 = new DataTable();

@@ -85,7 +85,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                     log = url;
                 }
 
-                ZALTAZO_EAM_Service.txtErr("电气第一种工作票同步接口运行成功,新增" + AddCount + "条,更新" + UpdateCount + "条,内容" + url.Replace("&PWD=" + PWD, "&PWD=***"), "XYJK_DQDYZ");
+                ZALTAZO_EAM_Service.txtErr("电气第一种工作票同步接口运行成功,新增" + AddCount + "条,更新" + UpdateCount + "条,内容" + url.Replace("&PWD=" + System.Web.HttpUtility.UrlEncode(PWD), "&PWD=***"), "XYJK_DQDYZ");
             }
             catch (Exception ex)
             {
@@ -597,7 +597,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         #endregion
                         sa_wo_sd_Service.Update(SaWoSdOne);
                         UpdateCount++;
-                        recpetId = recpetId + SafetyPath + "?UserId=" + UserId + "&PWD=" + PWD + "&EntityID=PE_Permit&BillNo=" + BillNo;
+                        recpetId = recpetId + SafetyPath + "?UserId=" + UserId + "&PWD=" + System.Web.HttpUtility.UrlEncode(PWD) + "&EntityID=PE_Permit&BillNo=" + BillNo;
                     }
                     else
                     {
@@ -1033,7 +1033,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                             }
                         }
                         AddCount++;
-                        recpetId = recpetId + SafetyPath + "?UserId=" + UserId + "&PWD=" + PWD + "&EntityID=PE_Permit&BillNo=" + BillNo;
+                        recpetId = recpetId + SafetyPath + "?UserId=" + UserId + "&PWD=" + System.Web.HttpUtility.UrlEncode(PWD) + "&EntityID=PE_Permit&BillNo=" + BillNo;
                     }
                     DataTable Rnt = new DataTable();
                     string JsonStr1 = "";

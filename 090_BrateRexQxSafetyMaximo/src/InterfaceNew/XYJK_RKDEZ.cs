@@ -70,7 +70,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 // The password is masked only when one was supplied. q is never null here, since
                 // GetXML_Info starts its result as an empty string, so Replace is safe even when
                 // no ticket matched.
-                string logContent = string.IsNullOrEmpty(temp_Model.PWD) ? q : q.Replace("PWD=" + temp_Model.PWD, "PWD=***");
+                string logContent = string.IsNullOrEmpty(temp_Model.PWD) ? q : q.Replace("PWD=" + System.Web.HttpUtility.UrlEncode(temp_Model.PWD), "PWD=***");
                 // The success entry is written even when no ticket matched, with both counts at 0.
                 txtErr("热控第二种工作票同步接口运行成功,新增" + AddCount + "条,更新" + UpdateCount + "条,内容" + logContent, "XYJK_RKDEZ");
             }
@@ -456,8 +456,8 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         UpdateCount += 1;
                         // One link is appended for each matching view row. If the view returns
                         // several rows for the ticket id, the links are joined together with no
-                        // separator. The password is placed in the query string as given.
-                        ResultUrl = ResultUrl + SafetyUrl + "?UserId=" + UserId + "&PWD=" + PWD + "&EntityID=PE_Permit&BillNo=" + BillNo;
+                        // separator. The password is placed in the query string URL-encoded.
+                        ResultUrl = ResultUrl + SafetyUrl + "?UserId=" + UserId + "&PWD=" + System.Web.HttpUtility.UrlEncode(PWD) + "&EntityID=PE_Permit&BillNo=" + BillNo;
                     }
                     else
                     {
@@ -776,7 +776,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                             }
                         }
                         AddCount += 1;
-                        ResultUrl = ResultUrl + SafetyUrl + "?UserId=" + UserId + "&PWD=" + PWD + "&EntityID=PE_Permit&BillNo=" + BillNo;
+                        ResultUrl = ResultUrl + SafetyUrl + "?UserId=" + UserId + "&PWD=" + System.Web.HttpUtility.UrlEncode(PWD) + "&EntityID=PE_Permit&BillNo=" + BillNo;
                     }
                     //检查和工作班接受的人员有没有提交
                     System.Data.DataTable equToTransToChangeBzList = new System.Data.DataTable();

@@ -70,7 +70,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 // The response URL holds the password in clear text. It is masked before logging
                 // by replacing the "&PWD=<pwd>&" segment. This masks only when the password is
                 // followed by another parameter, which the URL built below always has.
-                txtErr("热控第一种工作票同步接口运行成功,新增" + pAddCount + "条,更新" + pUpdateCount + "条,内容" + Result.Replace("&PWD=" + temp.PWD + "&", "&PWD=***&"), "XYJK_RKDYZ");
+                txtErr("热控第一种工作票同步接口运行成功,新增" + pAddCount + "条,更新" + pUpdateCount + "条,内容" + Result.Replace("&PWD=" + HttpUtility.UrlEncode(temp.PWD) + "&", "&PWD=***&"), "XYJK_RKDYZ");
             }
             catch (Exception ex)
             {
@@ -582,7 +582,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         UpdateCount += 1;
                         // The same link is returned for the insert and update paths. It points at
                         // the PE_Permit entity for the bill number.
-                        Response += SafetyUrl + "?UserId=" + UserId + "&PWD=" + PWD + "&EntityID=" + "PE_Permit" + "&BillNo=" + BillNo + "";
+                        Response += SafetyUrl + "?UserId=" + UserId + "&PWD=" + HttpUtility.UrlEncode(PWD) + "&EntityID=" + "PE_Permit" + "&BillNo=" + BillNo + "";
                     }
                     else
                     {
@@ -1010,7 +1010,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         // The add is counted even when the workflow or the isolation step failed,
                         // because the permit row already exists.
                         AddCount += 1;
-                        Response += SafetyUrl + "?UserId=" + UserId + "&PWD=" + PWD + "&EntityID=" + "PE_Permit" + "&BillNo=" + BillNo + "";
+                        Response += SafetyUrl + "?UserId=" + UserId + "&PWD=" + HttpUtility.UrlEncode(PWD) + "&EntityID=" + "PE_Permit" + "&BillNo=" + BillNo + "";
                     }
 
                     #region 解锁管理

@@ -55,7 +55,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 {
                     result = urls;
                 }
-                string logUrls = urls.Replace("PWD=" + Tempmodel.PWD, "PWD=***");
+                string logUrls = urls.Replace("PWD=" + System.Web.HttpUtility.UrlEncode(Tempmodel.PWD), "PWD=***");
                 ZALTAZO_EAM_Service.txtErr("热机第二种工作票同步接口运行成功,新增" + AddCount + "条,更新" + UpdateCount + "条,内容" + logUrls, "XYJK_RLJXDEZ");
             }
             catch (Exception EX)
@@ -339,7 +339,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         #endregion
                         sawosdserice.Update(SaWoSdOne, true);
                         UpdateCount = UpdateCount + 1;
-                        Redirect_URL += ADDADD_Url + "?UserId=" + UserId + "&PWD=" + PWD + "&EntityID=PE_Permit&BillNo=" + BillNo;
+                        Redirect_URL += ADDADD_Url + "?UserId=" + UserId + "&PWD=" + System.Web.HttpUtility.UrlEncode(PWD) + "&EntityID=PE_Permit&BillNo=" + BillNo;
                     }
                     else
                     {
@@ -579,7 +579,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                             #endregion
                         }
                         AddCount = AddCount + 1;
-                        Redirect_URL += ADDADD_Url + "?UserId=" + UserId + "&PWD=" + PWD + "&EntityID=PE_Permit&BillNo=" + BillNo;
+                        Redirect_URL += ADDADD_Url + "?UserId=" + UserId + "&PWD=" + System.Web.HttpUtility.UrlEncode(PWD) + "&EntityID=PE_Permit&BillNo=" + BillNo;
                     }
                     #endregion
                     #region 其他措施

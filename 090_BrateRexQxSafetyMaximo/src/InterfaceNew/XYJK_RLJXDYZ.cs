@@ -88,7 +88,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 }
                 // The returned link carries the password as a query value. It is masked here
                 // before the text reaches the log.
-                txtErr("热机第一种工作票同步接口运行成功,新增" + (AddCount) + "条,更新" + (UpdateCount) + "条,内容" + cnx.Replace("PWD=" + TempModel.PWD, "PWD=***"), "XYJK_RLJXDYZ");
+                txtErr("热机第一种工作票同步接口运行成功,新增" + (AddCount) + "条,更新" + (UpdateCount) + "条,内容" + cnx.Replace("PWD=" + System.Web.HttpUtility.UrlEncode(TempModel.PWD), "PWD=***"), "XYJK_RLJXDYZ");
             }
             catch (Exception ex)
             {
@@ -835,7 +835,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         // text.
                         SaWoSdSvr.Update(SaWoSdOne, true);
                         UpdateCount = UpdateCount + 1;
-                        S_Url = S_Url + jskkbdg + "?UserId=" + UserId + "&PWD=" + PWD + "&EntityID=PE_Permit&BillNo=" + BillNo;
+                        S_Url = S_Url + jskkbdg + "?UserId=" + UserId + "&PWD=" + System.Web.HttpUtility.UrlEncode(PWD) + "&EntityID=PE_Permit&BillNo=" + BillNo;
                     }
                     else
                     {
@@ -1486,7 +1486,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         // AddCount counts permits created in this call, even when the workflow or
                         // checklist step returned a message.
                         AddCount = AddCount + 1;
-                        S_Url = S_Url + jskkbdg + "?UserId=" + UserId + "&PWD=" + PWD + "&EntityID=PE_Permit&BillNo=" + BillNo;
+                        S_Url = S_Url + jskkbdg + "?UserId=" + UserId + "&PWD=" + System.Web.HttpUtility.UrlEncode(PWD) + "&EntityID=PE_Permit&BillNo=" + BillNo;
 
                     }
 

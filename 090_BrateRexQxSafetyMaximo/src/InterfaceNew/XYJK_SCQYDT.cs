@@ -68,7 +68,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                     result = content;
                 }
 
-                string logContent = string.IsNullOrEmpty(threadObj.PWD) ? content : content.Replace(threadObj.PWD, "***");
+                string logContent = string.IsNullOrEmpty(threadObj.PWD) ? content : content.Replace(System.Web.HttpUtility.UrlEncode(threadObj.PWD), "***");
                 txtErr("动土工作票同步接口运行成功,新增" + AddCount + "条,更新" + UpdateCount + "条,内容" + logContent, "XYJK_DT");
             }
             catch (Exception ex)
@@ -180,7 +180,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         saWoSdS.Update(SaWoSdOne, true);
                         UpdateCount += 1;
 
-                        ulrReturn_ += resultUrl + "?UserId=" + UserId + "&PWD=" + PWD + "&EntityID=PE_FJPermit&BillNo=" + BillNo;
+                        ulrReturn_ += resultUrl + "?UserId=" + UserId + "&PWD=" + System.Web.HttpUtility.UrlEncode(PWD) + "&EntityID=PE_FJPermit&BillNo=" + BillNo;
                     }
                     else
                     {
@@ -267,7 +267,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         }
                         #endregion
                         AddCount += 1;
-                        ulrReturn_ += resultUrl + "?UserId=" + UserId + "&PWD=" + PWD + "&EntityID=PE_FJPermit&BillNo=" + BillNo;
+                        ulrReturn_ += resultUrl + "?UserId=" + UserId + "&PWD=" + System.Web.HttpUtility.UrlEncode(PWD) + "&EntityID=PE_FJPermit&BillNo=" + BillNo;
                     }
 
                 }
