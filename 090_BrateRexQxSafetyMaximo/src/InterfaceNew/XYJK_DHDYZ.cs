@@ -53,7 +53,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                 {
                     ls_Message = Message;
                 }
-                string logMessage = string.IsNullOrEmpty(v_task.PWD) || string.IsNullOrEmpty(Message) ? Message : Message.Replace(v_task.PWD, "******");
+                string logMessage = string.IsNullOrEmpty(v_task.PWD) || string.IsNullOrEmpty(Message) ? Message : Message.Replace(HttpUtility.UrlEncode(v_task.PWD), "******");
                 ZALTAZO_EAM_Service.txtErr("一级动火工作票同步接口运行成功,新增" + AddCount + "条,更新" + UpdateCount + "条,内容" + logMessage, "V_TT_WKT_YJDH");
             }
             catch (Exception e)
@@ -220,7 +220,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                         }
                         sawosdser.Update(SaWoSdOne, true);
                         UpdateCount++;
-                        ls_Message += service_WFAgentUrl + "?UserId=" + UserId + "&PWD=" + PWD + "&EntityID=PE_FJPermit&BillNo=" + BillNo;
+                        ls_Message += service_WFAgentUrl + "?UserId=" + UserId + "&PWD=" + HttpUtility.UrlEncode(PWD) + "&EntityID=PE_FJPermit&BillNo=" + BillNo;
 
                     }
                     else
@@ -358,7 +358,7 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
                             }
                         }
                         AddCount++;
-                        ls_Message += service_WFAgentUrl + "?UserId=" + UserId + "&PWD=" + PWD + "&EntityID=PE_FJPermit&BillNo=" + BillNo;
+                        ls_Message += service_WFAgentUrl + "?UserId=" + UserId + "&PWD=" + HttpUtility.UrlEncode(PWD) + "&EntityID=PE_FJPermit&BillNo=" + BillNo;
 
                     }
 
