@@ -48,6 +48,26 @@ namespace BrateRex.Tests
             Assert.NotNull(new BrateRex.EHS.Service.C_SARSRPTS_APP_Service().GetOne(o => o.NAME == name && o.REPORT_TYPE == "WLRY"));
         }
 
+        // Phone report login (web/Report.asmx Login): an account signs in with its own password; the
+        // administrator password (c_webconfig AdminPWD of SYS) opens no other account.
+        [Fact]
+        public void Report_Login_takes_the_account_s_own_password_not_the_administrator_s()
+        {
+            string account = Key("A");
+            Assert.Equal(1, new BrateRex.Qx.Security.BLL.T_ACCOUNTBLL().AddNewUserAccount(account, "HQ"));
+            Site.Sql("INSERT INTO c_user (US_CODE, US_NAME, US_COMPANY, US_TYPE) VALUES (@p0, '王五', 'HQ', '1')", account);
+            Site.Sql("INSERT INTO c_webconfig (SW_CODE, SW_DESCRIPTION, SW_COMPANY) VALUES ('AdminPWD', 'adm-Pwd9', 'SYS')");
+            try
+            {
+                Assert.Equal("cb(用户名或密码错误)", Site.Answer("Report.asmx", "callback=cb", c => new Report().Login(account, "adm-Pwd9")));
+                Assert.Contains("\"US_CODE\":\"" + account + "\"", Site.Answer("Report.asmx", "callback=cb", c => new Report().Login(account, "123456")));
+            }
+            finally
+            {
+                Site.Sql("DELETE FROM c_webconfig WHERE SW_CODE = 'AdminPWD' AND SW_COMPANY = 'SYS'");
+            }
+        }
+
         [Fact]
         public void FormStatisticsWebService_lists_the_form_types_to_count()
         {

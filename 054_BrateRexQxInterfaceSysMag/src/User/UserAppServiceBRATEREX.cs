@@ -105,15 +105,9 @@ namespace BrateRex.Qx.Interface.SysMag.User
                             }
                             else
                             {
-                                C_WEBCONFIG WEBCONFIG = SC<C_WEBCONFIG_Service>.I.GetOne(p => p.SW_CODE == "AdminPWD" && p.SW_COMPANY == "SYS");
-
-                                if (WEBCONFIG == null || (WEBCONFIG != null && pwd != WEBCONFIG.SW_DESCRIPTION))
-                                {
-                                    _OLoginDto.State = MsgState.MsgState500;
-                                    _OLoginDto.Content = "用户名或密码错误（非域用户）";
-                                    return _OLoginDto;
-                                }
-
+                                _OLoginDto.State = MsgState.MsgState500;
+                                _OLoginDto.Content = "用户名或密码错误（非域用户）";
+                                return _OLoginDto;
                             }
                             cuser = SC<C_USERBLL>.I.GetUserInfoForAccount(_ILoginDto.US_CODE);
                         }
@@ -127,13 +121,9 @@ namespace BrateRex.Qx.Interface.SysMag.User
                             SearchResult result = search.FindOne();
                             if (result == null)
                             {
-                                C_WEBCONFIG WEBCONFIG = SC<C_WEBCONFIG_Service>.I.GetOne(p => p.SW_CODE == "AdminPWD" && p.SW_COMPANY == "SYS");
-                                if (WEBCONFIG == null || (WEBCONFIG != null && pwd != WEBCONFIG.SW_DESCRIPTION))
-                                {
-                                    _OLoginDto.State = MsgState.MsgState500;
-                                    _OLoginDto.Content = "域用户名或密码错误";
-                                    return _OLoginDto;
-                                }
+                                _OLoginDto.State = MsgState.MsgState500;
+                                _OLoginDto.Content = "域用户名或密码错误";
+                                return _OLoginDto;
                             }
                             cuser = SC<C_USERBLL>.I.GetUserInfoForAccount(_ILoginDto.US_CODE);
                         }

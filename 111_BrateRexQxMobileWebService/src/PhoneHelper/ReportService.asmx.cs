@@ -72,11 +72,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                         {
                             int bsig = SC<T_ACCOUNTBLL>.I.Login(US_CODE, pwd);
                             if (bsig == 2) { retrunStr = "系统未授权"; return retrunStr; }
-                            if (bsig != 1)
-                            {
-                                C_WEBCONFIG config = SC<C_WEBCONFIG_Service>.I.GetOne(p => p.SW_CODE == "AdminPWD" && p.SW_COMPANY == "SYS");
-                                if (config == null || pwd != config.SW_DESCRIPTION) { retrunStr = "用户名或密码错误"; return retrunStr; }
-                            }
+                            if (bsig != 1) { retrunStr = "用户名或密码错误"; return retrunStr; }
 
                             us = SC<C_USERBLL>.I.GetUserInfoForAccount(US_CODE);
                         }
@@ -89,11 +85,7 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
                             var deSearch = new System.DirectoryServices.DirectorySearcher(de);
                             deSearch.Filter = "(sAMAccountName=" + EscapeLdapFilterValue(US_CODE) + ")";
                             var results = deSearch.FindOne();
-                            if (results == null)
-                            {
-                                C_WEBCONFIG config = SC<C_WEBCONFIG_Service>.I.GetOne(p => p.SW_CODE == "AdminPWD" && p.SW_COMPANY == "SYS");
-                                if (config == null || pwd != config.SW_DESCRIPTION) { retrunStr = "域用户名或密码错误"; return retrunStr; }
-                            }
+                            if (results == null) { retrunStr = "域用户名或密码错误"; return retrunStr; }
                             #endregion
 
                             us = SC<C_USERBLL>.I.GetUserInfoForAccount(US_CODE);
