@@ -271,6 +271,24 @@ namespace BrateRex.Tests
             }
         }
 
+        // 054: each company's user app service binds a phone's push id (US_CID) to an account for a
+        // caller who signs in with the account's own password, not for the account name alone.
+        [Fact]
+        public void PushIdIsBoundOnlyWithTheAccountsOwnPassword()
+        {
+            string account = Key("A");
+            Assert.Equal(1, new BrateRex.Qx.Security.BLL.T_ACCOUNTBLL().AddNewUserAccount(account, Company));
+            Sql("INSERT INTO c_user (US_CODE, US_NAME, US_COMPANY) VALUES (@p0, '王五', @p1)", account, Company);
+            foreach (string company in new[] { "BRATEREX", "TALVOMEX", "JALRINOR", "DORRARIO", "EVVOTEC" })
+            {
+                var service = new BaseUserAppService { CompanyID = company };
+                service.CreateAppService();
+                Assert.True("true" != service.BindCID(new IBindCIDDto { US_CODE = account, US_CID = "cid-other", CompanyID = Company }).O, company);
+                Assert.Equal("true", service.BindCID(new IBindCIDDto { US_CODE = account, US_PWD = "123456", US_CID = "cid-" + company, CompanyID = Company }).O);
+                Assert.Equal("cid-" + company, Sql("SELECT US_CID FROM c_user WHERE US_CODE = @p0", account));
+            }
+        }
+
         // 049: a borrow review by a user without the book-admin right (HQ_TSGL) is answered false
         // before any of the review's statements run.
         [Fact]

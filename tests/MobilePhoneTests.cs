@@ -135,6 +135,18 @@ namespace BrateRex.Tests
             Assert.Equal("cb(mx-Pwd7)", Site.Answer("UserWebService.asmx", "callback=cb", c => new UserWebService().GetUserPwd(account, "123456")));
         }
 
+        // web/UserWebService.asmx BindUsCodeAndCID: a phone's push id is bound to an account for its own password only.
+        [Fact]
+        public void UserWebService_BindUsCodeAndCID_binds_only_with_the_account_s_own_password()
+        {
+            string account = Key("A");
+            Assert.Equal(1, new BrateRex.Qx.Security.BLL.T_ACCOUNTBLL().AddNewUserAccount(account, "HQ"));
+            Site.Sql("INSERT INTO c_user (US_CODE, US_NAME, US_COMPANY) VALUES (@p0, '王五', 'HQ')", account);
+            Assert.Equal("cb(false)", Site.Answer("UserWebService.asmx", "callback=cb", c => new UserWebService().BindUsCodeAndCID(account, "", "cid-other", "HQ")));
+            Assert.Equal("cb(true)", Site.Answer("UserWebService.asmx", "callback=cb", c => new UserWebService().BindUsCodeAndCID(account, "123456", "cid-own", "HQ")));
+            Assert.Equal("cid-own", Site.Sql("SELECT US_CID FROM c_user WHERE US_CODE = @p0", account));
+        }
+
         // A permit's risk level changed (web/UserWebService.asmx PushMessageRiskType): a level whose
         // FRACTION reaches AppSendValue is pushed to the users of the AppSendGroup groups (admin's SiteAdmins).
         [Fact]

@@ -119,9 +119,9 @@ namespace BrateRex.Qx.Mobile.WebService
 
 
         [WebMethod(Description = "绑定用户ID和CID")]
-        public void BindUsCodeAndCID(string userid,string CID,string companyid)
+        public void BindUsCodeAndCID(string userid,string passWord,string CID,string companyid)
         {
-            responseEnd(_PhonegapDBHelper.BindUsCodeAndCID( userid, CID, companyid));
+            responseEnd(_PhonegapDBHelper.BindUsCodeAndCID( userid, passWord, CID, companyid));
         }
 
         [WebMethod(Description = "用户登录统计数量")]

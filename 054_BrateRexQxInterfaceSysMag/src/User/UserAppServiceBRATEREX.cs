@@ -538,7 +538,11 @@ namespace BrateRex.Qx.Interface.SysMag.User
                 {
                     C_USER c_user = SC<C_USER_Service>.I.GetOne(p => p.US_CODE == _IBindCIDDto.US_CODE && p.US_COMPANY == _IBindCIDDto.CompanyID);
 
-                    if (c_user != null)
+                    if (SC<T_ACCOUNTBLL>.I.Login(_IBindCIDDto.US_CODE, _IBindCIDDto.US_PWD) != 1)
+                    {
+                        _OBindCIDDto.Content = "用户名或密码错误";
+                    }
+                    else if (c_user != null)
                     {
                         c_user.US_CID = _IBindCIDDto.US_CID;
 

@@ -306,7 +306,11 @@ namespace BrateRex.Qx.Interface.SysMag.User
                 if (_IBindCIDDto.US_CODE != null && _IBindCIDDto.US_CID != null)
                 {
                     BrateRex.Qx.Public.Organization.C_USER _C_USER = SC<C_USER_Service>.I.GetOne(p => p.US_CODE == _IBindCIDDto.US_CODE&&p.US_COMPANY==_IBindCIDDto.CompanyID);
-                    if (_C_USER != null)
+                    if (SC<T_ACCOUNTBLL>.I.Login(_IBindCIDDto.US_CODE, _IBindCIDDto.US_PWD) != 1)
+                    {
+                        _OBindCIDDto.Content = "用户名或密码错误";
+                    }
+                    else if (_C_USER != null)
                     {
                         _C_USER.US_CID = _IBindCIDDto.US_CID;
                         _C_USER_Service.Update(_C_USER);

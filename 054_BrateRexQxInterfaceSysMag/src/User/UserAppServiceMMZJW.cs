@@ -274,7 +274,11 @@ namespace BrateRex.Qx.Interface.SysMag.User
                 if (_IBindCIDDto.US_CODE != null && _IBindCIDDto.US_CID != null)
                 {
                     var user = SC<C_USER_Service>.I.GetOne(p => p.US_CODE == _IBindCIDDto.US_CODE && p.US_COMPANY == _IBindCIDDto.CompanyID);
-                    if (user != null)
+                    if (SC<T_ACCOUNTBLL>.I.Login(_IBindCIDDto.US_CODE, _IBindCIDDto.US_PWD) != 1)
+                    {
+                        result.Content = "用户名或密码错误";
+                    }
+                    else if (user != null)
                     {
                         user.US_CID = _IBindCIDDto.US_CID;
                         _service.Update(user);

@@ -258,7 +258,9 @@ namespace BrateRex.Qx.Interface.SysMag.User
                 if (_IBindCIDDto.US_CODE != null && _IBindCIDDto.US_CID != null)
                 {
                     var cUser = SC<C_USER_Service>.I.GetOne(p => p.US_CODE == _IBindCIDDto.US_CODE && p.US_COMPANY == _IBindCIDDto.CompanyID);
-                    if (cUser != null)
+                    if (SC<T_ACCOUNTBLL>.I.Login(_IBindCIDDto.US_CODE, _IBindCIDDto.US_PWD) != 1)
+                        oBindCIDDto.Content = "用户名或密码错误";
+                    else if (cUser != null)
                     {
                         cUser.US_CID = _IBindCIDDto.US_CID;
                         c_USER_Service.Update(cUser);

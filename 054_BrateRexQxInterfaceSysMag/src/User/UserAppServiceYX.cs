@@ -234,7 +234,11 @@ namespace BrateRex.Qx.Interface.SysMag.User
                if (_IBindCIDDto.US_CODE != null && _IBindCIDDto.US_CID != null)
                {
                    var _C_USER_m = SC<BrateRex.Qx.Public.Organization.C_USER_Service>.I.GetOne(p => p.US_CODE == _IBindCIDDto.US_CODE && p.US_COMPANY == _IBindCIDDto.CompanyID);
-                   if (_C_USER_m != null)
+                   if (SC<BrateRex.Qx.Security.BLL.T_ACCOUNTBLL>.I.Login(_IBindCIDDto.US_CODE, _IBindCIDDto.US_PWD) != 1)
+                   {
+                       _OBindCIDDto.Content = "用户名或密码错误";
+                   }
+                   else if (_C_USER_m != null)
                    {
                        _C_USER_m.US_CID = _IBindCIDDto.US_CID;
                        _C_USER_Service.Update(_C_USER_m);

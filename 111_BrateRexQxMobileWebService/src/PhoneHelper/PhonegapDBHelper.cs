@@ -315,14 +315,14 @@ namespace BrateRex.Qx.Mobile.WebService.PhoneHelper
 
         #region CID绑定
 
-        public string BindUsCodeAndCID(string codeid, string CID, string companyid)
+        public string BindUsCodeAndCID(string codeid, string passWord, string CID, string companyid)
         {
             string message = "";
             C_USER_Service _C_USER_Service = new C_USER_Service();
             if (codeid != null && CID != null)
             {
                 var user = C_USER_Service.I.GetOne(p => p.US_CODE == codeid && p.US_COMPANY == companyid);
-                if (user != null)
+                if (user != null && SC<BrateRex.Qx.Security.BLL.T_ACCOUNTBLL>.I.Login(codeid, passWord, 1) == 1)
                 {
                     user.US_CID = CID;
                     _C_USER_Service.Update(user, true);

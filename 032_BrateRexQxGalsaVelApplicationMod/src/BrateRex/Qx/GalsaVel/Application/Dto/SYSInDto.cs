@@ -44,6 +44,10 @@ namespace BrateRex.Qx.GalsaVel.Application.Dto
         /// </summary>
         public string US_CODE { get; set; }
         /// <summary>
+        /// 密码
+        /// </summary>
+        public string US_PWD { get; set; }
+        /// <summary>
         /// 设备特征码
         /// </summary>
         public string US_CID { get; set; }
