@@ -787,7 +787,7 @@ namespace BrateRex.Qx.Interface.Safety.WorkOrder.AppService {
 						throw new Exception(strResult);
 					txtErr("作业安全分析生成成功", SaWoSdTemp.WO_SD_NO_P);
 					//------------------------------------------------------
-					rUrl += string.Format("?UserId={0}&PWD={1}&EntityID={2}&BillNo={3}", _ICreatePermitDto.UserId, _ICreatePermitDto.PWD, "PE_Permit", SaWoSdTemp.WO_SD_NO_P);
+					rUrl += string.Format("?UserId={0}&PWD={1}&EntityID={2}&BillNo={3}", HttpUtility.UrlEncode(_ICreatePermitDto.UserId), HttpUtility.UrlEncode(_ICreatePermitDto.PWD), "PE_Permit", SaWoSdTemp.WO_SD_NO_P);
 					HttpContext.Current.Response.Redirect(rUrl);
 				}
 				oresult.Result = "true";
