@@ -156,15 +156,17 @@ namespace BrateRex.Tests
             Assert.Contains("NoSuchMethod", refused);
         }
 
-        // 031's GRPSBHelper hour token (TokenMD5 "H", which LoginToken gives and TokenVerify checks): the same
-        // within its hour, another at any other hour of the month.
+        // 031's GRPSBHelper tokens: the hour token (TokenMD5 "H", which LoginToken gives and TokenVerify checks) is the
+        // same within its hour, another at any other hour of the month; a user's login token ("S", which the WeChat and
+        // DingTalk logins give and LoginVerify checks) is another at any other second.
         [Fact]
-        public void GalsaVelHourTokenHoldsOnlyInItsHour()
+        public void GalsaVelTokensHoldOnlyInTheirOwnTime()
         {
             var helper = new GRPSBHelper();
             string token = helper.TokenMD5("", "H", new DateTime(2026, 1, 5, 10, 0, 0));
             Assert.Equal(token, helper.TokenMD5("", "H", new DateTime(2026, 1, 5, 10, 59, 0)));
             Assert.NotEqual(token, helper.TokenMD5("", "H", new DateTime(2026, 1, 6, 9, 0, 0)));
+            Assert.NotEqual(helper.TokenMD5("u1", "S", new DateTime(2026, 1, 5, 10, 0, 5)), helper.TokenMD5("u1", "S", new DateTime(2026, 1, 5, 10, 1, 4)));
         }
 
         // 053's SELLENORPhonegapDBHelper.UpdateOPCMD: the phone's upload of an operation ticket's

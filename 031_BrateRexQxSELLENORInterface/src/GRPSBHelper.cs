@@ -658,7 +658,7 @@ namespace BrateRex.Qx.SELLENOR.Interface
         {
             string BaseMD5 = string.Empty;
             DateTime NowTime = CK_DT == null ? DateTime.Now : (DateTime)CK_DT;
-            int tokenNowTime = 0;
+            long tokenNowTime = 0;
             switch (IF_BZ)
             {
                 case "D":
@@ -671,7 +671,7 @@ namespace BrateRex.Qx.SELLENOR.Interface
                     tokenNowTime = (NowTime.Year + 999) * (NowTime.Month + 99) * (NowTime.Day + NowTime.Hour + NowTime.Minute + 2);
                     break;
                 case "S":
-                    tokenNowTime = (NowTime.Year + 999) * (NowTime.Month + 99) * (NowTime.Day + NowTime.Hour + NowTime.Minute + NowTime.Second + 2);
+                    tokenNowTime = ((((NowTime.Year * 100L + NowTime.Month) * 100 + NowTime.Day) * 100 + NowTime.Hour) * 100 + NowTime.Minute) * 100 + NowTime.Second;
                     break;
             }
             string Token_SY = System.Configuration.ConfigurationManager.AppSettings["Token_SY"];
