@@ -93,7 +93,7 @@ namespace BrateRex.Qx.Safety
         public string SaveSession(string userId, string companyId)
         {
             // Only the user whom Login signed in (its forms cookie) gets their expired session back.
-            if (string.IsNullOrEmpty(LoginInfo.UserId) && User != null && User.Identity.IsAuthenticated && string.Equals(User.Identity.Name, userId, StringComparison.OrdinalIgnoreCase))
+            if (string.IsNullOrEmpty(LoginInfo.UserId) && IsSignedIn(userId))
             {
                 LoginInfo.UserId = userId;
 
@@ -1077,7 +1077,7 @@ namespace BrateRex.Qx.Safety
                 userID = UserID;
                 var user = new BrateRex.Qx.Public.Organization.T_ACCOUNT_Service().GetOne(o => o.ACCOUNT_ALIAS == UserID || o.ACCOUNT_NAME == UserID);
                 // Only the user whom Login signed in (its forms cookie) gets their own password in the link.
-                if (user != null && User != null && User.Identity.IsAuthenticated && string.Equals(User.Identity.Name, UserID, StringComparison.OrdinalIgnoreCase))
+                if (user != null && IsSignedIn(UserID))
                 {
                     pwd = user.ACCOUNT_PWD;
                 }
@@ -1090,6 +1090,12 @@ namespace BrateRex.Qx.Safety
                 link += "?UserID=" + userID + "&PWD=" + pwd + "&ReturnUrl=" + HttpContext.Current.Server.UrlEncode(string.Format(refUrlBase, mapId, _V_MAP_Domain.MAP_URL, Uri.EscapeUriString(_V_MAP_Domain.MAP_NAME), UserID, _V_MAP_Domain.COMPANY_ID, GetRandomSeed()));
             }
             return link;
+        }
+
+        /// <summary>Whether the request carries the forms login (the cookie Login sets) of this user.</summary>
+        private bool IsSignedIn(string userId)
+        {
+            return User != null && User.Identity.IsAuthenticated && string.Equals(User.Identity.Name, userId, StringComparison.OrdinalIgnoreCase);
         }
 
         private static string GetRandomSeed()
@@ -1122,7 +1128,7 @@ namespace BrateRex.Qx.Safety
                 userID = UserID;
                 var user = new BrateRex.Qx.Public.Organization.T_ACCOUNT_Service().GetOne(o => o.ACCOUNT_ALIAS == UserID || o.ACCOUNT_NAME == UserID);
                 // Only the user whom Login signed in (its forms cookie) gets their own password in the link.
-                if (user != null && User != null && User.Identity.IsAuthenticated && string.Equals(User.Identity.Name, UserID, StringComparison.OrdinalIgnoreCase))
+                if (user != null && IsSignedIn(UserID))
                 {
                     pwd = user.ACCOUNT_PWD;
                 }
