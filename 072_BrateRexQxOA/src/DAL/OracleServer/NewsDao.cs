@@ -187,10 +187,10 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             // own company. Otherwise the raw ToId list must contain the company id.
             strSql.Append(" and  instr(decode(ToId,'ALL_DEPT',a.companyId,TOID),:CompanyId)>0)  ");
            
-            // This test checks ToUser with a bare substring and no comma padding. Any item whose
-            // ToUser text contains the user id matches, whatever the item's department or company
-            // targeting.
-            strSql.Append(" OR (instr(cast(a.ToUser as varchar2(2000)),:UserId)>0)) ");
+            // ToUser is a comma-separated list of user ids, padded the same way, so only an item
+            // that lists the user id as a whole entry matches, whatever the item's department or
+            // company targeting.
+            strSql.Append(" OR (instr(','||cast(a.ToUser as varchar2(2000))||',',','||:UserId||',')>0)) ");
             strSql.Append(" AND a.TypeId = b.TypeId  ");
             // NewsNum is appended directly to the SQL text. The RowNum limit is applied outside
             // the ordered subquery, so it keeps the newest NewsNum items.
@@ -369,7 +369,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("      ) ");
             strSql.Append(" and  instr(decode(ToId,'ALL_DEPT',a.companyId,TOID),:CompanyId)>0 ) ");
           
-            strSql.Append("    OR (instr(cast(a.ToUser as varchar2(2000)),:UserId)>0))   ");
+            strSql.Append("    OR (instr(','||cast(a.ToUser as varchar2(2000))||',',','||:UserId||',')>0))   ");
             strSql.Append("   AND a.TypeId = b.TypeId      ");
             strSql.Append("        AND a.FromId = c_user.US_CODE ");
             strSql.Append("        AND c_user.US_DepartID = LU_US_DE.DE_CODE ");
@@ -553,7 +553,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
 
                 strSql.Append(" and  instr(decode(ToId,'ALL_DEPT',a.companyId,TOID),:CompanyId)>0)  ");
 
-                strSql.Append("    OR (instr(cast(a.ToUser as varchar2(2000)),:UserName)>0)) ");
+                strSql.Append("    OR (instr(','||cast(a.ToUser as varchar2(2000))||',',','||:UserName||',')>0)) ");
               
                 strSql.Append("  ) AND a.TypeId = b.TypeId     ");
                 strSql.Append("        AND a.FromId = c.US_CODE ");

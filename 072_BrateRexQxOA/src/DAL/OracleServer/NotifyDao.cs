@@ -342,7 +342,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("       ) ");
             strSql.Append(" AND  instr(decode(ToId,'ALL_DEPT',a.companyId,TOID),:CompanyId)>0  ");
             strSql.Append("      ) ");
-            strSql.Append(" OR (instr(cast(a.ToUser as varchar2(2000)),:UserId)>0)");
+            strSql.Append(" OR (instr(','||cast(a.ToUser as varchar2(2000))||',',','||:UserId||',')>0)");
             strSql.Append("  ) ");
             strSql.Append(" AND a.TypeId = b.TypeId ");
             strSql.Append(" AND (a.BeginDate IS NULL OR a.BeginDate <= to_date(to_char(sysdate,'yyyy-MM-dd'),'yyyy-MM-dd'))");
@@ -483,7 +483,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("      ) ");
             strSql.Append("   and  instr(decode(ToId,'ALL_DEPT',a.companyId,TOID),:CompanyId)>0   ");
             strSql.Append("     ) ");
-            strSql.Append("    OR (instr(cast(a.ToUser as varchar2(2000)),:UserId)>0)   ");
+            strSql.Append("    OR (instr(','||cast(a.ToUser as varchar2(2000))||',',','||:UserId||',')>0)   ");
             strSql.Append("   ) ");
             parms.Add(new object[] { ":CompanyId", companyId });
             parms.Add(new object[] { ":DeptId", deptId });
@@ -975,7 +975,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
             strSql.Append("  OR   (instr(','||cast(a.ToId as varchar2(2000))||',',','||'ALL_DEPT'||',')>0)  ");
             strSql.Append("    ) ");
             strSql.Append("  and  instr(decode(ToId,'ALL_DEPT',a.companyId,TOID),:CompanyId)>0  ");
-            strSql.Append("  )   OR (instr(cast(a.ToUser as varchar2(2000)),:UserName)>0)) AND a.TypeId = b.TypeId     ");
+            strSql.Append("  )   OR (instr(','||cast(a.ToUser as varchar2(2000))||',',','||:UserName||',')>0)) AND a.TypeId = b.TypeId     ");
             parms.Add(new object[] { ":CompanyId", (object)Notify.CompanyID ?? DBNull.Value });
             parms.Add(new object[] { ":DeptIds", (object)Notify.ToId ?? DBNull.Value });
             parms.Add(new object[] { ":UserName", (object)userName ?? DBNull.Value });
@@ -1028,7 +1028,7 @@ namespace BrateRex.Qx.OA.DAL.OracleServer
                 strSql.Append("    OR   (instr(','||cast(a.ToId as varchar2(2000))||',',','||'ALL_DEPT'||',')>0)       ");
                 strSql.Append("    )    ");
                 strSql.Append(" and  instr(decode(ToId,'ALL_DEPT',a.companyId,TOID),:CompanyId)>0 )  ");
-                strSql.Append("  OR (instr(cast(a.ToUser as varchar2(2000)),:UserId)>0)) ");
+                strSql.Append("  OR (instr(','||cast(a.ToUser as varchar2(2000))||',',','||:UserId||',')>0)) ");
                 strSql.Append(" AND a.TypeId = b.TypeId  ");
                 strSql.Append(" AND (a.BeginDate IS NULL OR a.BeginDate <= to_date(to_char(sysdate,'yyyy-MM-dd'),'yyyy-MM-dd'))");
                 strSql.Append(" AND (a.EndDate IS NULL OR a.EndDate >= to_date(to_char(sysdate,'yyyy-MM-dd'),'yyyy-MM-dd'))   ORDER BY  a.important  desc , a.sendtime desc)  where RowNum<=:RowNums");
