@@ -29,8 +29,8 @@ namespace BrateRex.Qx.SafetyMaximo.InterfaceNew
         private static string m_host = "203.0.113.50";
         private static int m_port = 8200;
         private static int m_timeout = 6000;
-        private static string m_user = "sis";
-        private static string m_password = "<password>";
+        private static string m_user = System.Configuration.ConfigurationManager.AppSettings["SISUser"];
+        private static string m_password = System.Configuration.ConfigurationManager.AppSettings["SISPwd"];
         private static int m_version = 0;
         public static IntPtr op = new IntPtr();
         #endregion
