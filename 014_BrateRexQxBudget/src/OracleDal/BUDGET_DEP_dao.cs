@@ -30,6 +30,29 @@ namespace BrateRex.Qx.Budget.OracleDal
         }
         #endregion
 
+        //Runs sql with its values bound as parameters, as OracleHelper.Query runs plain text
+        private static DataSet Query(OracleHelper helper, string sql, params OracleParameter[] prams)
+        {
+            OracleCommand cmd = helper.CreateCmd(sql);
+            DataSet ds = new DataSet();
+            try
+            {
+                cmd.Parameters.AddRange(prams);
+                new OracleDataAdapter(cmd).Fill(ds);
+            }
+            finally
+            {
+                helper.Dispose(cmd.Connection);
+            }
+            return ds;
+        }
+
+        //A null value is bound as NULL, as '' was in the pasted text
+        private static OracleParameter Param(string name, object value)
+        {
+            return new OracleParameter(name, value ?? DBNull.Value);
+        }
+
         protected void ReplaceItem(string FCompany, string ITEM_ID, string DEP_ID, string Algorithm, DateTime OUTDATETIME, string CK_NO, string ZY, string ProBudget)
         {
             OracleConnection OracleConnection = new OracleConnection(conStr);
@@ -668,8 +691,8 @@ namespace BrateRex.Qx.Budget.OracleDal
             {
                 if (!string.IsNullOrWhiteSpace(project_id))
                 {
-                    string sqlProState = "Update cm_eq_cc_cc set deleteflag='" + state + "' where cm_eq_cc_bd ='" + project_id + "'";
-                    Q4HelperSql.Query(sqlProState);
+                    string sqlProState = "Update cm_eq_cc_cc set deleteflag=:state where cm_eq_cc_bd =:project_id";
+                    Query(Q4HelperSql, sqlProState, Param("state", state), Param("project_id", project_id));
                     Flag = true;
                 }
             }
@@ -689,8 +712,18 @@ namespace BrateRex.Qx.Budget.OracleDal
             {
                 if (!string.IsNullOrWhiteSpace(project_id))
                 {
-                    string sqlpro = string.Format("update cm_eq_cc_cc set deleteflag={1} where cm_eq_cc_bd in ({0})", project_id, state);
-                    Q4HelperSql.Query(sqlpro);
+                    //project_id is a quoted, comma-separated list ('P1','P2'): each id is bound as its own parameter
+                    string[] ids = project_id.Split(',');
+                    OracleParameter[] prams = new OracleParameter[ids.Length + 1];
+                    string names = string.Empty;
+                    for (int i = 0; i < ids.Length; i++)
+                    {
+                        names += (i == 0 ? ":id" : ",:id") + i;
+                        prams[i] = Param("id" + i, ids[i].Trim().Trim('\''));
+                    }
+                    prams[ids.Length] = Param("state", state);
+                    string sqlpro = string.Format("update cm_eq_cc_cc set deleteflag=:state where cm_eq_cc_bd in ({0})", names);
+                    Query(Q4HelperSql, sqlpro, prams);
                     Flag = true;
                 }
             }
