@@ -23,9 +23,11 @@ namespace BrateRex.Qx.Budget.OracleDal
 
         #region 事物
         //事物
-        public void UpdataToDatabase(OracleCommand myCommand, string strSql)
+        public void UpdataToDatabase(OracleCommand myCommand, string strSql, params OracleParameter[] prams)
         {
             myCommand.CommandText = strSql;
+            myCommand.Parameters.Clear();
+            myCommand.Parameters.AddRange(prams);
             myCommand.ExecuteNonQuery();
         }
         #endregion
@@ -82,42 +84,42 @@ namespace BrateRex.Qx.Budget.OracleDal
                     {
                         if (ProBudget != FCNewProBudget)
                         {
-                            string sql = "update fi_project_budget set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) - " + FCMoney + ", " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) - " + FCMoney + " where PRO_ID='" + FCNewProBudget + "' ";
-                            UpdataToDatabase(myCommand, sql);
+                            string sql = "update fi_project_budget set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) - :money, " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) - :money where PRO_ID=:fcnewprobudget ";
+                            UpdataToDatabase(myCommand, sql, Param("fcnewprobudget", FCNewProBudget), Param("money", FCMoney));
 
-                            sql = "update fi_budget_dep set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) - " + FCMoney + ", " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) - " + FCMoney + " where item_id='" + FCNewProBudget + "' and dep_id='" + DEP_ID + "' ";
-                            UpdataToDatabase(myCommand, sql);
+                            sql = "update fi_budget_dep set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) - :money, " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) - :money where item_id=:fcnewprobudget and dep_id=:dep_id ";
+                            UpdataToDatabase(myCommand, sql, Param("fcnewprobudget", FCNewProBudget), Param("dep_id", DEP_ID), Param("money", FCMoney));
 
-                            sql = "update fi_project_budget set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) + " + FCMoney + ", " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) + " + FCMoney + " where PRO_ID='" + ProBudget + "' ";
-                            UpdataToDatabase(myCommand, sql);
+                            sql = "update fi_project_budget set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) + :money, " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) + :money where PRO_ID=:probudget ";
+                            UpdataToDatabase(myCommand, sql, Param("probudget", ProBudget), Param("money", FCMoney));
 
                             if (GetBUDET_DEP(ProBudget, DEP_ID) != null)
                             {
-                                sql = "update fi_budget_dep set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) + " + FCMoney + ", " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) + " + FCMoney + " where item_id='" + ProBudget + "'  and DEP_ID='" + DEP_ID + "'";
+                                sql = "update fi_budget_dep set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) + :money, " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) + :money where item_id=:probudget  and DEP_ID=:dep_id";
                             }
                             else
                             {
-                                sql = "insert into fi_budget_dep(DEP_ID," + htCompany[FCFileName] + ", " + htCompany["VWH_YEAR_VALUE"] + ",item_id) values('" + DEP_ID + "'," + FCMoney + ", " + FCMoney + ",'" + ProBudget + "')";
+                                sql = "insert into fi_budget_dep(DEP_ID," + htCompany[FCFileName] + ", " + htCompany["VWH_YEAR_VALUE"] + ",item_id) values(:dep_id,:money, :money,:probudget)";
                             }
-                            UpdataToDatabase(myCommand, sql);
+                            UpdataToDatabase(myCommand, sql, Param("probudget", ProBudget), Param("dep_id", DEP_ID), Param("money", FCMoney));
                         }
                     }
                     if (ITEM_ID != FCITEM_ID)
                     {
-                        string sql = "update fi_budget_item set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) - " + FCMoney + ", " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) - " + FCMoney + " where item_id='" + FCITEM_ID + "' ";
-                        UpdataToDatabase(myCommand, sql);
+                        string sql = "update fi_budget_item set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) - :money, " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) - :money where item_id=:fcitem_id ";
+                        UpdataToDatabase(myCommand, sql, Param("fcitem_id", FCITEM_ID), Param("money", FCMoney));
 
-                        sql = "update fi_budget_dep set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) - " + FCMoney + ", " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) - " + FCMoney + " where item_id='" + FCITEM_ID + "' and dep_id='" + DEP_ID + "' ";
-                        UpdataToDatabase(myCommand, sql);
+                        sql = "update fi_budget_dep set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) - :money, " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) - :money where item_id=:fcitem_id and dep_id=:dep_id ";
+                        UpdataToDatabase(myCommand, sql, Param("fcitem_id", FCITEM_ID), Param("dep_id", DEP_ID), Param("money", FCMoney));
 
-                        string sqlup = "update fi_budget_item set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) + " + FCMoney + ", " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) + " + FCMoney + " where item_id='" + ITEM_ID + "' ";
-                        UpdataToDatabase(myCommand, sqlup);
+                        string sqlup = "update fi_budget_item set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) + :money, " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) + :money where item_id=:item_id ";
+                        UpdataToDatabase(myCommand, sqlup, Param("item_id", ITEM_ID), Param("money", FCMoney));
 
 
                         if (!string.IsNullOrWhiteSpace(FCZY))
                         {
-                            sqlup = "update fi_budget_dep set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) - " + FCMoney + ", " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) - " + FCMoney + " where item_id='" + FCITEM_ID + "' and dep_id='" + FCZY + "'  ";
-                            UpdataToDatabase(myCommand, sqlup);
+                            sqlup = "update fi_budget_dep set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) - :money, " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) - :money where item_id=:fcitem_id and dep_id=:fczy  ";
+                            UpdataToDatabase(myCommand, sqlup, Param("fcitem_id", FCITEM_ID), Param("fczy", FCZY), Param("money", FCMoney));
                         }
 
                         bool state = false;
@@ -130,36 +132,36 @@ namespace BrateRex.Qx.Budget.OracleDal
                         {
                             if (GetBUDET_DEP(ITEM_ID, ZY) != null)
                             {
-                                sqlup = "update fi_budget_dep set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) + " + FCMoney + ", " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) + " + FCMoney + " where item_id='" + ITEM_ID + "'  and DEP_ID='" + ZY + "'";
+                                sqlup = "update fi_budget_dep set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) + :money, " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) + :money where item_id=:item_id  and DEP_ID=:zy";
                             }
                             else
                             {
-                                sqlup = "insert into fi_budget_dep(DEP_ID," + htCompany[FCFileName] + ", " + htCompany["VWH_YEAR_VALUE"] + ",item_id) values('" + ZY + "'," + FCMoney + ", " + FCMoney + ",'" + ITEM_ID + "')";
+                                sqlup = "insert into fi_budget_dep(DEP_ID," + htCompany[FCFileName] + ", " + htCompany["VWH_YEAR_VALUE"] + ",item_id) values(:zy,:money, :money,:item_id)";
                             }
-                            UpdataToDatabase(myCommand, sqlup);
+                            UpdataToDatabase(myCommand, sqlup, Param("item_id", ITEM_ID), Param("zy", ZY), Param("money", FCMoney));
                         }
                         else
                         {
                             if (GetBUDET_DEP(ITEM_ID, FCZY) != null)
                             {
-                                sqlup = "update fi_budget_dep set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) + " + FCMoney + ", " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) + " + FCMoney + " where item_id='" + ITEM_ID + "'  and DEP_ID='" + FCZY + "'";
+                                sqlup = "update fi_budget_dep set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) + :money, " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) + :money where item_id=:item_id  and DEP_ID=:fczy";
                             }
                             else
                             {
-                                sqlup = "insert into fi_budget_dep(DEP_ID," + htCompany[FCFileName] + ", " + htCompany["VWH_YEAR_VALUE"] + ",item_id) values('" + FCZY + "'," + FCMoney + ", " + FCMoney + ",'" + ITEM_ID + "')";
+                                sqlup = "insert into fi_budget_dep(DEP_ID," + htCompany[FCFileName] + ", " + htCompany["VWH_YEAR_VALUE"] + ",item_id) values(:fczy,:money, :money,:item_id)";
                             }
-                            UpdataToDatabase(myCommand, sqlup);
+                            UpdataToDatabase(myCommand, sqlup, Param("item_id", ITEM_ID), Param("fczy", FCZY), Param("money", FCMoney));
                         }
 
                         if (ExistsBUDET_DEP(myCommand, ITEM_ID, DEP_ID))
                         {
-                            sqlup = "update fi_budget_dep set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) + " + FCMoney + ", " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) + " + FCMoney + " where item_id='" + ITEM_ID + "'  and DEP_ID='" + DEP_ID + "'";
+                            sqlup = "update fi_budget_dep set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) + :money, " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) + :money where item_id=:item_id  and DEP_ID=:dep_id";
                         }
                         else
                         {
-                            sqlup = "insert into fi_budget_dep(DEP_ID," + htCompany[FCFileName] + ", " + htCompany["VWH_YEAR_VALUE"] + ",item_id) values('" + DEP_ID + "'," + FCMoney + ", " + FCMoney + ",'" + ITEM_ID + "')";
+                            sqlup = "insert into fi_budget_dep(DEP_ID," + htCompany[FCFileName] + ", " + htCompany["VWH_YEAR_VALUE"] + ",item_id) values(:dep_id,:money, :money,:item_id)";
                         }
-                        UpdataToDatabase(myCommand, sqlup);
+                        UpdataToDatabase(myCommand, sqlup, Param("item_id", ITEM_ID), Param("dep_id", DEP_ID), Param("money", FCMoney));
                     }
                     else
                     {
@@ -174,25 +176,25 @@ namespace BrateRex.Qx.Budget.OracleDal
                         {
                             if (GetBUDET_DEP(ITEM_ID, FCZY) != null)
                             {
-                                sqlup = "update fi_budget_dep set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) - " + FCMoney + ", " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) - " + FCMoney + " where item_id='" + ITEM_ID + "'  and DEP_ID='" + FCZY + "'";
-                                UpdataToDatabase(myCommand, sqlup);
+                                sqlup = "update fi_budget_dep set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) - :money, " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) - :money where item_id=:item_id  and DEP_ID=:fczy";
+                                UpdataToDatabase(myCommand, sqlup, Param("item_id", ITEM_ID), Param("fczy", FCZY), Param("money", FCMoney));
                             }
                             if (GetBUDET_DEP(ITEM_ID, ZY) != null)
                             {
-                                sqlup = "update fi_budget_dep set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) + " + FCMoney + ", " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) + " + FCMoney + " where item_id='" + ITEM_ID + "'  and DEP_ID='" + ZY + "'";
+                                sqlup = "update fi_budget_dep set " + htCompany[FCFileName] + "=nvl(" + htCompany[FCFileName] + ",0) + :money, " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) + :money where item_id=:item_id  and DEP_ID=:zy";
                             }
                             else
                             {
-                                sqlup = "insert into fi_budget_dep(DEP_ID," + htCompany[FCFileName] + ", " + htCompany["VWH_YEAR_VALUE"] + ",item_id) values('" + ZY + "'," + FCMoney + ", " + FCMoney + ",'" + ITEM_ID + "')";
+                                sqlup = "insert into fi_budget_dep(DEP_ID," + htCompany[FCFileName] + ", " + htCompany["VWH_YEAR_VALUE"] + ",item_id) values(:zy,:money, :money,:item_id)";
                             }
-                            UpdataToDatabase(myCommand, sqlup);
+                            UpdataToDatabase(myCommand, sqlup, Param("item_id", ITEM_ID), Param("zy", ZY), Param("money", FCMoney));
                         }
                     }
                 }
 
 
-                string updatesql2 = "update fi_budget_pmdetailed set item_id= '" + ITEM_ID + "',ZY='" + ZY + "',BUDGETITEMS_ID='" + ProBudget + "' where ck_no='" + CK_NO + "' ";
-                UpdataToDatabase(myCommand, updatesql2);
+                string updatesql2 = "update fi_budget_pmdetailed set item_id= :item_id,ZY=:zy,BUDGETITEMS_ID=:probudget where ck_no=:ck_no ";
+                UpdataToDatabase(myCommand, updatesql2, Param("item_id", ITEM_ID), Param("zy", ZY), Param("probudget", ProBudget), Param("ck_no", CK_NO));
 
                 myTrans.Commit();
             }
@@ -220,6 +222,7 @@ namespace BrateRex.Qx.Budget.OracleDal
                 if (Get_Item(ITEM_ID, FCompany) == null)
                     return;
                 Hashtable htCompany = GetHtCompany(FCompany, ITEM_ID, FieldName, "VWH_YEAR_VALUE");
+                decimal money = decimal.Parse(Money, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture);
                 string updateTable = "fi_budget_item";
                 string updateFiledName = "item_id";
                 string updateValue = ITEM_ID;
@@ -227,81 +230,84 @@ namespace BrateRex.Qx.Budget.OracleDal
                 string sqlup;
                 if (!string.IsNullOrWhiteSpace(BUDGETITEMS_ID))
                 {
-                    sqlup = "update fi_project_budget set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + Money + ", " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + Money + " where pro_ID='" + BUDGETITEMS_ID + "'  and ORG_ID='" + FCompany + "'";
-                    UpdataToDatabase(myCommand, sqlup);
+                    sqlup = "update fi_project_budget set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + ":money, " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + ":money where pro_ID=:budgetitems_id  and ORG_ID=:fcompany";
+                    UpdataToDatabase(myCommand, sqlup, Param("money", money), Param("budgetitems_id", BUDGETITEMS_ID), Param("fcompany", FCompany));
                     if (!string.IsNullOrWhiteSpace(DEP_ID))
                     {
                         if (GetBUDET_DEP(BUDGETITEMS_ID, DEP_ID) != null)
                         {
-                            sqlup = "update fi_budget_dep set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + Money + "," + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + " " + Money + " where item_id='" + BUDGETITEMS_ID + "' and DEP_ID='" + DEP_ID + "'";
+                            sqlup = "update fi_budget_dep set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + ":money," + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + " :money where item_id=:budgetitems_id and DEP_ID=:dep_id";
                         }
                         else
                         {
-                            sqlup = "insert into fi_budget_dep(" + htCompany[FieldName] + ",DEP_ID,ITEM_ID," + htCompany["VWH_YEAR_VALUE"] + ") VALUES(" + Algorithm + Money + ",'" + DEP_ID + "','" + BUDGETITEMS_ID + "'," + Algorithm + Money + ")";
+                            sqlup = "insert into fi_budget_dep(" + htCompany[FieldName] + ",DEP_ID,ITEM_ID," + htCompany["VWH_YEAR_VALUE"] + ") VALUES(" + Algorithm + ":money,:dep_id,:budgetitems_id," + Algorithm + ":money)";
                         }
-                        UpdataToDatabase(myCommand, sqlup);
+                        UpdataToDatabase(myCommand, sqlup, Param("money", money), Param("budgetitems_id", BUDGETITEMS_ID), Param("dep_id", DEP_ID));
                     }
 
                     if (!string.IsNullOrWhiteSpace(ZY))
                     {
                         if (GetBUDET_DEP(BUDGETITEMS_ID, ZY) != null)
                         {
-                            sqlup = "update fi_budget_dep set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + Money + "," + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + Money + " where item_id='" + BUDGETITEMS_ID + "' and DEP_ID='" + ZY + "'";
-                            UpdataToDatabase(myCommand, sqlup);
+                            sqlup = "update fi_budget_dep set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + ":money," + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + ":money where item_id=:budgetitems_id and DEP_ID=:zy";
+                            UpdataToDatabase(myCommand, sqlup, Param("money", money), Param("budgetitems_id", BUDGETITEMS_ID), Param("zy", ZY));
                         }
                         else
                         {
-                            sqlup = "insert into fi_budget_dep(" + htCompany[FieldName] + ",DEP_ID,ITEM_ID," + htCompany["VWH_YEAR_VALUE"] + ") VALUES(" + Algorithm + Money + ",'" + ZY + "','" + BUDGETITEMS_ID + "'," + Algorithm + Money + ")";
-                            UpdataToDatabase(myCommand, sqlup);
+                            sqlup = "insert into fi_budget_dep(" + htCompany[FieldName] + ",DEP_ID,ITEM_ID," + htCompany["VWH_YEAR_VALUE"] + ") VALUES(" + Algorithm + ":money,:zy,:budgetitems_id," + Algorithm + ":money)";
+                            UpdataToDatabase(myCommand, sqlup, Param("money", money), Param("zy", ZY), Param("budgetitems_id", BUDGETITEMS_ID));
                         }
                     }
 
                 }
 
-                sqlup = "update " + updateTable + " set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + Money + ", " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + Money + " where " + updateFiledName + "='" + updateValue + "'  and ORG_ID='" + FCompany + "'";
-                UpdataToDatabase(myCommand, sqlup);
+                sqlup = "update " + updateTable + " set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + ":money, " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + ":money where " + updateFiledName + "=:updatevalue  and ORG_ID=:fcompany";
+                UpdataToDatabase(myCommand, sqlup, Param("money", money), Param("updatevalue", updateValue), Param("fcompany", FCompany));
                 if (!string.IsNullOrWhiteSpace(DEP_ID))
                 {
                     if (GetBUDET_DEP(ITEM_ID, DEP_ID) != null)
                     {
-                        sqlup = "update fi_budget_dep set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + Money + "," + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + " " + Money + " where item_id='" + updateValue + "' and DEP_ID='" + DEP_ID + "'";
+                        sqlup = "update fi_budget_dep set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + ":money," + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + " :money where item_id=:updatevalue and DEP_ID=:dep_id";
                     }
                     else
                     {
-                        sqlup = "insert into fi_budget_dep(" + htCompany[FieldName] + ",DEP_ID,ITEM_ID," + htCompany["VWH_YEAR_VALUE"] + ") VALUES(" + Algorithm + Money + ",'" + DEP_ID + "','" + updateValue + "'," + Algorithm + Money + ")";
+                        sqlup = "insert into fi_budget_dep(" + htCompany[FieldName] + ",DEP_ID,ITEM_ID," + htCompany["VWH_YEAR_VALUE"] + ") VALUES(" + Algorithm + ":money,:dep_id,:updatevalue," + Algorithm + ":money)";
                     }
-                    UpdataToDatabase(myCommand, sqlup);
+                    UpdataToDatabase(myCommand, sqlup, Param("money", money), Param("updatevalue", updateValue), Param("dep_id", DEP_ID));
                 }
 
                 if (!string.IsNullOrWhiteSpace(ZY))
                 {
                     if (GetBUDET_DEP(ITEM_ID, ZY) != null)
                     {
-                        sqlup = "update fi_budget_dep set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + Money + "," + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + Money + " where item_id='" + updateValue + "' and DEP_ID='" + ZY + "'";
+                        sqlup = "update fi_budget_dep set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + ":money," + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + ":money where item_id=:updatevalue and DEP_ID=:zy";
                     }
                     else
                     {
-                        sqlup = "insert into fi_budget_dep(" + htCompany[FieldName] + ",DEP_ID,ITEM_ID," + htCompany["VWH_YEAR_VALUE"] + ") VALUES(" + Algorithm + Money + ",'" + ZY + "','" + updateValue + "'," + Algorithm + Money + ")";
+                        sqlup = "insert into fi_budget_dep(" + htCompany[FieldName] + ",DEP_ID,ITEM_ID," + htCompany["VWH_YEAR_VALUE"] + ") VALUES(" + Algorithm + ":money,:zy,:updatevalue," + Algorithm + ":money)";
                     }
-                    UpdataToDatabase(myCommand, sqlup);
+                    UpdataToDatabase(myCommand, sqlup, Param("money", money), Param("updatevalue", updateValue), Param("zy", ZY));
                 }
 
                 //单据明细表                
+                OracleParameter[] prams;
                 if (GetDETAILED(CK_NO, OUTDATETIME) == null)
                 {
-                    sqlup = " insert into FI_BUDGET_PMDETAILED(ORG_ID,DEP_ID,ITEM_ID,BUDGETITEMS_ID,OUTMONEY,OUTDATETIME,PMPROJECT_ID,CK_NO,INPUTUSR,ZY,COMPANY) values('" + FCompany + "','" + DEP_ID + "','" + ITEM_ID + "','" + BUDGETITEMS_ID + "'," + Algorithm + Money + ",to_date('" + OUTDATETIME + "','yyyy-mm-dd hh24:mi:ss'),'" + PMPROJECT_ID + "','" + CK_NO + "','" + INPUTUSR + "','" + ZY + "','" + FCompany + "')";
+                    sqlup = " insert into FI_BUDGET_PMDETAILED(ORG_ID,DEP_ID,ITEM_ID,BUDGETITEMS_ID,OUTMONEY,OUTDATETIME,PMPROJECT_ID,CK_NO,INPUTUSR,ZY,COMPANY) values(:fcompany,:dep_id,:item_id,:budgetitems_id," + Algorithm + ":money,:outdatetime,:pmproject_id,:ck_no,:inputusr,:zy,:fcompany)";
+                    prams = new OracleParameter[] { Param("fcompany", FCompany), Param("dep_id", DEP_ID), Param("item_id", ITEM_ID), Param("budgetitems_id", BUDGETITEMS_ID), Param("money", money), Param("outdatetime", OUTDATETIME), Param("pmproject_id", PMPROJECT_ID), Param("ck_no", CK_NO), Param("inputusr", INPUTUSR), Param("zy", ZY) };
                 }
                 else
                 {
-                    sqlup = " update FI_BUDGET_PMDETAILED set OUTMONEY=OUTMONEY " + Algorithm + Money + " where ck_no='" + CK_NO + "'";
+                    sqlup = " update FI_BUDGET_PMDETAILED set OUTMONEY=OUTMONEY " + Algorithm + ":money where ck_no=:ck_no";
                     int year = OUTDATETIME.Year;
                     int month = OUTDATETIME.Month;
                     DateTime t1 = Convert.ToDateTime(OUTDATETIME.ToShortDateString());
                     DateTime t2 = t1.AddDays(1).AddMilliseconds(-1);
-                    sqlup = sqlup + " and outdatetime >=to_date('" + t1 + "','yyyy-mm-dd  hh24:mi:ss') and outdatetime<to_date('" + t2 + "','yyyy-mm-dd  hh24:mi:ss')";
+                    sqlup = sqlup + " and outdatetime >=:t1 and outdatetime<:t2";
+                    prams = new OracleParameter[] { Param("money", money), Param("ck_no", CK_NO), Param("t1", t1), Param("t2", t2) };
                 }
 
-                UpdataToDatabase(myCommand, sqlup);
+                UpdataToDatabase(myCommand, sqlup, prams);
 
                 if (MATERIAL_List != null && MATERIAL_List.Count > 0)
                     Up_FI_Material(myCommand, MATERIAL_List, Algorithm, OUTDATETIME);
@@ -325,6 +331,7 @@ namespace BrateRex.Qx.Budget.OracleDal
             if (Get_Item(ITEM_ID, FCompany) == null)
                 return;
             Hashtable htCompany = GetHtCompany(FCompany, ITEM_ID, FieldName, "FI_YEAR_VALUE");
+            decimal money = decimal.Parse(Money, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture);
             string updateTable = "fi_budget_item";
             string updateValue = ITEM_ID;
             string updateFiledName = "item_id";
@@ -332,17 +339,24 @@ namespace BrateRex.Qx.Budget.OracleDal
             string sqlup;
             if (!string.IsNullOrWhiteSpace(PROJECT_BUDGETNO))
             {
-                sqlup = "begin update fi_project_budget set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + Money + ", " + htCompany["FI_YEAR_VALUE"] + "=nvl( " + htCompany["FI_YEAR_VALUE"] + ",0) " + Algorithm + " " + Money + " where pro_budget='" + PROJECT_BUDGETNO + "'  and ORG_ID='" + FCompany + "';";
+                sqlup = "begin update fi_project_budget set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + ":money, " + htCompany["FI_YEAR_VALUE"] + "=nvl( " + htCompany["FI_YEAR_VALUE"] + ",0) " + Algorithm + " :money where pro_budget=:project_budgetno  and ORG_ID=:fcompany;";
                 sqlup = sqlup + "end;";
-                DbHelperSQL.Query(sqlup);
+                Query(DbHelperSQL, sqlup, Param("money", money), Param("project_budgetno", PROJECT_BUDGETNO), Param("fcompany", FCompany));
             }
 
-            sqlup = "begin update " + updateTable + " set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + Money + ", " + htCompany["FI_YEAR_VALUE"] + "=nvl( " + htCompany["FI_YEAR_VALUE"] + ",0) " + Algorithm + " " + Money + " where " + updateFiledName + "='" + updateValue + "'  and ORG_ID='" + FCompany + "';";
+            sqlup = "begin update " + updateTable + " set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + ":money, " + htCompany["FI_YEAR_VALUE"] + "=nvl( " + htCompany["FI_YEAR_VALUE"] + ",0) " + Algorithm + " :money where " + updateFiledName + "=:updatevalue  and ORG_ID=:fcompany;";
+            OracleParameter[] prams;
             if (DEP_ID == string.Empty)
+            {
                 sqlup = sqlup + "end;";
+                prams = new OracleParameter[] { Param("money", money), Param("updatevalue", updateValue), Param("fcompany", FCompany) };
+            }
             else
-                sqlup = sqlup + "update fi_budget_dep set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + Money + ", " + htCompany["FI_YEAR_VALUE"] + "=nvl( " + htCompany["FI_YEAR_VALUE"] + ",0) " + Algorithm + " " + Money + " where item_id='" + updateValue + "' and DEP_ID='" + DEP_ID + "';end;";
-            DbHelperSQL.Query(sqlup);
+            {
+                sqlup = sqlup + "update fi_budget_dep set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + ":money, " + htCompany["FI_YEAR_VALUE"] + "=nvl( " + htCompany["FI_YEAR_VALUE"] + ",0) " + Algorithm + " :money where item_id=:updatevalue and DEP_ID=:dep_id;end;";
+                prams = new OracleParameter[] { Param("money", money), Param("updatevalue", updateValue), Param("fcompany", FCompany), Param("dep_id", DEP_ID) };
+            }
+            Query(DbHelperSQL, sqlup, prams);
         }
 
         //油库的AddOrUp
@@ -354,20 +368,28 @@ namespace BrateRex.Qx.Budget.OracleDal
             string ColumName = ITEM_ID;
             string ColumKey = "item_id";
             Hashtable htCompany = GetHtCompany(FCompany, ITEM_ID, FieldName, "FI_YEAR_VALUE");
+            decimal money = decimal.Parse(Money, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture);
             string sqlup;
             if (!string.IsNullOrWhiteSpace(PROJECT_BUDGETNO))
             {
-                sqlup = "begin update fi_project_budget set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + Money + ", " + htCompany["FI_YEAR_VALUE"] + "=nvl(" + htCompany["FI_YEAR_VALUE"] + ",0) " + Algorithm + Money + " where pro_budget='" + PROJECT_BUDGETNO + "'  and ORG_ID='" + FCompany + "';";
+                sqlup = "begin update fi_project_budget set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + ":money, " + htCompany["FI_YEAR_VALUE"] + "=nvl(" + htCompany["FI_YEAR_VALUE"] + ",0) " + Algorithm + ":money where pro_budget=:project_budgetno  and ORG_ID=:fcompany;";
                 sqlup = sqlup + "end;";
-                DbHelperSQL.Query(sqlup);
+                Query(DbHelperSQL, sqlup, Param("money", money), Param("project_budgetno", PROJECT_BUDGETNO), Param("fcompany", FCompany));
             }
             
-            sqlup = "begin update " + tableName + " set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + Money + ", " + htCompany["FI_YEAR_VALUE"] + "=nvl(" + htCompany["FI_YEAR_VALUE"] + ",0) " + Algorithm + Money + " where " + ColumKey + "='" + ColumName + "'  and ORG_ID='" + FCompany + "';";
+            sqlup = "begin update " + tableName + " set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + ":money, " + htCompany["FI_YEAR_VALUE"] + "=nvl(" + htCompany["FI_YEAR_VALUE"] + ",0) " + Algorithm + ":money where " + ColumKey + "=:columname  and ORG_ID=:fcompany;";
+            OracleParameter[] prams;
             if (DEP_ID == string.Empty)
+            {
                 sqlup = sqlup + "end;";
+                prams = new OracleParameter[] { Param("money", money), Param("columname", ColumName), Param("fcompany", FCompany) };
+            }
             else
-                sqlup = sqlup + "insert into fi_budget_dep(" + htCompany[FieldName] + ",DEP_ID,ITEM_ID," + htCompany["FI_YEAR_VALUE"] + ") VALUES(" + Algorithm + Money + ",'" + DEP_ID + "','" + ColumName + "'," + Algorithm + Money + ");end;";
-            DbHelperSQL.Query(sqlup);
+            {
+                sqlup = sqlup + "insert into fi_budget_dep(" + htCompany[FieldName] + ",DEP_ID,ITEM_ID," + htCompany["FI_YEAR_VALUE"] + ") VALUES(" + Algorithm + ":money,:dep_id,:columname," + Algorithm + ":money);end;";
+                prams = new OracleParameter[] { Param("money", money), Param("columname", ColumName), Param("fcompany", FCompany), Param("dep_id", DEP_ID) };
+            }
+            Query(DbHelperSQL, sqlup, prams);
         }
 
         public void AddOrUp(string FCompany, string ITEM_ID, string DEP_ID, string Money, string FieldName, string Algorithm, DateTime OUTDATETIME, string BUDGETITEMS_ID, string PMPROJECT_ID, string CK_NO, string INPUTUSR, string ZY, List<object> MATERIAL_List)
@@ -383,6 +405,7 @@ namespace BrateRex.Qx.Budget.OracleDal
                 if (Get_Item(ITEM_ID, FCompany) == null)
                     return;
                 Hashtable htCompany = GetHtCompany(FCompany, ITEM_ID, FieldName, "VWH_YEAR_VALUE");
+                decimal money = decimal.Parse(Money, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture);
                 string updateTable = "fi_budget_item";
                 string updateFiledName = "item_id";
                 string updateValue = ITEM_ID;
@@ -390,81 +413,84 @@ namespace BrateRex.Qx.Budget.OracleDal
                 string sqlup;
                 if (!string.IsNullOrWhiteSpace(BUDGETITEMS_ID))
                 {
-                    sqlup = "update fi_project_budget set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + Money + ", " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + Money + " where pro_ID='" + BUDGETITEMS_ID + "'  and ORG_ID='" + FCompany + "'";
-                    UpdataToDatabase(myCommand, sqlup);
+                    sqlup = "update fi_project_budget set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + ":money, " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + ":money where pro_ID=:budgetitems_id  and ORG_ID=:fcompany";
+                    UpdataToDatabase(myCommand, sqlup, Param("money", money), Param("budgetitems_id", BUDGETITEMS_ID), Param("fcompany", FCompany));
                     if (!string.IsNullOrWhiteSpace(DEP_ID))
                     {
                         if (GetBUDET_DEP(BUDGETITEMS_ID, DEP_ID) != null)
                         {
-                            sqlup = "update fi_budget_dep set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + Money + "," + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + Money + " where item_id='" + BUDGETITEMS_ID + "' and DEP_ID='" + DEP_ID + "'";
+                            sqlup = "update fi_budget_dep set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + ":money," + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + ":money where item_id=:budgetitems_id and DEP_ID=:dep_id";
                         }
                         else
                         {
-                            sqlup = "insert into fi_budget_dep(" + htCompany[FieldName] + ",DEP_ID,ITEM_ID," + htCompany["VWH_YEAR_VALUE"] + ") VALUES(" + Algorithm + Money + ",'" + DEP_ID + "','" + BUDGETITEMS_ID + "'," + Algorithm + Money + ")";
+                            sqlup = "insert into fi_budget_dep(" + htCompany[FieldName] + ",DEP_ID,ITEM_ID," + htCompany["VWH_YEAR_VALUE"] + ") VALUES(" + Algorithm + ":money,:dep_id,:budgetitems_id," + Algorithm + ":money)";
                         }
-                        UpdataToDatabase(myCommand, sqlup);
+                        UpdataToDatabase(myCommand, sqlup, Param("money", money), Param("budgetitems_id", BUDGETITEMS_ID), Param("dep_id", DEP_ID));
                     }
                     
                     if (!string.IsNullOrWhiteSpace(ZY))
                     {
                         if (GetBUDET_DEP(BUDGETITEMS_ID, ZY) != null)
                         {
-                            sqlup = "update fi_budget_dep set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + Money + "," + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + Money + " where item_id='" + BUDGETITEMS_ID + "' and DEP_ID='" + ZY + "'";
-                            UpdataToDatabase(myCommand, sqlup);
+                            sqlup = "update fi_budget_dep set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + ":money," + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + ":money where item_id=:budgetitems_id and DEP_ID=:zy";
+                            UpdataToDatabase(myCommand, sqlup, Param("money", money), Param("budgetitems_id", BUDGETITEMS_ID), Param("zy", ZY));
                         }
                         else
                         {
-                            sqlup = "insert into fi_budget_dep(" + htCompany[FieldName] + ",DEP_ID,ITEM_ID," + htCompany["VWH_YEAR_VALUE"] + ") VALUES(" + Algorithm + Money + ",'" + ZY + "','" + BUDGETITEMS_ID + "'," + Algorithm + Money + ")";
-                            UpdataToDatabase(myCommand, sqlup);
+                            sqlup = "insert into fi_budget_dep(" + htCompany[FieldName] + ",DEP_ID,ITEM_ID," + htCompany["VWH_YEAR_VALUE"] + ") VALUES(" + Algorithm + ":money,:zy,:budgetitems_id," + Algorithm + ":money)";
+                            UpdataToDatabase(myCommand, sqlup, Param("money", money), Param("zy", ZY), Param("budgetitems_id", BUDGETITEMS_ID));
                         }
                     }
                 }
 
-                sqlup = "update " + updateTable + " set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + Money + ", " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + Money + " where " + updateFiledName + "='" + updateValue + "'  and ORG_ID='" + FCompany + "'";
-                UpdataToDatabase(myCommand, sqlup);
+                sqlup = "update " + updateTable + " set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + ":money, " + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + ":money where " + updateFiledName + "=:updatevalue  and ORG_ID=:fcompany";
+                UpdataToDatabase(myCommand, sqlup, Param("money", money), Param("updatevalue", updateValue), Param("fcompany", FCompany));
                 if (!string.IsNullOrWhiteSpace(DEP_ID))
                 {
                     if (GetBUDET_DEP(ITEM_ID, DEP_ID) != null)
                     {
-                        sqlup = "update fi_budget_dep set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + Money + "," + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + Money + " where item_id='" + updateValue + "' and DEP_ID='" + DEP_ID + "'";
+                        sqlup = "update fi_budget_dep set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + ":money," + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + ":money where item_id=:updatevalue and DEP_ID=:dep_id";
                     }
                     else
                     {
-                        sqlup = "insert into fi_budget_dep(" + htCompany[FieldName] + ",DEP_ID,ITEM_ID," + htCompany["VWH_YEAR_VALUE"] + ") VALUES(" + Algorithm + Money + ",'" + DEP_ID + "','" + updateValue + "'," + Algorithm + Money + ")";
+                        sqlup = "insert into fi_budget_dep(" + htCompany[FieldName] + ",DEP_ID,ITEM_ID," + htCompany["VWH_YEAR_VALUE"] + ") VALUES(" + Algorithm + ":money,:dep_id,:updatevalue," + Algorithm + ":money)";
                     }
-                    UpdataToDatabase(myCommand, sqlup);
+                    UpdataToDatabase(myCommand, sqlup, Param("money", money), Param("updatevalue", updateValue), Param("dep_id", DEP_ID));
                 }
                 
                 if (!string.IsNullOrWhiteSpace(ZY))
                 {
                     if (GetBUDET_DEP(updateValue, ZY) != null)
                     {
-                        sqlup = "update fi_budget_dep set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + Money + "," + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + Money + " where item_id='" + updateValue + "' and DEP_ID='" + ZY + "'";
-                        UpdataToDatabase(myCommand, sqlup);
+                        sqlup = "update fi_budget_dep set " + htCompany[FieldName] + "=nvl(" + htCompany[FieldName] + ",0) " + Algorithm + ":money," + htCompany["VWH_YEAR_VALUE"] + "=nvl(" + htCompany["VWH_YEAR_VALUE"] + ",0) " + Algorithm + ":money where item_id=:updatevalue and DEP_ID=:zy";
+                        UpdataToDatabase(myCommand, sqlup, Param("money", money), Param("updatevalue", updateValue), Param("zy", ZY));
                     }
                     else
                     {
-                        sqlup = "insert into fi_budget_dep(" + htCompany[FieldName] + ",DEP_ID,ITEM_ID," + htCompany["VWH_YEAR_VALUE"] + ") VALUES(" + Algorithm + Money + ",'" + ZY + "','" + updateValue + "'," + Algorithm + Money + ")";
-                        UpdataToDatabase(myCommand, sqlup);
+                        sqlup = "insert into fi_budget_dep(" + htCompany[FieldName] + ",DEP_ID,ITEM_ID," + htCompany["VWH_YEAR_VALUE"] + ") VALUES(" + Algorithm + ":money,:zy,:updatevalue," + Algorithm + ":money)";
+                        UpdataToDatabase(myCommand, sqlup, Param("money", money), Param("zy", ZY), Param("updatevalue", updateValue));
                     }
                 }
 
                 //单据明细表     
+                OracleParameter[] prams;
                 if (GetDETAILED(CK_NO, OUTDATETIME) == null)
                 {
-                    sqlup = " insert into FI_BUDGET_PMDETAILED(ORG_ID,DEP_ID,ITEM_ID,BUDGETITEMS_ID,OUTMONEY,OUTDATETIME,PMPROJECT_ID,CK_NO,INPUTUSR,ZY,COMPANY) values('" + FCompany + "','" + DEP_ID + "','" + ITEM_ID + "','" + BUDGETITEMS_ID + "'," + Algorithm + Money + ",to_date('" + OUTDATETIME + "','yyyy-mm-dd  hh24:mi:ss'),'" + PMPROJECT_ID + "','" + CK_NO + "','" + INPUTUSR + "','" + ZY + "','" + FCompany + "')";
+                    sqlup = " insert into FI_BUDGET_PMDETAILED(ORG_ID,DEP_ID,ITEM_ID,BUDGETITEMS_ID,OUTMONEY,OUTDATETIME,PMPROJECT_ID,CK_NO,INPUTUSR,ZY,COMPANY) values(:fcompany,:dep_id,:item_id,:budgetitems_id," + Algorithm + ":money,:outdatetime,:pmproject_id,:ck_no,:inputusr,:zy,:fcompany)";
+                    prams = new OracleParameter[] { Param("fcompany", FCompany), Param("dep_id", DEP_ID), Param("item_id", ITEM_ID), Param("budgetitems_id", BUDGETITEMS_ID), Param("money", money), Param("outdatetime", OUTDATETIME), Param("pmproject_id", PMPROJECT_ID), Param("ck_no", CK_NO), Param("inputusr", INPUTUSR), Param("zy", ZY) };
                 }
                 else
                 {
-                    sqlup = " update FI_BUDGET_PMDETAILED set OUTMONEY=OUTMONEY " + Algorithm + Money + " where ck_no='" + CK_NO + "' ";
+                    sqlup = " update FI_BUDGET_PMDETAILED set OUTMONEY=OUTMONEY " + Algorithm + ":money where ck_no=:ck_no ";
                     int year = OUTDATETIME.Year;
                     int month = OUTDATETIME.Month;
                     DateTime t1 = Convert.ToDateTime(OUTDATETIME.ToShortDateString());
                     DateTime t2 = t1.AddDays(1).AddMilliseconds(-1);
-                    sqlup = sqlup + " and outdatetime >=to_date('" + t1 + "','yyyy-mm-dd  hh24:mi:ss') and outdatetime<to_date('" + t2 + "','yyyy-mm-dd  hh24:mi:ss')";
+                    sqlup = sqlup + " and outdatetime >=:t1 and outdatetime<:t2";
+                    prams = new OracleParameter[] { Param("money", money), Param("ck_no", CK_NO), Param("t1", t1), Param("t2", t2) };
                 }
 
-                UpdataToDatabase(myCommand, sqlup);
+                UpdataToDatabase(myCommand, sqlup, prams);
 
                 if (MATERIAL_List != null && MATERIAL_List.Count > 0)
                     Up_FI_Material(myCommand, MATERIAL_List, Algorithm, OUTDATETIME);
@@ -485,13 +511,13 @@ namespace BrateRex.Qx.Budget.OracleDal
         //查询单据明细表
         public DataTable GetDETAILED(string CK_NO, DateTime OUTDATETIME)
         {
-            string sql = "select * from FI_BUDGET_PMDETAILED where CK_NO='" + CK_NO + "'";
+            string sql = "select * from FI_BUDGET_PMDETAILED where CK_NO=:ck_no";
             int year = OUTDATETIME.Year;
             int month = OUTDATETIME.Month;
             DateTime t1 = Convert.ToDateTime(OUTDATETIME.ToShortDateString());
             DateTime t2 = t1.AddDays(1).AddMilliseconds(-1);
-            sql = sql + " and outdatetime >=to_date('" + t1 + "','yyyy-mm-dd  hh24:mi:ss') and outdatetime<to_date('" + t2 + "','yyyy-mm-dd  hh24:mi:ss')";
-            DataTable dt = DbHelperSQL.Query(sql).Tables[0];
+            sql = sql + " and outdatetime >=:t1 and outdatetime<:t2";
+            DataTable dt = Query(DbHelperSQL, sql, Param("ck_no", CK_NO), Param("t1", t1), Param("t2", t2)).Tables[0];
             if (dt == null || dt.Rows.Count == 0)
                 return null;
             else
@@ -500,8 +526,8 @@ namespace BrateRex.Qx.Budget.OracleDal
 
         public DataTable GetBUDET_DEP(string ITEM_ID, string DEP_ID)
         {
-            string sql1 = "select * from fi_budget_dep  where item_id='" + ITEM_ID + "' and DEP_ID='" + DEP_ID + "'";
-            DataTable dt1 = DbHelperSQL.Query(sql1).Tables[0];
+            string sql1 = "select * from fi_budget_dep  where item_id=:item_id and DEP_ID=:dep_id";
+            DataTable dt1 = Query(DbHelperSQL, sql1, Param("item_id", ITEM_ID), Param("dep_id", DEP_ID)).Tables[0];
             if (dt1 == null || dt1.Rows.Count == 0)
                 return null;
             else
@@ -520,8 +546,8 @@ namespace BrateRex.Qx.Budget.OracleDal
         {
             if (ITEM_ID == string.Empty)
                 return null;
-            string sql1 = "select item_id from fi_budget_ITEM  where item_id='" + ITEM_ID + "' and ORG_ID='" + FCompany + "'";
-            DataTable dt1 = DbHelperSQL.Query(sql1).Tables[0];
+            string sql1 = "select item_id from fi_budget_ITEM  where item_id=:item_id and ORG_ID=:fcompany";
+            DataTable dt1 = Query(DbHelperSQL, sql1, Param("item_id", ITEM_ID), Param("fcompany", FCompany)).Tables[0];
             if (dt1 == null || dt1.Rows.Count == 0)
                 return null;
             else
@@ -531,13 +557,13 @@ namespace BrateRex.Qx.Budget.OracleDal
         //出库明细物资
         public DataTable Get_FI_Material(string CK_NO, string Material_NO, DateTime OUTDATETIME)
         {
-            string sql = "select * from FI_VWH_CKMATERIAL  where ck_no='" + CK_NO + "' and MATERIAL_NO='" + Material_NO + "'";
+            string sql = "select * from FI_VWH_CKMATERIAL  where ck_no=:ck_no and MATERIAL_NO=:material_no";
             int year = OUTDATETIME.Year;
             int month = OUTDATETIME.Month;
             DateTime t1 = Convert.ToDateTime(OUTDATETIME.ToShortDateString());
             DateTime t2 = t1.AddDays(1).AddMilliseconds(-1);
-            sql = sql + " and outtime >=to_date('" + t1 + "','yyyy-mm-dd  hh24:mi:ss') and outtime<to_date('" + t2 + "','yyyy-mm-dd  hh24:mi:ss')";
-            DataTable dt = DbHelperSQL.Query(sql).Tables[0];
+            sql = sql + " and outtime >=:t1 and outtime<:t2";
+            DataTable dt = Query(DbHelperSQL, sql, Param("ck_no", CK_NO), Param("material_no", Material_NO), Param("t1", t1), Param("t2", t2)).Tables[0];
             if (dt == null || dt.Rows.Count == 0)
                 return null;
             else
@@ -550,21 +576,24 @@ namespace BrateRex.Qx.Budget.OracleDal
             string sqlup = string.Empty;
             foreach (FI_VWH_MATERIAL item in MATERIAL_List)
             {
+                OracleParameter[] prams;
                 if (Get_FI_Material(item.CK_NO, item.MATERIAL_NO, OUTDATETIME) == null)
                 {
-                    sqlup = "insert into FI_VWH_CKMATERIAL(ck_no,material_no,material_name,outnumber,outmoney,outsingle,company_id,billuser,reason,outtime)  values('" + item.CK_NO + "','" + item.MATERIAL_NO + "','" + item.MATERIAL_NAME + "'," + Algorithm + item.OUTNUMBER + "," + item.OUTMONEY + "," + Algorithm + item.OUTSINGLE + ",'" + item.COMPANY_ID + "','" + item.BILLUSER + "','" + item.REASON + "',to_date('" + OUTDATETIME + "','yyyy-mm-dd  hh24:mi:ss'))";
+                    sqlup = "insert into FI_VWH_CKMATERIAL(ck_no,material_no,material_name,outnumber,outmoney,outsingle,company_id,billuser,reason,outtime)  values(:ck_no,:material_no,:material_name," + Algorithm + ":outnumber,:outmoney," + Algorithm + ":outsingle,:company_id,:billuser,:reason,:outtime)";
+                    prams = new OracleParameter[] { Param("ck_no", item.CK_NO), Param("material_no", item.MATERIAL_NO), Param("material_name", item.MATERIAL_NAME), Param("outnumber", item.OUTNUMBER), Param("outmoney", item.OUTMONEY), Param("outsingle", item.OUTSINGLE), Param("company_id", item.COMPANY_ID), Param("billuser", item.BILLUSER), Param("reason", item.REASON), Param("outtime", OUTDATETIME) };
                 }
                 else
                 {
-                    sqlup = "update FI_VWH_CKMATERIAL set outnumber=outnumber " + Algorithm + " " + item.OUTNUMBER + ",outmoney=" + item.OUTMONEY + ",outsingle=outsingle" + Algorithm + " " + item.OUTSINGLE + ", company_id='" + item.COMPANY_ID + "',billuser='" + item.BILLUSER + "',reason='" + item.REASON + "' where ck_no='" + item.CK_NO + "' and material_no='" + item.MATERIAL_NO + "' ";
+                    sqlup = "update FI_VWH_CKMATERIAL set outnumber=outnumber " + Algorithm + " :outnumber,outmoney=:outmoney,outsingle=outsingle" + Algorithm + " :outsingle, company_id=:company_id,billuser=:billuser,reason=:reason where ck_no=:ck_no and material_no=:material_no ";
                     int year = OUTDATETIME.Year;
                     int month = OUTDATETIME.Month;
                     DateTime t1 = Convert.ToDateTime(OUTDATETIME.ToShortDateString());
                     DateTime t2 = t1.AddDays(1).AddMilliseconds(-1);
-                    sqlup = sqlup + " and outtime >=to_date('" + t1 + "','yyyy-mm-dd  hh24:mi:ss') and outtime<to_date('" + t2 + "','yyyy-mm-dd  hh24:mi:ss')";
+                    sqlup = sqlup + " and outtime >=:t1 and outtime<:t2";
+                    prams = new OracleParameter[] { Param("outnumber", item.OUTNUMBER), Param("outmoney", item.OUTMONEY), Param("outsingle", item.OUTSINGLE), Param("company_id", item.COMPANY_ID), Param("billuser", item.BILLUSER), Param("reason", item.REASON), Param("ck_no", item.CK_NO), Param("material_no", item.MATERIAL_NO), Param("t1", t1), Param("t2", t2) };
                 }
 
-                UpdataToDatabase(myCommand, sqlup);
+                UpdataToDatabase(myCommand, sqlup, prams);
             }
         }
 
@@ -1113,12 +1142,19 @@ namespace BrateRex.Qx.Budget.OracleDal
         {
             string deletesql = "delete FI_BUDGET_PROJECTMATERIAL ";
             string Wheresql = string.Empty;
+            OracleParameter[] prams;
             if (stype == "0")
-                Wheresql = Wheresql + " where PM_HEADID='" + Pm_Id + "' and PM_TYPE>=" + Deletestype;
+            {
+                Wheresql = Wheresql + " where PM_HEADID=:pm_id and PM_TYPE>=:deletestype";
+                prams = new OracleParameter[] { Param("pm_id", Pm_Id), Param("deletestype", decimal.Parse(Deletestype, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture)) };
+            }
             else
-                Wheresql = Wheresql + " where PM_ID='" + Pm_Id + "'";
+            {
+                Wheresql = Wheresql + " where PM_ID=:pm_id";
+                prams = new OracleParameter[] { Param("pm_id", Pm_Id) };
+            }
 
-            DbHelperSQL.ExecuteSql(deletesql + Wheresql);
+            Query(DbHelperSQL, deletesql + Wheresql, prams);
         }
         /// <summary>
         /// 删除污水对应的物资数据
@@ -1179,21 +1215,22 @@ namespace BrateRex.Qx.Budget.OracleDal
         {
             string Sql = "insert into  FI_BUDGET_PROJECTMATERIAL value(PM_DATE,PM_BUDGET_PROJECT,PM_BUDGET_ITEM,PM_TYPE,PM_ACTUAL_BUDGET_MONTH,PM_ACTUAL_BUDGET_YEAR,PM_BUDGET_PROJECT_VALUE,PM_BUDGET_ITEM_VALUE,PM_ACTUAL_BUDGET_VALUE,pm_id,PM_HEADID,BUDGET_DEP, PM_ISPROJECT,PM_ISCONTRACT) ";
             string Sqlsel = string.Empty;
-            Sqlsel = Sqlsel + "values(to_date('" + PM_Date + "','yyyy-mm-dd  hh24:mi:ss')";
-            Sqlsel = Sqlsel + " , '" + project_Id + "'";
-            Sqlsel = Sqlsel + " , '" + item_Id + "'";
-            Sqlsel = Sqlsel + " , '" + PM_TYPE + "'";
-            Sqlsel = Sqlsel + " , '" + Month + "'";
-            Sqlsel = Sqlsel + " , '" + Year + "'";
-            Sqlsel = Sqlsel + " , '" + Project_Value + "'";
-            Sqlsel = Sqlsel + " , '" + Item_Value + "'";
-            Sqlsel = Sqlsel + " , '" + Budget_Value + "'";
-            Sqlsel = Sqlsel + " , '" + Pm_Id + "'";
-            Sqlsel = Sqlsel + " , '" + Pm_HeaddId + "'";
-            Sqlsel = Sqlsel + " , '" + budget_dep + "'";
-            Sqlsel = Sqlsel + " , '" + PM_ISPROJECT + "'";
-            Sqlsel = Sqlsel + " , '" + PM_ISCONTRACT + "')";
-            DbHelperSQL.ExecuteSql(Sql + Sqlsel);
+            Sqlsel = Sqlsel + "values(:pm_date";
+            Sqlsel = Sqlsel + " , :project_id";
+            Sqlsel = Sqlsel + " , :item_id";
+            Sqlsel = Sqlsel + " , :pm_type";
+            Sqlsel = Sqlsel + " , :pm_month";
+            Sqlsel = Sqlsel + " , :pm_year";
+            Sqlsel = Sqlsel + " , :project_value";
+            Sqlsel = Sqlsel + " , :item_value";
+            Sqlsel = Sqlsel + " , :budget_value";
+            Sqlsel = Sqlsel + " , :pm_id";
+            Sqlsel = Sqlsel + " , :pm_headdid";
+            Sqlsel = Sqlsel + " , :budget_dep";
+            Sqlsel = Sqlsel + " , :pm_isproject";
+            Sqlsel = Sqlsel + " , :pm_iscontract)";
+            Query(DbHelperSQL, Sql + Sqlsel, Param("pm_date", PM_Date), Param("project_id", project_Id), Param("item_id", item_Id), Param("pm_type", PM_TYPE), Param("pm_month", Month), Param("pm_year", Year), Param("project_value", Project_Value),
+                Param("item_value", Item_Value), Param("budget_value", Budget_Value), Param("pm_id", Pm_Id), Param("pm_headdid", Pm_HeaddId), Param("budget_dep", budget_dep), Param("pm_isproject", PM_ISPROJECT), Param("pm_iscontract", PM_ISCONTRACT));
         }
 
 
@@ -1242,16 +1279,17 @@ namespace BrateRex.Qx.Budget.OracleDal
         }
         public void UpBudgetProjectMaterial(string Pm_Id, DateTime PM_Date, string project_Id, string Project_Value, string item_Id, string Item_Value, string Budget_Value, string PM_TYPE, string Month, string Year, string Pm_HeaddId, string budget_dep, string PM_ISPROJECT, string PM_ISCONTRACT)
         {
-            string Sql = "update FI_BUDGET_PROJECTMATERIAL set PM_DATE=to_date('" + PM_Date + "','yyyy-mm-dd  hh24:mi:ss')  ,PM_BUDGET_PROJECT= '" + project_Id + "',PM_BUDGET_ITEM='" + item_Id + "',PM_TYPE= '" + PM_TYPE + "',PM_ACTUAL_BUDGET_MONTH= '" + Month + "', PM_ACTUAL_BUDGET_YEAR='" + Year + "',PM_BUDGET_PROJECT_VALUE= '" + Project_Value + "',PM_BUDGET_ITEM_VALUE= '" + Item_Value + "',PM_ACTUAL_BUDGET_VALUE= '" + Budget_Value + "',PM_HEADID='" + Pm_HeaddId + "',PM_ISPROJECT='" + PM_ISPROJECT + "',PM_ISCONTRACT='" + PM_ISCONTRACT + "',BUDGET_DEP='" + budget_dep + "' where pm_id= '" + Pm_Id + "'";
-            DbHelperSQL.ExecuteSql(Sql);
+            string Sql = "update FI_BUDGET_PROJECTMATERIAL set PM_DATE=:pm_date  ,PM_BUDGET_PROJECT= :project_id,PM_BUDGET_ITEM=:item_id,PM_TYPE= :pm_type,PM_ACTUAL_BUDGET_MONTH= :pm_month, PM_ACTUAL_BUDGET_YEAR=:pm_year,PM_BUDGET_PROJECT_VALUE= :project_value,PM_BUDGET_ITEM_VALUE= :item_value,PM_ACTUAL_BUDGET_VALUE= :budget_value,PM_HEADID=:pm_headdid,PM_ISPROJECT=:pm_isproject,PM_ISCONTRACT=:pm_iscontract,BUDGET_DEP=:budget_dep where pm_id= :pm_id";
+            Query(DbHelperSQL, Sql, Param("pm_date", PM_Date), Param("project_id", project_Id), Param("item_id", item_Id), Param("pm_type", PM_TYPE), Param("pm_month", Month), Param("pm_year", Year), Param("project_value", Project_Value),
+                Param("item_value", Item_Value), Param("budget_value", Budget_Value), Param("pm_headdid", Pm_HeaddId), Param("pm_isproject", PM_ISPROJECT), Param("pm_iscontract", PM_ISCONTRACT), Param("budget_dep", budget_dep), Param("pm_id", Pm_Id));
         }
         /// <summary>
         /// 替换更新项目物资
         /// </summary>
         public void UpBudgetProjectMaterial(string Pm_HeaddId, string PM_ISPROJECT, string PM_ISCONTRACT)
         {
-            string Sql = "update FI_BUDGET_PROJECTMATERIAL set PM_ISPROJECT='" + PM_ISPROJECT + "',PM_ISCONTRACT='" + PM_ISCONTRACT + "' where PM_HEADID='" + Pm_HeaddId + "'";
-            DbHelperSQL.ExecuteSql(Sql);
+            string Sql = "update FI_BUDGET_PROJECTMATERIAL set PM_ISPROJECT=:pm_isproject,PM_ISCONTRACT=:pm_iscontract where PM_HEADID=:pm_headdid";
+            Query(DbHelperSQL, Sql, Param("pm_isproject", PM_ISPROJECT), Param("pm_iscontract", PM_ISCONTRACT), Param("pm_headdid", Pm_HeaddId));
         }
         #endregion
     }

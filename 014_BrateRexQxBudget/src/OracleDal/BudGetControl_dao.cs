@@ -652,8 +652,18 @@ namespace BrateRex.Qx.Budget.OracleDal
         /// <returns></returns>
         public string GetDepId(string DepId)
         {
-            string strSql = "select de_parent from lu_us_de where de_code='" + DepId + "' and de_parent is not null AND de_parent!=DE_COMPANY";
-            DataTable dt = DbHelperSQL.Query(strSql).Tables[0];
+            string strSql = "select de_parent from lu_us_de where de_code=:de_code and de_parent is not null AND de_parent!=DE_COMPANY";
+            OracleCommand cmd = DbHelperSQL.CreateCmd(strSql);
+            DataTable dt = new DataTable();
+            try
+            {
+                cmd.Parameters.Add(new OracleParameter(":de_code", (object)DepId ?? DBNull.Value));
+                new OracleDataAdapter(cmd).Fill(dt);
+            }
+            finally
+            {
+                DbHelperSQL.Dispose(cmd.Connection);
+            }
             if (dt != null && dt.Rows.Count > 0)
             {
                 DepId = GetDepId(dt.Rows[0]["de_parent"].ToString());
@@ -856,8 +866,19 @@ namespace BrateRex.Qx.Budget.OracleDal
         {
             string strSql = "select * FROM FI_BUDGET_PROJECTMATERIAL ";
             string strWhere = string.Empty;
-            strWhere += " where pm_id='" + Pm_Id + "'";
-            return DbHelperSQL.Query(strSql + strWhere).Tables[0];
+            strWhere += " where pm_id=:pm_id";
+            OracleCommand cmd = DbHelperSQL.CreateCmd(strSql + strWhere);
+            DataSet ds = new DataSet();
+            try
+            {
+                cmd.Parameters.Add(new OracleParameter(":pm_id", (object)Pm_Id ?? DBNull.Value));
+                new OracleDataAdapter(cmd).Fill(ds);
+            }
+            finally
+            {
+                DbHelperSQL.Dispose(cmd.Connection);
+            }
+            return ds.Tables[0];
         }
 
         /// <summary>
@@ -1047,8 +1068,18 @@ namespace BrateRex.Qx.Budget.OracleDal
         /// <returns></returns>
         public DataTable GetBudgetIdByProjectId(string Project_Id)
         {
-            string strSql = "select pro_budget,item_name from fi_project_budget p inner join fi_budget_item t on p.pro_budget=t.item_id where pro_no='" + Project_Id + "'";
-            DataSet ds = DbHelperSQL.Query(strSql);
+            string strSql = "select pro_budget,item_name from fi_project_budget p inner join fi_budget_item t on p.pro_budget=t.item_id where pro_no=:pro_no";
+            OracleCommand cmd = DbHelperSQL.CreateCmd(strSql);
+            DataSet ds = new DataSet();
+            try
+            {
+                cmd.Parameters.Add(new OracleParameter(":pro_no", (object)Project_Id ?? DBNull.Value));
+                new OracleDataAdapter(cmd).Fill(ds);
+            }
+            finally
+            {
+                DbHelperSQL.Dispose(cmd.Connection);
+            }
             if (ds == null || ds.Tables[0].Rows.Count == 0) return null;
             return ds.Tables[0];
 
