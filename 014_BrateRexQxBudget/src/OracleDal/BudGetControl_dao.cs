@@ -349,8 +349,20 @@ namespace BrateRex.Qx.Budget.OracleDal
             Hashtable HtFieldName = GetHtCompany(FCompany, ITEM_ID, "FI_YEAR_VALUE", "VWH_YEAR_VALUE");
             string ItemId = string.Empty; string ItemNo = string.Empty;
             GetItem_Id(string.Join("_", itemid_arry), itemid_arry[1], FCompany, ref ItemId, ref ItemNo);
-            strSql = "select nvl(sum(" + HtFieldName["FI_YEAR_VALUE"] + "),0)+nvl(sum(" + HtFieldName["VWH_YEAR_VALUE"] + "),0) YEAR_VALUE from fi_budget_Item  where item_year='" + ITEM_ID.Split('_')[0] + "'  and item_id in (" + ItemId + ") and org_id='" + FCompany + "' ";
-            dt = DbHelperSQL.Query(strSql).Tables[0];
+            //the item id carries the "%" suffix set above: the company level sums the item and every item numbered under it
+            strSql = "select nvl(sum(" + HtFieldName["FI_YEAR_VALUE"] + "),0)+nvl(sum(" + HtFieldName["VWH_YEAR_VALUE"] + "),0) YEAR_VALUE from fi_budget_Item  where item_year='" + ITEM_ID.Split('_')[0] + "'  and item_id like :item_id and org_id='" + FCompany + "' ";
+            OracleCommand cmd = DbHelperSQL.CreateCmd(strSql);
+            DataSet ds = new DataSet();
+            try
+            {
+                cmd.Parameters.Add(new OracleParameter(":item_id", string.Join("_", itemid_arry)));
+                new OracleDataAdapter(cmd).Fill(ds);
+            }
+            finally
+            {
+                DbHelperSQL.Dispose(cmd.Connection);
+            }
+            dt = ds.Tables[0];
             Hashtable ht = new Hashtable();
             if (dt != null && dt.Rows.Count > 0)
             {
