@@ -364,5 +364,18 @@ namespace BrateRex.Tests
             Assert.Equal(40, Convert.ToInt32(Sql("SELECT WA_US_AGE FROM lk_wa_us WHERE WA_US_NO = @p0 AND WA_US_ID = @p1", warn, second)));
             Assert.Equal(flow, Sql("SELECT FLOWID FROM oa_addworkflow WHERE FORMID = 'VSM_Warn' AND AD_BI_NO = @p0", warn));
         }
+
+        // EHSHelper.GetDeptAQY: a department's safety officers are the permitted users of that
+        // department, not those of a department whose code holds its code.
+        [Fact]
+        public void DepartmentSafetyOfficersAreThoseOfTheDepartmentItself()
+        {
+            string company = NewKey("A"), obj = NewKey("O"), group = NewKey("G"), dept = NewKey("D"), mine = NewKey("U"), other = NewKey("U");
+            Sql("INSERT INTO t_secobjs (OBJECTNAME, ITEMNAME, PERMISSIONS, OBJECTCOMPANY) VALUES (@p0, @p1, 1, @p2)", obj, group, company);
+            Sql("INSERT INTO t_account_group (ACCOUNT_NAME, GROUP_NAME, GROUP_COMPANY) VALUES (@p0, @p2, @p3), (@p1, @p2, @p3)", mine, other, group, company);
+            Sql("INSERT INTO c_user (US_CODE, US_NAME, US_DEPARTID, US_COMPANY) VALUES (@p0, @p0, @p2, @p3), (@p1, @p1, @p4, @p3)", mine, other, dept, company, dept + "1");
+
+            Assert.Equal(new[] { mine }, BrateRex.EHS.Together.EHSHelper.GetDeptAQY(obj, dept, company).Select(u => u.US_CODE).ToArray());
+        }
     }
 }

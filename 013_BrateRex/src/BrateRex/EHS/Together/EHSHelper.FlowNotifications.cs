@@ -28,9 +28,9 @@ namespace BrateRex.EHS.Together
 
             IList<C_USER> list = PermitHelper.PermitUserList(objName, CompanyID, new Security(OperatingType.Simple), false);
 
-            // Contains is a substring test, so a short DeCode also matches any department ID that
-            // holds it anywhere. When any user matches here, the table lookup below is skipped.
-            var allUs = list.Where(p => p.US_DEPARTID != null && p.US_DEPARTID.Contains(DeCode)).ToList();//先查询指定部门下的人员
+            // US_DEPARTID may hold a comma list of department codes, so DeCode must equal one of
+            // them. When any user matches here, the table lookup below is skipped.
+            var allUs = list.Where(p => p.US_DEPARTID != null && p.US_DEPARTID.Split(',').Contains(DeCode)).ToList();//先查询指定部门下的人员
             if (allUs.Count > 0) return allUs;
             var alUsIds = list.Select(p => p.US_CODE).ToArray();
 

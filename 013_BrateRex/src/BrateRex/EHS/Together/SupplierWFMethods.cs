@@ -898,9 +898,9 @@ namespace BrateRex.EHS.Together
                 }
 
                 // The level-two owner is the first user holding permission VSM_Train2_AQY whose
-                // department field contains the parent department code. Because this is a
-                // substring test, code "D1" also matches "D10".
-                C_USER _C_USER = PermitHelper.PermitUserList("VSM_Train2_AQY", 1, false).FirstOrDefault(p => p.US_DEPARTID.Contains(_LU_US_DE.DE_CODE));
+                // department field (a comma list of codes) holds the parent department code
+                // itself, so code "D1" does not match "D10".
+                C_USER _C_USER = PermitHelper.PermitUserList("VSM_Train2_AQY", 1, false).FirstOrDefault(p => p.US_DEPARTID != null && p.US_DEPARTID.Split(',').Contains(_LU_US_DE.DE_CODE));
                 if (_C_USER == null)
                 {
                     result = "未设置部门的安全员！";
