@@ -377,5 +377,17 @@ namespace BrateRex.Tests
 
             Assert.Equal(new[] { mine }, BrateRex.EHS.Together.EHSHelper.GetDeptAQY(obj, dept, company).Select(u => u.US_CODE).ToArray());
         }
+
+        // The hidden-danger check HD_CheckAcceptanceInfo refuses a report whose assessment is
+        // filled in but whose acceptance is not.
+        [Fact]
+        public void HiddenDangerAcceptanceCheckRefusesAReportWithoutItsAcceptance()
+        {
+            string company = NewKey("H"), bill = NewKey("HD");
+            new CM_PL_PJO_Service().Add(new CM_PL_PJO { PL_WK_WN_P = bill, COMPANY_ID = company, PL_WK_EQ_RO = "一般", PL_WK_USERDEF1 = "人员卷入", PL_WK_USERDEF2 = "加装护罩", PL_WK_ST_NO = 2 }, true);
+
+            Assert.Equal("请检查治理完成情况、治理完成时间、治理落实资金、验收申请部门、验收组织部门是否填写完整!",
+                new BrateRex.EHS.Together.HiddenDangerHandler().CheckBeforeWorkflow(new CheckNeedInfo { EntityID = "HiddenDanger", BillNo = bill, NowNodeID = "2", NextNodeID = "3", CheckTypeList = "HD_CheckAcceptanceInfo", CompanyID = company }));
+        }
     }
 }

@@ -261,7 +261,7 @@ namespace BrateRex.EHS.Together
                                 return result;
                             break;
                         case "HD_CheckAcceptanceInfo":
-                            result = _HiddenDangerWFMethods.HD_CheckForecastInfo(BillNo, CompanyID);
+                            result = _HiddenDangerWFMethods.HD_CheckAcceptanceInfo(BillNo, CompanyID);
                             if (!string.IsNullOrEmpty(result))
                                 return result;
                             break;
