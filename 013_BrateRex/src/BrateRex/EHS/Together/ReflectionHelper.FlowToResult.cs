@@ -348,6 +348,10 @@ namespace BrateRex.EHS.Together
                                 // unchanged.
                                 _C_PROJECT.PR_EX_MINUS = (_C_PROJECT.PR_EX_MINUS ?? 0) + _C_VIOLATION.VI_ACSCORE;
                                 SC<C_PROJECT_Service>.I.Update(_C_PROJECT);
+                                // The totals are saved with the finish date, so a later run skips
+                                // this violation instead of counting its deduction again.
+                                _C_VIOLATION.VI_FINISHDATE = DateTime.Now;
+                                SC<C_VIOLATION_Service>.I.Update(_C_VIOLATION);
                             }
                         }
                         break;
