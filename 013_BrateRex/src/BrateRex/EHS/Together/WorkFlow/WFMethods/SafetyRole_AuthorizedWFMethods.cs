@@ -50,12 +50,12 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
                 gusdto._Phone_US_INFO_EHS_List = PhoneUSList;
                 var result = proxy.GetUserFromSafety(gusdto);
 
-                // A call counts as failed when Result is not "true" or Content is non-empty, and
-                // Content is returned as the message. So a non-"true" Result with empty Content
-                // still yields an empty string, which callers read as success.
+                // A call counts as failed when Result is not "true" or Content is non-empty. Content
+                // is returned as the message, or else Result, where the service puts its error
+                // text, so a failure with empty Content is not read as success.
                 if ((result.Result != "true") || (!string.IsNullOrEmpty(result.Content)))
                 {
-                    msg = result.Content;
+                    msg = string.IsNullOrEmpty(result.Content) ? result.Result : result.Content;
                 }
             }
             catch (Exception exp)
@@ -143,7 +143,7 @@ namespace BrateRex.EHS.Together.WorkFlow.WFMethods
                         var result = proxy.AuthorizeUser(iaudto);
                         if ((result.Result != "true") || (!string.IsNullOrEmpty(result.Content)))
                         {
-                            msg = result.Content;
+                            msg = string.IsNullOrEmpty(result.Content) ? result.Result : result.Content;
                         }
                     }
                 }
