@@ -345,5 +345,26 @@ namespace BrateRex.Tests
             Assert.Equal("未戴安全帽", reply._Phone_C_PUNISH.PU_REASON);
             Assert.Null(service.GetReward(new BrateRex.Qx.GalsaVel.Application.Module.EHS.Synthesize.Dto.IGetRewardDto { CompanyID = company, BusinessID = bill + "X" })._Phone_C_PUNISH.PU_NO);
         }
+
+        // EHS PJO, company 1890's service and the others': an early warning on the phone carries
+        // its type's name and its level's name, each in its own field.
+        [Fact]
+        public void PJOAppServiceShowsAnEarlyWarningsTypeAndLevelNames()
+        {
+            string type = "T" + Key().Substring(0, 9), level = "L" + Key().Substring(0, 9);
+            Exec("INSERT INTO c_type (LU_CODE, LU_DESC, ENTITY_ID) VALUES (@p0, 'Fire', 'EarlyWarningType')", type);
+            Exec("INSERT INTO lu_ew_lv (ID, LV_DE, ENTITY_ID) VALUES (@p0, 'Red', @p1)", level, type);
+            foreach (string company in new[] { "1890", "C" + Key().Substring(0, 9) })
+            {
+                string id = "W" + Key();
+                Exec("INSERT INTO ra_ew_wh (EW_WH_ID, EW_WH_TY, EW_WH_LV, COMPANY_ID, DELETEFLAG) VALUES (@p0, @p1, @p2, @p3, 0)", id, type, level, company);
+
+                var warning = Open<BasePJOAppService>(company).GetEarlyWarn(
+                    new BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.Dto.IGetEarlyWarnDto { CompanyID = company, BusinessID = id })._Phone_RA_EW_WH;
+
+                Assert.Equal("Fire", warning.EW_WH_TY_DESC);
+                Assert.Equal("Red", warning.EW_WH_LV_DESC);
+            }
+        }
     }
 }

@@ -58,10 +58,9 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                     // so a level ID is only resolved within its own type; it runs only when a type
                     // code is present.
                     LU_EW_LV o_lu_ew_lv = ehs_lv.GetOne(o => o.ENTITY_ID == _RA_EW_WH.EW_WH_TY && o.ID == _RA_EW_WH.EW_WH_LV);
-                    // When a level is set and found, this replaces the type name set from C_TYPE
-                    // above, so EW_WH_TY_DESC ends up holding the level description rather than
-                    // the type name.
-                    if (o_lu_ew_lv != null) in_phone.EW_WH_TY_DESC = o_lu_ew_lv.LV_DE;
+                    // When a level is set and found, its description goes to EW_WH_LV_DESC; the
+                    // type name set from C_TYPE above stays in EW_WH_TY_DESC.
+                    if (o_lu_ew_lv != null) in_phone.EW_WH_LV_DESC = o_lu_ew_lv.LV_DE;
                 }
             }
             #endregion

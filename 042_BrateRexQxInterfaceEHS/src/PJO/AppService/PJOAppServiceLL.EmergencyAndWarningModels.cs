@@ -326,10 +326,10 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                 {
                     // Warning levels are stored under the warning type, so a level is found only
                     // when both the type and the level id match. When a level is found, its
-                    // description replaces the type description in EW_WH_TY_DESC.
+                    // description goes to EW_WH_LV_DESC, beside the type description.
                     LU_EW_LV _LU_EW_LV = _LU_EW_LV_Service.GetOne(o => o.ENTITY_ID == _RA_EW_WH.EW_WH_TY && o.ID == _RA_EW_WH.EW_WH_LV);
                     if (_LU_EW_LV != null)
-                        _Phone_RA_EW_WH.EW_WH_TY_DESC = _LU_EW_LV.LV_DE;
+                        _Phone_RA_EW_WH.EW_WH_LV_DESC = _LU_EW_LV.LV_DE;
                 }
             }
             _Phone_RA_EW_WH.EW_WH_AR = _RA_EW_WH.EW_WH_AR;
