@@ -78,6 +78,20 @@ namespace BrateRex.Tests
             Assert.Throws<Exception>(() => ShiftHelper.GetShiftInfoList(user, 2, -1, Key("NO"), false));
         }
     
+        // GetShift: a roster entry that crosses midnight (22:00–06:00) is the shift both before and after midnight.
+        [Fact]
+        public void OvernightRosterEntryIsTheShiftAfterMidnight()
+        {
+            string caType = Key("CA"), calendar = Key("C"), shift = Key("S"), shiftName = Key("N");
+            Sql("INSERT INTO c_calendar (CA_CODE, CA_TYPE, CA_ISVALID, CA_DAY, CA_STARTTIME, CA_BEFORE, CA_AFTER, DELETEFLAG) VALUES (@p0, @p1, 1, 1, '2015-01-01', 30, 30, 0)", calendar, caType);
+            Sql("INSERT INTO lu_shift (SH_CODE, SH_COMPANY, SH_NAME, SH_CACODE, DELETEFLAG) VALUES (@p0, 'VALTENEX', @p1, @p2, 0)", shift, shiftName, calendar);
+            Sql("INSERT INTO c_rosterdef (RD_CODE, RD_COMPANY, RD_CACODE, RD_DAYNUM, RD_DAYSTATE, RD_FRTIME1, RD_TOTIME1, DELETEFLAG) " +
+                "VALUES (@p0, 'VALTENEX', @p1, 1, 1, '2015-01-01 22:00', '2015-01-02 06:00', 0)", shift, calendar);
+
+            Assert.Equal(shiftName, ShiftHelper.GetShift(new DateTime(2015, 3, 7, 23, 0, 0), 0, caType).SH_NAME);
+            Assert.Equal(shiftName, ShiftHelper.GetShift(new DateTime(2015, 3, 8, 2, 0, 0), 0, caType).SH_NAME);
+        }
+
         // C_RECORD: a log entry filed under a shift log is saved and read back with that log, grouped by it and
         // headed by its times and leader; an entry with no shift log is grouped by its day, as a day shift.
         [Fact]

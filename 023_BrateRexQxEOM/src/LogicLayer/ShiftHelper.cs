@@ -366,12 +366,20 @@ namespace BrateRex.Qx.EOM.LogicLayer
             {
                 DateTime stime = Convert.ToDateTime(((DateTime)caDef.RD_FRTIME1).ToShortTimeString());
                 DateTime etime = Convert.ToDateTime(((DateTime)caDef.RD_TOTIME1).ToShortTimeString());
-                // An end earlier than the start means the entry crosses midnight. Pushing it a day
-                // forward keeps stime <= etime. Example: 22:00–06:00 becomes 22:00 today to 06:00
-                // tomorrow.
+                // An end earlier than the start means the entry crosses midnight. A time up to its
+                // end belongs to the entry begun yesterday, so the start moves a day back; a later
+                // time pushes the end a day forward. Example: 22:00–06:00 at 02:00 is 22:00
+                // yesterday to 06:00 today, at 23:00 it is 22:00 today to 06:00 tomorrow.
                 if (etime < stime)
                 {
-                    etime = etime.AddDays(1);
+                    if (curTime <= etime)
+                    {
+                        stime = stime.AddDays(-1);
+                    }
+                    else
+                    {
+                        etime = etime.AddDays(1);
+                    }
                 }
                 // Mode 0 matches when the time lies inside the entry, with both ends inclusive.
                 if (iType == 0 && stime <= curTime && etime >= curTime)
