@@ -32,11 +32,6 @@ namespace BrateRex.Qx.Extensions
         public static string ConnectString { get; private set; }
         //数据库连接
         private static DbProviderFactory _dbFactory;
-        /// <summary>
-        /// Static field, so the one connection cached by Connection is shared across all threads
-        /// and requests of the application domain.
-        /// </summary>
-        private static DbConnection conn;
         public static string LastErrorMessage { get; private set;}
         //数据库类型
         public static bool IsSQLServer { get; private set;}
@@ -143,14 +138,10 @@ namespace BrateRex.Qx.Extensions
             get
             {
                 
-                // Once set, this field is never cleared, so the first connection fetched from
-                // GetDBConn is reused by all later callers regardless of request.
-                if (conn == null)
-                {
-                    conn = GetDBConn(ConnectString);
-                    conn.Open();
-                }
-                else if (conn.State.Equals(ConnectionState.Broken))
+                // The connection is the one GetDBConn keeps for this request or call context, so
+                // concurrent requests do not share it; a new one is Closed and is opened below.
+                DbConnection conn = GetDBConn(ConnectString);
+                if (conn.State.Equals(ConnectionState.Broken))
                 {
                     // A broken connection must be closed before Open can be called on it again.
                     conn.Close();
@@ -158,8 +149,8 @@ namespace BrateRex.Qx.Extensions
                 }
                 else if (conn.State.Equals(ConnectionState.Closed))
                 {
-                    // Reopens a connection some caller has closed; any other state, such as Open
-                    // or Connecting, is returned as is.
+                    // Opens a new connection or reopens one some caller has closed; any other
+                    // state, such as Open or Connecting, is returned as is.
                     conn.Open();
                 }
                 return conn;
