@@ -129,10 +129,10 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.Common
 
                 for (int j = 0; j < Dt.Rows.Count; j++)
                 {
-                    string sInfo = Dt.Rows[j]["ITEM_INFO"].ToString();
-                    // The switch matches on ITEM_INFO itself, lower-cased, and stores that same
-                    // text; a row whose ITEM_INFO is "sFormTitle" sets FormTitle to "sFormTitle".
-                    // Rows with any other value are ignored.
+                    string sInfo = Dt.Rows[j]["ITEM_HTML"].ToString();
+                    // The switch matches on ITEM_INFO, lower-cased, and stores the row's
+                    // ITEM_HTML; a row whose ITEM_INFO is "sFormTitle" sets FormTitle to its
+                    // ITEM_HTML. Rows with any other ITEM_INFO are ignored.
                     switch (Dt.Rows[j]["ITEM_INFO"].ToString().ToLower())
                     {
                         case "sformtitle":
