@@ -35,7 +35,7 @@ namespace BrateRex.Qx.BRARATIA.WebRpts.NewCommon
 				sRptType = DtRptMain.Rows[0]["TABLE_TYPE"].ToString().Trim();
 				for (int i=0;i<DtRptMain.Rows.Count;i++)
 				{
-					string sCont = DtRptMain.Rows[i]["ITEM_INFO"].ToString();
+					string sCont = DtRptMain.Rows[i]["ITEM_HTML"].ToString();
 					switch(DtRptMain.Rows[i]["ITEM_INFO"].ToString().ToLower())
 					{
 						case "sformtitle": 

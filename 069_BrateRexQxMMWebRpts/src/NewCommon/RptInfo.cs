@@ -56,7 +56,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
                 sRptType = DtRptTable.Rows[0]["TABLE_TYPE"].ToString().Trim();
                 for (int k = 0; k < DtRptTable.Rows.Count; k++)
                 {
-                    string sTmpInfo = DtRptTable.Rows[k]["ITEM_INFO"].ToString();
+                    string sTmpInfo = DtRptTable.Rows[k]["ITEM_HTML"].ToString();
                     switch (DtRptTable.Rows[k]["ITEM_INFO"].ToString().ToLower())
                     {
                         case "sformtitle":
