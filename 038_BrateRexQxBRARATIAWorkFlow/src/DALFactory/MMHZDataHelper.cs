@@ -570,7 +570,7 @@ namespace BrateRex.Qx.BRARATIAWorkFlow.DALFactory
 		/// <param name="prams"></param>
 		/// <param name="Dr"></param>
 		/// <returns></returns>
-		public void RunProcedure(string procName,OracleParameter[] prams, OracleDataReader Dr)
+		public void RunProcedure(string procName,OracleParameter[] prams, ref OracleDataReader Dr)
 		{
 			OracleConnection Conn = new OracleConnection(ConnStr);
 			OracleCommand Cmd = CreateCmd(procName,Conn,prams,Dr);
@@ -578,17 +578,14 @@ namespace BrateRex.Qx.BRARATIAWorkFlow.DALFactory
 			try
 			{
 				Conn.Open();
+				// The caller reads and closes Dr; CloseConnection closes the connection with it.
 				Dr = Cmd.ExecuteReader(CommandBehavior.CloseConnection);
 			}
 			catch
 			{
+				Dispose(Conn);
 				throw;
 			}
-			finally
-			{
-				Dr.Close();
-				Dispose(Conn);
-			}			
 		}
     }
 }

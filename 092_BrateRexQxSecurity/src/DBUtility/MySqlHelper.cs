@@ -392,25 +392,20 @@ namespace DBUtility
         /// </summary>
         /// <param name="procName">procName</param>
         /// <param name="Dr">Return Reader</param>
-        public void RunProcedure(String procName, MySqlParameter[] prams, MySqlDataReader Dr)
+        public void RunProcedure(String procName, MySqlParameter[] prams, ref MySqlDataReader Dr)
         {
             MySqlConnection Conn = new MySqlConnection(ConnStr);
             MySqlCommand Cmd = CreateCmd(procName, Conn, prams, Dr);
             try
             {
                 Conn.Open();
-                // Only the local Dr is set, so the caller's reader argument is unaffected.
+                // The caller reads and closes Dr; CloseConnection closes the connection with it.
                 Dr = Cmd.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch
             {
-            }
-            finally
-            {
-                // Dr is null if execution failed and the caller passed null, and Close then throws
-                // from the finally block.
-                Dr.Close();
                 Dispose(Conn);
+                throw;
             }
         }
         public void ExeProcedure(String procName, ref MySqlParameter[] prams)

@@ -418,26 +418,20 @@ namespace DBUtility
         /// </summary>
         /// <param name="procName">procName</param>
         /// <param name="Dr">Return Reader</param>
-        public void RunProcedure(String procName, OracleParameter[] prams, OracleDataReader Dr)
+        public void RunProcedure(String procName, OracleParameter[] prams, ref OracleDataReader Dr)
         {
             OracleConnection Conn = new OracleConnection(ConnStr);
             OracleCommand Cmd = CreateCmd(procName, Conn, prams, Dr);
             try
             {
                 Conn.Open();
-                // The reader is assigned to the local parameter only, so the caller's reference
-                // never sees it.
+                // The caller reads and closes Dr; CloseConnection closes the connection with it.
                 Dr = Cmd.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch
             {
-            }
-            finally
-            {
-                // If Open or ExecuteReader throws, Dr may still be the null the caller passed in,
-                // and Close would throw from the finally block.
-                Dr.Close();
                 Dispose(Conn);
+                throw;
             }
         }
 

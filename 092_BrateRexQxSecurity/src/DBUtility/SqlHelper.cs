@@ -352,22 +352,20 @@ namespace DBUtility
             return cmd;
         }
 
-        public void RunProcedure(string procName, SqlParameter[] prams, SqlDataReader Dr)
+        public void RunProcedure(string procName, SqlParameter[] prams, ref SqlDataReader Dr)
         {
             SqlConnection conn = new SqlConnection(ConnStr);
             SqlCommand cmd = CreateCmd(procName, conn, prams, Dr);
             try
             {
                 conn.Open();
+                // The caller reads and closes Dr; CloseConnection closes the connection with it.
                 Dr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch
             {
-            }
-            finally
-            {
-                Dr.Close();
                 Dispose(conn);
+                throw;
             }
         }
 

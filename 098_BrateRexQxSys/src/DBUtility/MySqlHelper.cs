@@ -435,26 +435,20 @@ namespace DBUtility
         /// <param name="prams">参数</param>
         /// <param name="Dr">MySqlDataReader句柄</param>
         /// <returns>void</returns>
-        public void RunProcedure(string procName, MySqlParameter[] prams, MySqlDataReader Dr)
+        public void RunProcedure(string procName, MySqlParameter[] prams, ref MySqlDataReader Dr)
         {
             MySqlConnection Conn = new MySqlConnection(ConnStr);
             MySqlCommand Cmd = CreateCmd(procName, Conn, prams, Dr);
             try
             {
                 Conn.Open();
-                // Assigning to Dr only changes the local copy of the argument. The caller never
-                // sees this reader, and it is closed again in finally.
+                // The caller reads and closes Dr; CloseConnection closes the connection with it.
                 Dr = Cmd.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch
             {
-            }
-            finally
-            {
-                // If Open or ExecuteReader failed, Dr is still the caller's value, so a null there
-                // throws from the finally block.
-                Dr.Close();
                 Dispose(Conn);
+                throw;
             }
         }
 

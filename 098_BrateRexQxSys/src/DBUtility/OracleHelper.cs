@@ -419,25 +419,20 @@ namespace DBUtility
         /// <param name="prams">参数</param>
         /// <param name="Dr">OracleDataReader句柄</param>
         /// <returns>void</returns>
-        public void RunProcedure(string procName, OracleParameter[] prams, OracleDataReader Dr)
+        public void RunProcedure(string procName, OracleParameter[] prams, ref OracleDataReader Dr)
         {
             OracleConnection Conn = new OracleConnection(ConnStr);
             OracleCommand Cmd = CreateCmd(procName, Conn, prams, Dr);
             try
             {
                 Conn.Open();
-                // Dr is a by-value argument, so the reader assigned here never reaches the caller.
+                // The caller reads and closes Dr; CloseConnection closes the connection with it.
                 Dr = Cmd.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch
             {
-            }
-            finally
-            {
-                // After a failed Open or Execute, Dr keeps the caller's value, so a null there
-                // throws from finally.
-                Dr.Close();
                 Dispose(Conn);
+                throw;
             }
         }
 

@@ -501,20 +501,19 @@ namespace BrateRex.Qx.Workflow.DBUtility
         /// <param name="procName">存储过程名称</param>
         /// <param name="prams">参数表</param>
         /// <param name="Dr">SqlDataReader引用</param>
-        public void RunProcedure(string procName, MySqlParameter[] prams, MySqlDataReader Dr)
+        public void RunProcedure(string procName, MySqlParameter[] prams, ref MySqlDataReader Dr)
         {
             MySqlConnection Conn = new MySqlConnection(PubClass.StrConnectionString);
             MySqlCommand Cmd = CreateCmd(procName, Conn, prams, Dr);
             try
             {
+                // The caller reads and closes Dr; CloseConnection closes the connection with it.
                 Dr = Cmd.ExecuteReader(CommandBehavior.CloseConnection);
             }
-            finally
+            catch
             {
-                // When ExecuteReader throws, Dr is still the caller's argument; a null argument
-                // is skipped.
-                if (Dr != null) Dr.Close();
                 Dispose(Conn);
+                throw;
             }
         }
 

@@ -487,23 +487,20 @@ namespace BrateRex.Qx.Workflow.DBUtility
             cmd.Parameters.Add(new OracleParameter("ReturnValue", OracleType.Int16, 4, ParameterDirection.ReturnValue, false, 0, 0, string.Empty, DataRowVersion.Default, null));
             return cmd;
         }
-        public void RunProcedure(string procName, OracleParameter[] prams, OracleDataReader Dr)
+        public void RunProcedure(string procName, OracleParameter[] prams, ref OracleDataReader Dr)
         {
             OracleConnection myConn = new OracleConnection(PubClass.StrConnectionString);
             OracleCommand myCmd = CreateCmd(procName, myConn, prams, Dr);
             try
             {
-                // With CloseConnection the connection closes when the reader closes. The reader
-                // only lives inside this method, so callers never see its rows; the Dr argument is
-                // replaced locally and the caller's variable is left unchanged.
+                // With CloseConnection the connection closes when the reader closes. The caller
+                // reads and closes Dr.
                 Dr = myCmd.ExecuteReader(CommandBehavior.CloseConnection);
             }
-            finally
+            catch
             {
-                // If ExecuteReader threw, Dr still holds the caller's argument, so this Close runs
-                // on that object; a null argument is skipped.
-                if (Dr != null) Dr.Close();
                 Dispose(myConn);		//关闭打开的连接
+                throw;
             }
         }
         /// <summary>

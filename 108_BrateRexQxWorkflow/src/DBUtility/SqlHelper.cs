@@ -432,21 +432,21 @@ namespace BrateRex.Qx.Workflow.DBUtility
             return RMCmd;
         }
         /// <summary>
-        /// 不带返回值不带结果集返回的
+        /// 不带返回值，结果集返回到Dr
         /// </summary>
-        public  void RunProcedure(string procName, SqlParameter[] prams, SqlDataReader Dr)
+        public  void RunProcedure(string procName, SqlParameter[] prams, ref SqlDataReader Dr)
         {
             SqlConnection Conn = new SqlConnection(PubClass.StrConnectionString);
             SqlCommand cmd = CreateCmd(procName, Conn, prams, Dr);
             try
             {
-                // Assigning Dr only changes the local copy; callers never see the reader.
+                // The caller reads and closes Dr; CloseConnection closes the connection with it.
                 Dr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
             }
-            finally
+            catch
             {
-                if (Dr != null) Dr.Close();
                 Dispose(Conn);
+                throw;
             }
         }
         /// <summary>
