@@ -395,7 +395,8 @@ namespace BrateRex.Qx.EOM.LogicLayer
                 }
                 // Mode 2 matches from CA_BEFORE minutes before the end onward, with a null
                 // CA_BEFORE counting as 0. There is no upper bound, so any later time of day also
-                // matches.
+                // matches; for an entry crossing midnight only up to its end, as a later time is
+                // measured against the next day's end.
                 if (iType == 2 && curTime >= etime.AddMinutes(caDef.C_CALENDAR.CA_BEFORE == null ? 0 : -(int)caDef.C_CALENDAR.CA_BEFORE))
                 {
                     return caDef;
