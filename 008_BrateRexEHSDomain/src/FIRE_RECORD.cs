@@ -102,7 +102,7 @@ namespace BrateRex.EHS.Domain
         }
 
         private Nullable<int> _fR_PO_COUNT;
-        [Telerik.OpenAccess.Column("FR_PO_COUNT", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, Length=1, Scale=0, SqlType = "NUMBER")]
+        [Telerik.OpenAccess.Column("FR_PO_COUNT", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, Length=10, Scale=0, SqlType = "NUMBER")]
         [Telerik.OpenAccess.Storage("_fR_PO_COUNT")]
         public virtual Nullable<int> FR_PO_COUNT
         {
