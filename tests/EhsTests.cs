@@ -26,7 +26,7 @@ namespace BrateRex.Tests
         }
 
         // Writes seed rows apart from the ORM; args are the parameter values @p0, @p1, ...
-        static void Sql(string sql, params object[] args)
+        static object Sql(string sql, params object[] args)
         {
             using (var cn = new MySqlConnection(ConfigurationManager.AppSettings["connectionString"]))
             using (var cmd = new MySqlCommand(sql, cn))
@@ -34,7 +34,7 @@ namespace BrateRex.Tests
                 cn.Open();
                 for (int i = 0; i < args.Length; i++)
                     cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
-                cmd.ExecuteNonQuery();
+                return cmd.ExecuteScalar();
             }
         }
 
@@ -193,6 +193,16 @@ namespace BrateRex.Tests
             var scored = new LK_US_TS_Service().GetOne(o => o.US_TS_ID == sitting);
             Assert.Equal(5d, scored.US_TS_SC);
             Assert.Equal(2, scored.IS_READ);
+        }
+
+        // A course saved without a point value keeps its point empty (NULL), not 0.
+        [Fact]
+        public void CourseSavedWithoutAPointKeepsItEmpty()
+        {
+            string course = NewKey("CO");
+            new TR_EX_CO_Service().Add(new TR_EX_CO { EX_CO_ID = course, EX_CO_NM = "消防培训", COMPANY_ID = NewKey("C"), DELETEFLAG = 0 });
+
+            Assert.Equal(DBNull.Value, Sql("SELECT EX_CO_POINT FROM tr_ex_co WHERE EX_CO_ID = @p0", course));
         }
     }
 }

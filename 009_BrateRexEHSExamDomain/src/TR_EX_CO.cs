@@ -83,11 +83,11 @@ namespace BrateRex.EHS.Exam.Domain
     }
 
     /// <summary>
-    /// Unlike the other numeric columns, this property is a plain int, so it always holds a value
-    /// and a new object starts at 0.
+    /// Like the other numeric columns, this property is a nullable int, so a course without a
+    /// point value holds null, not 0.
     /// </summary>
     [Column("EX_CO_POINT", IsNullable = true, Length = 2)]
-    public int EX_CO_POINT
+    public int? EX_CO_POINT
     {
       get;
       set;
