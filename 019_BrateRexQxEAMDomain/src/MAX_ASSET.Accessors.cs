@@ -146,7 +146,7 @@ namespace BrateRex.Qx.EAM.Domain
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private string amb; // VENDOR
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.DateTime ama; // WARRANTYEXPDATE
+        private System.DateTime? ama; // WARRANTYEXPDATE
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private decimal alz; // YTDCOST
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -117,7 +117,7 @@ namespace BrateRex.Qx.EAM.Domain
 				case 89: manager.ProvidedField<decimal>(this, fieldNumber, this.amd); return;
 				case 90: manager.ProvidedStringField(this, fieldNumber, this.amc); return;
 				case 91: manager.ProvidedStringField(this, fieldNumber, this.amb); return;
-				case 92: manager.ProvidedField<DateTime>(this, fieldNumber, this.ama); return;
+				case 92: manager.ProvidedNullableField<DateTime>(this, fieldNumber, this.ama); return;
 				case 93: manager.ProvidedField<decimal>(this, fieldNumber, this.alz); return;
 				case 94: manager.ProvidedStringField(this, fieldNumber, this.aly); return;
 				// Any number outside 0 to 94 after the offset throws here, including negative

@@ -322,7 +322,7 @@ namespace BrateRex.Qx.EAM.Domain
                     this.amb = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 92:
-                    this.ama = OpenAccessEnhancedStateManager.ReplacingField<DateTime>(this, fieldNumber);
+                    this.ama = OpenAccessEnhancedStateManager.ReplacingNullableField<DateTime>(this, fieldNumber);
                     break;
                 case 93:
                     // Slot 94 is the highest local index. This class therefore owns 95 slots,

@@ -25,10 +25,9 @@ namespace BrateRex.Qx.EAM.Domain
 		private decimal ytdcost;
 		
 		/// <summary>
-		/// DateTime is a value type and cannot hold null. A new instance keeps default(DateTime),
-		/// which is DateTime.MinValue, until a value is assigned.
+		/// Nullable, as the column is: null means no warranty expiry date is set.
 		/// </summary>
-		private DateTime warrantyexpdate;
+		private Nullable<DateTime> warrantyexpdate;
 		
 		private string vendor;
 		
@@ -288,7 +287,7 @@ namespace BrateRex.Qx.EAM.Domain
         /// This data field has the following nature: NOTNULL= False  . 
         /// </summary>
 		[Telerik.OpenAccess.ColumnAttribute("WARRANTYEXPDATE", IsNullable = true)]
-		public DateTime WARRANTYEXPDATE
+		public Nullable<DateTime> WARRANTYEXPDATE
 		{
 			get
 			{
