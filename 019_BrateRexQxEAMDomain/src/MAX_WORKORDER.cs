@@ -94,11 +94,11 @@ namespace BrateRex.Qx.EAM.Domain
         { get; set; }
 
         /// <summary>
-        /// The column allows null but the property is a non-nullable DateTime, so a null in the
-        /// database cannot be held here and an unset value is DateTime.MinValue.
+        /// CHANGEDATE is nullable, as the column is, so null, not DateTime.MinValue, means no
+        /// change date.
         /// </summary>
         [Telerik.OpenAccess.Column("CHANGEDATE", IsNullable=true)]
-        public System.DateTime CHANGEDATE
+        public System.DateTime? CHANGEDATE
         { get; set; }
 
         [Telerik.OpenAccess.Column("CHANGEBY", Length=30, IsNullable=true)]
