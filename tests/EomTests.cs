@@ -119,6 +119,18 @@ namespace BrateRex.Tests
             Assert.StartsWith("白班：", day.RE_GPTITLE);
         }
 
+        // LK_ST_RK: a status remark stored without a stock figure reads back without one (null), not as 0.
+        [Fact]
+        public void StatusRemarkWithoutStockReadsBackWithoutOne()
+        {
+            string remark = Key("RK");
+            Sql("INSERT INTO lk_st_rk (RK_ID, RK_NOTE, RK_OIL, DELETEFLAG) VALUES (@p0, '停机', 12.5, 0)", remark);
+
+            var read = new LK_ST_RK_Service().GetOne(p => p.RK_ID == remark);
+            Assert.Equal(12.5, read.RK_OIL);
+            Assert.Null(read.RK_STOCK);
+        }
+
         // 023's WorkFlowHelper: the signed-in user's record starts its flow (form 1001 of company C01 that
         // db/schema.sql seeds: 开始 (1) -> 部门审批 (2) -> 结束 (3)) and is sent on to the next node's handler.
         [Fact]

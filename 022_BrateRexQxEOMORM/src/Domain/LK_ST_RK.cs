@@ -45,12 +45,12 @@ namespace BrateRex.Qx.EOMORM.Domain
         public Double? RK_OIL { get; set; }
 
         /// <summary>
-        /// Unlike RK_OIL, this is a non-nullable double while the column allows null, so a row with
-        /// a null RK_STOCK has no CLR value to load into it.
+        /// Like RK_OIL, a nullable double, as the column is, so a row with a null RK_STOCK loads as
+        /// null, not 0.
         /// </summary>
         [Telerik.OpenAccess.FieldAlias("RK_STOCK")]
         [Telerik.OpenAccess.ColumnAttribute("RK_STOCK", Length = 5, Scale = 2, IsNullable = true)]
-        public Double RK_STOCK { get; set; }
+        public Double? RK_STOCK { get; set; }
 
         [Telerik.OpenAccess.FieldAlias("RK_NOTE")]
         [Telerik.OpenAccess.ColumnAttribute("RK_NOTE", Length = 500, IsNullable = true)]
