@@ -155,6 +155,18 @@ namespace BrateRex.Tests
             Assert.Equal("", new LU_SA_JZ_Service().GetDE(co + "XX", co));
         }
 
+        // Module: a supplier evaluation reads its evaluation type (LU_EV_TY) by the type number it holds.
+        [Fact]
+        public void EvaluationReadsItsTypeByItsNumber()
+        {
+            string co = NewCompany();
+            int type = Math.Abs(Guid.NewGuid().GetHashCode() % 1000000000) + 1;
+            Sql("INSERT INTO lu_ev_ty (EV_TY_NO, EV_TY_DE) VALUES (@p0, @p1)", type.ToString(), co);
+            Sql("INSERT INTO c_evaluate (EV_NO, EV_TYPE, EV_COMPANY) VALUES (@p0, @p1, @p0)", co, type);
+
+            Assert.Equal(co, new C_EVALUATE_Service().GetOne(e => e.EV_NO == co).LU_EV_TY.EV_TY_DE);
+        }
+
         // Module common: crews are listed by code and description with their company, counted
         // before paging.
         [Fact]

@@ -126,7 +126,7 @@ namespace BrateRex.Qx.Public.Module
     
         /// <summary>
         /// EV_TYPE is also the shared field for the LU_EV_TY association. Changing this number
-        /// re-points LU_EV_TY to the type whose US_CODE matches.
+        /// re-points LU_EV_TY to the type whose EV_TY_NO matches.
         /// </summary>
         [Telerik.OpenAccess.ColumnAttribute("EV_TYPE", IsNullable=true, Length=2)]
     
@@ -463,9 +463,9 @@ namespace BrateRex.Qx.Public.Module
 
         /// <summary>
         /// This association has no backing column of its own. It reads and writes the EV_TYPE
-        /// column, matched against US_CODE on LU_EV_TY.
+        /// column, matched against EV_TY_NO on LU_EV_TY.
         /// </summary>
-        [Telerik.OpenAccess.ForeignKeyAssociationAttribute(SharedFields = "EV_TYPE", TargetFields = "US_CODE")]
+        [Telerik.OpenAccess.ForeignKeyAssociationAttribute(SharedFields = "EV_TYPE", TargetFields = "EV_TY_NO")]
 
         public virtual LU_EV_TY LU_EV_TY
         {

@@ -540,8 +540,8 @@ namespace BrateRex.Qx.HZMMORM.Domain {
             
 		}
         /// <summary>
-        /// The association shares EV_TYPE, an Int32, with target US_CODE. Whether the two keys
-        /// match in type is decided by the mapping, not here.
+        /// The association shares EV_TYPE, an Int32, with the type lookup's key EV_TY_NO. Whether
+        /// the two keys match in type is decided by the mapping, not here.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private LU_EV_TY bg;
@@ -549,7 +549,7 @@ namespace BrateRex.Qx.HZMMORM.Domain {
 		/// <summary>
 		/// There are no comments for LU_EV_TY in the schema.
 		/// </summary>
-		[Telerik.OpenAccess.ForeignKeyAssociationAttribute(SharedFields="EV_TYPE", TargetFields="US_CODE")]
+		[Telerik.OpenAccess.ForeignKeyAssociationAttribute(SharedFields="EV_TYPE", TargetFields="EV_TY_NO")]
 		public virtual LU_EV_TY LU_EV_TY
 		{
 			get
