@@ -135,6 +135,20 @@ namespace BrateRex.Tests
             Assert.Equal(new[] { bolts }, read.InStock);
         }
 
+        // An issue note's stock transaction reads the stock item (ST_COMMODITYTYPE) its stock number names.
+        [Fact]
+        public void IssueNotesTransactionReadsItsStockItem()
+        {
+            string item = Key("CT"), note = Key("AL");
+            new ST_COMMODITYTYPE_Service().Add(new ST_COMMODITYTYPE { CT_STOCKNO_P = item, CT_STOCKSUMMARY = "六角螺栓 M12", COMPANY_ID = "HQ" });
+            Sql("INSERT INTO lk_al_ext (AL_CODE, COMPANY_ID) VALUES (@p0, 'HQ')", note);
+            Sql("INSERT INTO st_transactions (TR_TRANSACTIONNO_P, TR_TYPECODE, TR_STOCKNO, TR_STORESISSUENOTENO, TR_QUANTITY, COMPANY_ID) VALUES (@p0, 'Issu', @p1, @p2, 3, 'HQ')",
+                Key("TR"), item, note);
+
+            var summary = Fresh(() => new LK_AL_EXT_Service().GetOne(a => a.AL_CODE == note).ST_TRANSACTIONS_LIST.Single().ST_COMMODITYTYPE.CT_STOCKSUMMARY);
+            Assert.Equal("六角螺栓 M12", summary);
+        }
+
         [Fact]
         public void StocktakeHoldsItsCountedQuantitiesAgainstTheBookQuantities()
         {

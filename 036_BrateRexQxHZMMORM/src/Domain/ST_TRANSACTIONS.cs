@@ -662,7 +662,7 @@ namespace BrateRex.Qx.HZMMORM.Domain
 			}
 		}
 		
-		[global::Telerik.OpenAccess.ForeignKeyAssociationAttribute(SharedFields = "TR_STOCKNO", TargetFields = "PY_LOCALPOLICYNO")]
+		[global::Telerik.OpenAccess.ForeignKeyAssociationAttribute(SharedFields = "TR_STOCKNO", TargetFields = "CT_STOCKNO_P")]
 		public virtual ST_COMMODITYTYPE ST_COMMODITYTYPE
 		{
 			get
