@@ -10096,6 +10096,8 @@ CREATE TABLE CM_PL_PJO (
 -- type differently takes the wider type; keys as the MM model gives them).
 CREATE TABLE c_evaluate (
   EV_NO varchar(20) NOT NULL,
+  EV_DESC varchar(250),
+  EV_WF_VE varchar(20),
   EV_STATUS int(11),
   EV_TYPE int(11),
   EV_YEAR int(11),
@@ -10118,6 +10120,7 @@ CREATE TABLE c_evaluate (
   SY_MD_US varchar(20),
   SY_MD_DT datetime,
   DELETEFLAG tinyint(1),
+  EV_PROJECT varchar(50),
   PRIMARY KEY (EV_NO)
 );
 CREATE TABLE c_notes_log (
