@@ -33,7 +33,7 @@ namespace BrateRex.Qx.Budget.OracleDal
         #endregion
 
         //Runs sql with its values bound as parameters, as OracleHelper.Query runs plain text
-        private static DataSet Query(OracleHelper helper, string sql, params OracleParameter[] prams)
+        internal static DataSet Query(OracleHelper helper, string sql, params OracleParameter[] prams)
         {
             OracleCommand cmd = helper.CreateCmd(sql);
             DataSet ds = new DataSet();
@@ -50,7 +50,7 @@ namespace BrateRex.Qx.Budget.OracleDal
         }
 
         //A null value is bound as NULL, as '' was in the pasted text
-        private static OracleParameter Param(string name, object value)
+        internal static OracleParameter Param(string name, object value)
         {
             return new OracleParameter(name, value ?? DBNull.Value);
         }

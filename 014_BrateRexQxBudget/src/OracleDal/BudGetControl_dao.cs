@@ -351,17 +351,7 @@ namespace BrateRex.Qx.Budget.OracleDal
             GetItem_Id(string.Join("_", itemid_arry), itemid_arry[1], FCompany, ref ItemId, ref ItemNo);
             //the item id carries the "%" suffix set above: the company level sums the item and every item numbered under it
             strSql = "select nvl(sum(" + HtFieldName["FI_YEAR_VALUE"] + "),0)+nvl(sum(" + HtFieldName["VWH_YEAR_VALUE"] + "),0) YEAR_VALUE from fi_budget_Item  where item_year='" + ITEM_ID.Split('_')[0] + "'  and item_id like :item_id and org_id='" + FCompany + "' ";
-            OracleCommand cmd = DbHelperSQL.CreateCmd(strSql);
-            DataSet ds = new DataSet();
-            try
-            {
-                cmd.Parameters.Add(new OracleParameter(":item_id", string.Join("_", itemid_arry)));
-                new OracleDataAdapter(cmd).Fill(ds);
-            }
-            finally
-            {
-                DbHelperSQL.Dispose(cmd.Connection);
-            }
+            DataSet ds = BUDGET_DEP_dao.Query(DbHelperSQL, strSql, BUDGET_DEP_dao.Param(":item_id", string.Join("_", itemid_arry)));
             dt = ds.Tables[0];
             Hashtable ht = new Hashtable();
             if (dt != null && dt.Rows.Count > 0)
@@ -665,17 +655,7 @@ namespace BrateRex.Qx.Budget.OracleDal
         public string GetDepId(string DepId)
         {
             string strSql = "select de_parent from lu_us_de where de_code=:de_code and de_parent is not null AND de_parent!=DE_COMPANY";
-            OracleCommand cmd = DbHelperSQL.CreateCmd(strSql);
-            DataTable dt = new DataTable();
-            try
-            {
-                cmd.Parameters.Add(new OracleParameter(":de_code", (object)DepId ?? DBNull.Value));
-                new OracleDataAdapter(cmd).Fill(dt);
-            }
-            finally
-            {
-                DbHelperSQL.Dispose(cmd.Connection);
-            }
+            DataTable dt = BUDGET_DEP_dao.Query(DbHelperSQL, strSql, BUDGET_DEP_dao.Param(":de_code", DepId)).Tables[0];
             if (dt != null && dt.Rows.Count > 0)
             {
                 DepId = GetDepId(dt.Rows[0]["de_parent"].ToString());
@@ -879,17 +859,7 @@ namespace BrateRex.Qx.Budget.OracleDal
             string strSql = "select * FROM FI_BUDGET_PROJECTMATERIAL ";
             string strWhere = string.Empty;
             strWhere += " where pm_id=:pm_id";
-            OracleCommand cmd = DbHelperSQL.CreateCmd(strSql + strWhere);
-            DataSet ds = new DataSet();
-            try
-            {
-                cmd.Parameters.Add(new OracleParameter(":pm_id", (object)Pm_Id ?? DBNull.Value));
-                new OracleDataAdapter(cmd).Fill(ds);
-            }
-            finally
-            {
-                DbHelperSQL.Dispose(cmd.Connection);
-            }
+            DataSet ds = BUDGET_DEP_dao.Query(DbHelperSQL, strSql + strWhere, BUDGET_DEP_dao.Param(":pm_id", Pm_Id));
             return ds.Tables[0];
         }
 
@@ -1081,17 +1051,7 @@ namespace BrateRex.Qx.Budget.OracleDal
         public DataTable GetBudgetIdByProjectId(string Project_Id)
         {
             string strSql = "select pro_budget,item_name from fi_project_budget p inner join fi_budget_item t on p.pro_budget=t.item_id where pro_no=:pro_no";
-            OracleCommand cmd = DbHelperSQL.CreateCmd(strSql);
-            DataSet ds = new DataSet();
-            try
-            {
-                cmd.Parameters.Add(new OracleParameter(":pro_no", (object)Project_Id ?? DBNull.Value));
-                new OracleDataAdapter(cmd).Fill(ds);
-            }
-            finally
-            {
-                DbHelperSQL.Dispose(cmd.Connection);
-            }
+            DataSet ds = BUDGET_DEP_dao.Query(DbHelperSQL, strSql, BUDGET_DEP_dao.Param(":pro_no", Project_Id));
             if (ds == null || ds.Tables[0].Rows.Count == 0) return null;
             return ds.Tables[0];
 
@@ -1103,17 +1063,7 @@ namespace BrateRex.Qx.Budget.OracleDal
         public DataTable GetFeeWorkCount(string userid)
         {
        string strSql = "select * from (select f.fee_no,l.lu_desc,l.lu_ftype,c.su_shortname || '/' || d.DE_NAME as aa,b.us_name,f.FEE_REAL,f.FEE_BILL_SUM,f.TAX_MONEY,f.PO_NO,f.SUPPLIER_NAME,f.reason,f.fypay_type,f.rate_name,f.rate_num,f.fee_comment,  case when instr(f.pay_type,'5')=1 then '冲账' else '' end bb,nvl(gn.gn_st_de,'付款单未提交') gn_st_de,f.FEE_DATE,awf.ad_bi_no,ft.entity_id,awf.upnodenum from OA_ADDWORKFLOW awf  inner join fi_fee_manage f on f.fee_no = awf.ad_bi_no  left join LU_GN_ST gn on gn.gn_st_en = awf.formid and f.fee_status = gn.gn_st_st_p and awf.flowid=gn.gn_st_fl  left join fi_lu_list l on f.fee_type=l.lu_code and l.lu_type='020'  left join c_user b on f.fee_work=b.us_code  left join oa_diyform dy on awf.formid=dy.id  left join c_supplier c on c.su_trade = '0' and c.su_code=f.company_id  left join lu_us_de d on f.req_department=d.de_code  left join oa_formtype ft on dy.typeid=ft.id  where module_id ='资金支付'  and (instr(','||awf.JBRObjectId||',',','||:userid||',')>0 )  and ((instr(','||awf.formnumber||',',','||:userid||',')= 0) or awf.formnumber is null) )A order by fee_no desc";
-            OracleCommand cmd = DbHelperSQL.CreateCmd(strSql);
-            DataSet ds = new DataSet();
-            try
-            {
-                cmd.Parameters.Add(new OracleParameter(":userid", userid));
-                new OracleDataAdapter(cmd).Fill(ds);
-            }
-            finally
-            {
-                DbHelperSQL.Dispose(cmd.Connection);
-            }
+            DataSet ds = BUDGET_DEP_dao.Query(DbHelperSQL, strSql, BUDGET_DEP_dao.Param(":userid", userid));
             if (ds == null || ds.Tables[0].Rows.Count == 0) return null;
             return ds.Tables[0];
         }
