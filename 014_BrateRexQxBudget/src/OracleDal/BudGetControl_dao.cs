@@ -348,11 +348,10 @@ namespace BrateRex.Qx.Budget.OracleDal
             if (dt_LIST_NO == null || dt_LIST_NO.Rows.Count == 0) return null;
             Hashtable HtFieldName = GetHtCompany(FCompany, ITEM_ID, "FI_YEAR_VALUE", "VWH_YEAR_VALUE");
             string ItemId = string.Empty; string ItemNo = string.Empty;
-            GetItem_Id(string.Join("_", itemid_arry), itemid_arry[1], FCompany, ref ItemId, ref ItemNo);
-            //the item id carries the "%" suffix set above: the company level sums the item and every item numbered under it
-            strSql = "select nvl(sum(" + HtFieldName["FI_YEAR_VALUE"] + "),0)+nvl(sum(" + HtFieldName["VWH_YEAR_VALUE"] + "),0) YEAR_VALUE from fi_budget_Item  where item_year='" + ITEM_ID.Split('_')[0] + "'  and item_id like :item_id and org_id='" + FCompany + "' ";
-            DataSet ds = BUDGET_DEP_dao.Query(DbHelperSQL, strSql, BUDGET_DEP_dao.Param(":item_id", string.Join("_", itemid_arry)));
-            dt = ds.Tables[0];
+            //the walk starts from the item's own id, as the department level's does: the "%" set above is no item id
+            GetItem_Id(ITEM_ID, itemid_arry[1], FCompany, ref ItemId, ref ItemNo);
+            strSql = "select nvl(sum(" + HtFieldName["FI_YEAR_VALUE"] + "),0)+nvl(sum(" + HtFieldName["VWH_YEAR_VALUE"] + "),0) YEAR_VALUE from fi_budget_Item  where item_year='" + ITEM_ID.Split('_')[0] + "'  and item_id in (" + ItemId + ") and org_id='" + FCompany + "' ";
+            dt = DbHelperSQL.Query(strSql).Tables[0];
             Hashtable ht = new Hashtable();
             if (dt != null && dt.Rows.Count > 0)
             {
