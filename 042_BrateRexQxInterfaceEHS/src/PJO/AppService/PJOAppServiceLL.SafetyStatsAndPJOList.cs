@@ -73,11 +73,10 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                                     //外委运维单位 季度
                                 
                                      DateTime now= DateTime.Now;
-                                    // Quarter start: step back (Month-1)%3 months, then to day 1.
-                                    // Example: 2016-11-25 gives (11-1)%3 = 1, so back to
-                                    // 2016-10-25, then day 1 gives 2016-10-01. The time of day is
-                                    // kept from Now.
-                                    DateTime dtStart = now.AddMonths(0 - (now.Month - 1) % 3).AddDays(1 - now.Day);
+                                    // Quarter start: to day 1, then step back (Month-1)%3 months.
+                                    // Example: 2016-11-25 gives 2016-11-01, and (11-1)%3 = 1, so
+                                    // back to 2016-10-01. The time of day is kept from Now.
+                                    DateTime dtStart = now.AddDays(1 - now.Day).AddMonths(0 - (now.Month - 1) % 3);
                                     // Quarter end is three months on less one day, e.g. 2016-10-01
                                     // gives 2016-12-31, still carrying the current time of day, so
                                     // punishments late on the last day can fall outside the range.
