@@ -366,5 +366,19 @@ namespace BrateRex.Tests
                 Assert.Equal("Red", warning.EW_WH_LV_DESC);
             }
         }
+
+        // EHS PJO, company 1890's service and the others': an update of a PJO number no record has
+        // changes nothing and is not answered as done.
+        [Fact]
+        public void PJOAppServiceDoesNotReportAnUpdateOfAMissingPJOAsDone()
+        {
+            foreach (string company in new[] { "1890", "C" + Key() })
+            {
+                var reply = Open<BasePJOAppService>(company).UpdatePJO(
+                    new BrateRex.Qx.GalsaVel.Application.Module.EHS.PJO.Dto.IUpdatePJODto { CompanyID = company, BusinessID = "P" + Key(), PL_WK_DE = "crack" });
+
+                Assert.NotEqual("true", reply.Result);
+            }
+        }
     }
 }

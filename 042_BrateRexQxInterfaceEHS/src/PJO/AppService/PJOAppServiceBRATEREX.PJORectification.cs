@@ -63,9 +63,9 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                         if (!string.IsNullOrEmpty(_IUpdatePJODto.PL_WK_ST_CK_DA)) asyPJO.PL_WK_ST_CK_DA = Convert.ToDateTime(_IUpdatePJODto.PL_WK_ST_CK_DA);
                         if (!string.IsNullOrEmpty(_IUpdatePJODto.PL_WK_ST_CK_DE)) asyPJO.PL_WK_ST_CK_DE = _IUpdatePJODto.PL_WK_ST_CK_DE;
                         _CM_PL_PJO_Service.Update(asyPJO, true);
+                        oOrganizationRelDto.State = GalsaVel.Application.Dto.MsgState.MSG_SUCCESS;
+                        oOrganizationRelDto.Result = "true";
                     }
-                    oOrganizationRelDto.State = GalsaVel.Application.Dto.MsgState.MSG_SUCCESS;
-                    oOrganizationRelDto.Result = "true";
                 }
             }
             catch (Exception ex)

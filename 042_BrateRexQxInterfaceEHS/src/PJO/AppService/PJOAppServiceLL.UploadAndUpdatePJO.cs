@@ -230,9 +230,9 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                         if (!string.IsNullOrEmpty(_IUpdatePJODto.PL_WK_ST_CK_DA)) _CM_PL_PJO_R.PL_WK_ST_CK_DA = Convert.ToDateTime(_IUpdatePJODto.PL_WK_ST_CK_DA);
                         if (!string.IsNullOrEmpty(_IUpdatePJODto.PL_WK_ST_CK_DE)) _CM_PL_PJO_R.PL_WK_ST_CK_DE = _IUpdatePJODto.PL_WK_ST_CK_DE;
                         _CM_PL_PJO.Update(_CM_PL_PJO_R);
+                        o.State = BrateRex.Qx.GalsaVel.Application.Dto.MsgState.OK;
+                        o.Result = "true";
                     }
-                    o.State = BrateRex.Qx.GalsaVel.Application.Dto.MsgState.OK;
-                    o.Result = "true";
                 }
             }
             catch (Exception ex)
