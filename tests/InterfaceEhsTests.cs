@@ -380,5 +380,19 @@ namespace BrateRex.Tests
                 Assert.NotEqual("true", reply.Result);
             }
         }
+
+        // EHS PJO: the timer service's reward/penalty list of a company shows that company's bills
+        // only.
+        [Fact]
+        public void PJOAppServiceListsOnlyTheCompanysPenalties()
+        {
+            string company = "C" + Key().Substring(0, 9), other = "C" + Key().Substring(0, 9), bill = "P" + Key();
+            Exec("INSERT INTO c_punish (PU_NO, PU_TYPE, PU_STATUS, PU_RAISEDATE, PU_COMPANY, PU_REASON, DELETEFLAG) VALUES (@p0,'1',4,'2999-01-01',@p2,'mine',0),(@p1,'1',4,'2999-01-02',@p3,'theirs',0)",
+                bill + "1", bill + "2", company, other);
+
+            var reply = new BrateRex.Qx.Interface.EHS.PJO.AppService.PJOAppServiceLL().GetPhone_C_PUNISH(company, "1");
+
+            Assert.Equal(new[] { "mine" }, reply.listResult.Select(o => o.PU_REASON).ToArray());
+        }
     }
 }

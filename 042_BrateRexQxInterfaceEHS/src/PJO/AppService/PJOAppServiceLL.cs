@@ -119,9 +119,8 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                 {
                     //获得安全奖惩数据
                     Expression<Func<C_PUNISH, bool>> where = Extend<C_PUNISH>.TrueExpr;
-                    where =where.And(o => o.DELETEFLAG == false && o.PU_TYPE == PU_TYPE && (o.PU_STATUS == 4 || o.PU_STATUS == 7 || o.PU_STATUS == 8));
-                    // Unlike the other queries, this one has no company filter. It keeps the ten
-                    // most recently raised records in status 4, 7 or 8.
+                    where =where.And(o => o.PU_COMPANY == CompanyID && o.DELETEFLAG == false && o.PU_TYPE == PU_TYPE && (o.PU_STATUS == 4 || o.PU_STATUS == 7 || o.PU_STATUS == 8));
+                    // It keeps the company's ten most recently raised records in status 4, 7 or 8.
                     var list = c_PUNISH_Service.GetList(where).OrderByDescending(p => p.PU_RAISEDATE).Take(10).ToList();
                     List<Phone_C_PUNISH_Model> listPhone_C_PUNISH = new List<Phone_C_PUNISH_Model>();
                     if (list.Count > 0)
