@@ -66,7 +66,7 @@ namespace BrateRex.Qx.Interface.EQ.PE_Workorder.AppService
                     }
                    
 
-                    string alNos = _IUpdateStatusDto.BusinessID;//工单List
+                    string[] alNos = _IUpdateStatusDto.BusinessID.Split(',');//工单List
                     
 
                     IList<T_GN_SC> tgnScList = SC<T_GN_SC_Service>.I.GetList(p => p.GN_SC_EN == _IUpdateStatusDto.EntityID);
