@@ -621,7 +621,7 @@ namespace BrateRex.Qx.Interface.EHS.HKWS
                 if (_IGetSA_WO_SDDto.WO_SD_ST_NO != null)
                     _Expr = _Expr.And(x => x.WO_SD_ST_NO == _IGetSA_WO_SDDto.WO_SD_ST_NO);
                
-                var SA_WO_SD_List = SA_WO_SD_Service.GetList(_Expr, _IGetSA_WO_SDDto.PageIndex, _IGetSA_WO_SDDto.PageSize).OrderBy(p => p.WO_SD_NO_P).ToList();
+                var SA_WO_SD_List = SA_WO_SD_Service.GetList(_Expr, _IGetSA_WO_SDDto.PageIndex, _IGetSA_WO_SDDto.PageSize, BrateRex.Qx.ORM.OpenAccess.OrderBy.FromExpression<SA_WO_SD>(p => p.WO_SD_NO_P)).OrderBy(p => p.WO_SD_NO_P).ToList();
                 if (SA_WO_SD_List.Count > 0)
                 {
                     foreach (var item in SA_WO_SD_List)
@@ -866,7 +866,7 @@ namespace BrateRex.Qx.Interface.EHS.HKWS
                 if (!string.IsNullOrEmpty(_IGetCM_EQ_MADto.EQ_LO_DE))
                     _Expr = _Expr.And(x => x.EQ_LO_DE.Contains(_IGetCM_EQ_MADto.EQ_LO_DE));
 
-                var CM_EQ_MA_List = CM_EQ_MA_Service.GetList(_Expr, _IGetCM_EQ_MADto.PageIndex, _IGetCM_EQ_MADto.PageSize).OrderBy(p => p.EQ_MA_NO_P).ToList();
+                var CM_EQ_MA_List = CM_EQ_MA_Service.GetList(_Expr, _IGetCM_EQ_MADto.PageIndex, _IGetCM_EQ_MADto.PageSize, BrateRex.Qx.ORM.OpenAccess.OrderBy.FromExpression<CM_EQ_MA>(p => p.EQ_MA_NO_P)).OrderBy(p => p.EQ_MA_NO_P).ToList();
                 if (CM_EQ_MA_List.Count > 0)
                 {
                     foreach (var item in CM_EQ_MA_List)

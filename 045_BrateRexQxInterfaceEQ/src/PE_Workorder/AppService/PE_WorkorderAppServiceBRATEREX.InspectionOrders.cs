@@ -60,7 +60,8 @@ namespace BrateRex.Qx.Interface.EQ.PE_Workorder.AppService
                 }
                 List<CM_PL_IC> alret = SC<CM_PL_IC_Service>.I.GetList(predicate,
                     _IGetCM_PL_ICDto.PageIndex,
-                    _IGetCM_PL_ICDto.PageSize
+                    _IGetCM_PL_ICDto.PageSize,
+                    BrateRex.Qx.ORM.OpenAccess.OrderBy.FromExpression<CM_PL_IC>(p => p.PL_IC_NO_P, true)
                 ).OrderByDescending(p => p.PL_IC_NO_P).ToList();
 
                 if (alret.Count > 0 && alret != null)
