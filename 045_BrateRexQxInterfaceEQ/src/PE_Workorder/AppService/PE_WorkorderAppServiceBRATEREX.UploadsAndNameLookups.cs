@@ -187,7 +187,7 @@ namespace BrateRex.Qx.Interface.EQ.PE_Workorder.AppService
                     {
                         strOrad = SC<LK_PJO_IMG_Service>.I.GetCount(o => o.PJO_IMG_ID == BusinessID && o.PL_WK_IP == Convert.ToInt32(strIP) && o.COMPANYID == CompanyID) + 1;
                         FileName = BusinessID + "_" + strIP + "_" + strOrad + "_" + DateTime.Now.ToString("_yyyy_MM_dd_hh_mm_sss") + Path.GetExtension(FileName);
-                        FielURL = BusinessID + "/" + FileName;
+                        FielURL = FileName;
                     }
                     else
                     {
