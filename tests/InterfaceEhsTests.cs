@@ -394,5 +394,20 @@ namespace BrateRex.Tests
 
             Assert.Equal(new[] { "mine" }, reply.listResult.Select(o => o.PU_REASON).ToArray());
         }
+
+        // EHS PJO: the timer service's vehicles at the gate are the ten newest of the last day,
+        // newest first.
+        [Fact]
+        public void PJOAppServiceShowsTheNewestVehiclesAtTheGate()
+        {
+            string k = Key();
+            for (int i = 0; i < 10; i++)
+                Exec("INSERT INTO lk_vh_in (crossRecordSyscode, VH_PL_NM, carCategoryName, crossTime) VALUES (@p0, 'old', '2', NOW() - INTERVAL 1 HOUR)", "0" + k + i);
+            Exec("INSERT INTO lk_vh_in (crossRecordSyscode, VH_PL_NM, carCategoryName, crossTime) VALUES (@p0, @p0, '2', NOW())", "z" + k);
+
+            var reply = new BrateRex.Qx.Interface.EHS.PJO.AppService.PJOAppServiceLL().AccessControl_LK_VH_IN("1890");
+
+            Assert.Equal("z" + k, reply.listResult[0].VH_PL_NM);
+        }
     }
 }

@@ -246,9 +246,8 @@ namespace BrateRex.Qx.Interface.EHS.PJO.AppService
                         o.carCategoryName == "2"
                         && o.crossTime <= DateTime.Now
                         && o.crossTime >= DateTime.Now.AddHours(-24)); //24小时内
-                    // top: 10 is applied before the sort, so the ten returned are sorted newest
-                    // first but are not necessarily the ten newest in the window.
-                    var list_ph = service.GetList(helperSpec, top: 10).OrderByDescending(p =>p.crossTime).ToList();
+                    // The ten newest in the window, newest first.
+                    var list_ph = service.GetList(helperSpec, orderBy: BrateRex.Qx.ORM.OpenAccess.OrderBy.FromExpression<BrateRex.EHS.Domain.LK_VH_IN>(p => p.crossTime, true), top: 10).OrderByDescending(p =>p.crossTime).ToList();
 
 
                     List<Phone_LK_VH_IN_Model> list = new List<Phone_LK_VH_IN_Model>();
