@@ -336,5 +336,12 @@ namespace BrateRex.Tests
             Assert.Equal(manager, Convert.ToString(Sql("SELECT PO_ST_ID FROM lk_po_sc WHERE PO_ST_WN_P = @p0", order)));
             Assert.Equal(0, As(manager, "钱经理", () => new BrateRex.Qx.MM.AppCode.UserToDo().GetToDoCount("MM_WF_Order")));
         }
+
+        [Fact]
+        public void JsonOfAGivenTypeKeepsTheEscapedQuotesOfItsValues()
+        {
+            var names = (string[])BrateRex.Qx.MM.Helper.Encoder.JsonToObject("[\"螺栓 \\\"M12\\\"\"]", typeof(string[]));
+            Assert.Equal(new[] { "螺栓 \"M12\"" }, names);
+        }
     }
 }

@@ -108,9 +108,6 @@ namespace BrateRex.Qx.MM.Helper
         {
             try
             {
-                // Every backslash is stripped before parsing, including those in escaped values
-                // such as \" or \n inside strings.
-                jsonString = jsonString.Replace("\\", "");
                 DataContractJsonSerializer ser = new DataContractJsonSerializer(type);
                 MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(jsonString));
                 return ser.ReadObject(ms);
