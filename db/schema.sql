@@ -30087,7 +30087,7 @@ CREATE TABLE inventorybin (
   QTYONWAY int(11),
   QTYSQ int(11),
   QTYRQ int(11),
-  COST int(11),
+  COST decimal(19,4),
   LASTINDATE varchar(11),
   LASTOUTDATE varchar(11),
   IDLE varchar(1),

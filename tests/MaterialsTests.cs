@@ -321,5 +321,15 @@ namespace BrateRex.Tests
             Assert.Equal(new[] { open, dropped }.OrderBy(c => c), split.NotOnOrder);
             Assert.Equal(2, split.Counted);
         }
+
+        [Fact]
+        public void BatchUnitPriceKeepsItsFraction()
+        {
+            int bin = new Random().Next(1, int.MaxValue);
+            Sql("INSERT INTO inventorybin (INVENTORYBINNUM, UNIT, COST) VALUES (@p0, '个', 12.5)", bin);
+
+            var batch = Fresh(() => new BrateRex.Qx.MM.Local.Service.INVENTORYBIN_Service().GetOne(b => b.INVENTORYBINNUM == bin));
+            Assert.Equal(12.5m, Convert.ToDecimal(batch.COST));
+        }
     }
 }

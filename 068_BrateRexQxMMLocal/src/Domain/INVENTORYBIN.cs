@@ -37,8 +37,7 @@ namespace BrateRex.Qx.MM.Local.Domain
 			QTYONWAY = 0;
 			QTYSQ = 0;
 			QTYRQ = 0;
-			// COST is an int?, so a unit price holds only whole numbers; 12.5 cannot be stored
-			// without scaling.
+			// COST is a decimal?, so a unit price keeps its fractional part, such as 12.5.
 			COST = 0;
 			// The dates are strings of at most 11 characters; an empty string stands for "never",
 			// and IDLE, OLDORABOLISH and MEMO are left null.
@@ -118,7 +117,7 @@ namespace BrateRex.Qx.MM.Local.Domain
         /// 库存单价
         /// </summary>
         [Column("COST", Length = 22)]
-        public int? COST { get; set; }
+        public decimal? COST { get; set; }
         /// <summary>
         /// 最后入库日期 
         /// </summary>
