@@ -323,6 +323,17 @@ namespace BrateRex.Tests
         }
 
         [Fact]
+        public void OptionRowWithoutARowNumberIsReadWithoutOne()
+        {
+            string code = Key("MP");
+            Sql("INSERT INTO mm_multipop_control (DBLROW, STRCODE, STRDESCRIPTION, COMPANY_ID) VALUES (NULL, @p0, '备品备件', 'HQ')", code);
+
+            var row = Fresh(() => new MM_MULTIPOP_CONTROL_Service().GetOne(o => o.STRCODE == code));
+            Assert.Equal("备品备件", row.STRDESCRIPTION);
+            Assert.Null((decimal?)row.DBLROW);
+        }
+
+        [Fact]
         public void BatchUnitPriceKeepsItsFraction()
         {
             int bin = new Random().Next(1, int.MaxValue);

@@ -11,7 +11,7 @@ namespace BrateRex.Qx.MMORM.Domain
     public class MM_MULTIPOP_CONTROL : IEntity
     {
         [Telerik.OpenAccess.Column("DBLROW", IsNullable = true)]
-public decimal DBLROW { get; set; }
+public Nullable<decimal> DBLROW { get; set; }
 
 		[Telerik.OpenAccess.Column("DBLPARENT", IsNullable = true)]
 public Nullable<decimal> DBLPARENT { get; set; }
