@@ -251,6 +251,22 @@ namespace BrateRex.Tests
             Assert.Equal(director, new ReflectionHelper().GetWZFBZR("MM_WF_CompletePrj", "", Company, bill));
         }
 
+        // 067 ReflectionHelper.AssetsApproval on an approved change (type 5) to a new type: the asset takes the type and
+        // keeps its region name.
+        [Fact]
+        public void ApprovedTypeChangeKeepsTheAssetsRegionName()
+        {
+            string asset = Key("AS"), change = Key("AM"), type = Key("ZC");
+            Sql("INSERT INTO assets_category (ZC_CODE, ZC_STRDESCRIPTION, COMPANY_ID) VALUES (@p0, '办公设备', @p1)", type, Company);
+            Sql("INSERT INTO c_assets (AS_CODE, AS_NAME, AS_TYPE, AS_REGION, AS_REGIONNAME, AS_STATUS, AS_COMPANY) VALUES (@p0, '打印机', '', 'QY01', '一号楼', 1, @p1)", asset, Company);
+            Sql("INSERT INTO c_assetsmod (AS_MODCODE, AS_MODTYPE, AS_TYPE, AS_QUANTITY, AS_STATUS, AS_COMPANY) VALUES (@p0, '5', @p1, 1, 1, @p2)", change, type, Company);
+            Sql("INSERT INTO c_assetsmodline (ASM_LINENO, ASM_MODCODE, ASM_CODE) VALUES (@p0, @p1, @p2)", Key("ML"), change, asset);
+
+            Request(() => { new ReflectionHelper().AssetsApproval("MM_WF_ASSETS_BG", "", Company, change); return true; });
+            Assert.Equal(type, Convert.ToString(Sql("SELECT AS_TYPE FROM c_assets WHERE AS_CODE = @p0", asset)));
+            Assert.Equal("一号楼", Convert.ToString(Sql("SELECT AS_REGIONNAME FROM c_assets WHERE AS_CODE = @p0", asset)));
+        }
+
         [Fact]
         public void IssueIsRequestedFromAStockOfAFractionalQuantity()
         {

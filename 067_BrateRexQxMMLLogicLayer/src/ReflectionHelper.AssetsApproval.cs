@@ -130,9 +130,8 @@ namespace BrateRex.Qx.MM.LLogicLayer
                         if (!string.IsNullOrWhiteSpace(model.AS_TYPE))
                         {
                             amodel.AS_TYPE = model.AS_TYPE;//类型编号
-                            // Model.Assets_Category is read whenever a new type code is set; it
-                            // must be loaded for that code or this line throws.
-                            amodel.AS_REGIONNAME = model.Assets_Category.ZC_STRDESCRIPTION;//类型名称
+                            // The asset's category (its type name) follows the new type code.
+                            amodel.ASSETS_CATEGORY = model.Assets_Category;//类型名称
                         }
                         //供应商
                         if (!string.IsNullOrWhiteSpace(model.AS_ORGANIZATION))
