@@ -267,6 +267,19 @@ namespace BrateRex.Tests
             Assert.Equal("一号楼", Convert.ToString(Sql("SELECT AS_REGIONNAME FROM c_assets WHERE AS_CODE = @p0", asset)));
         }
 
+        // 067 ReflectionHelper.UpdateRQ_BUYER on a requisition in its flow: the buyer is the company's CGY option.
+        [Fact]
+        public void RequisitionInItsFlowTakesTheBuyerOfTheOption()
+        {
+            string company = Key("C"), buyer = Key("U"), user = Key("U"), rq = Key("RQ");
+            Sql("INSERT INTO t_optionscentral (STROPTION, STRVALUE, COMPANYID) VALUES ('CGY', @p0, @p1)", buyer, company);
+            Sql("INSERT INTO po_requisition (RQ_REQUISITIONNO_P, DELETEFLAG) VALUES (@p0, 0)", rq);
+            Sql("INSERT INTO oa_addworkflow (FORMID, AD_BI_NO, COMPANYID) VALUES ('MM_WF_RQ', @p0, @p1)", rq, company);
+
+            As(user, "钱经办", () => { BrateRex.Qx.ERP.Helper.LoginInfo.CompanyCode = company; new ReflectionHelper().UpdateRQ_BUYER("MM_WF_RQ", "", company, rq, user); return true; });
+            Assert.Equal(buyer, Convert.ToString(Sql("SELECT RQ_BUYER FROM po_requisition WHERE RQ_REQUISITIONNO_P = @p0", rq)));
+        }
+
         [Fact]
         public void IssueIsRequestedFromAStockOfAFractionalQuantity()
         {

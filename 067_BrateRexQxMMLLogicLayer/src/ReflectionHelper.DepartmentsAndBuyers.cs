@@ -64,7 +64,7 @@ namespace BrateRex.Qx.MM.LLogicLayer
                             // form, business number and company.
                             if (wok != null)
                             {
-                                rq.RQ_BUYER = "CGQ";
+                                rq.RQ_BUYER = val;
                                 SC<PO_REQUISITION_Service>.I.Update(rq);
                             }
                         }
