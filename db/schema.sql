@@ -28845,6 +28845,13 @@ CREATE TABLE lk_ca_eq (
   CA_EQ_CA_TY varchar(20),
   PRIMARY KEY (CA_EQ_ID)
 );
+CREATE TABLE lk_dx_pe (
+  SA_DX_NO_P varchar(20) NOT NULL,
+  WO_SD_NO_P varchar(20) NOT NULL,
+  COMPANY_ID varchar(20),
+  DX_PE_RM smallint,
+  PRIMARY KEY (SA_DX_NO_P, WO_SD_NO_P)
+);
 CREATE TABLE lk_eq_df (
   EQ_DF_ID varchar(20) NOT NULL,
   EQ_DF_DE varchar(1000),

@@ -198,6 +198,24 @@ namespace BrateRex.Tests
             Assert.Contains(rows, r => (string)Field(r, "RE_CODE") == co + "1");
         }
 
+        // Module common: the permits linked to a job are counted in full, not by the page.
+        [Fact]
+        public void LinkedPermitsAreCountedBeforePaging()
+        {
+            string co = NewCompany();
+            for (int i = 1; i <= 3; i++)
+            {
+                Sql("INSERT INTO sa_wo_sd (WO_SD_NO_P, COMPANY_ID) VALUES (@p0, @p1)", co + i, co);
+                Sql("INSERT INTO lk_dx_pe (SA_DX_NO_P, WO_SD_NO_P, COMPANY_ID) VALUES (@p0, @p1, @p2)", co + "X", co + i, co);
+            }
+
+            int count;
+            var rows = new LK_DX_PE_Service().GetListWithDetail(out count, l => l.SA_DX_NO_P == co + "X", 0, 2);
+
+            Assert.Equal(3, count);
+            Assert.Equal(2, rows.Count);
+        }
+
         // Module common: a maintenance plan whose window holds the present time is in status "2".
         [Fact]
         public void PlanInsideItsWindowIsDue()

@@ -31,12 +31,12 @@ namespace BrateRex.Qx.Module.Common.Service
                                  where l.COMPANY_ID == s.COMPANY_ID
                                  select s;
 
+            // Count runs before paging, so it gives the total of matching rows, not the number
+            // on the page.
+            count = sa_wo_sd_query.Count();
+
             //分页
             sa_wo_sd_query = sa_wo_sd_query.PreparePaging(pageIndex, pageSize);//分页
-
-            // Count runs after paging, so it gives the number of rows on the page, at most
-            // pageSize, rather than the total.
-            count = sa_wo_sd_query.Count();
 
             // A permit linked by several matching rows is returned once per link, since nothing
             // removes duplicates.
