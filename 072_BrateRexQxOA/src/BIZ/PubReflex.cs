@@ -319,7 +319,7 @@ namespace BrateRex.Qx.OA.BIZ
                                    + "s.endtime,s.tianshu,s.beizhu,s.companyno,s.nowtimes) values ";
                                     // The date values are built into the SQL as text with fixed
                                     // Oracle formats. The other fields are bound as parameters.
-                                    insert2 += "(:cnumber, :staffnumer,:xingming, :bumenid, :bumen, :leixing, to_date( '" + Convert.ToDateTime(dataTableOA_Vacatio.Rows[0]["f_date"]).ToString("yyyy-MM-dd") + "','YYYY-MM-DD'),to_date('" + Convert.ToDateTime(days[i].StateDate).ToString() + "','YYYY-MM-DD hh24:mi:ss'), to_date('" + Convert.ToDateTime(days[i].EndDate).ToString() + "','YYYY-MM-DD hh24:mi:ss'),:tianshu,:beizhu,:companyno,sysdate) ";
+                                    insert2 += "(:cnumber, :staffnumer,:xingming, :bumenid, :bumen, :leixing, to_date( '" + Convert.ToDateTime(dataTableOA_Vacatio.Rows[0]["f_date"]).ToString("yyyy-MM-dd") + "','YYYY-MM-DD'),to_date('" + Convert.ToDateTime(days[i].StateDate).ToString("yyyy-MM-dd HH:mm:ss") + "','YYYY-MM-DD hh24:mi:ss'), to_date('" + Convert.ToDateTime(days[i].EndDate).ToString("yyyy-MM-dd HH:mm:ss") + "','YYYY-MM-DD hh24:mi:ss'),:tianshu,:beizhu,:companyno,sysdate) ";
                                     OracleParameter[] values = new OracleParameter[]
                                     {
                                         CreateParameter("cnumber", dataTableOA_Vacatio.Rows[0]["runcode"].ToString()),
