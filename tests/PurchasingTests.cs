@@ -372,5 +372,15 @@ namespace BrateRex.Tests
             var names = (string[])BrateRex.Qx.MM.Helper.Encoder.JsonToObject("[\"螺栓 \\\"M12\\\"\"]", typeof(string[]));
             Assert.Equal(new[] { "螺栓 \"M12\"" }, names);
         }
+
+        [Fact]
+        public void DayNumberStartsAgainOnANewDay()
+        {
+            string root = Key("Q_Root_");
+            Sql("INSERT INTO t_countertable (ROOTQUERYNAME, FIELDNAME, NEXTID, PREFIX, CUSTOMMASK, LASTCHANGED, CM_TIMESTAMP) VALUES (@p0, 'RQ_NO', 5, 'RQ', '', @p1, 0)", root, DateTime.Today.AddDays(-1));
+
+            string err = "";
+            Assert.Equal("RQ000001", new BrateRex.Qx.MM.WebRpts.NewCommon.RptData().GetNewRqNo(root, "MM", "RQ_NO", ref err));
+        }
     }
 }

@@ -772,7 +772,7 @@ namespace BrateRex.Qx.MM.WebRpts.NewCommon
                         break;
                     case "MYSQLDAL":
                         MySqlServer Msql = new MySqlServer();
-                        sRecordID = Msql.GetNewRecordID(sRootQuery, sFieldName, ref sErr);
+                        sRecordID = Msql.GetNewRqNo(sRootQuery, sFieldName, ref sErr);
                         break;
                     case "ACCESS":
                         break;
