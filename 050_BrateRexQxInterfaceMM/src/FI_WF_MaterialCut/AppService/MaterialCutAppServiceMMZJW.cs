@@ -527,7 +527,7 @@ namespace BrateRex.Qx.Interface.MM.FI_WF_MaterialCut.AppService
                             IFEnd = "1";
                         }
                         //本状态在审批时修改，此方法需要手动修改状态
-                        UpdateState(NodeID.ToString(), _IRetrieveWorkFlowDto.UserID, IFEnd, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
+                        UpdateState(NodeID.ToString(), Nodename, IFEnd, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
                     }
                     oDtoV.GetResult = "true";
                 }

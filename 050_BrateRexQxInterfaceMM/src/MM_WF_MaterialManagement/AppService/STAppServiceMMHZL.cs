@@ -453,7 +453,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_MaterialManagement.AppService
                         }
 
 
-                        UpdateState(fw.ToString(), _IRetrieveWorkFlowDto.UserID, IFEnd1, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode,"");
+                        UpdateState(fw.ToString(), WFName1, IFEnd1, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode,"");
                     }
                     _ORetrieveWorkFlowDto.GetResult = "true";
                 }

@@ -635,7 +635,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Order.AppService
                         {
                             ifEnd = "1";
                         }
-                        UpdateState(BillMaker.ToString(), _IRetrieveWorkFlowDto.UserID, ifEnd, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
+                        UpdateState(BillMaker.ToString(), StatusName, ifEnd, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
                     }
                     dto.GetResult = "true";
                 }

@@ -709,9 +709,9 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Order.AppService
                             ifend1 = "1";
                         }
 
-                        // Arguments bind by position: the recalled flow id becomes PO_STATUS, and
-                        // UserID fills the status-name and last parameters.
-                        UpdateState(newWorkFlowID.ToString(), _IRetrieveWorkFlowDto.UserID, ifend1, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
+                        // Arguments bind by position: the recalled flow id becomes PO_STATUS and its node
+                        // name PO_STATUSNAME.
+                        UpdateState(newWorkFlowID.ToString(), newworkflowname, ifend1, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
 
 
                         //撤回修改状态

@@ -935,7 +935,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Order.AppService
                         {
                             IFEnd = "1";
                         }
-                        UpdateState(owneraccount.ToString(), _IRetrieveWorkFlowDto.UserID, IFEnd, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
+                        UpdateState(owneraccount.ToString(), nodename, IFEnd, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
                     }
 
                     result.GetResult = "true";
