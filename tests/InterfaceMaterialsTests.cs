@@ -158,6 +158,19 @@ namespace BrateRex.Tests
             Assert.Null(missing.GetResult);
         }
 
+        // 050 sell requisition (C_SellRQ, MIRAFEN): a to-do list the workflow library cannot give (no
+        // SelectMode) answers Error with the message, not Success with no list.
+        [Fact]
+        public void SellRequisitionListAnswersItsFailureAsError()
+        {
+            var service = (ISellRQAppService)Made((BaseAppService)Activator.CreateInstance(
+                Site.Assembly.GetType("BrateRex.Qx.Interface.MM.C_SellRQ.BaseSellRQAppService"), true), "MIRAFEN");
+            OGetWFListDto list = service.GetWFList(new IGetWFListDto { AccountID = Key("U"), EntityID = "C_SellRQ", ModuleID = "", FormTitle = "", PageSize = 10, PageIndex = 1 });
+
+            Assert.Equal(MsgState.Error, list.State);
+            Assert.False(string.IsNullOrEmpty(list.Content));
+        }
+
         // 040 budget adjustment (MIRAFEN): read by its flow number, with its department's name and,
         // for a department adjustment (type 1), its lines; a flow that is not there gives no result.
         [Fact]

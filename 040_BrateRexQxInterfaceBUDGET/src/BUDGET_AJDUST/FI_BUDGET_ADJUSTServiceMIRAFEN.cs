@@ -157,7 +157,7 @@ namespace BrateRex.Qx.Interface.BUDGET.BUDGET_AJDUST
             }
             catch (Exception _CEx)
             {
-                _OGetWFListDto.State = MsgState._200;
+                _OGetWFListDto.State = MsgState._500;
                 _OGetWFListDto.Content = _CEx.Message;
             }
             return _OGetWFListDto;

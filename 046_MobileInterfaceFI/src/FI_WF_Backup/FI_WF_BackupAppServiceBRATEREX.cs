@@ -514,7 +514,7 @@ namespace Mobile.Interface.FI.FI_WF_Backup
             }
             catch (Exception ex)
             {
-                _OGetWFListDto.State = MsgState.Success;
+                _OGetWFListDto.State = MsgState.Err_Exception;
                 _OGetWFListDto.Content = ex.Message.ToString();
             }
             return _OGetWFListDto;

@@ -1060,7 +1060,7 @@ namespace BrateRex.Qx.Interface.Safety.FJPermit
             }
             catch (Exception ex)
             {
-                _OGetWFListDto.State = MsgState.Success;
+                _OGetWFListDto.State = MsgState.Error;
                 _OGetWFListDto.Content = ex.Message;
             }
             return _OGetWFListDto;

@@ -1022,7 +1022,7 @@ namespace BrateRex.Qx.Interface.Safety.FJPermit
             }
             catch (Exception ex)
             {
-                OGetFJPermitListDto.State = MsgState.normal;
+                OGetFJPermitListDto.State = MsgState.error;
                 OGetFJPermitListDto.Content = ex.Message;
             }
             return OGetFJPermitListDto;

@@ -46,9 +46,8 @@ namespace BrateRex.Qx.Interface.EAM.LJBG.AppService
             }
             catch (Exception exp)
             {
-                // Errors still report E200; the exception message in Content is the only sign of
-                // failure.
-                _result.State = MsgState.E200;
+                // Errors report E_ERROR, with the exception message in Content.
+                _result.State = MsgState.E_ERROR;
                 _result.Content = exp.Message;
             }
             return _result;

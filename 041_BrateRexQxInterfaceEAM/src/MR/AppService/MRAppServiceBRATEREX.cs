@@ -46,9 +46,9 @@ namespace BrateRex.Qx.Interface.EAM.MR.AppService
             }
             catch (Exception exp)
             {
-                // A failure also reports E200; callers can tell it apart only because Content
-                // holds the exception message and Result stays unset.
-                _result.State = MsgState.E200;
+                // A failure reports E_ERROR; Content holds the exception message and Result stays
+                // unset.
+                _result.State = MsgState.E_ERROR;
                 _result.Content = exp.Message;
             }
             return _result;

@@ -45,7 +45,7 @@ namespace BrateRex.Qx.Interface.EAM.MR.AppService
             }
             catch (Exception ex)
             {
-                oGetWFListDto.State = MsgState.成功;
+                oGetWFListDto.State = MsgState.失败;
                 oGetWFListDto.Content = ex.Message;
             }
             return oGetWFListDto;

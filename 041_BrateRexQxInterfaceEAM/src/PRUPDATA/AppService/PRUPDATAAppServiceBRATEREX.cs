@@ -46,7 +46,7 @@ namespace BrateRex.Qx.Interface.EAM.PRUPDATA.AppService
             }
             catch (Exception ex)
             {
-                oGetWFListDto.State = MsgState.成功;
+                oGetWFListDto.State = MsgState.失败;
                 oGetWFListDto.Content = ex.Message;
             }
             return oGetWFListDto;

@@ -36,7 +36,7 @@ namespace BrateRex.Qx.Interface.EAM.UDPO.AppService
         {
             OGetWFListDto _oGetWFListDto = new OGetWFListDto();
             _oGetWFListDto.State = MsgState.notdata;
-            // Exceptions are caught and still return State success, with the message in Content;
+            // Exceptions are caught and return State error, with the message in Content;
             // only the initial notdata shows the body did not run.
             try
             {
@@ -48,7 +48,7 @@ namespace BrateRex.Qx.Interface.EAM.UDPO.AppService
             }
             catch (Exception ex)
             {
-                _oGetWFListDto.State = MsgState.success;
+                _oGetWFListDto.State = MsgState.error;
                 _oGetWFListDto.Content = ex.Message;
             }
             return _oGetWFListDto;

@@ -36,8 +36,8 @@ namespace BrateRex.Qx.Interface.EAM.UDPO.AppService
         {
             OGetWFListDto _oGetWFListDto = new OGetWFListDto();
             _oGetWFListDto.State = MsgState.notdata;
-            // State starts as notdata and is set to success in both the normal and the exception
-            // path, so callers must look at Content for the error message.
+            // State starts as notdata and is set to success in the normal path and to error, with
+            // the message in Content, in the exception path.
             try
             {
                 // PageSize goes out as "limit" and PageIndex as "howsize".
@@ -48,9 +48,9 @@ namespace BrateRex.Qx.Interface.EAM.UDPO.AppService
             }
             catch (Exception ex)
             {
-                // A failed request still reports success; the exception text is in Content and
-                // Result stays unset.
-                _oGetWFListDto.State = MsgState.success;
+                // A failed request reports error; the exception text is in Content and Result
+                // stays unset.
+                _oGetWFListDto.State = MsgState.error;
                 _oGetWFListDto.Content = ex.Message;
             }
             return _oGetWFListDto;

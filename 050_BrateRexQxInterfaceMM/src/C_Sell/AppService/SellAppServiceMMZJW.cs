@@ -129,7 +129,7 @@ namespace BrateRex.Qx.Interface.MM.C_Sell.AppService
             }
             catch (Exception ex)
             {
-                _Info.State = MsgState.Success;
+                _Info.State = MsgState.Error;
                 _Info.Content = ex.Message;
             }
             return _Info;

@@ -175,7 +175,7 @@ namespace BrateRex.Qx.Interface.MM.C_Sell.AppService
             }
             catch (Exception ex)
             {
-                retVal.State = MsgState.查询成功;
+                retVal.State = MsgState.服务器拒绝执行请求;
                 retVal.Content = ex.Message;
             }
             return retVal;

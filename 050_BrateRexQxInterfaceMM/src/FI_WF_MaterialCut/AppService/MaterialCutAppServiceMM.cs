@@ -192,7 +192,7 @@ namespace BrateRex.Qx.Interface.MM.FI_WF_MaterialCut.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFDto.State = MsgState.Success;
+                _OGetWFDto.State = MsgState.Error;
                 _OGetWFDto.Content = ex.Message;
             }
             return _OGetWFDto;

@@ -217,7 +217,7 @@ namespace BrateRex.Qx.Interface.MM.FI_WF_MaterialCut.AppService
             }
             catch (Exception ex)
             {
-                _O.State = MsgState.ok;
+                _O.State = MsgState.appError;
                 _O.Content = ex.Message;
             }
             return _O;

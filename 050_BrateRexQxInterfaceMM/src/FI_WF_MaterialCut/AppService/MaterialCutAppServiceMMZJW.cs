@@ -174,7 +174,7 @@ namespace BrateRex.Qx.Interface.MM.FI_WF_MaterialCut.AppService
             }
             catch (Exception ex)
             {
-                oDtoV.State = MsgState._200;
+                oDtoV.State = MsgState._500;
                 oDtoV.Content = ex.Message;
             }
 
@@ -200,7 +200,7 @@ namespace BrateRex.Qx.Interface.MM.FI_WF_MaterialCut.AppService
             }
             catch (Exception ex)
             {
-                oDtoV.State = MsgState._200;
+                oDtoV.State = MsgState._500;
                 oDtoV.Content = ex.Message;
             }
 
@@ -227,7 +227,7 @@ namespace BrateRex.Qx.Interface.MM.FI_WF_MaterialCut.AppService
             }
             catch (Exception ex)
             {
-                oDtoV.State = MsgState._200;
+                oDtoV.State = MsgState._500;
                 oDtoV.Content = ex.Message;
             }
 

@@ -220,7 +220,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ALOC.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFListDto.State = MsgState.OK;
+                _OGetWFListDto.State = MsgState.Error;
                 _OGetWFListDto.Content = ex.Message;
             }
             return _OGetWFListDto;

@@ -150,8 +150,8 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ASSETS.AppService
         }
 
         /// <summary>
-        /// Returns the approval log after it has been reordered by OptionHelper. An exception still
-        /// reports success, with the message in Content.
+        /// Returns the approval log after it has been reordered by OptionHelper. An exception
+        /// reports error, with the message in Content.
         /// </summary>
         public OGetWorkFlowLogDto GetWorkFlowLog(IGetWorkFlowLogDto _IGetWFLogDto)
         {
@@ -170,7 +170,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ASSETS.AppService
             }
             catch (Exception ex)
             {
-                _OGetWorkFlowLogDto.State = MsgState.success;
+                _OGetWorkFlowLogDto.State = MsgState.error;
                 _OGetWorkFlowLogDto.Content = ex.Message;
             }
 

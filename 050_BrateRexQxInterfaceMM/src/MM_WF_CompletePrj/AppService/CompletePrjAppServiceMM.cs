@@ -267,7 +267,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_CompletePrj.AppService
             }
             catch (Exception ex)
             {
-                OGetWFListDto.State = MsgState.OK;
+                OGetWFListDto.State = MsgState.Error;
                 OGetWFListDto.Content = ex.Message;
             }
 

@@ -232,7 +232,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_CompletePrj.AppService
             }
             catch (Exception template2)
             {
-                template1.State = MsgState.Status_200;
+                template1.State = MsgState.Status_500;
                 template1.Content = template2.Message;
             }
             return template1;

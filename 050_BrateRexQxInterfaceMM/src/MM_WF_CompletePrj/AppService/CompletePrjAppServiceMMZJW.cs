@@ -660,7 +660,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_CompletePrj.AppService
             }
             catch (Exception e)
             {
-                _OGetWFListDto.State = MsgState.OK;
+                _OGetWFListDto.State = MsgState.Error;
                 _OGetWFListDto.Content = e.Message;
             }
 

@@ -359,7 +359,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Order.AppService
             }
             catch (Exception ex)
             {
-                dto.State = MsgState.Success;
+                dto.State = MsgState.ExceptionResult;
                 dto.Content = ex.Message;
             }
             return dto;

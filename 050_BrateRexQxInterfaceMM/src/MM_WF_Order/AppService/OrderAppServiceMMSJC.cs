@@ -607,7 +607,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Order.AppService
             }
             catch (Exception e)
             {
-                result.State = MsgState.成功;
+                result.State = MsgState.失败;
                 result.Content = e.Message;
             }
             return result;

@@ -695,7 +695,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Order.AppService
             }
             catch (Exception ex)
             {
-                o.State = MsgState.Success;
+                o.State = MsgState.Fail;
                 o.Content = ex.Message;
             }
             return o;

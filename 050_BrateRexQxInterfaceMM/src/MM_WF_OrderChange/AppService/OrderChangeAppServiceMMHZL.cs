@@ -325,9 +325,8 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_OrderChange.AppService
             }
             catch (Exception ex)
             {
-                // As in GetDetailInfo, State remains Success after an exception and the message is
-                // placed in Content.
-                _OGetWFListDto.State = MsgState.Success;
+                // An exception sets State to Error and places the message in Content.
+                _OGetWFListDto.State = MsgState.Error;
 
                 _OGetWFListDto.Content = ex.Message;
             }

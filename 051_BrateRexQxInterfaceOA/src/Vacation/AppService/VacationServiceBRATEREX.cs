@@ -147,7 +147,7 @@ namespace BrateRex.Qx.Interface.OA.Vacation.AppService
             }
             catch (Exception ex)
             {
-                _OGetWFListDto.State = MsgState.Normal;
+                _OGetWFListDto.State = MsgState.ServerError;
                 _OGetWFListDto.Content = ex.Message;
             }
             return _OGetWFListDto;
