@@ -270,10 +270,10 @@ namespace BrateRex.Qx.Interface.MM.C_Sell.AppService
                                 // The query is built by string concatenation, so BusinessID must
                                 // go through EscapeSql. The query is the same for every approver,
                                 // and only its first row is used.
-                                DataSet mainDate = GRPDBHelper.QueryToDataSet(@" select de.de_name, ma.*,us.* from  PO_MATERIALS_ACCEPTANCE ma  
-                                   left join  c_user  us on us.us_code =MA.ADDUSERID 
+                                DataSet mainDate = GRPDBHelper.QueryToDataSet(@" select de.de_name, ma.*,us.* from  ST_SELLREQUISION ma  
+                                   left join  c_user  us on us.us_code =ma.SE_RAISE 
                                    left join  LU_US_DE   de   on  de.DE_CODE = us.us_departid  
-                                   where  ma.mac_type='YS' AND ma.MATACCID = '" + EscapeSql(_IApproveDto.BusinessID) + "'");
+                                   where  ma.SE_CODE = '" + EscapeSql(_IApproveDto.BusinessID) + "'");
                                 if (mainDate != null)
                                 {
                                     DataTable dt = mainDate.Tables[0];
@@ -282,9 +282,9 @@ namespace BrateRex.Qx.Interface.MM.C_Sell.AppService
                                         string errInfo = string.Empty;
                                         var _pushWechat = new Mobile_WebService.WechatPush();
                                         // Convert.ToDateTime throws on an empty or non-date
-                                        // ADDDATE. That exception ends the whole push loop
+                                        // SE_RAISEDATE. That exception ends the whole push loop
                                         // silently, and no later approvers are notified.
-                                        errInfo = _pushWechat.PushMessage(_IApproveDto.BusinessID, Convert.ToString(dt.Rows[0]["USERDEF1"]) ?? "", item.APPUSERID, Convert.ToString(dt.Rows[0]["US_NAME"]) ?? "", Convert.ToString(dt.Rows[0]["DE_NAME"]) ?? "", Convert.ToDateTime(Convert.ToString(dt.Rows[0]["ADDDATE"]) ?? "").ToString("yyyy-MM-dd"), _IApproveDto.EntityID, item.NODEID.ToString());
+                                        errInfo = _pushWechat.PushMessage(_IApproveDto.BusinessID, Convert.ToString(dt.Rows[0]["SE_NAME"]) ?? "", item.APPUSERID, Convert.ToString(dt.Rows[0]["US_NAME"]) ?? "", Convert.ToString(dt.Rows[0]["DE_NAME"]) ?? "", Convert.ToDateTime(Convert.ToString(dt.Rows[0]["SE_RAISEDATE"]) ?? "").ToString("yyyy-MM-dd"), _IApproveDto.EntityID, item.NODEID.ToString());
                                         // The push counts as successful only when the reply
                                         // contains "ok". The outcome for each approver is appended
                                         // to retPushWechat, for example "u1 : true".

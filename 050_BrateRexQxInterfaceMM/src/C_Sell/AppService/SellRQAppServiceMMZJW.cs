@@ -274,10 +274,10 @@ namespace BrateRex.Qx.Interface.MM.C_Sell.AppService
                         {
                             foreach (WF_APPROVE appuser in wFAPPROVE)
                             {
-                                DataSet ds = GRPDBHelper.QueryToDataSet(@" select de.de_name, ma.*,us.* from  PO_MATERIALS_ACCEPTANCE ma  
-                                   left join  c_user  us on us.us_code =MA.ADDUSERID 
+                                DataSet ds = GRPDBHelper.QueryToDataSet(@" select de.de_name, ma.*,us.* from  ST_SELLREQUISION ma  
+                                   left join  c_user  us on us.us_code =ma.SE_RAISE 
                                    left join  LU_US_DE   de   on  de.DE_CODE = us.us_departid  
-                                   where  ma.mac_type='YS' AND ma.MATACCID = '" + EscapeSql(_IApproveDto.BusinessID) + "'");
+                                   where  ma.SE_CODE = '" + EscapeSql(_IApproveDto.BusinessID) + "'");
                                 if (ds != null)
                                 {
                                     DataTable dt = ds.Tables[0];
@@ -285,7 +285,7 @@ namespace BrateRex.Qx.Interface.MM.C_Sell.AppService
                                     {
                                         string Result = string.Empty;
                                         BrateRex.Qx.Interface.MM.Mobile_WebService.WechatPush WS = new Mobile_WebService.WechatPush();
-                                        Result = WS.PushMessage(_IApproveDto.BusinessID, dt.Rows[0]["USERDEF1"] + "" ?? "", appuser.APPUSERID, dt.Rows[0]["US_NAME"] + "" ?? "", dt.Rows[0]["DE_NAME"] + "" ?? "", Convert.ToDateTime(dt.Rows[0]["ADDDATE"] + "" ?? "").ToString("yyyy-MM-dd"), _IApproveDto.EntityID, appuser.NODEID.ToString());
+                                        Result = WS.PushMessage(_IApproveDto.BusinessID, dt.Rows[0]["SE_NAME"] + "" ?? "", appuser.APPUSERID, dt.Rows[0]["US_NAME"] + "" ?? "", dt.Rows[0]["DE_NAME"] + "" ?? "", Convert.ToDateTime(dt.Rows[0]["SE_RAISEDATE"] + "" ?? "").ToString("yyyy-MM-dd"), _IApproveDto.EntityID, appuser.NODEID.ToString());
                                         if (!Result.Contains("ok"))
                                         {
                                             msg = msg + appuser.APPUSERID + " : false" + Result;

@@ -396,7 +396,7 @@ namespace BrateRex.Qx.Interface.MM.FI_WF_MaterialCut.AppService
                         {
                             foreach (WF_APPROVE item in approveList)
                             {
-                                DataSet userDataSet = GRPDBHelper.QueryToDataSet(" select de.de_name, ma.*,us.* from  PO_MATERIALS_ACCEPTANCE ma  \r\n                                   left join  c_user  us on us.us_code =MA.ADDUSERID \r\n                                   left join  LU_US_DE   de   on  de.DE_CODE = us.us_departid  \r\n                                   where  ma.mac_type='YS' AND ma.MATACCID = '" + SqlText(_IApproveDto.BusinessID) + "'");
+                                DataSet userDataSet = GRPDBHelper.QueryToDataSet(" select de.de_name, ma.*,us.* from  PM_PO_WZFEEPLAN ma  \r\n                                   left join  c_user  us on us.us_code =ma.GREATE_USERID \r\n                                   left join  LU_US_DE   de   on  de.DE_CODE = us.us_departid  \r\n                                   where  ma.FEEPLAN_ID = '" + SqlText(_IApproveDto.BusinessID) + "'");
                                 if (userDataSet != null)
                                 {
                                     DataTable userData = userDataSet.Tables[0];
@@ -404,7 +404,7 @@ namespace BrateRex.Qx.Interface.MM.FI_WF_MaterialCut.AppService
                                     {
                                         string pushresult = string.Empty;
                                         WechatPush wp = new WechatPush();
-                                        pushresult = wp.PushMessage(_IApproveDto.BusinessID, userData.Rows[0]["USERDEF1"] + "", item.APPUSERID, userData.Rows[0]["US_NAME"] + "", userData.Rows[0]["DE_NAME"] + "", Convert.ToDateTime(userData.Rows[0]["ADDDATE"] + "").ToString("yyyy-MM-dd"), _IApproveDto.EntityID, item.NODEID.ToString());
+                                        pushresult = wp.PushMessage(_IApproveDto.BusinessID, userData.Rows[0]["PO_NAME"] + "", item.APPUSERID, userData.Rows[0]["US_NAME"] + "", userData.Rows[0]["DE_NAME"] + "", Convert.ToDateTime(userData.Rows[0]["CREATE_DATE"] + "").ToString("yyyy-MM-dd"), _IApproveDto.EntityID, item.NODEID.ToString());
                                         if (!pushresult.Contains("ok"))
                                         {
                                             pushinfo = pushinfo + item.APPUSERID + " : false" + pushresult;

@@ -224,10 +224,10 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ASSETS.AppService
                             foreach (WF_APPROVE wa in list)
                             {
                                 //获取基本信息
-                                DataSet ds = GRPDBHelper.QueryToDataSet(@" select de.de_name, ma.*,us.* from  PO_MATERIALS_ACCEPTANCE ma  
-                                   left join  c_user  us on us.us_code =MA.ADDUSERID 
+                                DataSet ds = GRPDBHelper.QueryToDataSet(@" select de.de_name, ma.*,us.* from  C_ASSETS ma  
+                                   left join  c_user  us on us.us_code =ma.AS_RAISE 
                                    left join  LU_US_DE   de   on  de.DE_CODE = us.us_departid  
-                                   where  ma.mac_type='YS' AND ma.MATACCID = '" + (_IApproveDto.BusinessID ?? "").Replace("'", "''") + "'");
+                                   where  ma.AS_CODE = '" + (_IApproveDto.BusinessID ?? "").Replace("'", "''") + "'");
 
                                 if (ds != null)
                                 {
@@ -237,7 +237,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ASSETS.AppService
                                         //发送下个节点的推送消息给审批人
                                         string r = string.Empty;
                                         BrateRex.Qx.Interface.MM.Mobile_WebService.WechatPush push = new BrateRex.Qx.Interface.MM.Mobile_WebService.WechatPush();
-                                        r = push.PushMessage(_IApproveDto.BusinessID, dt.Rows[0]["USERDEF1"] + "" ?? "", wa.APPUSERID, dt.Rows[0]["US_NAME"] + "" ?? "", dt.Rows[0]["DE_NAME"] + "" ?? "", Convert.ToDateTime(dt.Rows[0]["ADDDATE"] + "" ?? "").ToString("yyyy-MM-dd"), _IApproveDto.EntityID, wa.NODEID.ToString());
+                                        r = push.PushMessage(_IApproveDto.BusinessID, dt.Rows[0]["AS_NAME"] + "" ?? "", wa.APPUSERID, dt.Rows[0]["US_NAME"] + "" ?? "", dt.Rows[0]["DE_NAME"] + "" ?? "", Convert.ToDateTime(dt.Rows[0]["AS_RAISEDATE"] + "" ?? "").ToString("yyyy-MM-dd"), _IApproveDto.EntityID, wa.NODEID.ToString());
                                         if (!r.Contains("ok"))
                                         {
                                             _s = _s + wa.APPUSERID + " : false" + r;

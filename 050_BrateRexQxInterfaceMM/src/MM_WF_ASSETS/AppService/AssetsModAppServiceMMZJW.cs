@@ -262,10 +262,10 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ASSETS.AppService
                                 foreach (var item in nextApproveUser)
                                 {
                                     //审批信息获取
-                                    DataSet ds = GRPDBHelper.QueryToDataSet(@" select de.de_name, ma.*,us.* from  PO_MATERIALS_ACCEPTANCE ma  
-                                        left join  c_user  us on us.us_code =MA.ADDUSERID 
+                                    DataSet ds = GRPDBHelper.QueryToDataSet(@" select de.de_name, ma.*,us.* from  C_ASSETSMOD ma  
+                                        left join  c_user  us on us.us_code =ma.AS_RAISE 
                                         left join  LU_US_DE   de   on  de.DE_CODE = us.us_departid  
-                                        where  ma.mac_type='YS' AND ma.MATACCID = '" + SqlValue(_IApproveDto.BusinessID) + "'");
+                                        where  ma.AS_MODCODE = '" + SqlValue(_IApproveDto.BusinessID) + "'");
                                     if(ds != null)
                                     {
                                         DataTable dt = ds.Tables[0];
@@ -274,11 +274,11 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ASSETS.AppService
                                             string sendResult = string.Empty;
                                             BrateRex.Qx.Interface.MM.Mobile_WebService.WechatPush _WechatPush = new Mobile_WebService.WechatPush();
                                             // Concatenating with "" turns DBNull into an empty
-                                            // string. ADDDATE must still hold a parseable date,
-                                            // otherwise Convert.ToDateTime throws and the inner
-                                            // catch drops all notifications.
-                                            sendResult = _WechatPush.PushMessage(_IApproveDto.BusinessID, dt.Rows[0]["USERDEF1"] + "" , item.APPUSERID, dt.Rows[0]["US_NAME"] + "", dt.Rows[0]["DE_NAME"] + "",
-                                             Convert.ToDateTime(dt.Rows[0]["ADDDATE"] + "").ToString("yyyy-MM-dd"), _IApproveDto.EntityID, item.NODEID.ToString());
+                                            // string. AS_RAISEDATE must still hold a parseable
+                                            // date, otherwise Convert.ToDateTime throws and the
+                                            // inner catch drops all notifications.
+                                            sendResult = _WechatPush.PushMessage(_IApproveDto.BusinessID, dt.Rows[0]["AS_CONTENT"] + "" , item.APPUSERID, dt.Rows[0]["US_NAME"] + "", dt.Rows[0]["DE_NAME"] + "",
+                                             Convert.ToDateTime(dt.Rows[0]["AS_RAISEDATE"] + "").ToString("yyyy-MM-dd"), _IApproveDto.EntityID, item.NODEID.ToString());
 
                                             // A reply without the substring "ok" counts as failed
                                             // and is appended to wxResult with the raw reply.

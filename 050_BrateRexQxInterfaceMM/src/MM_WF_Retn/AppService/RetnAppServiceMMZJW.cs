@@ -454,7 +454,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Retn.AppService
                         {
                             foreach (var appe in approveList)
                             {
-                                DataSet ds = GRPDBHelper.QueryToDataSet(" select de.de_name, ma.*,us.* from  PO_MATERIALS_ACCEPTANCE ma  \r\n                                   left join  c_user  us on us.us_code =MA.ADDUSERID \r\n                                   left join  LU_US_DE   de   on  de.DE_CODE = us.us_departid  \r\n                                   where  ma.mac_type='YS' AND ma.MATACCID = '" + EscapeSql(_IApproveDto.BusinessID) + "'");
+                                DataSet ds = GRPDBHelper.QueryToDataSet(" select de.de_name, ma.*,us.* from  LK_RETN_EXT ma  \r\n                                   left join  c_user  us on us.us_code =ma.RETN_RAISE \r\n                                   left join  LU_US_DE   de   on  de.DE_CODE = us.us_departid  \r\n                                   where  ma.RETN_CODE = '" + EscapeSql(_IApproveDto.BusinessID) + "'");
                                 if (ds != null)
                                 {
                                     DataTable dt = ds.Tables[0];
@@ -462,7 +462,7 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_Retn.AppService
                                     {
                                         string result = string.Empty;
                                         WechatPush push = new WechatPush();
-                                        result = push.PushMessage(_IApproveDto.BusinessID, (dt.Rows[0]["USERDEF1"] ?? "").ToString(), appe.APPUSERID, (dt.Rows[0]["US_NAME"] ?? "").ToString(), (dt.Rows[0]["DE_NAME"] ?? "").ToString(), Convert.ToDateTime((dt.Rows[0]["ADDDATE"] ?? "").ToString()).ToString("yyyy-MM-dd"), _IApproveDto.EntityID, appe.NODEID.ToString());
+                                        result = push.PushMessage(_IApproveDto.BusinessID, (dt.Rows[0]["RETN_NAME"] ?? "").ToString(), appe.APPUSERID, (dt.Rows[0]["US_NAME"] ?? "").ToString(), (dt.Rows[0]["DE_NAME"] ?? "").ToString(), Convert.ToDateTime((dt.Rows[0]["RETN_RAISEDATE"] ?? "").ToString()).ToString("yyyy-MM-dd"), _IApproveDto.EntityID, appe.NODEID.ToString());
                                         if (!result.Contains("ok"))
                                         {
                                             wxNode = wxNode + appe.APPUSERID + " : false" + result;
