@@ -416,7 +416,7 @@ namespace BrateRex.Qx.Interface.MM.C_SellRQ.AppService
             {
                 ArrayList arlist = new ArrayList();
                 string sql = "";
-                sql = " UPDATE ST_SELLREQUISION SET SQ_STATUS='" + EscapeSqlValue(PO_STATUS) + "'  where SQ_CODE='" + EscapeSqlValue(PO_Code) + "'";
+                sql = " UPDATE C_SELLREQUISITION SET SQ_STATUS='" + EscapeSqlValue(PO_STATUS) + "'  where SQ_CODE='" + EscapeSqlValue(PO_Code) + "'";
                 arlist.Add(sql);
                 string msg = string.Empty;
                 GRPDBHelper.setDBHelper("connectionStringMM", 1);
@@ -442,7 +442,7 @@ namespace BrateRex.Qx.Interface.MM.C_SellRQ.AppService
                     {
                         ArrayList arlist = new ArrayList();
                         string sql = "";
-                        sql = " UPDATE ST_SELLREQUISION SET SE_STATUS='99'   where SE_CODE='" + EscapeSqlValue(_IStopWFDto.BusinessID) + "'";
+                        sql = " UPDATE C_SELLREQUISITION SET SQ_STATUS='99'   where SQ_CODE='" + EscapeSqlValue(_IStopWFDto.BusinessID) + "'";
                         arlist.Add(sql);
                         string msg = string.Empty;
                         GRPDBHelper.setDBHelper("connectionStringMM", 1);
