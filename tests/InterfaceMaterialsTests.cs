@@ -171,6 +171,24 @@ namespace BrateRex.Tests
             Assert.False(string.IsNullOrEmpty(list.Content));
         }
 
+        // 050 sell requisition (C_SellRQ, MIRAFEN): its clerk's take-back answers "true" only when
+        // the flow really went back from the next step.
+        [Fact]
+        public void SellRequisitionTakeBackAnswersTrueOnlyWhenTheFlowWentBack()
+        {
+            string form = Key("SQ"), bill = Key("SQ"), clerk = Key("U"), flow = Site.Flow(form, "C01");
+            Assert.True(new WorkFlowPublic().StartNewWorkFlow(form, flow, bill, "C01", clerk, clerk, DateTime.Now, "", clerk, clerk));
+            var service = (ISellRQAppService)Made((BaseAppService)Activator.CreateInstance(
+                Site.Assembly.GetType("BrateRex.Qx.Interface.MM.C_SellRQ.BaseSellRQAppService"), true), "MIRAFEN");
+            service.NewApproveAndRejectModle(new IApproveDto { Account = clerk, RealName = clerk, JbUserID = Key("U"), EntityID = form, NextNodeID = "2", BusinessID = bill, CompanyID = "C01", SpContent = "请审批", ApproveType = 1, LsNodeids = "" });
+
+            var back = service.RetrieveWorkFlow(new BrateRex.Qx.GalsaVel.Application.MM.IRetrieveWorkFlowDto { EntityID = form, RunCode = bill, CompanyID = "C01", UserID = clerk });
+
+            var wf = new WorkFlowPublic();
+            Assert.True(wf.GetWorFlowID(form, bill, "C01"));
+            Assert.Equal(wf.FlowState + "@" + wf.NodeID == "等待办理@2" ? "false" : "true", back.GetResult);
+        }
+
         // 040 budget adjustment (MIRAFEN): read by its flow number, with its department's name and,
         // for a department adjustment (type 1), its lines; a flow that is not there gives no result.
         [Fact]

@@ -498,8 +498,12 @@ namespace BrateRex.Qx.Interface.MM.C_SellRQ.AppService
 
                         }
                         UpdateState(BackNodeID.ToString(), _IRetrieveWorkFlowDto.UserID, status, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
+                        _ORetrieveWorkFlowDto.GetResult = "true";
                     }
-                    _ORetrieveWorkFlowDto.GetResult = "true";
+                    else
+                    {
+                        _ORetrieveWorkFlowDto.GetResult = "false";
+                    }
                 }
                 else
                 {

@@ -528,8 +528,12 @@ namespace BrateRex.Qx.Interface.MM.FI_WF_MaterialCut.AppService
                         }
                         //本状态在审批时修改，此方法需要手动修改状态
                         UpdateState(NodeID.ToString(), Nodename, IFEnd, _IRetrieveWorkFlowDto.UserID, _IRetrieveWorkFlowDto.RunCode);
+                        oDtoV.GetResult = "true";
                     }
-                    oDtoV.GetResult = "true";
+                    else
+                    {
+                        oDtoV.GetResult = "false";
+                    }
                 }
                 else
                 {

@@ -389,8 +389,8 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ASSETS.AppService
         }
 
         /// <summary>
-        /// GetResult is "true" whenever a take-back was allowed, even if GetBackWorkFlow then
-        /// returned false and the status was left unchanged.
+        /// GetResult is "true" only when GetBackWorkFlow took the flow back; a take-back that is
+        /// not allowed or that GetBackWorkFlow refuses answers "false" and leaves the status.
         /// </summary>
         public Dto_MM.ORetrieveWorkFlowDto RetrieveWorkFlow(Dto_MM.IRetrieveWorkFlowDto _IRetrieveWorkFlowDto)
         {
@@ -427,9 +427,12 @@ namespace BrateRex.Qx.Interface.MM.MM_WF_ASSETS.AppService
                         // The node returned to becomes the request's status. Arguments go in by
                         // position, so UserID lands in APPROVERCODE.
                         UpdateState(nextNodeID.ToString(), statusname, _IRetrieveWorkFlowDto.UserID, IFEnd, _IRetrieveWorkFlowDto.RunCode);
+                        _ORetrieveWorkFlowDto.GetResult = "true";
                     }
-
-                    _ORetrieveWorkFlowDto.GetResult = "true";
+                    else
+                    {
+                        _ORetrieveWorkFlowDto.GetResult = "false";
+                    }
                 }
                 else
                 {
